@@ -1,0 +1,23 @@
+using System.Data;
+namespace PelbeLix
+{
+    /// <summary>
+    /// Brand reads from the MySQL cloud.
+    /// </summary>
+    class claseMarcasNubeMy
+    {
+        //Variables de Clases
+        claseConexion ClassConexion = new claseConexion();
+
+        //Metodos
+        //Modo Protegido - leer apartir de un punto del consecutivo
+        public DataTable LeerModoProtegido(string Consecutivo)
+        {
+            string Query = "SELECT * ";
+            Query += "FROM marcas ";
+            // Consecutivo is placed into the SQL as raw text and must be numeric.
+            Query += "WHERE mar_consecutivo > " + Consecutivo;
+            return ClassConexion.LeerTablaNubeMy(Query);
+        }
+    }
+}

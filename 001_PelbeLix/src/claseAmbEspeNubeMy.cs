@@ -1,0 +1,26 @@
+using MySql.Data.MySqlClient;
+using System.Data;
+
+namespace PelbeLix
+{
+    /// <summary>
+    /// Reads special counts from the MySQL cloud.
+    /// </summary>
+    class claseAmbEspeNubeMy
+    {
+        claseConexion ClassConexion = new claseConexion();
+        public claseAmbEspeNubeMy()
+        {
+        }
+        public DataTable LeerModoProtegido(string Consecutivo)
+        {
+            long ConsecutivoNumero;
+            long.TryParse(Consecutivo, out ConsecutivoNumero);
+            string asd = "SELECT * ";
+            asd += "FROM ambienteespecial ";
+            // Only rows newer than the last import; a non-numeric input reads everything.
+            asd += "WHERE amb_consecutivo > " + ConsecutivoNumero;
+            return ClassConexion.LeerTablaNubeMy(asd);
+        }
+    }
+}

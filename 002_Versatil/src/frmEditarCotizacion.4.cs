@@ -1,0 +1,848 @@
+using DPUruNet;
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.Linq;
+using System.Net.Mail;
+using System.Net.NetworkInformation;
+using System.Net.Sockets;
+using System.Security.Cryptography;
+using System.Security.Cryptography.X509Certificates;
+using System.ServiceModel;
+using System.ServiceModel.Configuration;
+using System.ServiceModel.Description;
+using System.Text.Json;
+using System.Windows.Forms;
+using System.Xml.Serialization;
+using ZalviVan;
+
+namespace Versatil
+{
+    public partial class frmEditarCotizacion : Form
+    {
+        /// <summary>
+        /// Adds one grid row per template detail, each with zeroed money columns and price scale 1,
+        /// then recalculates it. _ModificarGrid is cleared first so the row adds don't trigger
+        /// ModificarLocal, and it is set back at the end.
+        /// </summary>
+        private void SeleccionarPlantillas()
+        {
+            _ModificarGrid = false;
+            using (frmArticulosPlantillas frmArticulosPlantillas = new frmArticulosPlantillas())
+            {
+                frmArticulosPlantillas.Seleccionar = true;
+                frmArticulosPlantillas.ShowDialog();
+            }
+            // The picker dialog reports its result through claseTemporalv, so Seleccionado has to
+            // be read after the dialog closes.
+            if (claseTemporalv.Seleccionado)
+            {
+                // The selected branch is passed to claseArticulosaLocal as its second argument.
+                // Convert.ToInt32 throws if the combo holds a non-numeric value.
+                int renglon = Convert.ToInt32(cbSucursales.SelectedValue);
+                DataTable dataTable = ClassArticulosFiltro.LeerArticuloFiltro(claseTemporalv.IdPlantilla);
+                txtTelefono.Focus();
+                DataTable dataTable2 = ClassArticulosFiltro.LeerArticuloFiltroDetalle(claseTemporalv.IdPlantilla);
+                foreach (DataRow dataRow in dataTable2.Rows)
+                {
+                    int id = Convert.ToInt32(dataRow["plad_idarticulo"]);
+                    ClassArtLoc = new claseArticulosaLocal(id, renglon, 1);
+                    string text = dataRow["plad_nombrearticulo"].ToString();
+                    string text2 = dataRow["plad_cantidad"].ToString();
+                    string text3 = "0";
+                    decimal num = Convert.ToDecimal(dataRow["plad_preciounitario"]);
+                    string text4 = dataRow["plad_costom1"].ToString();
+                    string text5 = dataRow["plad_margen"].ToString();
+                    string umVimpre = ClassArtLoc.UmVimpre;
+                    string umVimpre2 = ClassArtLoc.UmVimpre2;
+                    string text6 = ClassArtLoc.CodigoAlterno;
+                    // Items with an alternate code show it above the main code on two lines.
+                    // Otherwise only the main code is shown.
+                    if (text6.Length > 0)
+                    {
+                        text6 = text6 + Environment.NewLine + ClassArtLoc.Codigo;
+                    }
+                    else
+                    {
+                        text6 = ClassArtLoc.Codigo;
+                    }
+                    dgvDetalle.Rows.Add(1);
+                    int index = dgvDetalle.RowCount - 1;
+                    dgvDetalle.Rows[index].Cells["dgvcExistencia"].Value = 0;
+                    dgvDetalle.Rows[index].Cells["dgvcCantidad"].Value = text2;
+                    dgvDetalle.Rows[index].Cells["dgvcUM"].Value = umVimpre;
+                    dgvDetalle.Rows[index].Cells["dgvcExistencia2"].Value = 0;
+                    dgvDetalle.Rows[index].Cells["dgvcCantidad2"].Value = text3;
+                    dgvDetalle.Rows[index].Cells["dgvcUM2"].Value = umVimpre2;
+                    dgvDetalle.Rows[index].Cells["dgvcCodigoMostrar"].Value = text6;
+                    dgvDetalle.Rows[index].Cells["dgvcClaveProdSer"].Value = ClassArtLoc.CatClaveProdServ;
+                    dgvDetalle.Rows[index].Cells["dgvcDescripcion"].Value = text;
+                    dgvDetalle.Rows[index].Cells["dgvcPrecioUnitario"].Value = 0;
+                    dgvDetalle.Rows[index].Cells["dgvcImporteUnitario"].Value = 0;
+                    dgvDetalle.Rows[index].Cells["dgvcCostoM1"].Value = text4;
+                    dgvDetalle.Rows[index].Cells["dgvcCostoM2"].Value = 0;
+                    dgvDetalle.Rows[index].Cells["dgvcMargen"].Value = text5;
+                    dgvDetalle.Rows[index].Cells["dgvcDescuento"].Value = 0;
+                    dgvDetalle.Rows[index].Cells["dgvcPrecioSFM1"].Value = 0;
+                    dgvDetalle.Rows[index].Cells["dgvcImporteSFM1"].Value = 0;
+                    dgvDetalle.Rows[index].Cells["dgvcPrecioUnitarioSFM1"].Value = 0;
+                    dgvDetalle.Rows[index].Cells["dgvcImporteUnitarioSFM1"].Value = 0;
+                    dgvDetalle.Rows[index].Cells["dgvcDescuentoImporteM1"].Value = 0;
+                    dgvDetalle.Rows[index].Cells["dgvcIvasM1"].Value = 0;
+                    dgvDetalle.Rows[index].Cells["dgvcIepsM1"].Value = 0;
+                    dgvDetalle.Rows[index].Cells["dgvcPrecioSFM2"].Value = 0;
+                    dgvDetalle.Rows[index].Cells["dgvcImporteSFM2"].Value = 0;
+                    dgvDetalle.Rows[index].Cells["dgvcPrecioUnitarioSFM2"].Value = 0;
+                    dgvDetalle.Rows[index].Cells["dgvcImporteUnitarioSFM2"].Value = 0;
+                    dgvDetalle.Rows[index].Cells["dgvcDescuentoImporteM2"].Value = 0;
+                    dgvDetalle.Rows[index].Cells["dgvcIvasM2"].Value = 0;
+                    dgvDetalle.Rows[index].Cells["dgvcIepsM2"].Value = 0;
+                    dgvDetalle.Rows[index].Cells["dgvcIdArticulo"].Value = id;
+                    dgvDetalle.Rows[index].Cells["dgvcIdEscalaPrecio"].Value = 1;
+                    // Each row is recalculated right after it is filled. Both M1 and M2 take the
+                    // grid index here, while other callers pass an idtemp.
+                    CalcularTotalRenglonM1(index);
+                    CalcularTotalRenglonM2(index);
+                }
+                // With an empty template and an empty grid, num2 is -1 and the scroll and
+                // selection below throw.
+                int num2 = dgvDetalle.RowCount - 1;
+                dgvDetalle.FirstDisplayedScrollingRowIndex = num2;
+                dgvDetalle.Rows[num2].Selected = true;
+                CalcularTotales();
+                MostrarCaptura();
+                ValidarExistencias(false);
+            }
+            _ModificarGrid = true;
+            dgvDetalle.Focus();
+        }
+
+        /// <summary>
+        /// The previous salesperson is cleared before the dialog opens, so cancelling leaves none
+        /// selected rather than the old one.
+        /// </summary>
+        private void SeleccionarEmpleado()
+        {
+            _IdEmpleado = 0;
+            _NombreEmpleado = string.Empty;
+            lblVendedor.Text = "VENDEDOR";
+            using (frmUsuarios frmUsuarios = new frmUsuarios())
+            {
+                frmUsuarios._Seleccionar = true;
+                frmUsuarios.ShowDialog();
+            }
+            if (claseTemporalv.Seleccionado)
+            {
+                _IdEmpleado = claseTemporalv.IdEmpleado;
+                _NombreEmpleado = claseTemporalv.NombreEmpleado;
+                lblVendedor.Text = _NombreEmpleado;
+            }
+        }
+
+        /// <summary>
+        /// The vehicle is cleared the same way. The dialog is scoped to the master customer so it
+        /// lists that customer's vehicles.
+        /// </summary>
+        private void SeleccionarVehiculo()
+        {
+            _IdVehiculo = 0;
+            _DescripcionVehiculo = string.Empty;
+            lblVehiculo.Text = "VEHICULO";
+            using (frmClientesVehiculos frmClientesVehiculos = new frmClientesVehiculos())
+            {
+                frmClientesVehiculos.Seleccionar = true;
+                frmClientesVehiculos.IdCliente = _IdClienteMaster;
+                frmClientesVehiculos.NombreCliente = _NombreClienteMaster;
+                frmClientesVehiculos.ShowDialog();
+            }
+            if (claseTemporalv.Seleccionado)
+            {
+                ClassVehiculo = new claseTallerVehiculosLocal(claseTemporalv.TallerIdVehiculo);
+                _IdVehiculo = claseTemporalv.TallerIdVehiculo;
+                _DescripcionVehiculo = ClassVehiculo.Descripcion;
+                lblVehiculo.Text = ClassVehiculo.Descripcion;
+            }
+        }
+
+        private void CargarDireccion(int IdDireccion)
+        {
+            ClassClienteDireccion = new claseClientesDireccionesLocal(IdDireccion);
+            ClassClientes = new claseClientesaLocal(ClassClienteDireccion.IdCliente);
+            string text = string.Empty;
+            // Landline and mobile are joined with a space. When only the mobile exists, the text
+            // starts with a space.
+            if (ClassClientes.Telefono.Trim().Length > 0)
+            {
+                text = ClassClientes.Telefono;
+            }
+            if (ClassClientes.Celular.Trim().Length > 0)
+            {
+                text = text + " " + ClassClientes.Celular;
+            }
+            string text2 = ClassClienteDireccion.Calle + " " + ClassClienteDireccion.Numext + " " + ClassClienteDireccion.Numint + " " + ClassClienteDireccion.Colonia + " " + ClassClienteDireccion.Municipio + " " + text;
+        }
+
+        /// <summary>
+        /// Deletes the selected line and its tax rows by idtemp, keyed on the first selected cell's
+        /// row. Both tables must be cleared together or orphan tax rows remain.
+        /// </summary>
+        private void BorrarDetalle()
+        {
+            _ModificarGrid = false;
+            bool flag = ClassAb.GridWhithCellsSel(dgvDetalle, 0);
+            if (flag)
+            {
+                int rowIndex = dgvDetalle.SelectedCells[0].RowIndex;
+                int num = Convert.ToInt32(dgvDetalle.Rows[rowIndex].Cells["dgvcIdTemp"].Value);
+                ClassCotTempLoc.DeleteCotDet(num);
+                ClassCotTempLoc.DeleteCotDetImpuesto(num);
+                CalcularTotales();
+                MostrarCaptura();
+            }
+            _ModificarGrid = true;
+        }
+
+        /// <summary>
+        /// Removes every line whose quantity is zero or unreadable, after the user confirms.
+        /// Answering no leaves flag false and nothing is deleted.
+        /// </summary>
+        private void LimpiarDetalle()
+        {
+            _ModificarGrid = false;
+            bool flag = ClassAb.GridWhithCellsSel(dgvDetalle, 0);
+            if (flag)
+            {
+                Alerta("question", "COTIZACIONES", "DESEA CONTINUAR ?");
+                flag = (this.Respuesta ? true : false);
+            }
+            if (flag)
+            {
+                // The list starts with "0" so it is never empty and each id can be appended with a
+                // leading comma, e.g. "0,5,9". It assumes no stored line uses idtemp 0.
+                string text = "0";
+                foreach (DataGridViewRow dataGridViewRow in dgvDetalle.Rows)
+                {
+                    decimal num = decimal.Zero;
+                    try
+                    {
+                        // Blank or non-numeric quantities count as zero, so those lines are
+                        // deleted too.
+                        num = Convert.ToDecimal(dataGridViewRow.Cells["dgvcCantidad"].Value);
+                    }
+                    catch (Exception)
+                    {
+                    }
+                    if (num == decimal.Zero)
+                    {
+                        int num2 = Convert.ToInt32(dataGridViewRow.Cells["dgvcIdTemp"].Value);
+                        text = text + ",".ToString() + num2.ToString();
+                    }
+                }
+                ClassCotTempLoc.DeleteCotDet(text);
+                ClassCotTempLoc.DeleteCotDetImpuesto(text);
+                CalcularTotales();
+                MostrarCaptura();
+                ValidarExistencias(false);
+            }
+            _ModificarGrid = true;
+        }
+
+        private void ModificarLocal(int renglon, int columna)
+        {
+            // Edits are ignored while _ModificarGrid is false, which blocks re-entry during bulk
+            // grid changes.
+            bool flag = ClassAb.GridWhithCellsSel(dgvDetalle, 0) && _ModificarGrid;
+            if (flag)
+            {
+                switch (dgvDetalle.Columns[columna].Name)
+                {
+                    case "dgvcCantidad":
+                    case "dgvcCantidad2":
+                        ModificarCantidadMaster(renglon);
+                        break;
+                    case "dgvcPrecioUnitario":
+                        ModificarPrecioMaster(renglon);
+                        break;
+                }
+                MostrarCaptura();
+                ValidarExistencias(false);
+            }
+        }
+
+        private void ModificarCantidadMaster(int renglon)
+        {
+            int num = Convert.ToInt32(dgvDetalle.Rows[renglon].Cells["dgvcIdTemp"].Value);
+            ModificarCantidadBase(num);
+            // With promotions on, the row is left to the recalculation elsewhere in this flow.
+            if (!ClassAmbVenLoc.ActivarPromociones)
+            {
+                CalcularTotalRenglonM1(num);
+                CalcularTotalRenglonM2(num);
+            }
+            CalcularTotales();
+            SeleccionarRenglon(renglon);
+        }
+
+        private void ModificarCantidadBase(int idtemp)
+        {
+            DataTable dataTable = ClassCotTempLoc.LeerCotDet(idtemp);
+            int num = Convert.ToInt32(dataTable.Rows[0]["cdt_idarticulo"]);
+            string text = dataTable.Rows[0]["cdt_descripcion"].ToString();
+            decimal num2 = Convert.ToDecimal(dataTable.Rows[0]["cdt_cantidad"], mexico);
+            ClassArtLoc = new claseArticulosaLocal(num, ClassOr.IdSucursal, 1);
+            // Combos and packages open the plain quantity calculator without the two-decimal
+            // setting. Other items do the same unless flagged "pesado", which opens the weight
+            // calculator.
+            if (ClassArtLoc.Combo || ClassArtLoc.Paquete)
+            {
+                using (frmCalculadora frmCalculadora = new frmCalculadora())
+                {
+                    frmCalculadora._Titulo = "CANTIDAD";
+                    frmCalculadora._Cantidad = decimal.One;
+                    frmCalculadora.ShowDialog();
+                }
+                if (claseTemporalv.Seleccionado)
+                {
+                    SetCantidad1(idtemp);
+                }
+            }
+            else
+            {
+                ClassAtriLoc = new claseArticulosAtributosLocal(num);
+                if (ClassAtriLoc.Atributos.Contains("pesado"))
+                {
+                    using (frmCalculadoraPeso frmCalculadoraPeso = new frmCalculadoraPeso())
+                    {
+                        frmCalculadoraPeso.IdArticulo = num;
+                        frmCalculadoraPeso.Articulo = text;
+                        frmCalculadoraPeso._Cantidad = num2;
+                        frmCalculadoraPeso.Precio = ClassArtLoc.PrecioM1;
+                        frmCalculadoraPeso.ShowDialog();
+                    }
+                    if (claseTemporalv.Seleccionado)
+                    {
+                        SetPesado(idtemp);
+                    }
+                }
+                else
+                {
+                    using (frmCalculadora frmCalculadora = new frmCalculadora())
+                    {
+                        frmCalculadora._Titulo = "CANTIDAD";
+                        frmCalculadora._Cantidad = decimal.One;
+                        // Decimals are passed as a string.
+                        frmCalculadora._Decimales = "2";
+                        frmCalculadora.ShowDialog();
+                    }
+                    if (claseTemporalv.Seleccionado)
+                    {
+                        SetCantidad1(idtemp);
+                    }
+                }
+            }
+        }
+
+        private void SetCantidad1(int idtemp)
+        {
+            // Teclado[0] holds the entered text, parsed with the mexico culture so the decimal
+            // separator matches the calculator's output.
+            decimal num = Convert.ToDecimal(claseTemporalv.Teclado[0], mexico);
+            ClassCotTempLoc.UpdateCotDetCantidad1(idtemp, num);
+        }
+
+        /// <summary>
+        /// The typed value is a price, but only the margin is stored, computed against cost and the
+        /// line's tax rates. The price is then rebuilt from that margin when totals are
+        /// recalculated.
+        /// </summary>
+        private void SetPrecio(int idtemp)
+        {
+            decimal num = Convert.ToDecimal(claseTemporalv.Teclado[0], mexico);
+            string listaId = ClassCotTempLoc.LeerCotDetImpuestoLista(idtemp);
+            DataTable dataTable = ClassImpueLoc.LeerImpuestosPorIds(listaId);
+            decimal traslado = decimal.Zero;
+            decimal retenido = decimal.Zero;
+            ClassAb.GetTrasladoTasa(dataTable, ref traslado, ref retenido);
+            decimal d = decimal.Zero;
+            // Both branches read the M1 cost, so the currency check doesn't change the result.
+            if (_IdMoneda == ClassM1Loc.IdMoneda)
+            {
+                d = ClassCotTempLoc.LeerCotDetCostoM1(idtemp);
+            }
+            else
+            {
+                d = ClassCotTempLoc.LeerCotDetCostoM1(idtemp);
+            }
+            decimal margen = ClassAb.GetMargen(num, d, traslado, retenido);
+            ClassCotTempLoc.UpdateCotDetMargen(idtemp, margen);
+        }
+
+        private void SetPesado(int idtemp)
+        {
+            char[] separator = new char[] { '|' };
+            // The weight calculator returns "quantity|price" in Teclado[0]. A value without '|'
+            // throws IndexOutOfRange on array[1].
+            string[] array = claseTemporalv.Teclado[0].Split(separator);
+            decimal num = Convert.ToDecimal(array[0], mexico);
+            decimal num2 = Convert.ToDecimal(array[1], mexico);
+            string listaId = ClassCotTempLoc.LeerCotDetImpuestoLista(idtemp);
+            DataTable dataTable = ClassImpueLoc.LeerImpuestosPorIds(listaId);
+            decimal traslado = decimal.Zero;
+            decimal retenido = decimal.Zero;
+            ClassAb.GetTrasladoTasa(dataTable, ref traslado, ref retenido);
+            decimal d = decimal.Zero;
+            if (_IdMoneda == ClassM1Loc.IdMoneda)
+            {
+                d = ClassCotTempLoc.LeerCotDetCostoM1(idtemp);
+            }
+            else
+            {
+                d = ClassCotTempLoc.LeerCotDetCostoM1(idtemp);
+            }
+            decimal margen = ClassAb.GetMargen(num2, d, traslado, retenido);
+            // Quantity and margin are written in one update so the row never holds a new quantity
+            // with the old price.
+            ClassCotTempLoc.UpdateCotDetMargenyCantidad(idtemp, margen, num);
+        }
+
+        private void ModificarPrecioMaster(int renglon)
+        {
+            int num = Convert.ToInt32(dgvDetalle.Rows[renglon].Cells["dgvcIdTemp"].Value);
+            ModificarPrecioBase(num);
+            CalcularTotalRenglonM1(num);
+            CalcularTotalRenglonM2(num);
+            CalcularTotales();
+        }
+
+        private void ModificarPrecioBase(int idtemp)
+        {
+            DataTable dataTable = ClassCotTempLoc.LeerCotDet(idtemp);
+            int num = Convert.ToInt32(dataTable.Rows[0]["cdt_idarticulo"]);
+            string text = dataTable.Rows[0]["cdt_descripcion"].ToString();
+            decimal num2 = Convert.ToDecimal(dataTable.Rows[0]["cdt_cantidad"], mexico);
+            bool visible = true;
+            // The calculator shows the flag of the quote's currency, M1 or M2.
+            Image image = ClassM1Loc.Icono;
+            if (_IdMoneda == ClassM1Loc.IdMoneda)
+            {
+                image = ClassM1Loc.Icono;
+            }
+            else
+            {
+                image = ClassM2Loc.Icono;
+            }
+            ClassAtriLoc = new claseArticulosAtributosLocal(num);
+            ClassArtLoc = new claseArticulosaLocal(num, ClassOr.IdSucursal, 1);
+            if (ClassArtLoc.Combo || ClassArtLoc.Paquete)
+            {
+                using (frmCalculadora frmCalculadora = new frmCalculadora())
+                {
+                    frmCalculadora._Titulo = "PRECIO";
+                    frmCalculadora._Decimales = "2";
+                    frmCalculadora._Bandera = image;
+                    frmCalculadora._MostrarBandera = visible;
+                    frmCalculadora.ShowDialog();
+                }
+                if (claseTemporalv.Seleccionado)
+                {
+                    SetPrecio(idtemp);
+                }
+            }
+            else if (ClassAtriLoc.Atributos.Contains("pesado"))
+            {
+                using (frmCalculadoraPeso frmCalculadoraPeso = new frmCalculadoraPeso())
+                {
+                    frmCalculadoraPeso.IdArticulo = num;
+                    frmCalculadoraPeso.Articulo = text;
+                    frmCalculadoraPeso._Cantidad = num2;
+                    frmCalculadoraPeso.Precio = ClassArtLoc.PrecioM1;
+                    frmCalculadoraPeso.ShowDialog();
+                }
+                if (claseTemporalv.Seleccionado)
+                {
+                    SetPesado(idtemp);
+                }
+            }
+            else
+            {
+                using (frmCalculadora frmCalculadora = new frmCalculadora())
+                {
+                    frmCalculadora._Titulo = "PRECIO";
+                    frmCalculadora._Decimales = "2";
+                    frmCalculadora._Bandera = image;
+                    frmCalculadora._MostrarBandera = visible;
+                    frmCalculadora.ShowDialog();
+                }
+                if (claseTemporalv.Seleccionado)
+                {
+                    SetPrecio(idtemp);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Scrolling fails when the index is out of range or the grid can't scroll, and those
+        /// errors are swallowed on purpose, so selection is best effort.
+        /// </summary>
+        private void SeleccionarRenglon(int renglon)
+        {
+            try
+            {
+                dgvDetalle.FirstDisplayedScrollingRowIndex = renglon;
+                dgvDetalle.Rows[renglon].Cells["dgvcDescripcion"].Selected = true;
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        private void SeleccionarRenglon()
+        {
+            try
+            {
+                int num = dgvDetalle.RowCount - 1;
+                dgvDetalle.FirstDisplayedScrollingRowIndex = num;
+                dgvDetalle.Rows[num].Cells["dgvcDescripcion"].Selected = true;
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        /// <summary>
+        /// The quantity sum is computed with unreadable cells skipped, but it is not shown or
+        /// stored.
+        /// </summary>
+        private void MostrarCaptura()
+        {
+            decimal num = decimal.Zero;
+            foreach (DataGridViewRow dataGridViewRow in dgvDetalle.Rows)
+            {
+                try
+                {
+                    num += Convert.ToDecimal(dataGridViewRow.Cells["dgvcCantidad"].Value);
+                }
+                catch (Exception)
+                {
+                }
+            }
+        }
+
+        /// <summary>
+        /// With promotions on, every stored line is recalculated, because a change to one line can
+        /// alter others. Otherwise only the given line is, or the highest idtemp when idtempmaster
+        /// is 0 or less. Nothing happens when no detail rows exist.
+        /// </summary>
+        private void CalcularTotalRenglonM1(int idtempmaster)
+        {
+            DataTable dataTable = ClassCotTempLoc.LeerCotDet();
+            bool flag = ClassAb.DatatableWhithRows(dataTable);
+            if (flag)
+            {
+                int idtemp = 0;
+                bool activarPromociones = ClassAmbVenLoc.ActivarPromociones;
+                if (activarPromociones)
+                {
+                    foreach (DataRow dataRow in dataTable.Rows)
+                    {
+                        idtemp = Convert.ToInt32(dataRow["cdt_idtemp"]);
+                        CalcularTotalRenglonM1Base(idtemp);
+                    }
+                }
+                else
+                {
+                    idtemp = ((idtempmaster > 0) ? idtempmaster : ClassCotTempLoc.LeerIdTempMayorCotDet());
+                    CalcularTotalRenglonM1Base(idtemp);
+                }
+            }
+        }
+
+        private void CalcularTotalRenglonM1all()
+        {
+            DataTable dataTable = ClassCotTempLoc.LeerCotDet();
+            bool flag = ClassAb.DatatableWhithRows(dataTable);
+            if (flag)
+            {
+                int idtemp = 0;
+                foreach (DataRow dataRow in dataTable.Rows)
+                {
+                    idtemp = Convert.ToInt32(dataRow["cdt_idtemp"]);
+                    CalcularTotalRenglonM1Base(idtemp);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Same dispatch as the M1 variant, for the M2 figures.
+        /// </summary>
+        private void CalcularTotalRenglonM2(int idtempmaster)
+        {
+            DataTable dataTable = ClassCotTempLoc.LeerCotDet();
+            bool flag = ClassAb.DatatableWhithRows(dataTable);
+            if (flag)
+            {
+                int idtemp = 0;
+                bool activarPromociones = ClassAmbVenLoc.ActivarPromociones;
+                if (activarPromociones)
+                {
+                    foreach (DataRow dataRow in dataTable.Rows)
+                    {
+                        idtemp = Convert.ToInt32(dataRow["cdt_idtemp"]);
+                        CalcularTotalRenglonM2Base(idtemp);
+                    }
+                }
+                else
+                {
+                    idtemp = ((idtempmaster > 0) ? idtempmaster : ClassCotTempLoc.LeerIdTempMayorCotDet());
+                    CalcularTotalRenglonM2Base(idtemp);
+                }
+            }
+        }
+
+        private void CalcularTotalRenglonM2all()
+        {
+            DataTable dataTable = ClassCotTempLoc.LeerCotDet();
+            bool flag = ClassAb.DatatableWhithRows(dataTable);
+            if (flag)
+            {
+                int idtemp = 0;
+                foreach (DataRow dataRow in dataTable.Rows)
+                {
+                    idtemp = Convert.ToInt32(dataRow["cdt_idtemp"]);
+                    CalcularTotalRenglonM2Base(idtemp);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Recomputes one quote line's M1 figures from its stored cost, margin, discount and
+        /// quantity, then writes them back with UpdateCotDetTotalesM1. Reads row 0 of
+        /// LeerCotDet(idtemp), so an idtemp with no stored line throws IndexOutOfRange.
+        /// </summary>
+        private void CalcularTotalRenglonM1Base(int idtemp)
+        {
+            DataTable dataTable = ClassCotTempLoc.LeerCotDet(idtemp);
+            int num = Convert.ToInt32(dataTable.Rows[0]["cdt_idarticulo"]);
+            decimal num2 = Convert.ToDecimal(dataTable.Rows[0]["cdt_cantidad"], mexico);
+            decimal num3 = Convert.ToDecimal(dataTable.Rows[0]["cdt_costom1"], mexico);
+            decimal num4 = Convert.ToDecimal(dataTable.Rows[0]["cdt_descuento"], mexico);
+            // Margin is stored as a percentage. Cost 50 with margin 30 gives d = 1.30 and a price
+            // of 65.000000 before discount.
+            decimal d = decimal.One + Convert.ToDecimal(dataTable.Rows[0]["cdt_margen"], mexico) / new decimal(100);
+            // num5 and num6 start equal, but only num5 is reduced by the discount below. num6
+            // keeps the undiscounted price used for num13.
+            decimal num5 = Math.Round(num3 * d, 6);
+            decimal num6 = Math.Round(num3 * d, 6);
+            decimal num7 = decimal.Zero;
+            decimal num8 = decimal.Zero;
+            decimal num9 = decimal.Zero;
+            decimal num10 = decimal.Zero;
+            decimal num11 = decimal.Zero;
+            decimal num12 = decimal.Zero;
+            string listaId = ClassCotTempLoc.LeerCotDetImpuestoLista(idtemp);
+            DataTable dataTable2 = ClassImpueLoc.LeerImpuestosPorIds(listaId);
+            decimal traslado = decimal.Zero;
+            decimal retenido = decimal.Zero;
+            ClassAb.GetTrasladoTasa(dataTable2, ref traslado, ref retenido);
+            decimal num13 = num6;
+            decimal num14 = Math.Round(num6, 2);
+            // GetTrasladoTasa fills both rates as percentages, so "> 1" treats anything up to 1%
+            // as no tax. In that case num13 stays the unrounded price with no tax added.
+            if (traslado > decimal.One || retenido > decimal.One)
+            {
+                decimal num15 = decimal.Zero;
+                foreach (DataRow dataRow in dataTable2.Rows)
+                {
+                    string text = dataRow["imp_clavesat"].ToString();
+                    // Multiplier form of the rate, (1 + rate/100). A "003" tax at 8 gives 1.08,
+                    // and the price grossed up by it becomes the base for "001"/"002".
+                    decimal num16 = decimal.One + Convert.ToDecimal(dataRow["imp_tasa"]) / new decimal(100);
+                    // Only the last "003" row in the list sets num15. With more than one, the
+                    // earlier ones are overwritten.
+                    if (text == "003")
+                    {
+                        num15 = Math.Round(num6 * num16, 6);
+                    }
+                }
+                decimal num17 = decimal.Zero;
+                foreach (DataRow dataRow2 in dataTable2.Rows)
+                {
+                    string a = dataRow2["imp_clavesat"].ToString();
+                    decimal num18 = Convert.ToDecimal(dataRow2["imp_tasa"]) / new decimal(100);
+                    string text2 = dataRow2["imp_descripcion"].ToString();
+                    // The nested negations route "001" and "002" to the code after this block and
+                    // send "003" to its own sum. Any other key is skipped.
+                    if (!(a == "001"))
+                    {
+                        if (!(a == "002"))
+                        {
+                            if (!(a == "003"))
+                            {
+                                continue;
+                            }
+                            num17 += Math.Round(num6 * num18, 2);
+                            continue;
+                        }
+                    }
+                    // Layered tax: "001"/"002" is charged on the price already carrying "003".
+                    // Price 100, "003" at 8% and "002" at 16% gives 8 + round(108*0.16, 2) = 8 +
+                    // 17.28 = 25.28.
+                    if (num15 > decimal.Zero)
+                    {
+                        num17 += Math.Round(num15 * num18, 2);
+                        continue;
+                    }
+                    num17 += Math.Round(num6 * num18, 2);
+                }
+                // num13 is the price rounded to 2 places plus each tax rounded to 2 places, so it
+                // can differ from rounding the grossed-up total once.
+                num13 = num14 + num17;
+            }
+            decimal num19 = decimal.Zero;
+            decimal num20 = decimal.Zero;
+            // The discount is stored as a percentage and is applied per unit. Price 65 at 10%
+            // gives num21 = 6.5, a new num5 of 58.5, and with quantity 2 a line discount num19 of
+            // 13.
+            if (num4 > decimal.Zero)
+            {
+                num4 /= new decimal(100);
+                decimal num21 = Math.Round(num5 * num4, 6);
+                num19 = Math.Round(num2 * num21, 6);
+                num20 = Math.Round(num19, 2);
+                num5 = Math.Round(num5 - num21, 6);
+            }
+            // When taxes apply, num19 is reset to the discount amount plus the taxes on that
+            // amount, worked the same layered way as the price. num20 keeps the plain rounded
+            // discount.
+            if (num19 > decimal.Zero && (traslado > decimal.One || retenido > decimal.One))
+            {
+                decimal num22 = decimal.Zero;
+                decimal num23 = decimal.Zero;
+                foreach (DataRow dataRow3 in dataTable2.Rows)
+                {
+                    string text3 = dataRow3["imp_clavesat"].ToString();
+                    decimal num24 = Convert.ToDecimal(dataRow3["imp_tasa"]) / new decimal(100);
+                    if (text3 == "003")
+                    {
+                        // Here the "003" base is the tax amount on the discount (num19 * rate),
+                        // not the discount grossed up. Unlike num15, it accumulates across "003"
+                        // rows.
+                        num23 += Math.Round(num19 * num24, 6);
+                    }
+                }
+                foreach (DataRow dataRow4 in dataTable2.Rows)
+                {
+                    string a2 = dataRow4["imp_clavesat"].ToString();
+                    decimal num25 = Convert.ToDecimal(dataRow4["imp_tasa"]) / new decimal(100);
+                    string text4 = dataRow4["imp_descripcion"].ToString();
+                    if (!(a2 == "001"))
+                    {
+                        if (!(a2 == "002"))
+                        {
+                            if (!(a2 == "003"))
+                            {
+                                continue;
+                            }
+                            num22 += Math.Round(num19 * num25, 2);
+                            continue;
+                        }
+                    }
+                    // "001"/"002" on the discount are taken on num23 when it is positive,
+                    // otherwise on the discount itself.
+                    if (num23 > decimal.Zero)
+                    {
+                        num22 += Math.Round(num23 * num25, 2);
+                        continue;
+                    }
+                    num22 += Math.Round(num19 * num25, 2);
+                }
+                num19 = num20 + num22;
+            }
+            // num26 is the line subtotal: quantity times the discounted unit price, rounded to 6
+            // places before any tax.
+            decimal num26 = Math.Round(num2 * num5, 6);
+            foreach (DataRow dataRow5 in dataTable2.Rows)
+            {
+                string text5 = dataRow5["imp_clavesat"].ToString();
+                decimal num27 = decimal.One + Convert.ToDecimal(dataRow5["imp_tasa"]) / new decimal(100);
+                // num7 is the discounted unit price grossed up by "003". It feeds num11, the
+                // per-unit "001"/"002" tax.
+                if (text5 == "003")
+                {
+                    num7 = Math.Round(num5 * num27, 6);
+                }
+            }
+            foreach (DataRow dataRow6 in dataTable2.Rows)
+            {
+                decimal num28 = Convert.ToDecimal(dataRow6["imp_tasa"]) / new decimal(100);
+                string text6 = dataRow6["imp_clavesat"].ToString();
+                if (!(text6 == "001"))
+                {
+                    if (!(text6 == "002"))
+                    {
+                        if (!(text6 == "003"))
+                        {
+                            continue;
+                        }
+                        // num12 is per-unit "003" tax, and num11 collects per-unit "001"/"002".
+                        // They are kept apart so the later totals can add them separately.
+                        num12 += Math.Round(num5 * num28, 2);
+                        continue;
+                    }
+                }
+                if (num7 > decimal.Zero)
+                {
+                    num11 += Math.Round(num7 * num28, 2);
+                    continue;
+                }
+                num11 += Math.Round(num5 * num28, 2);
+            }
+            foreach (DataRow dataRow7 in dataTable2.Rows)
+            {
+                string text7 = dataRow7["imp_clavesat"].ToString();
+                decimal num29 = decimal.One + Convert.ToDecimal(dataRow7["imp_tasa"]) / new decimal(100);
+                if (text7 == "003")
+                {
+                    // The same layering repeated at line level. num9 is the "001"/"002" tax and
+                    // num10 the "003" tax on the whole subtotal.
+                    num8 = Math.Round(num26 * num29, 6);
+                }
+            }
+            foreach (DataRow dataRow8 in dataTable2.Rows)
+            {
+                decimal num30 = Convert.ToDecimal(dataRow8["imp_tasa"]) / new decimal(100);
+                string text8 = dataRow8["imp_clavesat"].ToString();
+                if (!(text8 == "001"))
+                {
+                    if (!(text8 == "002"))
+                    {
+                        if (!(text8 == "003"))
+                        {
+                            continue;
+                        }
+                        num10 += Math.Round(num26 * num30, 2);
+                        continue;
+                    }
+                }
+                if (num8 > decimal.Zero)
+                {
+                    num9 += Math.Round(num8 * num30, 2);
+                    continue;
+                }
+                num9 += Math.Round(num26 * num30, 2);
+            }
+            decimal num31 = Math.Round(num5, 2);
+            decimal num32 = Math.Round(num26, 2);
+            // Each tax was rounded to 2 places on its own before being summed, so these totals are
+            // sums of rounded parts. Order matters: num5 must already be discounted here.
+            decimal num33 = num31 + num11 + num12;
+            decimal num34 = num32 + num9 + num10;
+            // Argument order matters to the stored columns: undiscounted taxed price, unit total,
+            // line total, discounted unit price, rounded subtotal, discount with taxes, then line
+            // "001"/"002" and "003" tax.
+            ClassCotTempLoc.UpdateCotDetTotalesM1(idtemp, num13, num33, num34, num5, num32, num19, num9, num10);
+        }
+    }
+}

@@ -1,0 +1,82 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Versatil
+{
+    public partial class frmLoader : Form
+    {
+        /// <summary>
+        /// Designer layout for the shared loader look: a borderless 800x300 form at 90% opacity,
+        /// with a 140 ms timer that drives the spinner text and a worker that runs the job.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmLoader));
+            this.pbLoader = new PictureBox();
+            this.lblMensaje = new Label();
+            this.backgroundWorker1 = new System.ComponentModel.BackgroundWorker();
+            this.timer1 = new System.Windows.Forms.Timer(this.components);
+            ((System.ComponentModel.ISupportInitialize)(this.pbLoader)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // pbLoader
+            // 
+            this.pbLoader.Anchor = AnchorStyles.None;
+            this.pbLoader.ErrorImage = null;
+            this.pbLoader.Image = global::Versatil.Properties.Resources.loader200;
+            this.pbLoader.InitialImage = null;
+            this.pbLoader.Location = new Point(300, 50);
+            this.pbLoader.Name = "pbLoader";
+            this.pbLoader.Size = new Size(200, 200);
+            this.pbLoader.TabIndex = 24;
+            this.pbLoader.TabStop = false;
+            // 
+            // lblMensaje
+            // 
+            this.lblMensaje.Anchor = AnchorStyles.Left | AnchorStyles.Right;
+            this.lblMensaje.BackColor = Color.Transparent;
+            this.lblMensaje.Font = new Font("Consolas", 12F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lblMensaje.ForeColor = Color.FromArgb(64, 64, 64);
+            this.lblMensaje.Location = new Point(12, 274);
+            this.lblMensaje.Name = "lblMensaje";
+            this.lblMensaje.Size = new Size(776, 17);
+            this.lblMensaje.TabIndex = 23;
+            this.lblMensaje.Text = "VERSATIL -";
+            this.lblMensaje.TextAlign = ContentAlignment.MiddleCenter;
+            // 
+            // backgroundWorker1
+            // 
+            this.backgroundWorker1.DoWork += new System.ComponentModel.DoWorkEventHandler(this.backgroundWorker1_DoWork);
+            this.backgroundWorker1.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.backgroundWorker1_RunWorkerCompleted);
+            // 
+            // timer1
+            // 
+            this.timer1.Interval = 140;
+            this.timer1.Tick += new EventHandler(this.timer1_Tick);
+            // 
+            // frmLoader
+            // 
+            this.AutoScaleDimensions = new SizeF(6F, 13F);
+            this.AutoScaleMode = AutoScaleMode.Font;
+            this.BackColor = Color.FromArgb(229, 239, 241);
+            this.ClientSize = new Size(800, 300);
+            this.ControlBox = false;
+            this.Controls.Add(this.pbLoader);
+            this.Controls.Add(this.lblMensaje);
+            this.FormBorderStyle = FormBorderStyle.None;
+            this.Icon = ((Icon)(resources.GetObject("$this.Icon")));
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "frmLoader";
+            this.Opacity = 0.9D;
+            this.StartPosition = FormStartPosition.Manual;
+            this.Text = "VERSATIL";
+            this.Load += new EventHandler(this.frmLoader_Load);
+            this.Shown += new EventHandler(this.frmLoader_Shown);
+            ((System.ComponentModel.ISupportInitialize)(this.pbLoader)).EndInit();
+            this.ResumeLayout(false);
+        }
+    }
+}

@@ -1,0 +1,86 @@
+using System;
+using System.Data;
+
+namespace ZalviVan
+{
+    /// <summary>
+    /// Holds one entry of the catpartetransporte table, with lookup by id, search and a list of
+    /// active entries.
+    /// </summary>
+    public class claseCatParteTransporte
+    {
+        #region variables
+        public int IdCat { get; set; }
+        public string Clave { get; set; } = string.Empty;
+        public string Descripcion { get; set; } = string.Empty;
+        public int Statuss { get; set; }
+        claseConexion ClassConexion = new claseConexion();
+        #endregion
+        #region constructores
+        public claseCatParteTransporte()
+        {
+        }
+        /// <summary>
+        /// Loads by id. With no rows the defaults remain; with several rows the last row's values
+        /// win.
+        /// </summary>
+        public claseCatParteTransporte(int idcat)
+        {
+            DataTable Tabla = new DataTable();
+            Tabla = LeerParteTransporte(idcat);
+            if (Tabla != null)
+            {
+                foreach (DataRow registro in Tabla.Rows)
+                {
+                    IdCat = Convert.ToInt32(registro["cat_id"]);
+                    Clave = registro["cat_clave"].ToString();
+                    Descripcion = registro["cat_descripcion"].ToString();
+                    Statuss = Convert.ToInt32(registro["cat_status"]);
+                }
+            }
+        }
+        #endregion
+        #region funciones
+        public DataTable LeerParteTransporte(int idcat)
+        {
+            string strSelect = "SELECT * ";
+            strSelect += "FROM catpartetransporte ";
+            strSelect += "WHERE cat_id = ";
+            strSelect += idcat.ToString();
+            return ClassConexion.LeerTablaLocal(strSelect);
+        }
+        /// <summary>
+        /// Active entries whose key or description contains letra. An empty letra matches all of
+        /// them. When limite is true, inicio rows are skipped and tamanio rows are returned, so
+        /// inicio 10 with tamanio 5 gives rows 11 to 15.
+        /// </summary>
+        public DataTable BuscarCatalogo(string letra, bool limite, int inicio, int tamanio)
+        {
+            letra = (letra ?? string.Empty).Replace("'", "''");
+            string strSelect = "SELECT * ";
+            strSelect += "FROM catpartetransporte ";
+            strSelect += "WHERE cat_status = 1 ";
+            strSelect += " AND (cat_clave LIKE '%" + letra + "%' ";
+            strSelect += " OR cat_descripcion LIKE '%" + letra + "%') ";
+            strSelect += " ORDER BY cat_descripcion ASC";
+            if (limite == true)
+            {
+                strSelect += " OFFSET " + inicio.ToString() + " ROWS ";
+                strSelect += " FETCH NEXT " + tamanio.ToString() + " ROWS ONLY ";
+            }
+            return ClassConexion.LeerTablaLocal(strSelect);
+        }
+        /// <summary>
+        /// Only active entries, sorted by description for display.
+        /// </summary>
+        public DataTable ListaCatalogo()
+        {
+            string strSelect = "SELECT * ";
+            strSelect += "FROM catpartetransporte ";
+            strSelect += "WHERE cat_status = 1 ";
+            strSelect += " ORDER BY cat_descripcion ASC";
+            return ClassConexion.LeerTablaLocal(strSelect);
+        }
+        #endregion
+    }
+}
