@@ -510,7 +510,7 @@ namespace PelbeLix
 
                     case "server":
 
-                        bool borrarps = BorrarSpLocal("DROP PROCEDURE IF EXISTS " + nombresp + "; ");
+                        bool borrarps = ClassC.BorrarSpServer("DROP PROCEDURE IF EXISTS " + nombresp + "; ");
 
                         if (borrarps)
                         {
@@ -546,8 +546,29 @@ namespace PelbeLix
 
                         fCorrecto = borrarpl;
 
-                        // A db value other than "nube", "server" or "local" leaves the result
-                        // false.
+                        break;
+
+                    case "localorigo":
+
+                        bool borrarpo = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS " + nombresp + "; ");
+
+                        if (borrarpo)
+                        {
+                            instrucs = IniciarTransactionLocal(nombresp);
+                            instrucs += instrucciones;
+                            instrucs += FinalizarTransactionLocal();
+                            borrarpo = ClassC.GuardarSpJalmeniaLocal(instrucs);
+                        }
+
+                        if (borrarpo)
+                        {
+                            borrarpo = ClassC.LlamarSpJalmeniaLocal(nombresp);
+                        }
+
+                        fCorrecto = borrarpo;
+
+                        // A db value other than "nube", "server", "local" or "localorigo" leaves
+                        // the result false.
                         break;
                 }
 

@@ -4,12 +4,10 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Microsoft.Win32;
-using Modelo;
 using MySql.Data;
 using MySql.Data.MySqlClient;
 using System.Data.SqlClient;
 using System.Data.OleDb;
-using Facturar40;
 using System.Web;
 
 namespace PelbeLix

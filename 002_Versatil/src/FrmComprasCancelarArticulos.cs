@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Telerik.WinControls.UI;
 using System.Data.SqlClient;
 using System.Data;
 using ZalviVan;

@@ -12,6 +12,8 @@ namespace Versatil
 {
     partial class claseAssortedv
     {
+        claseAssortedBase ClassAb;
+
         public claseAssortedv()
         {
             ClassAb = new claseAssortedBase();

@@ -1,9 +1,7 @@
 using System;
 using System.Windows.Forms;
 using Telerik.Reporting.Processing;
-using Telerik.WinControls.UI;
 using Telerik.ReportViewer.WinForms;
-using Telerik.Reporting.Interfaces;
 using System.Net.Mail;
 using System.Xml.Serialization;
 using System.Security.Cryptography;
@@ -15,7 +13,6 @@ using ZalviVan;
 using System.Resources;
 using System.Net.Http;
 using DPUruNet;
-using Telerik.WinControls;
 
 namespace Versatil
 {

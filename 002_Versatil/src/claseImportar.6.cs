@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using Telerik.WinControls.UI;
 
 using System.Text.Json;
 using System.Net.Http;

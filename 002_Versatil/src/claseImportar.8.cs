@@ -18,13 +18,9 @@ using System.Threading;
 
 using System.Windows.Forms;
 
-using Telerik.WinControls;
 
-using Telerik.WinControls.Primitives;
 
-using Telerik.WinControls.UI;
 
-using Telerik.WinControls.UI.Localization;
 
 using ZalviVan;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
-using ClassAb = ZalviVan.claseAmbiente;
-using ClassF = ZalviVan.claseFuncionalidades;
+using ClassAb = ZalviVan.claseAssortedBase;
 using System.Windows.Forms;
 
 namespace Versatil

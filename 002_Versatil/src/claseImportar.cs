@@ -12,6 +12,7 @@ namespace Versatil
         ZalviVan.claseAssorted ClassA;
         claseAssortedv ClassAv;
         ZalviVan.claseConexion ClassC;
+        ZalviVan.claseAssortedBase ClassAb;
         public claseImportar()
         {   ClassO = new ZalviVan.claseMireDor();
             ClassSucOLoc = new ZalviVan.claseSucursalesJalmeniaLocal();

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 
 using ZalviVan;
-using ZalviVan.Properties;
 
 namespace Versatil
 {

@@ -1,8 +1,6 @@
 using System;
-using Telerik.WinControls.UI;
 using System.Windows.Forms;
 using ZalviVan;
-using Telerik.WinControls.Localization;
 using System.Drawing;
 using System.Globalization;
 

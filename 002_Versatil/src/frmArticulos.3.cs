@@ -6,7 +6,6 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Text;
 using System.Windows.Forms;
-using Telerik.WinControls.UI;
 
 namespace Versatil
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using ZalviVan;
-using Telerik.WinControls;
-using Telerik.WinControls.UI;
 
 namespace Versatil
 {

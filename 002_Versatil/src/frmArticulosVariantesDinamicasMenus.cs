@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Data.Odbc;
 using System.Windows.Forms;
-using Telerik.WinControls.UI;
 using ZalviVan;
 
 namespace Versatil

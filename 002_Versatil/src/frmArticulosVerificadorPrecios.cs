@@ -1,4 +1,3 @@
-using Funciones;
 using System;
 using System.Data;
 using System.Drawing;

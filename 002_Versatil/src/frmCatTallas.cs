@@ -8,9 +8,7 @@ using System.Windows.Forms;
 using DPUruNet;
 using System.Drawing.Imaging;
 
-using Clases;
 
-using Telerik.Reporting;
 using Telerik.Reporting.Processing;
 
 using ZalviVan;

@@ -3,7 +3,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using ZalviVan;
-using Versatil.Clases;
 
 namespace Versatil
 {

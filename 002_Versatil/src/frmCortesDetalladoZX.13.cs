@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing.Design;
-using Telerik.WinControls.UI;
-using Telerik.WinControls.UI.Design;
 namespace Versatil
 {
     public partial class frmCortesDetalladoZX : Form

@@ -3,8 +3,6 @@ using System.Data;
 using System.Data.Common;
 using System.Drawing;
 using System.Windows.Forms;
-using Telerik.WinControls.UI;
-using Versatil.Controles;
 using ZalviVan;
 
 namespace Versatil {

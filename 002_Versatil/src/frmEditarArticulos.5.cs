@@ -5,7 +5,6 @@ using System.Resources;
 using System.Text;
 using System.Text.Json.Nodes;
 using System.Windows.Forms;
-using Telerik.WinControls.UI;
 using ZalviVan;
 
 namespace Versatil

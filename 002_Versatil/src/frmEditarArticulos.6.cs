@@ -3,14 +3,8 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Versatil.Especiales.Marketing_Express;
-using Versatil.Especiales.Marketing_Express.Articulos;
-using Versatil.Especiales.SWClases;
-using Versatil.Especiales.SWClases.Clases.Controles;
 using ZalviVan;
 using static Versatil.frmPrincipal;
-using static Versatil.Uterias;
-using static ZalviVan.Conectividad;
 
 namespace Versatil
 {

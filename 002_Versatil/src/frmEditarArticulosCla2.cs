@@ -10,14 +10,6 @@ using System.Security.Cryptography;
 using DPUruNet;
 using System.ServiceModel;
 
-using Telerik.WinControls.UI;
-using Telerik.WinControls; //RadDropDownList
-using Telerik.WinControls.Data; //SortDescriptor
-using Telerik.WinControls.UI.Localization; //RadGridLocalizationProvider
-using Telerik.WinControls.Layouts; //StackLayoutPanel
-using Telerik.WinControls.Primitives;
-using Telerik.WinControls.UI.Table;
-using NAudio.Wave; //para soundplayer
 
 namespace Versatil
 {

@@ -5,7 +5,6 @@ using ZalviVan;
 using System.Data;
 using System.Drawing;
 using DPUruNet;
-using Telerik.WinControls.UI;
 using System.Drawing.Drawing2D;
 using System.Web;
 using System.Security.Cryptography;
@@ -13,7 +12,6 @@ using ZXing;
 using ZXing.Datamatrix;
 using ZXing.Common;
 using System.Linq;
-using Telerik.WinControls;
 using System.Text.Json;
 
 namespace Versatil

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using Telerik.WinControls.UI;
 using ZalviVan;
 
 namespace Versatil

@@ -14,10 +14,7 @@ using System.Web.Services;
 using System.Net.Mail;
 using System.Security.Principal;
 
-using Telerik.WinControls;
-using Telerik.WinControls.UI;
 
-using Gma.QrCodeNet.Encoding.Windows.Render;
 namespace Versatil
 {
     public partial class frmEditarCfdiCartaPorte : Form

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using ZalviVan;
 using TelerikC = Telerik.ReportViewer;
 using tlkRep = Telerik.Reporting;
-using Telerik.WinControls.UI;
 using Telerik.Reporting;
 
 namespace Versatil

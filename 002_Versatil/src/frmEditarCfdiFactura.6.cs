@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Telerik.WinControls;
-using Telerik.WinControls.UI;
 using ZalviVan;
 
 namespace Versatil

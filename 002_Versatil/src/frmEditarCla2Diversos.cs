@@ -2,8 +2,6 @@
 
 using System;
 using System.Globalization;
-using Telerik.WinControls;
-using Telerik.WinControls.UI;
 using System.Drawing;
 using System.Windows.Forms;
 using Image = System.Drawing.Image;

@@ -4,11 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using ZalviVan;
-using Libreria_zendabex;
-using TecladoLibreria;
 
-using Telerik.WinControls;
-using Telerik.WinControls.UI;
 using System.Globalization;
 
 namespace Versatil

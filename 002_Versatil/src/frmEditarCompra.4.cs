@@ -5,8 +5,6 @@ using System.Drawing;
 using System.Text;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using DymoSDK.Interop;
-using Telerik.WinControls.UI;
 using ZalviVan;
 
 namespace Versatil

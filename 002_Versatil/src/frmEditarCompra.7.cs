@@ -3,7 +3,6 @@ using System.Windows.Forms;
 
 using DPUruNet;
 
-using Telerik.WinControls.UI.Docking;
 
 using ZalviVan;
 

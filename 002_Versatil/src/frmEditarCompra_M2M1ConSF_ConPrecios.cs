@@ -4,10 +4,6 @@ using System.Diagnostics.Eventing.Reader;
 using System.Net.Http;
 using System.Runtime.ConstrainedExecution;
 using System.Windows.Forms;
-using Telerik.WinControls.Data;
-using Telerik.WinControls.Primitives;
-using Telerik.WinControls.UI;
-using Telerik.WinControls.UI.Data;
 using ZalviVan;
 
 namespace Versatil {

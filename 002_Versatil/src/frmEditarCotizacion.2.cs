@@ -3,7 +3,6 @@ using System.Data;
 using System.Drawing;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Telerik.WinControls.Data;
 
 using ZalviVan;
 
@@ -450,7 +449,7 @@ namespace Versatil
             if (claseTemporalv.Seleccionado)
             {
                 _IdClienteMaster = claseTemporalv.IdCliente;
-                _NombreClienteMaster = claseTemporalv.NombreCliente;
+                _NombreClienteMaster = claseTemporalv.Cliente;
                 // The favourite address is read through the previous address helper before that
                 // helper is replaced.
                 _IdDireccionMaster = ClassClienteDireccion.LeerIdFavorita(_IdClienteMaster);

@@ -136,7 +136,7 @@ namespace Versatil
             if (claseTemporalv.Seleccionado)
             {
                 _IdEmpleado = claseTemporalv.IdEmpleado;
-                _NombreEmpleado = claseTemporalv.NombreEmpleado;
+                _NombreEmpleado = claseTemporalv.Empleado;
                 lblVendedor.Text = _NombreEmpleado;
             }
         }

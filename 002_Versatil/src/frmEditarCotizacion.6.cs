@@ -3,7 +3,6 @@ using System.Data;
 using System.Drawing;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using Telerik.WinControls.UI;
 using ZalviVan;
 
 namespace Versatil

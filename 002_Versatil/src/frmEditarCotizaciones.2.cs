@@ -5,7 +5,6 @@ using System.Drawing;
 using System.IO.Ports;
 using System.Linq;
 using System.Windows.Forms;
-using Telerik.WinControls.UI;
 using ZalviVan;
 
 namespace Versatil

@@ -1,9 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Telerik.WinControls;
-using Telerik.WinControls.Primitives;
-using Telerik.WinControls.UI;
 using ZalviVan;
 
 namespace Versatil

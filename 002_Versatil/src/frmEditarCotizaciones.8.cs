@@ -6,7 +6,6 @@ using System.Net.Http;
 using System.Windows.Forms;
 
 using ZalviVan;
-using Telerik.WinControls;
 
 namespace Versatil {
     public partial class frmEditarCotizaciones : Form {

@@ -8,7 +8,6 @@ using ZalviVan;
 using Telerik.Reporting.Processing;
 using Telerik.Reporting;
 using System.IO;
-using ZalviVan.BDMaster;
 
 namespace Versatil
 {

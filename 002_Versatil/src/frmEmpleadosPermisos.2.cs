@@ -5,7 +5,6 @@ using ZalviVan;
 using System.Data.SqlClient;
 using System.Data;
 using System.Management;
-using Telerik.WinControls.UI;
 
 namespace Versatil {
     public partial class frmEmpleadosPermisos:Form {

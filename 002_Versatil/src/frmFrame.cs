@@ -63,7 +63,7 @@ namespace Versatil
             // The closing sound is played first and the handler then waits 1900 ms, so the sound
             // has time to be heard before the form goes away.
             ClassAv.PlayAudio("zfin.mp3");
-            claseAmbienteLocal.Wait(1900);
+            ClassAb.Wait(1900);
         }//frmFrame_FormClosing
         private void frmFrame_Shown(object sender, EventArgs e)
         {
@@ -73,7 +73,7 @@ namespace Versatil
         }//frmFrame_Shown
         private void PanMaster_Click(object sender, EventArgs e)
         {
-            claseAmbienteLocal.MostrarSitioWeb("www.pos-vendor.example");
+            ClassAb.MostrarSitioWeb("www.pos-vendor.example");
         }//PanMaster_Click
         private void pbAcercaDe_Click(object sender, EventArgs e)
         {
@@ -81,7 +81,7 @@ namespace Versatil
         }//pbAcercaDe_Click
         private void pbAyuda_Click(object sender, EventArgs e)
         {
-            claseAmbienteLocal.MostrarSitioWeb(@"https://www.pos-vendor.example/ayuda/");
+            ClassAb.MostrarSitioWeb(@"https://www.pos-vendor.example/ayuda/");
         }//pbAyuda_Click
         private void pbNube_Click(object sender, EventArgs e)
         {

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using ZalviVan;
-using static Versatil.ClassCapture;
 
 namespace Versatil
 {

@@ -4,7 +4,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using ZalviVan;
-using static Versatil.ClassCapture;
 
 namespace Versatil
 {

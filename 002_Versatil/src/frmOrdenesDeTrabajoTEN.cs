@@ -6,7 +6,6 @@ using Telerik.Reporting;
 using System.Data;
 using System.IO;
 using System.Net.Mail;
-using Versatil.Clases;
 
 namespace Versatil
 {

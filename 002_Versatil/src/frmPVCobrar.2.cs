@@ -6,8 +6,6 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using ZalviVan;
-using Telerik.WinControls.Data;
-using Telerik.WinControls.UI;
 using Telerik.Reporting;
 using System.Management;
 using Telerik.Reporting.Processing;

@@ -9,7 +9,6 @@ using DPUruNet;
 using Gma.QrCodeNet.Encoding;
 using Telerik.Reporting;
 using Telerik.Reporting.Processing;
-using Telerik.WinControls.UI;
 using ZalviVan;
 using ZXing;
 using ZXing.QrCode;

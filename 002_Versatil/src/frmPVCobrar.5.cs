@@ -1,7 +1,4 @@
 using DPUruNet;
-using DymoSDK.Exceptions;
-using DymoSDK.Implementations;
-using DymoSDK.Interfaces;
 using System;
 using System.Data;
 using System.Drawing;
@@ -15,14 +12,9 @@ using System.Threading.Tasks;
 using System.Timers;
 using System.Windows.Forms;
 using System.Xml.Schema;
-using Telerik.WinControls.Styles;
-using Telerik.WinControls.Primitives;
-using Versatil.Clases;
 using static System.Net.Mime.MediaTypeNames;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement;
-using Versatil.Services;
 using ZalviVan;
-using Telerik.WinControls.Keyboard;
 
 namespace Versatil
 {

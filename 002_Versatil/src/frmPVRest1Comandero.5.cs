@@ -1,7 +1,5 @@
 using System.IO.Ports;
 using System.Windows.Forms;
-using Telerik.WinControls.UI;
-using TeleRadiorControlTest;
 using ZalviVan;
 using ZXing;
 using ZXing.QrCode;

@@ -1,4 +1,3 @@
-using NAudio.Wave;
 using System;
 using System.Data;
 using System.Linq;
@@ -10,7 +9,6 @@ using System.ServiceModel;
 using ZalviVan;
 using DPCtlUruNet;
 using System.Security.Policy;
-using Telerik.WinControls.UI;
 using System.IO.Ports;
 
 namespace Versatil
@@ -913,8 +911,6 @@ namespace Versatil
         }
 
         #region "Delegados"
-
-        private delegate void SetTextCallback(string _PeSoLeiDoStr);
 
         private void SetPeso(string _PeSoLeiDoStr)
         {

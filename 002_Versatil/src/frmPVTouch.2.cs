@@ -6,10 +6,8 @@ using System.Net.Http;
 using System.Windows.Forms;
 using System.Text.Json;
 using System.Data;
-using Telerik.WinControls;
 using DPUruNet;
 using Gma.QrCodeNet.Encoding;
-using NAudio.Wave;
 using ZalviVan;
 
 namespace Versatil

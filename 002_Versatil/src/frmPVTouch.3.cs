@@ -6,9 +6,7 @@ using System.Windows;
 using System.Drawing.Text;
 using System.Diagnostics.Eventing.Reader;
 using System.Windows.Forms;
-using Telerik.Reporting.Drawing.Editors.UI;
 using ZalviVan;
-using ZalviVan.Properties;
 
 namespace Versatil
 {

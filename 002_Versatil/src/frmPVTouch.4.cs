@@ -16,11 +16,9 @@ using System.Data.SqlClient;
 using System.Text;
 using System.Data.OleDb;
 using System.Windows.Forms.Design.Behavior;
-using Telerik.WinControls.UI;
 using ZalviVan;
 using Telerik.Reporting.Drawing;
 using System.Globalization;
-using Telerik.WinControls.UI.SimpleDock;
 using Telerik.Reporting.Processing;
 
 
@@ -28,54 +26,6 @@ namespace Versatil
 {
     public partial class frmPVTouch : Form
     {
-
-        //Atributos que seran traidos desde el MDI ***********************
-
-        public int _IdTallaColor { get; set; }
-        public int _IdPaquete { get; set; }
-        public string _Ventana { get; set; }
-        public bool _Respuesta { get; set; }
-        public string[] _Comentarios { get; set; }
-
-
-        //Atributos de la Clase *******************************************
-
-        int _idsuco = 0;
-        int _idtero = 0;
-        int _idbascula = 0;
-        int _idalmacenventa = 0;
-        int _idalmacenespecial = 0;
-        int _idescalaprecio = 0;
-        string _escalaprecio = "";
-        int _idcz = 0;
-        int _idcx = 0;
-        CultureInfo mexico = new CultureInfo("es-Mx", false);
-
-        claseMireDor ClassO = new claseMireDor();
-        claseMireDorFolios ClassOf = new claseMireDorFolios();
-        claseAlmacenesa ClassAlma = new claseAlmacenesa();
-        claseBasculasLocal ClassBasLoc = new claseBasculasLocal();
-        claseCortesXLocal ClassCxLoc = new claseCortesXLocal();
-     
-        claseAmbArtLocal ClassAmbArtLoc = new claseAmbArtLocal();
-        claseAmbVenLocal ClassAmbVenLoc = new claseAmbVenLocal();
-
-        claseClientesaLocal ClassCteLoc = new claseClientesaLocal();
-        claseArticulosaLocal ClassArtLoc = new claseArticulosaLocal();
-        claseArticulosCombosLocal ClassArtCombLoc = new claseArticulosCombosLocal();
-        claseArticulosAtributosLocal ClassAtriLoc = new claseArticulosAtributosLocal();
-        claseEscalasDePrecioaLocal ClassEscPreLoc = new claseEscalasDePrecioaLocal();
-        claseImpuestosLocal ClassImpueLoc = new claseImpuestosLocal();
-        claseMonedasLocal ClassM2Loc = new claseMonedasLocal();
-
-        claseTicketsaLocal ClassTicLoc = new claseTicketsaLocal();
-        claseImprimirTickets ClassImpri = new claseImprimirTickets();
-        claseTicketsTemporal ClassTicTempLoc = new claseTicketsTemporal();
-
-        ClaseAssortedDataTables ClassAd = new ClaseAssortedDataTables();
-        claseAssortedv ClassAv = new claseAssortedv();
-        claseConexion ClassC = new claseConexion();
-
 
         private void CargarReciboPendienteVariantes(int posicion, DataRow[] drvariantes, DataTable dtDetImpuestos)
         {

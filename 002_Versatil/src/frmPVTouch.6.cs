@@ -5,8 +5,6 @@ using System.Linq;
 using System.Media;
 using System.Windows.Forms;
 using ZalviVan;
-using Telerik.WinControls;
-using Telerik.WinControls.UI;
 
 namespace Versatil
 {

@@ -1,12 +1,6 @@
 using DPCtlUruNet;
 using DPUruNet;
-using DymoSDK.Common;
-using DymoSDK.DLS;
-using DymoSDK.Implementations;
-using DymoSDK.RawPrintingService;
 using Gma.QrCodeNet.Encoding.Windows.Forms;
-using libzkfpcsharp;
-using OpenTK.Platform.Windows;
 using System;
 using System.Security.Cryptography;
 using System.CodeDom;
@@ -28,9 +22,6 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 using Telerik.Reporting.Processing;
 using ZalviVan;
-using VersatilPOS;
-using VersatilTouch.HelpClassVenta;
-using VersatilTouch.HelpClassVentaDll;
 using Path = System.IO.Path;
 
 namespace Versatil

@@ -6,8 +6,6 @@ using System.Linq;
 using System.Data.SqlClient;
 using System.Web.Services.Protocols;
 using ZXing;
-using Telerik.WinControls.UI;
-using NAudio.Wave;
 
 using System.Media;
 

@@ -14,14 +14,11 @@ using System.Globalization;
 using System.Security.Cryptography;
 using system = System.Threading.Thread;
 
-using Telerik.WinControls;
-using Telerik.WinControls.UI;
 
 using ZalviVan;
 
 using ZXing.PDF417.Internal;
 using Gma.QrCodeNet.Encoding;
-using Gma.QrCodeNet.Encoding.Windows.Render;
 using System.Data.SqlTypes;
 
 namespace Versatil

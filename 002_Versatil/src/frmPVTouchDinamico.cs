@@ -11,8 +11,6 @@ using System.Windows.Forms;
 using DPUruNet;
 using ZalviVan;
 
-using Telerik.WinControls;
-using Telerik.WinControls.UI;
 using Telerik.Reporting.Processing;
 using Telerik.ReportViewer.WinForms;
 

@@ -1,5 +1,4 @@
 using Gma.QrCodeNet.Encoding;
-using Telerik.Reporting;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

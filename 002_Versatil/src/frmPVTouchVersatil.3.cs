@@ -6,7 +6,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Media;
 using System.IO.Ports;
-using Telerik.WinControls.UI;
 using ZalviVan;
 
 namespace Versatil

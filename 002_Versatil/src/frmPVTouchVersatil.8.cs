@@ -9,9 +9,6 @@ using System.Security.Cryptography;
 using System.Windows.Forms;
 using Versatil.Properties;
 using ZalviVan;
-using ZalviVan.Entidades;
-using ZalviVan.Entidades.ClassReporteadorDll;
-using ZalviVan.ImpresionTermico;
 
 namespace Versatil
 {

@@ -6,7 +6,6 @@ namespace Versatil
     using System.Windows.Forms;
     using ZalviVan;
     using Versatil.Properties;
-    using Telerik.WinControls;
 
     public partial class frmPedirInfoInventario : Form
     {

@@ -1,12 +1,8 @@
-using Ev.Core;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Utilerias;
-using Utilerias.Contractual;
-using WSEventosVentasRefaccionariaAPI;
 
 namespace Versatil
 {

@@ -1,6 +1,4 @@
 using Gma.QrCodeNet.Encoding;
-using Gma.QrCodeNet.Encoding.Windows.Render;
-using OpenTK;
 using System;
 using System.Collections.Generic;
 using System.Data;

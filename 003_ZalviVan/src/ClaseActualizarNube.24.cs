@@ -15,13 +15,8 @@ namespace ZalviVan
     /// column is absent, and then calls it. A step returns true only when all three stages report
     /// success. The first false stops the chain and is returned as is.
     /// </summary>
-    public class claseActualizarNube
+    public partial class claseActualizarNube
     {
-        /// <summary>
-        /// Every stage of every step goes through this helper. The class keeps no state of its own
-        /// between steps.
-        /// </summary>
-        claseConexion ClassC;
         #region Cortes v9
         /// <summary>
         /// Step v9 adds cor_importeplano as DECIMAL(12,2). Precision 12 with scale 2 leaves 10

@@ -6,7 +6,7 @@ using System.Runtime.CompilerServices;
 using System.Text;
 namespace ZalviVan
 {
-    public class claseActualizarNube
+    public partial class claseActualizarNube
     {
         #region 02032025
         /// <summary>

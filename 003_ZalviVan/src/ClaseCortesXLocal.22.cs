@@ -5,9 +5,8 @@ using System.Globalization;
 
 namespace ZalviVan
 {
-    public class claseCortesXLocal{
+    public partial class claseCortesXLocal{
 
-        private claseConexion ClassC;
 
         public DataTable LeerCortesResumenDiarioX(DateTime Inicio, DateTime Fin)
         {

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using Telerik.Reporting;
 using Telerik.Reporting.Drawing;
 using Gma.QrCodeNet.Encoding;
-using Gma.QrCodeNet.Encoding.Windows.Render;
 using Gma.QrCodeNet.Encoding.Windows.Forms;
 
 namespace ZalviVan

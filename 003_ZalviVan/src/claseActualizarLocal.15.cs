@@ -8,13 +8,8 @@ namespace ZalviVan
     /// Applies numbered schema upgrade steps to the local database. Each public method is one step
     /// and returns true only when every stage of that step succeeded.
     /// </summary>
-    public class claseActualizarLocal
+    public partial class claseActualizarLocal
     {
-        /// <summary>
-        /// Every step goes through this member to drop, save and call the stored procedure. Steps
-        /// assume it is set before they run.
-        /// </summary>
-        private claseConexion ClassC;
 
         /// <summary>
         /// Adds cor_precioplanom2 to cortes. The IF NOT EXISTS check on INFORMATION_SCHEMA.COLUMNS

@@ -8,14 +8,8 @@ namespace ZalviVan
     /// false as soon as any of the three calls reports failure, so a caller can stop the sequence
     /// at the first failed step.
     /// </summary>
-    public class claseActualizarLocal
+    public partial class claseActualizarLocal
     {
-        /// <summary>
-        /// Every step goes through this connection helper. Nothing in this class assigns it, so it
-        /// must be set before any step is called, or the first call throws a
-        /// NullReferenceException.
-        /// </summary>
-        private claseConexion ClassC;
 
 
 

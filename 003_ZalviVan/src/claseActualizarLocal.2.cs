@@ -3,7 +3,6 @@ using System.Data.SqlClient;
 using MySql.Data;
 using MySql.Data.MySqlClient;
 using Telerik.Reporting;
-using Telerik.Reporting.XmlSerialization;
 using System.Text.Json;
 using System.Windows.Forms;
 using System.Windows.Forms.VisualStyles;
@@ -12,7 +11,6 @@ using System.Net.Sockets;
 using System.Security.Claims;
 using System.Drawing.Imaging;
 using Gma.QrCodeNet.Encoding;
-using Gma.QrCodeNet.Encoding.Windows.Render;
 
 namespace ZalviVan
 {

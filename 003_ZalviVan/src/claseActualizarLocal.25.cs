@@ -6,7 +6,7 @@ using Microsoft.Win32;
 
 namespace ZalviVan
 {
-    public class claseActualizarLocal
+    public partial class claseActualizarLocal
     {
         /// <summary>
         /// Replaces the stored procedure upsql with one that rebuilds the point-of-sale schema,

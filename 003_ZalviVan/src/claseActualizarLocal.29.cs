@@ -1,24 +1,5 @@
 using MySql.Data.MySqlClient;
 using System.Text;
-using VersatilClases;
-using VersatilClases.Cortez;
-using VersatilClases.Resumenes;
-using VersatilClases.Ventas;
-using ZalviVan.Clases;
-using ZalviVan.Clases.Cortez;
-using ZalviVan.Clases.Listados;
-using ZalviVan.Clases.Ventas;
-using ZalviVan.Clases.VersatilApis.RetailNube;
-using ZalviVan.Clases.VersatilApis.RetailNube.Modelos;
-using ZalviVan.Clases.VersatilApis.RetailNube.Modelos.Envios;
-using ZalviVan.Clases.VersatilApis.RetailNube.Modelos.Respuestas;
-using ZalviVan.ClasesDeControles;
-using VersatilEntidades;
-using VersatilEntidades.Ambiente;
-using VersatilEntidades.Administrar;
-using VersatilEntidades.Cortez;
-using VersatilEntidades.Ventas;
-using VersatilEntidades.Versatil;
 
 namespace ZalviVan
 {

@@ -3,9 +3,8 @@ using System.Text;
 namespace ZalviVan
 {
     //ESTA CLASE CONTIENE TUDOS LOS UPDATES LOCAL PARA COMPARAR SI YA EXISTEN LOS SCRIPS AL ACTUALIZAR EL CLIENTE
-    public class claseActualizarLocal
+    public partial class claseActualizarLocal
     {
-        private claseConexion ClassC;
 
 
         /// <summary>

@@ -8,7 +8,6 @@ using System.Net.Sockets;
 
 
 using Gma.QrCodeNet.Encoding;
-using Gma.QrCodeNet.Encoding.Windows.Render;
 
 using System.Management;
 

@@ -10,10 +10,8 @@ namespace ZalviVan
     /// succeeded. Steps should run in date order, because later steps update columns that earlier
     /// steps add.
     /// </summary>
-    public class claseActualizarLocal
+    public partial class claseActualizarLocal
     {
-        claseMireDor ClassO;
-        claseConexion ClassC;
         /// <summary>
         /// Reshapes cfdisglobal and cfdisglobaldetalle, and creates the credit note and payment
         /// receipt tables. Every statement is guarded by an existence check or IF EXISTS, so

@@ -4,9 +4,8 @@ using System.Text;
 
 namespace ZalviVan
 {
-	public class claseActualizarLocal
+	public partial class claseActualizarLocal
 	{
-		private claseConexion ClassC;
 		/// <summary>
 		/// Each upgrade follows the same sequence: drop upsql, build its body between InicioSql and
 		/// FinSql, save it, then call it. A false from any step stops the sequence and is returned

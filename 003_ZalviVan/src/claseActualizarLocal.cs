@@ -6,7 +6,7 @@ namespace ZalviVan {
   /// and runs it, and returns true only when every stage succeeded. Several steps depend on tables
   /// or rows that earlier steps create, so the steps are meant to run in date order.
   /// </summary>
-  public class claseActualizarLocal {
+  public partial class claseActualizarLocal {
 
     claseMireDor ClassO = new claseMireDor(1, "zalrovik");
     claseMireDorFolios ClassOf = new claseMireDorFolios();

@@ -8,14 +8,8 @@ namespace ZalviVan
     /// cloud database and runs it; true only when both the save and the call report success, false
     /// otherwise.
     /// </summary>
-    public class claseActualizarNube
+    public partial class claseActualizarNube
     {
-        /// <summary>
-        /// Shared connection helper that wraps every script with InicioSql/FinSql or InicioMy/FinMy
-        /// and stores and calls it; it is used without a null check, so it must be assigned before
-        /// any method here runs.
-        /// </summary>
-        private claseConexion ClassC;
 
         /// <summary>
         /// SQL Server variant of the update tagged "5-17032023": adds the order id to invoices and

@@ -2,9 +2,8 @@ using System;
 
 namespace ZalviVan
 {
-    public class claseActualizarNube
+    public partial class claseActualizarNube
     {
-        private claseConexion ClassC;
 
         /// <summary>
         /// Runs one schema step against the SQL Server cloud database. It returns false as soon as

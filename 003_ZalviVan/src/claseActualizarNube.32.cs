@@ -12,13 +12,8 @@ namespace ZalviVan
     /// succeeded. The eleven methods share that shape and differ only in the table, its columns and
     /// the tag passed to FinMy.
     /// </summary>
-    public class claseActualizarNube
+    public partial class claseActualizarNube
     {
-        /// <summary>
-        /// Every method dereferences this field. It must refer to a live connection helper before
-        /// any Guardar method is called.
-        /// </summary>
-        private claseConexion ClassC;
 
         /// <summary>
         /// Rebuilds cortes1, the per-item table for cash-up lines. Returns false if the script

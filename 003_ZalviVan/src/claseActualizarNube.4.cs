@@ -3,11 +3,9 @@ using System.Data;
 
 namespace ZalviVan
 {
-    public class claseActualizarNube
+    public partial class claseActualizarNube
     {
 
-        claseMireDor ClassO;
-        claseConexion ClassC;
 
 
 

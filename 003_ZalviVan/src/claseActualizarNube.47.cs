@@ -8,13 +8,8 @@ namespace ZalviVan
     /// the same suffix applies the same change to both engines. A method returns true only when
     /// every step it runs succeeds.
     /// </summary>
-    public class claseActualizarNube
+    public partial class claseActualizarNube
     {
-        /// <summary>
-        /// Every method calls through this field. It is never assigned in this class, so something
-        /// else has to set it before any Guardar method runs, or the first call will throw.
-        /// </summary>
-        private claseConexion ClassC;
 
         /// <summary>
         /// SQL Server version of update 7-13032025. It recreates the articuloslotes table empty,

@@ -3,9 +3,8 @@ namespace ZalviVan
     using System;
     using System.Data;
 
-    public class claseActualizarNube
+    public partial class claseActualizarNube
     {
-        private claseConexion ClassC;
         public bool GuardarSql4_08032022()
         {
             // Every SQL Server update drops upsql first, because the body is sent as a fresh

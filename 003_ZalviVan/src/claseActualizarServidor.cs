@@ -10,7 +10,7 @@ namespace ZalviVan
     /// Each public method is one dated server update. All of them share the single procedure name
     /// upsql, so two steps must never run at the same time.
     /// </summary>
-    public class claseActualizarServidor
+    public partial class claseActualizarServidor
     {
         claseConexion ClassC = new claseConexion();
 

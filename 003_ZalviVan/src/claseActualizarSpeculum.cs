@@ -9,7 +9,7 @@ namespace ZalviVan
     /// succeeded. The methods do not check which version the database already has, so callers
     /// decide which ones to run and in what order.
     /// </summary>
-    public class claseActualizarSpeculum
+    public partial class claseActualizarSpeculum
     {
         /// <summary>
         /// The same helper instance serves every step of this object, so all steps use whatever

@@ -6,7 +6,6 @@ using MySqlX.XDevAPI;
 using MySql.Data.MySqlClient;
 
 using Gma.QrCodeNet.Encoding;
-using Gma.QrCodeNet.Encoding.Windows.Render;
 using Telerik.Reporting;
 using System.Reflection.Emit;
 

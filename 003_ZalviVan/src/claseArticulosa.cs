@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Text;
-using PelbeLix;
 using System.Linq;
 using System.Diagnostics.Eventing.Reader;
 

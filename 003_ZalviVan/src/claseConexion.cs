@@ -2510,6 +2510,30 @@ namespace ZalviVan
             return LeerTabla(consulta, coninsof);
         }
         /// <summary>
+        /// Same read as LeerTablaLocal(string), for a query whose values travel as parameters.
+        /// </summary>
+        public DataTable LeerTablaLocal(SqlCommand comando)
+        {
+            string coninsof = GetConnectionString("localdb");
+            DataTable dt = new DataTable();
+            using (SqlConnection conexion = new SqlConnection(coninsof))
+            {
+                try
+                {
+                    conexion.Open();
+                    comando.Connection = conexion;
+                    comando.CommandTimeout = 120;
+                    SqlDataAdapter adaptador = new SqlDataAdapter(comando);
+                    adaptador.Fill(dt);
+                    conexion.Close();
+                }
+                catch (Exception)
+                {
+                }
+            }
+            return dt;
+        }
+        /// <summary>
         /// With importacion true, an empty or NULL result becomes "0".
         /// </summary>
         public string LeerStringLocal(string consulta, bool importacion)

@@ -11,23 +11,9 @@ namespace ZalviVan
     /// Descripción: Clase que define metodos o procedimientos relacionados con los traslados y retenciones
     /// de los cortes locales.
     /// </summary>
-    public class claseCortesXLocal
+    public partial class claseCortesXLocal
     {
-        #region Variables de Clase
-        /// <summary>
-        /// Permite determinar el país relacionado con el formato de las fechas.
-        /// </summary>
-        private CultureInfo mexico;
 
-        /// <summary>
-        /// Permite acceder a los metodos de la clase de conexión.
-        /// </summary>
-        private claseConexion ClassC;
-        /// <summary>
-        /// Permite acceder a los metodos de la clase de AssortedBase.
-        /// </summary>
-        private claseAssortedBase ClassAb;
-        #endregion
 
         #region "Cortes Detalle de Ajustes 2"
         /// <summary>

@@ -107,17 +107,6 @@ namespace ZalviVan
             return ssql.ToString();
         }
 
-        /// <summary>
-        /// Escapa las comillas simples de un texto para incluirlo en una sentencia SQL
-        /// </summary>
-        private static string EscaparTexto(string texto)
-        {
-            // Doubling each single quote keeps the text inside its quoted SQL literal, so it's
-            // becomes it''s. A null becomes an empty string, so the column receives '' rather than
-            // NULL.
-            return texto == null ? string.Empty : texto.Replace("'", "''");
-        }
-
         public string InsertValeEmpleadoBase(int idvale, int idsucursal, int idterminal, int folio,
             int idusuario, string usuario, int idautoriza, string autoriza, DateTime fecha, int idempleado,
             string empleado, string motivo, int idformapago, string formapago,

@@ -11,11 +11,8 @@ namespace ZalviVan
     /// methods only return statements. Each one ends with a semicolon and a line break, so a caller
     /// can join several into one batch and run them in order.
     /// </summary>
-    public class claseCortesXLocal
+    public partial class claseCortesXLocal
     {
-        System.Globalization.CultureInfo mexico = new System.Globalization.CultureInfo("es-MX");
-        claseConexion ClassC = new claseConexion();
-        claseAssortedBase ClassAb = new claseAssortedBase();
         public string InsertCortesBaseDA(int idtemp, DateTime fecha, int idsucursal, int idterminal, int idticket, int idescalaprecio, decimal margen, int idarticulo, string articulo, decimal cantidad, string um, decimal cantidad2, string um2, int m2, decimal tipocambio, decimal precioplano, decimal importeplano, decimal costo, decimal precio, decimal preciounitario, decimal importe, decimal importeunitario, decimal descuento, decimal descuentounitario, decimal descuentoimporte, decimal descuentoimporteunitario, decimal ivas, decimal ieps, decimal retisr, decimal retiva, decimal retieps, decimal precioplanom1, decimal importeplanom1, decimal costom1, decimal preciom1, decimal preciounitariom1, decimal importem1, decimal importeunitariom1, decimal descuentom1, decimal descuentounitariom1, decimal descuentoimportem1, decimal descuentoimporteunitariom1, decimal ivasm1, decimal iepsm1, decimal retisrm1, decimal retivam1, decimal retiepsm1, decimal precioplanom2, decimal importeplanom2, decimal costom2, decimal preciom2, decimal preciounitariom2, decimal importem2, decimal importeunitariom2, decimal descuentom2, decimal descuentounitariom2, decimal descuentoimportem2, decimal descuentoimporteunitariom2, decimal ivasm2, decimal iepsm2, decimal retisrm2, decimal retivam2, decimal retiepsm2, int idcliente, string cliente, int idusuario, string usuario, int idvendedor, string vendedor, int idmarca, string marca, int idcla1, string cla1, int idcla2, string cla2, int posicion, int idcortex, int idcortez, int reembolso, int tipopreciomayoreo, int enviado)
         {
             // Same escaping as EscaparTexto, done inline. Unlike the helper, a null articulo

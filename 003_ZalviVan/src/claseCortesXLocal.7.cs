@@ -16,7 +16,6 @@ using System.IO.Ports;
 
 
 
-using ZalviVan.Properties;
 
 
 

@@ -10,38 +10,12 @@ namespace ZalviVan
     /// claseConexion.LeerTablaNube. Every query is bound to one branch; most list queries sort by
     /// amount or newest id first.
     /// </summary>
-    public class claseCortesXNube
+    public partial class claseCortesXNube
     {
         claseConexion ClassC = new claseConexion();
         claseAssortedBase ClassAb = new claseAssortedBase();
 
         public claseCortesXNube(){}
-
-        /// <summary>
-        /// Rebuilds a comma-separated list keeping only the parts that parse as whole numbers,
-        /// written in invariant form. For " 12, x ,7" the result is "12,7". A null or empty input,
-        /// or one where nothing parses, gives an empty string.
-        /// </summary>
-        private string ListaEnteros(string lista)
-        {
-            if (string.IsNullOrEmpty(lista))
-            {
-                return string.Empty;
-            }
-            List<string> valores = new List<string>();
-            foreach (string parte in lista.Split(','))
-            {
-                long valor;
-                // Invariant culture and NumberStyles.Integer keep the parse the same on any
-                // machine locale; a part with a decimal point, thousands separator or value beyond
-                // the long range is dropped.
-                if (long.TryParse(parte.Trim(), NumberStyles.Integer, CultureInfo.InvariantCulture, out valor))
-                {
-                    valores.Add(valor.ToString(CultureInfo.InvariantCulture));
-                }
-            }
-            return string.Join(",", valores);
-        }
 
         //LeerCorteXSingle
         public DataTable LeerCorteXSingle(int idsucursal, int idterminal, int idcortex)
@@ -233,9 +207,6 @@ namespace ZalviVan
             strsql += " AND cor_idsucursal = " + idsucursal;//08-09-21
             strsql += " AND cor_idfiltro1 = " + idcla1;
             strsql += " AND cor_idfiltro2 = " + idcla2;
-            // If the list has no valid ids, ListaEnteros returns an empty string and the query
-            // ends up with "IN()", which the database rejects, so callers must pass at least one
-            // numeric id.
             strsql += " AND cor_idarticulo IN(" + ListaEnteros(listaarticulos) + ") ";
             if (idterminal > 0)
             {//2022.05.15 

@@ -14,7 +14,7 @@ namespace ZalviVan
     /// lines), and returns each result through claseConexion.LeerTablaNubeMy. Ids and numbers are
     /// concatenated into the SQL as integers, and dates are written as yyyy-MM-dd literals.
     /// </summary>
-    public class claseCortesXNubeMy
+    public partial class claseCortesXNubeMy
     {
         claseConexion ClassC = new claseConexion();
         claseAssortedBase ClassAb = new claseAssortedBase();

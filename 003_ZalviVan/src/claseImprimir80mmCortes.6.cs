@@ -549,7 +549,7 @@ namespace ZalviVan
                         Subtotal = Math.Round(Subtotal, 2);
 
                         // Subtotal is passed twice, once for each of two amount parameters.
-                        ClassSp.InsertConceptoFGlobal(sucursal, serie, terminal, idticket, idcorte, folio, fecha, tipoComprobante, formaPago, metodoPago, moneda, idmoneda, tipoCambio, iTicStatus, Subtotal, Subtotal, Descuento, objetoimpuesto);
+                        ClassSp.InsertConceptoFGlobal(sucursal, serie, terminal, idticket, idcorte, folio, fecha, tipoComprobante, formaPago, metodoPago, string.Empty, idmoneda, moneda, tipoCambio, iTicStatus, Subtotal, Subtotal, Descuento, objetoimpuesto);
                     }
                 }
             }

@@ -1,4 +1,3 @@
-using Gma.QrCodeNet.Encoding.DataBits;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -6,13 +5,8 @@ using System.Linq;
 
 namespace ZalviVan
 {
-    public class claseImprimir80mmCortes
+    public partial class claseImprimir80mmCortes
     {
-        private claseCortesX ClassCx;
-        private claseCortesXLocal ClassCxLoc;
-        private claseCortesZ ClassCz;
-        private claseCortesZLocal ClassCzLoc;
-        private claseAssortedBase ClassAb;
         /// <summary>
         /// Builds the X-cut body as plain text for a 40-column printout. The cash section prints
         /// only when dtefectivo reports cash entered above zero, and the documents section only

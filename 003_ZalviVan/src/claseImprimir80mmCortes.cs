@@ -1,5 +1,4 @@
 using Gma.QrCodeNet.Encoding;
-using Gma.QrCodeNet.Encoding.Windows.Render;
 using System;
 using System.Data;
 using System.Drawing.Printing;

@@ -4,10 +4,6 @@ using System.Data.SqlClient;
 using System.Globalization;
 using System.Linq;
 using System.Text;
-using ZalviVan.DataMapper.Dinamico;
-using ZalviVan.DataMapper.Facturacion;
-using ZalviVan.DataMapper.Ventas;
-using ZalviVan.Validaciones.Ventas;
 
 namespace ZalviVan
 {

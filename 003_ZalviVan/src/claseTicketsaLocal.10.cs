@@ -8,13 +8,8 @@ namespace ZalviVan
     /// Reads cancelled tickets and builds the SQL text that copies or deletes their detail and tax
     /// rows. The Insert and Borrar methods only return script text; they never run it.
     /// </summary>
-    public class claseTicketsaLocal
+    public partial class claseTicketsaLocal
     {
-        /// <summary>
-        /// Every read goes through this. Methods without a connection argument call LeerTablaLocal.
-        /// The others pass their connection string to LeerDataTable.
-        /// </summary>
-        private claseConexion ClassC;
 
         public DataTable LeerTicketsCancelCorteZ(int IdCorteZ)
         {

@@ -12,14 +12,6 @@ namespace ZalviVan
 
         #region Operacion
         /// <summary>
-        /// Escapes a value for use inside a single-quoted SQL literal, so Mom's is written as
-        /// Mom\'s. Null passes through as null, and AppendFormat renders a null argument as
-        /// nothing, so the surrounding quotes produce '' and not NULL.
-        /// </summary>
-        private static string Texto(string valor) {
-            return valor == null ? null : MySqlHelper.EscapeString(valor);
-        }
-        /// <summary>
         /// Reads every pending ticket in the date range through connection c, newest first.
         /// </summary>
         public DataTable LeerTicketsPendientesLoc(DateTime fechainicio, DateTime fechafin, string c) {

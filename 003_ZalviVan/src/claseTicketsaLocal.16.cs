@@ -11,16 +11,6 @@ namespace ZalviVan
     public partial class claseTicketsaLocal
     {
         /// <summary>
-        /// Doubles every single quote so the value can sit inside a quoted SQL literal: it's
-        /// becomes it''s. A null comes back as null, and both string concatenation and AppendFormat
-        /// write a null as nothing, so the query then compares against ''.
-        /// </summary>
-        private static String EscaparTexto(String valor)
-        {
-            return valor == null ? null : valor.Replace("'", "''");
-        }
-
-        /// <summary>
         /// This only builds the statement text and nothing here runs it. The three ids are written
         /// as bare numbers in the same order as the column list, so reordering one list without the
         /// other stores ids in the wrong columns.

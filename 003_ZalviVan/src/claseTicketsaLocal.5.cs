@@ -10,12 +10,8 @@ namespace ZalviVan
     /// text, with values escaped by hand instead of parameters, and leave running it and any
     /// transaction to the caller. Only LeerTicketDet talks to the database.
     /// </summary>
-    public class claseTicketsaLocal
+    public partial class claseTicketsaLocal
     {
-        /// <summary>
-        /// Used only by LeerTicketDet. The insert and delete builders never touch a connection.
-        /// </summary>
-        claseConexion ClassC;
 
         #region Tickets Detalle Lines
         /// <summary>

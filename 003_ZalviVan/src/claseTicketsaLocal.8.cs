@@ -749,11 +749,6 @@ namespace ZalviVan
                 totalm1, basem2, retencionm2, totalm2, idarticulo, idmarca, idcla1, idcla2);
         }
 
-        private static string EscaparTexto(string valor)
-        {
-            return valor == null ? null : MySqlHelper.EscapeString(valor);
-        }
-
         #endregion
 
     }

@@ -404,11 +404,6 @@ namespace ZalviVan
                                       EscaparComillas(Comentarios), EscaparComillas(clientenumero), Facturado, CorteX, CorteZ, reembolso, Enviado);
         }
 
-        private static string EscaparComillas(string valor)
-        {
-            return valor == null ? null : valor.Replace("'", "''");
-        }
-
         public string UpdateTicketCancelEnviado(DataTable dtTickets)
         {
             StringBuilder script = new StringBuilder();

@@ -1,5 +1,4 @@
 using MySql.Data.MySqlClient;
-using Programacion.CFDI.Admon;
 using System;
 using System.Data;
 using System.Text;

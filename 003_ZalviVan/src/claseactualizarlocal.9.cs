@@ -1,5 +1,4 @@
 using System;
-using ZalviVan.Properties;
 
 namespace ZalviVan
 {

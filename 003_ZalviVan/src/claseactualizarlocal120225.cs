@@ -5,7 +5,6 @@ using Telerik.Reporting;
 using Telerik.Reporting.Processing;
 using Telerik.Reporting.Drawing;
 using MySql.Data.MySqlClient;
-using Telerik.Reporting.Charting.Styling;
 
 namespace ZalviVan
 {

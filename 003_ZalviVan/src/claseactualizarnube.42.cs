@@ -12,13 +12,8 @@ namespace ZalviVan
     /// stored procedure, saves it to the cloud database, and calls it. Both methods of a pair
     /// should make the same schema change.
     /// </summary>
-    public class claseActualizarNube
+    public partial class claseActualizarNube
     {
-        /// <summary>
-        /// All drops, saves, calls and reads go through this connection helper. The methods assume
-        /// it is set before any of them is called.
-        /// </summary>
-        private claseConexion ClassC;
 
         //6-09122024
 

@@ -11,6 +11,7 @@ namespace VersatilChecadorDp5300
         ZalviVan.claseMireDor ClassJalmenia = new();
         readonly ZalviVan.claseSucursalesJalmeniaLocal ClassSucJalmeniaLoc = new();
         readonly ZalviVan.claseAssorted ClassAssorted = new();
+        readonly ZalviVan.claseConexion ClassC = new();
         readonly ZalviVan.claseAssortedBase ClassAb = new();
 
         public claseImportar()
@@ -229,7 +230,7 @@ namespace VersatilChecadorDp5300
                     // The id is built from branch and terminal, for example branch 3 and terminal
                     // 2 give "usudirs3t2".
                     string pId = "usudirs" + ClassJalmenia.IdSucursal.ToString() + "t" + ClassJalmenia.IdTerminal.ToString();
-                    Resultado = ClassAssorted.LlamarSp(pId, query_sql, "local");
+                    Resultado = ClassC.LlamarSp(pId, query_sql, "local");
                 }
             }
             return Resultado;

@@ -6,6 +6,7 @@ using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using DPUruNet;
 using DPCtlUruNet;
+using ZalviVan;
 
 namespace VersatilChecadorDp5300
 {
@@ -26,7 +27,7 @@ namespace VersatilChecadorDp5300
         /// </summary>
         private Dictionary<int, Fmd> _fmds = new();
         ZalviVan.claseEmpleados ClassEmpl = new();
-        ZalviVan.claseAssorted ClassAssorted = new();
+        ZalviVan.claseConexion ClassC = new();
         public string Empleado { get; set; } = string.Empty;
         public frmHuellaAlta64()
         {
@@ -183,7 +184,7 @@ namespace VersatilChecadorDp5300
             // Checks run in order and stop at the first failure: at least one template, then the
             // cloud check, then user confirmation.
             bool Resultado = ValidarDedos();
-            if (Resultado) { Resultado = ClassAssorted.NubeActualizadaNube(true); }
+            if (Resultado) { Resultado = ClassC.NubeActualizadaNube(true); }
             // Alerta resets Respuesta to false before showing the dialog, so only an affirmative
             // answer set during the dialog lets the save go ahead.
             if (Resultado) { Alerta("question", "USUARIOS", "DESEA CONTINUAR ?"); Resultado = Respuesta; }

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using System.Xml;
 using ZalviVan;
 
-namespace Obsalin
+namespace Versatil
 {
     static class Program
     {
@@ -194,7 +194,7 @@ namespace Obsalin
             encabezado.AppendLine(dsuc.NombreInterno);
             // Number and letter are joined with no separator, e.g. 2 and "B" give "TERMINAL: 2B".
             encabezado.AppendFormat("TERMINAL: {0}{1}", dsucter.Numero, dsucter.Letra).AppendLine();
-            encabezado.AppendFormat("VERSION: {0}", claseTemporalv.VersionObsalin).AppendLine().AppendLine();
+            encabezado.AppendFormat("VERSION: {0}", claseTemporalv.VersionVersatil).AppendLine().AppendLine();
 
             var subject = new System.Text.StringBuilder();
             // "g" is the short date and time pattern of the current culture, so the subject format

@@ -1,4 +1,4 @@
-namespace Obsalin
+namespace Versatil
 {
     partial class RepPolizaTEN
     {

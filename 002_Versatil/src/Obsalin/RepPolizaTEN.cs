@@ -2,7 +2,7 @@ using System;
 using Telerik.Reporting;
 using Telerik.Reporting.Drawing;
 
-namespace Obsalin
+namespace Versatil
 {
     /// <summary>
     /// Summary description for RepPolizaTEN.

@@ -3,7 +3,7 @@ using Telerik.Reporting;
 using Telerik.Reporting.Drawing;
 
 
-namespace Obsalin
+namespace Versatil
 {
     /// <summary>
     /// Account receivable statement for home-delivery sales.

@@ -8,7 +8,7 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using ZalviVan;
 
-namespace Obsalin
+namespace Versatil
 {
     public class frmAlmacenesSalidas : Form
     {

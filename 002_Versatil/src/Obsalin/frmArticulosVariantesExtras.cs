@@ -10,7 +10,7 @@ using ZalviVan;
 
 #endregion
 
-namespace Obsalin
+namespace Versatil
 {
     public class frmArticulosVariantesExtras : Form
     {

@@ -1,4 +1,4 @@
-namespace Obsalin {
+namespace Versatil {
     partial class frmArticulosVerificadorKiosco {
         private System.ComponentModel.IContainer components = null;
 
@@ -37,7 +37,7 @@ namespace Obsalin {
             // 
             this.pbImagen.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.pbImagen.ErrorImage = null;
-            this.pbImagen.Image = global::Obsalin.Properties.Resources.ObsalinAgua120;
+            this.pbImagen.Image = global::Versatil.Properties.Resources.ObsalinAgua120;
             this.pbImagen.InitialImage = null;
             this.pbImagen.Location = new System.Drawing.Point(12, 385);
             this.pbImagen.Name = "pbImagen";
@@ -62,7 +62,7 @@ namespace Obsalin {
             this.pictureBox23.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.pictureBox23.ErrorImage = null;
-            this.pictureBox23.Image = global::Obsalin.Properties.Resources.BarraCabecera50;
+            this.pictureBox23.Image = global::Versatil.Properties.Resources.BarraCabecera50;
             this.pictureBox23.InitialImage = null;
             this.pictureBox23.Location = new System.Drawing.Point(12, 63);
             this.pictureBox23.Name = "pictureBox23";
@@ -73,7 +73,7 @@ namespace Obsalin {
             // 
             // panMaster
             // 
-            this.panMaster.BackgroundImage = global::Obsalin.Properties.Resources.ObsalinLogo45;
+            this.panMaster.BackgroundImage = global::Versatil.Properties.Resources.ObsalinLogo45;
             this.panMaster.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.panMaster.Cursor = System.Windows.Forms.Cursors.Hand;
             this.panMaster.Location = new System.Drawing.Point(12, 12);
@@ -100,7 +100,7 @@ namespace Obsalin {
             this.pbLogin.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.pbLogin.Cursor = System.Windows.Forms.Cursors.Hand;
             this.pbLogin.ErrorImage = null;
-            this.pbLogin.Image = global::Obsalin.Properties.Resources.candadobloquear32;
+            this.pbLogin.Image = global::Versatil.Properties.Resources.candadobloquear32;
             this.pbLogin.InitialImage = null;
             this.pbLogin.Location = new System.Drawing.Point(905, 12);
             this.pbLogin.Name = "pbLogin";
@@ -159,7 +159,7 @@ namespace Obsalin {
             this.pbNube.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.pbNube.Cursor = System.Windows.Forms.Cursors.Hand;
             this.pbNube.ErrorImage = null;
-            this.pbNube.Image = global::Obsalin.Properties.Resources.nubeimportar32;
+            this.pbNube.Image = global::Versatil.Properties.Resources.nubeimportar32;
             this.pbNube.InitialImage = null;
             this.pbNube.Location = new System.Drawing.Point(859, 12);
             this.pbNube.Name = "pbNube";
@@ -174,7 +174,7 @@ namespace Obsalin {
             this.pbClose.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.pbClose.Cursor = System.Windows.Forms.Cursors.Hand;
             this.pbClose.ErrorImage = null;
-            this.pbClose.Image = global::Obsalin.Properties.Resources.cerrar32;
+            this.pbClose.Image = global::Versatil.Properties.Resources.cerrar32;
             this.pbClose.InitialImage = null;
             this.pbClose.Location = new System.Drawing.Point(951, 12);
             this.pbClose.Name = "pbClose";

@@ -5,7 +5,7 @@ using System.Data.SqlClient;
 using System.IO;
 using System.Windows.Forms;
 
-namespace Obsalin
+namespace Versatil
 {
     public partial class frmConveniosPROT : Form
     {

@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using ZalviVan;
 
-namespace Obsalin
+namespace Versatil
 {
     partial class frmEditarArticulosPaquetes
     {

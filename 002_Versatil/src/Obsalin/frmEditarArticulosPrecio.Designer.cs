@@ -1,4 +1,4 @@
-namespace Obsalin
+namespace Versatil
 {
     partial class frmEditarArticulosPrecio
     {
@@ -257,7 +257,7 @@ namespace Obsalin
             // 
             // pbVenderEnM2
             // 
-            this.pbVenderEnM2.BackgroundImage = global::Obsalin.Properties.Resources.checkvacio32;
+            this.pbVenderEnM2.BackgroundImage = global::Versatil.Properties.Resources.checkvacio32;
             this.pbVenderEnM2.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.pbVenderEnM2.Cursor = System.Windows.Forms.Cursors.Hand;
             this.pbVenderEnM2.ErrorImage = null;
@@ -272,7 +272,7 @@ namespace Obsalin
             // 
             // pbMismoPrecio
             // 
-            this.pbMismoPrecio.BackgroundImage = global::Obsalin.Properties.Resources.checkvacio32;
+            this.pbMismoPrecio.BackgroundImage = global::Versatil.Properties.Resources.checkvacio32;
             this.pbMismoPrecio.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.pbMismoPrecio.Cursor = System.Windows.Forms.Cursors.Hand;
             this.pbMismoPrecio.ErrorImage = null;
@@ -459,7 +459,7 @@ namespace Obsalin
             // pbPrecioM1
             // 
             this.pbPrecioM1.ErrorImage = null;
-            this.pbPrecioM1.Image = global::Obsalin.Properties.Resources.flagmexico32;
+            this.pbPrecioM1.Image = global::Versatil.Properties.Resources.flagmexico32;
             this.pbPrecioM1.InitialImage = null;
             this.pbPrecioM1.Location = new System.Drawing.Point(234, 260);
             this.pbPrecioM1.Name = "pbPrecioM1";
@@ -486,7 +486,7 @@ namespace Obsalin
             // pbCompraM1
             // 
             this.pbCompraM1.ErrorImage = null;
-            this.pbCompraM1.Image = global::Obsalin.Properties.Resources.flagmexico32;
+            this.pbCompraM1.Image = global::Versatil.Properties.Resources.flagmexico32;
             this.pbCompraM1.InitialImage = null;
             this.pbCompraM1.Location = new System.Drawing.Point(234, 152);
             this.pbCompraM1.Name = "pbCompraM1";
@@ -546,7 +546,7 @@ namespace Obsalin
             // pbPrecioFuturoM1
             // 
             this.pbPrecioFuturoM1.ErrorImage = null;
-            this.pbPrecioFuturoM1.Image = global::Obsalin.Properties.Resources.flagmexico32;
+            this.pbPrecioFuturoM1.Image = global::Versatil.Properties.Resources.flagmexico32;
             this.pbPrecioFuturoM1.InitialImage = null;
             this.pbPrecioFuturoM1.Location = new System.Drawing.Point(234, 331);
             this.pbPrecioFuturoM1.Name = "pbPrecioFuturoM1";
@@ -624,7 +624,7 @@ namespace Obsalin
             // pbCompra
             // 
             this.pbCompra.ErrorImage = null;
-            this.pbCompra.Image = global::Obsalin.Properties.Resources.flagmexico32;
+            this.pbCompra.Image = global::Versatil.Properties.Resources.flagmexico32;
             this.pbCompra.InitialImage = null;
             this.pbCompra.Location = new System.Drawing.Point(13, 152);
             this.pbCompra.Name = "pbCompra";
@@ -636,7 +636,7 @@ namespace Obsalin
             // pbPrecio
             // 
             this.pbPrecio.ErrorImage = null;
-            this.pbPrecio.Image = global::Obsalin.Properties.Resources.flagmexico32;
+            this.pbPrecio.Image = global::Versatil.Properties.Resources.flagmexico32;
             this.pbPrecio.InitialImage = null;
             this.pbPrecio.Location = new System.Drawing.Point(13, 260);
             this.pbPrecio.Name = "pbPrecio";
@@ -695,7 +695,7 @@ namespace Obsalin
             // pbPrecioFuturo
             // 
             this.pbPrecioFuturo.ErrorImage = null;
-            this.pbPrecioFuturo.Image = global::Obsalin.Properties.Resources.flagmexico32;
+            this.pbPrecioFuturo.Image = global::Versatil.Properties.Resources.flagmexico32;
             this.pbPrecioFuturo.InitialImage = null;
             this.pbPrecioFuturo.Location = new System.Drawing.Point(13, 331);
             this.pbPrecioFuturo.Name = "pbPrecioFuturo";
@@ -1032,7 +1032,7 @@ namespace Obsalin
             // pictureBox6
             // 
             this.pictureBox6.ErrorImage = null;
-            this.pictureBox6.Image = global::Obsalin.Properties.Resources.guardar32;
+            this.pictureBox6.Image = global::Versatil.Properties.Resources.guardar32;
             this.pictureBox6.InitialImage = null;
             this.pictureBox6.Location = new System.Drawing.Point(0, 0);
             this.pictureBox6.Name = "pictureBox6";
@@ -1073,7 +1073,7 @@ namespace Obsalin
             // pictureBox8
             // 
             this.pictureBox8.ErrorImage = null;
-            this.pictureBox8.Image = global::Obsalin.Properties.Resources.salir32;
+            this.pictureBox8.Image = global::Versatil.Properties.Resources.salir32;
             this.pictureBox8.InitialImage = null;
             this.pictureBox8.Location = new System.Drawing.Point(0, 0);
             this.pictureBox8.Name = "pictureBox8";

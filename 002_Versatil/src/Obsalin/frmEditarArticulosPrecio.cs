@@ -5,13 +5,13 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace Obsalin
+namespace Versatil
 {
     public partial class frmEditarArticulosPrecio : Form
     {
         System.Globalization.CultureInfo mexico = new System.Globalization.CultureInfo("es-MX");
-        Image _ImgCheck = Obsalin.Properties.Resources.checkvacio32;
-        Image _ImgBlanco = Obsalin.Properties.Resources.blanco32;        
+        Image _ImgCheck = Versatil.Properties.Resources.checkvacio32;
+        Image _ImgBlanco = Versatil.Properties.Resources.blanco32;        
 
         ZalviVan.claseMireDor ClassOr;
         ZalviVan.claseArticulosaLocal ClassArtLoc;

@@ -5,7 +5,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace Obsalin
+namespace Versatil
 {
     public partial class frmEditarCfdiCartaPorte : Form
     {

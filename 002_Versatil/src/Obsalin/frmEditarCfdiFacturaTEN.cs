@@ -2,9 +2,9 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Properties = Obsalin.Properties;
+using Properties = Versatil.Properties;
 
-namespace Obsalin
+namespace Versatil
 {
     public partial class frmEditarCfdiFacturaTEN : Form
     {

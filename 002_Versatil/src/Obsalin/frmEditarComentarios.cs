@@ -3,7 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using ZalviVan;
 
-namespace Obsalin
+namespace Versatil
 {
     public class frmEditarComentarios : Form
     {
@@ -477,7 +477,7 @@ namespace Obsalin
             // pbPagado
             // 
             this.pbPagado.BackColor = SystemColors.Control;
-            this.pbPagado.BackgroundImage = global::Obsalin.Properties.Resources.checkvacio32;
+            this.pbPagado.BackgroundImage = global::Versatil.Properties.Resources.checkvacio32;
             this.pbPagado.Cursor = Cursors.Hand;
             this.pbPagado.ErrorImage = null;
             this.pbPagado.InitialImage = null;
@@ -513,7 +513,7 @@ namespace Obsalin
             // pictureBox1
             // 
             this.pictureBox1.ErrorImage = null;
-            this.pictureBox1.Image = global::Obsalin.Properties.Resources.guardar32;
+            this.pictureBox1.Image = global::Versatil.Properties.Resources.guardar32;
             this.pictureBox1.InitialImage = null;
             this.pictureBox1.Location = new Point(0, 0);
             this.pictureBox1.Name = "pictureBox1";

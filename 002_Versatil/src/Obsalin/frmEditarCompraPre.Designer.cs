@@ -1,4 +1,4 @@
-namespace Obsalin
+namespace Versatil
 {
     partial class frmEditarCompraPre
     {
@@ -536,7 +536,7 @@ namespace Obsalin
             // pictureBox6
             // 
             this.pictureBox6.ErrorImage = null;
-            this.pictureBox6.Image = global::Obsalin.Properties.Resources.borrar32;
+            this.pictureBox6.Image = global::Versatil.Properties.Resources.borrar32;
             this.pictureBox6.InitialImage = null;
             this.pictureBox6.Location = new System.Drawing.Point(0, 0);
             this.pictureBox6.Name = "pictureBox6";
@@ -728,7 +728,7 @@ namespace Obsalin
             // 
             // pbSumar
             // 
-            this.pbSumar.BackgroundImage = global::Obsalin.Properties.Resources.rad32;
+            this.pbSumar.BackgroundImage = global::Versatil.Properties.Resources.rad32;
             this.pbSumar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.pbSumar.Cursor = System.Windows.Forms.Cursors.Hand;
             this.pbSumar.ErrorImage = null;
@@ -743,7 +743,7 @@ namespace Obsalin
             // 
             // pbRestar
             // 
-            this.pbRestar.BackgroundImage = global::Obsalin.Properties.Resources.rad32;
+            this.pbRestar.BackgroundImage = global::Versatil.Properties.Resources.rad32;
             this.pbRestar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.pbRestar.Cursor = System.Windows.Forms.Cursors.Hand;
             this.pbRestar.ErrorImage = null;
@@ -758,7 +758,7 @@ namespace Obsalin
             // 
             // pbSustituir
             // 
-            this.pbSustituir.BackgroundImage = global::Obsalin.Properties.Resources.rad32;
+            this.pbSustituir.BackgroundImage = global::Versatil.Properties.Resources.rad32;
             this.pbSustituir.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.pbSustituir.Cursor = System.Windows.Forms.Cursors.Hand;
             this.pbSustituir.ErrorImage = null;
@@ -807,7 +807,7 @@ namespace Obsalin
             // pictureBox1
             // 
             this.pictureBox1.ErrorImage = null;
-            this.pictureBox1.Image = global::Obsalin.Properties.Resources.guardar32;
+            this.pictureBox1.Image = global::Versatil.Properties.Resources.guardar32;
             this.pictureBox1.InitialImage = null;
             this.pictureBox1.Location = new System.Drawing.Point(0, 0);
             this.pictureBox1.Name = "pictureBox1";
@@ -848,7 +848,7 @@ namespace Obsalin
             // pictureBox3
             // 
             this.pictureBox3.ErrorImage = null;
-            this.pictureBox3.Image = global::Obsalin.Properties.Resources.productos32;
+            this.pictureBox3.Image = global::Versatil.Properties.Resources.productos32;
             this.pictureBox3.InitialImage = null;
             this.pictureBox3.Location = new System.Drawing.Point(0, 0);
             this.pictureBox3.Name = "pictureBox3";
@@ -889,7 +889,7 @@ namespace Obsalin
             // pictureBox4
             // 
             this.pictureBox4.ErrorImage = null;
-            this.pictureBox4.Image = global::Obsalin.Properties.Resources.proveedor32;
+            this.pictureBox4.Image = global::Versatil.Properties.Resources.proveedor32;
             this.pictureBox4.InitialImage = null;
             this.pictureBox4.Location = new System.Drawing.Point(0, 0);
             this.pictureBox4.Name = "pictureBox4";
@@ -930,7 +930,7 @@ namespace Obsalin
             // pictureBox5
             // 
             this.pictureBox5.ErrorImage = null;
-            this.pictureBox5.Image = global::Obsalin.Properties.Resources.lista32;
+            this.pictureBox5.Image = global::Versatil.Properties.Resources.lista32;
             this.pictureBox5.InitialImage = null;
             this.pictureBox5.Location = new System.Drawing.Point(0, 0);
             this.pictureBox5.Name = "pictureBox5";
@@ -971,7 +971,7 @@ namespace Obsalin
             // pictureBox7
             // 
             this.pictureBox7.ErrorImage = null;
-            this.pictureBox7.Image = global::Obsalin.Properties.Resources.guardar32;
+            this.pictureBox7.Image = global::Versatil.Properties.Resources.guardar32;
             this.pictureBox7.InitialImage = null;
             this.pictureBox7.Location = new System.Drawing.Point(0, 0);
             this.pictureBox7.Name = "pictureBox7";

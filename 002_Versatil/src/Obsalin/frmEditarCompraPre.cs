@@ -4,7 +4,7 @@ using System.Data;
 using System.IO.Ports;
 using System.Windows.Forms;
 
-namespace Obsalin
+namespace Versatil
 {
     public partial class frmEditarCompraPre : Form
     {

@@ -6,7 +6,7 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using ZalviVan;
 
-namespace Obsalin {
+namespace Versatil {
     public partial class frmEditarCotizacionOLD : Form {
         /// <summary>
         /// Marks each line's stock cell pink when its quantity exceeds the warehouse balance, and

@@ -2,13 +2,9 @@ using System;
 using System.Collections;
 using System.Data;
 using System.Windows.Forms;
-using Telerik.WinControls;
-using Telerik.WinControls.UI;
 using ZalviVan;
-using ZalviVan.Correo;
-using ZalviVan.Modelo.MPA;
 
-namespace Obsalin
+namespace Versatil
 {
 	public partial class frmEditarCotizacionOLD : Form
 	{

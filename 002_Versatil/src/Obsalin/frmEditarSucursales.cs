@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using ZalviVan;
 
-namespace Obsalin
+namespace Versatil
 {
     public partial class frmEditarSucursales : Form
     {

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using ZalviVan;
 using D = System.Drawing;
 
-namespace Obsalin
+namespace Versatil
 {
     public class frmEscalasDePrecioPV : Form
     {

@@ -6,7 +6,7 @@ using System.Globalization;
 using System.Windows.Forms;
 using ZalviVan;
 
-namespace Obsalin
+namespace Versatil
 {
     public class frmEscalasDescuentoFijaArt : Form
     {
@@ -369,7 +369,7 @@ namespace Obsalin
             // 
             // toolGuardar
             // 
-            this.toolGuardar.Image = global::Obsalin.Properties.Resources.guardar32;
+            this.toolGuardar.Image = global::Versatil.Properties.Resources.guardar32;
             this.toolGuardar.ImageScaling = ToolStripItemImageScaling.None;
             this.toolGuardar.Name = "toolGuardar";
             this.toolGuardar.Size = new Size(88, 49);
@@ -379,7 +379,7 @@ namespace Obsalin
             // 
             // toolModificar
             // 
-            this.toolModificar.Image = global::Obsalin.Properties.Resources.modificar32;
+            this.toolModificar.Image = global::Versatil.Properties.Resources.modificar32;
             this.toolModificar.ImageScaling = ToolStripItemImageScaling.None;
             this.toolModificar.Name = "toolModificar";
             this.toolModificar.ShortcutKeys = Keys.F1;
@@ -390,7 +390,7 @@ namespace Obsalin
             // 
             // toolBorrar
             // 
-            this.toolBorrar.Image = global::Obsalin.Properties.Resources.borrar32;
+            this.toolBorrar.Image = global::Versatil.Properties.Resources.borrar32;
             this.toolBorrar.ImageScaling = ToolStripItemImageScaling.None;
             this.toolBorrar.Name = "toolBorrar";
             this.toolBorrar.ShortcutKeys = Keys.F2;
@@ -401,7 +401,7 @@ namespace Obsalin
             // 
             // toolArticulos
             // 
-            this.toolArticulos.Image = global::Obsalin.Properties.Resources.productos32;
+            this.toolArticulos.Image = global::Versatil.Properties.Resources.productos32;
             this.toolArticulos.ImageScaling = ToolStripItemImageScaling.None;
             this.toolArticulos.Name = "toolArticulos";
             this.toolArticulos.ShortcutKeys = Keys.F3;
@@ -412,7 +412,7 @@ namespace Obsalin
             // 
             // toolSalir
             // 
-            this.toolSalir.Image = global::Obsalin.Properties.Resources.salir32;
+            this.toolSalir.Image = global::Versatil.Properties.Resources.salir32;
             this.toolSalir.ImageScaling = ToolStripItemImageScaling.None;
             this.toolSalir.Name = "toolSalir";
             this.toolSalir.Size = new Size(69, 49);

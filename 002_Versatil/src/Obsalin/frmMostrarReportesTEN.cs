@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using Telerik.Reporting;
 using Telerik.Reporting.Processing;
 
-namespace Obsalin
+namespace Versatil
 {
     public partial class frmMostrarReportesTEN : Form
     {

@@ -4,7 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using ZalviVan;
 
-namespace Obsalin
+namespace Versatil
 {
     public partial class frmPVCobrar : Form
     {

@@ -1,7 +1,6 @@
-using Telerik.WinControls.UI;
 using ZalviVan;
 
-namespace Obsalin
+namespace Versatil
 {
     public partial class frmPVCobrar : System.Windows.Forms.Form
     {

@@ -5,7 +5,7 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using ZalviVan;
 
-namespace Obsalin
+namespace Versatil
 {
     /// <summary>
     /// Dialog that opens a new table bill or edits an existing one. _IdCuenta zero means a new

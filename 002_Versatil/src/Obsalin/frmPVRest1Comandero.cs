@@ -1,16 +1,14 @@
-using Telerik.WinControls.UI.Localization;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Text.Json;
 using System.Text;
 using System.Windows.Forms;
-using Obsalin.Properties;
+using Versatil.Properties;
 using ZalviVan;
 using System.Timers;
-using Obsalin;
 
-namespace Obsalin
+namespace Versatil
 {
     public partial class frmPVRest1Comandero : Form
     {

@@ -6,7 +6,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace Obsalin
+namespace Versatil
 {
     partial class frmPVTouchDinamico
     {
@@ -752,7 +752,7 @@ namespace Obsalin
             pbExpandir.Name = "pbExpandir" + idtemp;
             pbExpandir.Size = new Size(40, 40);
             pbExpandir.Location = new Point(360, 0);
-            pbExpandir.Image = Obsalin.Properties.Resources.abajo25;
+            pbExpandir.Image = Versatil.Properties.Resources.abajo25;
             pbExpandir.SizeMode = PictureBoxSizeMode.CenterImage;
             pbExpandir.Cursor = Cursors.Hand;
             pbExpandir.Click += new EventHandler(pbExpandir_Click);
@@ -761,7 +761,7 @@ namespace Obsalin
             pbBorrar.Name = "pbBorrar" + idtemp;
             pbBorrar.Size = new Size(40, 40);
             pbBorrar.Location = new Point(15, 46);
-            pbBorrar.Image = Obsalin.Properties.Resources.borrar32;
+            pbBorrar.Image = Versatil.Properties.Resources.borrar32;
             pbBorrar.SizeMode = PictureBoxSizeMode.CenterImage;
             pbBorrar.Cursor = Cursors.Hand;
             pbBorrar.Click += new EventHandler(pbBorrar_Click);
@@ -770,7 +770,7 @@ namespace Obsalin
             pbDuplicar.Name = "pbDuplicar" + idtemp;
             pbDuplicar.Size = new Size(40, 40);
             pbDuplicar.Location = new Point(61, 46);
-            pbDuplicar.Image = Obsalin.Properties.Resources.mas32;
+            pbDuplicar.Image = Versatil.Properties.Resources.mas32;
             pbDuplicar.SizeMode = PictureBoxSizeMode.CenterImage;
             pbDuplicar.Cursor = Cursors.Hand;
             pbDuplicar.Click += new EventHandler(pbDuplicar_Click);

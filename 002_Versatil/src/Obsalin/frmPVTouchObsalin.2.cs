@@ -2,9 +2,9 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using Telerik.WinControls.UI;
+using ZalviVan;
 
-namespace Obsalin
+namespace Versatil
 {
     public partial class frmPVTouchObsalin : Form
     {

@@ -3,7 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using ZalviVan;
 
-namespace Obsalin
+namespace Versatil
 {
     public partial class frmPVTouchObsalin : Form
     {

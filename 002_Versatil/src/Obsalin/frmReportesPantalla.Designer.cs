@@ -1,4 +1,4 @@
-namespace Obsalin
+namespace Versatil
 {
     partial class frmReportesPantalla
     {
@@ -185,7 +185,7 @@ namespace Obsalin
             // pictureBox3
             // 
             this.pictureBox3.ErrorImage = null;
-            this.pictureBox3.Image = global::Obsalin.Properties.Resources.nodos32;
+            this.pictureBox3.Image = global::Versatil.Properties.Resources.nodos32;
             this.pictureBox3.InitialImage = null;
             this.pictureBox3.Location = new System.Drawing.Point(0, 0);
             this.pictureBox3.Name = "pictureBox3";
@@ -197,7 +197,7 @@ namespace Obsalin
             // pictureBox2
             // 
             this.pictureBox2.ErrorImage = null;
-            this.pictureBox2.Image = global::Obsalin.Properties.Resources.salir32;
+            this.pictureBox2.Image = global::Versatil.Properties.Resources.salir32;
             this.pictureBox2.InitialImage = null;
             this.pictureBox2.Location = new System.Drawing.Point(0, 0);
             this.pictureBox2.Name = "pictureBox2";
@@ -209,7 +209,7 @@ namespace Obsalin
             // pictureBox1
             // 
             this.pictureBox1.ErrorImage = null;
-            this.pictureBox1.Image = global::Obsalin.Properties.Resources.excel32;
+            this.pictureBox1.Image = global::Versatil.Properties.Resources.excel32;
             this.pictureBox1.InitialImage = null;
             this.pictureBox1.Location = new System.Drawing.Point(0, 0);
             this.pictureBox1.Name = "pictureBox1";
@@ -246,7 +246,7 @@ namespace Obsalin
             // pictureBox4
             // 
             this.pictureBox4.ErrorImage = null;
-            this.pictureBox4.Image = global::Obsalin.Properties.Resources.izquierda32;
+            this.pictureBox4.Image = global::Versatil.Properties.Resources.izquierda32;
             this.pictureBox4.InitialImage = null;
             this.pictureBox4.Location = new System.Drawing.Point(0, 0);
             this.pictureBox4.Name = "pictureBox4";

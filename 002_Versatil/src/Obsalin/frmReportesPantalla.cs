@@ -4,13 +4,11 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
 using System.Data.SqlClient;
-using Telerik.WinControls.UI;
-using Telerik.WinControls.UI.Localization;
 using System.Transactions;
 using System.Drawing.Printing;
 using ZalviVan;
 
-namespace Obsalin
+namespace Versatil
 {
     public partial class frmReportesPantalla : Form
     {

@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using ZalviVan;
 
-namespace Obsalin
+namespace Versatil
 {
     public class frmSolicitarMaterialesTEN : Form
     {

@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace Obsalin
+namespace Versatil
 {
     /// <summary>
     /// Modal touch keyboard. The caller sets _Titulo, shows the form, then reads the result from

@@ -1,0 +1,48 @@
+using System;
+
+namespace ZalviVan
+{
+    public class Comprobante
+    {
+        public string Version { get; set; } = string.Empty;
+
+        public string Serie { get; set; } = string.Empty;
+
+        public string Folio { get; set; } = string.Empty;
+
+        public DateTime Fecha { get; set; }
+
+        public string FormaPago { get; set; } = string.Empty;
+
+        public string CondicionesDePago { get; set; } = string.Empty;
+
+        public decimal SubTotal { get; set; }
+
+        public decimal Descuento { get; set; }
+
+        public string Moneda { get; set; } = string.Empty;
+
+        public decimal TipoCambio { get; set; }
+
+        public decimal Total { get; set; }
+
+        public string TipoDeComprobante { get; set; } = string.Empty;
+
+        public string Exportacion { get; set; } = string.Empty;
+
+        public string MetodoPago { get; set; } = string.Empty;
+
+        public string LugarExpedicion { get; set; } = string.Empty;
+
+        public string Confirmacion { get; set; } = string.Empty;
+
+        /// <summary>
+        /// Only global invoices carry it; it stays null otherwise.
+        /// </summary>
+        public InformacionGlobal InformacionGlobal { get; set; }
+
+        public Conceptos Conceptos { get; set; } = new Conceptos();
+
+        public Impuestos Impuestos { get; set; }
+    }
+}
