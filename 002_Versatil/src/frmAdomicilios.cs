@@ -4,6 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Versatil.Properties;
+using ZalviVan;
 
 namespace Versatil
 {

@@ -3,6 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Collections.Generic;
+using ZalviVan;
 
 namespace Versatil
 {

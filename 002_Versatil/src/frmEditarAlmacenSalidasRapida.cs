@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Globalization;
 using System.Windows.Forms;
+using ZalviVan;
 
 namespace Versatil
 {

@@ -2,6 +2,7 @@ using DPUruNet;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+using ZalviVan;
 
 
 namespace Versatil

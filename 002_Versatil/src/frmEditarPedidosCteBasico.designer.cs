@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using ZalviVan;
 using Keys = System.Windows.Forms.Keys;
 
 namespace Versatil
@@ -2265,7 +2266,7 @@ namespace Versatil
         private void Alerta(ZalviVan.TipoAlerta tipo, string Titulo, string Mensaje)
         {
             _Respuesta = false;
-            using (Versatil.frmMessageBox ms = new frmMessageBox())
+            using (frmMessageBox ms = new frmMessageBox())
             {
                 this.AddOwnedForm(ms);
                 ms._Tipo = tipo;

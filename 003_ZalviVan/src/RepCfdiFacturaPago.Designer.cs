@@ -2294,7 +2294,7 @@ namespace ZalviVan
             // 
             // objFacturas
             // 
-            this.objFacturas.CalculatedFields.Add(new Telerik.Reporting.CalculatedField("SerieFolio", typeof(string), "=Fields.det_foliocfdipadre"));
+            this.objFacturas.CalculatedFields.Add(new Telerik.Reporting.CalculatedField("SerieFolio", typeof(string), "=Fields.det_seriecfdipadre + ' ' + Fields.det_foliocfdipadre"));
             this.objFacturas.CalculatedFields.Add(new Telerik.Reporting.CalculatedField("Uuid", typeof(string), "=Fields.det_uuidcfdipadre"));
             this.objFacturas.CalculatedFields.Add(new Telerik.Reporting.CalculatedField("Moneda", typeof(string), "=Fields.det_monedaclavecfdipadre"));
             this.objFacturas.CalculatedFields.Add(new Telerik.Reporting.CalculatedField("Metodo", typeof(string), "=Fields.det_metodopagoclavecfdipadre"));

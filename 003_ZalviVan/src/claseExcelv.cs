@@ -69,9 +69,9 @@ namespace ZalviVan
             {
                 object misValue = Type.Missing;
                 Excel._Worksheet xlWorkSheet;
-                // Excel is started by CLSID rather than a typed reference, so no specific interop
-                // version is bound at compile time.
-                Excel._Application xlApp = (Excel._Application)Activator.CreateInstance(Marshal.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046")));
+                // Created through the interop coclass, as the other Excel callers do: Mono has no
+                // COM, so Marshal.GetTypeFromCLSID throws PlatformNotSupportedException.
+                Excel._Application xlApp = new Excel.Application();
 
                 xlApp.Workbooks.Add(misValue);
                 xlWorkSheet = xlApp.ActiveSheet;

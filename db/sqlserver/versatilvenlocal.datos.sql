@@ -291,6 +291,9 @@ GO
 INSERT INTO zzsucursalespreciosarticulos (spre_idarticulo, spre_idsucursal, spre_activoventa, spre_tipocambio, spre_costopresentacion, spre_costounidad, spre_margen, spre_precio, spre_preciom1, spre_costounidadm1, spre_costopresentacionm1, spre_precionuevo, spre_precionuevom1, spre_descuento) VALUES
 (1, 1, 1, 1, 50, 50, 100, 100, N'100', N'50', N'50', N'100', N'100', 0);
 GO
+INSERT INTO frasedeldia (fra_id, fra_frase) VALUES
+(1, N'BIENVENIDO');
+GO
 INSERT INTO zzalmacenesexistencias (exi_idarticulo, exi_idalmacen, exi_existencia, exi_consecutivo) VALUES
 (1, 1, 100, 1);
 GO

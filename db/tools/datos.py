@@ -224,6 +224,7 @@ def semillas():
                                                    spre_costopresentacion=50, spre_costounidad=50, spre_margen=100, spre_precio=100,
                                                    spre_preciom1='100', spre_costounidadm1='50', spre_costopresentacionm1='50',
                                                    spre_precionuevo='100', spre_precionuevom1='100', spre_descuento=0)])
+    S.append((['local'], 'frasedeldia', [dict(fra_id=1, fra_frase='BIENVENIDO')]))
     S += ambos('almacenesexistencias', [dict(exi_idarticulo=1, exi_idalmacen=1, exi_existencia=100, exi_consecutivo=1)])
     return S
 

@@ -36,15 +36,17 @@ FAMILY_DB = {'local': 'versatilvenlocal', 'localcfdi': 'versatilvenlocalcfdi', '
 # Tables every database carries: the version row read by the version gates.
 EVERYWHERE = {'versatile'}
 
-# Sequences the steps create (NEXT VALUE FOR ...), with the database family and start value.
+# Sequences the steps create (NEXT VALUE FOR ...), with the database family and start value:
+# the cfdis* ones in claseActualizarLocal, the others in claseActualizarNube (clientesid starts
+# after the highest cli_id, 1 in the first data).
 SEQUENCES = {
-    'clientesid': (['nube'], 'INT', 1),
+    'cfdisfacturasid': (['local'], 'INT', 10000),
+    'cfdisnotasdecreditoid': (['local'], 'INT', 10000),
+    'cfdispagosid': (['local'], 'INT', 10000),
+    'cfdisglobalid': (['local'], 'INT', 10000),
+    'clientesid': (['nube'], 'INT', 2),
     'porcobrarid': (['nube'], 'BIGINT', 10000),
     'escalasdeprecioarticulosfijaid': (['nube'], 'INT', 1),
-    'cfdisfacturasid': (['nubecfdi', 'nube'], 'INT', 10000),
-    'cfdisglobalid': (['nubecfdi', 'nube'], 'INT', 10000),
-    'cfdisnotasdecreditoid': (['nubecfdi', 'nube'], 'INT', 10000),
-    'cfdispagosid': (['nubecfdi', 'nube'], 'INT', 10000),
 }
 
 NUMERIC_RANK = ['bool', 'int', 'long', 'decimal', 'double']
@@ -427,7 +429,8 @@ def identity(tb, fam):
             break
     if not cand:
         return None
-    lists = tb.inserts.get(fam, []) + tb.inserts.get('?', [])
+    # an INSERT without a column list gives every column, the id too
+    lists = [l for l in tb.inserts.get(fam, []) + tb.inserts.get('?', []) if l]
     if not lists:
         return None
     if any(cand not in lst for lst in lists):

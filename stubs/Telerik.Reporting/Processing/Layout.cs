@@ -225,8 +225,8 @@ namespace Telerik.Reporting.Processing
         private double LayoutSection(ReportSectionBase sec, double ox, double oy, EvalContext ctx, Eff root, List<Block> blocks)
         {
             Eff eff = Effective(sec, root, ctx);
-            var preps = Arrange(sec.Items, ctx, eff, out double bottom);
-            double h = Math.Max(sec.Height.Points, bottom);
+            var preps = Arrange(sec.Items, ctx, eff, out double bottom, out double bottom0);
+            double h = Grown(sec.Height.Points, bottom, bottom0);
             if (!eff.Back.IsEmpty)
             {
                 var b = new Block { Top = oy, Bottom = oy + h };
@@ -237,33 +237,46 @@ namespace Telerik.Reporting.Processing
             return h;
         }
 
-        /// <summary>Measures the visible items of a container and moves each item down by the growth
-        /// of the items that end above it.</summary>
-        private List<Prep> Arrange(IEnumerable<ReportItemBase> items, EvalContext ctx, Eff parent, out double bottom)
+        /// <summary>Measures the items of a container and moves each item by the growth of the items
+        /// right above it: a grown item pushes them down, a hidden or shrunk one lets them move up,
+        /// the gaps between items stay. bottom is where the content ends now; bottom0 where it ended
+        /// as designed.</summary>
+        private List<Prep> Arrange(IEnumerable<ReportItemBase> items, EvalContext ctx, Eff parent, out double bottom, out double bottom0)
         {
-            var preps = new List<Prep>();
+            var all = new List<Prep>();
             foreach (ReportItemBase it in items)
             {
                 var ri = it as ReportItem;
-                if (ri == null || !ri.Visible) continue;
-                Prep p = Prepare(ri, ctx, parent);
-                if (p != null) preps.Add(p);
-            }
-            preps = preps.OrderBy(p => p.Y0).ToList();
-            bottom = 0;
-            for (int i = 0; i < preps.Count; i++)
-            {
-                Prep c = preps[i];
-                double shift = 0;
-                for (int j = 0; j < i; j++)
+                if (ri == null) continue;
+                Prep p = ri.Visible ? Prepare(ri, ctx, parent) : null;
+                if (p == null)
                 {
-                    Prep a = preps[j];
-                    if (a.Y0 + a.H0 <= c.Y0 + 0.01) shift = Math.Max(shift, a.Shift + (a.H - a.H0));
+                    // Hidden: it takes no room, as if it had shrunk to nothing.
+                    p = new HiddenPrep { X = ri.Location.X.Points, Y0 = ri.Location.Y.Points, W = ri.Size.Width.Points, H0 = ri.Size.Height.Points, H = 0 };
                 }
-                c.Shift = shift;
-                bottom = Math.Max(bottom, c.Y0 + c.Shift + c.H);
+                all.Add(p);
             }
-            return preps;
+            all = all.OrderBy(p => p.Y0).ToList();
+            bottom = 0;
+            bottom0 = 0;
+            for (int i = 0; i < all.Count; i++)
+            {
+                Prep c = all[i];
+                var above = all.Take(i).Where(a => a.Y0 + a.H0 <= c.Y0 + 0.01 && Overlap(a, c)).ToList();
+                var nearest = above.Where(a => !above.Any(b => b != a && a.Y0 + a.H0 <= b.Y0 + 0.01 && Overlap(a, b))).ToList();
+                c.Shift = nearest.Count == 0 ? 0 : nearest.Max(a => a.Shift + (a.H - a.H0));
+                bottom0 = Math.Max(bottom0, c.Y0 + c.H0);
+                if (!(c is HiddenPrep)) bottom = Math.Max(bottom, c.Y0 + c.Shift + c.H);
+            }
+            return all.Where(p => !(p is HiddenPrep)).ToList();
+        }
+
+        private static bool Overlap(Prep a, Prep b) { return a.X < b.X + b.W - 0.01 && b.X < a.X + a.W - 0.01; }
+
+        /// <summary>A container's height: as designed, plus what its content grew or shrank by.</summary>
+        private static double Grown(double designed, double bottom, double bottom0)
+        {
+            return Math.Max(0, designed + bottom - bottom0);
         }
 
         private Eff Effective(ReportItemBase item, Eff parent, EvalContext ctx)
@@ -300,8 +313,8 @@ namespace Telerik.Reporting.Processing
             if (it is Table t) return PrepareTable(t, ctx, e, x, y, w, h);
             if (it is Panel pn)
             {
-                var kids = Arrange(pn.Items, ctx, e, out double bottom);
-                return new PanelPrep { X = x, Y0 = y, W = w, H0 = h, H = Math.Max(h, bottom), Kids = kids, E = e };
+                var kids = Arrange(pn.Items, ctx, e, out double bottom, out double bottom0);
+                return new PanelPrep { X = x, Y0 = y, W = w, H0 = h, H = Grown(h, bottom, bottom0), Kids = kids, E = e };
             }
             if (it is PictureBox pb)
                 return new BoxPrep { X = x, Y0 = y, W = w, H0 = h, H = h, E = e, Image = ToImage(pb.Value), Sizing = pb.Sizing };
@@ -422,6 +435,11 @@ namespace Telerik.Reporting.Processing
                 default: w = 612; h = 792; break;
             }
             if (ps.Landscape) { double t = w; w = h; h = t; }
+        }
+
+        private sealed class HiddenPrep : Prep
+        {
+            internal override void Emit(double ox, double oy, List<Block> blocks) { }
         }
 
         private sealed class BoxPrep : Prep

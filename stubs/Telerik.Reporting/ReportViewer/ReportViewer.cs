@@ -1,8 +1,11 @@
 // Plain stand-in for the reporting library's WinForms viewer (Telerik.ReportViewer.WinForms): a
-// UserControl that shows the rendered pages of its ReportSource.
+// UserControl that shows the rendered pages of its ReportSource, one under the other.
 using System;
+using System.Collections.Generic;
+using System.Drawing;
 using System.Windows.Forms;
 using Telerik.Reporting;
+using Telerik.Reporting.Processing;
 
 namespace Telerik.ReportViewer.WinForms
 {
@@ -19,7 +22,14 @@ namespace Telerik.ReportViewer.WinForms
             public string ZoomToWholePage { get; set; }
         }
 
-        public ReportViewer() { Resources = new TextResources(); }
+        private readonly FlowLayoutPanel pagesPanel;
+
+        public ReportViewer()
+        {
+            Resources = new TextResources();
+            pagesPanel = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true, FlowDirection = FlowDirection.TopDown, WrapContents = false, BackColor = Color.Gray };
+            Controls.Add(pagesPanel);
+        }
 
         public InstanceReportSource ReportSource { get; set; }
         public ViewMode ViewMode { get; set; }
@@ -36,6 +46,25 @@ namespace Telerik.ReportViewer.WinForms
         public bool ShowStopButton { get; set; }
         public bool ShowZoom { get; set; }
 
-        public void RefreshReport() { }
+        /// <summary>Renders the report of ReportSource and shows its pages.</summary>
+        public void RefreshReport()
+        {
+            foreach (Control c in pagesPanel.Controls) c.Dispose();
+            pagesPanel.Controls.Clear();
+            if (ReportSource != null && ReportSource.ReportDocument != null)
+            {
+                foreach (Page p in ReportProcessor.Pages(ReportSource))
+                {
+                    var bmp = new Bitmap(Math.Max(1, (int)Math.Round(p.Width * 96 / 72)), Math.Max(1, (int)Math.Round(p.Height * 96 / 72)));
+                    bmp.SetResolution(96, 96);
+                    using (Graphics g = Graphics.FromImage(bmp))
+                    {
+                        g.Clear(Color.White);
+                        GdiOutput.Draw(g, p, true);
+                    }
+                    pagesPanel.Controls.Add(new System.Windows.Forms.PictureBox { Image = bmp, SizeMode = PictureBoxSizeMode.AutoSize, Margin = new Padding(8) });
+                }
+            }
+        }
     }
 }

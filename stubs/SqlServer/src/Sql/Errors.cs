@@ -79,7 +79,7 @@ namespace SqlServerStandIn.Sql
                 case 1305:
                     return new SqlError(2812, "Could not find stored procedure. " + m);
             }
-            if ((int)e.ErrorCode == 4092) // unknown sequence
+            if ((int)e.ErrorCode == 4091) // unknown sequence
                 return new SqlError(208, "Invalid object name. " + m, true);
             return new SqlError(50000, "MariaDB error " + (int)e.ErrorCode + ": " + m);
         }

@@ -50,6 +50,7 @@ namespace SqlServerStandIn.Sql
         public readonly string LoginDb;
         public readonly int Spid;
         bool _noCount, _xactAbort;
+        string _isolation = "READ COMMITTED";
         int _tranCount;
         int _lastError;
         long _rowCount;
@@ -162,7 +163,11 @@ namespace SqlServerStandIn.Sql
                 var e = errors[0];
                 throw new SqlError(102, e.Message + " (line " + e.Line + ")", true) { Line = e.Line };
             }
-            return (TSqlScript)f;
+            var script = (TSqlScript)f;
+            // GO separates batches only in client tools; sent to the server it is a syntax error.
+            if (script.Batches.Count > 1)
+                throw new SqlError(102, "Incorrect syntax near 'GO'.", true) { Line = script.Batches[1].StartLine };
+            return script;
         }
 
         /// <summary>A SQL batch as the client sent it (SqlCommand with CommandType.Text and no parameters).</summary>
@@ -260,6 +265,7 @@ namespace SqlServerStandIn.Sql
             _lastError = 0;
             _rowCount = 0;
             try { NonQuery("SET SESSION TRANSACTION ISOLATION LEVEL READ COMMITTED"); } catch (SqlError) { }
+            _isolation = "READ COMMITTED";
             if (!string.Equals(Db, LoginDb, StringComparison.OrdinalIgnoreCase))
             {
                 string old = Db;
@@ -528,7 +534,8 @@ namespace SqlServerStandIn.Sql
                             case IsolationLevel.Snapshot: level = "REPEATABLE READ"; break;
                             default: throw new TranslateException("the isolation level " + iso.Level);
                         }
-                        NonQuery("SET SESSION TRANSACTION ISOLATION LEVEL " + level);
+                        if (level != _isolation) NonQuery("SET SESSION TRANSACTION ISOLATION LEVEL " + level);
+                        _isolation = level;
                         return;
                     }
                 case SetIdentityInsertStatement _:
@@ -636,6 +643,7 @@ namespace SqlServerStandIn.Sql
             catch (TranslateException t) { caught = t.ToSqlError(); }
             finally { _tryDepth--; }
             if (caught == null) return;
+            Log?.Invoke("caught error " + caught.Number + " (line " + caught.Line + (_frame.ProcName != null ? " of " + _frame.ProcName : "") + "): " + caught.Message);
             var saved = _frame.CatchError;
             _frame.CatchError = caught;
             try { ExecList(tc.CatchStatements.Statements, text); }
@@ -794,6 +802,7 @@ namespace SqlServerStandIn.Sql
         static TType FromReader(System.Data.Common.DbColumn c)
         {
             var t = c.DataType;
+            if (string.Equals(c.DataTypeName, "NULL", StringComparison.OrdinalIgnoreCase)) return TType.Int;
             if (t == typeof(bool)) return TType.Bit;
             if (t == typeof(byte)) return TType.TinyInt;
             if (t == typeof(sbyte) || t == typeof(short)) return TType.SmallInt;
@@ -1091,6 +1100,7 @@ namespace SqlServerStandIn.Sql
             Bind(frame, proc.Parameters, args, name);
             var saved = _frame;
             bool savedNoCount = _noCount, savedXact = _xactAbort;
+            string savedIsolation = _isolation;
             _depth++;
             if (_depth > 32) { _depth--; throw new SqlError(217, "Maximum stored procedure, function, trigger, or view nesting level exceeded (limit 32).", true); }
             int status = 0;
@@ -1107,6 +1117,12 @@ namespace SqlServerStandIn.Sql
                 _noCount = savedNoCount;
                 _xactAbort = savedXact;
                 _depth--;
+                // SET options made inside a procedure end with it, the isolation level among them.
+                if (_isolation != savedIsolation)
+                {
+                    NonQuery("SET SESSION TRANSACTION ISOLATION LEVEL " + savedIsolation);
+                    _isolation = savedIsolation;
+                }
                 if (returnDb != null) { NonQuery("USE " + Translator.Id(returnDb)); Db = returnDb; }
             }
             CollectOutputs(frame, proc.Parameters, args);

@@ -304,7 +304,7 @@ namespace SqlServerStandIn.Sql
                         {
                             decimal d = DecimalOf(v);
                             d = Math.Round(d, Kind == TK.Decimal ? Scale : 4, MidpointRounding.AwayFromZero);
-                            if (Kind == TK.Decimal)
+                            if (Kind == TK.Decimal && Precision - Scale <= 28)
                             {
                                 decimal limit = Pow10(Precision - Scale);
                                 if (Math.Abs(Math.Truncate(d)) >= limit) throw new SqlError(8115, "Arithmetic overflow error converting numeric to data type numeric.");

@@ -1067,9 +1067,10 @@ namespace SqlServerStandIn.Sql
                     }
                 case BinaryQueryExpression bq:
                     {
-                        if (assigns != null) throw new TranslateException("variable assignment in a UNION");
-                        string a = Query(bq.FirstQueryExpression, hints);
-                        string b = Query(bq.SecondQueryExpression, null);
+                        int before = assigns?.Count ?? 0;
+                        string a = Query(bq.FirstQueryExpression, hints, assigns);
+                        string b = Query(bq.SecondQueryExpression, null, assigns);
+                        if (assigns != null && assigns.Count > before) throw new TranslateException("variable assignment in a UNION");
                         if (NeedsParens(bq.FirstQueryExpression)) a = "(" + a + ")";
                         if (NeedsParens(bq.SecondQueryExpression)) b = "(" + b + ")";
                         string op = bq.BinaryQueryExpressionType == BinaryQueryExpressionType.Union ? " UNION " :

@@ -1,0 +1,112 @@
+using System;
+using System.Data;
+using System.Diagnostics;
+using System.IO;
+using System.Windows.Forms;
+using Xunit;
+using ZalviVan;
+
+namespace Databases.Tests
+{
+    /// <summary>
+    /// Builds every database with db/setup.sh and puts db/DataBase Management.xml where
+    /// claseConexion reads it (Application.StartupPath + "\DataBase Management.xml").
+    /// </summary>
+    public sealed class BasesListas
+    {
+        public static readonly string Raiz = BuscarRaiz();
+
+        public BasesListas()
+        {
+            var p = Process.Start(new ProcessStartInfo("bash", "\"" + Path.Combine(Raiz, "db", "setup.sh") + "\"") { UseShellExecute = false });
+            p.WaitForExit();
+            Assert.Equal(0, p.ExitCode);
+            string xml = Path.Combine(Raiz, "db", "DataBase Management.xml");
+            // The code joins the folder and the name with a backslash; on Linux that is one file
+            // name in the folder above, on Windows the file in the folder itself.
+            File.Copy(xml, Application.StartupPath + "\\DataBase Management.xml", true);
+            File.Copy(xml, Path.Combine(Application.StartupPath, "DataBase Management.xml"), true);
+        }
+
+        static string BuscarRaiz()
+        {
+            string d = AppDomain.CurrentDomain.BaseDirectory;
+            while (d != null && !File.Exists(Path.Combine(d, "db", "setup.sh")))
+            {
+                d = Path.GetDirectoryName(d.TrimEnd(Path.DirectorySeparatorChar));
+            }
+            return d;
+        }
+    }
+
+    [CollectionDefinition("Bases")]
+    public sealed class ColeccionBases : ICollectionFixture<BasesListas> { }
+
+    [Collection("Bases")]
+    public class BasesDeDatos
+    {
+        /// <summary>The start chain of PelbeLix's InicializarMaster and the program's start, in 003's classes.</summary>
+        static void Arrancar()
+        {
+            claseConexion cc = new claseConexion();
+            Assert.True(cc.SetParametrosJalmeniaLocalRadix());
+            Assert.True(cc.SetParametrosJalmeniaNube());
+            DataTable inicio = new claseSucursalesJalmeniaLocal().LeerSucursalDeInicio();
+            Assert.Equal(1, inicio.Rows.Count);
+            int idsucursal = Convert.ToInt32(inicio.Rows[0]["suc_idsucursal"]);
+            Assert.True(Convert.ToInt32(inicio.Rows[0]["suc_idempresa"]) > 0);
+            Assert.True(cc.SetParametrosNSLE(idsucursal));
+        }
+
+        [Fact]
+        public void ElArranqueLeeSucursalTerminalYUsuarioSembrados()
+        {
+            Arrancar();
+            Assert.True(claseTemporal.NubeAmazon);
+            claseMireDor ori = new claseMireDor(1);
+            Assert.Equal(1, ori.IdSucursal);
+            Assert.Equal(1, ori.IdTerminal);
+            Assert.Equal(1, ori.IdUsuario);
+            Assert.Equal("TOUCH", ori.VentanaVenta);
+            Assert.Contains("cobrar", ori.Permisos);
+
+            claseSucursalesJalmeniaLocal suc = new claseSucursalesJalmeniaLocal(ori.IdSucursal);
+            Assert.Equal("SUCURSAL MATRIZ", suc.Nombre);
+            Assert.Equal("versatilvenlocal", suc.LocalDb);
+            Assert.Equal("pelbelix", suc.NubeDb);
+            Assert.Equal("EMPRESA DE PRUEBA", new claseEmpresasLocal(suc.IdEmpresa)._Nombre);
+            Assert.Equal(1, new claseSucursalesTerminalesLocal(ori.IdTerminal).Numero);
+            claseEmpleadosLocal usuario = new claseEmpleadosLocal(ori.IdUsuario);
+            Assert.Equal("ADMINISTRADOR", usuario.Nombre);
+            Assert.Equal("1234", usuario.PasswordRapido);
+        }
+
+        [Fact]
+        public void LasCompuertasDeVersionQuedanAbiertas()
+        {
+            Arrancar();
+            claseConexion cc = new claseConexion();
+            Assert.True(cc.MismaVersion(claseTemporal.VersionVersatil));
+            Assert.True(cc.NubeActualizadaAll(false));
+            Assert.True(cc.NubeActualizadaNube(false));
+            Assert.True(cc.NubeActualizadaServidor(false));
+        }
+
+        [Fact]
+        public void UnaBaseConOtraVersionCierraLaCompuerta()
+        {
+            Arrancar();
+            claseConexion cc = new claseConexion();
+            Assert.True(cc.EjecutarNonQuery("UPDATE versatile SET ver_db = '8-01092026' WHERE ver_id = 1;", "cspeculum"));
+            try
+            {
+                Assert.False(cc.MismaVersion(claseTemporal.VersionVersatil));
+            }
+            finally
+            {
+                Assert.True(cc.EjecutarNonQuery("UPDATE versatile SET ver_db = '8-02092026' WHERE ver_id = 1;", "cspeculum"));
+            }
+            Assert.True(cc.MismaVersion(claseTemporal.VersionVersatil));
+        }
+    }
+}
