@@ -158,7 +158,7 @@ namespace PelbeLix
             sql = "SELECT ";
             sql += "MAX(alm_id) AS alm_id ";
             sql += "FROM almacenes ";
-            return ClassConexion.LeerIntNube(sql);
+            return ClassConexion.LeerIntNubeMy(sql);
         }
 
         #endregion

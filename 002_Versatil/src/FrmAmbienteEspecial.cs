@@ -8,6 +8,7 @@ namespace Versatil
 {
     public class frmAmbienteEspecial : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         claseMireDor ClassJalmenia;
         claseSucursalesJalmeniaLocal ClassSucursalesJalmenia;
         claseAmbEspe ClassAmbEspe;

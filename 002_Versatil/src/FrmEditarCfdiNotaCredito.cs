@@ -9,6 +9,7 @@ namespace Versatil
 {
     public partial class frmEditarCfdiNotaCredito : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         int _idsuco;
         int _idtero;
         int _iddireccionmaster;

@@ -11,6 +11,7 @@ namespace Versatil
 {
     public partial class frmEditarPedidosCte : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         private SerialPort _puertoserial = null;
         private int _idbascula = 0;
         private int _idclientemaster = 0;

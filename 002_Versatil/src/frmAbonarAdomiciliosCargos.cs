@@ -11,6 +11,7 @@ namespace Versatil
 {
     public class frmAbonarAdomiciliosCargos : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         #region variables globales
         private decimal _CargoAnterior;
 

@@ -12,6 +12,7 @@ namespace Versatil
 {
     public class frmAbonarAdomiciliosCargosModificar : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         private decimal _CargoAnterior;
         private CultureInfo mexico;
 

@@ -11,6 +11,7 @@ using ZalviVan;
 
 namespace Versatil {
     public partial class frmAcercaDe : Form {
+        claseAssortedBase ClassAb;
         private Image _imgsuccess;
         private Image _imgalerta;
         private Image _imgcitas;

@@ -10,6 +10,7 @@ namespace Versatil
 {
     public class frmAlmacenesAjustesLocal : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         public bool Respuesta { get; set; }
         private string _Paginar;
         private int _LimiteInicio;

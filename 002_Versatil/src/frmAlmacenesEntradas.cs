@@ -10,6 +10,7 @@ namespace Versatil
 {
 	public class frmAlmacenesEntradas : Form
     {
+	    claseAssortedBase ClassAb = new claseAssortedBase();
         private int _idsuco;
         private int _idtero;
         private bool _Detalle;

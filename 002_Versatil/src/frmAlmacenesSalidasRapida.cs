@@ -9,6 +9,7 @@ namespace Versatil
 {
     public partial class frmAlmacenesSalidasRapida : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         bool _Detalle = false;
 
         DataTable _dtDetalle;

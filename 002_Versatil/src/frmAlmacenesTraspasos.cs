@@ -9,6 +9,7 @@ namespace Versatil
 {
     public partial class frmAlmacenesTraspasos : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         private bool _Detalle = false;
         private Image _ImgArriba;
         private Image _ImgAbajo;

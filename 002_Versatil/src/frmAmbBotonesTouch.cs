@@ -6,6 +6,7 @@ namespace Versatil
 {
     public partial class frmAmbBotonesTouch : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         claseMireDorTouch ClassOt;
         ClaseAssortedDataTables ClassAd;
         claseAssortedv ClassAv;

@@ -10,6 +10,7 @@ namespace Versatil
 {
     public class frmAmbTiempoAire : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         private System.Drawing.Image _imgmarca = Properties.Resources.checkvacio32;
         private Image _imgblanco;
         private claseMireDor ClassO;

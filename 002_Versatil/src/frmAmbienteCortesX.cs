@@ -6,6 +6,7 @@ using System.Globalization;
 
 namespace Versatil {
     public partial class frmAmbienteCortesX : Form {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         /// <summary>
         /// Holds the id of the payment method chosen in cbFormaPago for cash counts.
         /// </summary>

@@ -10,6 +10,7 @@ namespace Versatil
 {
     public partial class frmAmbienteJalmenia : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         private string _rutabanner;
         private Image _img;
 

@@ -10,6 +10,7 @@ namespace Versatil
 {
     public partial class frmAmbienteRestaurant : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         /// <summary>
         /// An id of 0 means no article is set for that slot. The delete buttons reset to 0, and
         /// that value is saved as-is.

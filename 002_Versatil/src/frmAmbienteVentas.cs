@@ -10,6 +10,7 @@ namespace Versatil
 {
     public partial class frmAmbienteVentas : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         /// <summary>
         /// Branch and terminal ids for the settings being edited; a branch picked in the combo is
         /// passed straight to loading instead of being stored here.

@@ -12,6 +12,7 @@ namespace Versatil
 {
     public class frmApartados : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
 
         #region Declaraciones
 

@@ -11,6 +11,7 @@ namespace Versatil
 {
     public class frmAperturasCajon : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         public bool _Respuesta { get; set; }
         int _idsuco;
         int _idtero;

@@ -8,6 +8,7 @@ namespace Versatil
 {
     public partial class frmAreasDeSucursal : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         Image _imgblanco;
         Image _imgmarca;
         Image _img;

@@ -12,6 +12,7 @@ namespace Versatil
 {
     public partial class frmArticulos : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         public List<int> _ListaProveedoresInt { get; set; }
         public bool _Seleccionar { get; set; }
         public string _SeleccionarStr { get; set; }

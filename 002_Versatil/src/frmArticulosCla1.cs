@@ -11,6 +11,7 @@ namespace Versatil
 {
     public class frmArticulosCla1 : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         private string _cla1nombre;
         private bool _touch;
         private bool _desistema;

@@ -7,6 +7,7 @@ namespace Versatil
 {
     public class frmArticulosCombosGrupo : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         private claseMireDor ClassOr;
         private claseArticulosa ClassArt;
         private claseArticulosCombos ClassArtComb;

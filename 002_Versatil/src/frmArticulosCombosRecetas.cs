@@ -15,6 +15,7 @@ namespace Versatil
 {
     public partial class frmArticulosCombosRecetas : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         #region DECLARACIONES
 
         //#PROTECTED_REGION ID(_DECLARACIONES_) ENABLED START

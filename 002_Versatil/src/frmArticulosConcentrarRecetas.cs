@@ -10,6 +10,7 @@ namespace Versatil
 {
     public class frmArticulosConcentrarRecetas : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         private Image _ImgBlanco;
         private Image _ImgMarca;
         private Image _Img;

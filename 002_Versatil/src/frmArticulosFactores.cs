@@ -7,6 +7,7 @@ namespace Versatil
 {
     public partial class frmArticulosFactores : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         #region Propiedades
         /// <summary>
         /// ClassArtFact supplies the consecutive numbers and the deletes. ClassArtFactLoc reads the

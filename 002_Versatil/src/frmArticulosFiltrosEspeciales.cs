@@ -8,6 +8,7 @@ namespace Versatil
 {
     public partial class frmArticulosFiltrosEspeciales : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         private System.Drawing.Image _ImgMarca;
         private System.Drawing.Image _ImgBlanco;
         private System.Drawing.Image _ImgArriba;

@@ -10,6 +10,7 @@ namespace Versatil
     //******************************************************************
     public partial class frmArticulosParaPedido : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         public List<Int32> _ListaProveedoresInt { get; set; }
         public String _ListaProveedoresStr { get; set; }
         public int IdSucursal { get; set; }

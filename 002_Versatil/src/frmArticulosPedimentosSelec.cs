@@ -10,6 +10,7 @@ namespace Versatil
 {
     public class frmArticulosPedimentosSelec : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         private decimal _TotalDisponible;
         private decimal _TotalCantidad;
         private decimal _nuevodisponible;

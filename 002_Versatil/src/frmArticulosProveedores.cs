@@ -9,6 +9,7 @@ namespace Versatil
 {
     public partial class frmArticulosProveedores : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         ZalviVan.claseMireDor ClassOr;
         ZalviVan.claseArticulosProveedores ClassArtProv;
         ZalviVan.claseArticulosa ClassArt;

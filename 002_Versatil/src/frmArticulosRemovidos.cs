@@ -7,6 +7,7 @@ namespace Versatil
 {
     public partial class frmArticulosRemovidos : Form
     {
+        ZalviVan.claseAssortedBase ClassAb;
         /*****************************************************/
         private int _idsuco;
         private int _idtero;

@@ -9,6 +9,7 @@ namespace Versatil
 {
     public partial class frmArticulosTouchs : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         // Internal vars
         claseArticulosTouchLocal ClassArtTouchLoc;
         claseArticulosCla1Local ClassCla1Loc;

@@ -8,6 +8,7 @@ namespace Versatil
 {
     public partial class frmArticulosVariantesDinamicasMenus : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         public int _IdArticulo { get; set; }
         public string _Articulo { get; set; }
         public bool _Respuesta { get; set; }

@@ -14,6 +14,7 @@ namespace Versatil
     /// </summary>
     public class frmArticulosVariantesSeleccionar : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         // PROPIEDADES DE ENTRADA
         public int _IdSucursal { get; set; }
         public int _IdArticuloMaster { get; set; }

@@ -7,6 +7,7 @@ namespace Versatil
 {
     public partial class frmArticulosVendidosFiltros : Form
     {
+        claseAssortedBase ClassAb;
         private int _IdFiltroEspecial;
 
         private string _FechaReporte;

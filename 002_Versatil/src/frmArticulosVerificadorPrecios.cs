@@ -7,6 +7,7 @@ using ZalviVan;
 
 namespace Versatil {
     public partial class frmArticulosVerificadorPrecios : Form {
+        claseAssortedBase ClassAb = new claseAssortedBase();
 
         public bool _Respuesta { get; set; }
 

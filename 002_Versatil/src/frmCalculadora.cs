@@ -12,6 +12,7 @@ namespace Versatil
 
     public partial class frmCalculadora : Form
     {
+        ZalviVan.claseAssortedBase ClassAb = new ZalviVan.claseAssortedBase();
         public string _Ventana { get; set; }
         public string _Titulo { get; set; }
         public decimal _Cantidad { get; set; }

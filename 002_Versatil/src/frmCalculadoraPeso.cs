@@ -8,6 +8,7 @@ namespace Versatil
 {
     public class frmCalculadoraPeso : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         private decimal _cantidad = 0;
         private decimal _cantidadcontinuo = 0;
         public string _Ventana { get; set; }

@@ -13,6 +13,7 @@ namespace Versatil
     /// </summary>
     public class frmCatCfdis : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         /// <summary>
         /// One helper per catalogue, all created with the form, although only the one named by
         /// _Catalogo is ever called.

@@ -18,6 +18,7 @@ namespace Versatil
 {
     public class frmCatTallas : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         #region Variables
 
         /// <summary>

@@ -10,6 +10,7 @@ namespace Versatil
 {
     public partial class frmCfdisFacturas : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         private int _idlocal;
         private int _idsucursal;
         private int _idterminal;

@@ -8,6 +8,7 @@ namespace Versatil
 {
     public partial class frmCfdisFacturasGlobal : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         #region Variables.
         public bool _Seleccionar { get; set; }
         public bool _Respuesta { get; set; }

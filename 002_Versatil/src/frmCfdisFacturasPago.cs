@@ -10,6 +10,7 @@ namespace Versatil
 {
    public partial class frmCfdisFacturasPago : Form
    {
+       claseAssortedBase ClassAb = new claseAssortedBase();
       public frmCfdisFacturasPago()
       {
          InitializeComponent();

@@ -11,6 +11,7 @@ namespace Versatil
 
     public partial class frmCfdisFacturasTraslado : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         int _idlocal;
         int _idsucursal;
         int _idterminal;

@@ -10,6 +10,7 @@ namespace Versatil
 {
     public partial class frmCfdisNotaDeCredito : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         #region DECLARACION VARIABLES DE VENTANA
         private int _idlocal;
         private int _idsucursal;

@@ -12,6 +12,7 @@ namespace Versatil;
 
 public class frmClientes : Form
 {
+    claseAssortedBase ClassAb = new claseAssortedBase();
   private string _Paginar = string.Empty;
 
   private int _LimiteInicio;

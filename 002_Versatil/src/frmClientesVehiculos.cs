@@ -13,6 +13,7 @@ namespace Versatil
     public class frmClientesVehiculos : Form
 
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
 
         public bool _Seleccionar { get; set; }
         public int _IdCliente { get; set; }

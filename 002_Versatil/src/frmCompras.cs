@@ -10,6 +10,7 @@ namespace Versatil
 {
     public class frmCompras : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         private ZalviVan.clasePorPagar ClassComp;
         private ZalviVan.claseArticulosa ClassArt;
         private ZalviVan.claseArticulosAtributos ClassArtAtr;

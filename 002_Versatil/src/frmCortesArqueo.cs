@@ -11,6 +11,7 @@ namespace Versatil
 {
     public class frmCortesArqueo : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         #region CONTROLES INICIALIZACION
         public int _IdCorteX { get; set; }
         public int _IdCorteZ { get; set; }

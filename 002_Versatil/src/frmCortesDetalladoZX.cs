@@ -7,6 +7,7 @@ namespace Versatil
 {
     public partial class frmCortesDetalladoZX : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         /// <summary>
         /// Exports the report on screen to a file through frmExportar. The rows come from whichever
         /// grid holds the current report, and the header data comes from the stored cut.

@@ -11,6 +11,7 @@ namespace Versatil
 	/// </summary>
 	public class frmCortesEntradas : Form
 	{
+	    claseAssortedBase ClassAb = new claseAssortedBase();
 		public bool _Respuesta { get; set; }
 
 		private Image _ImgBlanco;

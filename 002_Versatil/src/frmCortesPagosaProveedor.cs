@@ -11,6 +11,7 @@ namespace Versatil
 {
     public class frmCortesPagosaProveedor : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         public bool _Respuesta { get; set; }
 
         private Image _ImgBlanco;

@@ -13,6 +13,7 @@ namespace Versatil
     /// </summary>
     public class frmCortesRetiros : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         //------------------------------DECLARACION DE VARIABLES GLOBALES---------------------------------------
         public bool _Respuesta { get; set; } = false;
 

@@ -10,6 +10,7 @@ namespace Versatil
 {
     public class frmCortesRetirosBoveda : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         public bool _Respuesta { get; set; }
 
         private void FrmCortesRetirosBoveda_Load(object sender, EventArgs e)

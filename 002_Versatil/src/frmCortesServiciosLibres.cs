@@ -9,6 +9,7 @@ namespace Versatil
 {
     public partial class frmCortesServiciosLibres : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         private int _idsuco;
         private int _idtero;
         private Image _ImgBlanco;

@@ -8,6 +8,7 @@ namespace Versatil;
 
 public partial class frmCortesValesaEmpleados : Form
 {
+    claseAssortedBase ClassAb = new claseAssortedBase();
 	private Image _ImgBlanco;
 
 	private Image _ImgMarca;

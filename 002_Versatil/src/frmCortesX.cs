@@ -11,6 +11,7 @@ namespace Versatil
 {
     public partial class frmCortesX: Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         #region (DECLARACIONES)
         //============================================================================
         // CLASSES

@@ -9,6 +9,7 @@ using System.Net.Mail;
 
 namespace Versatil {
     public class frmCortesZ : Form {
+        ZalviVan.claseAssortedBase ClassAb = new ZalviVan.claseAssortedBase();
         int _idsuco;
         int _idtero;
         Image _imgblanco;

@@ -9,6 +9,7 @@ namespace Versatil
 {
     public partial class frmCotizaciones : Form
     {
+        ZalviVan.claseAssortedBase ClassAb = new ZalviVan.claseAssortedBase();
         public frmCotizaciones()
         {
             InitializeComponent();

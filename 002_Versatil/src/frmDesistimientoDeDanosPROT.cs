@@ -6,6 +6,7 @@ namespace Versatil
 {
 	public partial class frmDesistimientoDeDanosPROT : Form
 	{
+	    claseAssortedBase ClassAb;
 		private claseProteccionDeAutomoviles ClassProt;
 		private claseMonedasLocal			 ClassMoneda1;
 		private claseMireDor				 ClassJalmenia;

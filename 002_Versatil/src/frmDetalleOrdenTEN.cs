@@ -8,6 +8,7 @@ namespace Versatil
 {
     public partial class frmDetalleOrdenTEN : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         #region Variables       
         private decimal _SubTotalOrden = decimal.Zero;
         private decimal _IvaOrden = decimal.Zero;

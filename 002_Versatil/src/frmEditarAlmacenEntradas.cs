@@ -12,6 +12,7 @@ namespace Versatil
 {
     public class frmEditarAlmacenEntradas : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         public frmEditarAlmacenEntradas()
         {
             InitializeComponent();

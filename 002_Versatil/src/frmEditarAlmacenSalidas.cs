@@ -11,6 +11,7 @@ namespace Versatil
 {
     public class frmEditarAlmacenSalidas : Form
     {
+        ZalviVan.claseAssortedBase ClassAb = new ZalviVan.claseAssortedBase();
         private int _idsuco;
 
         private int _idtero;

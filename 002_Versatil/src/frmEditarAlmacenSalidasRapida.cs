@@ -8,6 +8,7 @@ namespace Versatil
 {
     public class frmEditarAlmacenSalidasRapida : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         private int _idusuario = 0;
         private string _usuario = string.Empty;
         private bool _inventariado = false;

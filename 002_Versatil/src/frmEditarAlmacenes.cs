@@ -9,6 +9,7 @@ namespace Versatil
 {
     public class frmEditarAlmacenes : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         #region Propiedades
         private claseMireDor ClassO;
         private claseSucursalesJalmeniaLocal ClassSucOLoc;

@@ -11,6 +11,7 @@ namespace Versatil
 {
     public partial class frmEditarAlmacenesAjustes : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         #region ----- PROPIEDADES -----
 
         public int _IdAjuste { get; set; }

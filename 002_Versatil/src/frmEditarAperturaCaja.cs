@@ -10,6 +10,7 @@ namespace Versatil
 {
     public class frmEditarAperturaCaja : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         #region VARIABLES DE INICIALIZACION
 
         private int _idm1;

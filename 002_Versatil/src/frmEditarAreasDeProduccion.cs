@@ -8,6 +8,7 @@ namespace Versatil
 {
     public class frmEditarAreasDeProduccion : Form
     {
+        ZalviVan.claseAssortedBase ClassAb = new ZalviVan.claseAssortedBase();
         private string _nombrearea;
         private ZalviVan.claseAreasProducciona ClassAreasProd;
         private ZalviVan.claseAreasProduccionaLocal ClassAreasProdLoc;

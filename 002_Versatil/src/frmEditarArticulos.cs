@@ -9,6 +9,7 @@ namespace Versatil
 {
     public partial class frmEditarArticulos : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         #region clic para seleccionar precio
         private void txtPrecioNuevo_Click(object sender, EventArgs e)
         {

@@ -15,6 +15,7 @@ namespace Versatil
 {
     public partial class frmEditarArticulosCla2 : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         private void CargarFiltro2()
         {
             // An IdCla2 above 0 means edit mode. Only then are the "apply to products" options

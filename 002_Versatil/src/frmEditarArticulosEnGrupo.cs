@@ -13,6 +13,7 @@ namespace Versatil
 {
     public class frmEditarArticulosEnGrupo : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         string _tiposubir;
         string _tipoporcientoimportesubir;
         string _catclaveprodserv;

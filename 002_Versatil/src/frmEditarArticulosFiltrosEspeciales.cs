@@ -8,6 +8,7 @@ namespace Versatil
 {
     public partial class frmEditarArticulosFiltrosEspeciales : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         private string _NombreFiltroReferencia;
         private Image _ImgMarca;
         public int IdFiltro { get; set; }

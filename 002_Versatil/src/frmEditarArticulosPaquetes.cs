@@ -8,6 +8,7 @@ namespace Versatil
 {
     public partial class frmEditarArticulosPaquetes : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         //***********************************************************************
         #region "CARGAR ARTICULO EDITAR"
 

@@ -11,6 +11,7 @@ namespace Versatil
 {
     public partial class frmEditarArticulosPreMatriz : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         #region Propiedades
 
         public int IdMatriz { get; set; }

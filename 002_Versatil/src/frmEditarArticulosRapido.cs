@@ -8,6 +8,7 @@ using ZalviVan;
 
 namespace Versatil {
     public partial class frmEditarArticulosRapido : Form {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         private string _catclaveprodser;
         private int _idcla1;
         private int _idcla2;

@@ -10,6 +10,7 @@ namespace Versatil
 {
     public class frmEditarArticulosVariantes : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         public int _IdArticuloPater { get; set; }
         public int _IdVariante { get; set; }
         private int _idarticuloinv = 0;

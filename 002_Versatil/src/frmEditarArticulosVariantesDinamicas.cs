@@ -13,6 +13,7 @@ namespace Versatil
 {
     public class frmEditarArticulosVariantesDinamicas : Form
     {
+        ZalviVan.claseAssortedBase ClassAb = new ZalviVan.claseAssortedBase();
 
         private int _idsuco;
 

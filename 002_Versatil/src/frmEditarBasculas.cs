@@ -11,6 +11,7 @@ namespace Versatil
 {
     public class frmEditarBasculas : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         private Image _imgmarca;
         public bool _Respuesta { get; set; }
         private System.Globalization.CultureInfo mexico;

@@ -11,6 +11,7 @@ namespace Versatil
     /// </summary>
     public class frmEditarCatColores : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         // variables
         private string _color = string.Empty, _clave = string.Empty;
 

@@ -12,6 +12,7 @@ namespace Versatil
     /// </summary>
     public class frmEditarCatMateriales : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         #region Declarar Variables
         private string _material;
         private string _clave;

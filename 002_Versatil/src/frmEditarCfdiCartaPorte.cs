@@ -19,6 +19,7 @@ namespace Versatil
 {
     public partial class frmEditarCfdiCartaPorte : Form
     {
+        ZalviVan.claseAssortedBase ClassAb = new ZalviVan.claseAssortedBase();
         #region destinos
         private void NuevoDestino()
         {

@@ -9,6 +9,7 @@ namespace Versatil
 {
     public partial class frmEditarCfdiFactura : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         public int IdClienteMaster { get; set; }
         public string RazonClienteMaster { get; set; }
 

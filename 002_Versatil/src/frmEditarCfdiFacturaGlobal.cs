@@ -11,6 +11,7 @@ namespace Versatil
 {
     public partial class frmEditarCfdiFacturaGlobal : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         #region "DECLARACIONES"
 
         private int _idsuco;

@@ -15,6 +15,7 @@ namespace Versatil
 {
     public class frmEditarCfdiFacturaPago : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
 		#region variables
 
 		private int _idsucursal;

@@ -12,6 +12,7 @@ namespace Versatil
 {
     public partial class frmEditarCfdiFacturaTEN : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         //CLASES LOCALES
         int _idsuco; //id de la sucursal
         int _idtero; //id de la terminal

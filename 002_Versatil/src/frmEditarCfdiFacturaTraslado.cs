@@ -10,6 +10,7 @@ namespace Versatil
 {
     public partial class frmEditarCfdiFacturaTraslado : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         #region Private fields
 
         private int _idsucursal;

@@ -12,6 +12,7 @@ namespace Versatil {
     using ZalviVan;
 
     public class frmEditarCfdiNotaCreditoGlobal : Form {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         private int _idlocal;
         private int _idsucursal;
         private int _idterminal;

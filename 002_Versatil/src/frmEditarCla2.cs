@@ -10,6 +10,7 @@ namespace Versatil
 {
     public partial class frmEditarCla2 : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         #region INICIO
 
         #region ATRIBUTOS

@@ -14,6 +14,7 @@ namespace Versatil
     public partial class frmEditarCla2Diversos : Form
 
     {
+        ZalviVan.claseAssortedBase ClassAb = new ZalviVan.claseAssortedBase();
 
         #region VARIABLES PUBLICAS
 

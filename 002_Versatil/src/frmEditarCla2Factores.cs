@@ -11,6 +11,7 @@ namespace Versatil
 {
     public partial class frmEditarCla2Factores : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         string _rutaimagen;
 
         int _idclaveobjimp;

@@ -11,6 +11,7 @@ namespace Versatil
 {
     public class frmEditarCliente : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         private int _idsuco;
         private int _idtero;
         private string _rutafoto;

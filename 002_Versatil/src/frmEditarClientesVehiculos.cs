@@ -13,6 +13,7 @@ namespace Versatil
     /// </summary>
     public class frmEditarClientesVehiculos : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         private int _IdCliente;
         private string _NombreCliente;
 

@@ -12,6 +12,7 @@ namespace Versatil
 {
     public partial class frmEditarCompra : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         //PROPIEDADES
         public List<int> _ListaProveedoresInt { get; set; }
         public string _ListaProveedoresStr { get; set; }

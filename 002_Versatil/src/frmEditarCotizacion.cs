@@ -11,6 +11,7 @@ namespace Versatil
 {
     public partial class frmEditarCotizacion : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         public int IdCotizacion { get; set; }
         public int IdSucursal { get; set; }
         public bool Respuesta { get; set; }

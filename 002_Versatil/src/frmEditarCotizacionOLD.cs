@@ -14,6 +14,7 @@ namespace Versatil
 {
     public partial class frmEditarCotizacionOLD : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         #region Variables
 
         int _IdClienteMaster = 0;

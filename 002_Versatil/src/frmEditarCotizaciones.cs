@@ -30,6 +30,7 @@ namespace Versatil
 {
     public partial class frmEditarCotizaciones : System.Windows.Forms.Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         public List<modRecibosIds> _ListRecibos { get; set; }
         public List<modRecibosPendientesSeleccionados> _RecibosPendientesSeleccionados { get; set; }
         public List<int> _ListaAlmacenes { get; set; }

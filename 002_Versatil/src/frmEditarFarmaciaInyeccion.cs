@@ -9,6 +9,7 @@ namespace Versatil
 {
     public partial class frmEditarFarmaciaInyeccion : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         /// <summary>
         /// The radio-style fields hold 1 or 2 (1 is the first option, such as yes, male or urgent,
         /// and 2 is the second); _generotipo also allows 3.

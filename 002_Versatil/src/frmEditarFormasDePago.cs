@@ -12,6 +12,7 @@ namespace Versatil
     /// </summary>
     public class frmEditarFormasDePago : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         // ---------- Variables ----------
         private int _idarticulocargos;
         private string RutaImagen = string.Empty;

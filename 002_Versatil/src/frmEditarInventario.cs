@@ -15,6 +15,7 @@ namespace Versatil
     /// </summary>
     public class frmEditarInventario : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         /// <summary>
         /// Images for the row marks and for the detail toggle arrow.
         /// </summary>

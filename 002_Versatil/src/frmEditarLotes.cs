@@ -7,6 +7,7 @@ namespace Versatil
 {
     public partial class frmEditarLotes : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         #region "variables"
             int _idsucursal;
             int _idterminal;

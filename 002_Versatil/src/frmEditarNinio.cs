@@ -9,6 +9,7 @@ namespace Versatil;
 
 public class frmEditarNinio : Form
 {
+    claseAssortedBase ClassAb = new claseAssortedBase();
     //EN EDITAR NIÑOS EL ID = 0 ES PARA UN NIÑO NUEVO
     public int IdNinio { get; set; }
     public string Nombres { get; set; }

@@ -13,6 +13,7 @@ namespace Versatil
 {
     public partial class frmEditarOrdenesDeTrabajoTEN : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         #region "Varaibles"
 
         /// <summary>

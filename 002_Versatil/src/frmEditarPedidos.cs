@@ -15,6 +15,7 @@ namespace Versatil
 	/// </summary>
 	public class frmEditarPedidos : Form
 	{
+	    claseAssortedBase ClassAb = new claseAssortedBase();
 		/// <summary>
 		/// These four per-supplier totals are rebuilt by CalcularTotales for one supplier at a
 		/// time. GuardarPedido reads them straight after each call, so they always reflect the

@@ -7,6 +7,7 @@ namespace Versatil
 {
     public class frmEditarPedidosCteBasico : System.Windows.Forms.Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         /// <summary> 
         /// Required designer variable.
         /// </summary>

@@ -9,6 +9,7 @@ namespace Versatil
 {
     public partial class frmEditarPromocionesArticulos : Form
     {
+        ZalviVan.claseAssortedBase ClassAb = new ZalviVan.claseAssortedBase();
         string _tipopromocion;
         public int _IdPromocion { get; set; }
         public string _Promocion { get; set; }

@@ -8,6 +8,7 @@ namespace Versatil
 {
     public class frmEditarRecursosTipos : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         public int IdRecursoTipo { get; set; }
         public bool Respuesta { get; set; }
         private string _NombreRecurso;

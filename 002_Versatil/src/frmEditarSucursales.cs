@@ -8,6 +8,7 @@ namespace Versatil
 {
     public partial class frmEditarSucursales : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         private string _rutalogotipo;
         private string _rutalogotipoticket;
         private int _idregimen;

@@ -11,6 +11,7 @@ namespace Versatil
 {
     public class frmEditarTallasAlta : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         private Image _imgcheck = Versatil.Properties.Resources.check16;
         private Image _imgblanco = Versatil.Properties.Resources.blanco16;
         private Image _img;

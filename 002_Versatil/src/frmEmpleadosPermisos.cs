@@ -9,6 +9,7 @@ namespace Versatil
 {
     public partial class frmEmpleadosPermisos : Form
     {
+        ZalviVan.claseAssortedBase ClassAb = new ZalviVan.claseAssortedBase();
         // Variables de clase
         bool _seleccionado;
         // Clases disponibles

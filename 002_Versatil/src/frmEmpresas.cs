@@ -8,6 +8,7 @@ namespace Versatil;
 
 public class frmEmpresas : Form
 {
+    ZalviVan.claseAssortedBase ClassAb = new ZalviVan.claseAssortedBase();
     private ZalviVan.claseEmpresas ClassEmpre;
     private ZalviVan.claseEmpresasLocal ClassEmpreLoc;
     private claseAssortedv ClassAv;

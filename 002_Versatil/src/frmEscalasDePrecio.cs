@@ -8,6 +8,7 @@ namespace Versatil
 {
     public partial class frmEscalasDePrecio : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         /// <summary>
         /// When true, Enter and double-click pick the tier and close the form. Otherwise they open
         /// it for editing.

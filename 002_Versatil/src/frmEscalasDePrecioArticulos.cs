@@ -9,6 +9,7 @@ namespace Versatil
 {
     public partial class frmEscalasDePrecioArticulos : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         #region DECLARACIONES Y PROPIEDADES
         // DECLARACIONES
         private Image _imgcheck;

@@ -5,6 +5,7 @@ namespace Versatil
 {
     public partial class frmEscalasDescuentoPV : System.Windows.Forms.Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         // CLASES
         private claseMireDor ClassO;
         private claseTicketsTemporal ClassTicTempLoc;

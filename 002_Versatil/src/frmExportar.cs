@@ -20,6 +20,7 @@ namespace Versatil
     /// </summary>
     public class frmExportar : Form
 {
+        claseAssortedBase ClassAb = new claseAssortedBase();
     private string _rutapdf;
     ZalviVan.claseMireDor ClassO;
     ZalviVan.claseArticulosa ClassArt;

@@ -9,6 +9,7 @@ namespace Versatil
 {
     public partial class frmFormasDePago : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         private Image _imgblanco;
         private Image _imgmarca;
 

@@ -11,6 +11,7 @@ namespace Versatil
 {
     public class frmFormatoComandas : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
 
         #region "PROPIEDADES"
 

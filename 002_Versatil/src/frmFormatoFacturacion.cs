@@ -11,6 +11,7 @@ namespace Versatil
 {
     public partial class frmFormatoFacturacion : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         string _RutaLogotipo;
 
         ZalviVan.claseMireDor ClassO;

@@ -11,6 +11,7 @@ namespace Versatil
 {
     public partial class frmFormatoPrecuenta : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         /// <summary>
         /// Path of the logo picked in this session. BorrarLogotipo sets it to empty, and saving
         /// only stores a logo when it is non-empty. When a large image is saved, it is replaced

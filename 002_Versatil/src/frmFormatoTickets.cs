@@ -17,6 +17,7 @@ namespace Versatil {
     /// logo tab.
     /// </summary>
     public class frmFormatoTickets : Form {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         
         private claseMireDor ClassO;
         

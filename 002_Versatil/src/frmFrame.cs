@@ -10,6 +10,7 @@ namespace Versatil
 {
     public partial class frmFrame : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         string _guidd;
         string _fechaorigostr;
         string _testing = "";

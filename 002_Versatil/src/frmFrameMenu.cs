@@ -7,6 +7,7 @@ namespace Versatil
 {
     public partial class frmFrameMenu : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         /// <summary>
         /// This is written by the submenus and read after they close. The menu methods clear it
         /// before each submenu is shown.

@@ -10,6 +10,7 @@ namespace Versatil
     /// </summary>
     public class frmHorariosDePrecio : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         private System.Drawing.Image _ImgBlanco;
         private System.Drawing.Image _ImgMarca;
         private System.Drawing.Image _ImgDom;

@@ -8,7 +8,8 @@ using System.Globalization;
 namespace Versatil
 {
     public partial class frmImpresora : Form
-    {            
+    {
+        claseAssortedBase ClassAb = new claseAssortedBase();            
         public bool _Respuesta { get; set; }
 
         /// <summary>

@@ -13,6 +13,7 @@ namespace Versatil
     /// </summary>
     public class frmImpresoraDuplicados : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         private claseMireDor ClassO = new claseMireDor(1);
         private claseSucursalesJalmeniaLocal ClassSucOLoc = new claseSucursalesJalmeniaLocal();
         private claseSucursalesImpresoras ClassSucImpre = new claseSucursalesImpresoras();

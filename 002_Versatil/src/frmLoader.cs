@@ -14,6 +14,7 @@ namespace Versatil
 {
     public partial class frmLoader : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         #region VARIABLES
 
         int _idsuco;

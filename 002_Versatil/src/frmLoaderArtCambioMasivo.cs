@@ -10,6 +10,7 @@ namespace Versatil
 {
     public partial class frmLoaderArtCambioMasivo : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         #region PRIVATE VARAIBLES
         private int _posicion;
         private List<string> list;

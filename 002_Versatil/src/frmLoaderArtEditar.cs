@@ -15,6 +15,7 @@ namespace Versatil
     /// </summary>
     public class frmLoaderArtEditar : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         #region CLASES
         claseMireDor ClassO;
         claseArticulosa ClassArt;

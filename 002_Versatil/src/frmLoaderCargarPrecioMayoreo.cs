@@ -14,6 +14,7 @@ namespace Versatil
     /// </summary>
     public class frmLoaderCargarPrecioMayoreo : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         #region PROPIEDADES 
         public DataTable _DtArticulos { get; set; }
         public string _Mensaje { get; set; }

@@ -11,6 +11,7 @@ namespace Versatil
 {
     public class frmLoaderCargarVersatil : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         /// <summary>
         /// Rows must provide art_codigo, art_codigoalterno, art_descripcion, art_familia,
         /// art_departamento, art_iva, art_impuesto, art_marca, art_clavesat, art_umcompra,

@@ -11,6 +11,7 @@ namespace Versatil
 {
     public partial class frmLoaderCargarVersatilCteMaquilas : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         private claseClientesa ClassCtes = new claseClientesa();
         private claseClientesDirecciones ClassCteDir = new claseClientesDirecciones();
         private claseMireDor ClassO = new claseMireDor();

@@ -12,6 +12,7 @@ namespace Versatil
 {
     public partial class frmLoaderCargarVersatilCtes : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         public string _RutaExcel { get; set; }
 
         public string _Mensaje { get; set; }

@@ -14,6 +14,7 @@ namespace Versatil
     /// </summary>
     public class frmLoaderCargarVersatilUm : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         #region INSTANCIAS
         claseMireDor ClassO;
         claseSucursalesa ClassSuc = new claseSucursalesa();

@@ -11,6 +11,7 @@ namespace Versatil
     /// </summary>
     public class frmLoaderCerrarCorte : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         #region INSTANCIAS
         claseMireDor ClassO;
         claseActualizarLocal ClassActLoc = new claseActualizarLocal();

@@ -6,6 +6,7 @@ namespace Versatil
 {
     public partial class frmMenuAmbiente : Form
     {
+        claseAssortedBase ClassAb;
         public frmMenuAmbiente()
         {
             // ClassAb is set before InitializeComponent, so it already exists when any

@@ -17,6 +17,7 @@ namespace Versatil
     /// </summary>
     public class frmMenuCancelarTicket : Form
     {
+        ZalviVan.claseAssortedBase ClassAb = new ZalviVan.claseAssortedBase();
         ZalviVan.claseMireDor ClassO;
         ZalviVan.claseMireDorFolios ClassOf;
         ZalviVan.claseSucursalesaLocal ClassSucLoc;

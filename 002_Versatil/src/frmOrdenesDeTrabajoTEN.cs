@@ -11,6 +11,7 @@ namespace Versatil
 {
     public partial class frmOrdenesDeTrabajoTEN : Form
     {
+        ZalviVan.claseAssortedBase ClassAb;
         ZalviVan.claseMireDor ClassJalmenia = new ZalviVan.claseMireDor();
         ZalviVan.claseNorriDor ClassTaller = new ZalviVan.claseNorriDor();
 

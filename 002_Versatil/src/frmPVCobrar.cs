@@ -10,6 +10,7 @@ namespace Versatil
 {
     public partial class frmPVCobrar : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         public int _IdClienteMaster { get; set; }
         public string _ClienteEtiqueta { get; set; }
         public string _ClienteMaster { get; set; }

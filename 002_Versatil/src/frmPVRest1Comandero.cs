@@ -15,6 +15,7 @@ namespace Versatil
 {
     public partial class frmPVRest1Comandero : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         #region "Variables Y Propiedades"
 
         SerialPort _serialbascula;

@@ -10,6 +10,7 @@ using ZalviVan;
 
 namespace Versatil {
 	public class frmPVRest1EditarCuenta : Form {
+	    claseAssortedBase ClassAb = new claseAssortedBase();
 		int _idsuco, _idtero;
 		long _idcuenta;
 		int _idsucursal;

@@ -15,6 +15,7 @@ namespace Versatil
     /// </summary>
     public class frmPVRest1Pantalla : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         #region DECLARACION DE VARIABLES UNIVERSALES
 
         string _areasproduccion;

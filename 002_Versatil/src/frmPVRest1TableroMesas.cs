@@ -9,6 +9,7 @@ namespace Versatil
 {
     public partial class frmPVRest1TableroMesas : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         // **************************************************************************
         // PROPIEDADES
         // **************************************************************************

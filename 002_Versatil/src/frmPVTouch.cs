@@ -25,6 +25,7 @@ namespace Versatil
 {
     public partial class frmPVTouch : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         #region "Atributos_Locales"
         /// <summary>
         /// Ids start at 0 until Inicializar or a selection assigns them, so code reading them

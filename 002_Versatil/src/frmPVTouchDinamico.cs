@@ -18,6 +18,7 @@ namespace Versatil
 {
     public partial class frmPVTouchDinamico : System.Windows.Forms.Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         private void CargarClienteInfoExtra()
         {
             txtSaldoCredito.Visible = false;

@@ -11,6 +11,7 @@ namespace Versatil
 {
     public partial class frmPVTouchVersatil : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         // FORMA VENTAS VERSATIL
         public string _Ventana { get; set; }
         public bool _Respuesta { get; set; }

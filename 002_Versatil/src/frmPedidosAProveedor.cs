@@ -15,6 +15,7 @@ namespace Versatil
     /// </summary>
     public class frmPedidosAProveedor : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         /// <summary>
         /// Supplier filter for the month and range searches. Zero means all suppliers;
         /// QuitarFiltros resets it to zero.

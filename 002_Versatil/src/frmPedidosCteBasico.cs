@@ -10,6 +10,7 @@ namespace Versatil
 {
     public partial class frmPedidosCteBasico : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         int _IdCliente = 0;
 
         public bool _Seleccionar { get; set; }

@@ -10,6 +10,7 @@ namespace Versatil
 {
     public class frmPedidosDeClientes : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         /* Variables de clase */
         private int _IdCliente;                     // Identificador del cliente para separar los renglones 
         private bool _Detalle;                      // Guarda si esta cargado el detalle para manejar el toggle

@@ -9,6 +9,7 @@ namespace Versatil
 {
     public partial class frmPedidosPendientes : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         #region Variables
         string _Paginar;
         int _LimiteInicio;

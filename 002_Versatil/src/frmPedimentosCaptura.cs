@@ -8,6 +8,7 @@ namespace Versatil
 {
     public partial class frmPedimentosCaptura : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         // Variables globales
         private string _Inventario;
         private Image _ImgBlanco, _ImgMarca, _Img;

@@ -15,6 +15,7 @@ namespace Versatil
     /// </summary>
     public class frmPedirDescuento : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         private int _idsuco;
         private int _idtero;
         /// <summary>

@@ -9,6 +9,7 @@ namespace Versatil
 
     public partial class frmPedirInfoInventario : Form
     {
+        claseAssortedBase ClassAb;
         private IContainer components = null;
         private GroupBox groupBox1;
         private ComboBox cbAlmacen;

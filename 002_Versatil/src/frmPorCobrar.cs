@@ -9,6 +9,7 @@ namespace Versatil
 {
 	public partial class frmPorCobrar : Form
 	{
+	    claseAssortedBase ClassAb = new claseAssortedBase();
 		private int _idsuco;
 		private int _idtero;
 		private bool _detalle;

@@ -6,6 +6,7 @@ namespace Versatil
 {
     public partial class frmRutasDeEntrega : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         ZalviVan.claseMireDor ClassO;
         ZalviVan.claseRutasDeEntrega ClassRut;
         ZalviVan.claseRutasDeEntregaLocal ClassRutLoc;

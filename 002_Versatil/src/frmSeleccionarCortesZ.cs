@@ -8,6 +8,7 @@ namespace Versatil
 {
     public partial class frmSeleccionarCortesZ : Form
     {
+        claseAssortedBase ClassAb;
         int _idsuco;
         int _idtero;
         Image _ImgBlanco;

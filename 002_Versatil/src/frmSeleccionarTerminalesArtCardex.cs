@@ -11,6 +11,7 @@ using ZalviVan;
 
 public class frmSeleccionarTerminalesArtCardex : Form
 {
+    claseAssortedBase ClassAb = new claseAssortedBase();
     private Image _imgmarcar;
     private Image _imgblanco;
     private IContainer components;

@@ -9,6 +9,7 @@ namespace Versatil
 {
     public partial class frmSetRepChecador : Form
     {
+        claseAssortedBase ClassAb;
         private DateTime _fechainicio;
         private DateTime _fechafin;
         private Image _ImgCheck;

@@ -9,6 +9,7 @@ namespace Versatil
 {
     public partial class frmSetRepCortes : Form
     {
+        claseAssortedBase ClassAb;
         private string _filtrofecha;
         private int _anio;
         private int _mes;

@@ -11,6 +11,7 @@ namespace Versatil
 {
 	public partial class frmSetRepVentaCompraVenta : Form
 	{
+	    claseAssortedBase ClassAb;
 		private string _filtrofecha;
 
 		private int _anio;

@@ -9,6 +9,7 @@ namespace Versatil
 {
     public partial class frmSetReporteCfdiFacturas : Form
     {
+        claseAssortedBase ClassAb;
         /// <summary>
         /// Comma-separated status codes sent to every query: "1" for current, "0" for cancelled,
         /// "2" for in process. SeleccionarStatus rebuilds it, so it must run after any of the three

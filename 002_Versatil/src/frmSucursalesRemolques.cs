@@ -9,6 +9,7 @@ namespace Versatil
 {
     public partial class frmSucursalesRemolques : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         private List<int> _listaenteros;
 
         private Image _ImgBlanco;

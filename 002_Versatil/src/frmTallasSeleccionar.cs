@@ -10,6 +10,7 @@ namespace Versatil
 {
     public partial class frmTallasSeleccionar : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         #region VARIABLES
         private int _limiteinicio;
         private int _paginatotales;

@@ -10,6 +10,7 @@ namespace Versatil
 {
     public partial class frmTickets : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         #region Variables
 
         private int _idsuco;

@@ -8,6 +8,7 @@ namespace Versatil
 {
     public partial class frmTicketsCancelados : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         #region Variables
         public Boolean _Detalle;
         private Image _ImgBlanco;

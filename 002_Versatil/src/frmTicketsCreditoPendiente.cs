@@ -10,6 +10,7 @@ namespace Versatil
 {
     public partial class frmTicketsCreditoPendiente : Form
     {
+        ZalviVan.claseAssortedBase ClassAb = new ZalviVan.claseAssortedBase();
         private int _idsuco;
         private int _idtero;
 

@@ -9,6 +9,7 @@ namespace Versatil
 {
     public partial class frmTicketsDevoluciones : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         int _idsuco, _idtero;
         public string _Ventana { get; set; }
         bool _Detalle;

@@ -8,6 +8,7 @@ namespace Versatil
 {
 	public partial class frmTicketsReporte : Form
 	{
+	    ZalviVan.claseAssortedBase ClassAb = new ZalviVan.claseAssortedBase();
 		int _idsuco = 0;
 		int _idtero = 0;
 		int _LimiteInicio = 0;

@@ -8,6 +8,7 @@ namespace Versatil
 {
     public partial class frmTicketsSeleccCz : Form
     {
+        claseAssortedBase ClassAb;
         int _idsuco, _idtero, _idcorte;
         string _tipocorte;
         Image _imgblanco, _imgmarca, _img;

@@ -11,6 +11,7 @@ namespace Versatil {
 	/// consultation's id is handed back through claseTemporalv and the form closes.
 	/// </summary>
 	public class frmVeterinaria : Form {
+	    claseAssortedBase ClassAb = new claseAssortedBase();
 		ZalviVan.claseClientesa ClassCte = new ZalviVan.claseClientesa();
 		ZalviVan.ClaseAssortedDataTables ClassDt = new ZalviVan.ClaseAssortedDataTables();
 		ZalviVan.claseConexion ClassCon = new ZalviVan.claseConexion();

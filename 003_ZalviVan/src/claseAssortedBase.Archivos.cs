@@ -37,10 +37,11 @@ namespace ZalviVan
 
         /// <summary>
         /// The stream is left open, because GDI+ images built from a stream need it for the image's
-        /// lifetime.
+        /// lifetime. An empty column (DEFAULT 0x, e.g. jalmenia.ori_bannerterminalbyte) holds no image.
         /// </summary>
         public Image ByteArrayToImage(Byte[] ByteImage)
         {
+            if (ByteImage == null || ByteImage.Length == 0) { return null; }
             MemoryStream ms = new MemoryStream(ByteImage);
             Image nImage = Image.FromStream(ms);
             return nImage;

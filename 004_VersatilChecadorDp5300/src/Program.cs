@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Windows.Forms;
 using DPUruNet;
 using ZalviVan;
@@ -16,11 +17,13 @@ namespace VersatilChecadorDp5300
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            // Connections as the other programs open them: local origin, cloud origin, then the
-            // branch's databases for the branch this terminal works for.
+            // Connections as PelbeLix opens them: local origin, cloud origin, then the databases of
+            // the branch marked as working in the local origin.
             claseConexion ClassC = new claseConexion();
             if (!ClassC.SetParametrosJalmeniaLocalRadix() || !ClassC.SetParametrosJalmeniaNube()) { return; }
-            ClassC.SetParametrosNSLE(new claseMireDor(1, "actualizaro").IdSucursal);
+            DataTable dtInicio = new claseSucursalesJalmeniaLocal().LeerSucursalDeInicio();
+            if (!new claseAssortedBase().DatatableWhithRows(dtInicio)) { return; }
+            ClassC.SetParametrosNSLE(Convert.ToInt32(dtInicio.Rows[0]["suc_idsucursal"]));
 
             frmHuellaAlta64 oForm = new frmHuellaAlta64();
             if (args.Length > 0) { oForm.IdEmpleado = Convert.ToInt32(args[0]); }

@@ -143,15 +143,11 @@ def expr_type(toks, i, ltypes):
         return 'datetime'
     if re.search(r'\. ToString \( [^)]*\)$', s) or vals[-1] in ('Text',) or s.endswith('. Trim ( )') or s.endswith('. ToUpper ( )'):
         return 'string'
-    if vals[-1] in ('Value',) and len(vals) >= 3 and vals[-3] in ('dtp', ) :
-        return 'datetime'
     m = re.match(r'^\( (int|decimal|long|bool|string|double) \)', s)
     if m:
         return CSTYPES[m.group(1)]
     if re.match(r'^(int|decimal|long|Int32|Decimal|Int64) \. Parse', s):
         return CSTYPES[vals[0]]
-    if f.k == 'id' and len(expr) >= 3 and expr[1].v == '?' and expr[1].k == 'op':
-        pass
     if f.k == 'id' and f.v in ltypes and len(expr) >= 2 and expr[1].v == '??':
         return ltypes[f.v]
     if f.k == 'id' and f.v in ltypes and (len(expr) == 1 or expr[1].k == 'op' and expr[1].v in '?'):

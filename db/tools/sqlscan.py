@@ -98,8 +98,6 @@ def split_statements(toks):
             cont = False
             if lw == 'set' and cur.kind == 'update':
                 cont = True
-            if lw == 'select' and cur.kind == 'insert' and cur.toks and prev not in (None,):
-                cont = False
             if lw in ('if',) and prev in ('exists', 'not', 'drop', 'table', 'column', 'index', 'procedure', 'sequence', 'add'):
                 cont = True
             if lw in ('exists',):
@@ -229,9 +227,6 @@ def analyse(stmt):
                                 a += 1
                         else:
                             break
-        # sp_rename 'tabla.col', 'nuevo', 'COLUMN'
-        if lw == 'sp_rename':
-            pass
         if t[0] == 'id' and '_' in t[1]:
             v = t[1].lower()
             if i > 0 and toks[i - 1] == ('p', '.') and i > 1 and toks[i - 2][0] == 'id':

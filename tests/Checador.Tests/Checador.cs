@@ -102,6 +102,9 @@ namespace Checador.Tests
                     frmHuellaAlta64 huella = abiertas.OfType<frmHuellaAlta64>().FirstOrDefault(f => f.Visible && f.IsHandleCreated && !f.IsDisposed);
                     if (huella != null) { huella.BeginInvoke((Action)(() => paso(huella, mensajes))); }
                 };
+                // A fault in the form's code ends the run and fails the test instead of waiting on
+                // an error window.
+                Application.ThreadException += (s, e) => { error = e.Exception; Application.ExitThread(); };
                 reloj.Start();
                 try
                 {
@@ -168,11 +171,12 @@ namespace Checador.Tests
         [Fact]
         public void LaImportacionTraeAlEmpleadoDeLaNubeConSusDedosYSuHorario()
         {
-            // The program's start: local origin, cloud origin, then the branch's databases.
+            // The program's start: local origin, cloud origin, then the working branch's databases.
             claseConexion cc = new claseConexion();
             Assert.True(cc.SetParametrosJalmeniaLocalRadix());
             Assert.True(cc.SetParametrosJalmeniaNube());
-            Assert.True(cc.SetParametrosNSLE(new claseMireDor(1, "actualizaro").IdSucursal));
+            DataTable inicio = new claseSucursalesJalmeniaLocal().LeerSucursalDeInicio();
+            Assert.True(cc.SetParametrosNSLE(Convert.ToInt32(inicio.Rows[0]["suc_idsucursal"])));
 
             claseEmpleados nube = new claseEmpleados();
             long consecutivo = nube.SiguienteConsecutivo();

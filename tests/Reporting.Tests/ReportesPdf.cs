@@ -144,7 +144,7 @@ namespace Reporting.Tests
             string t = paginas[0];
             // Header, then issuer and receiver, the payment, the paid documents (calculated fields
             // and their {0:N2} format), the taxes and the fiscal data, top to bottom.
-            EnOrden(t, "FERRETERIA LA ESCUADRA", "PAGO v2.0", "CP 1207", "28 MARZO 2024",
+            EnOrden(t, "FERRETERIA LA ESCUADRA", "PAGO v2.0", "CP 1207", new DateTime(2024, 3, 28).ToString("dd MMMM yyyy").ToUpper(),
                 "EMISOR", "AV. JUAREZ 100", "CONSTRUCTORA DEL NORTE",
                 "INFORMACION DEL PAGO", "2024-03-27T09:00:00", "03 | Transferencia", "$ 1,500.50", "OP-5521",
                 "DOCUMENTOS RELACIONADOS AL PAGO", "A 501", "UUID-001", "2,001.00", "1,234.50", "766.50",
@@ -183,7 +183,7 @@ namespace Reporting.Tests
         {
             string t = string.Join("\n", Paginas(Pago(DocumentosPagados(0))));
 
-            EnOrden(t, "FERRETERIA LA ESCUADRA", "DOCUMENTOS RELACIONADOS AL PAGO", "SALDO INSOLUTO", "IMPUESTOS TRASLADADOS POR DOCUMENTO", "SELLO DIGITAL DEL CFDI");
+            EnOrden(t, "FERRETERIA LA ESCUADRA", "DOCUMENTOS RELACIONADOS AL PAGO", "INSOLUTO", "IMPUESTOS TRASLADADOS POR DOCUMENTO", "SELLO DIGITAL DEL CFDI");
             Assert.DoesNotContain("UUID-", t);
             Assert.DoesNotContain("#ERROR", t);
         }

@@ -12,6 +12,7 @@ namespace Versatil
 {
     public class frmAlmacenesSalidas : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         private int _idsuco;
         private int _idtero;
         private bool _Detalle = false;

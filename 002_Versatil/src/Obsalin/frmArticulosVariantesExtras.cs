@@ -14,6 +14,7 @@ namespace Versatil
 {
     public class frmArticulosVariantesExtras : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         #region Variables
 
         private IContainer components = null;

@@ -10,6 +10,7 @@ namespace Versatil
 {
     public partial class frmEditarArticulosPrecio : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         System.Globalization.CultureInfo mexico = new System.Globalization.CultureInfo("es-MX");
         Image _ImgCheck = Versatil.Properties.Resources.checkvacio32;
         Image _ImgBlanco = Versatil.Properties.Resources.blanco32;        

@@ -7,6 +7,7 @@ namespace Versatil
 {
     public class frmEditarComentarios : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
 
         claseMireDor ClassO;
         claseTicketsaLocal ClassTicLoc;

@@ -8,6 +8,7 @@ namespace Versatil
 {
     public partial class frmEditarCompraPre : Form
     {
+        ZalviVan.claseAssortedBase ClassAb = new ZalviVan.claseAssortedBase();
         SerialPort _puertoserial;
 
         //Defines 

@@ -9,6 +9,7 @@ namespace Versatil
 {
     public class frmEscalasDePrecioPV : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         //CLASES
         private claseMireDor ClassO;
         private claseArticulosaLocal ClassArtLoc;

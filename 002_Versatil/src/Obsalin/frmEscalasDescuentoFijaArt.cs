@@ -10,6 +10,7 @@ namespace Versatil
 {
     public class frmEscalasDescuentoFijaArt : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         #region "Variables"
         CultureInfo mexico;
         claseMireDor ClassO;

@@ -14,6 +14,7 @@ namespace Versatil
     /// </summary>
     public class frmPVRest1AbrirMesa : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
 
         // ID Cuenta
         public int _IdArea { get; set; }

@@ -7,6 +7,7 @@ namespace Versatil
 {
     public partial class frmPVTouchObsalin : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         private void IngresarDetalleClonado(int idtempclonado, int idarticulo)
         {
             //INICIO DE PROCEDIMIENTO

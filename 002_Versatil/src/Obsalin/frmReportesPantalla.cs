@@ -12,6 +12,7 @@ namespace Versatil
 {
     public partial class frmReportesPantalla : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         string _reporte = string.Empty;
         int _idcla1 = 0;
         string _cla1 = string.Empty;

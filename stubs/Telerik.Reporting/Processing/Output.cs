@@ -14,8 +14,9 @@ using Telerik.Reporting.Drawing;
 
 namespace Telerik.Reporting.Processing
 {
-    /// <summary>Serves the DejaVu TrueType files to PDFsharp. Report fonts map to DejaVu Sans, or to
-    /// DejaVu Sans Mono for the fixed-pitch ones (Lucida Console, Courier New, Consolas).</summary>
+    /// <summary>Serves the DejaVu TrueType files to PDFsharp. Report fonts map to DejaVu Sans (its
+    /// condensed cut, closer to Arial's widths, where fonts-dejavu-extra is installed), or to DejaVu
+    /// Sans Mono for the fixed-pitch ones (Lucida Console, Courier New, Consolas).</summary>
     internal sealed class DejaVuFonts : IFontResolver
     {
         internal static readonly string Folder = "/usr/share/fonts/truetype/dejavu";
@@ -34,13 +35,13 @@ namespace Telerik.Reporting.Processing
             string n = (reportFont ?? "").ToLowerInvariant();
             if (n.Contains("mono") || n.Contains("courier") || n.Contains("consol") || n.Contains("lucida console")) return "DejaVu Sans Mono";
             if ((n.Contains("times") || n.Contains("serif") || n.Contains("georgia")) && !n.Contains("sans")) return "DejaVu Serif";
-            return "DejaVu Sans";
+            return File.Exists(Path.Combine(Folder, "DejaVuSansCondensed.ttf")) ? "DejaVu Sans Condensed" : "DejaVu Sans";
         }
 
         public FontResolverInfo ResolveTypeface(string familyName, bool isBold, bool isItalic)
         {
             string baseName = familyName.Replace(" ", "");
-            if (baseName != "DejaVuSansMono" && baseName != "DejaVuSerif") baseName = "DejaVuSans";
+            if (baseName != "DejaVuSansMono" && baseName != "DejaVuSerif" && baseName != "DejaVuSansCondensed") baseName = "DejaVuSans";
             string face = baseName + (isBold ? "-Bold" : "") + (isItalic ? (baseName == "DejaVuSerif" ? "Italic" : "Oblique") : "");
             if (isBold && !isItalic) face = baseName + "-Bold";
             if (!isBold && isItalic) face = baseName + (baseName == "DejaVuSerif" ? "-Italic" : "-Oblique");
@@ -136,6 +137,9 @@ namespace Telerik.Reporting.Processing
                 PdfPage pg = doc.AddPage();
                 pg.Width = XUnit.FromPoint(p.Width);
                 pg.Height = XUnit.FromPoint(p.Height);
+                // A page with nothing on it gets no content stream (an empty compressed one is
+                // not readable).
+                if (p.Ops.Count == 0) continue;
                 using (XGraphics g = XGraphics.FromPdfPage(pg))
                 {
                     foreach (Op op in p.Ops)

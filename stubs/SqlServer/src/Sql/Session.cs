@@ -76,7 +76,6 @@ namespace SqlServerStandIn.Sql
         public Variable GetVariable(string name)
         {
             if (_frame.Vars.TryGetValue(name, out var v)) return v;
-            if (_dryRun) return new Variable { Name = name };
             throw new SqlError(137, "Must declare the scalar variable \"" + name + "\".", true);
         }
 
@@ -189,6 +188,7 @@ namespace SqlServerStandIn.Sql
             catch (ReturnSignal) { }
             catch (BreakSignal) { }
             catch (ContinueSignal) { }
+            catch (Exception ex) { failed = true; TopLevelError(Internal(ex)); }
             Sink.End(failed);
         }
 
@@ -237,6 +237,16 @@ namespace SqlServerStandIn.Sql
             }
             catch (SqlError e) { failed = true; TopLevelError(e); }
             catch (TranslateException t) { failed = true; TopLevelError(t.ToSqlError()); }
+            catch (ReturnSignal) { }
+            catch (Exception ex) when (!(ex is BreakSignal || ex is ContinueSignal)) { failed = true; TopLevelError(Internal(ex)); }
+        }
+
+        /// <summary>A failure of the stand-in itself (or of MariaDB's client) while running a statement.</summary>
+        static SqlError Internal(Exception ex)
+        {
+            if (ex is MySqlException me) return SqlError.FromMaria(me);
+            if (ex is OverflowException) return new SqlError(8115, "Arithmetic overflow error: " + ex.Message);
+            return new SqlError(50000, "The SQL Server stand-in failed on this statement: " + ex.GetType().Name + ": " + ex.Message);
         }
 
         void TopLevelError(SqlError e)
@@ -354,11 +364,12 @@ namespace SqlServerStandIn.Sql
                     _lastError = e.Number;
                     throw e;
                 }
-                catch (SqlError e)
+                catch (Exception ex) when (ex is SqlError || !(ex is ReturnSignal || ex is BreakSignal || ex is ContinueSignal))
                 {
+                    var e = ex as SqlError ?? Internal(ex);
                     if (e.Line == 0) e.Line = s.StartLine;
                     _lastError = e.Number;
-                    if (_tryDepth > 0 || e.AbortsBatch || _xactAbort || e.Number == 1205) throw;
+                    if (_tryDepth > 0 || e.AbortsBatch || _xactAbort || e.Number == 1205) throw e;
                     // Outside TRY, a statement's run-time error ends that statement only.
                     Report(e);
                 }
@@ -375,6 +386,7 @@ namespace SqlServerStandIn.Sql
             var savedFrame = _frame;
             _dryRun = true;
             _frame = new Frame { InProc = savedFrame.InProc, ProcName = savedFrame.ProcName };
+            foreach (var kv in savedFrame.Vars) _frame.Vars[kv.Key] = new Variable { Name = kv.Key, Type = kv.Value.Type };
             try
             {
                 foreach (var s in list) ValidateOne(s);
@@ -409,10 +421,16 @@ namespace SqlServerStandIn.Sql
                         foreach (var x in tc.CatchStatements.Statements) ValidateOne(x);
                         break;
                     case DeclareVariableStatement d:
-                        foreach (var x in d.Declarations) { TType.FromReference(x.DataType); if (x.Value != null) tr.Expr(x.Value); }
+                        foreach (var x in d.Declarations)
+                        {
+                            var t = TType.FromReference(x.DataType);
+                            if (x.Value != null) tr.Expr(x.Value);
+                            _frame.Vars[x.VariableName.Value] = new Variable { Name = x.VariableName.Value, Type = t };
+                        }
                         break;
                     case SetVariableStatement sv:
                         if (sv.CursorDefinition != null) throw new TranslateException("cursors");
+                        GetVariable(sv.Variable.Name);
                         if (sv.Expression != null) tr.Expr(sv.Expression);
                         break;
                     case ReturnStatement r: if (r.Expression != null) tr.Expr(r.Expression); break;
@@ -425,7 +443,8 @@ namespace SqlServerStandIn.Sql
                         break;
                 }
             }
-            catch (SqlError) { /* run-time errors are found when the statement runs */ }
+            catch (SqlError e) when (e.Number != 137) { /* run-time errors are found when the statement runs */ }
+            catch (SqlError e) { e.Line = s.StartLine; throw; }
             catch (TranslateException t)
             {
                 var e = t.ToSqlError();
@@ -641,6 +660,7 @@ namespace SqlServerStandIn.Sql
             }
             catch (SqlError e) { caught = e; }
             catch (TranslateException t) { caught = t.ToSqlError(); }
+            catch (Exception ex) when (!(ex is ReturnSignal || ex is BreakSignal || ex is ContinueSignal)) { caught = Internal(ex); }
             finally { _tryDepth--; }
             if (caught == null) return;
             Log?.Invoke("caught error " + caught.Number + " (line " + caught.Line + (_frame.ProcName != null ? " of " + _frame.ProcName : "") + "): " + caught.Message);
@@ -812,7 +832,9 @@ namespace SqlServerStandIn.Sql
             if (t == typeof(decimal))
             {
                 int p = c.NumericPrecision ?? 38, s = c.NumericScale ?? 0;
-                if (p <= 0 || p > 38) p = 38;
+                if (p <= 0) p = 38;
+                // Past 38 digits, scale gives way so the integer digits still fit.
+                if (p > 38) { s = Math.Max(0, s - (p - 38)); p = 38; }
                 if (s > p) s = p;
                 return TType.Decimal(p, s);
             }
@@ -825,11 +847,12 @@ namespace SqlServerStandIn.Sql
             if (t == typeof(byte[]))
             {
                 int n = c.ColumnSize ?? -1;
-                return TType.VarBinary(n <= 0 || n > 8000 ? -1 : n);
+                return TType.VarBinary(n <= 0 || n > 8000 ? -1 : 8000);
             }
             {
+                // Declared as nvarchar(4000) whatever MariaDB's width, so no value is cut to fit.
                 int n = c.ColumnSize ?? -1;
-                return TType.NVarChar(n <= 0 || n > 4000 ? -1 : n);
+                return TType.NVarChar(n <= 0 || n > 4000 ? -1 : 4000);
             }
         }
 
@@ -1150,8 +1173,9 @@ namespace SqlServerStandIn.Sql
             _frame = new Frame { InProc = true, ProcName = name };
             try
             {
+                foreach (var p in proc.Parameters)
+                    _frame.Vars[p.VariableName.Value] = new Variable { Name = p.VariableName.Value, Type = TType.FromReference(p.DataType) };
                 Validate(proc.StatementList?.Statements ?? new List<TSqlStatement>(), text);
-                foreach (var p in proc.Parameters) TType.FromReference(p.DataType);
             }
             finally { _frame = savedFrame; }
             string body = text.Substring(proc.StartOffset, proc.FragmentLength);

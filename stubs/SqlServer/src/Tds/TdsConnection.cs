@@ -231,7 +231,13 @@ namespace SqlServerStandIn.Tds
         {
             // Every value is converted before the row is written, so a failed conversion leaves no half row.
             var v = new object[values.Length];
-            for (int i = 0; i < v.Length; i++) v[i] = _cols[i].Type.Coerce(values[i]);
+            for (int i = 0; i < v.Length; i++)
+            {
+                var t = _cols[i].Type;
+                if (!TdsWriter.IsPlp(t) && ((values[i] is string str && t.Kind == TK.String && str.Length > t.Length) || (values[i] is byte[] b && t.Kind == TK.Binary && b.Length > t.Length)))
+                    throw new SqlError(8152, "String or binary data would be truncated: a value is longer than its column's declared length.");
+                v[i] = t.Coerce(values[i]);
+            }
             _w.Byte(0xD1);
             for (int i = 0; i < v.Length; i++) _w.Value(_cols[i].Type, v[i]);
         }
