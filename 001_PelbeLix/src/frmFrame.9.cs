@@ -853,8 +853,10 @@ namespace PelbeLix
        {
            string spname = "impescdescfns" + ClassO.IdSucursal.ToString() + "t" + ClassO.IdTerminal.ToString();
            string scebaestr = ImportandoEscalasDescuentoFijaBase();
-           // The procedure is called whether or not the batch text is empty.
-           bool Resultado = ClassA.LlamarSp(spname, scebaestr, "local");
+           // An empty batch means nothing changed: the procedure is not called and the step
+           // counts as successful, as in ImportandoAlmacenNubeAll.
+           bool Resultado = true;
+           if (scebaestr.Length > 0) { Resultado = ClassA.LlamarSp(spname, scebaestr, "local"); }
            return Resultado;
        }
        /// <summary>

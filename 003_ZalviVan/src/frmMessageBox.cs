@@ -59,6 +59,9 @@ namespace ZalviVan
         private void frmMessageBox_Load(object sender, EventArgs e)
         {
             Clase = ClaseDeAlerta(_Tipo);
+            // A message that ends in "?" asks (the "DESEA CONTINUAR ?" calls pass warning or
+            // information kinds and then read the answer), so it is a question whatever its kind.
+            if (_Mensaje != null && _Mensaje.TrimEnd().EndsWith("?")) { Clase = TipoAlerta.Pregunta; }
             lblTitulo.Text = _Titulo;
             lblMensaje.Text = _Mensaje;
 

@@ -15,11 +15,6 @@ port_open() { (exec 3<>"/dev/tcp/127.0.0.1/$1") 2>/dev/null; }
 exec 9>/tmp/sqlserver-standin.lock
 flock 9
 
-if port_open "$PORT"; then
-    echo "SQL Server stand-in already listening on 127.0.0.1:$PORT"
-    exit 0
-fi
-
 # MariaDB
 if ! command -v mariadbd >/dev/null 2>&1 && ! command -v mysqld >/dev/null 2>&1; then
     apt-get update -q
@@ -47,6 +42,10 @@ SQL
 fi
 
 # The stand-in
+if port_open "$PORT"; then
+    echo "SQL Server stand-in already listening on 127.0.0.1:$PORT"
+    exit 0
+fi
 if [ ! -f "$DLL" ] || [ -n "$(find "$HERE/src" "$HERE/SqlServer.csproj" -newer "$DLL" -print -quit)" ]; then
     dotnet build "$HERE/SqlServer.csproj" -p:BuildSlot=$SLOT -v q -nologo >"$LOG.build" 2>&1 || { cat "$LOG.build" >&2; exit 1; }
 fi

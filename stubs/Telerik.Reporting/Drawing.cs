@@ -100,8 +100,9 @@ namespace Telerik.Reporting.Drawing
     public class StyleBorderWidth
     {
         internal Unit? top, bottom, left, right;
+        internal bool defaultSet;
         private Unit def = Unit.Point(1);
-        public Unit Default { get { return def; } set { def = value; } }
+        public Unit Default { get { return def; } set { def = value; defaultSet = true; } }
         public Unit Top { get { return top ?? def; } set { top = value; } }
         public Unit Bottom { get { return bottom ?? def; } set { bottom = value; } }
         public Unit Left { get { return left ?? def; } set { left = value; } }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Data;
 using System.Diagnostics;
@@ -24,8 +25,33 @@ namespace Checador.Tests
         public static readonly string Raiz = BuscarRaiz();
         public readonly string Huella = Path.Combine(Path.GetTempPath(), "checador-huella.png");
 
+        /// <summary>
+        /// Every window of the tests runs on this one STA thread, as in the program: under Mono a
+        /// BackgroundWorker started on a second UI thread never reports its completion.
+        /// </summary>
+        readonly BlockingCollection<Action> _trabajosUI = new BlockingCollection<Action>();
+
+        public void EnHiloUI(Action trabajo, string queHace)
+        {
+            Exception error = null;
+            ManualResetEventSlim hecho = new ManualResetEventSlim();
+            _trabajosUI.Add(() =>
+            {
+                try { trabajo(); }
+                catch (Exception ex) { error = ex; }
+                hecho.Set();
+            });
+            Assert.True(hecho.Wait(TimeSpan.FromSeconds(120)), queHace + " did not end");
+            if (error != null) { throw new TargetInvocationException(error); }
+        }
+
         public BasesYHuella()
         {
+            Thread hiloUI = new Thread(() => { foreach (Action trabajo in _trabajosUI.GetConsumingEnumerable()) { trabajo(); } });
+            hiloUI.IsBackground = true;
+            hiloUI.SetApartmentState(ApartmentState.STA);
+            hiloUI.Start();
+
             var p = Process.Start(new ProcessStartInfo("bash", "\"" + Path.Combine(Raiz, "db", "setup.sh") + "\"") { UseShellExecute = false });
             p.WaitForExit();
             Assert.Equal(0, p.ExitCode);
@@ -75,16 +101,16 @@ namespace Checador.Tests
         }
 
         /// <summary>
-        /// Runs the program's Main with args on its own STA thread. A timer answers every
+        /// Runs the program's Main with args on the tests' UI thread. A timer answers every
         /// frmMessageBox with Aceptar, keeping "TITULO: MENSAJE" in order; while none is open it
         /// hands the open frmHuellaAlta64 to paso, on the form's thread. Returns the messages once
         /// Main has ended.
         /// </summary>
-        static List<string> CorrerPrograma(string[] args, Action<frmHuellaAlta64, List<string>> paso)
+        List<string> CorrerPrograma(string[] args, Action<frmHuellaAlta64, List<string>> paso)
         {
             List<string> mensajes = new List<string>();
             Exception error = null;
-            Thread hilo = new Thread(() =>
+            _bases.EnHiloUI(() =>
             {
                 HashSet<Form> contestadas = new HashSet<Form>();
                 System.Windows.Forms.Timer reloj = new System.Windows.Forms.Timer { Interval = 200 };
@@ -104,7 +130,8 @@ namespace Checador.Tests
                 };
                 // A fault in the form's code ends the run and fails the test instead of waiting on
                 // an error window.
-                Application.ThreadException += (s, e) => { error = e.Exception; Application.ExitThread(); };
+                ThreadExceptionEventHandler falla = (s, e) => { error = e.Exception; Application.ExitThread(); };
+                Application.ThreadException += falla;
                 reloj.Start();
                 try
                 {
@@ -112,13 +139,10 @@ namespace Checador.Tests
                     main.Invoke(null, new object[] { args });
                 }
                 catch (Exception ex) { error = ex; }
+                Application.ThreadException -= falla;
                 reloj.Dispose();
-            });
-            hilo.IsBackground = true;
-            hilo.SetApartmentState(ApartmentState.STA);
-            hilo.Start();
-            Assert.True(hilo.Join(TimeSpan.FromSeconds(120)), "the program did not end; messages: " + string.Join(" | ", mensajes));
-            if (error != null) { throw error; }
+            }, "the program");
+            if (error != null) { throw new TargetInvocationException("messages: " + string.Join(" | ", mensajes), error); }
             return mensajes;
         }
 
@@ -188,7 +212,7 @@ namespace Checador.Tests
             Assert.True(nube.InsertEmpleadoDedo(id, dedo));
             Assert.True(nube.InsertHorario(id, 1, "LUNES", "1", "09:00", "14:00", "15:00", "18:00", "0900", "1400", "1500", "1800", 0, 1));
 
-            Thread hilo = new Thread(() =>
+            _bases.EnHiloUI(() =>
             {
                 using (frmLoaderImportandoDB loader = new frmLoaderImportandoDB())
                 {
@@ -196,10 +220,7 @@ namespace Checador.Tests
                     loader.ImportarExpress = true;
                     loader.ShowDialog();
                 }
-            });
-            hilo.SetApartmentState(ApartmentState.STA);
-            hilo.Start();
-            Assert.True(hilo.Join(TimeSpan.FromSeconds(60)), "the import did not end");
+            }, "the import");
 
             claseEmpleadosLocal local = new claseEmpleadosLocal(id);
             Assert.Equal("EMPLEADA CHECADOR", local.Nombre);

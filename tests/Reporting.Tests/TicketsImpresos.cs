@@ -64,7 +64,10 @@ namespace Reporting.Tests
             processor.PrintController = controlador;
             var source = new InstanceReportSource();
             source.ReportDocument = reporte;
-            processor.PrintReport(source, new PrinterSettings());
+            // The ticket classes name the printer; here CUPS's PDF queue.
+            var impresora = new PrinterSettings();
+            impresora.PrinterName = "PDF";
+            processor.PrintReport(source, impresora);
             PreviewPageInfo[] hojas = controlador.GetPreviewPageInfo();
             paginas = hojas.Length;
             var bmp = (Bitmap)hojas[0].Image;

@@ -81,7 +81,10 @@ namespace Telerik.Reporting.Processing
             if (b.Default != BorderType.None || b.bottom.HasValue) BBottom = b.Bottom;
             if (b.Default != BorderType.None || b.left.HasValue) BLeft = b.Left;
             StyleBorderWidth w = st.BorderWidth;
-            WTop = w.Top.Points; WRight = w.Right.Points; WBottom = w.Bottom.Points; WLeft = w.Left.Points;
+            if (w.defaultSet || w.top.HasValue) WTop = w.Top.Points;
+            if (w.defaultSet || w.right.HasValue) WRight = w.Right.Points;
+            if (w.defaultSet || w.bottom.HasValue) WBottom = w.Bottom.Points;
+            if (w.defaultSet || w.left.HasValue) WLeft = w.Left.Points;
             if (st.Padding.left.HasValue) PadL = st.Padding.left.Value.Points;
             if (st.Padding.right.HasValue) PadR = st.Padding.right.Value.Points;
         }
@@ -300,9 +303,17 @@ namespace Telerik.Reporting.Processing
 
         private static bool Matches(Filter f, EvalContext ctx)
         {
-            object a = Expr.Eval(f.Expression, ctx);
-            object b = Expr.IsExpression(f.Value) ? Expr.Eval(f.Value, ctx) : f.Value;
-            return Expr.Same(a, b);
+            try
+            {
+                object a = Expr.Eval(f.Expression, ctx);
+                object b = Expr.IsExpression(f.Value) ? Expr.Eval(f.Value, ctx) : f.Value;
+                return Expr.Same(a, b);
+            }
+            catch (Exception)
+            {
+                // A rule whose expression cannot be evaluated for this row does not apply.
+                return false;
+            }
         }
 
         private Prep Prepare(ReportItem it, EvalContext ctx, Eff parent)

@@ -289,9 +289,28 @@ namespace SqlServerStandIn.Sql
 
         MySqlCommand Command(string sql, IEnumerable<MySqlParameter> ps = null)
         {
+            if (_my.State != System.Data.ConnectionState.Open) Reconnect();
             var c = new MySqlCommand(sql, _my) { CommandTimeout = 0 };
             if (ps != null) foreach (var p in ps) c.Parameters.Add(p);
             return c;
+        }
+
+        /// <summary>MariaDB dropped the connection (a restart): a new one, in the same database, without the lost transaction.</summary>
+        void Reconnect()
+        {
+            try
+            {
+                _my.Close();
+                _my.Open();
+                using (var c = new MySqlCommand(SqlServerStandIn.Config.SessionSetup + "; USE " + Translator.Id(Db), _my)) c.ExecuteNonQuery();
+                _isolation = "READ COMMITTED";
+            }
+            catch (MySqlException e) { throw SqlError.FromMaria(e); }
+            if (_tranCount > 0)
+            {
+                _tranCount = 0;
+                throw new SqlError(3998, "The connection to MariaDB was lost; the open transaction was rolled back.", true);
+            }
         }
 
         long NonQuery(string sql, IEnumerable<MySqlParameter> ps = null)
