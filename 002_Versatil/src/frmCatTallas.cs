@@ -25,8 +25,8 @@ namespace Versatil
         /// _imgblanco and _imgcheck mark inactive and active sizes in the grid; _img holds the one
         /// chosen for the current row.
         /// </summary>
-        private Image _imgblanco;
-        private Image _imgcheck;
+        private Image _imgblanco = Properties.Resources.blanco32;
+        private Image _imgcheck = Properties.Resources.check32;
         private Image _img;
 
         public string _Ventana { get; set; }
@@ -36,6 +36,11 @@ namespace Versatil
         claseCatTallas ClassTall = new claseCatTallas();
         private claseAssortedv ClassAv = new claseAssortedv();
         #endregion
+        public frmCatTallas()
+        {
+            InitializeComponent();
+        }
+
         #region Eventos
 
         /// <summary>

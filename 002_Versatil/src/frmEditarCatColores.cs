@@ -17,10 +17,10 @@ namespace Versatil
 
         // objetos
         private claseMireDor ClassO;
-        private claseCatColores ClassColor;
-        private claseConexion ClassC;
-        private claseAssortedv ClassAv;
-        private Image _imgcheck;
+        private claseCatColores ClassColor = new claseCatColores();
+        private claseConexion ClassC = new claseConexion();
+        private claseAssortedv ClassAv = new claseAssortedv();
+        private Image _imgcheck = Properties.Resources.check32;
 
         // controles
         private System.ComponentModel.IContainer components = null;

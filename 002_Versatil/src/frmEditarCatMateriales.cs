@@ -14,16 +14,16 @@ namespace Versatil
     {
         claseAssortedBase ClassAb = new claseAssortedBase();
         #region Declarar Variables
-        private string _material;
-        private string _clave;
+        private string _material = string.Empty;
+        private string _clave = string.Empty;
 
-        private Image _imgcheck;
+        private Image _imgcheck = Properties.Resources.check32;
 
 
         private claseMireDor ClassO;
-        private claseCatMateriales ClassMat;
-        private claseAssortedv ClassAv;
-        private claseConexion ClassC;
+        private claseCatMateriales ClassMat = new claseCatMateriales();
+        private claseAssortedv ClassAv = new claseAssortedv();
+        private claseConexion ClassC = new claseConexion();
         /// <summary>
         /// 0 opens the dialog for a new material; a positive id edits that material.
         /// </summary>

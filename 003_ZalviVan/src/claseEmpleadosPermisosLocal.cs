@@ -1,4 +1,7 @@
 using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
 
 namespace ZalviVan
 {
@@ -8,8 +11,31 @@ namespace ZalviVan
     /// </summary>
     public class claseEmpleadosPermisosLocal
     {
+        claseConexion ClassC = new claseConexion();
+
         public claseEmpleadosPermisosLocal()
         { }
+
+        /// <summary>
+        /// The employee's local permissions joined with commas, the form kept in jalmenia
+        /// (ori_permisos) and searched by claseAssortedv.Permisos.
+        /// </summary>
+        public string ListaPermisosStr(int idempleado)
+        {
+            SqlCommand cmd = new SqlCommand("SELECT per_permiso FROM zzempleadospermisos " +
+                "WHERE per_idempleado = @per_idempleado ORDER BY per_permiso;");
+            cmd.Parameters.AddWithValue("@per_idempleado", idempleado);
+            DataTable dt = ClassC.LeerTablaLocal(cmd);
+            List<string> permisos = new List<string>();
+            if (dt != null)
+            {
+                foreach (DataRow row in dt.Rows)
+                {
+                    permisos.Add(row["per_permiso"].ToString());
+                }
+            }
+            return string.Join(",", permisos);
+        }
 
         /// <summary>
         /// One permission per statement, so an employee with several permissions needs one call

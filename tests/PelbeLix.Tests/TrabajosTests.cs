@@ -1,3 +1,6 @@
+using System;
+using System.Globalization;
+using System.Text;
 using Xunit;
 
 namespace PelbeLix.Tests
@@ -55,15 +58,15 @@ VALUES (902, 1, 1, 1, 1, N'ADMINISTRADOR', '2026-12-01 13:00:00', N'RETIRO', 1, 
 
             Correr("SubirVentas");
 
-            Assert.Equal("116.0000", E.LeerNube(Nube, "SELECT tic_total FROM ticketscancelados WHERE tic_idcancelado = 501 AND tic_idsucursal = 1 AND tic_idterminal = 1"));
+            Assert.Equal(116m, decimal.Parse(E.LeerNube(Nube, "SELECT tic_total FROM ticketscancelados WHERE tic_idcancelado = 501 AND tic_idsucursal = 1 AND tic_idterminal = 1"), CultureInfo.InvariantCulture));
             Assert.Equal("1", E.LeerNube(Nube, "SELECT COUNT(*) FROM ticketscanceladosdetalle WHERE det_idcancelado = 501"));
-            Assert.Equal("58.0000", E.LeerNube(Nube, "SELECT tic_total FROM tickets3dev WHERE tic_id = 601"));
+            Assert.Equal(58m, decimal.Parse(E.LeerNube(Nube, "SELECT tic_total FROM tickets3dev WHERE tic_id = 601"), CultureInfo.InvariantCulture));
             Assert.Equal("1", E.LeerNube(Nube, "SELECT COUNT(*) FROM tickets3devdetalle WHERE det_id = 601"));
             Assert.Equal("1", E.LeerNube(Nube, "SELECT COUNT(*) FROM cortesz WHERE corz_id = 701"));
             Assert.Equal("1", E.LeerNube(Nube, "SELECT COUNT(*) FROM cortesx WHERE corx_id = 801"));
             Assert.Equal("1", E.LeerNube(Nube, "SELECT COUNT(*) FROM cortes WHERE cor_idticket = 9001"));
-            Assert.Equal("500.0000", E.LeerNube(Nube, "SELECT esd_cantidad FROM cortesxentradasdedinero WHERE esd_id = 901"));
-            Assert.Equal("200.0000", E.LeerNube(Nube, "SELECT esd_cantidad FROM cortesxretirosdedinero WHERE esd_id = 902"));
+            Assert.Equal(500m, decimal.Parse(E.LeerNube(Nube, "SELECT esd_cantidad FROM cortesxentradasdedinero WHERE esd_id = 901"), CultureInfo.InvariantCulture));
+            Assert.Equal(200m, decimal.Parse(E.LeerNube(Nube, "SELECT esd_cantidad FROM cortesxretirosdedinero WHERE esd_id = 902"), CultureInfo.InvariantCulture));
 
             Assert.Equal("1", E.LeerLocal(Local, "SELECT tic_enviado FROM ticketscancelados WHERE tic_idcancelado = 501"));
             Assert.Equal("1", E.LeerLocal(Local, "SELECT tic_enviado FROM tickets3dev WHERE tic_id = 601"));
@@ -93,7 +96,8 @@ INSERT INTO cfdispagosdetalle (det_idlocal, det_idsucursal, det_idterminal, det_
             string[] tablas = { "cfdisfacturas", "cfdisglobal", "cfdistraslados", "cfdisnotasdecredito", "cfdispagos" };
             for (int i = 0; i < tablas.Length; i++)
             {
-                E.Local(LocalCfdi, string.Format("INSERT INTO {0} (cfd_idlocal, cfd_idsucursal, cfd_idterminal, cfd_docxml, cfd_subido) VALUES ({1}, 1, 1, CAST(N'<cfdi:Comprobante Folio=\"{1}\"/>' AS VARBINARY(MAX)), 0)", tablas[i], 1001 + i));
+                byte[] xml = Encoding.UTF8.GetBytes("<cfdi:Comprobante Folio=\"" + (1001 + i) + "\"/>");
+                E.Local(LocalCfdi, string.Format("INSERT INTO {0} (cfd_idlocal, cfd_idsucursal, cfd_idterminal, cfd_docxml, cfd_subido) VALUES ({1}, 1, 1, 0x{2}, 0)", tablas[i], 1001 + i, BitConverter.ToString(xml).Replace("-", string.Empty)));
             }
 
             Correr("SubirFacturasGlobales");
@@ -120,7 +124,7 @@ VALUES (11, '2026-12-01 10:00:00', 3, N'VENTA', 1, N'SUCURSAL MATRIZ', 1, N'1A',
 
             Correr("SubirKardex");
 
-            Assert.Equal("8.0000,7.0000", E.LeerNube(Nube, "SELECT GROUP_CONCAT(artc_existenciafinal ORDER BY artc_fecha) FROM articuloscardex WHERE artc_idarticulo = 1 AND artc_fecha >= '2026-12-01'"));
+            Assert.Equal("8,7", E.LeerNube(Nube, "SELECT GROUP_CONCAT(CAST(artc_existenciafinal AS SIGNED) ORDER BY artc_fecha) FROM articuloscardex WHERE artc_idarticulo = 1 AND artc_fecha >= '2026-12-01'"));
             Assert.Equal("0", E.LeerLocal(Local, "SELECT COUNT(*) FROM articuloscardex WHERE artc_enviado = 0"));
         }
 
@@ -138,7 +142,7 @@ INSERT INTO sucursalespreciosarticulos (spre_idarticulo, spre_idsucursal) VALUES
 
             Assert.Equal("ARTICULO CINCUENTA", E.LeerLocal(Local, "SELECT art_nombre FROM zzarticulos WHERE art_id = 50"));
             Assert.Equal("10", E.LeerLocal(Local, "SELECT MAX(art_consecutivo) FROM zzarticulos"));
-            Assert.Equal("25.0000", E.LeerLocal(Local, "SELECT exi_existencia FROM zzalmacenesexistencias WHERE exi_idarticulo = 50 AND exi_idalmacen = 1"));
+            Assert.Equal(25m, decimal.Parse(E.LeerLocal(Local, "SELECT exi_existencia FROM zzalmacenesexistencias WHERE exi_idarticulo = 50 AND exi_idalmacen = 1"), CultureInfo.InvariantCulture));
             Assert.Equal("1", E.LeerLocal(Local, "SELECT COUNT(*) FROM zzsucursalespreciosarticulos WHERE spre_idarticulo = 50"));
             Assert.Equal("0", E.LeerLocal(LocalOrigo, "SELECT suc_importandoarticulos FROM sucursalesdeinicio WHERE suc_idsucursal = 1"));
         }
