@@ -178,5 +178,46 @@ VALUES (7, N'PESO 20', N'20', 3, 5, 8, 5, 3, N'PESO', 1);");
             Assert.Equal("PESO 20", E.LeerLocal(Local, "SELECT eti_descripcion FROM zzbasculasetiquetas WHERE eti_consecutivo = 7"));
             Assert.Equal("0", E.LeerLocal(LocalOrigo, "SELECT suc_importandoservidor FROM sucursalesdeinicio WHERE suc_idsucursal = 1"));
         }
+        [Fact]
+        public void ImpNube_trae_almacenes_catalogos_y_ajustes()
+        {
+            E.Nube(Nube, @"
+INSERT INTO almacenes (alm_id, alm_consecutivo, alm_nombre, alm_idsucursal, alm_status) VALUES (2, 10, 'ALMACEN DOS', 1, 1);
+INSERT INTO marcas (mar_id, mar_consecutivo, mar_nombre, mar_status) VALUES (7, 10, 'MARCA SIETE', 1);
+UPDATE cat33formadepago SET cat_consecutivo = 10, cat_descripcioninterna = 'EFECTIVO EN CAJA' WHERE cat_id = 1;");
+
+            Correr("ImpNube");
+
+            Assert.Equal("ALMACEN DOS", E.LeerLocal(Local, "SELECT alm_nombre FROM zzalmacenes WHERE alm_id = 2"));
+            // A warehouse new to the branch starts with the stock rows of the articles.
+            Assert.NotEqual("0", E.LeerLocal(Local, "SELECT COUNT(*) FROM zzalmacenesexistencias WHERE exi_idalmacen = 2"));
+            Assert.Equal("MARCA SIETE", E.LeerLocal(Local, "SELECT mar_nombre FROM zzmarcas WHERE mar_id = 7"));
+            // Payment forms come after the fixed discount scales, which had nothing new.
+            Assert.Equal("EFECTIVO EN CAJA", E.LeerLocal(Local, "SELECT cat_descripcioninterna FROM zzcat33formadepago WHERE cat_id = 1"));
+            Assert.Equal("0", E.LeerLocal(LocalOrigo, "SELECT suc_importandonube FROM sucursalesdeinicio WHERE suc_idsucursal = 1"));
+        }
+
+        [Fact]
+        public void ImpJalmenia_trae_empresas_y_sucursales_y_crea_en_la_nube_la_que_falta()
+        {
+            E.Nube(NubeOrigo, @"
+INSERT INTO empresas (emp_id, emp_consecutivo, emp_nombre, emp_status) VALUES (2, 10, 'EMPRESA DOS', 1);
+INSERT INTO sucursales (suc_id, suc_consecutivo, suc_nombre, suc_nombreinterno, suc_idempresa, suc_idsuchereda, suc_status) VALUES (2, 10, 'SUCURSAL NORTE', 'SUCURSAL NORTE', 2, 1, 1);");
+
+            Correr("ImpJalmenia");
+
+            // Companies and branches into the local origo ("localorigo" in LlamarSp).
+            Assert.Equal("EMPRESA DOS", E.LeerLocal(LocalOrigo, "SELECT emp_nombre FROM zzempresas WHERE emp_id = 2"));
+            Assert.Equal("SUCURSAL NORTE|2", E.LeerLocal(LocalOrigo, "SELECT suc_nombre + '|' + CAST(suc_idempresa AS VARCHAR(10)) FROM zzsucursales WHERE suc_id = 2"));
+            // The branch the cloud lacked is created there with its terminals, mail subjects and warehouse.
+            Assert.Equal("SUCURSAL NORTE", E.LeerNube(Nube, "SELECT suc_nombre FROM sucursales WHERE suc_id = 2"));
+            Assert.Equal("5", E.LeerNube(Nube, "SELECT COUNT(*) FROM sucursalesterminales WHERE suct_idsucursal = 2"));
+            Assert.Equal("8", E.LeerNube(Nube, "SELECT COUNT(*) FROM sucursalescorreosasuntos WHERE cora_idsucursal = 2"));
+            Assert.Equal("1", E.LeerNube(Nube, "SELECT COUNT(*) FROM almacenes WHERE alm_idsucursal = 2"));
+            // And then comes down to the branch.
+            Assert.Equal("SUCURSAL NORTE", E.LeerLocal(Local, "SELECT suc_nombre FROM zzsucursales WHERE suc_id = 2"));
+            Assert.Equal("5", E.LeerLocal(Local, "SELECT COUNT(*) FROM zzsucursalesterminales WHERE suct_idsucursal = 2"));
+            Assert.Equal("0", E.LeerLocal(LocalOrigo, "SELECT suc_importandoorigo FROM sucursalesdeinicio WHERE suc_idsucursal = 1"));
+        }
     }
 }
