@@ -37,6 +37,10 @@ namespace Versatil
         ZalviVan.claseTicketsTemporal ClassTicTempLoc = null;
         claseAssortedv ClassAv = null;
         #endregion CLASES
+        public frmCalculadora()
+        {
+            InitializeComponent();
+        }
         #region KeyDown
         private void frmCalculadora_KeyDown(object sender, KeyEventArgs e)
         {

@@ -79,6 +79,10 @@ namespace Versatil
 
         //EVENTOS DEL FORMULARIO *****************************************************************
 
+        public frmCalculadoraPeso()
+        {
+            InitializeComponent();
+        }
         private void frmCalculadoraPeso_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
             switch (e.KeyCode)

@@ -168,6 +168,10 @@ namespace Versatil
         private PictureBox pictureBox3;
         private Button btnCerrarCorte;
         #endregion
+        public frmCortesArqueo()
+        {
+            InitializeComponent();
+        }
         /// <summary>
         /// The form is stretched a little past the working area on every side. The offsets hide the
         /// window border.

@@ -67,6 +67,10 @@ namespace Versatil
 		private ComboBox cbAnio;
 		private Label label5;
 
+		public frmCortesEntradas()
+		{
+		    InitializeComponent();
+		}
 		private void frmCortesEntradas_Load(object sender, EventArgs e)
 		{
 			// Starting at x = -10 and adding 20 px to the width spreads the form 10 px past each

@@ -66,6 +66,10 @@ namespace Versatil
         private System.Windows.Forms.ComboBox cbAnio;
         private System.Windows.Forms.Label label5;
 
+        public frmCortesPagosaProveedor()
+        {
+            InitializeComponent();
+        }
         private void frmCortesPagosaProveedor_Load(object sender, EventArgs e)
         {
             // The window is moved 10 px to the left and made 20 px wider and 10 px taller than the

@@ -69,6 +69,10 @@ namespace Versatil
         private ComboBox cbAnio;
         private Label label5;
 
+        public frmCortesRetiros()
+        {
+            InitializeComponent();
+        }
         private void frmCortesRetiros_Load(object sender, EventArgs e)
         {
             // The window starts 10 pixels to the left and is 20 pixels wider than the working

@@ -13,6 +13,10 @@ namespace Versatil
         claseAssortedBase ClassAb = new claseAssortedBase();
         public bool _Respuesta { get; set; }
 
+        public frmCortesRetirosBoveda()
+        {
+            InitializeComponent();
+        }
         private void FrmCortesRetirosBoveda_Load(object sender, EventArgs e)
         {
             // The window is placed slightly off-screen and enlarged past the working area so its

@@ -35,6 +35,10 @@ namespace Versatil
 
         public bool _Respuesta { get; set; } = false;
 
+        public frmCortesServiciosLibres()
+        {
+            InitializeComponent();
+        }
         /// <summary>
         /// Stretches the form a few pixels past the working area on every side so its border falls
         /// off screen and the form fills the display.

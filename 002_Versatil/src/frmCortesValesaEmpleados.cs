@@ -27,6 +27,10 @@ public partial class frmCortesValesaEmpleados : Form
 
 	private ClaseAssortedDataTables ClassDt = new ClaseAssortedDataTables();
 
+	public frmCortesValesaEmpleados()
+	{
+	    InitializeComponent();
+	}
 	private void frmCortesValesaEmpleados_Load(object sender, EventArgs e)
 	{
 		// The window is placed 10 px left of the screen and made 20 px wider than the working

@@ -94,6 +94,10 @@ namespace Versatil {
         public bool _Respuesta { get; set; }
         public bool _ValidarCuentasAbiertasRestaurant { get; set; }
 
+        public frmCortesZ()
+        {
+            InitializeComponent();
+        }
         private void frmCortesZ_Load(object sender, EventArgs e) {
             // The window is placed slightly off-screen and made larger than the working area so
             // that its borders fall outside the visible area.

@@ -74,6 +74,10 @@ namespace Versatil
 
         #endregion
 
+        public frmEditarAperturaCaja()
+        {
+            InitializeComponent();
+        }
         private void FrmEditarAperturaCaja_KeyDown(object sender, KeyEventArgs e)
         {
             switch (e.KeyCode)

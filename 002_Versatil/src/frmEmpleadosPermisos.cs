@@ -13,13 +13,13 @@ namespace Versatil
         // Variables de clase
         bool _seleccionado;
         // Clases disponibles
-        ZalviVan.claseEmpleados ClassUser;
-        ZalviVan.claseEmpleadosPermisos ClassUserPer;
+        ZalviVan.claseEmpleados ClassUser = new ZalviVan.claseEmpleados();
+        ZalviVan.claseEmpleadosPermisos ClassUserPer = new ZalviVan.claseEmpleadosPermisos();
         ZalviVan.claseMireDor ClassO;
         ZalviVan.claseEmpleadosLocal ClassUserLoc;
         ZalviVan.claseEmpleadosPermisosLocal ClassUserPerLoc;
-        ZalviVan.claseConexion ClassC;
-        claseAssortedv ClassAv;
+        ZalviVan.claseConexion ClassC = new ZalviVan.claseConexion();
+        claseAssortedv ClassAv = new claseAssortedv();
         // Controles del formulario
         private IContainer components;
         private GroupBox groupBox2;
@@ -209,6 +209,11 @@ namespace Versatil
         public int _IdEmpleado { set; get; }
         public string _Empleado { set; get; }
         public bool _Respuesta { set; get; }
+
+        public frmEmpleadosPermisos()
+        {
+            InitializeComponent();
+        }
 
 
         /// <summary>

@@ -30,6 +30,10 @@ namespace Versatil
         public string _Mensaje { get; set; }
         #endregion
 
+        public frmLoaderCerrarCorte()
+        {
+            InitializeComponent();
+        }
         #region LOAD
         private void frmLoaderCerrarCorte_Load(object sender, EventArgs e)
         {

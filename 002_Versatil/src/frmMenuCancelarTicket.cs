@@ -87,6 +87,10 @@ namespace Versatil
 
         public bool _Respuesta { get; set; }
 
+        public frmMenuCancelarTicket()
+        {
+            InitializeComponent();
+        }
         private void frmMenuCancelarTicket_KeyDown(object sender, KeyEventArgs e)
         {
             switch (e.KeyCode)

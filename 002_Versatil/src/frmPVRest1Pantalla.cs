@@ -82,6 +82,10 @@ namespace Versatil
         #endregion
         #region DECLARACION DE EVENTOS
 
+        public frmPVRest1Pantalla()
+        {
+            InitializeComponent();
+        }
         private void frmPVRest1Pantalla_Load(object sender, EventArgs e)
         {
             // The form is shifted 10 px to the left and made 20 px wider and 10 px taller than the

@@ -87,6 +87,10 @@ namespace Versatil
 
         #region EVENTOS
 
+        public frmPVRest1TableroMesas()
+        {
+            InitializeComponent();
+        }
         private void FrmPVRest1TableroMesas_Load(object sender, EventArgs e)
         {
             // Starting 10 px left and adding 20 px of width (10 px of height) pushes the fixed

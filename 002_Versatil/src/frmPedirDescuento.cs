@@ -99,6 +99,10 @@ namespace Versatil
         /// match the owner's type.
         /// </summary>
         public string _Ventana { get; set; }
+        public frmPedirDescuento()
+        {
+            InitializeComponent();
+        }
         /// <summary>
         /// This works from anywhere on the form because KeyPreview is true, so the F-keys reach the
         /// form before the focused control.

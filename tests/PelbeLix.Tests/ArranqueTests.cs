@@ -40,22 +40,25 @@ namespace PelbeLix.Tests
             {
                 try
                 {
+                    // The title is set first and the window is hidden last, so wait for both.
                     string ventana = null;
+                    bool oculta = false;
                     DateTime limite = DateTime.Now.AddSeconds(90);
-                    while (ventana == null && DateTime.Now < limite && !p.HasExited)
+                    while (!oculta && DateTime.Now < limite && !p.HasExited)
                     {
                         Thread.Sleep(1000);
                         foreach (string linea in Correr("xwininfo", "-root -tree").Split('\n'))
                         {
                             if (linea.Contains("\"PELBELIX | 8-02092026\"")) { ventana = linea.Trim().Split(' ')[0]; }
                         }
+                        oculta = ventana != null && Correr("xwininfo", "-id " + ventana).Contains("IsUnMapped");
                     }
                     Assert.False(p.HasExited, "PelbeLix.exe ended");
                     Assert.NotNull(ventana);
+                    Assert.True(oculta, "the window was not hidden to the tray");
                     string arbol = Correr("xwininfo", "-tree -id " + ventana);
                     Assert.Contains("\"EMPRESA DE PRUEBA | SUCURSAL MATRIZ | 1A\"", arbol);
                     Assert.Contains("\"ADMINISTRADOR\"", arbol);
-                    Assert.Contains("IsUnMapped", Correr("xwininfo", "-id " + ventana));
                 }
                 finally
                 {

@@ -131,6 +131,10 @@ namespace Versatil
         private System.Windows.Forms.Button btnServicioFormaPago;
         private System.Windows.Forms.Label lblServicioFormaPago;
 
+        public frmPVRest1AbrirMesa()
+        {
+            InitializeComponent();
+        }
         private void FrmPVRest1AbrirMesa_KeyDown(object sender, KeyEventArgs e)
         {
             switch (e.KeyCode)
