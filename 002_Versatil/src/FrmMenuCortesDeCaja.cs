@@ -97,6 +97,11 @@ namespace Versatil
                     frmFrame._OpcionSeleccionada = opcion;
                     frmFrame._Respuesta = true;
                     break;
+                case "frmFrameMenu":
+                    frmFrameMenu frmFrameMenu = Owner as frmFrameMenu;
+                    frmFrameMenu._OpcionSeleccionada = opcion;
+                    frmFrameMenu._Respuesta = true;
+                    break;
                 case "frmPV":
                     frmPV frmPV = Owner as frmPV;
                     frmPV._OpcionSeleccionada = opcion;

@@ -12,13 +12,18 @@ namespace Versatil
         claseAssortedBase ClassAb = new claseAssortedBase();
         #region Propiedades
         private claseMireDor ClassO;
-        private claseSucursalesJalmeniaLocal ClassSucOLoc;
-        private claseArticulosa ClassArt;
+        private claseSucursalesJalmeniaLocal ClassSucOLoc = new claseSucursalesJalmeniaLocal();
+        private claseArticulosa ClassArt = new claseArticulosa();
         private claseAlmacenesaLocal ClassAlmLoc;
 
         public int IdAlmacen { get; set; }
         public bool Respuesta { get; set; }
         #endregion
+
+        public frmEditarAlmacenes()
+        {
+            InitializeComponent();
+        }
 
         #region Controles
         private IContainer components;

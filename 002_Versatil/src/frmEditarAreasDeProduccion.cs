@@ -27,6 +27,14 @@ namespace Versatil
 
         public bool _Respuesta { get; set; }
 
+        public frmEditarAreasDeProduccion()
+        {
+            InitializeComponent();
+            ClassAreasProd = new ZalviVan.claseAreasProducciona();
+            ClassAreasProdLoc = new ZalviVan.claseAreasProduccionaLocal();
+            ClassAv = new claseAssortedv();
+        }
+
         private void FrmEditarAreasDeProduccion_KeyDown(object sender, KeyEventArgs e)
         {
             switch (e.KeyCode)

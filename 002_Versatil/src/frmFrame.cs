@@ -15,18 +15,18 @@ namespace Versatil
         string _fechaorigostr;
         string _testing = "";
         string _fullaccess = "";
-        private readonly Image _imgnubeimportar;
-        private readonly Image _imgnubetormenta;
-        private claseVersatile ClassV;
-        private claseRestCuentas ClassRestC;
+        private readonly Image _imgnubeimportar = Properties.Resources.nubeimportar32;
+        private readonly Image _imgnubetormenta = Properties.Resources.nubetormenta32;
+        private claseVersatile ClassV = new claseVersatile();
+        private claseRestCuentas ClassRestC = new claseRestCuentas();
         private claseMireDor ClassO;
         private claseMireDorTouch ClassOt;
         private claseSucursalesJalmeniaLocal ClassSucOLoc;
         private claseEmpresasLocal ClassEmpreLoc;
         private claseSucursalesTerminalesLocal ClassSucTLoc;
         private claseEmpleadosLocal ClassEmpleLoc;
-        private claseAssortedv ClassAv;
-        private claseConexion ClassC;
+        private claseAssortedv ClassAv = new claseAssortedv();
+        private claseConexion ClassC = new claseConexion();
 
         public string _OpcionSeleccionada { get; set; }
         public string _Ventana { get; set; }
@@ -444,6 +444,7 @@ namespace Versatil
                     else
                     {
                         frmPVTouch f = new frmPVTouch();
+                        f._Ventana = _Ventana;
                         f.Show();
                     }
                     break;
@@ -457,6 +458,7 @@ namespace Versatil
                     else
                     {
                         frmPVTouchVersatil f = new frmPVTouchVersatil();
+                        f._Ventana = _Ventana;
                         f.Show();
                     }
                     break;
@@ -470,6 +472,7 @@ namespace Versatil
                     else
                     {
                         frmPVTouchDinamico f = new frmPVTouchDinamico();
+                        f._Ventana = _Ventana;
                         f.Show();
                     }
                     break;

@@ -46,6 +46,16 @@ namespace Versatil
         private System.Windows.Forms.DataGridViewImageColumn dgvcSabado;
         private System.Windows.Forms.DataGridViewTextBoxColumn dgvcIdHorario;
 
+        public frmHorariosDePrecio()
+        {
+            InitializeComponent();
+            _ImgBlanco = Properties.Resources.blanco32;
+            _ImgMarca = Properties.Resources.check32;
+            ClassPrexHor = new clasePreciosPorHorario();
+            ClassPrexHorLocal = new clasePreciosPorHorarioLocal();
+            ClassAv = new claseAssortedv();
+        }
+
         private void frmHorariosDePrecio_KeyDown(object sender, KeyEventArgs e)
         {
             switch (e.KeyCode)

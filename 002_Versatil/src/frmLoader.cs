@@ -255,6 +255,35 @@ namespace Versatil
 
         #endregion
 
+        public frmLoader()
+        {
+            InitializeComponent();
+            ClassI = new claseImportar();
+            ClassActNube = new claseActualizarNube();
+            ClassActNubeCfdi = new claseActualizarNubeCfdi();
+            ClassActNubeOr = new claseActualizarNubeJalmenia();
+            ClassActServ = new claseActualizarServidor();
+            ClassActLoc = new claseActualizarLocal();
+            ClassActLocCfdi = new claseActualizarLocalCfdi();
+            ClassActLocOr = new claseActualizarLocalJalmenia();
+            ClassActSpec = new claseActualizarSpeculum();
+            ClassArt = new claseArticulosa();
+            ClassCla2 = new claseArticulosCla2();
+            ClassArtComi = new claseArticulosComisiones();
+            ClassArtTouch = new claseArticulosTouch();
+            ClassSucs = new claseSucursalesa();
+            ClassImpu = new claseImpuestos();
+            ClassEscPre = new claseEscalasDePrecioa();
+            ClassX = new claseCortesX();
+            ClassCla1Loc = new claseArticulosCla1Local();
+            ClassCla2Loc = new claseArticulosCla2Local();
+            ClassCla3Loc = new claseArticulosCla3Local();
+            ClassM1Loc = new claseMonedasLocal();
+            ClassM2Loc = new claseMonedasLocal();
+            ClassC = new claseConexion();
+            ClassS = new claseSpeculum();
+        }
+
         #region EVENTOS
 
         /// <summary>

@@ -142,11 +142,12 @@ namespace Versatil
 
         /// <summary>
         /// Hands a menu key back to the owning window and closes this menu. Only works when the
-        /// menu was shown with a frmFrame as Owner; with no owner, or an owner of another type, the
-        /// cast gives null and the next line throws.
+        /// menu was shown with a frmFrame or a frmFrameMenu as Owner; with no owner, or an owner of
+        /// another type, the cast gives null and the next line throws.
         /// </summary>
         private void Seleccionar(string opcion)
         {
+            if (Owner is frmFrameMenu menu) { menu._OpcionSeleccionada = opcion; Close(); return; }
             var frm = Owner as frmFrame;
             frm._OpcionSeleccionada = opcion;
             Close();

@@ -41,8 +41,22 @@ namespace ZalviVan
         /// </summary>
         public InformacionGlobal InformacionGlobal { get; set; }
 
+        /// <summary>
+        /// Null when the voucher relates to no other CFDI.
+        /// </summary>
+        public CfdiRelacionados CfdiRelacionados { get; set; }
+
+        public Emisor Emisor { get; set; } = new Emisor();
+
+        public Receptor Receptor { get; set; } = new Receptor();
+
         public Conceptos Conceptos { get; set; } = new Conceptos();
 
         public Impuestos Impuestos { get; set; }
+
+        /// <summary>
+        /// Null when the voucher carries no complement.
+        /// </summary>
+        public Complemento Complemento { get; set; }
     }
 }

@@ -1,12 +1,28 @@
 namespace ZalviVan
 {
     /// <summary>
-    /// A document paid by a payment complement (Pagos 2.0 DoctoRelacionado). Only the members
-    /// claseAssortedBase.ImpuestosCfdiP reads are here; the rest of the node belongs to the CFDI
-    /// model that builds the payment XML.
+    /// A document paid by a payment complement (Pagos 2.0 DoctoRelacionado).
     /// </summary>
     public class PDoctoRelacionado
     {
+        public string IdDocumento { get; set; } = string.Empty;
+
+        public string Serie { get; set; } = string.Empty;
+
+        public string Folio { get; set; } = string.Empty;
+
+        public string MonedaDR { get; set; } = string.Empty;
+
+        public string NumParcialidad { get; set; } = string.Empty;
+
+        public decimal ImpSaldoAnt { get; set; }
+
+        public decimal ImpPagado { get; set; }
+
+        public decimal ImpSaldoInsoluto { get; set; }
+
+        public string ObjetoImpDR { get; set; } = string.Empty;
+
         /// <summary>
         /// Units of the document's currency per unit of the payment's currency.
         /// </summary>

@@ -17,6 +17,8 @@ namespace ZalviVan
 
         public string ResidenciaFiscalFigura { get; set; } = string.Empty;
 
+        public Domicilio Domicilio { get; set; }
+
         /// <summary>
         /// Starts as an empty list, so a figure with no transport parts enumerates safely.
         /// </summary>

@@ -1,6 +1,5 @@
 using System;
 using System.Diagnostics;
-using System.IO;
 using System.Threading;
 using Xunit;
 
@@ -32,8 +31,8 @@ namespace PelbeLix.Tests
         [Fact]
         public void Arranca_con_la_sucursal_y_el_usuario_y_queda_en_la_bandeja()
         {
+            // The build puts PelbeLix.exe and db/DataBase Management.xml side by side here.
             string dir = AppDomain.CurrentDomain.BaseDirectory;
-            File.Copy(E.ArchivoXml, Path.Combine(dir, "DataBase Management.xml"), true);
             var psi = new ProcessStartInfo("mono", "PelbeLix.exe") { UseShellExecute = false, WorkingDirectory = dir };
             psi.EnvironmentVariables["MONO_IOMAP"] = "all";
             using (var p = Process.Start(psi))

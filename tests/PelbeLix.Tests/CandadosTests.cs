@@ -27,12 +27,12 @@ VALUES ({0}, 1, 1, {0}, 1, N'ADMINISTRADOR', '2026-12-02 09:00:00', N'FONDO', 1,
         }
 
         [Fact]
-        public void Con_otra_version_en_la_nube_no_sube_nada()
+        public void Con_otra_version_en_el_origo_de_la_nube_no_sube_nada()
         {
             EntradaPendiente(903);
-            E.Nube("pelbelix", "UPDATE versatile SET ver_db = '7-01012020' WHERE ver_id = 1");
+            E.Nube("pelbelixorigo", "UPDATE versatile SET ver_db = '7-01012020' WHERE ver_id = 1");
             try { Correr(); }
-            finally { E.Nube("pelbelix", "UPDATE versatile SET ver_db = '8-02092026' WHERE ver_id = 1"); }
+            finally { E.Nube("pelbelixorigo", "UPDATE versatile SET ver_db = '8-02092026' WHERE ver_id = 1"); }
 
             Assert.Equal("0", E.LeerLocal("versatilvenlocal", "SELECT esd_enviado FROM cortesxentradasdedinero WHERE esd_id = 903"));
             Assert.Equal("0", E.LeerNube("pelbelix", "SELECT COUNT(*) FROM cortesxentradasdedinero WHERE esd_id = 903"));

@@ -1,0 +1,81 @@
+using System;
+using System.Collections.Generic;
+
+namespace ZalviVan
+{
+    /// <summary>
+    /// Payment complement (pago20:Pagos) of a payment receipt (TipoDeComprobante "P").
+    /// </summary>
+    public class Pagos
+    {
+        public PTotales Totales { get; set; } = new PTotales();
+
+        public List<Pago> Pago { get; set; } = new List<Pago>();
+    }
+
+    /// <summary>
+    /// Totals of the payments in the base currency. A value of 0 is left out of the XML, except
+    /// MontoTotalPagos.
+    /// </summary>
+    public class PTotales
+    {
+        public decimal TotalRetencionesIVA { get; set; }
+
+        public decimal TotalRetencionesISR { get; set; }
+
+        public decimal TotalRetencionesIEPS { get; set; }
+
+        public decimal TotalTrasladosBaseIVA16 { get; set; }
+
+        public decimal TotalTrasladosImpuestoIVA16 { get; set; }
+
+        public decimal TotalTrasladosBaseIVA8 { get; set; }
+
+        public decimal TotalTrasladosImpuestoIVA8 { get; set; }
+
+        public decimal TotalTrasladosBaseIVA0 { get; set; }
+
+        public decimal TotalTrasladosImpuestoIVA0 { get; set; }
+
+        public decimal TotalTrasladosBaseIVAExento { get; set; }
+
+        public decimal MontoTotalPagos { get; set; }
+    }
+
+    public class Pago
+    {
+        public DateTime FechaPago { get; set; }
+
+        public string FormaDePagoP { get; set; } = string.Empty;
+
+        public string MonedaP { get; set; } = string.Empty;
+
+        public decimal TipoCambioP { get; set; }
+
+        public decimal Monto { get; set; }
+
+        public string NumOperacion { get; set; } = string.Empty;
+
+        public string RfcEmisorCtaOrd { get; set; } = string.Empty;
+
+        public string NomBancoOrdExt { get; set; } = string.Empty;
+
+        public string CtaOrdenante { get; set; } = string.Empty;
+
+        public string RfcEmisorCtaBen { get; set; } = string.Empty;
+
+        public string CtaBeneficiario { get; set; } = string.Empty;
+
+        public string TipoCadPago { get; set; } = string.Empty;
+
+        public string CertPago { get; set; } = string.Empty;
+
+        public string CadPago { get; set; } = string.Empty;
+
+        public string SelloPago { get; set; } = string.Empty;
+
+        public List<PDoctoRelacionado> DoctoRelacionado { get; set; } = new List<PDoctoRelacionado>();
+
+        public ImpuestosP Impuestos { get; set; }
+    }
+}
