@@ -215,16 +215,16 @@ namespace Versatil
             decimal importeIeps = 0;
             // Only IVA ("002") and IEPS ("003") feed the stored totals. Other tax codes are still
             // listed in dtTran.
-            foreach (claseCfdiztraslados r in totalesTrasladosCfdi.Values)
+            foreach (claseCfdiztraslados t in totalesTrasladosCfdi.Values)
             {
-                switch (r.ClaveImpuesto)
+                switch (t.ClaveImpuesto)
                 {
                     case "002":
-                        importeIva += r.Importe;
+                        importeIva += t.Importe;
                         break;
 
                     case "003":
-                        importeIeps += r.Importe;
+                        importeIeps += t.Importe;
                         break;
                 }
             }

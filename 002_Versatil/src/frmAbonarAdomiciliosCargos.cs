@@ -66,6 +66,18 @@ namespace Versatil
         public bool _Respuesta { get; set; }
         #endregion
 
+        public frmAbonarAdomiciliosCargos()
+        {
+            InitializeComponent();
+            mexico = new CultureInfo("es-MX");
+            ClassPorCobrar = new clasePorCobrarDomicilio();
+            ClassFormas = new claseCatFormaDePagoLocal();
+            ClassMotivos = new claseMotivosLocal();
+            ClassMoneda1 = new claseMonedasLocal();
+            ClassMoneda2 = new claseMonedasLocal();
+            ClassAv = new claseAssortedv();
+        }
+
         #region eventos
         /// <summary>
         /// Offsets of -10 and +20/+10 stretch the form slightly past the working area, so its

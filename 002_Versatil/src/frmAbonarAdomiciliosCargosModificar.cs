@@ -69,6 +69,18 @@ namespace Versatil
         private Label label9;
         private ToolStripMenuItem toolSalir;
 
+        public frmAbonarAdomiciliosCargosModificar()
+        {
+            InitializeComponent();
+            mexico = new CultureInfo("es-MX");
+            ClassPorCobrar = new clasePorCobrarDomicilio();
+            ClassFormas = new claseCatFormaDePagoLocal();
+            ClassMotivos = new claseMotivosLocal();
+            ClassMoneda1 = new claseMonedasLocal();
+            ClassMoneda2 = new claseMonedasLocal();
+            ClassAv = new claseAssortedv();
+        }
+
         private void frmAbonarPorCobrarCargos_Load(object sender, EventArgs e)
         {
             // The form is moved 10 pixels left and enlarged past the working area by 20 wide and

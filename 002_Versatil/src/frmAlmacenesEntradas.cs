@@ -11,26 +11,30 @@ namespace Versatil
 	public class frmAlmacenesEntradas : Form
     {
 	    claseAssortedBase ClassAb = new claseAssortedBase();
+	    public frmAlmacenesEntradas()
+	    {
+	        InitializeComponent();
+	    }
         private int _idsuco;
         private int _idtero;
         private bool _Detalle;
         private DataTable _dtDetalle;
-        private Image _ImgBlanco;
-        private Image _ImgMarca;
-        private Image _ImgArriba;
-        private Image _ImgAbajo;
-        private Image _ImgInventario;
-        private System.Globalization.CultureInfo mexico;
+        private Image _ImgBlanco = Properties.Resources.blanco32;
+        private Image _ImgMarca = Properties.Resources.check32;
+        private Image _ImgArriba = Properties.Resources.arriba32;
+        private Image _ImgAbajo = Properties.Resources.abajo32;
+        private Image _ImgInventario = Properties.Resources.inventarios32;
+        private System.Globalization.CultureInfo mexico = new System.Globalization.CultureInfo("es-MX");
         private claseMireDor ClassO;
-        private claseAlmacenesEntradas ClassAlmEnt;
-        private claseAlmacenesTraspasos ClassAlmTras;
-        private claseArticulosaLocal ClassArtLoc;
-        private claseAmbArtLocal ClassAmbArtLoc;
-        private claseCatUmLocal ClassUmLoc;
-        private claseAssorted ClassA;
-        private claseAssortedv ClassAv;
-        private ClaseAssortedDataTables ClassDt;
-        private claseConexion ClassC;
+        private claseAlmacenesEntradas ClassAlmEnt = new claseAlmacenesEntradas();
+        private claseAlmacenesTraspasos ClassAlmTras = new claseAlmacenesTraspasos();
+        private claseArticulosaLocal ClassArtLoc = new claseArticulosaLocal();
+        private claseAmbArtLocal ClassAmbArtLoc = new claseAmbArtLocal();
+        private claseCatUmLocal ClassUmLoc = new claseCatUmLocal();
+        private claseAssorted ClassA = new claseAssorted();
+        private claseAssortedv ClassAv = new claseAssortedv();
+        private ClaseAssortedDataTables ClassDt = new ClaseAssortedDataTables();
+        private claseConexion ClassC = new claseConexion();
         private IContainer components;
         private MenuStrip menuStrip1;
         private ToolStripMenuItem toolEnviar;

@@ -16,23 +16,23 @@ namespace Versatil
 
         public bool _Respuesta { get; set; }
 
-        Image _ImgBlanco;
-        Image _ImgMarca;
-        Image _ImgArriba;
-        Image _ImgAbajo;
-        Image _ImgInventario;
+        Image _ImgBlanco = Properties.Resources.blanco32;
+        Image _ImgMarca = Properties.Resources.check32;
+        Image _ImgArriba = Properties.Resources.arriba32;
+        Image _ImgAbajo = Properties.Resources.abajo32;
+        Image _ImgInventario = Properties.Resources.inventarios32;
 
         CultureInfo mexico = CultureInfo.GetCultureInfo("es-MX");
 
         claseMireDor ClassO;
-        claseAlmacenesSalidasRapida ClassAlmSal;
-        claseArticulosaLocal ClassArtLoc;
-        claseAmbArtLocal ClassAmbArtLoc;
-        claseCatUmLocal ClassUmLoc;
-        claseImprimirTickets ClassImpri;
-        claseAssortedv ClassAv;
-        ClaseAssortedDataTables ClassDt;
-        claseConexion ClassC;        
+        claseAlmacenesSalidasRapida ClassAlmSal = new claseAlmacenesSalidasRapida();
+        claseArticulosaLocal ClassArtLoc = new claseArticulosaLocal();
+        claseAmbArtLocal ClassAmbArtLoc = new claseAmbArtLocal();
+        claseCatUmLocal ClassUmLoc = new claseCatUmLocal();
+        claseImprimirTickets ClassImpri = new claseImprimirTickets();
+        claseAssortedv ClassAv = new claseAssortedv();
+        ClaseAssortedDataTables ClassDt = new ClaseAssortedDataTables();
+        claseConexion ClassC = new claseConexion();        
 
         #region EVENTOS
         public frmAlmacenesSalidasRapida()

@@ -11,17 +11,17 @@ namespace Versatil
     {
         claseAssortedBase ClassAb = new claseAssortedBase();
         private bool _Detalle = false;
-        private Image _ImgArriba;
-        private Image _ImgAbajo;
+        private Image _ImgArriba = Properties.Resources.arriba32;
+        private Image _ImgAbajo = Properties.Resources.abajo32;
         private CultureInfo mexico = new CultureInfo("es-MX");
         private claseMireDor ClassO;
-        private claseAlmacenesTraspasos ClassTraspasos;
-        private claseArticulosaLocal ClassArtLoc;
-        private claseAmbArtLocal ClassAmbArtLoc;
-        private claseCatUmLocal ClassUmLoc;
-        private claseAssortedv ClassAv;
-        private ClaseAssortedDataTables ClassDt;
-        private claseConexion ClassC;
+        private claseAlmacenesTraspasos ClassTraspasos = new claseAlmacenesTraspasos();
+        private claseArticulosaLocal ClassArtLoc = new claseArticulosaLocal();
+        private claseAmbArtLocal ClassAmbArtLoc = new claseAmbArtLocal();
+        private claseCatUmLocal ClassUmLoc = new claseCatUmLocal();
+        private claseAssortedv ClassAv = new claseAssortedv();
+        private ClaseAssortedDataTables ClassDt = new ClaseAssortedDataTables();
+        private claseConexion ClassC = new claseConexion();
         public bool _Seleccionar { get; set; }
         public bool _Respuesta { get; set; }
         public frmAlmacenesTraspasos()

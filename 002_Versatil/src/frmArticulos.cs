@@ -177,6 +177,43 @@ namespace Versatil
         DataGridViewTextBoxColumn dgvcAlmacenPosicion;
         DataGridViewTextBoxColumn dgvcUbicacion;
 
+        public frmArticulos()
+        {
+            InitializeComponent();
+            _ListaProveedoresInt = new List<int>();
+            _imgarriba = Properties.Resources.arriba32;
+            _imgabajo = Properties.Resources.abajo32;
+            _imgpaquete = Properties.Resources.paquetes32;
+            _imgcombo = Properties.Resources.combo32;
+            _imgcombogrupo = Properties.Resources.combogrupo50;
+            _imgcomboreceta = Properties.Resources.receta50;
+            _imgagua = Properties.Resources.VersatilAgua120;
+            _imgblanco = Properties.Resources.blanco32;
+            _imgmarca = Properties.Resources.check32;
+            ClassArt = new claseArticulosa();
+            ClassArtTou = new claseArticulosTouch();
+            ClassAlma = new claseAlmacenesa();
+            ClassOrd = new claseOrdenesDeTrabajo();
+            ClassSuc = new claseSucursalesa();
+            ClassArtUbi = new claseArtUbicaciones();
+            ClassArtLoc = new claseArticulosaLocal();
+            ClassArtAtrLoc = new claseArticulosAtributosLocal();
+            ClassArtCombLoc = new claseArticulosCombosLocal();
+            ClassArtCampLoc = new claseArticulosCamposLocal();
+            ClassCla1Loc = new claseArticulosCla1Local();
+            ClassCla2Loc = new claseArticulosCla2Local();
+            ClassArtProvLoc = new claseArticulosProveedoresLocal();
+            ClassMatLoc = new claseArticulosFiltrosEspecialesLocal();
+            ClassArtTall = new claseArtTallas();
+            ClassImpueLoc = new claseImpuestosLocal();
+            ClassM1Loc = new claseMonedasLocal();
+            ClassM2Loc = new claseMonedasLocal();
+            ClassHorPrecLoc = new clasePreciosPorHorarioLocal();
+            ClassA = new claseAssorted();
+            ClassAv = new claseAssortedv();
+            ClassC = new claseConexion();
+        }
+
         private void FrmArticulos_Load(object sender, EventArgs e)
         {
             // Starts 10 px left of the screen and is 20 px wider and 10 px taller than the working
@@ -670,6 +707,7 @@ namespace Versatil
             ClassTerLoc = new claseSucursalesTerminalesLocal(ClassO.IdTerminal);
             ClassAmbArtLoc = new claseAmbArtLocal(ClassO.IdSucursal);
             ClassAmbVenLoc = new claseAmbVenLocal(ClassO.IdSucursal);            
+            _paginatamano = ClassAmbArtLoc.RenglonesDefault;
             // Starts with no marked articles for this branch, matching the cleanup done on
             // closing.
             ClassSucLoc.DesMarcarArticulos(ClassO.IdSucursal);

@@ -11,23 +11,27 @@ namespace Versatil
     public partial class frmArticulosParaPedido : Form
     {
         claseAssortedBase ClassAb = new claseAssortedBase();
-        public List<Int32> _ListaProveedoresInt { get; set; }
+        public frmArticulosParaPedido()
+        {
+            InitializeComponent();
+        }
+        public List<Int32> _ListaProveedoresInt { get; set; } = new List<Int32>();
         public String _ListaProveedoresStr { get; set; }
         public int IdSucursal { get; set; }
         public int IdAlmacen { get; set; }
         public bool Respuesta { get; set; }
-        private Image _ImgBlanco;
-        private Image _ImgMarca;
+        private Image _ImgBlanco = Properties.Resources.blanco32;
+        private Image _ImgMarca = Properties.Resources.check32;
         private Image _Img;
         private int _IdFiltro1, _IdFiltro2, _IdProveedor;
         private ZalviVan.claseMireDor ClassO;
-        private ZalviVan.claseArticulosa ClassArt;
-        private ZalviVan.claseArticulosTouch ClassArtTou;
-        private ZalviVan.claseArticulosaLocal ClassArtLoc;
-        private ZalviVan.claseArticulosCla1Local ClassArtCla1Loc;
-        private ZalviVan.claseAmbArtLocal ClassAmbArtLoc;
-        private claseAssortedv ClassAv;
-        private ZalviVan.claseConexion ClassC;
+        private ZalviVan.claseArticulosa ClassArt = new ZalviVan.claseArticulosa();
+        private ZalviVan.claseArticulosTouch ClassArtTou = new ZalviVan.claseArticulosTouch();
+        private ZalviVan.claseArticulosaLocal ClassArtLoc = new ZalviVan.claseArticulosaLocal();
+        private ZalviVan.claseArticulosCla1Local ClassArtCla1Loc = new ZalviVan.claseArticulosCla1Local();
+        private ZalviVan.claseAmbArtLocal ClassAmbArtLoc = new ZalviVan.claseAmbArtLocal();
+        private claseAssortedv ClassAv = new claseAssortedv();
+        private ZalviVan.claseConexion ClassC = new ZalviVan.claseConexion();
         //********************************************************************
         private void frmArticulosParaPedido_Load(object sender, EventArgs e)
         {
@@ -557,7 +561,7 @@ namespace Versatil
                 {
                     int r = dgvArticulos.SelectedCells[0].RowIndex;
                     _id = Convert.ToInt32(dgvArticulos.Rows[r].Cells["dgvcId"].Value);
-                    dtProveedores = ClassArt.LeerProveedoresDeArticuloParaPedidosPresentacion(_id);
+                    dtProveedores = ClassArt.LeerProveedoresDeArticuloParaPedidos(_id);
                     bHayArticulos = ClassAb.DatatableWhithRows(dtProveedores);
                 }
 
@@ -568,28 +572,28 @@ namespace Versatil
                         String _idproveedor = r["prov_id"].ToString();
                         String _proveedor = r["prov_nombre"].ToString();
 
-                        String _codigo = r["artpc_codigo"].ToString();
-                        String _nombre = r["artpc_nombre"].ToString();
+                        String _codigo = r["artp_codigo"].ToString();
+                        String _nombre = r["artp_nombre"].ToString();
 
-                        Decimal _costopresentacion = Convert.ToDecimal(r["artpc_costofactura"]);
+                        Decimal _costopresentacion = Convert.ToDecimal(r["artp_costopresentacion"]);
 
-                        Decimal _costounidad = Convert.ToDecimal(r["artpc_costounifactura"]);
+                        Decimal _costounidad = Convert.ToDecimal(r["artp_costounidad"]);
 
                         String unidadPresentacion = r["umc_descripcion"].ToString();
                         Decimal _factor = 0;
                         // A null factor is left at 0, which then prints as "0" in the unit text.
-                        if (r["artpc_factorsub"] == DBNull.Value) { }
+                        if (r["artp_factor"] == DBNull.Value) { }
                         else
                         {
-                            _factor = Convert.ToDecimal(r["artpc_factorsub"]);
+                            _factor = Convert.ToDecimal(r["artp_factor"]);
                         }
                         
                         String unidadMedida = r["um_descripcion"].ToString();
 
                         String _moneda = r["mon_descripcion"].ToString();
-                        Decimal _tipodecambio = Convert.ToDecimal(r["artpc_tipocambio"]);
-                        DateTime _ultimacompra = Convert.ToDateTime(r["artpc_ultimacompra"]);
-                        bool _seleccionado = Convert.ToBoolean(r["artpc_seleccionado"]);
+                        Decimal _tipodecambio = Convert.ToDecimal(r["artp_tipocambio"]);
+                        DateTime _ultimacompra = Convert.ToDateTime(r["artp_ultimacompra"]);
+                        bool _seleccionado = Convert.ToBoolean(r["artp_seleccionado"]);
                         int _seleccionadoInt = 0;
                         _Img = _ImgBlanco;
                         if (_seleccionado)
@@ -872,11 +876,11 @@ namespace Versatil
             {
                 int r = dgvArticulos.SelectedCells[0].RowIndex;
                 int _artid = Convert.ToInt32(dgvArticulos.Rows[r].Cells["dgvcId"].Value);
-                // The procedure name is built from branch and terminal ids, and the article id is
-                // passed with 0 as the second argument.
-                String SPp = "EXECUTE PROCEDURE artppps" + ClassO.IdSucursal.ToString() + "t" + ClassO.IdTerminal.ToString() + " (" + _artid.ToString() + ", 0);";
+                // The article is set to status 0 and protected in one script sent to a procedure
+                // named per branch and terminal.
+                String SPp = ClassArt.ArticuloStatusStr(_artid, 0) + ClassArt.ProtegerArticulos(ClassO.IdSucursal, ClassO.IdTerminal, _artid);
 
-                exito = ClassC.LlamarSp(SPp, "nube");
+                exito = ClassC.LlamarSp("artppps" + ClassO.IdSucursal.ToString() + "t" + ClassO.IdTerminal.ToString(), SPp, "nube");
                 if (exito)
                 {
                     // The row is removed only after the procedure succeeds, and the local data is

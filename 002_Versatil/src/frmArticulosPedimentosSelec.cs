@@ -21,6 +21,14 @@ namespace Versatil
         private claseArticulosaLocal ClassArtLocal;
         private claseAssortedv ClassAv;
         private CultureInfo mexico;
+
+        public frmArticulosPedimentosSelec()
+        {
+            InitializeComponent();
+            mexico = new CultureInfo("es-MX");
+            ClassArtPedim = new claseArticulosPedimentos();
+            ClassAv = new claseAssortedv();
+        }
         public int IdArticulo { get; set; }
         public string ArticuloDetTemp { get; set; }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -56,6 +56,7 @@ namespace Versatil
             this.btnNuevo.TabIndex = 0;
             this.btnNuevo.Text = "F1 NUEVO";
             this.btnNuevo.UseVisualStyleBackColor = true;
+            this.btnNuevo.Click += new System.EventHandler(this.btnNuevo_Click);
             // 
             // btnModificar
             // 
@@ -69,6 +70,7 @@ namespace Versatil
             this.btnModificar.TabIndex = 1;
             this.btnModificar.Text = "F2 MODIFICAR";
             this.btnModificar.UseVisualStyleBackColor = true;
+            this.btnModificar.Click += new System.EventHandler(this.btnModificar_Click);
             // 
             // btnActivar
             // 
@@ -82,6 +84,7 @@ namespace Versatil
             this.btnActivar.TabIndex = 2;
             this.btnActivar.Text = "F3 ACTIVAR";
             this.btnActivar.UseVisualStyleBackColor = true;
+            this.btnActivar.Click += new System.EventHandler(this.btnActivar_Click);
             // 
             // btnLista
             // 
@@ -95,6 +98,7 @@ namespace Versatil
             this.btnLista.TabIndex = 3;
             this.btnLista.Text = "F4 LISTA";
             this.btnLista.UseVisualStyleBackColor = true;
+            this.btnLista.Click += new System.EventHandler(this.btnLista_Click);
             // 
             // btnSalir
             // 
@@ -108,6 +112,7 @@ namespace Versatil
             this.btnSalir.TabIndex = 4;
             this.btnSalir.Text = "ESC SALIR";
             this.btnSalir.UseVisualStyleBackColor = true;
+            this.btnSalir.Click += new System.EventHandler(this.btnSalir_Click);
             // 
             // groupBox1
             // 
@@ -143,6 +148,7 @@ namespace Versatil
             this.dgvMateriales.Size = new System.Drawing.Size(748, 465);
             this.dgvMateriales.TabIndex = 6;
             this.dgvMateriales.RowTemplate.Height = 34;
+            this.dgvMateriales.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvMateriales_CellDoubleClick);
             // 
             // dgvcIdMaterial
             // 
@@ -197,6 +203,8 @@ namespace Versatil
             this.Name = "frmCatMateriales";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "MATERIALES";
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmCatMateriales_KeyDown);
+            this.Shown += new System.EventHandler(this.frmCatMateriales_Shown);
             ((System.ComponentModel.ISupportInitialize)(this.dgvMateriales)).EndInit();
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();

@@ -59,6 +59,31 @@ namespace Versatil
         private claseAssortedv ClassAv = null;
         #endregion
 
+        public frmCfdisFacturasGlobal()
+        {
+            InitializeComponent();
+            _ImgBlanco = Properties.Resources.blanco32;
+            _ImgCheck = Properties.Resources.check32;
+            _ImgCancelada = Properties.Resources.canceladas32;
+            _ImgProceso = Properties.Resources.ticketspendientes32;
+            _ImgFull = Properties.Resources.timbresfull32;
+            _ImgMedium = Properties.Resources.timbresfull32;
+            _ImgLow = Properties.Resources.timbresfull32;
+            ClassV = new claseVersatile();
+            ClassFg = new claseCfdiFacturaglobal();
+            ClassFgLoc = new claseCfdiFacturaglobalLocal();
+            ClassPacs = new claseCfdiPacs();
+            ClassFolSuc = new claseCfdiFoliosPorSuc();
+            ClassSucOLoc = new claseSucursalesJalmeniaLocal();
+            ClassTermiLoc = new claseSucursalesTerminalesLocal();
+            ClassTicLoc = new claseTicketsaLocal();
+            ClassM1Loc = new claseMonedasLocal();
+            ClassM2Loc = new claseMonedasLocal();
+            ClassC = new claseConexion();
+            ClassAd = new ClaseAssortedDataTables();
+            ClassAv = new claseAssortedv();
+        }
+
         #region Eventos Principales.
         private void frmCfdisFacturas_Load(object sender, EventArgs e)
         {

@@ -64,6 +64,33 @@ namespace Versatil
         private claseAssortedv ClassAv;
         private ClaseAssortedDataTables ClassDt;
 
+        public frmCfdisFacturasTraslado()
+        {
+            InitializeComponent();
+            _ImgBlanco = Properties.Resources.blanco32;
+            _ImgCheck = Properties.Resources.check32;
+            _ImgArriba = Properties.Resources.arriba32;
+            _ImgAbajo = Properties.Resources.abajo32;
+            _ImgCancelada = Properties.Resources.canceladas32;
+            _ImgProceso = Properties.Resources.ticketspendientes32;
+            _ImgFull = Properties.Resources.timbresfull32;
+            _ImgMedium = Properties.Resources.timbresfull32;
+            _ImgLow = Properties.Resources.timbresfull32;
+            ClassV = new claseVersatile();
+            ClassFt = new claseCfdiFacturaTraslado();
+            ClassPacs = new claseCfdiPacs();
+            ClassFoliosSuc = new claseCfdiFoliosPorSuc();
+            ClassSucOLoc = new claseSucursalesJalmeniaLocal();
+            ClassTermiLoc = new claseSucursalesTerminalesLocal();
+            ClassFtLoc = new claseCfdiFacturaTrasladoLocal();
+            ClassImpRec = new claseImprimirTickets();
+            ClassCampLoc = new claseArticulosCamposLocal();
+            ClassArtLoc = new claseArticulosaLocal();
+            ClassAmbArtLoc = new claseAmbArtLocal();
+            ClassAv = new claseAssortedv();
+            ClassDt = new ClaseAssortedDataTables();
+        }
+
 
         #region EVENTOS DE FORMA
 

@@ -159,6 +159,20 @@ public class frmClientes : Form
   public bool _Respuesta { get; set; } = false;
 
 
+  public frmClientes()
+  {
+    InitializeComponent();
+    _PaginaTamano = 30;
+    ClassCtes = new claseClientesa();
+    ClassPorCobrar = new clasePorCobrarc();
+    ClassCtesLoc = new claseClientesaLocal();
+    ClassCteDirLoc = new claseClientesDireccionesLocal();
+    ClassM1Loc = new claseMonedasLocal();
+    ClassM2Loc = new claseMonedasLocal();
+    ClassAv = new claseAssortedv();
+    ClassC = new claseConexion();
+  }
+
   private void frmClientes_Load(object sender, EventArgs e)
   {
     // The window is placed slightly off-screen and made larger than the working area, which hides
@@ -489,10 +503,10 @@ public class frmClientes : Form
     // An exact match is tried first and the looser search runs only when the exact one returns no
     // rows. Both are limited to offset 0 and five rows, so typed searches never set _Paginar and
     // the page arrows do nothing for them.
-    DataTable dataTable = ClassCtesLoc.BuscarClientesExacto(texto, MySql: true, 0, 5);
+    DataTable dataTable = ClassCtesLoc.BuscarClientesExacto(texto, limite: true, 0, 5);
     if (!ClassAb.DatatableWhithRows(dataTable))
     {
-      dataTable = ClassCtesLoc.BuscarClientes(texto, MySql: true, 0, 5);
+      dataTable = ClassCtesLoc.BuscarClientes(texto, limite: true, 0, 5);
     }
     if (!ClassAb.DatatableWhithRows(dataTable))
     {
@@ -524,7 +538,7 @@ public class frmClientes : Form
     _Paginar = "todaslascoincidencias";
     // The first query is used only to count every match for the page total; the grid is then
     // filled by a second query that fetches just the first page from offset _LimiteInicio.
-    DataTable dataTable = ClassCtesLoc.BuscarClientes(txtBuscar.Text.Trim(), MySql: false);
+    DataTable dataTable = ClassCtesLoc.BuscarClientes(txtBuscar.Text.Trim(), limite: false, 0, 0);
     if (ClassAb.DatatableWhithRows(dataTable))
     {
       _PaginaTotales = dataTable.Rows.Count / _PaginaTamano;
@@ -535,7 +549,7 @@ public class frmClientes : Form
       _PaginaActual = 1;
       _LimiteInicio = 0;
       txtPaginacion.Text = _PaginaActual + " / " + _PaginaTotales + "pag";
-      dataTable = ClassCtesLoc.BuscarClientes(txtBuscar.Text.Trim(), MySql: true, _LimiteInicio, _PaginaTamano);
+      dataTable = ClassCtesLoc.BuscarClientes(txtBuscar.Text.Trim(), limite: true, _LimiteInicio, _PaginaTamano);
       LlenarGrid(dataTable);
     }
     Cursor = Cursors.Default;
@@ -583,10 +597,10 @@ public class frmClientes : Form
           // The search text is read again here rather than stored, so it must not change between
           // pages. Typing raises TextChanged, which calls ResetBusqueda and clears _Paginar, so
           // any edit ends paging.
-          clientes = ClassCtesLoc.BuscarClientes(txtBuscar.Text.Trim(), MySql: true, _LimiteInicio, _PaginaTamano);
+          clientes = ClassCtesLoc.BuscarClientes(txtBuscar.Text.Trim(), limite: true, _LimiteInicio, _PaginaTamano);
           break;
         case "lista":
-          clientes = ClassCtesLoc.ListaDeClientes(MySql: true, _LimiteInicio, _PaginaTamano);
+          clientes = ClassCtesLoc.ListaDeClientes(limite: true, _LimiteInicio, _PaginaTamano);
           break;
       }
       LlenarGrid(clientes);
@@ -687,7 +701,7 @@ public class frmClientes : Form
     _Paginar = "lista";
     txtBuscar.Clear();
     txtBuscar.Focus();
-    DataTable dataTable = ClassCtesLoc.ListaDeClientes(MySql: false, 0, 0);
+    DataTable dataTable = ClassCtesLoc.ListaDeClientes(limite: false, 0, 0);
     if (!ClassAb.DatatableWhithRows(dataTable))
     {
       Cursor = Cursors.Default;
@@ -701,7 +715,7 @@ public class frmClientes : Form
     _PaginaActual = 1;
     _LimiteInicio = 0;
     txtPaginacion.Text = _PaginaActual + " / " + _PaginaTotales + "pag";
-    dataTable = ClassCtesLoc.ListaDeClientes(MySql: true, _LimiteInicio, _PaginaTamano);
+    dataTable = ClassCtesLoc.ListaDeClientes(limite: true, _LimiteInicio, _PaginaTamano);
     LlenarGrid(dataTable);
     Cursor = Cursors.Default;
   }
@@ -765,7 +779,7 @@ public class frmClientes : Form
     }
     // Balances are fetched only when the cloud check passes. The apartado and domicilio columns
     // always show 0.00 here.
-    bool num = ClassC.NubeActualizadaNube();
+    bool num = ClassC.NubeActualizadaNube(true);
     claseTemporalv.NubeActualizada = num;
     if (!num)
     {
@@ -927,7 +941,7 @@ public class frmClientes : Form
   {
     // Creating, editing and deleting all require the cloud-update check to pass before the
     // permission check, and the result is stored in claseTemporalv for other screens.
-    bool num = ClassC.NubeActualizadaNube();
+    bool num = ClassC.NubeActualizadaNube(true);
     if (!num)
     {
       return;
@@ -953,7 +967,7 @@ public class frmClientes : Form
     {
       return;
     }
-    bool num = ClassC.NubeActualizadaNube();
+    bool num = ClassC.NubeActualizadaNube(true);
     if (num)
     {
       claseTemporalv.NubeActualizada = num;
@@ -1004,7 +1018,7 @@ public class frmClientes : Form
     {
       return;
     }
-    bool num = ClassC.NubeActualizadaNube();
+    bool num = ClassC.NubeActualizadaNube(true);
     if (!num)
     {
       return;
@@ -1040,7 +1054,7 @@ public class frmClientes : Form
     text2 += ClassCtes.SiguienteConsecutivo(text);
     text2 += ClassCtes.DeleteClienteStr(text, num2);
     string sp = "ctes" + ClassO.IdSucursal + "t" + ClassO.IdTerminal;
-    num = ClassC.LlamarSp(sp, text2);
+    num = ClassC.LlamarSp(sp, text2, "nube");
     if (!num)
     {
       ClassAv.Alerta(TipoAlerta.Advertencia, "CLIENTES", "CLIENTE NO BORRADO");

@@ -9,6 +9,7 @@ namespace Versatil
 {
     public class frmClientesEmails : Form
     {
+        claseAssortedBase ClassAb = new claseAssortedBase();
         private Image _ImgBlanco;
         private Image _ImgMarca;
         private Image _Img;
@@ -40,6 +41,17 @@ namespace Versatil
 
         public bool _Respuesta { get; set; }
 
+
+        public frmClientesEmails()
+        {
+            InitializeComponent();
+            _ImgBlanco = Properties.Resources.blanco32;
+            _ImgMarca = Properties.Resources.check32;
+            ClassCtes = new claseClientesa();
+            ClassCteCorLoc = new claseClientesCorreosLocal();
+            ClassAv = new claseAssortedv();
+            ClassC = new claseConexion();
+        }
 
         private void frmClientesEmails_KeyDown(object sender, KeyEventArgs e)
         {
@@ -250,7 +262,7 @@ namespace Versatil
 
         private void SetFavorito()
         {
-            bool bRes = ClassAv.GridWhithRowsSel(dgvCorreos);
+            bool bRes = ClassAb.GridWhithRowsSel(dgvCorreos);
 
             if (bRes)
             {

@@ -11,25 +11,25 @@ namespace Versatil
     public class frmCompras : Form
     {
         claseAssortedBase ClassAb = new claseAssortedBase();
-        private ZalviVan.clasePorPagar ClassComp;
-        private ZalviVan.claseArticulosa ClassArt;
-        private ZalviVan.claseArticulosAtributos ClassArtAtr;
-        private ZalviVan.claseArticulosProveedores ClassArtProv;
-        private ZalviVan.claseSucursalesa ClassSuc;
-        private ZalviVan.claseEscalasDePrecioa ClassEscPre;
-        private ZalviVan.claseInventarios ClassInv;
-        private ZalviVan.claseLotesa ClassLotes;
-        private ZalviVan.claseAlmacenesa ClassAlma;
+        private ZalviVan.clasePorPagar ClassComp = new ZalviVan.clasePorPagar();
+        private ZalviVan.claseArticulosa ClassArt = new ZalviVan.claseArticulosa();
+        private ZalviVan.claseArticulosAtributos ClassArtAtr = new ZalviVan.claseArticulosAtributos();
+        private ZalviVan.claseArticulosProveedores ClassArtProv = new ZalviVan.claseArticulosProveedores();
+        private ZalviVan.claseSucursalesa ClassSuc = new ZalviVan.claseSucursalesa();
+        private ZalviVan.claseEscalasDePrecioa ClassEscPre = new ZalviVan.claseEscalasDePrecioa();
+        private ZalviVan.claseInventarios ClassInv = new ZalviVan.claseInventarios();
+        private ZalviVan.claseLotesa ClassLotes = new ZalviVan.claseLotesa();
+        private ZalviVan.claseAlmacenesa ClassAlma = new ZalviVan.claseAlmacenesa();
         private ZalviVan.claseMireDor ClassO;
-        private ZalviVan.claseArticulosaLocal ClassArtLoc;
-        private ZalviVan.claseImpuestosLocal ClassImpueLoc;
-        private ZalviVan.claseMonedasLocal ClassM1Loc;
-        private ZalviVan.claseMonedasLocal ClassM2Loc;
-        private ZalviVan.claseMonedasLocal ClassMTemp;
-        private ZalviVan.claseAmbArtLocal ClassAmbArtLoc;
-        private ZalviVan.claseConexion ClassC;
-        private ZalviVan.claseAssorted ClassA;
-        private claseAssortedv ClassAv;
+        private ZalviVan.claseArticulosaLocal ClassArtLoc = new ZalviVan.claseArticulosaLocal();
+        private ZalviVan.claseImpuestosLocal ClassImpueLoc = new ZalviVan.claseImpuestosLocal();
+        private ZalviVan.claseMonedasLocal ClassM1Loc = new ZalviVan.claseMonedasLocal();
+        private ZalviVan.claseMonedasLocal ClassM2Loc = new ZalviVan.claseMonedasLocal();
+        private ZalviVan.claseMonedasLocal ClassMTemp = new ZalviVan.claseMonedasLocal();
+        private ZalviVan.claseAmbArtLocal ClassAmbArtLoc = new ZalviVan.claseAmbArtLocal();
+        private ZalviVan.claseConexion ClassC = new ZalviVan.claseConexion();
+        private ZalviVan.claseAssorted ClassA = new ZalviVan.claseAssorted();
+        private claseAssortedv ClassAv = new claseAssortedv();
 
         private int _idsuco;
         private int _idtero;
@@ -39,11 +39,11 @@ namespace Versatil
         public DateTime _FechaFin { get; set; } = default;
         public bool _FechaVencimiento { get; set; }
         
-        private System.Globalization.CultureInfo mexico;
+        private System.Globalization.CultureInfo mexico = new System.Globalization.CultureInfo("es-MX");
 
         private int _LimiteInicio;
         private int _PaginaTotales;
-        private int _PaginaTamano;
+        private int _PaginaTamano = 50;
         private int _PaginaActual;
         private bool _detalle;
 
@@ -52,12 +52,12 @@ namespace Versatil
         private decimal _SaldoM2;
 
         // IMAGENES
-        private Image _imgblanco;
-        private Image _imgcheck;
-        private Image _imgarriba;
-        private Image _imgabajo;
-        private Image _imginventario;
-        private Image _imgactualizarcosto;
+        private Image _imgblanco = Properties.Resources.blanco32;
+        private Image _imgcheck = Properties.Resources.check32;
+        private Image _imgarriba = Properties.Resources.arriba32;
+        private Image _imgabajo = Properties.Resources.abajo32;
+        private Image _imginventario = Properties.Resources.inventarios32;
+        private Image _imgactualizarcosto = Properties.Resources.actualizar32;
 
         // VARIABLES PUBLICAS PARA FILTROS
         public string _IdsProveedores { get; set; }

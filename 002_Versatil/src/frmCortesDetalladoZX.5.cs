@@ -43,7 +43,7 @@ namespace Versatil
                         if (_EsRemoto)
                             _Total = ClassCz.LeerFormaPagoDomicilioZTotal(_IdSucursal, _IdTerminal, _IdCorte, 9003);
                         else
-                            _Total = ClassCzLoc.LeerFormaPagoDomicilioZTotal(_IdCorte, _IdFormaPago: 9003);
+                            _Total = ClassCzLoc.LeerFormaPagoDomicilioZTotal(_IdCorte, 9003);
                         break;
 
                     case "p":
@@ -52,15 +52,15 @@ namespace Versatil
                             // A period uses the X readers in both branches, by year and month when
                             // _PorMes is set, otherwise by the dtpInicio to dtpFin date range.
                             if (_PorMes)
-                                _Total = ClassCx.LeerFormaPagoDomicilioXTotal(_IdSucursal, _IdTerminal, _Anio, _Mes, _IdFormaPago: 9003);
+                                _Total = ClassCx.LeerFormaPagoDomicilioXTotal(_IdSucursal, _IdTerminal, _Anio, _Mes, 9003);
                             else
-                                _Total = ClassCx.LeerFormaPagoDomicilioXTotal(_IdSucursal, _IdTerminal, dtpInicio.Value, dtpFin.Value, _IdFormaPago: 9003);
+                                _Total = ClassCx.LeerFormaPagoDomicilioXTotal(_IdSucursal, _IdTerminal, dtpInicio.Value, dtpFin.Value, 9003);
                         }
                         else {
                             if (_PorMes)
-                                _Total = ClassCxLoc.LeerFormaPagoDomicilioXTotal(_Anio, _Mes, _IdFormaPago: 9003);
+                                _Total = ClassCxLoc.LeerFormaPagoDomicilioXTotal(_Anio, _Mes, 9003);
                             else
-                                _Total = ClassCxLoc.LeerFormaPagoDomicilioXTotal(dtpInicio.Value, dtpFin.Value, _IdFormaPago: 9003);
+                                _Total = ClassCxLoc.LeerFormaPagoDomicilioXTotal(dtpInicio.Value, dtpFin.Value, 9003);
                         }
                         break;
                 }

@@ -33,7 +33,7 @@ namespace Versatil
         claseImprimirCortes ClassImprimirCorte;
         claseImprimir80mmCortes ClassImpri80mm;
         claseCorreosMonitoresLocal ClassCorrMonLoc;
-        claseConsecutivosLocal ClassConsecLoc = new claseConsecutivosLocal(0);
+        claseConsecutivosLocal ClassConsecLoc = new claseConsecutivosLocal();
         claseAssorted ClassA;
         ClaseAssortedDataTables ClassAd;
         claseAssortedv ClassAv;

@@ -30,23 +30,23 @@ namespace Versatil
         private bool _inventariado;
         private bool _modificargrid;
         private bool _preguntarcerrar;
-        private CultureInfo mexico;
+        private CultureInfo mexico = new CultureInfo("es-MX");
 
         private claseMireDor ClassO;
-        private claseAlmacenesEntradas ClassAlmEnt;
-        private claseAlmacenesTraspasos ClassAlmTras;
-        private claseAlmacenesa ClassAlm;
+        private claseAlmacenesEntradas ClassAlmEnt = new claseAlmacenesEntradas();
+        private claseAlmacenesTraspasos ClassAlmTras = new claseAlmacenesTraspasos();
+        private claseAlmacenesa ClassAlm = new claseAlmacenesa();
 
-        private claseSucursalesJalmeniaLocal ClassSucOrLoc;
-        private claseAlmacenesaLocal ClassAlmLoc;
-        private claseArticulosaLocal ClassArtLoc;
-        private claseAmbArtLocal ClassAmbArtLoc;
-        private claseAmbAlmacenLocal ClassAmbAlmaLoc;
-        private claseCatUmLocal ClassUmLoc;
-        private claseAssorted ClassA;
-        private claseAssortedv ClassAv;
+        private claseSucursalesJalmeniaLocal ClassSucOrLoc = new claseSucursalesJalmeniaLocal();
+        private claseAlmacenesaLocal ClassAlmLoc = new claseAlmacenesaLocal();
+        private claseArticulosaLocal ClassArtLoc = new claseArticulosaLocal();
+        private claseAmbArtLocal ClassAmbArtLoc = new claseAmbArtLocal();
+        private claseAmbAlmacenLocal ClassAmbAlmaLoc = new claseAmbAlmacenLocal();
+        private claseCatUmLocal ClassUmLoc = new claseCatUmLocal();
+        private claseAssorted ClassA = new claseAssorted();
+        private claseAssortedv ClassAv = new claseAssortedv();
         public bool _Respuesta { get; set; }
-        private claseConexion ClassC;
+        private claseConexion ClassC = new claseConexion();
 
 
         private void frmEditarAlmacenEntradas_Load(object sender, EventArgs e)

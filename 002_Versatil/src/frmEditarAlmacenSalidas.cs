@@ -12,6 +12,10 @@ namespace Versatil
     public class frmEditarAlmacenSalidas : Form
     {
         ZalviVan.claseAssortedBase ClassAb = new ZalviVan.claseAssortedBase();
+        public frmEditarAlmacenSalidas()
+        {
+            InitializeComponent();
+        }
         private int _idsuco;
 
         private int _idtero;
@@ -32,37 +36,37 @@ namespace Versatil
 
         private ZalviVan.claseMireDor ClassO;
 
-        private ZalviVan.claseAlmacenesSalidas ClassAlmSal;
+        private ZalviVan.claseAlmacenesSalidas ClassAlmSal = new ZalviVan.claseAlmacenesSalidas();
 
-        private ZalviVan.claseAlmacenesTraspasos ClassTras;
+        private ZalviVan.claseAlmacenesTraspasos ClassTras = new ZalviVan.claseAlmacenesTraspasos();
 
-        private ZalviVan.clasePedidosInternos ClassPedInter;
+        private ZalviVan.clasePedidosInternos ClassPedInter = new ZalviVan.clasePedidosInternos();
 
-        private ZalviVan.claseAlmacenesa ClassAlm;
+        private ZalviVan.claseAlmacenesa ClassAlm = new ZalviVan.claseAlmacenesa();
 
-        private ZalviVan.claseSucursalesa ClassSucs;
+        private ZalviVan.claseSucursalesa ClassSucs = new ZalviVan.claseSucursalesa();
 
-        private ZalviVan.claseSucursalesaLocal ClassSucLoc;
+        private ZalviVan.claseSucursalesaLocal ClassSucLoc = new ZalviVan.claseSucursalesaLocal();
 
-        private ZalviVan.claseSucursalesJalmeniaLocal ClassSucOLoc;
+        private ZalviVan.claseSucursalesJalmeniaLocal ClassSucOLoc = new ZalviVan.claseSucursalesJalmeniaLocal();
 
-        private ZalviVan.claseSucursalesTerminalesLocal ClassTerLoc;
+        private ZalviVan.claseSucursalesTerminalesLocal ClassTerLoc = new ZalviVan.claseSucursalesTerminalesLocal();
 
-        private ZalviVan.claseAlmacenesaLocal ClassAlmLoc;
+        private ZalviVan.claseAlmacenesaLocal ClassAlmLoc = new ZalviVan.claseAlmacenesaLocal();
 
-        private ZalviVan.claseArticulosaLocal ClassArtLoc;
+        private ZalviVan.claseArticulosaLocal ClassArtLoc = new ZalviVan.claseArticulosaLocal();
 
-        private ZalviVan.claseAmbArtLocal ClassAmbArtLoc;
+        private ZalviVan.claseAmbArtLocal ClassAmbArtLoc = new ZalviVan.claseAmbArtLocal();
 
-        private ZalviVan.claseAmbAlmacenLocal ClassAmbAlmaLoc;
+        private ZalviVan.claseAmbAlmacenLocal ClassAmbAlmaLoc = new ZalviVan.claseAmbAlmacenLocal();
 
-        private ZalviVan.claseCatUmLocal ClassUmLoc;
+        private ZalviVan.claseCatUmLocal ClassUmLoc = new ZalviVan.claseCatUmLocal();
 
-        private ZalviVan.claseAssorted ClassA;
+        private ZalviVan.claseAssorted ClassA = new ZalviVan.claseAssorted();
 
-        private claseAssortedv ClassAv;
+        private claseAssortedv ClassAv = new claseAssortedv();
 
-        private ZalviVan.claseConexion ClassC;
+        private ZalviVan.claseConexion ClassC = new ZalviVan.claseConexion();
 
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.MenuStrip menuStrip1;
@@ -716,7 +720,7 @@ namespace Versatil
                 string importe = rrr.Cells["dgvcImporte"].Value.ToString();
                 // Price is the article's price at the origin branch, formatted with grouping, for
                 // example 1234.5 becomes "1,234.50".
-                string precio = ClassSucs.LeerPrecioArticuloArt(idarticulo, idsucursalorigen).ToString("###,##0.00");
+                string precio = ClassSucs.LeerPrecioArticuloArt(idarticulo, idsucursalorigen, 1).ToString("###,##0.00");
                 string iva = "0.00";
 
                 sb.AppendLine(ClassAlmSal.InsertDetalleSalidaStr(idsalida, cantidad, cantidad2, articulo, idumc, contenido, idumv, idum, candesc, costo, pordesc, pordesc2, importe, precio, iva, idarticulo));
@@ -1835,7 +1839,7 @@ namespace Versatil
                 return b1;
             }
 
-            claseTemporalv.NubeActualizada = ClassC.NubeActualizadaNube();
+            claseTemporalv.NubeActualizada = ClassC.NubeActualizadaNube(true);
             b1 = claseTemporalv.NubeActualizada;
             if (b1 == false)
             {
@@ -1920,7 +1924,7 @@ namespace Versatil
                 return b1;
             }
 
-            claseTemporalv.NubeActualizada = ClassC.NubeActualizadaNube();
+            claseTemporalv.NubeActualizada = ClassC.NubeActualizadaNube(true);
             b1 = claseTemporalv.NubeActualizada;
             if (b1 == false)
             {

@@ -9,24 +9,28 @@ namespace Versatil
     public class frmEditarAlmacenSalidasRapida : Form
     {
         claseAssortedBase ClassAb = new claseAssortedBase();
+        public frmEditarAlmacenSalidasRapida()
+        {
+            InitializeComponent();
+        }
         private int _idusuario = 0;
         private string _usuario = string.Empty;
         private bool _inventariado = false;
         private bool _modificargrid = false;
         private bool _preguntarcerrar = true;
-        private CultureInfo mexico;
+        private CultureInfo mexico = new CultureInfo("es-MX");
         private ZalviVan.claseMireDor ClassO;
-        private ZalviVan.claseAlmacenesSalidasRapida ClassAlmSal;
-        private ZalviVan.claseAlmacenesa ClassAlm;
-        private ZalviVan.claseSucursalesa ClassSucs;
-        private ZalviVan.claseSucursalesaLocal ClassSucLoc;
-        private ZalviVan.claseAlmacenesaLocal ClassAlmLoc;
-        private ZalviVan.claseArticulosaLocal ClassArtLoc;
-        private ZalviVan.claseAmbArtLocal ClassAmbArtLoc;
-        private ZalviVan.claseCatUmLocal ClassUmLoc;
-        private ZalviVan.claseAssorted ClassA;
-        private claseAssortedv ClassAv;
-        private ZalviVan.claseConexion ClassC;
+        private ZalviVan.claseAlmacenesSalidasRapida ClassAlmSal = new ZalviVan.claseAlmacenesSalidasRapida();
+        private ZalviVan.claseAlmacenesa ClassAlm = new ZalviVan.claseAlmacenesa();
+        private ZalviVan.claseSucursalesa ClassSucs = new ZalviVan.claseSucursalesa();
+        private ZalviVan.claseSucursalesaLocal ClassSucLoc = new ZalviVan.claseSucursalesaLocal();
+        private ZalviVan.claseAlmacenesaLocal ClassAlmLoc = new ZalviVan.claseAlmacenesaLocal();
+        private ZalviVan.claseArticulosaLocal ClassArtLoc = new ZalviVan.claseArticulosaLocal();
+        private ZalviVan.claseAmbArtLocal ClassAmbArtLoc = new ZalviVan.claseAmbArtLocal();
+        private ZalviVan.claseCatUmLocal ClassUmLoc = new ZalviVan.claseCatUmLocal();
+        private ZalviVan.claseAssorted ClassA = new ZalviVan.claseAssorted();
+        private claseAssortedv ClassAv = new claseAssortedv();
+        private ZalviVan.claseConexion ClassC = new ZalviVan.claseConexion();
 
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.MenuStrip menuStrip1;

@@ -49,8 +49,28 @@ namespace Versatil
         private claseMonedasLocal ClassM1Loc;
         private claseMonedasLocal ClassM2Loc;
         private claseTicketsTemporal ClassTicTempLoc;
+        private claseAssortedv ClassAv = new claseAssortedv();
 
         #endregion
+
+        public frmEditarAlmacenesAjustes()
+        {
+            InitializeComponent();
+            _img = Properties.Resources.check32;
+            _ListaProveedoresInt = new List<int>();
+            ClassSucLoc = new claseSucursalesaLocal();
+            ClassInv = new claseInventarios();
+            ClassAlm = new claseAlmacenesa();
+            ClassInvLoc = new claseInventariosLocal();
+            ClassBasLoc = new claseBasculasLocal();
+            ClassBasEtiLoc = new claseBasculasEtiquetasLocal();
+            ClassProvLoc = new claseProveedoresLocal();
+            ClassArtLoc = new claseArticulosaLocal();
+            ClassArtAtriLoc = new claseArticulosAtributosLocal();
+            ClassM1Loc = new claseMonedasLocal();
+            ClassM2Loc = new claseMonedasLocal();
+            ClassTicTempLoc = new claseTicketsTemporal();
+        }
 
         #region ----- EVENTOS -----
 
@@ -324,7 +344,7 @@ namespace Versatil
                                 peso = Convert.ToDecimal(pesoint) / 1000;
                             }
                             catch (Exception) { }
-                            switch (ClassBasLoc.TipoLectura)
+                            switch (ClassBasLoc.UnidadLectura)
                             {
                                 case "KILOS":
                                     lblBascula.Text = peso.ToString("00.000") + " Kg";
@@ -387,7 +407,7 @@ namespace Versatil
                                 peso = Convert.ToDecimal(pesoint) / 100;
                             }
                             catch (Exception) { }
-                            switch (ClassBasLoc.TipoLectura)
+                            switch (ClassBasLoc.UnidadLectura)
                             {
                                 case "KILOS":
                                     lblBascula.Text = peso.ToString("00.000") + " Kg";
@@ -448,7 +468,7 @@ namespace Versatil
                         peso = Convert.ToDecimal(pesomostrado);
                     }
                     catch (Exception) { }
-                    switch (ClassBasLoc.TipoLectura)
+                    switch (ClassBasLoc.UnidadLectura)
                     {
                         case "KILOS":
                             lblBascula.Text = peso.ToString("00.000") + " Kg";
@@ -510,7 +530,7 @@ namespace Versatil
         {
             if (ClassEmpBasLoc.IdBascula > 0)
             {
-                switch (ClassBasLoc.TipoLectura)
+                switch (ClassBasLoc.UnidadLectura)
                 {
                     case "KILOS":
                         lblBascula.Text = "00.000 Kg";
@@ -546,7 +566,7 @@ namespace Versatil
                     // "12.345KG".
                     string peso = _SerialBascula.ReadExisting().ToUpper().Replace(",", ".");
                     string[] Separador = new string[1];
-                    switch (ClassBasLoc.TipoLectura)
+                    switch (ClassBasLoc.UnidadLectura)
                     {
                         case "KILOS":
                             Separador[0] = "K";
@@ -706,15 +726,15 @@ namespace Versatil
                 int idmonedadoc = Convert.ToInt32(cbMoneda.SelectedValue);
                 string comentarios = txtComentarios.Text.Trim();
                 int inventariado = 0; //0 = FALSE, 1 = TRUE
-                using (frmLoaderArtAjusteInv f1 = new frmLoaderArtAjusteInv())
+                using (frmLoaderCompraPre f1 = new frmLoaderCompraPre())
                 {
-                    f1._IdAjuste = _IdAjuste;
-                    f1._Ventana = _Ventana;
+                    f1._IdPreCompra = _IdAjuste;
+                    f1._NubeLocal = _Ventana;
                     f1._IdProveedor = _idproveedormaster;
                     f1._IdSucursal = _idsucursal;
                     f1._IdTerminal = _idterminal;
                     f1._IdAlmacen = idalmacen;
-                    f1._IdEmpleado = claseTemporalv.IdUsuario;
+                    f1._IdEmpleado = ClassOr.IdUsuario;
                     f1._Fecha = fecha;
                     f1._FechaInventario = fechainventario;
                     f1._TipoAjuste = _sumressus;
@@ -727,7 +747,7 @@ namespace Versatil
                     f1._Inventariado = inventariado; //0 = FALSE, 1 = TRUE
                     f1._DtArticulos = dtdettemp;
                     f1._DtArticulosGroup = dtdettempgroup;
-                    f1.Mensaje = "AJUSTE DE EXISTENCIAS";
+                    f1._Mensaje = "AJUSTE DE EXISTENCIAS";
                     f1.ShowDialog();
                 }
                 // The loader reports success through the shared Seleccionado flag. The summary
@@ -1686,10 +1706,10 @@ namespace Versatil
                 {
                     using (frmCalculadoraPeso f3 = new frmCalculadoraPeso())
                     {
-                        f3.IdArticulo = idarticulo;
-                        f3.Articulo = ClassArtLoc.Nombre;
+                        f3._IdArticulo = idarticulo;
+                        f3._Articulo = ClassArtLoc.Nombre;
                         f3._Cantidad = cantidad;
-                        f3.Precio = ClassArtLoc.PrecioM1;
+                        f3._Precio = ClassArtLoc.PrecioM1;
                         f3.ShowDialog();
                     }
                     if (claseTemporalv.Seleccionado)
@@ -1706,7 +1726,7 @@ namespace Versatil
                     {
                         f1._Titulo = "CANTIDAD";
                         f1._Cantidad = 1;
-                        f1._Decimales = "2";
+                        f1._Decimales = 2;
                         f1.ShowDialog();
                     }
                     if (claseTemporalv.Seleccionado)
@@ -1792,10 +1812,10 @@ namespace Versatil
             switch (_Ventana)
             {
                 case "local":
-                    permiso = claseTemporalv.Permisos("ajustarexistenciaingresar", true);
+                    permiso = ClassAv.Permisos(ClassOr.Permisos, "ajustarexistenciaingresar", true);
                     break;
                 case "nube":
-                    permiso = claseTemporalv.Permisos("terajuexisingresar", true);
+                    permiso = ClassAv.Permisos(ClassOr.Permisos, "terajuexisingresar", true);
                     break;
             }
             return permiso;
@@ -1810,13 +1830,13 @@ namespace Versatil
                     switch (_sumressus)
                     {
                         case "sumar":
-                            permiso = claseTemporalv.Permisos("ajustarexistenciasumar", "AJUSTAR EXISTENCIAS", "USUARIO NO TIENE PERMISO DE SUMAR");
+                            permiso = ClassAv.Permisos(ClassOr.Permisos, "ajustarexistenciasumar", "AJUSTAR EXISTENCIAS", "USUARIO NO TIENE PERMISO DE SUMAR");
                             break;
                         case "restar":
-                            permiso = claseTemporalv.Permisos("ajustarexistenciarestar", "AJUSTAR EXISTENCIAS", "USUARIO NO TIENE PERMISO DE RESTAR");
+                            permiso = ClassAv.Permisos(ClassOr.Permisos, "ajustarexistenciarestar", "AJUSTAR EXISTENCIAS", "USUARIO NO TIENE PERMISO DE RESTAR");
                             break;
                         case "sustituir":
-                            permiso = claseTemporalv.Permisos("ajustarexistenciasustituir", "AJUSTAR EXISTENCIAS", "USUARIO NO TIENE PERMISO DE SUSTITUIR");
+                            permiso = ClassAv.Permisos(ClassOr.Permisos, "ajustarexistenciasustituir", "AJUSTAR EXISTENCIAS", "USUARIO NO TIENE PERMISO DE SUSTITUIR");
                             break;
                     }
                     break;
@@ -1824,13 +1844,13 @@ namespace Versatil
                     switch (_sumressus)
                     {
                         case "sumar":
-                            permiso = claseTemporalv.Permisos("terajuexissumar", "AJUSTAR EXISTENCIAS", "USUARIO NO TIENE PERMISO DE SUMAR");
+                            permiso = ClassAv.Permisos(ClassOr.Permisos, "terajuexissumar", "AJUSTAR EXISTENCIAS", "USUARIO NO TIENE PERMISO DE SUMAR");
                             break;
                         case "restar":
-                            permiso = claseTemporalv.Permisos("terajuexisrestar", "AJUSTAR EXISTENCIAS", "USUARIO NO TIENE PERMISO DE RESTAR");
+                            permiso = ClassAv.Permisos(ClassOr.Permisos, "terajuexisrestar", "AJUSTAR EXISTENCIAS", "USUARIO NO TIENE PERMISO DE RESTAR");
                             break;
                         case "sustituir":
-                            permiso = claseTemporalv.Permisos("terajuexissustituir", "AJUSTAR EXISTENCIAS", "USUARIO NO TIENE PERMISO DE SUSTITUIR");
+                            permiso = ClassAv.Permisos(ClassOr.Permisos, "terajuexissustituir", "AJUSTAR EXISTENCIAS", "USUARIO NO TIENE PERMISO DE SUSTITUIR");
                             break;
                     }
                     break;

@@ -183,6 +183,22 @@ namespace Versatil
             set;
         }
 
+        public frmEditarArticulosVariantesDinamicas()
+        {
+            InitializeComponent();
+            _rutafototouch = string.Empty;
+            _imgcheck = Resources.check32;
+            _imgblanco = Resources.blanco32;
+            ClassSucLoc = new ZalviVan.claseSucursalesaLocal();
+            ClassSucOLoc = new ZalviVan.claseSucursalesJalmeniaLocal();
+            ClassArtLoc = new ZalviVan.claseArticulosaLocal();
+            ClassArtVarDin = new ZalviVan.claseArticulosVariantesDinamicas();
+            ClassArtVarDinCla = new ZalviVan.claseArticulosVariantesDinamicasClas();
+            ClassHorPreLoc = new ZalviVan.clasePreciosPorHorarioLocal();
+            ClassAv = new claseAssortedv();
+            ClassC = new ZalviVan.claseConexion();
+        }
+
         private void frmEditarArticulosVariantesDinamicas_Load(object sender, EventArgs e)
         {
             this.InicializarLoad();

@@ -838,7 +838,7 @@ namespace Versatil
 
                 // The connection is prepared for the closing's branch and terminal before its
                 // returns are read. nomprod is filled by reference and passed to the query.
-                ClassC.Conex(_idsuco, _idtero, idsucursal, idterminal, ref nomprod);
+                ClassC.Conex(_idsuco, _idtero, idsucursal, idterminal, out nomprod);
                 DataTable dt = ClassTicLoc.LeerTicketsDevCortez(idsucursal, idterminal, idz, idtranscedis, nomprod);
                 LlenarGridDev(dt);
             }

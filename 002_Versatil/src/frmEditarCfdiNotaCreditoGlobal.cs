@@ -38,6 +38,15 @@ namespace Versatil {
         private Image _ImgAbajo;
         private Image _ImgArriba;
         private Image _facturado;
+
+        public frmEditarCfdiNotaCreditoGlobal()
+        {
+            InitializeComponent();
+            _blanco = Properties.Resources.blanco32;
+            _marca = Properties.Resources.check32;
+            _ImgAbajo = Properties.Resources.abajo32;
+            _ImgArriba = Properties.Resources.arriba32;
+        }
         private CultureInfo mexico = new CultureInfo("es-MX");
         private claseCfdiFacturaglobal ClassFg = new claseCfdiFacturaglobal();
         private claseCfdiFoliosPorSuc ClassFolSuc = new claseCfdiFoliosPorSuc();
@@ -652,7 +661,7 @@ namespace Versatil {
                 // Conex fills basededatosstr by ref for the source sucursal/terminal, and that
                 // string is passed straight into the ticket query; basededatosnum stays 0
                 // throughout.
-                ClassC.Conex(ClassO.IdSucursal, ClassO.IdTerminal, idsucursal, idterminal, ref basededatosstr);
+                ClassC.Conex(ClassO.IdSucursal, ClassO.IdTerminal, idsucursal, idterminal, out basededatosstr);
                 DataTable tickets = ClassTicLoc.LeerTicketsDevCortez(idsucursal, idterminal, idcortez, basededatosnum, basededatosstr);
                 LlenarGrid(tickets);
             }

@@ -14,7 +14,7 @@ namespace Versatil
     {
         claseAssortedBase ClassAb = new claseAssortedBase();
         //PROPIEDADES
-        public List<int> _ListaProveedoresInt { get; set; }
+        public List<int> _ListaProveedoresInt { get; set; } = new List<int>();
         public string _ListaProveedoresStr { get; set; }
         public int _IdCompra { get; set; }
         public clasePorPagar _ClassCompPrecargada { get; set; }
@@ -60,8 +60,8 @@ namespace Versatil
         /// edit.
         /// </summary>
         DataTable _dtImpuestosTraslados;
-        Image _imgcheck;
-        Image _imgblanco;
+        Image _imgcheck = Properties.Resources.check32;
+        Image _imgblanco = Properties.Resources.blanco32;
 
         //CLASES GLOBALES
 
@@ -104,6 +104,11 @@ namespace Versatil
         //CLASES VARIAS
         claseAssorted ClassA = new claseAssorted();
         claseAssortedv ClassAv = new claseAssortedv();
+
+        public frmEditarCompra()
+        {
+            InitializeComponent();
+        }
 
         private void frmEditarCompra_Load(object sender, EventArgs e)
         {

@@ -43,6 +43,26 @@ namespace Versatil
             claseAssortedv ClassAv;             // FUNCIONES RELACIONADAS A FORMAS Y GRID
         #endregion
 
+        public frmEditarLotes()
+        {
+            InitializeComponent();
+            _Lote = string.Empty;
+            _LoteIdv = string.Empty;
+            _imgcheck = Properties.Resources.check32;
+            ClassSucOLoc = new claseSucursalesJalmeniaLocal();
+            ClassLotes = new claseLotesa();
+            ClassAlma = new claseAlmacenesa();
+            ClassArt = new claseArticulosa();
+            ClassArtAtr = new claseArticulosAtributos();
+            ClassComLoc = new clasePorPagarLocal();
+            ClassAlmLoc = new claseAlmacenesaLocal();
+            ClassArtLoc = new claseArticulosaLocal();
+            ClassSucLoc = new claseSucursalesaLocal();
+            ClassAlmaLoc = new claseAlmacenesaLocal();
+            ClassC = new claseConexion();
+            ClassAv = new claseAssortedv();
+        }
+
         #region "eventos"
         private void frmEditarLotes_KeyDown(object sender, KeyEventArgs e)
         {

@@ -44,29 +44,29 @@ namespace Versatil
 		private DataTable _dtArticulos;
 		private DataGridView _dgvTemporal;
 		private Image _img;
-		private System.Globalization.CultureInfo mexico;
+		private System.Globalization.CultureInfo mexico = new System.Globalization.CultureInfo("es-MX");
 		private claseMireDor ClassO;
-		private claseAmbPedProvLocal ClassAmbPedProvLoc;
-		private claseAmbArtLocal ClassAmbArtLoc;
-		private claseSucursalesJalmeniaLocal ClassSucOLoc;
-		private clasePedidosProveedores ClassPedProve;
-		private claseAlmacenesa ClassAlma;
-		private claseArticulosa ClassArt;
-		private claseArticulosProveedores ClassArtProv;
-		private claseSucursalesa ClassSuc;
-		private claseProveedoresLocal ClassProvLoc;
-		private claseArticulosaLocal ClassArtLoc;
-		private claseAlmacenesaLocal ClassAlmaLoc;
-		private claseImpuestosLocal ClassImpueLoc;
-		private claseArticulosFiltrosEspecialesLocal ClassMatLoc;
-		private claseConexion ClassC;
+		private claseAmbPedProvLocal ClassAmbPedProvLoc = new claseAmbPedProvLocal();
+		private claseAmbArtLocal ClassAmbArtLoc = new claseAmbArtLocal();
+		private claseSucursalesJalmeniaLocal ClassSucOLoc = new claseSucursalesJalmeniaLocal();
+		private clasePedidosProveedores ClassPedProve = new clasePedidosProveedores();
+		private claseAlmacenesa ClassAlma = new claseAlmacenesa();
+		private claseArticulosa ClassArt = new claseArticulosa();
+		private claseArticulosProveedores ClassArtProv = new claseArticulosProveedores();
+		private claseSucursalesa ClassSuc = new claseSucursalesa();
+		private claseProveedoresLocal ClassProvLoc = new claseProveedoresLocal();
+		private claseArticulosaLocal ClassArtLoc = new claseArticulosaLocal();
+		private claseAlmacenesaLocal ClassAlmaLoc = new claseAlmacenesaLocal();
+		private claseImpuestosLocal ClassImpueLoc = new claseImpuestosLocal();
+		private claseArticulosFiltrosEspecialesLocal ClassMatLoc = new claseArticulosFiltrosEspecialesLocal();
+		private claseConexion ClassC = new claseConexion();
 
 		/// <summary>
 		/// This list is filled by the supplier picker. SeleccionarProveedor clears it before
 		/// opening the picker and then reads element 0, so the picker must add at least one id
 		/// whenever it reports a selection.
 		/// </summary>
-		public List<int> _ListaProveedoresInt { get; set; }
+		public List<int> _ListaProveedoresInt { get; set; } = new List<int>();
 		public string _ListaProveedoresStr { get; set; }
 		/// <summary>
 		/// Zero means a new order. A positive value switches Inicializar into edit mode. While
@@ -1546,8 +1546,12 @@ namespace Versatil
 
 		private void CargarPedidoVersatil()
 		{
-			using (frmPedidoVersatil f = new frmPedidoVersatil())
+			// The article picker for orders (frmArticulosParaPedido) marks the articles of the branch
+			// and warehouse chosen here.
+			using (frmArticulosParaPedido f = new frmArticulosParaPedido())
 			{
+				f.IdSucursal = Convert.ToInt32(cbSucursales.SelectedValue);
+				f.IdAlmacen = Convert.ToInt32(cbAlmacen.SelectedValue);
 				f.ShowDialog();
 			}
 

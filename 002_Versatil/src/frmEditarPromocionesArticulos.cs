@@ -39,6 +39,18 @@ namespace Versatil
         ZalviVan.claseConexion ClassCon;
         #endregion
 
+        public frmEditarPromocionesArticulos()
+        {
+            InitializeComponent();
+            _imgmarca = Properties.Resources.check32;
+            _imgblanco = Properties.Resources.blanco32;
+            ClassSucOrLoc = new ZalviVan.claseSucursalesJalmeniaLocal();
+            ClassArt = new ZalviVan.claseArticulosa();
+            ClassArtLoc = new ZalviVan.claseArticulosaLocal();
+            ClassAssv = new claseAssortedv();
+            ClassCon = new ZalviVan.claseConexion();
+        }
+
         #region load
         private void frmEditarPromocionesArticulos_Load(object sender, EventArgs e)
         {

@@ -16,8 +16,8 @@ namespace Versatil
         ZalviVan.claseEmpleados ClassUser = new ZalviVan.claseEmpleados();
         ZalviVan.claseEmpleadosPermisos ClassUserPer = new ZalviVan.claseEmpleadosPermisos();
         ZalviVan.claseMireDor ClassO;
-        ZalviVan.claseEmpleadosLocal ClassUserLoc;
-        ZalviVan.claseEmpleadosPermisosLocal ClassUserPerLoc;
+        ZalviVan.claseEmpleadosLocal ClassUserLoc = new ZalviVan.claseEmpleadosLocal();
+        ZalviVan.claseEmpleadosPermisosLocal ClassUserPerLoc = new ZalviVan.claseEmpleadosPermisosLocal();
         ZalviVan.claseConexion ClassC = new ZalviVan.claseConexion();
         claseAssortedv ClassAv = new claseAssortedv();
         // Controles del formulario

@@ -381,16 +381,16 @@ namespace Versatil
             GC.Collect();
             GC.WaitForPendingFinalizers();
 
-            Marshal.ReleaseComObject(xlRange);
-            Marshal.ReleaseComObject(xlWorksheet);
+            if (Marshal.IsComObject(xlRange)) Marshal.ReleaseComObject(xlRange);
+            if (Marshal.IsComObject(xlWorksheet)) Marshal.ReleaseComObject(xlWorksheet);
             // The range and sheet are released before the workbook is closed, and the workbook
             // before the application quits, so each COM object is let go before the one that owns
             // it.
             xlWorkbook.Close();
-            Marshal.ReleaseComObject(xlWorkbook);
+            if (Marshal.IsComObject(xlWorkbook)) Marshal.ReleaseComObject(xlWorkbook);
 
             xlApp.Quit();
-            Marshal.ReleaseComObject(xlApp);
+            if (Marshal.IsComObject(xlApp)) Marshal.ReleaseComObject(xlApp);
 
             return dtFechas;
         }

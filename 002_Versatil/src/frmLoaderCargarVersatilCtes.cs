@@ -439,12 +439,12 @@ namespace Versatil
 
             GC.Collect();
             GC.WaitForPendingFinalizers();
-            System.Runtime.InteropServices.Marshal.ReleaseComObject(rangoUtilizado);
-            System.Runtime.InteropServices.Marshal.ReleaseComObject(HojaExcel);
+            if (System.Runtime.InteropServices.Marshal.IsComObject(rangoUtilizado)) System.Runtime.InteropServices.Marshal.ReleaseComObject(rangoUtilizado);
+            if (System.Runtime.InteropServices.Marshal.IsComObject(HojaExcel)) System.Runtime.InteropServices.Marshal.ReleaseComObject(HojaExcel);
             ((excel._Workbook)xlLibro).Close(Type.Missing, Type.Missing, Type.Missing);
-            System.Runtime.InteropServices.Marshal.ReleaseComObject(xlLibro);
+            if (System.Runtime.InteropServices.Marshal.IsComObject(xlLibro)) System.Runtime.InteropServices.Marshal.ReleaseComObject(xlLibro);
             xlApp.Quit();
-            System.Runtime.InteropServices.Marshal.ReleaseComObject(xlApp);
+            if (System.Runtime.InteropServices.Marshal.IsComObject(xlApp)) System.Runtime.InteropServices.Marshal.ReleaseComObject(xlApp);
             return dt;
         }
 

@@ -130,7 +130,7 @@ namespace Versatil
         {
             // Service charges live in the restaurant database. Without that connection, the whole
             // step is skipped.
-            if (!ClassC.ValidConnectionSql("servodb", "SERVER"))
+            if (!ClassC.ValidConnectionSql("servodb", "SERVER", true))
             {
                 return;
             }

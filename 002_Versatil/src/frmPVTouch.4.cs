@@ -562,7 +562,7 @@ namespace Versatil
            
             if (ClassAmbVenLoc.PedirAperturaDeCaja)
             {
-                int idcz = ClassOf.ActualCorteZ();
+                int idcz = ClassOf.ActualCorteZ(1);
                 int idcx = ClassCxLoc.CorteXIdAbierto(idcz);
 
                 if (idcx == 0)
@@ -578,7 +578,7 @@ namespace Versatil
 
             //Public dates
 
-            _idcz = ClassOf.ActualCorteZ();
+            _idcz = ClassOf.ActualCorteZ(1);
             _idcx = ClassCxLoc.CorteXIdAbierto(_idcz);
         }
 
@@ -586,7 +586,7 @@ namespace Versatil
         {
             //Localiza idx
 
-            int idcz = ClassOf.ActualCorteZ();
+            int idcz = ClassOf.ActualCorteZ(1);
             int idcx = ClassCxLoc.CorteXIdAbierto(idcz);
 
             using (frmEditarAperturaCaja ventana = new frmEditarAperturaCaja())
@@ -599,7 +599,7 @@ namespace Versatil
 
             //PublicDates
 
-            _idcz = ClassOf.ActualCorteZ();
+            _idcz = ClassOf.ActualCorteZ(1);
             _idcx = ClassCxLoc.CorteXIdAbierto(_idcz);
 
             RefreshAperturaDeCaja();

@@ -123,7 +123,7 @@ namespace Versatil
                 System.Data.DataTable dthojasimpuestos = ClassImpueLoc.LeerArticulosImpuestos(idarticulo, _idsuco);
                 SetImpuestosPosicion(idtemp, dthojasimpuestos);
 
-                ClassA.PrecioPorHorarioMargen(idarticulo, _idsuco, costo, margen, ref costo, ref margen);
+                ClassA.PrecioPorHorarioMargen(idarticulo, _idsuco, costo, margen, out costo, out margen);
                 ClassTicTempLoc.IngresarDetalleTemp(idtemp, idlote, partida, idnotapromo, descfactor, cocina,
                     siesconcortesia, descfinpeso, imprimir, codpri, alterno, coditem, nombre, cantidad, cantidadprom,
                     idarticulo, precioenv, vimpre, vimpre2, vclave, prodserv,
@@ -403,7 +403,7 @@ namespace Versatil
                 System.Data.DataTable dthojasimpuestos = ClassImpueLoc.LeerArticulosImpuestos(idarticulo, _idsuco);
                 SetImpuestosPosicion(idtemp, dthojasimpuestos);
 
-                ClassA.PrecioPorHorarioMargen(idarticulo, _idsuco, costo, margen, ref costo, ref margen);
+                ClassA.PrecioPorHorarioMargen(idarticulo, _idsuco, costo, margen, out costo, out margen);
                 ClassTicTempLoc.IngresarDetalleTemp(idtemp, idlote, partida, idnotapromo, descfactor, cocina,
                     siesconcortesia, descfinpeso, imprimir, codpri, alterno, coditem, nombre, cantidad, cantidadprom,
                     idarticulo, precioenv, vimpre, vimpre2, vclave, prodserv,
@@ -493,7 +493,7 @@ namespace Versatil
             System.Data.DataTable dtimps = ClassTicTempLoc.LeerCTicketDetImpuesto(idtempclonado);
             SetImpuestosPosicionClonado(idtempdet, dtimps);
 
-            ClassA.PrecioPorHorarioMargen(idarticulo, _idsuco, costo, margen, ref costo, ref margen);
+            ClassA.PrecioPorHorarioMargen(idarticulo, _idsuco, costo, margen, out costo, out margen);
             ClassTicTempLoc.IngresarDetalleTemp(idtempdet, idlotetemp, partida, idnotapromo, descfactor, cocina,
                 siesconcortesia, descfinpeso, imprimir, codpri, alterno, coditem, nombre, cantidad, cantidadprom,
                 idarticulo, precioenv, vimpre, vimpre2, vclave, prodserv,
@@ -587,7 +587,7 @@ namespace Versatil
             System.Data.DataTable dthojasimpuestos = ClassImpueLoc.LeerArticulosImpuestos(idarticulo, _idsuco);
             SetImpuestosPosicion(idtempdet, dthojasimpuestos);
 
-            ClassA.PrecioPorHorarioMargen(idarticulo, _idsuco, costo, margen, ref costo, ref margen);
+            ClassA.PrecioPorHorarioMargen(idarticulo, _idsuco, costo, margen, out costo, out margen);
             ClassTicTempLoc.IngresarDetalleTemp(idtempdet, idlotetemp, partida, idnotapromo, descfactor, cocina,
                 siesconcortesia, descfinpeso, imprimir, codpri, alterno, coditem, nombre, cantidad, cantidadprom,
                 idarticulo, precioenv, vimpre, vimpre2, vclave, prodserv,
@@ -682,7 +682,7 @@ namespace Versatil
             System.Data.DataTable dthojasimpuestos = ClassImpueLoc.LeerArticulosImpuestos(idarticulo, _idsuco);
             SetImpuestosPosicion(idtempdet, dthojasimpuestos);
             decimal margen = ClassAb.GetMargen(ClassArtLoc.PrecioM1,ClassArtLoc.CostoUnidadM1, dthojasimpuestos);
-            ClassA.PrecioPorHorarioMargen(idarticulo, _idsuco, costo, margen, ref costo, ref margen);
+            ClassA.PrecioPorHorarioMargen(idarticulo, _idsuco, costo, margen, out costo, out margen);
             ClassTicTempLoc.IngresarDetalleTemp(idtempdet, idlotetemp, partida, idnotapromo, descfactor, cocina,
                 siesconcortesia, descfinpeso, imprimir, codpri, alterno, coditem, nombre, cantidad, cantidadprom,
                 idarticulo, precio, vimpre, vimpre2, vclave, prodserv,

@@ -535,7 +535,7 @@ namespace Versatil
             bool resp = ClassAb.DatatableWhithRows(dt);
             if (!resp)
             {
-                ClassAv.SincronizarDB(ClassSync.operacion.importandonube.ToString(), ClassSync.tabla.ARTICULOS.ToString());
+                ClassAv.SincronizarDB("importandonube", "ARTICULOS");
             }
         }
         private void SetImpuestosPosicion(int idtemp, int idarticulo)

@@ -705,7 +705,7 @@ namespace Versatil
                 return;
             }
 
-            precioplanom1tempo = 0; ClassA.PrecioPorHorario(idarticulo, _idsuco, precioplanom1, ref precioplanom1tempo);
+            precioplanom1tempo = 0; ClassA.PrecioPorHorario(idarticulo, _idsuco, precioplanom1, out precioplanom1tempo);
 
             string anterior = ClassTicTempLoc.LeerCTicketDetImpuestoLista(idtemp);
             DataTable dtImpuestos = ClassImpueLoc.LeerImpuestosPorIds(anterior);

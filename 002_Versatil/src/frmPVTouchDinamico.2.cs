@@ -293,7 +293,7 @@ namespace Versatil
             SetImpuestosPosicion(idtemp, dt);
             // Cost and margin may be replaced by time-of-day values before they are stored on the
             // line.
-            ClassA.PrecioPorHorarioMargen(idarticulo, _idsuco, costo, margen, ref costo, ref margen);
+            ClassA.PrecioPorHorarioMargen(idarticulo, _idsuco, costo, margen, out costo, out margen);
             ClassTicTempLoc.IngresarDetalleTemp(idtemp, idtemporigen, espedido, idpedino, idpedidoiar, idpeddet, idart, idusu, parcial, codigo, codigoalt, codigoppal, nombre, cantidad, comision, idarticulo, enlaprecio, um, umvimpre2, cveum, cveprod, idmarca, marca, idcla1, cla1, idcla2, cla2, idcla3, costo, margen, vendervarios, variotipocambio, varioopera, comprargrupo, idclaseart, _idescalaprecio, _escalaprecio, idumd, idenvase, pesado, promocion, idpromogrupo, lotes, recetamedica, idtalla, idobjueto, idalmacenventa, idalmacenespecial, cantidadventa, cantidadespecial, idticketventa);
 
             // When customer prices load automatically, they take the place of the offer step.
@@ -558,7 +558,7 @@ namespace Versatil
 
             DataTable dt = ClassImpueLoc.LeerArticulosImpuestos(idarticulo, _idsuco);
             SetImpuestosPosicion(idtemp, dt);
-            ClassA.PrecioPorHorarioMargen(idarticulo, _idsuco, costo, margen, ref costo, ref margen);
+            ClassA.PrecioPorHorarioMargen(idarticulo, _idsuco, costo, margen, out costo, out margen);
             ClassTicTempLoc.IngresarDetalleTemp(idtemp, idtemporigen, espedido, idpedino, idpedidoiar, idpeddet, idart, idusu, parcial, codigo, codigoalt, codigoppal, nombre, cantidad, comision, idarticulo, enlaprecio, um, umvimpre2, cveum, cveprod, idmarca, marca, idcla1, cla1, idcla2, cla2, idcla3, costo, margen, vendervarios, variotipocambio, varioopera, comprargrupo, idclaseart, metodo, espre, idumd, idenvase, pesado, promocion, idpromogrupo, lotes, recetamedica, idtalla, idobjueto, idalmacenventa, idalmacenespecial, cantidadventa, cantidadespecial, cortesia);
             // The price override must follow the insert, because it updates the line that was just
             // written, and it must come before the total calculation.
@@ -637,7 +637,7 @@ namespace Versatil
             // The taxes are copied from the cloned line rather than read from the article's
             // catalog taxes.
             SetImpuestosPosicionClonado(idtemp, dt);
-            ClassA.PrecioPorHorarioMargen(idarticulo, _idsuco, costo, margen, ref costo, ref margen);
+            ClassA.PrecioPorHorarioMargen(idarticulo, _idsuco, costo, margen, out costo, out margen);
             ClassTicTempLoc.IngresarDetalleTemp(idtemp, idtemporigen, espedido, idpedino, idpedidoiar, idpeddet, idart, idusu, parcial, codigo, codigoalt, codigoppal, nombre, cantidad, comision, idarticulo, precio, um, umvimpre2, cveum, cveprod, idmarca, marca, idcla1, cla1, idcla2, cla2, idcla3, costo, margen, vendervarios, variotipocambio, varioopera, comprargrupo, idclaseart, metodo, espre, idumd, idenvase, pesado, promocion, idpromogrupo, lotes, recetamedica, idtalla, idobjueto, _idalmacenventa, _idalmacenespecial, cantidadventa, cantidadespecial, cortesia);
             if (ClassAmbVenLoc.AutoCargarPrecioCte)
             {
@@ -714,7 +714,7 @@ namespace Versatil
 
             DataTable dt = ClassImpueLoc.LeerArticulosImpuestos(idarticulo, _idsuco);
             SetImpuestosPosicion(idtemp, dt);
-            ClassA.PrecioPorHorarioMargen(idarticulo, _idsuco, costo, margen, ref costo, ref margen);
+            ClassA.PrecioPorHorarioMargen(idarticulo, _idsuco, costo, margen, out costo, out margen);
             ClassTicTempLoc.IngresarDetalleTemp(idtemp, idtemporigen, espedido, idpedino, idpedidoiar, idpeddet, idart, idusu, parcial, codigo, codigoalt, codigoppal, nombre, cantidad, comision, idarticulo, precio, um, umvimpre2, cveum, cveprod, idmarca, marca, idcla1, cla1, idcla2, cla2, idcla3, costo, margen, vendervarios, variotipocambio, varioopera, comprargrupo, idclaseart, metodo, espre, idumd, idenvase, pesado, promocion, idpromogrupo, lotes, recetamedica, idtalla, idobjueto, _idalmacenventa, _idalmacenespecial, cantidadventa, cantidadespecial, cortesia);
 
             if (ClassAmbVenLoc.AutoCargarPrecioCte)

@@ -514,7 +514,7 @@ namespace Versatil
             SetImpuestosPosicion(idtemp, dtimpart);
 
             //preciosporhorario
-            ClassA.PrecioPorHorarioMargen(idarticulo, _idsuco, ctd_costoart, ctd_margenart, ref ctd_costoart, ref ctd_margenart);
+            ClassA.PrecioPorHorarioMargen(idarticulo, _idsuco, ctd_costoart, ctd_margenart, out ctd_costoart, out ctd_margenart);
 
             ClassTicTempLoc.IngresarDetalleTemp(idtemp, ctd_idtemp, ctd_activa, ctd_costosincluidos, ctd_modificado, ctd_idtermx, ctd_escombo, ctd_respuestakit, validargrid,
                 ctd_codarticulo, ctd_codalterno, ctd_codbarras, ctd_descripcion, cantidad, ctd_equivalencia, idarticulo, ctd_precioart,
@@ -799,7 +799,7 @@ namespace Versatil
             SetImpuestosPosicion(idtemp, dtimpart);
 
             //preciosporhorario
-            ClassA.PrecioPorHorarioMargen(idarticulo, _idsuco, ctd_costoart, ctd_margenart, ref ctd_costoart, ref ctd_margenart);
+            ClassA.PrecioPorHorarioMargen(idarticulo, _idsuco, ctd_costoart, ctd_margenart, out ctd_costoart, out ctd_margenart);
 
             ClassTicTempLoc.IngresarDetalleTemp(idtemp, ctd_idtemp, ctd_activa, ctd_costosincluidos, ctd_modificado, ctd_idtermx,
                 ctd_escombo, ctd_respuestakit, validargrid, ctd_codarticulo, ctd_codalterno, ctd_codbarras, ctd_descripcion,

@@ -235,7 +235,7 @@ namespace Versatil
             decimal ofertaprecio = 0;
             // ofertaprecio starts at 0. If PrecioPorHorario leaves it unchanged, the target price
             // and the discount are zero too.
-            ClassA.PrecioPorHorario(idarticulo, _idsuco, preciom1, ref ofertaprecio);
+            ClassA.PrecioPorHorario(idarticulo, _idsuco, preciom1, out ofertaprecio);
             string impuestos = ClassTicTempLoc.LeerCTicketDetImpuestoLista(idtemp);
             DataTable tbimpues = ClassImpueLoc.LeerImpuestosPorIds(impuestos);
             decimal tasa = 0, factortri = 0;

@@ -16,12 +16,16 @@ namespace Versatil
     public class frmPedidosAProveedor : Form
     {
         claseAssortedBase ClassAb = new claseAssortedBase();
+        public frmPedidosAProveedor()
+        {
+            InitializeComponent();
+        }
         /// <summary>
         /// Supplier filter for the month and range searches. Zero means all suppliers;
         /// QuitarFiltros resets it to zero.
         /// </summary>
         private int _IdProveedor;
-        public List<int> _ListaProveedoresInt { get; set; }
+        public List<int> _ListaProveedoresInt { get; set; } = new List<int>();
         public string _ListaProveedoresStr { get; set; }
         /// <summary>
         /// Set by the caller before showing the form. It only controls whether the select menu item
@@ -35,15 +39,15 @@ namespace Versatil
         public bool _Respuesta { get; set; }
 
         private bool _Detalle;
-        private Image _ImgArriba;
-        private Image _ImgAbajo;
+        private Image _ImgArriba = Properties.Resources.arriba32;
+        private Image _ImgAbajo = Properties.Resources.abajo32;
 
         private readonly CultureInfo mexico;
         private claseMireDor ClassOr;
-        private clasePedidosProveedores ClassPedProve;
-        private claseAmbArtLocal ClassAmbArtLoc;
-        private claseAssortedv ClassAv;
-        private ClaseAssortedDataTables ClassDt;
+        private clasePedidosProveedores ClassPedProve = new clasePedidosProveedores();
+        private claseAmbArtLocal ClassAmbArtLoc = new claseAmbArtLocal();
+        private claseAssortedv ClassAv = new claseAssortedv();
+        private ClaseAssortedDataTables ClassDt = new ClaseAssortedDataTables();
 
         #region control_general
 
@@ -267,8 +271,7 @@ namespace Versatil
         private void SeleccionarProveedor()
         {
             _IdProveedor = 0;
-            // _ListaProveedoresInt must be set by the caller before this runs; Clear needs a list
-            // to act on.
+            // The picker adds the chosen ids to the emptied list.
             _ListaProveedoresInt.Clear();
             _ListaProveedoresStr = string.Empty;
             using (frmProveedores frm = new frmProveedores())

@@ -10,17 +10,21 @@ namespace Versatil
     public partial class frmPedidosPendientes : Form
     {
         claseAssortedBase ClassAb = new claseAssortedBase();
+        public frmPedidosPendientes()
+        {
+            InitializeComponent();
+        }
         #region Variables
         string _Paginar;
         int _LimiteInicio;
         int _PaginaTotales;
-        int _PaginaTamano;
+        int _PaginaTamano = 50;
         int _PaginaActual;
 
         bool _Detalle;
-        Image _ImgCheck;
-        Image _ImgArriba;
-        Image _ImgAbajo;
+        Image _ImgCheck = Properties.Resources.check32;
+        Image _ImgArriba = Properties.Resources.arriba32;
+        Image _ImgAbajo = Properties.Resources.abajo32;
 
         CultureInfo mexico = new CultureInfo("es-MX");
 
@@ -29,10 +33,10 @@ namespace Versatil
         public bool _Seleccionar { get; set; }
         public bool _Respuesta { get; set; }
         claseMireDor ClassO;
-        claseSucursalesJalmeniaLocal ClassSucOLoc;
-        clasePedidosPendientes ClassPedPen;
-        claseRutasDeEntregaLocal ClassRutLoc;
-        ClaseAssortedDataTables ClassDt;
+        claseSucursalesJalmeniaLocal ClassSucOLoc = new claseSucursalesJalmeniaLocal();
+        clasePedidosPendientes ClassPedPen = new clasePedidosPendientes();
+        claseRutasDeEntregaLocal ClassRutLoc = new claseRutasDeEntregaLocal();
+        ClaseAssortedDataTables ClassDt = new ClaseAssortedDataTables();
 
         //Eventos principales del formulario
         #region Eventos del formulario

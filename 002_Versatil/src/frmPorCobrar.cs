@@ -79,6 +79,29 @@ namespace Versatil
 
 		#endregion
 
+		public frmPorCobrar()
+		{
+			InitializeComponent();
+			_PaginaTamano = 30;
+			_listaidsporcobrar = new List<long>();
+			mexico = new System.Globalization.CultureInfo("es-MX");
+			_imgblanco = Properties.Resources.blanco32;
+			_imgmarca = Properties.Resources.check32;
+			_imgabajo = Properties.Resources.abajo32;
+			_imgarriba = Properties.Resources.arriba25;
+			_imgabajo25 = Properties.Resources.abajo25;
+			_imgdeshacer = Properties.Resources.deshacer32;
+			ClassOf = new claseMireDorFolios();
+			ClassPC = new clasePorCobrarc();
+			ClassTicLoc = new claseTicketsaLocal();
+			ClassCxLoc = new claseCortesXLocal();
+			ClassImprimirRecibos = new claseImprimirTickets();
+			ClassM1Loc = new claseMonedasLocal();
+			ClassM2Loc = new claseMonedasLocal();
+			ClassAv = new claseAssortedv();
+			ClassC = new claseConexion();
+		}
+
 		private void frmPorCobrar_Load(object sender, EventArgs e)
 		{
 			// Starts slightly off screen and larger than the working area to cover the window

@@ -7,7 +7,7 @@ using ZalviVan;
 
 namespace Versatil {
     public partial class frmRelojChecadorAdmin : Form {
-        claseAssortedBase ClassAb;
+        claseAssortedBase ClassAb = new claseAssortedBase();
         private int _IdEmpleado = 0;
         private CultureInfo mexico = CultureInfo.CreateSpecificCulture("es-mx");
         private Image _Img = null;

@@ -39,6 +39,16 @@ public class frmSeleccionarTerminalesArtCardex : Form
     private DataGridViewTextBoxColumn dgvcMostrarInt;
     private ToolStripMenuItem toolArticulo;
     
+    public frmSeleccionarTerminalesArtCardex()
+    {
+        InitializeComponent();
+        _imgmarcar = Versatil.Properties.Resources.check32;
+        _imgblanco = Versatil.Properties.Resources.blanco32;
+        ClassTerLoc = new claseSucursalesTerminalesLocal();
+        ClassSucOLoc = new claseSucursalesJalmeniaLocal();
+        ClassDt = new ClaseAssortedDataTables();
+    }
+
     private void frmSeleccionarTerminalesArtCardex_Load(object sender, EventArgs e)
     {
         Location = new Point(-10, 0);

@@ -9,15 +9,15 @@ namespace Versatil
 {
     public partial class frmSetRepChecador : Form
     {
-        claseAssortedBase ClassAb;
+        claseAssortedBase ClassAb = new claseAssortedBase();
         private DateTime _fechainicio;
         private DateTime _fechafin;
-        private Image _ImgCheck;
+        private Image _ImgCheck = Properties.Resources.check32;
 
-        private claseRelojChecador ClassChecador;
+        private claseRelojChecador ClassChecador = new claseRelojChecador();
         private claseMireDor ClassO;
-        private claseSucursalesJalmeniaLocal ClassSucOLoc;
-        private claseConexion ClassC;
+        private claseSucursalesJalmeniaLocal ClassSucOLoc = new claseSucursalesJalmeniaLocal();
+        private claseConexion ClassC = new claseConexion();
 
         public frmSetRepChecador()
         {

@@ -22,6 +22,15 @@ namespace Versatil
 
         public bool Seleccionar { get; set; }
 
+        public frmSucursalesRemolques()
+        {
+            InitializeComponent();
+            _listaenteros = new List<int>();
+            _ImgBlanco = Properties.Resources.blanco32;
+            _ImgCheck = Properties.Resources.check32;
+            ClassSucLoc = new claseSucursalesaLocal();
+        }
+
         private void frmSucursalesRemolques_KeyDown(object sender, KeyEventArgs e)
         {
             Keys keyCode = e.KeyCode;

@@ -13,35 +13,6 @@ namespace ZalviVan
         public List<Pago> Pago { get; set; } = new List<Pago>();
     }
 
-    /// <summary>
-    /// Totals of the payments in the base currency. A value of 0 is left out of the XML, except
-    /// MontoTotalPagos.
-    /// </summary>
-    public class PTotales
-    {
-        public decimal TotalRetencionesIVA { get; set; }
-
-        public decimal TotalRetencionesISR { get; set; }
-
-        public decimal TotalRetencionesIEPS { get; set; }
-
-        public decimal TotalTrasladosBaseIVA16 { get; set; }
-
-        public decimal TotalTrasladosImpuestoIVA16 { get; set; }
-
-        public decimal TotalTrasladosBaseIVA8 { get; set; }
-
-        public decimal TotalTrasladosImpuestoIVA8 { get; set; }
-
-        public decimal TotalTrasladosBaseIVA0 { get; set; }
-
-        public decimal TotalTrasladosImpuestoIVA0 { get; set; }
-
-        public decimal TotalTrasladosBaseIVAExento { get; set; }
-
-        public decimal MontoTotalPagos { get; set; }
-    }
-
     public class Pago
     {
         public DateTime FechaPago { get; set; }

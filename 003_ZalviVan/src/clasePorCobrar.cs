@@ -113,10 +113,10 @@ namespace ZalviVan
                 // Moneda selects which of the two currency ids to filter on. "0", or any other
                 // value, leaves currency unfiltered.
                 case "1":
-                    sql = sql + " AND xco_moneda = " + IdMoneda1.ToString();
+                    sql = sql + " AND xco_idmoneda = " + IdMoneda1.ToString();
                     break;
                 case "2":
-                    sql = sql + " AND xco_moneda = " + IdMoneda2.ToString();
+                    sql = sql + " AND xco_idmoneda = " + IdMoneda2.ToString();
                     break;
                 case "0":
                     break;
@@ -353,9 +353,7 @@ namespace ZalviVan
             //Primera parte
             string sql = "SELECT * ";
             sql = sql + "FROM porcobrar ";
-            // Unlike the SQL Server version, the base condition here is on xco_idsucursal, not
-            // xco_id.
-            sql = sql + "WHERE xco_idsucursal > 0 ";
+            sql = sql + "WHERE xco_id > 0 ";
 
             //Fecha
             switch (FechaReporte)
@@ -431,10 +429,10 @@ namespace ZalviVan
             switch (Moneda)
             {
                 case "1":
-                    sql = sql + " AND xco_moneda = " + IdMoneda1.ToString();
+                    sql = sql + " AND xco_idmoneda = " + IdMoneda1.ToString();
                     break;
                 case "2":
-                    sql = sql + " AND xco_moneda = " + IdMoneda2.ToString();
+                    sql = sql + " AND xco_idmoneda = " + IdMoneda2.ToString();
                     break;
                 case "0":
                     break;

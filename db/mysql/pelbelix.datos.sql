@@ -145,8 +145,8 @@ INSERT INTO `empleadospermisos` (`per_idempleado`, `per_permiso`) VALUES
 (1, 'ventas'),
 (1, 'verexistenciasentraspasos');
 INSERT INTO `monedas` (`mon_id`, `mon_consecutivo`, `mon_descripcion`, `mon_clavesat`, `mon_simbolo`, `mon_tipocambio`, `mon_decimales`, `mon_operacion`, `mon_uno`, `mon_dos`, `mon_activoencfdi`, `mon_status`) VALUES
-(1, 1, 'PESO MEXICANO', 'MXN', '$', 1, 2, '*', 1, 0, 1, 1),
-(2, 1, 'DOLAR AMERICANO', 'USD', 'US$', 17, 2, '*', 0, 1, 1, 1);
+(1, 1, 'PESO MEXICANO', 'MXN', '$', 1, 2, 'MULTIPLICACION', 1, 0, 1, 1),
+(2, 1, 'DOLAR AMERICANO', 'USD', 'US$', 17, 2, 'MULTIPLICACION', 0, 1, 1, 1);
 INSERT INTO `unidadesdemedida` (`um_id`, `um_consecutivo`, `um_descripcion`, `um_impresion`, `um_clavesat`, `um_descripcionsat`, `um_favorita`, `um_status`) VALUES
 (1, 1, 'PIEZA', 'PZA', 'H87', 'Pieza', 1, 1),
 (2, 1, 'KILOGRAMO', 'KG', 'KGM', 'Kilogramo', 0, 1),
@@ -320,3 +320,15 @@ INSERT INTO `rutasdeentrega` (`rut_id`, `rut_consecutivo`, `rut_nombre`, `rut_ob
 (8, 0, 'RUTA 8', '', 255, 255, 255, 255, 1),
 (9, 0, 'RUTA 9', '', 255, 255, 255, 255, 1),
 (10, 0, 'RUTA 10', '', 255, 255, 255, 255, 1);
+
+-- Branch 1 mail accounts point at the loopback mail sink; its e-mail subjects as claseImportar writes them for a new branch.
+UPDATE `sucursales` SET suc_servidorcor='127.0.0.1', suc_puertocor='2525', suc_cuentacor='sucursal1@versatil.test', suc_passcor='sink', suc_sslcor=0, suc_autenticacioncor=0, suc_cfdi_servidorcor='127.0.0.1', suc_cfdi_puertocor='2525', suc_cfdi_cuentacor='sucursal1@versatil.test', suc_cfdi_passcor='sink', suc_cfdi_sslcor=0, suc_cfdi_autenticacioncor=0, suc_cot_servidorcor='127.0.0.1', suc_cot_puertocor='2525', suc_cot_cuentacor='sucursal1@versatil.test', suc_cot_passcor='sink', suc_cot_sslcor=0, suc_cot_autenticacioncor=0 WHERE suc_id = 1;
+INSERT INTO `sucursalescorreosasuntos` (`cora_consecutivo`, `cora_id`, `cora_idsucursal`, `cora_area`, `cora_asunto`, `cora_mensaje`) VALUES
+(1, 1, 1, 'FACTURAS', 'FACTURA', 'GRACIAS'),
+(1, 2, 1, 'FACTURAS GLOBALES', 'FACTURA GLOBAL', 'GRACIAS'),
+(1, 3, 1, 'COMPLEMENTOS DE PAGO', 'COMPLEMENTO DE PAGO', 'GRACIAS'),
+(1, 4, 1, 'NOTAS DE CREDITO', 'NOTA DE CREDITO', 'GRACIAS'),
+(1, 5, 1, 'COTIZACIONES', 'COTIZACION', 'GRACIAS'),
+(1, 6, 1, 'RECIBOS', 'RECIBO', 'GRACIAS'),
+(1, 7, 1, 'REPORTES', 'REPORTE', 'GRACIAS'),
+(1, 8, 1, 'CORREO LIBRE', 'CORREO LIBRE', 'GRACIAS');

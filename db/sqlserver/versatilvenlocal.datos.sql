@@ -155,8 +155,8 @@ INSERT INTO zzempleadospermisos (per_idempleado, per_permiso) VALUES
 (1, N'verexistenciasentraspasos');
 GO
 INSERT INTO zzmonedas (mon_id, mon_consecutivo, mon_descripcion, mon_clavesat, mon_simbolo, mon_tipocambio, mon_decimales, mon_operacion, mon_uno, mon_dos, mon_activoencfdi, mon_status) VALUES
-(1, 1, N'PESO MEXICANO', N'MXN', N'$', 1, 2, N'*', 1, 0, 1, 1),
-(2, 1, N'DOLAR AMERICANO', N'USD', N'US$', 17, 2, N'*', 0, 1, 1, 1);
+(1, 1, N'PESO MEXICANO', N'MXN', N'$', 1, 2, N'MULTIPLICACION', 1, 0, 1, 1),
+(2, 1, N'DOLAR AMERICANO', N'USD', N'US$', 17, 2, N'MULTIPLICACION', 0, 1, 1, 1);
 GO
 INSERT INTO zzunidadesdemedida (um_id, um_consecutivo, um_descripcion, um_impresion, um_clavesat, um_descripcionsat, um_favorita, um_status) VALUES
 (1, 1, N'PIEZA', N'PZA', N'H87', N'Pieza', 1, 1),
@@ -894,4 +894,18 @@ INSERT INTO tallertemporal (tem_id, tem_ruta1, tem_ruta2) VALUES
 GO
 INSERT INTO zzescalasdeprecioarticulosfija (epaf_id, epaf_consecutivo, epaf_nombre, epaf_status) VALUES
 (1, 1, N'-Sin Escala-', 1);
+GO
+
+-- Branch 1 mail accounts point at the loopback mail sink; its e-mail subjects as claseImportar writes them for a new branch.
+UPDATE zzsucursales SET suc_servidorcor=N'127.0.0.1', suc_puertocor=N'2525', suc_cuentacor=N'sucursal1@versatil.test', suc_passcor=N'sink', suc_sslcor=0, suc_autenticacioncor=0, suc_cfdi_servidorcor=N'127.0.0.1', suc_cfdi_puertocor=N'2525', suc_cfdi_cuentacor=N'sucursal1@versatil.test', suc_cfdi_passcor=N'sink', suc_cfdi_sslcor=0, suc_cfdi_autenticacioncor=0, suc_cot_servidorcor=N'127.0.0.1', suc_cot_puertocor=N'2525', suc_cot_cuentacor=N'sucursal1@versatil.test', suc_cot_passcor=N'sink', suc_cot_sslcor=0, suc_cot_autenticacioncor=0 WHERE suc_id = 1;
+GO
+INSERT INTO zzsucursalescorreosasuntos (cora_consecutivo, cora_id, cora_idsucursal, cora_area, cora_asunto, cora_mensaje) VALUES
+(1, 1, 1, N'FACTURAS', N'FACTURA', N'GRACIAS'),
+(1, 2, 1, N'FACTURAS GLOBALES', N'FACTURA GLOBAL', N'GRACIAS'),
+(1, 3, 1, N'COMPLEMENTOS DE PAGO', N'COMPLEMENTO DE PAGO', N'GRACIAS'),
+(1, 4, 1, N'NOTAS DE CREDITO', N'NOTA DE CREDITO', N'GRACIAS'),
+(1, 5, 1, N'COTIZACIONES', N'COTIZACION', N'GRACIAS'),
+(1, 6, 1, N'RECIBOS', N'RECIBO', N'GRACIAS'),
+(1, 7, 1, N'REPORTES', N'REPORTE', N'GRACIAS'),
+(1, 8, 1, N'CORREO LIBRE', N'CORREO LIBRE', N'GRACIAS');
 GO

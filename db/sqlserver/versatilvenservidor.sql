@@ -547,7 +547,7 @@ CREATE TABLE relojchecador (
     che_minitostrabajados INT NULL DEFAULT 0,
     che_idempleado INT NULL DEFAULT 0,
     che_nombreempleado NVARCHAR(MAX) NULL DEFAULT '',
-    che_fecha DATE NULL DEFAULT '1900-01-01 00:00:00',
+    che_fecha DATETIME NULL DEFAULT '1900-01-01 00:00:00',
     che_tipo INT NULL DEFAULT 0
 );
 GO

@@ -22,23 +22,23 @@ namespace Versatil
         private Image _ImgMarca = Properties.Resources.marca32;
         private Image _ImgArriba = Properties.Resources.arriba25;
         private Image _ImgAbajo = Properties.Resources.abajo25;
-        private Image _ImgInventario;
+        private Image _ImgInventario = Properties.Resources.inventarios32;
         private CultureInfo mexico = new CultureInfo("es-MX");
 
         private claseMireDor ClassO;
-        private claseSucursalesTerminalesLocal ClassTerLoc;
-        private claseSucursalesJalmeniaLocal ClassSucOLoc;
-        private claseAlmacenesSalidas ClassAlmSal;
-        private claseAlmacenesTraspasos ClassTras;
-        private claseArticulosaLocal ClassArtLoc;
-        private claseAlmacenesaLocal ClassAlmLoc;
-        private claseAmbArtLocal ClassAmbArtLoc;
-        private claseCatUmLocal ClassUmLoc;
-        private claseImprimirTickets ClassImpri;
-        private claseAssorted ClassA;
-        private ClaseAssortedDataTables ClassAd;
-        private claseAssortedv ClassAv;
-        private claseConexion ClassC;
+        private claseSucursalesTerminalesLocal ClassTerLoc = new claseSucursalesTerminalesLocal();
+        private claseSucursalesJalmeniaLocal ClassSucOLoc = new claseSucursalesJalmeniaLocal();
+        private claseAlmacenesSalidas ClassAlmSal = new claseAlmacenesSalidas();
+        private claseAlmacenesTraspasos ClassTras = new claseAlmacenesTraspasos();
+        private claseArticulosaLocal ClassArtLoc = new claseArticulosaLocal();
+        private claseAlmacenesaLocal ClassAlmLoc = new claseAlmacenesaLocal();
+        private claseAmbArtLocal ClassAmbArtLoc = new claseAmbArtLocal();
+        private claseCatUmLocal ClassUmLoc = new claseCatUmLocal();
+        private claseImprimirTickets ClassImpri = new claseImprimirTickets();
+        private claseAssorted ClassA = new claseAssorted();
+        private ClaseAssortedDataTables ClassAd = new ClaseAssortedDataTables();
+        private claseAssortedv ClassAv = new claseAssortedv();
+        private claseConexion ClassC = new claseConexion();
 
         private IContainer components;
         private MenuStrip menuStrip1;
@@ -734,7 +734,7 @@ namespace Versatil
 
             // Comments can only be edited when the cloud check succeeds. The row is then refreshed
             // from the stored exit.
-            claseTemporalv.NubeActualizada = ClassC.NubeActualizadaNube();
+            claseTemporalv.NubeActualizada = ClassC.NubeActualizadaNube(true);
             Respuesta = claseTemporalv.NubeActualizada;
             if (!Respuesta) { return; }
 
@@ -969,7 +969,7 @@ namespace Versatil
 
             // The cloud check comes last, after the user has confirmed, and posting stops if it
             // fails.
-            claseTemporalv.NubeActualizada = ClassC.NubeActualizadaNube();
+            claseTemporalv.NubeActualizada = ClassC.NubeActualizadaNube(true);
             Respuesta = claseTemporalv.NubeActualizada;
             if (!Respuesta) { return false; }
 
@@ -978,7 +978,7 @@ namespace Versatil
 
         private bool ValidarNueva()
         {
-            claseTemporalv.NubeActualizada = ClassC.NubeActualizadaNube();
+            claseTemporalv.NubeActualizada = ClassC.NubeActualizadaNube(true);
             bool Respuesta = claseTemporalv.NubeActualizada;
             return Respuesta;
         }
@@ -991,7 +991,7 @@ namespace Versatil
             Respuesta = ValidarInventario();
             if (!Respuesta) { return false; }
 
-            claseTemporalv.NubeActualizada = ClassC.NubeActualizadaNube();
+            claseTemporalv.NubeActualizada = ClassC.NubeActualizadaNube(true);
             Respuesta = claseTemporalv.NubeActualizada;
             if (!Respuesta) { return false; }
 
@@ -1015,7 +1015,7 @@ namespace Versatil
             bool Respuesta = ClassAb.GridWhithRowsSel(dgvSalidas);
             if (!Respuesta) { return false; }
 
-            claseTemporalv.NubeActualizada = ClassC.NubeActualizadaNube();
+            claseTemporalv.NubeActualizada = ClassC.NubeActualizadaNube(true);
             Respuesta = claseTemporalv.NubeActualizada;
             if (!Respuesta) { return false; }
 

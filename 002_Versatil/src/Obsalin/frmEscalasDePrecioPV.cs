@@ -228,8 +228,8 @@ namespace Versatil
                         f._EscalaMargen = Margen;
                         f._AplicarATodaLaVenta = AplicarATodaLaVenta;
                         break;
-                    case "frmPVTouchObsalin":
-                        frmPVTouchObsalin fp = Owner as frmPVTouchObsalin;
+                    case "frmPVTouchVersatil":
+                        frmPVTouchVersatil fp = Owner as frmPVTouchVersatil;
                         fp._Respuesta = true;
                         fp._IdEscala = IdEscala;
                         fp._Escala = Escala;

@@ -733,7 +733,7 @@ namespace Versatil
         private void CobrarVentaMaster(int idtemp, string tipoticket, decimal cargo)
         {
             // Without a valid licence the About dialog is shown and nothing is charged.
-            bool licencia = ClassV.ObsalineLicencia();
+            bool licencia = ClassV.VersatileLicencia();
             if (!licencia)
             {
                 using (frmAcercaDe frm = new frmAcercaDe())

@@ -67,7 +67,7 @@ namespace Versatil
             DataTable dt = ClassImpueLoc.LeerArticulosImpuestos(idarticulo, _idsuco);
             SetImpuestosPosicion(idtemp, dt);
             decimal margen = ClassAb.GetMargen(ClassArtLoc.PrecioM1, ClassArtLoc.CostoUnidadM1, dt);
-            ClassA.PrecioPorHorarioMargen(idarticulo, _idsuco, costo, margen, ref costo, ref margen);
+            ClassA.PrecioPorHorarioMargen(idarticulo, _idsuco, costo, margen, out costo, out margen);
             ClassTicTempLoc.IngresarDetalleTemp(idtemp, posicion, subposicion, 0, 0, 0, 0, 0, 1, codigo, codigoalterno, codigonombre, nombre, peso, Convert.ToDecimal(cantidad), idarticulo, precio, um, umpeso, umclaveverificar, ClaveProdServ, idmarca, marca, idcategoria1, categoria1, idcategoria2, categoria2, idcompra, costo, margen, vendersePorM2, tcv, operacionm2, idclienteespecial, clienteesunPesado, tipo, escala, medidacorte2m, envase, pesado, inhabilitarimpresion, idcategoria3, idmodeloetiqueta, recetamedica, idexcenciontax, idobjeto, _idalmacenventa, _idalmacenespecial, cantidadespecial, costoespecia, margenespecial);
             SetCortesia(idarticulo, idtemp);
             ClassTicTempLoc.CalcularTotalRenglon(idtemp, _idsuco, _idtero, ClassCteLoc.RetenerImpuestos, ClassM2Loc.Operacion, ClassAmbVenLoc.ActivarPromociones);

@@ -6,7 +6,7 @@ using ZalviVan;
 
 namespace Versatil
 {
-    public partial class frmPVTouchObsalin : Form
+    public partial class frmPVTouchVersatil : Form
     {
         #region IMAGENES ////
 
@@ -221,7 +221,7 @@ namespace Versatil
                 AddOwnedForm(frmTicketsCancelados);
 
                 // The dialog is told which window opened it.
-                frmTicketsCancelados._Ventana = "frmPVTouchObsalin";
+                frmTicketsCancelados._Ventana = "frmPVTouchVersatil";
 
                 frmTicketsCancelados.ShowDialog();
 
@@ -765,7 +765,7 @@ namespace Versatil
             {
                 AddOwnedForm(frmMenuDiversosPV);
 
-                frmMenuDiversosPV._Ventana = "frmPVTouchObsalin";
+                frmMenuDiversosPV._Ventana = "frmPVTouchVersatil";
 
                 frmMenuDiversosPV.ShowDialog();
 

@@ -5,9 +5,8 @@ using ZalviVan;
 
 namespace Versatil
 {
-    public partial class frmPVTouchObsalin : Form
+    public partial class frmPVTouchVersatil : Form
     {
-        claseAssortedBase ClassAb = new claseAssortedBase();
         private void IngresarDetalleClonado(int idtempclonado, int idarticulo)
         {
             //INICIO DE PROCEDIMIENTO
@@ -74,7 +73,7 @@ namespace Versatil
             GetSepararEspecial(idarticulo, cantidadpeso, out cantidadventa, out cantidadespecial2);
             DataTable dtImpuestos = ClassTicTempLoc.LeerCTicketDetImpuesto(idtempclonado);
             SetImpuestosPosicionClonado(posicion, dtImpuestos);
-            ClassA.PrecioPorHorarioMargen(idarticulo, _idsuco, costo, margen, ref costo, ref margen);
+            ClassA.PrecioPorHorarioMargen(idarticulo, _idsuco, costo, margen, out costo, out margen);
             ClassTicTempLoc.IngresarDetalleTemp(posicion, tpdd_idtemp, tpdd_posicion, tpdd_subposicion, tpdd_subpaqventa, tpdd_renglon, tpdd_idlote, tpdd_idvariante, tpdd_cobrar, ticcodigo, ticcodalterno, ticcodigoorigen, ticnombre, cantidadpeso, cantidadm2, idarticulo, preciolista, umvimpre,
                 umvimpre2, umclave, numseriefiscal, idmarca, marca, idcla1, cla1, idcla2, cla2, idcla3, costo, margen, vendereneuros, tipocambioventa, operacionventa, idlote, idvariante,
                 escalaprecios, escnombre, idm2, uoenvase, articulopesado, paraconsultapaquete, paraconsultadetalle, manejaloteventa, recetamedica, idtalla, idobjimp, _idalmacenventa, _idalmacenespecial, cantidadventa, cantidadespecial2, tpdd_idvarciinv);
@@ -150,7 +149,7 @@ namespace Versatil
             }
             DataTable dtImpuestos = ClassImpueLoc.LeerArticulosImpuestos(idarticulo, _idsuco);
             SetImpuestosPosicion(posicion, dtImpuestos);
-            ClassA.PrecioPorHorarioMargen(idarticulo, _idsuco, costo, margen, ref costo, ref margen);
+            ClassA.PrecioPorHorarioMargen(idarticulo, _idsuco, costo, margen, out costo, out margen);
             ClassTicTempLoc.IngresarDetalleTemp(posicion, tpdd_idtemp, tpdd_posicion, tpdd_subposicion, tpdd_subpaqventa, tpdd_renglon, tpdd_idlote, tpdd_idvariante, tpdd_cobrar, ticcodigo, ticcodalterno, ticcodigoorigen, ticnombre, cantidadpeso, cantidadm2, idarticulo, preciolista, umvimpre,
                 umvimpre2, umclave, numseriefiscal, idmarca, marca, idcla1, cla1, idcla2, cla2, idcla3, costo, margen, vendereneuros, tipocambioventa, operacionventa, idlote, idvariante,
                 escalaprecios, escnombre, idm2, uoenvase, articulopesado, paraconsultapaquete, paraconsultadetalle, manejaloteventa, recetamedica, idtalla, idobjimp, _idalmacenventa, _idalmacenespecial, cantidadventa, cantidadespecial, tpdd_idvarciinv);
@@ -228,7 +227,7 @@ namespace Versatil
             SetImpuestosPosicion(posicion, dtImpuestos);
             decimal margen;
             margen = ClassAb.GetMargen(ClassArtLoc.PrecioM1, ClassArtLoc.CostoUnidadM1, dtImpuestos);
-            ClassA.PrecioPorHorarioMargen(idarticulo, _idsuco, costo, margen, ref costo, ref margen);
+            ClassA.PrecioPorHorarioMargen(idarticulo, _idsuco, costo, margen, out costo, out margen);
             ClassTicTempLoc.IngresarDetalleTemp(posicion, tpdd_idtemp, tpdd_posicion, tpdd_subposicion, tpdd_subpaqventa, tpdd_renglon, tpdd_idlote, tpdd_idvariante, tpdd_cobrar, ticcodigo, ticcodalterno, ticcodigoorigen, ticnombre, cantidadpeso, cantidadm2, idarticulo, preciolista, umvimpre,
                 umvimpre2, umclave, numseriefiscal, idmarca, marca, idcla1, cla1, idcla2, cla2, idcla3, costo, margen, vendereneuros, tipocambioventa, operacionventa, idlote, idvariante,
                 escalaprecios, escnombre, idm2, uoenvase, articulopesado, paraconsultapaquete, paraconsultadetalle, manejaloteventa, recetamedica, idtalla, idobjimp, _idalmacenventa, _idalmacenespecial, cantidadventa, cantidadespecial, tpdd_idvarciinv);
@@ -480,7 +479,7 @@ namespace Versatil
             using (frmMenuComedor form = new frmMenuComedor())
             {
                 AddOwnedForm(form);
-                form._Ventana = "frmPVTouchObsalin";
+                form._Ventana = "frmPVTouchVersatil";
                 form.ShowDialog();
                 RemoveOwnedForm(form);
             }

@@ -1,0 +1,169 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Globalization;
+using System.Windows.Forms;
+using ZalviVan;
+
+namespace Versatil
+{
+    /// <summary>
+    /// Liquida ventas a domicilio (_IdsPorCobrar): cada una con saldo recibe un abono por todo su saldo, que
+    /// entra al corte X; su saldo queda en cero.
+    /// </summary>
+    public partial class frmAbonarAdomiciliosLiquidar : Form
+    {
+        claseAssortedBase ClassAb = new claseAssortedBase();
+
+        private CultureInfo mexico = new CultureInfo("es-MX");
+
+        private claseMireDor ClassO;
+        private claseMireDorFolios ClassOf = new claseMireDorFolios();
+        private clasePorCobrarDomicilio ClassPC = new clasePorCobrarDomicilio();
+        private claseCortesXLocal ClassCxLoc = new claseCortesXLocal();
+        private claseCatFormaDePagoLocal ClassFormas = new claseCatFormaDePagoLocal();
+        private claseMotivosLocal ClassMotivos = new claseMotivosLocal();
+        private claseMonedasLocal ClassM1Loc = new claseMonedasLocal();
+        private claseMonedasLocal ClassM2Loc = new claseMonedasLocal();
+        private claseImprimirTickets ClassImprimirRecibos = new claseImprimirTickets();
+        private claseAssortedv ClassAv = new claseAssortedv();
+
+        public List<long> _IdsPorCobrar { get; set; } = new List<long>();
+        public bool _Respuesta { get; set; }
+
+        public frmAbonarAdomiciliosLiquidar()
+        {
+            InitializeComponent();
+        }
+
+        private void frmAbonarAdomiciliosLiquidar_KeyDown(object sender, KeyEventArgs e)
+        {
+            switch (e.KeyCode)
+            {
+                case Keys.Escape:
+                    Close();
+                    break;
+                case Keys.F10:
+                    Liquidar();
+                    break;
+            }
+        }
+
+        private void frmAbonarAdomiciliosLiquidar_Shown(object sender, EventArgs e)
+        {
+            Inicializar();
+        }
+
+        private void toolGuardar_Click(object sender, EventArgs e)
+        {
+            Liquidar();
+        }
+
+        private void toolSalir_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        private void Inicializar()
+        {
+            ClassO = new claseMireDor(1);
+            ClassM1Loc = new claseMonedasLocal(ClassM1Loc.LeerMonedaUnoId());
+            LlenarCombos();
+            dtpFecha.Value = DateTime.Now;
+            dgvPorCobrar.Rows.Clear();
+            foreach (long id in _IdsPorCobrar)
+            {
+                DataTable dt = ClassPC.LeerPorCobrar(id);
+                if (!ClassAb.DatatableWhithRows(dt)) { continue; }
+                decimal saldo = Convert.ToDecimal(dt.Rows[0]["xco_saldo"]);
+                dgvPorCobrar.Rows.Add(id, saldo.ToString("###,##0.00"), dt.Rows[0]["xco_moneda"], dt.Rows[0]["xco_nombrecliente"]);
+            }
+        }
+
+        private void Liquidar()
+        {
+            if (!ValidarCorte(out int idcortez, out int idcortex)) { return; }
+
+            _Respuesta = false;
+            ClassAv.Alerta(TipoAlerta.Pregunta, "A DOMICILIO", "LIQUIDAR CUENTAS" + Environment.NewLine + "DESEA CONTINUAR ?", this);
+            if (!_Respuesta) { return; }
+
+            Cursor = Cursors.WaitCursor;
+            DateTime fecha = dtpFecha.Value;
+            string referencia = cbTipoAbono.Text;
+            int idformapago = Convert.ToInt32(cbFormaPago.SelectedValue);
+            string formapago = cbFormaPago.Text;
+            List<DataRow> liquidadas = new List<DataRow>();
+
+            foreach (long id in _IdsPorCobrar)
+            {
+                DataTable dt = ClassPC.LeerPorCobrar(id);
+                if (!ClassAb.DatatableWhithRows(dt)) { continue; }
+                DataRow dr = dt.Rows[0];
+                decimal saldo = Convert.ToDecimal(dr["xco_saldo"]);
+                // Accounts already paid are left as they are.
+                if (saldo <= 0) { continue; }
+                int idtemp = ClassPC.LeerSigIdTempPorCobrarHistorial(id);
+                if (ClassPC.InsertPorCobrarHistorial(id, idtemp, fecha, referencia, 0, saldo, 0, saldo,
+                    formapago, txtComentarios.Text.Trim(), Convert.ToInt32(dr["xco_idmoneda"]), dr["xco_moneda"].ToString(),
+                    dr["xco_tipocambio"].ToString(), ClassO.IdUsuario, ClassO.Usuario, Convert.ToInt32(dr["xco_idcliente"]),
+                    dr["xco_nombrecliente"].ToString(), 0, "SELECCIONAR", "0"))
+                {
+                    ClassPC.UpdateAbonosSaldoPorCobrar(id, saldo);
+                }
+                liquidadas.Add(dr);
+            }
+
+            foreach (DataRow dr in liquidadas)
+            {
+                RegistrarEnCorte(idcortez, idcortex, fecha, Convert.ToInt32(dr["xco_idcliente"]), dr["xco_nombrecliente"].ToString(),
+                    idformapago, formapago, Convert.ToInt32(dr["xco_idmoneda"]), dr["xco_moneda"].ToString(),
+                    dr["xco_tipocambio"].ToString(), Convert.ToDecimal(dr["xco_saldo"]), referencia);
+            }
+
+            Cursor = Cursors.Default;
+            ClassAv.Alerta(TipoAlerta.Correcto, "A DOMICILIO", "CUENTAS LIQUIDADAS");
+            Close();
+        }
+
+        /// <summary>
+        /// The money enters the open X cut in the first currency, and its receipt is printed.
+        /// </summary>
+        private void RegistrarEnCorte(int idcortez, int idcortex, DateTime fecha, int idcliente, string cliente, int idformapago,
+            string formapago, int idmoneda, string moneda, string tipocambio, decimal cantidad, string referencia)
+        {
+            decimal tc;
+            if (!decimal.TryParse(tipocambio, NumberStyles.Number, mexico, out tc) || tc <= 0) { tc = 1; }
+            decimal cantidadm1 = idmoneda == ClassM1Loc.IdMoneda ? cantidad : cantidad * tc;
+            int idabono = ClassCxLoc.SiguienteIdAbonoDomicilio();
+            ClassCxLoc.InsertAbonoDomicilio(idabono, ClassO.IdSucursal, ClassO.IdTerminal, fecha, idcliente, cliente,
+                ClassO.IdUsuario, ClassO.Usuario, idformapago, formapago, idmoneda, moneda, tipocambio, cantidad, cantidadm1,
+                referencia, idcortex, idcortez, 1, 0);
+            ClassImprimirRecibos.ImprimirTicketAbonoDomicilio(ClassO.IdSucursal, ClassO.IdTerminal, idabono, false);
+        }
+
+        private bool ValidarCorte(out int idcortez, out int idcortex)
+        {
+            idcortez = ClassOf.ActualCorteZ(1);
+            idcortex = ClassCxLoc.CorteXIdAbierto(idcortez);
+            if (idcortex <= 0)
+            {
+                ClassAv.Alerta(TipoAlerta.Error, "A DOMICILIO", "CORTE DE CAJA CERRADO");
+                return false;
+            }
+            return true;
+        }
+
+        private void LlenarCombos()
+        {
+            cbTipoAbono.DisplayMember = "mot_descripcion";
+            cbTipoAbono.ValueMember = "mot_id";
+            cbTipoAbono.DataSource = ClassMotivos.LeerMotivoAbonos();
+            cbTipoAbono.SelectedValue = ClassMotivos.LeerFavoritoMotivoAbono();
+            cbFormaPago.DisplayMember = "cat_descripcioninterna";
+            cbFormaPago.ValueMember = "cat_id";
+            cbFormaPago.DataSource = ClassFormas.LeerFormaDePago();
+            cbFormaPago.SelectedValue = ClassFormas.LeerFormaFavoritaId();
+        }
+    }
+}

@@ -1,0 +1,98 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using ZalviVan;
+
+namespace Versatil
+{
+    /// <summary>
+    /// Cambia los dias y la fecha de vencimiento de un apartado (IdPorCobrar); la fecha de
+    /// vencimiento es la del documento mas los dias. Los dias vencidos se recalculan al volver
+    /// a cargar la lista.
+    /// </summary>
+    public partial class frmApartadosModificar : Form
+    {
+        claseAssortedBase ClassAb = new claseAssortedBase();
+
+        private DateTime _fecha;
+
+        private claseMireDor ClassO;
+        private clasePorCobrarApartado ClassPC = new clasePorCobrarApartado();
+        private claseAssortedv ClassAv = new claseAssortedv();
+
+        public long IdPorCobrar { get; set; }
+        public bool _Respuesta { get; set; }
+
+        public frmApartadosModificar()
+        {
+            InitializeComponent();
+        }
+
+        private void frmApartadosModificar_KeyDown(object sender, KeyEventArgs e)
+        {
+            switch (e.KeyCode)
+            {
+                case Keys.Escape:
+                    Close();
+                    break;
+                case Keys.F10:
+                    Guardar();
+                    break;
+            }
+        }
+
+        private void frmApartadosModificar_Shown(object sender, EventArgs e)
+        {
+            Inicializar();
+        }
+
+        private void toolGuardar_Click(object sender, EventArgs e)
+        {
+            Guardar();
+        }
+
+        private void toolSalir_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        private void nudDias_ValueChanged(object sender, EventArgs e)
+        {
+            dtpVencimiento.Value = _fecha.AddDays((double)nudDias.Value);
+        }
+
+        private void Inicializar()
+        {
+            ClassO = new claseMireDor(1);
+            DataTable dt = ClassPC.LeerPorCobrar(IdPorCobrar);
+            if (!ClassAb.DatatableWhithRows(dt)) { return; }
+            _fecha = Convert.ToDateTime(dt.Rows[0]["xco_fecha"]);
+            decimal saldo = Convert.ToDecimal(dt.Rows[0]["xco_saldo"]);
+            lblCliente.Text = dt.Rows[0]["xco_nombrecliente"].ToString();
+            dgvPorCobrar.Rows.Clear();
+            dgvPorCobrar.Rows.Add(IdPorCobrar, saldo.ToString("###,##0.00"), dt.Rows[0]["xco_moneda"]);
+            lblFecha.Text = _fecha.ToShortDateString();
+            nudDias.Value = Convert.ToInt32(dt.Rows[0]["xco_diasapartado"]);
+            dtpVencimiento.Value = Convert.ToDateTime(dt.Rows[0]["xco_fechavencimiento"]);
+            nudDias.Focus();
+        }
+
+        private void Guardar()
+        {
+            _Respuesta = false;
+            ClassAv.Alerta(TipoAlerta.Pregunta, "APARTADOS", "DESEA CONTINUAR ?", this);
+            if (!_Respuesta) { return; }
+
+            int dias = (int)nudDias.Value;
+            DateTime vencimiento = dtpVencimiento.Value;
+            bool ok = ClassPC.UpdatePorCobrar(IdPorCobrar, dias, vencimiento);
+            if (!ok)
+            {
+                ClassAv.Alerta(TipoAlerta.Error, "APARTADOS", "CUENTA NO MODIFICADA");
+                return;
+            }
+            ClassAv.Alerta(TipoAlerta.Correcto, "APARTADOS", "CUENTA MODIFICADA");
+            Close();
+        }
+    }
+}
