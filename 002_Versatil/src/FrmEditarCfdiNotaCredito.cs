@@ -202,6 +202,26 @@ namespace Versatil
         public frmEditarCfdiNotaCredito()
         {
             InitializeComponent();
+            _ImgCheck = Properties.Resources.check32;
+            _ImgAbajo = Properties.Resources.abajo32;
+            _ImgArriba = Properties.Resources.arriba32;
+            ClassCfdi = new claseCfdiFacturaa();
+            ClassFG = new claseCfdiFacturaglobal();
+            ClassNC = new claseCfdiNotacredito();
+            ClassArtPedim = new claseArticulosPedimentos();
+            ClassTic = new claseTicketsa();
+            ClassS = new claseSpeculum();
+            ClassCfdiLoc = new claseCfdiFacturaaLocal();
+            ClassFGLoc = new claseCfdiFacturaglobalLocal();
+            ClassNCLoc = new claseCfdiNotacreditoLocal();
+            ClassTicLoc = new claseTicketsaLocal();
+            ClassImpueLoc = new claseImpuestosLocal();
+            ClassRetLoc = new claseImpuestosRetencionesLocal();
+            ClassPlantillas = new claseArticulosPlantillasaLocal();
+            ClassObjImpueLoc = new claseCatObjetoImpuestoLocal();
+            ClassAmbRestLoc = new claseAmbRestLocal();
+            ClassAv = new claseAssortedv();
+            ClassC = new claseConexion();
         }
 
         private void frmEditarCfdiNotaDeCredito_Load(object sender, EventArgs e)

@@ -157,6 +157,21 @@ namespace Versatil
         public frmApartados()
         {
             InitializeComponent();
+            _PaginaTamano = 30;
+            _listaidsporcobrar = new List<long>();
+            mexico = new CultureInfo("es-MX");
+            _ImgBlanco = Properties.Resources.blanco32;
+            _ImgMarca = Properties.Resources.check32;
+            _ImgAbajo = Properties.Resources.abajo32;
+            _ImgDeshacer = Properties.Resources.deshacer32;
+            ClassPorCobrar = new clasePorCobrarApartado();
+            ClassTic = new claseTicketsa();
+            ClassTicLocal = new claseTicketsaLocal();
+            ClassArtLoc = new claseArticulosaLocal();
+            ClassM1Loc = new claseMonedasLocal();
+            ClassM2Loc = new claseMonedasLocal();
+            ClassA = new claseAssorted();
+            ClassC = new claseConexion();
         }
         private void frmPorCobrar_Load(object sender, EventArgs e)
         {
@@ -1200,7 +1215,6 @@ namespace Versatil
                 var invEstadoSat = string.Empty;
                 var invResultadoSat = 0;
                 var invDetalleSat = string.Empty;
-                var invIdCancelacion = 0;
                 var invNota = string.Empty;
                 // 17 is the movement type id paired with the name "ENTREGA DE APARTADO".
                 var invIdTipoMovimiento = 17;
@@ -1222,7 +1236,7 @@ namespace Versatil
                     sqlTemp += ClassArtLoc.InsertArticuloInventarioPendiente(sql, ClassO.IdSucursal, ClassO.IdTerminal, ClassO.IdUsuario, fecha,
                         invIdMovimiento, invIdEntrada, invIdSalida, invTabla, invIdReferencia, invSerie, invFolioReferencia,
                         invFolioCajaReferencia, invFolioTerminalReferencia, invObservaciones, invUsuario, invTerminal, invIdCentro,
-                        invTipoInventario, invDetalle, invEstadoSat, invResultadoSat, invDetalleSat, invIdCancelacion, invNota,
+                        invTipoInventario, invDetalle, invEstadoSat, invResultadoSat, invDetalleSat, invNota,
                         invIdTipoMovimiento, invNombreMovimiento, invIdArticulo, invDescripcionArticulo, idalmacen,
                         invCantidad, invCantidad2, invUM2, acceso);
                 }

@@ -29,6 +29,12 @@ namespace Versatil
 
         ZalviVan.claseTallerVehiculosLocal ClassTallVehLocal;
 
+        public frmClientesVehiculos()
+        {
+            InitializeComponent();
+            ClassTallVeh = new claseTallerVehiculos();
+            ClassTallVehLocal = new claseTallerVehiculosLocal();
+        }
 
         #region EVENTOS
 

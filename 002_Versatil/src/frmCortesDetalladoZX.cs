@@ -8,6 +8,10 @@ namespace Versatil
     public partial class frmCortesDetalladoZX : Form
     {
         claseAssortedBase ClassAb = new claseAssortedBase();
+        public frmCortesDetalladoZX()
+        {
+            InitializeComponent();
+        }
         /// <summary>
         /// Exports the report on screen to a file through frmExportar. The rows come from whichever
         /// grid holds the current report, and the header data comes from the stored cut.

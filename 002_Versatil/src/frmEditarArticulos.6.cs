@@ -4,7 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using ZalviVan;
-using static Versatil.frmPrincipal;
+using frmPrincipal = Versatil.frmEditarArticulos;
 
 namespace Versatil
 {

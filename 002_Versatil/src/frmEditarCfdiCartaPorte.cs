@@ -20,6 +20,14 @@ namespace Versatil
     public partial class frmEditarCfdiCartaPorte : Form
     {
         ZalviVan.claseAssortedBase ClassAb = new ZalviVan.claseAssortedBase();
+
+        public frmEditarCfdiCartaPorte()
+        {
+            InitializeComponent();
+            _ImgAbajo = Properties.Resources.abajo32;
+            _ImgArriba = Properties.Resources.arriba32;
+        }
+
         #region destinos
         private void NuevoDestino()
         {

@@ -314,6 +314,32 @@ namespace Versatil
         private Label label49;
 
 
+        public frmEditarCfdiFactura()
+        {
+            InitializeComponent();
+            mexico = CultureInfo.CreateSpecificCulture("es-mx");
+            ClassCfdi = new claseCfdiFacturaa();
+            ClassArtPedim = new claseArticulosPedimentos();
+            ClassTic = new claseTicketsa();
+            ClassArt = new claseArticulosa();
+            ClassCfdiLoc = new claseCfdiFacturaaLocal();
+            ClassTicLoc = new claseTicketsaLocal();
+            ClassImpueLoc = new claseImpuestosLocal();
+            ClassRetLoc = new claseImpuestosRetencionesLocal();
+            ClassPlantLoc = new claseArticulosPlantillasaLocal();
+            ClassObjImpueLoc = new claseCatObjetoImpuestoLocal();
+            ClassImpor = new claseImportar();
+            ClassC = new claseConexion();
+            ClassS = new claseSpeculum();
+            ClassAv = new claseAssortedv();
+            ClassDt = new ClaseAssortedDataTables();
+            _imgnuevo = Properties.Resources.nuevo32;
+            _imgmodificar = Properties.Resources.modificar32;
+            _imgcheck = Properties.Resources.check32;
+            _imgabajo = Properties.Resources.abajo32;
+            _imgarriba = Properties.Resources.arriba32;
+        }
+
         #region EVENTOS PRINCIPALES
 
         private void frmEditarCfdiFactura_Load(object sender, EventArgs e)

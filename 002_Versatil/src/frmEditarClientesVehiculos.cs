@@ -22,6 +22,14 @@ namespace Versatil
         private claseTallerVehiculos ClassTallVeh;
         private claseTallerVehiculosLocal ClassTallVehLocal;
 
+        public frmEditarClientesVehiculos()
+        {
+            InitializeComponent();
+            _NombreCliente = string.Empty;
+            ClassTallVeh = new claseTallerVehiculos();
+            ClassTallVehLocal = new claseTallerVehiculosLocal();
+        }
+
         private IContainer components;
         private MenuStrip menuStrip1;
         private ToolStripMenuItem toolGuardar;

@@ -40,6 +40,9 @@ namespace Versatil
         public frmEditarFarmaciaInyeccion()
         {
             InitializeComponent();
+            _imgmarca = Properties.Resources.check32;
+            ClassFarma = new ZalviVan.classFarmacia();
+            ClassConexion = new ZalviVan.claseConexion();
         }
 
         private void frmEditarFarmaciaInyeccion_Load(object sender, EventArgs e)

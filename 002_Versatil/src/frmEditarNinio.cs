@@ -66,6 +66,18 @@ public class frmEditarNinio : Form
     private ToolStripMenuItem toolHorario;
     private ToolStripMenuItem toolSalir;
 
+    public frmEditarNinio()
+    {
+        InitializeComponent();
+        RutaFoto = string.Empty;
+        mexico = new System.Globalization.CultureInfo("es-MX");
+        ClassNinios = new ZalviVan.claseNiniosa();
+        ClassFamiliares = new ZalviVan.claseNiniosFamiliares();
+        ClassTurnos = new ZalviVan.claseTurnos();
+        ClassNiv = new ZalviVan.claseNiveles();
+        ClassAulas = new ZalviVan.claseAulas();
+    }
+
     /// <summary>
     /// Stretches the window past the working area by 10 px on each side horizontally and 10 px
     /// vertically, which pushes the window border off screen.

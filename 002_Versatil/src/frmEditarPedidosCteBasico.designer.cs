@@ -756,6 +756,19 @@ namespace Versatil
         ZalviVan.claseBasculasLocal ClassBasLoc;
         ZalviVan.claseConexion ClassCon;
 
+        public frmEditarPedidosCteBasico()
+        {
+            InitializeComponent();
+            mexico = new System.Globalization.CultureInfo("es-MX");
+            ClassPedCte = new ZalviVan.clasePedidosCteBasico();
+            ClassAlma = new ZalviVan.claseAlmacenesa();
+            ClassClientesCorreos = new ZalviVan.claseClientesCorreosLocal();
+            ClassArtFilEspLoc = new ZalviVan.claseArticulosFiltrosEspecialesLocal();
+            ClassEscArtFijLoc = new ZalviVan.claseEscalasDePrecioFijaLocal();
+            ClassBasLoc = new ZalviVan.claseBasculasLocal();
+            ClassCon = new ZalviVan.claseConexion();
+        }
+
         private void frmEditarPedidosCte_Load(object sender, EventArgs e)
         {
             Location = new System.Drawing.Point(-10, 0);

@@ -48,6 +48,9 @@ namespace Versatil
                 case "frmPVTouch":
                     { frmPVTouch f = Owner as frmPVTouch; f._MenuComedor = opcion; f._Respuesta = true; }
                     break;
+                case "frmPVTouchVersatil":
+                    { frmPVTouchVersatil f = Owner as frmPVTouchVersatil; f._MenuComedor = opcion; f._Respuesta = true; }
+                    break;
                 case "frmPVTouchDinamico":
                     { frmPVTouchDinamico f = Owner as frmPVTouchDinamico; f._MenuComedor = opcion; f._Respuesta = true; }
                     break;

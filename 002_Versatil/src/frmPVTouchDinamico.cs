@@ -489,7 +489,7 @@ namespace Versatil
         private void ImprimirPrecuenta(int idrecibo, int idterminal, int idusuario, DateTime fecha)
         {
             bool cond = true;
-            bool buscpermiso = ClassAv.Permisos(ClassO.Permisos, "imprimirrecibospendientes", buscarpermiso: false);
+            bool buscpermiso = ClassAv.Permisos(ClassO.Permisos, "imprimirrecibospendientes", false);
             if (!buscpermiso)
             {
                 return;
@@ -537,7 +537,7 @@ namespace Versatil
             }
             // Uploading needs the server to be reachable; if not, the ticket stays saved locally
             // and is not marked as sent.
-            cond = ClassC.NubeActualizadaServidor(bina: true);
+            cond = ClassC.NubeActualizadaServidor(true);
             if (!cond)
             {
                 return false;

@@ -712,6 +712,10 @@ namespace Versatil
         // </summary>
         // <param name="sender">Objeto en pantalla.</param>
         // <param name="e">Accionador del evento Load.</param>
+        public frmPVTouchDinamico()
+        {
+            InitializeComponent();
+        }
         private void frmPVTouchDinamico_Load(object sender, EventArgs e)
         {
             // The window is shifted 10 px left and enlarged by 20 px in width and 10 px in height

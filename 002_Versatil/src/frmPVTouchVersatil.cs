@@ -208,6 +208,10 @@ namespace Versatil
 
         #region FORMA VENTAS VERSATIL
 
+        public frmPVTouchVersatil()
+        {
+            InitializeComponent();
+        }
         #region EVENTOS
         private void frmPVTouchVersatil_Load(object sender, EventArgs e)
         {

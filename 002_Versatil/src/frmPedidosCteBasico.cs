@@ -35,6 +35,20 @@ namespace Versatil
         ZalviVan.claseAssorted ClassA;
         ZalviVan.ClaseAssortedDataTables ClassDt;
 
+        public frmPedidosCteBasico()
+        {
+            InitializeComponent();
+            _ImgBlanco = Properties.Resources.blanco32;
+            _ImgMarca = Properties.Resources.check32;
+            _ImgArriba = Properties.Resources.arriba25;
+            _ImgAbajo = Properties.Resources.abajo25;
+            ClassPedCte = new clasePedidosCteBasico();
+            ClassImprimir = new claseImprimirTickets();
+            ClassC = new claseConexion();
+            ClassA = new claseAssorted();
+            ClassDt = new ClaseAssortedDataTables();
+        }
+
         #region METODOS
 
         private void frmPedidosDeClientes_Load(object sender, EventArgs e)

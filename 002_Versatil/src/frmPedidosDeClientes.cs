@@ -28,6 +28,19 @@ namespace Versatil
         private ClaseAssortedDataTables ClassDt;
         private claseConexion ClassCon;
 
+        public frmPedidosDeClientes()
+        {
+            InitializeComponent();
+            _ImgBlanco = Properties.Resources.blanco32;
+            _ImgMarca = Properties.Resources.check32;
+            _ImgArriba = Properties.Resources.arriba25;
+            _ImgAbajo = Properties.Resources.abajo25;
+            mexico = new CultureInfo("es-MX");
+            ClassPedCte = new clasePedidosClientes();
+            ClassDt = new ClaseAssortedDataTables();
+            ClassCon = new claseConexion();
+        }
+
         /* ----------------------------------------------------------------------------------------------------------*/
         private void frmPedidosDeClientes_Load(object sender, EventArgs e)
         {

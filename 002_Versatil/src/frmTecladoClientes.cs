@@ -127,7 +127,10 @@ namespace Versatil
         {
             switch (_Ventana)
             {
+                // The classic and binary sale windows are the touch window under their own names.
                 case "frmPVTouch":
+                case "frmPV":
+                case "frmPVBinario":
                     { frmPVTouch f = Owner as frmPVTouch; f._IdCliente = idcliente; f._Cliente = cliente; f._Respuesta = true; }
                     break;
             }

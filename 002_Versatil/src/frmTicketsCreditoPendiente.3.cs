@@ -581,6 +581,7 @@ namespace Versatil
                     f.IdTerminal = idterminalpaso;
                     f.IdVendedorMaster = idvendedormaster;
                     f.VendedorMaster = vendedormaster;
+                    f.Tipo = "CREDITOPENDIENTE";
                     f.ShowDialog();
                 }
 

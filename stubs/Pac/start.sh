@@ -2,7 +2,7 @@
 # Starts the PAC stand-in in the background on 127.0.0.1:3985 (PAC_PORT overrides; the endpoint in
 # 002_Versatil/App.config points there), building it first when needed, and waits until it
 # accepts connections. Its accounts, stamped CFDIs and receipts live in PAC_DATOS
-# (default /tmp/pac-standin).
+# (default /tmp/pac-standin); its process id is written to PAC_PID (default /tmp/pac-standin.pid).
 set -e
 HERE=$(cd "$(dirname "$0")" && pwd)
 ROOT=$(cd "$HERE/../.." && pwd)
@@ -25,6 +25,7 @@ if [ ! -f "$DLL" ] || [ -n "$(find "$HERE/src" "$HERE/Pac.csproj" -newer "$DLL" 
     dotnet build "$HERE/Pac.csproj" -p:BuildSlot=$SLOT -v q -nologo >"$LOG.build" 2>&1 || { cat "$LOG.build" >&2; exit 1; }
 fi
 nohup dotnet "$DLL" --puerto "$PORT" --datos "$DATOS" >>"$LOG" 2>&1 9>&- &
+echo $! > "${PAC_PID:-/tmp/pac-standin.pid}"
 for i in $(seq 1 60); do
     if port_open "$PORT"; then
         echo "PAC stand-in listening on 127.0.0.1:$PORT (data: $DATOS, log: $LOG)"

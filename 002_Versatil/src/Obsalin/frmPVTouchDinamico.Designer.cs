@@ -245,7 +245,7 @@ namespace Versatil
                         return;
                     }
 
-                    MostrarCobroObsalin();
+                    MostrarCobroVersatil();
                     FocusNumeroCodigo();
                 }
             }

@@ -738,7 +738,7 @@ namespace Versatil
                     {
                         return;
                     }
-                    MostrarCobroObsalin();
+                    MostrarCobroVersatil();
                     FocusNumeroCodigo();
                 }
             }
