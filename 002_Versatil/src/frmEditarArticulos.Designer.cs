@@ -1141,6 +1141,7 @@ namespace Versatil
             this.txtCostoCompra.Name = "txtCostoCompra";
             this.txtCostoCompra.Size = new System.Drawing.Size(160, 23);
             this.txtCostoCompra.TabIndex = 69;
+            this.txtCostoCompra.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtCostoPresentacion_KeyDown);
             this.txtCostoCompra.TextChanged += new System.EventHandler(this.txtCostoCompra_TextChanged);
             // 
             // pbCompra
@@ -1460,6 +1461,7 @@ namespace Versatil
             this.txtPrecioFuturo.Name = "txtPrecioFuturo";
             this.txtPrecioFuturo.Size = new System.Drawing.Size(160, 23);
             this.txtPrecioFuturo.TabIndex = 102;
+            this.txtPrecioFuturo.Click += new System.EventHandler(this.txtPrecioNuevo_Click);
             // 
             // pbPrecioFuturo
             // 
@@ -1486,6 +1488,7 @@ namespace Versatil
             this.txtPrecioFuturoM1.Name = "txtPrecioFuturoM1";
             this.txtPrecioFuturoM1.Size = new System.Drawing.Size(160, 23);
             this.txtPrecioFuturoM1.TabIndex = 105;
+            this.txtPrecioFuturoM1.Click += new System.EventHandler(this.txtPrecioNuevoM1_Click);
             this.txtPrecioFuturoM1.TextChanged += new System.EventHandler(this.txtPrecioFuturoM1_TextChanged);
             // 
             // pbPrecioFuturoM1
@@ -2484,7 +2487,6 @@ namespace Versatil
             this.tpTouch.Controls.Add(this.lblLetraBold);
             this.tpTouch.Controls.Add(this.pbLetraBlanca);
             this.tpTouch.Controls.Add(this.lblLetraBlanca);
-            this.tpTouch.Controls.Add(this.colorDialog1);
             this.tpTouch.Location = new System.Drawing.Point(4, 22);
             this.tpTouch.Name = "tpTouch";
             this.tpTouch.Padding = new System.Windows.Forms.Padding(3);
