@@ -31,10 +31,10 @@ namespace Versatil
         private Telerik.Reporting.TextBox txtRFCEmpresa;
         private Telerik.Reporting.TextBox txtRazonSocial;
         private Telerik.Reporting.TextBox txtEmail;
-        private Telerik.Reporting.ObjectDataSource objectDataSource1;
+        protected Telerik.Reporting.ObjectDataSource objectDataSource1;
         private Telerik.Reporting.TextBox txtIVA;
         private Telerik.Reporting.TextBox txtLabelIVA;
-        private Telerik.Reporting.Table table1;
+        protected Telerik.Reporting.Table table1;
         private Telerik.Reporting.TextBox textBox5;
         private Telerik.Reporting.TextBox textBox1;
         private Telerik.Reporting.TextBox textBox2;

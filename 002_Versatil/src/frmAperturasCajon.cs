@@ -11,6 +11,11 @@ namespace Versatil
 {
     public class frmAperturasCajon : Form
     {
+        public frmAperturasCajon()
+        {
+            InitializeComponent();
+        }
+
         claseAssortedBase ClassAb = new claseAssortedBase();
         public bool _Respuesta { get; set; }
         int _idsuco;
@@ -18,8 +23,8 @@ namespace Versatil
         claseMireDor ClassO;
         claseSucursalesJalmeniaLocal ClassSucOLoc;
         claseSucursalesTerminalesLocal ClassTermiLoc;
-        claseCortesXLocal ClassCxLoc;
-        ClaseAssortedDataTables ClassAd;
+        claseCortesXLocal ClassCxLoc = new claseCortesXLocal();
+        ClaseAssortedDataTables ClassAd = new ClaseAssortedDataTables();
 
         private void frmAperturasCajon_Load(object sender, EventArgs e)
         {

@@ -504,9 +504,9 @@ namespace Versatil
             int row = dgvArticulos.SelectedRows[0].Index;
             int idarticulo = Convert.ToInt32(dgvArticulos.Rows[row].Cells["dgvcId"].Value);
 
-            using (frmCalculadoraCambioPrecio f = new frmCalculadoraCambioPrecio())
+            using (frmEditarArticulosPrecio f = new frmEditarArticulosPrecio())
             {
-                f._IdArticulo = idarticulo;
+                f.IdArticulo = idarticulo;
                 f.ShowDialog();
             }
 

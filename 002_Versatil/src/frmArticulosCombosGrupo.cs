@@ -32,6 +32,17 @@ namespace Versatil
         public int IdArticuloPadre { get; set; }
         public string NombreCombo { get; set; }
         public bool Respuesta { get; set; }
+
+        public frmArticulosCombosGrupo()
+        {
+            InitializeComponent();
+            ClassArt = new claseArticulosa();
+            ClassArtComb = new claseArticulosCombos();
+            ClassArtLoc = new claseArticulosaLocal();
+            ClassArtCombLoc = new claseArticulosCombosLocal();
+            ClassAss = new claseAssorted();
+            ClassCon = new claseConexion();
+        }
         /// <summary>
         /// KeyPreview is on, so Escape and PageDown reach the form even while the grid has focus.
         /// PageDown saves, matching the "PD GUARDAR" menu label.

@@ -38,6 +38,17 @@ namespace Versatil
         public string NombreCombo { get; set; }
         public bool Respuesta { get; set; }
 
+        public frmArticulosCombosRecetas()
+        {
+            InitializeComponent();
+            ClassArt = new claseArticulosa();
+            ClassArtComb = new claseArticulosCombos();
+            ClassArtLoc = new claseArticulosaLocal();
+            ClassArtCombLoc = new claseArticulosCombosLocal();
+            ClassAss = new claseAssorted();
+            ClassCon = new claseConexion();
+        }
+
         //#PROTECTED_REGION_END
 
         #endregion

@@ -13,6 +13,7 @@ namespace Versatil
     /// </summary>
     public class frmEditarArticulosCla3 : Form
     {
+        ZalviVan.claseAssortedBase ClassAb = new ZalviVan.claseAssortedBase();
         private string _rutaimagen;
         private CultureInfo mexico = new CultureInfo("es-MX");
         private Image _imgcheck;
@@ -267,7 +268,7 @@ namespace Versatil
                 // picked.
                 byte[] img = new byte[0];
                 bool hay_img = !string.IsNullOrEmpty(_rutaimagen);
-                if (hay_img) { img = ClassAv.FileToByteArray(_rutaimagen); }
+                if (hay_img) { img = ClassAb.FileToByteArray(_rutaimagen); }
                 string strnombre_corto = txtNombreCortoEscribiendo.Text;
                 int A = Convert.ToInt32(btnMenu.BackColor.A);
                 int R = Convert.ToInt32(btnMenu.BackColor.R);

@@ -482,7 +482,6 @@ namespace Versatil
         }
         private void pbCopiarDe_Click(object sender, EventArgs e)
         {
-            CopiarDatos();
         }
         private void pbMostrarNombre_Click(object sender, EventArgs e)
         {

@@ -442,7 +442,7 @@ namespace Versatil
 
             using (frmClientes frm = new frmClientes())
             {
-                frm.Seleccionar = true;
+                frm._Seleccionar = true;
                 frm.ShowDialog();
             }
 

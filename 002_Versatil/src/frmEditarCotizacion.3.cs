@@ -166,14 +166,14 @@ namespace Versatil
                 // accesses, so Excel can exit after Quit.
                 GC.Collect();
                 GC.WaitForPendingFinalizers();
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(celLrangE);
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(worKsheeT);
+                if (System.Runtime.InteropServices.Marshal.IsComObject(celLrangE)) System.Runtime.InteropServices.Marshal.ReleaseComObject(celLrangE);
+                if (System.Runtime.InteropServices.Marshal.IsComObject(worKsheeT)) System.Runtime.InteropServices.Marshal.ReleaseComObject(worKsheeT);
                 // The workbook is closed and released before Quit, and the application object is
                 // released last.
                 worKbooK.Close();
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(worKbooK);
+                if (System.Runtime.InteropServices.Marshal.IsComObject(worKbooK)) System.Runtime.InteropServices.Marshal.ReleaseComObject(worKbooK);
                 excel.Quit();
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(excel);
+                if (System.Runtime.InteropServices.Marshal.IsComObject(excel)) System.Runtime.InteropServices.Marshal.ReleaseComObject(excel);
                 _ModificarGrid = true;
                 dgvDetalle.Focus();
                 Cursor = Cursors.Default;
@@ -218,16 +218,16 @@ namespace Versatil
 
                 using (frmArticuloLibreCotizacion frm = new())
                 {
-                    frm.IdArticulo = idArticulo;
-                    frm.IdSucursal = idSuc;
-                    frm.Cantidad = Cantidad;
-                    frm.Cantidad2 = Cantidad2;
-                    frm.Descripcion = Descripcion;
-                    frm.PrecioUnitario = PrecioUnitario;
-                    frm.Costo = Costo;
-                    frm.Margen = Margen;
-                    frm.Moneda = _Moneda;
-                    frm.TipoCambio = _TipoCambio.ToString();
+                    frm._IdArticulo = idArticulo;
+                    frm._IdSucursal = idSuc;
+                    frm._Cantidad = Cantidad;
+                    frm._Cantidad2 = Cantidad2;
+                    frm._Descripcion = Descripcion;
+                    frm._Precio = Convert.ToDecimal(PrecioUnitario);
+                    frm._Costo = Costo;
+                    frm._Margen = Margen;
+                    frm._Moneda = _Moneda;
+                    frm._TipoCambio = _TipoCambio.ToString();
                     frm.ShowDialog();
                 }
 

@@ -152,9 +152,9 @@ namespace Versatil
             lblVehiculo.Text = "VEHICULO";
             using (frmClientesVehiculos frmClientesVehiculos = new frmClientesVehiculos())
             {
-                frmClientesVehiculos.Seleccionar = true;
-                frmClientesVehiculos.IdCliente = _IdClienteMaster;
-                frmClientesVehiculos.NombreCliente = _NombreClienteMaster;
+                frmClientesVehiculos._Seleccionar = true;
+                frmClientesVehiculos._IdCliente = _IdClienteMaster;
+                frmClientesVehiculos._Cliente = _NombreClienteMaster;
                 frmClientesVehiculos.ShowDialog();
             }
             if (claseTemporalv.Seleccionado)
@@ -315,10 +315,10 @@ namespace Versatil
                 {
                     using (frmCalculadoraPeso frmCalculadoraPeso = new frmCalculadoraPeso())
                     {
-                        frmCalculadoraPeso.IdArticulo = num;
-                        frmCalculadoraPeso.Articulo = text;
+                        frmCalculadoraPeso._IdArticulo = num;
+                        frmCalculadoraPeso._Articulo = text;
                         frmCalculadoraPeso._Cantidad = num2;
-                        frmCalculadoraPeso.Precio = ClassArtLoc.PrecioM1;
+                        frmCalculadoraPeso._Precio = ClassArtLoc.PrecioM1;
                         frmCalculadoraPeso.ShowDialog();
                     }
                     if (claseTemporalv.Seleccionado)
@@ -332,8 +332,7 @@ namespace Versatil
                     {
                         frmCalculadora._Titulo = "CANTIDAD";
                         frmCalculadora._Cantidad = decimal.One;
-                        // Decimals are passed as a string.
-                        frmCalculadora._Decimales = "2";
+                        frmCalculadora._Decimales = 2;
                         frmCalculadora.ShowDialog();
                     }
                     if (claseTemporalv.Seleccionado)
@@ -440,7 +439,7 @@ namespace Versatil
                 using (frmCalculadora frmCalculadora = new frmCalculadora())
                 {
                     frmCalculadora._Titulo = "PRECIO";
-                    frmCalculadora._Decimales = "2";
+                    frmCalculadora._Decimales = 2;
                     frmCalculadora._Bandera = image;
                     frmCalculadora._MostrarBandera = visible;
                     frmCalculadora.ShowDialog();
@@ -454,10 +453,10 @@ namespace Versatil
             {
                 using (frmCalculadoraPeso frmCalculadoraPeso = new frmCalculadoraPeso())
                 {
-                    frmCalculadoraPeso.IdArticulo = num;
-                    frmCalculadoraPeso.Articulo = text;
+                    frmCalculadoraPeso._IdArticulo = num;
+                    frmCalculadoraPeso._Articulo = text;
                     frmCalculadoraPeso._Cantidad = num2;
-                    frmCalculadoraPeso.Precio = ClassArtLoc.PrecioM1;
+                    frmCalculadoraPeso._Precio = ClassArtLoc.PrecioM1;
                     frmCalculadoraPeso.ShowDialog();
                 }
                 if (claseTemporalv.Seleccionado)
@@ -470,7 +469,7 @@ namespace Versatil
                 using (frmCalculadora frmCalculadora = new frmCalculadora())
                 {
                     frmCalculadora._Titulo = "PRECIO";
-                    frmCalculadora._Decimales = "2";
+                    frmCalculadora._Decimales = 2;
                     frmCalculadora._Bandera = image;
                     frmCalculadora._MostrarBandera = visible;
                     frmCalculadora.ShowDialog();

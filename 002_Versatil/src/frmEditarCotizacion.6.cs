@@ -225,7 +225,7 @@ namespace Versatil
                 idtemp, posicion, codigo, codigoalterno, codigoingresado, descripcion,
                 cantidad, cantidad2, descuento, Impuestos, costoM1, costoP, margen, costoU, costoT,
                 precioM1, precioM2, precioM3, precioM4, precioM5,
-                precioM1c, precioM2c, precioM3c, precioM4c, precioM5c,
+                precioM1c, precioM2c, precioM3c, precioM4c, precioM5c, 0, 0,
                 idarticulo, artumvimpre, artumvimpre2, artclavesat,
                 idescalaprecio, escalaprecio, promo, promoaplicada
             );

@@ -11,6 +11,11 @@ namespace Versatil
 {
     public partial class frmEditarCotizacion : Form
     {
+        public frmEditarCotizacion()
+        {
+            InitializeComponent();
+        }
+
         claseAssortedBase ClassAb = new claseAssortedBase();
         public int IdCotizacion { get; set; }
         public int IdSucursal { get; set; }
@@ -52,29 +57,29 @@ namespace Versatil
         claseAmbVenLocal ClassAmbVenLoc;
         claseSucursalesJalmeniaLocal ClassSucOrLoc;
         claseCotizaciones ClassCot;
-        claseOrdenesDeTrabajo ClassOrdenes;
-        claseTicketsDeRecoleccion ClassTicketRecoleccion;
-        claseListaDeEmbarque ClassListas;
-        claseAlmacenesa ClassAlma;
+        claseOrdenesDeTrabajo ClassOrdenes = new claseOrdenesDeTrabajo();
+        claseTicketsDeRecoleccion ClassTicketRecoleccion = new claseTicketsDeRecoleccion();
+        claseListaDeEmbarque ClassListas = new claseListaDeEmbarque();
+        claseAlmacenesa ClassAlma = new claseAlmacenesa();
         claseAlmacenesaLocal ClassAlmaLoc;
         claseClientesaLocal ClassClientes;
         claseClientesCorreosLocal ClassClientesCorreos;
         claseClientesDireccionesLocal ClassClienteDireccion;
         claseArticulosaLocal ClassArtLoc;
-        claseArticulosCombosLocal ClassCombos;
+        claseArticulosCombosLocal ClassCombos = new claseArticulosCombosLocal();
         claseArticulosAtributosLocal ClassAtriLoc;
-        claseImpuestosLocal ClassImpueLoc;
-        claseImpuestosRetencionesLocal ClassRetenciones;
+        claseImpuestosLocal ClassImpueLoc = new claseImpuestosLocal();
+        claseImpuestosRetencionesLocal ClassRetenciones = new claseImpuestosRetencionesLocal();
         claseTallerVehiculosLocal ClassVehiculo;
-        claseArticulosPlantillasaLocal ClassArticulosFiltro;
+        claseArticulosPlantillasaLocal ClassArticulosFiltro = new claseArticulosPlantillasaLocal();
         claseEscalasDePrecioaLocal ClassEscPreLoc;
         claseEscalasDescuentoaLocal ClassEscDesLoc;
         claseMonedasLocal ClassM1Loc;
         claseMonedasLocal ClassM2Loc;
-        claseCatFormaDePagoLocal ClassFormas;
-        claseCatMetodoDePagoLocal ClassMetodos;
-        claseCatUsoCfdiLocal ClassUsos;
-        claseCotizacionesTemporal ClassCotTempLoc;
+        claseCatFormaDePagoLocal ClassFormas = new claseCatFormaDePagoLocal();
+        claseCatMetodoDePagoLocal ClassMetodos = new claseCatMetodoDePagoLocal();
+        claseCatUsoCfdiLocal ClassUsos = new claseCatUsoCfdiLocal();
+        claseCotizacionesTemporal ClassCotTempLoc = new claseCotizacionesTemporal();
         claseAssorted ClassAss = new claseAssorted();
         claseConexion ClassCon = new claseConexion();
 
@@ -566,8 +571,8 @@ namespace Versatil
             dgvcCantidad2.Visible = ClassAmbArtLoc.InventarioBinario;
             dgvcUM2.Visible = ClassAmbArtLoc.InventarioBinario;
 
-            _IdEmpleado = claseTemporalv.IdUsuario;
-            _NombreEmpleado = claseTemporalv.NombreUsuario;
+            _IdEmpleado = ClassOr.IdUsuario;
+            _NombreEmpleado = ClassOr.Usuario;
             lblVendedor.Text = _NombreEmpleado;
             txtTelefono.Focus();
 
@@ -577,7 +582,7 @@ namespace Versatil
             cbSucursales.ValueMember = "suc_id";
             // DisplayMember and ValueMember are set before DataSource so the list binds with the
             // right columns from the start.
-            cbSucursales.DataSource = ClassSucOrLoc.LeerSucursales(claseTemporalv.IdEmpresaJalmenia);
+            cbSucursales.DataSource = ClassSucOrLoc.LeerSucursales(ClassOr.IdEmpresa);
             cbSucursales.SelectedValue = ClassOr.IdSucursal;
 
             // Warehouses depend on the selected branch, so they are loaded only after

@@ -190,12 +190,12 @@ namespace Versatil
                 // innermost out, so the Excel process can end after Quit.
                 GC.Collect();
                 GC.WaitForPendingFinalizers();
-                Marshal.ReleaseComObject(excelRange);
-                Marshal.ReleaseComObject(excelSheet);
+                if (Marshal.IsComObject(excelRange)) Marshal.ReleaseComObject(excelRange);
+                if (Marshal.IsComObject(excelSheet)) Marshal.ReleaseComObject(excelSheet);
                 excelBook.Close(Type.Missing, Type.Missing, Type.Missing);
-                Marshal.ReleaseComObject(excelBook);
+                if (Marshal.IsComObject(excelBook)) Marshal.ReleaseComObject(excelBook);
                 excelApp.Quit();
-                Marshal.ReleaseComObject(excelApp);
+                if (Marshal.IsComObject(excelApp)) Marshal.ReleaseComObject(excelApp);
 
                 _ModificarGrid = true;
 

@@ -14,6 +14,11 @@ namespace Versatil
 {
     public partial class frmEditarCotizacionOLD : Form
     {
+        public frmEditarCotizacionOLD()
+        {
+            InitializeComponent();
+        }
+
         claseAssortedBase ClassAb = new claseAssortedBase();
         #region Variables
 
@@ -54,38 +59,38 @@ namespace Versatil
 
         CultureInfo mexico = CultureInfo.GetCultureInfo("es-MX");
 
-        claseMireDor ClassO = new claseMireDor(ConnectionType.OracleProdLocalDev);
+        claseMireDor ClassO = new claseMireDor();
         claseAmbCotLocal ClassAmbCotLoc;
         claseAmbArtLocal ClassAmbArtLoc;
         claseAmbVenLocal ClassAmbVenLoc;
         claseSucursalesJalmeniaLocal ClassSucOrLoc;
-        claseCotizaciones ClassCot = new claseCotizaciones(ConnectionType.OracleProdLocalDev);
-        claseOrdenesDeTrabajo ClassOrdenes = new claseOrdenesDeTrabajo(ConnectionType.OracleProdLocalDev);
-        claseTicketsDeRecoleccion ClassTicketRecoleccion = new claseTicketsDeRecoleccion(ConnectionType.OracleProdLocalDev);
-        claseListaDeEmbarque ClassListas = new claseListaDeEmbarque(ConnectionType.OracleProdLocalDev);
-        claseAlmacenesa ClassAlma = new claseAlmacenesa(ConnectionType.OracleProdLocalDev);
+        claseCotizaciones ClassCot = new claseCotizaciones();
+        claseOrdenesDeTrabajo ClassOrdenes = new claseOrdenesDeTrabajo();
+        claseTicketsDeRecoleccion ClassTicketRecoleccion = new claseTicketsDeRecoleccion();
+        claseListaDeEmbarque ClassListas = new claseListaDeEmbarque();
+        claseAlmacenesa ClassAlma = new claseAlmacenesa();
         claseAlmacenesaLocal ClassAlmaLoc;
         claseClientesaLocal ClassCteLoc;
         claseClientesCorreosLocal ClassCteCorLoc;
         claseClientesDireccionesLocal ClassCteDirLoc;
         claseArticulosaLocal ClassArtLoc;
-        claseArticulosCombosLocal ClassCombLoc;
+        claseArticulosCombosLocal ClassCombLoc = new claseArticulosCombosLocal();
         claseArticulosAtributosLocal ClassAtriLoc;
-        claseImpuestosLocal ClassImpueLoc;
-        claseImpuestosRetencionesLocal ClassRetLoc;
+        claseImpuestosLocal ClassImpueLoc = new claseImpuestosLocal();
+        claseImpuestosRetencionesLocal ClassRetLoc = new claseImpuestosRetencionesLocal();
         claseTallerVehiculosLocal ClassVehLoc;
-        claseArticulosPlantillasaLocal ClassArtPlanLoc;
+        claseArticulosPlantillasaLocal ClassArtPlanLoc = new claseArticulosPlantillasaLocal();
         claseEscalasDePrecioaLocal ClassEscPreLoc;
         claseEscalasDescuentoaLocal ClassEscDesLoc;
         claseMonedasLocal ClassM1Loc,
             ClassM2Loc;
-        claseCatFormaDePagoLocal ClassFormas;
-        claseCatMetodoDePagoLocal ClassMetodos;
-        claseCatUsoCfdiLocal ClassUsos;
-        claseCotizacionesTemporal ClassCotTempLoc;
+        claseCatFormaDePagoLocal ClassFormas = new claseCatFormaDePagoLocal();
+        claseCatMetodoDePagoLocal ClassMetodos = new claseCatMetodoDePagoLocal();
+        claseCatUsoCfdiLocal ClassUsos = new claseCatUsoCfdiLocal();
+        claseCotizacionesTemporal ClassCotTempLoc = new claseCotizacionesTemporal();
         claseAssorted ClassA = new claseAssorted();
         claseAssortedv ClassAv = new claseAssortedv();
-        claseConexion ClassC = new claseConexion(ConnectionType.OracleProdLocalDev);
+        claseConexion ClassC = new claseConexion();
         #endregion
 
         #region Controles

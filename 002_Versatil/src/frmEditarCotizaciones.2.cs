@@ -166,13 +166,13 @@ namespace Versatil
                 ce._Seleccionar = true;
                 ce.ShowDialog();
             }
-            bool Seleccionado = this.claseTemporalv.Seleccionado;
+            bool Seleccionado = claseTemporalv.Seleccionado;
             if (!Seleccionado)
             {
                 return;
             }
-            this._idcliente = this.claseTemporalv.IdCliente;
-            this._cliente = this.claseTemporalv.Cliente;
+            this._idcliente = claseTemporalv.IdCliente;
+            this._cliente = claseTemporalv.Cliente;
             this.CargarClienteSeleccionado(this._idcliente);
         }
         /// <summary>
@@ -239,7 +239,7 @@ namespace Versatil
             {
                 // Nothing is shown unless the cloud data is reported as up to date. Any failure
                 // while reading the balance is swallowed, so the box stays hidden.
-                this.claseTemporalv.NubeActualizada = this.ClassC.NubeActualizadaNube(false);
+                claseTemporalv.NubeActualizada = this.ClassC.NubeActualizadaNube(false);
                 if (claseTemporalv.NubeActualizada)
                 {
                     this.ClassCteLoc = new claseClientesaLocal(this._idcliente);
@@ -350,12 +350,12 @@ namespace Versatil
                 ce._Cliente = this._cliente;
                 ce.ShowDialog();
             }
-            bool Seleccionado = this.claseTemporalv.Seleccionado;
+            bool Seleccionado = claseTemporalv.Seleccionado;
             if (!Seleccionado)
             {
                 return;
             }
-            this._iddireccion = this.claseTemporalv.IdDireccion;
+            this._iddireccion = claseTemporalv.IdDireccion;
             this.CargarDireccionSeleccionada(this._iddireccion);
         }
         /// <summary>
@@ -420,10 +420,10 @@ namespace Versatil
         private void CargarVendedor(int idvendedor, bool updatespeculum)
         {
             this._idvendedor = idvendedor;
-            this.claseTemporalv.IdEmpleado = idvendedor;
+            claseTemporalv.IdEmpleado = idvendedor;
             this.ClassEmpleLoc = new claseEmpleadosLocal(idvendedor);
             this._vendedor = this.ClassEmpleLoc.NombreCorto;
-            this.claseTemporalv.Empleado = this._vendedor;
+            claseTemporalv.Empleado = this._vendedor;
             this.lblVendedor.Text = this._vendedor;
             if (updatespeculum)
             {

@@ -85,7 +85,7 @@ namespace Versatil
             // Taxes are attached to the temporary line id before the line row is inserted, so
             // later total calculation finds them.
             SetImpuestosPosicion(idtemp, dtImpuestos);
-            ClassA.PrecioPorHorarioMargen(idarticulo, _idsuco, from, margen, ref from, ref margen);
+            ClassA.PrecioPorHorarioMargen(idarticulo, _idsuco, from, margen, out from, out margen);
             ClassTicTempLoc.IngresarDetalleTemp(idtemp, posicion, subposicion, idvariante, idvarianteconsin, idarticulopater, idarticuloinv, idarticuloimp, cobrar,
                 codigo, codigoalterno, codigointerno, nombre, cantidad, cantidadcompra, idarticulo, precio2, txtuvimpre, txtuvimpre2, umvclave, catsatclaveprodserv,
                 idmarca, marca, idcla1, cla1, idcla2, cla2, idcla3, from, margen, VenderEnM2, tipocambio, operacion, antibiotico,
@@ -179,7 +179,7 @@ namespace Versatil
 
             // Both from and margin are passed by value and by ref, so any schedule-based
             // adjustment overwrites the values read from the item before the line is stored.
-            ClassA.PrecioPorHorarioMargen(idarticulo, _idsuco, from, margen, ref from, ref margen);
+            ClassA.PrecioPorHorarioMargen(idarticulo, _idsuco, from, margen, out from, out margen);
 
             ClassTicTempLoc.IngresarDetalleTemp(idtemp, posicion, subposicion, idvariante, idvarianteconsin, idarticulopater, idarticuloinv, idarticuloimp,
                 cobrar, codigo, codigoalterno, codigointerno, nombre, cantidad, cantidadcompra, idarticulo, precio2, txtuvimpre, txtuvimpre2,

@@ -751,7 +751,7 @@ namespace Versatil
             decimal preciom1s2 = 0;
             // The discount is taken from the time-of-day price that PrecioPorHorario derives from
             // the article's currency 1 price, not from the price stored on the line.
-            ClassA.PrecioPorHorario(id, _idsuco, preciom1s1, ref preciom1s2);
+            ClassA.PrecioPorHorario(id, _idsuco, preciom1s1, out preciom1s2);
             string impuestos = ClassTicTempLoc.LeerCTicketDetImpuestoLista(idtemp);
             // A tax list of "0" means the line has no taxes. The offer is then skipped because the
             // margin cannot be solved without tax rates.

@@ -319,7 +319,7 @@ namespace Versatil {
                 ClassTicTempLoc.CalcularTotalRenglon(iddetalle,
                     _idsuco, _idtero, ClassCteLoc.RetenerImpuestos, ClassM2Loc.Operacion, ClassAmbVenLoc.ActivarPromociones);
             }
-            Totales();
+            Totales(-1);
         }
 
         /// <summary>
@@ -337,7 +337,7 @@ namespace Versatil {
             }
 
             // Validar Conexion Nube
-            OK = ClassC.ValidConnectionMaster("nubedb", "NUBE");
+            OK = ClassC.ValidConnectionMaster("nubedb", "NUBE", true);
             return OK;
         }
 
@@ -586,7 +586,7 @@ namespace Versatil {
                     CargarReciboDet(dtRecDet, dtRecDetImp);
                 }
             }
-            Totales();
+            Totales(-1);
             Cursor = Cursors.Default;
         }
 

@@ -407,7 +407,7 @@ namespace Versatil
             SetImpuestosPosicion(idtemp, dtimpuespos);
             // Cost and margin are passed in and written back by reference, so any time-of-day
             // adjustment replaces the article values before insertion.
-            ClassA.PrecioPorHorarioMargen(idarticulo, _idsuco, costotemporalxml, margenminimoxml, ref costotemporalxml, ref margenminimoxml);
+            ClassA.PrecioPorHorarioMargen(idarticulo, _idsuco, costotemporalxml, margenminimoxml, out costotemporalxml, out margenminimoxml);
             ClassTicTempLoc.IngresarDetalleTemp(idtemp, idtemporancla, desdetemporancla, idobserv, idganancia, posicionganancia, idpedido, idrenpedido,
                 deladicional, icodigo, icodigoalt,
                 codigoxml, nombrexml, cantidad, precioOFR,
@@ -666,7 +666,7 @@ namespace Versatil
             int adicpadre = 0;
             DataTable dtimpuespos = ClassImpueLoc.LeerArticulosImpuestos(idarticulo, _idsuco);
             SetImpuestosPosicion(idtemp, dtimpuespos);
-            ClassA.PrecioPorHorarioMargen(idarticulo, _idsuco, costotemporalxml, margenminimoxml, ref costotemporalxml, ref margenminimoxml);
+            ClassA.PrecioPorHorarioMargen(idarticulo, _idsuco, costotemporalxml, margenminimoxml, out costotemporalxml, out margenminimoxml);
             ClassTicTempLoc.IngresarDetalleTemp(idtemp, idtemporancla, desdetemporancla, idobserv, idganancia, posicionganancia, idpedido, idrenpedido,
                 deladicional, icodigo, icodigoalt,
                 codigoxml, nombrexml, cantidad, precioOFR,
@@ -750,7 +750,7 @@ namespace Versatil
             GetSepararEspecial(idarticulo, cantidad, out cantidadventa, out cantidadespecial);
             DataTable dtimpuespos1 = ClassTicTempLoc.LeerCTicketDetImpuesto(idtempclonado);
             SetImpuestosPosicionClonado(idtemp, dtimpuespos1);
-            ClassA.PrecioPorHorarioMargen(idarticulo, _idsuco, costotemporalxml, margenminimoxml, ref costotemporalxml, ref margenminimoxml);
+            ClassA.PrecioPorHorarioMargen(idarticulo, _idsuco, costotemporalxml, margenminimoxml, out costotemporalxml, out margenminimoxml);
             ClassTicTempLoc.IngresarDetalleTemp(idtemp, idtempancla, desdetempancla, idobservcopy, idgananciacopy, posicionganancodigo, idpedidocopy, idrenpedidocopy,
                 deladicioncopy, icodigo, icodigoalt,
                 codigoxml, nombrexml, cantidad, precioOFR,

@@ -20,10 +20,10 @@ namespace Versatil
         Image _ImgBlanco;
         Image _Img;
         claseMireDor ClassO;
-        claseEscalasDePrecioa ClassEscPre;
-        claseEscalasDePrecioaLocal ClassEscPreLoc;
-        claseAssortedv ClassAv;
-        claseConexion ClassC;
+        claseEscalasDePrecioa ClassEscPre = new claseEscalasDePrecioa();
+        claseEscalasDePrecioaLocal ClassEscPreLoc = new claseEscalasDePrecioaLocal();
+        claseAssortedv ClassAv = new claseAssortedv();
+        claseConexion ClassC = new claseConexion();
 
         #region loading
         public frmEscalasDePrecio()

@@ -9,6 +9,11 @@ namespace Versatil
 {
     public partial class frmEscalasDePrecioArticulos : Form
     {
+        public frmEscalasDePrecioArticulos()
+        {
+            InitializeComponent();
+        }
+
         claseAssortedBase ClassAb = new claseAssortedBase();
         #region DECLARACIONES Y PROPIEDADES
         // DECLARACIONES
@@ -16,14 +21,14 @@ namespace Versatil
         // OBJETOS
         /// HELPERS DE BASE DE DATOS
         claseMireDor ClassO;
-        claseArticulosa ClassArt;
-        claseEscalasDePrecioa ClassEscPre;
-        claseSucursalesa ClassSuc;
+        claseArticulosa ClassArt = new claseArticulosa();
+        claseEscalasDePrecioa ClassEscPre = new claseEscalasDePrecioa();
+        claseSucursalesa ClassSuc = new claseSucursalesa();
         claseArticulosaLocal ClassArtLoc;
-        claseEscalasDePrecioaLocal ClassEscPreLoc;
-        claseImpuestosLocal ClassImpuLoc;
-        claseSucursalesaLocal ClassSucLoc;
-        claseConexion ClassC;
+        claseEscalasDePrecioaLocal ClassEscPreLoc = new claseEscalasDePrecioaLocal();
+        claseImpuestosLocal ClassImpuLoc = new claseImpuestosLocal();
+        claseSucursalesaLocal ClassSucLoc = new claseSucursalesaLocal();
+        claseConexion ClassC = new claseConexion();
         //END OBJETOS
         //END DECLARACIONES
         // PROPIEDADES

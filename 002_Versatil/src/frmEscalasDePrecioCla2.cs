@@ -10,6 +10,11 @@ namespace Versatil
 {
     public class frmEscalasDePrecioCla2 : Form
     {
+        public frmEscalasDePrecioCla2()
+        {
+            InitializeComponent();
+        }
+
         #region DECLARACION DE CLASES
         claseMireDor ClassOr = null;
         ZalviVan.claseEscalasDePrecioa ClassEscPre = null;

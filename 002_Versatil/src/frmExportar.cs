@@ -20,20 +20,25 @@ namespace Versatil
     /// </summary>
     public class frmExportar : Form
 {
+    public frmExportar()
+    {
+        InitializeComponent();
+    }
+
         claseAssortedBase ClassAb = new claseAssortedBase();
     private string _rutapdf;
     ZalviVan.claseMireDor ClassO;
-    ZalviVan.claseArticulosa ClassArt;
+    ZalviVan.claseArticulosa ClassArt = new ZalviVan.claseArticulosa();
     ZalviVan.claseCotizaciones ClassCot;
-    ZalviVan.claseAlmacenesa ClassAlm;
-    ZalviVan.claseArticulosServer ClassArtSer;
-    ZalviVan.claseArticulosaLocal ClassArtLoc;
+    ZalviVan.claseAlmacenesa ClassAlm = new ZalviVan.claseAlmacenesa();
+    ZalviVan.claseArticulosServer ClassArtSer = new ZalviVan.claseArticulosServer();
+    ZalviVan.claseArticulosaLocal ClassArtLoc = new ZalviVan.claseArticulosaLocal();
     ZalviVan.claseSucursalesImpresorasLocal ClassImprLoc;
     ZalviVan.claseMonedasLocal ClassM1Loc;
     ZalviVan.claseMonedasLocal ClassM2Loc;
     ZalviVan.claseAmbCotLocal ClassAmbCotLoc;
     ZalviVan.claseAmbArtLocal ClassAmbArtLoc;
-    claseAssortedv ClassAv;
+    claseAssortedv ClassAv = new claseAssortedv();
 
         private System.ComponentModel.IContainer components;
         private Telerik.ReportViewer.WinForms.ReportViewer reportViewer1;

@@ -146,12 +146,11 @@ namespace Versatil
             SeleccionarMenu("cortesenvases");
         }
         /// <summary>
-        /// The button is named for inventory adjustment but is captioned PRE-COMPRA and sends
-        /// "precompra".
+        /// Captioned PRE-COMPRA; the sale windows open the pre-purchase under "ajustarinventario".
         /// </summary>
         private void btnAjustarInventario_Click(object sender, EventArgs e)
         {
-            SeleccionarMenu("precompra");
+            SeleccionarMenu("ajustarinventario");
         }
 
         private void btnInventarios_Click(object sender, EventArgs e)

@@ -8,9 +8,9 @@ namespace Versatil
     {
         claseAssortedBase ClassAb = new claseAssortedBase();
         ZalviVan.claseMireDor ClassO;
-        ZalviVan.claseRutasDeEntrega ClassRut;
+        ZalviVan.claseRutasDeEntrega ClassRut = new ZalviVan.claseRutasDeEntrega();
         ZalviVan.claseRutasDeEntregaLocal ClassRutLoc;
-        claseAssortedv ClassAv;
+        claseAssortedv ClassAv = new claseAssortedv();
 
         public bool _Seleccionar { get; set; }
         public bool _Respuesta { get; set; }

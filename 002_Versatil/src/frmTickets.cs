@@ -10,6 +10,11 @@ namespace Versatil
 {
     public partial class frmTickets : Form
     {
+        public frmTickets()
+        {
+            InitializeComponent();
+        }
+
         claseAssortedBase ClassAb = new claseAssortedBase();
         #region Variables
 
@@ -43,28 +48,28 @@ namespace Versatil
 
         //  CLASES A UTILIZAR
         private claseMireDor ClassO;
-        private claseMireDorFolios ClassOf;
+        private claseMireDorFolios ClassOf = new claseMireDorFolios();
         private claseSucursalesaLocal ClassSucLoc;
         private claseSucursalesJalmeniaLocal ClassSucOLoc;
         private claseSucursalesTerminalesLocal ClassTLoc;
         private claseSucursalesImpresorasLocal ClassImpreLoc;
-        private claseTicketsa ClassTic;
-        private claseTicketsaLocal ClassTicLoc;
+        private claseTicketsa ClassTic = new claseTicketsa();
+        private claseTicketsaLocal ClassTicLoc = new claseTicketsaLocal();
         private claseClientesaLocal ClassCteLoc;
         private claseClientesDireccionesLocal ClassCteDirLoc;
-        private claseCfdiFacturaaLocal ClassFacturasLoc;
-        private clasePorCobrarc ClassPorCobrar;
-        private clasePorCobrarApartado ClassPorCobrarApartado;
-        private clasePorCobrarDomicilio ClassPorCobrarDomicilio;
-        private claseCortesXLocal ClassCxLoc;
-        private claseImprimirTickets ClassImprimirRecibos;
+        private claseCfdiFacturaaLocal ClassFacturasLoc = new claseCfdiFacturaaLocal();
+        private clasePorCobrarc ClassPorCobrar = new clasePorCobrarc();
+        private clasePorCobrarApartado ClassPorCobrarApartado = new clasePorCobrarApartado();
+        private clasePorCobrarDomicilio ClassPorCobrarDomicilio = new clasePorCobrarDomicilio();
+        private claseCortesXLocal ClassCxLoc = new claseCortesXLocal();
+        private claseImprimirTickets ClassImprimirRecibos = new claseImprimirTickets();
         private claseAmbArtLocal ClassAmbArtLoc;
         private claseAmbVenLocal ClassAmbVenLoc;
         private claseMonedasLocal ClassM1Loc;
         private claseMonedasLocal ClassM2Loc;
-        private ClaseAssortedDataTables ClassAd;
-        private claseAssortedv ClassAv;
-        private claseConexion ClassC;
+        private ClaseAssortedDataTables ClassAd = new ClaseAssortedDataTables();
+        private claseAssortedv ClassAv = new claseAssortedv();
+        private claseConexion ClassC = new claseConexion();
         #endregion
 
         #region Controles

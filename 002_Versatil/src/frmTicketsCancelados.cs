@@ -29,19 +29,19 @@ namespace Versatil
         private claseSucursalesTerminalesLocal ClassTLoc;
 
         //Tickets
-        private claseTicketsa ClassTic;
-        private claseTicketsaLocal ClassTicLoc;
-        private claseImprimirTickets ClassIT;
+        private claseTicketsa ClassTic = new claseTicketsa();
+        private claseTicketsaLocal ClassTicLoc = new claseTicketsaLocal();
+        private claseImprimirTickets ClassIT = new claseImprimirTickets();
 
         //Monedas
         private claseMonedasLocal ClassM1Loc;
         private claseMonedasLocal ClassM2Loc;
 
         //Permisos
-        private claseAssortedv ClassAv;
+        private claseAssortedv ClassAv = new claseAssortedv();
 
         //Datatables
-        private ClaseAssortedDataTables ClassDt;
+        private ClaseAssortedDataTables ClassDt = new ClaseAssortedDataTables();
 
         #endregion
         #region Propiedades

@@ -10,6 +10,11 @@ namespace Versatil
 {
     public partial class frmTicketsCreditoPendiente : Form
     {
+        public frmTicketsCreditoPendiente()
+        {
+            InitializeComponent();
+        }
+
         ZalviVan.claseAssortedBase ClassAb = new ZalviVan.claseAssortedBase();
         private int _idsuco;
         private int _idtero;
@@ -52,25 +57,25 @@ namespace Versatil
 
         //versatil
         private ZalviVan.claseMireDor ClassO;
-        private ZalviVan.claseMireDorFolios ClassOf;
+        private ZalviVan.claseMireDorFolios ClassOf = new ZalviVan.claseMireDorFolios();
         private ZalviVan.claseSucursalesaLocal ClassSucLoc;
         private ZalviVan.claseSucursalesJalmeniaLocal ClassSucOLoc;
         private ZalviVan.claseSucursalesTerminalesLocal ClassTerLoc;
-        private ZalviVan.claseAmbVenLocal ClassAmbVenLoc;
-        private ZalviVan.claseTicketsa ClassTic;
-        private ZalviVan.claseAlmacenesa ClassAlma;
-        private ZalviVan.claseTicketsaLocal ClassTicLoc;
-        private ZalviVan.claseCortesXLocal ClassCxLoc;
-        private ZalviVan.claseCortesZLocal ClassCzLoc;
+        private ZalviVan.claseAmbVenLocal ClassAmbVenLoc = new ZalviVan.claseAmbVenLocal();
+        private ZalviVan.claseTicketsa ClassTic = new ZalviVan.claseTicketsa();
+        private ZalviVan.claseAlmacenesa ClassAlma = new ZalviVan.claseAlmacenesa();
+        private ZalviVan.claseTicketsaLocal ClassTicLoc = new ZalviVan.claseTicketsaLocal();
+        private ZalviVan.claseCortesXLocal ClassCxLoc = new ZalviVan.claseCortesXLocal();
+        private ZalviVan.claseCortesZLocal ClassCzLoc = new ZalviVan.claseCortesZLocal();
         private ZalviVan.claseAmbArtLocal ClassAmbArtLoc;
         private ZalviVan.claseMonedasLocal ClassM1Loc;
         private ZalviVan.claseMonedasLocal ClassM2Loc;
         private ZalviVan.claseClientesaLocal ClassCteLoc;
         private ZalviVan.claseEmpleadosLocal ClassUserLoc;
-        private ZalviVan.claseImprimirTickets ClassImprimir;
-        private claseAssortedv ClassAv;
-        private ZalviVan.ClaseAssortedDataTables ClassDt;
-        private ZalviVan.claseConexion ClassC;
+        private ZalviVan.claseImprimirTickets ClassImprimir = new ZalviVan.claseImprimirTickets();
+        private claseAssortedv ClassAv = new claseAssortedv();
+        private ZalviVan.ClaseAssortedDataTables ClassDt = new ZalviVan.ClaseAssortedDataTables();
+        private ZalviVan.claseConexion ClassC = new ZalviVan.claseConexion();
 
         private IContainer components;
         private MenuStrip menuStrip1;

@@ -18,13 +18,13 @@ namespace Versatil
         claseMireDor ClassO;
         claseSucursalesJalmeniaLocal ClassSucOLoc;
         claseSucursalesTerminalesLocal ClassTLoc;
-        claseTicketsaLocal ClassTicLoc;
-        claseImprimirTickets ClassIT;
+        claseTicketsaLocal ClassTicLoc = new claseTicketsaLocal();
+        claseImprimirTickets ClassIT = new claseImprimirTickets();
         claseMonedasLocal ClassM1Loc;
         claseMonedasLocal ClassM2Loc;
-        claseAssortedv ClassAv;
-        claseConexion ClassC;
-        ClaseAssortedDataTables ClassDt;
+        claseAssortedv ClassAv = new claseAssortedv();
+        claseConexion ClassC = new claseConexion();
+        ClaseAssortedDataTables ClassDt = new ClaseAssortedDataTables();
         #region load
         public frmTicketsDevoluciones()
         {
@@ -294,7 +294,7 @@ namespace Versatil
                 // A connection string is built for each query from this station's branch and
                 // terminal plus the ones chosen in the combos. The result is filled into cxcs by
                 // reference.
-                ClassC.Conex(_idsuco, _idtero, ids, idt, ref cxcs);
+                ClassC.Conex(_idsuco, _idtero, ids, idt, out cxcs);
                 // The live search passes different arguments from the full search run by the
                 // search icon.
                 dtT = ClassTicLoc.LeerTicketsDev(ids, idt, txt, true, 0, 5, cxcs);
@@ -314,7 +314,7 @@ namespace Versatil
                 Cursor = Cursors.WaitCursor;
                 string txt = txtBuscar.Text.Trim();
                 string cxcs = string.Empty;
-                ClassC.Conex(_idsuco, _idtero, ids, idt, ref cxcs);
+                ClassC.Conex(_idsuco, _idtero, ids, idt, out cxcs);
                 DataTable dtT = ClassTicLoc.LeerTicketsDev(ids, idt, txt, false, 0, 0, cxcs);
                 LlenarGrid(dtT);
                 Cursor = Cursors.Default;
@@ -329,7 +329,7 @@ namespace Versatil
             int idt = Convert.ToInt32(cbTerminales.SelectedValue);
             int year = DateTime.Now.Year;
             string cxcs = string.Empty;
-            ClassC.Conex(_idsuco, _idtero, ids, idt, ref cxcs);
+            ClassC.Conex(_idsuco, _idtero, ids, idt, out cxcs);
             // The year is always the current one, so a month search never reaches other years.
             DataTable dtT = ClassTicLoc.LeerTicketsDev(ids, idt, year, mes, cxcs);
             LlenarGrid(dtT);
@@ -349,7 +349,7 @@ namespace Versatil
             // Index 0 is selected here so the month combo no longer matches the range being shown.
             cbMeses.SelectedIndex = 0;
             string cxcs = string.Empty;
-            ClassC.Conex(_idsuco, _idtero, ids, idt, ref cxcs);
+            ClassC.Conex(_idsuco, _idtero, ids, idt, out cxcs);
             // Only the date part is passed, so the time the pickers hold does not narrow the
             // range.
             DataTable dtT = ClassTicLoc.LeerTicketsDev(ids, idt, dtpFechaInicio.Value.Date, dtpFechaFin.Value.Date, cxcs);
@@ -594,7 +594,7 @@ namespace Versatil
             int ids = Convert.ToInt32(dgvTickets.Rows[index].Cells["dgvcIdSucursal"].Value);
             int idt = Convert.ToInt32(dgvTickets.Rows[index].Cells["dgvcIdTerminal"].Value);
             string cxcs = string.Empty;
-            ClassC.Conex(_idsuco, _idtero, ids, idt, ref cxcs);
+            ClassC.Conex(_idsuco, _idtero, ids, idt, out cxcs);
             DataTable dt = ClassTicLoc.LeerTicketDevDet(id, ids, idt, cxcs);
             // A ticket with no lines leaves the detail grid empty, because it was cleared above.
             if (!ClassAb.DatatableWhithRows(dt))
@@ -653,7 +653,7 @@ namespace Versatil
             int ids = Convert.ToInt32(dgvTickets.Rows[index].Cells["dgvcIdSucursal"].Value);
             int idt = Convert.ToInt32(dgvTickets.Rows[index].Cells["dgvcIdTerminal"].Value);
             string cxcs = string.Empty;
-            ClassC.Conex(_idsuco, _idtero, ids, idt, ref cxcs);
+            ClassC.Conex(_idsuco, _idtero, ids, idt, out cxcs);
             DataTable dt = ClassTicLoc.LeerTicketDevFormas(id, ids, idt, cxcs);
             if (!ClassAb.DatatableWhithRows(dt))
                 return;

@@ -8,6 +8,11 @@ namespace Versatil
 {
 	public partial class frmTicketsReporte : Form
 	{
+		public frmTicketsReporte()
+		{
+			InitializeComponent();
+		}
+
 	    ZalviVan.claseAssortedBase ClassAb = new ZalviVan.claseAssortedBase();
 		int _idsuco = 0;
 		int _idtero = 0;
@@ -24,16 +29,16 @@ namespace Versatil
 		System.Globalization.CultureInfo mexico = new CultureInfo("es-MX");
 		ZalviVan.claseMireDor ClassO;
 		ZalviVan.claseSucursalesTerminalesLocal ClassTLoc;
-		ZalviVan.claseTicketsa ClassTic;
-		ZalviVan.claseCfdiFacturaglobal ClassFG;
-		ZalviVan.claseTicketsaLocal ClassTicLoc;
-		ZalviVan.claseCortesXLocal ClassCxLoc;
+		ZalviVan.claseTicketsa ClassTic = new ZalviVan.claseTicketsa();
+		ZalviVan.claseCfdiFacturaglobal ClassFG = new ZalviVan.claseCfdiFacturaglobal();
+		ZalviVan.claseTicketsaLocal ClassTicLoc = new ZalviVan.claseTicketsaLocal();
+		ZalviVan.claseCortesXLocal ClassCxLoc = new ZalviVan.claseCortesXLocal();
 		ZalviVan.claseAmbVenLocal ClassAmbVenLoc;
 		ZalviVan.claseAmbArtLocal ClassAmbArtLoc;
-		ZalviVan.claseImprimirTickets ClassImprimir;
+		ZalviVan.claseImprimirTickets ClassImprimir = new ZalviVan.claseImprimirTickets();
 		ZalviVan.claseMonedasLocal ClassM1Loc;
 		ZalviVan.claseMonedasLocal ClassM2Loc;
-		claseAssortedv ClassAv;
+		claseAssortedv ClassAv = new claseAssortedv();
 
 		public int _IdSucursal { get; set; }
 

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
+using MySql.Data.MySqlClient;
 
 namespace ZalviVan
 {
@@ -134,7 +135,7 @@ namespace ZalviVan
         {
             // cit_id is left out of the column list, so its value comes from the database.
             // UltimaCitaIngresada reads the highest one back.
-            SqlCommand cmdInsert = new SqlCommand(
+            MySqlCommand cmdInsert = new MySqlCommand(
               "INSERT citas "
             + "(cit_idsucursal, "
             + "cit_idterminal, "
@@ -211,7 +212,7 @@ namespace ZalviVan
             cmdInsert.Parameters.AddWithValue("@cit_nombrerecurso", Recurso);
 
             // Returns whatever EjecutarComandoNube reports for this command.
-            return ClassConexion.EjecutarComandoNube(cmdInsert); //Guarda los datos en la base
+            return ClassConexion.EjecutarComandoNubeMy(cmdInsert); //Guarda los datos en la base
         }
 
         /// <summary>
@@ -353,7 +354,7 @@ namespace ZalviVan
         {
             // Records the arrival time and the punctuality minutes together, so the two columns
             // stay in step.
-            SqlCommand cmdInsert = new SqlCommand(
+            MySqlCommand cmdInsert = new MySqlCommand(
               "UPDATE citas SET "
             + "cit_horallegada = @cit_horallegada, "
             + "cit_puntualidad = @cit_puntualidad "
@@ -365,7 +366,7 @@ namespace ZalviVan
             cmdInsert.Parameters.AddWithValue("@cit_horallegada", Hora);
             cmdInsert.Parameters.AddWithValue("@cit_puntualidad", Puntual);
 
-            return ClassConexion.EjecutarComandoNube(cmdInsert); //Guarda los datos en la base
+            return ClassConexion.EjecutarComandoNubeMy(cmdInsert); //Guarda los datos en la base
         }
 
         /// <summary>
@@ -377,14 +378,14 @@ namespace ZalviVan
         {
             // Only the header row is removed. Its detail lines are deleted separately through
             // BorrarCitaDetalle with the same id and branch.
-            SqlCommand cmdInsert = new SqlCommand(
+            MySqlCommand cmdInsert = new MySqlCommand(
               "DELETE FROM citas "
             + "WHERE cit_id = @cit_id "
             + " AND cit_idsucursal = @cit_idsucursal ");
             cmdInsert.Parameters.AddWithValue("@cit_id", IdCita);
             cmdInsert.Parameters.AddWithValue("@cit_idsucursal", IdSucursal);
 
-            return ClassConexion.EjecutarComandoNube(cmdInsert); //Guarda los datos en la base
+            return ClassConexion.EjecutarComandoNubeMy(cmdInsert); //Guarda los datos en la base
         }
 
         /// <summary>
@@ -479,7 +480,7 @@ namespace ZalviVan
             {
                 // The row count is turned into a Boolean: 0 rows gives false (free), and 1 or more
                 // gives true (occupied).
-                vret = Convert.ToBoolean(ClassConexion.LeerTablaNube(qSelect).Rows.Count);
+                vret = Convert.ToBoolean(ClassConexion.LeerTablaNubeMy(qSelect).Rows.Count);
             }
             catch (Exception)
             {
@@ -597,7 +598,7 @@ namespace ZalviVan
             qSelect += " AND DATE(cit_fecha) = '" + Fecha.ToString("yyyy-MM-dd") + "'";
             qSelect += " AND cit_idempleado = " + IdEmpleado.ToString();
 
-            return ClassConexion.LeerTablaNube(qSelect);
+            return ClassConexion.LeerTablaNubeMy(qSelect);
         }
         #endregion Citas //Aqui se definen los procedimientos que se van a usar en la clase
 

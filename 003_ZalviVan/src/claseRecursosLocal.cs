@@ -83,10 +83,7 @@ namespace ZalviVan
             sql += "FROM zzrecursos ";
             // Single quotes are doubled so a name such as O'Brien stays inside the SQL literal.
             sql += "WHERE rec_nombre = '" + (Recurso ?? string.Empty).Replace("'", "''") + "'";
-            if (Existe == true)
-            {
-                Existe = Convert.ToBoolean(ClassConexion.LeerTablaLocal(sql).Rows.Count);
-            }
+            Existe = Convert.ToBoolean(ClassConexion.LeerTablaLocal(sql).Rows.Count);
             return (Existe);
         }
 

@@ -35,6 +35,22 @@ namespace Versatil
         public int IdArticulo { get; set; }
         public bool Respuesta { get; set; }
 
+        public frmEditarArticulosPrecio()
+        {
+            InitializeComponent();
+            ClassArtLoc = new ZalviVan.claseArticulosaLocal();
+            ClassImpueLoc = new ZalviVan.claseImpuestosLocal();
+            ClassUM = new ZalviVan.claseCatUmLocal();
+            ClassSucLocal = new ZalviVan.claseSucursalesaLocal();
+            ClassHorPreLoc = new ZalviVan.clasePreciosPorHorarioLocal();
+            ClassM1Loc = new ZalviVan.claseMonedasLocal();
+            ClassM2Loc = new ZalviVan.claseMonedasLocal();
+            ClassMTemp = new ZalviVan.claseMonedasLocal();
+            ClassAss = new ZalviVan.claseAssorted();
+            ClassDt = new ZalviVan.ClaseAssortedDataTables();
+            ClassCon = new ZalviVan.claseConexion();
+        }
+
         #region METODOS OBLIGATORIOS
 
         private void frmEditarArticulosPrecio_Load(object sender, EventArgs e)
@@ -595,7 +611,7 @@ namespace Versatil
             #region HORARIOS            
             cbSucursales.DisplayMember = "suc_nombre";
             cbSucursales.ValueMember = "suc_id";
-            cbSucursales.DataSource = ClassSucJalmeniaLoc.LeerSucursales(claseTemporalv.IdEmpresaJalmenia);
+            cbSucursales.DataSource = ClassSucJalmeniaLoc.LeerSucursales(ClassOr.IdEmpresa);
             // The branch combo starts on this terminal's own branch, which CargarArticulo then
             // uses to read the article.
             cbSucursales.SelectedValue = ClassOr.IdSucursal;
@@ -854,42 +870,42 @@ namespace Versatil
                 //--------------------------------------------                
                 using (frmLoaderArtEditar fl = new frmLoaderArtEditar())
                 {
-                    fl.Accion = "modificarprecio";
-                    fl.IdSucursal = ClassOr.IdSucursal;
-                    fl.IdTerminal = ClassOr.IdTerminal;
-                    fl.Sucursal = ClassSucJalmeniaLoc.Nombre;
-                    fl.Terminal = ClassTerLoc.Numero.ToString() + " " + ClassTerLoc.Letra;
+                    fl._Accion = "modificarprecio";
+                    fl._IdSucursal = ClassOr.IdSucursal;
+                    fl._IdTerminal = ClassOr.IdTerminal;
+                    fl._Sucursal = ClassSucJalmeniaLoc.Nombre;
+                    fl._Terminal = ClassTerLoc.Numero.ToString() + " " + ClassTerLoc.Letra;
                     //-------------
-                    fl.IdArticulo = IdArticulo;
-                    fl.ArtConsecutivo = artconsecutivo;
+                    fl._IdArticulo = IdArticulo;
+                    fl._ArtConsecutivo = artconsecutivo;
                     //--------------
-                    fl.IdUmCompra = idumc;
-                    fl.Contenido = contenido;
-                    fl.IdUmVenta = idumv;
-                    fl.IdUmVenta2 = idumv2;
-                    fl.IdM1 = ClassM1Loc.IdMoneda;
-                    fl.M1 = ClassM1Loc.Descripcion;
-                    fl.IdM2 = ClassM2Loc.IdMoneda;
-                    fl.M2 = ClassM2Loc.Descripcion;
-                    fl.IdMsel = idm;
-                    fl.TipoCambioSel = tipocambio;
-                    fl.MismoPrecioSucursal = mismoprecio;
-                    fl.CostoCompra = costoc;
-                    fl.CostoUnidad = costou;
-                    fl.Precio =precio;
-                    fl.Margen = margen;
-                    fl.CostoCompraM1 = costoc_m1;
-                    fl.CostoUnidadM1 = costou_m1;
-                    fl.PrecioM1 = precio_m1;
-                    fl.PrecioNuevo = preciof;
-                    fl.PrecioNuevoM1 = preciof_m1;
-                    fl.IdHorario = idhorario;
-                    fl.VenderEnM2 = vm2;
-                    fl.IdRedondeo = idtiporedondeo;
+                    fl._IdUmCompra = idumc;
+                    fl._Contenido = contenido;
+                    fl._IdUmVenta = idumv;
+                    fl._IdUmVenta2 = idumv2;
+                    fl._IdM1 = ClassM1Loc.IdMoneda;
+                    fl._M1 = ClassM1Loc.Descripcion;
+                    fl._IdM2 = ClassM2Loc.IdMoneda;
+                    fl._M2 = ClassM2Loc.Descripcion;
+                    fl._IdMsel = idm;
+                    fl._TipoCambioSel = tipocambio;
+                    fl._MismoPrecioSucursal = mismoprecio;
+                    fl._CostoCompra = costoc;
+                    fl._CostoUnidad = costou;
+                    fl._Precio =precio;
+                    fl._Margen = margen;
+                    fl._CostoCompraM1 = costoc_m1;
+                    fl._CostoUnidadM1 = costou_m1;
+                    fl._PrecioM1 = precio_m1;
+                    fl._PrecioNuevo = preciof;
+                    fl._PrecioNuevoM1 = preciof_m1;
+                    fl._IdHorario = idhorario;
+                    fl._VenderEnM2 = vm2;
+                    fl._IdRedondeo = idtiporedondeo;
                     // The branch list comes from the hidden selection column, not from the images.
-                    fl.ListaSucursalesPrecios = ListaSucursalesPrecios();
+                    fl._ListaSucursalesPrecios = ListaSucursalesPrecios();
                     //---------                    
-                    fl.Mensaje = "MODIFICAR ARTICULO";
+                    fl._Mensaje = "MODIFICAR ARTICULO";
                     // The save runs inside this modal loader. The form closes after it whatever
                     // the loader did.
                     fl.ShowDialog();

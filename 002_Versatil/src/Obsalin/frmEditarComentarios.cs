@@ -7,12 +7,17 @@ namespace Versatil
 {
     public class frmEditarComentarios : Form
     {
+        public frmEditarComentarios()
+        {
+            InitializeComponent();
+        }
+
         claseAssortedBase ClassAb = new claseAssortedBase();
 
         claseMireDor ClassO;
-        claseTicketsaLocal ClassTicLoc;
-        claseAssortedv ClassAv;
-        claseConexion ClassC;
+        claseTicketsaLocal ClassTicLoc = new claseTicketsaLocal();
+        claseAssortedv ClassAv = new claseAssortedv();
+        claseConexion ClassC = new claseConexion();
         Image _imgcheck;
 
         private System.ComponentModel.IContainer components = null;

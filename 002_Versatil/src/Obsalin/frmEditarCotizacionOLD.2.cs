@@ -175,7 +175,7 @@ namespace Versatil {
             decimal xPreCostoTot2 = 0;
 
             // Every cost, tax, subtotal and total is stored as 0 here.
-            ClassCotTempLoc.InsertCotDet(idtemp, posicion, codigo, codigoalterno, codigoingresado, descripcion, cantidad, cantidad2, descuento, xImpuestos, costoM1, xCostoProm, margen, xCostoProm2, xMargen2, xPrecioCompra, xPrecioCompra2, xSubTotal1, xSubtotal2, xTotalImpu1, xTotalImpu2, xtotal1, xtotal2, xPreCostoTot1, xPreCostoTot2, idarticulo, artumvimpre, artumvimpre2, artclavesat, idescalaprecio, escalaprecio, promo, promoaplicada);
+            ClassCotTempLoc.InsertCotDet(idtemp, posicion, codigo, codigoalterno, codigoingresado, descripcion, cantidad, cantidad2, descuento, xImpuestos, costoM1, xCostoProm, margen, xCostoProm2, xMargen2, xPrecioCompra, xPrecioCompra2, xSubTotal1, xSubtotal2, xTotalImpu1, xTotalImpu2, xtotal1, xtotal2, xPreCostoTot1, xPreCostoTot2, 0, 0, idarticulo, artumvimpre, artumvimpre2, artclavesat, idescalaprecio, escalaprecio, promo, promoaplicada);
         }
 
         private void SetImpuestosIdTemp(int idtemp, int idarticulo) {

@@ -10,16 +10,21 @@ namespace Versatil
 {
     public class frmEscalasDescuentoFijaArt : Form
     {
+        public frmEscalasDescuentoFijaArt()
+        {
+            InitializeComponent();
+        }
+
         claseAssortedBase ClassAb = new claseAssortedBase();
         #region "Variables"
         CultureInfo mexico;
         claseMireDor ClassO;
-        claseEscalasDescuentoFija ClassEscDesc;
+        claseEscalasDescuentoFija ClassEscDesc = new claseEscalasDescuentoFija();
         claseArticulosaLocal ClassArtLoc;
         claseEscalasDescuentoFijaLocal ClassEscDescLoc;
         claseSucursalesJalmeniaLocal ClassSucOrLoc;
-        claseConexion ClassC;
-        claseAssortedv ClassAv;
+        claseConexion ClassC = new claseConexion();
+        claseAssortedv ClassAv = new claseAssortedv();
         #endregion
         #region "Propiedades"
         public int _IdEscala { get; set; }

@@ -1,0 +1,15 @@
+using System.Data;
+
+namespace Versatil
+{
+    /// <summary>
+    /// Sales of the cut by classification 1 with their taxes.
+    /// </summary>
+    public class ReporteCorteCla1Imp : ReporteCorteSeccion
+    {
+        public ReporteCorteCla1Imp(DataTable DtCorte, string NombreReporte, string Sucursal, string Corte, string CorteInicio, string CorteFin)
+            : base(new[] { "CLASIFICACION 1", "", "", "", "", "" }, DtCorte, NombreReporte, Sucursal, Corte, CorteInicio, CorteFin)
+        {
+        }
+    }
+}

@@ -1,0 +1,192 @@
+namespace Versatil
+{
+    partial class frmArticulosPaquetes
+    {
+        /// <summary>
+        /// Variable del diseñador necesaria.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Limpiar los recursos que se estén usando.
+        /// </summary>
+        /// <param name="disposing">true si los recursos administrados se deben desechar; false en caso contrario.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Código generado por el Diseñador de Windows Forms
+
+        /// <summary>
+        /// Método necesario para admitir el Diseñador. No se puede modificar
+        /// el contenido de este método con el editor de código.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.btnNuevo = new System.Windows.Forms.Button();
+            this.btnModificar = new System.Windows.Forms.Button();
+            this.btnSalir = new System.Windows.Forms.Button();
+            this.lblArticulo = new System.Windows.Forms.Label();
+            this.dgvPaquetes = new System.Windows.Forms.DataGridView();
+            this.dgvcIdPaquete = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dgvcCodigo = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dgvcNombre = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dgvcFactor = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dgvcPrecio = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvPaquetes)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // btnNuevo
+            // 
+            this.btnNuevo.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnNuevo.Image = global::Versatil.Properties.Resources.nuevo32;
+            this.btnNuevo.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnNuevo.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.btnNuevo.Location = new System.Drawing.Point(12, 12);
+            this.btnNuevo.Name = "btnNuevo";
+            this.btnNuevo.Size = new System.Drawing.Size(130, 40);
+            this.btnNuevo.TabIndex = 0;
+            this.btnNuevo.Text = "F1 NUEVO";
+            this.btnNuevo.UseVisualStyleBackColor = true;
+            this.btnNuevo.Click += new System.EventHandler(this.btnNuevo_Click);
+            // 
+            // btnModificar
+            // 
+            this.btnModificar.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnModificar.Image = global::Versatil.Properties.Resources.modificar32;
+            this.btnModificar.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnModificar.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.btnModificar.Location = new System.Drawing.Point(148, 12);
+            this.btnModificar.Name = "btnModificar";
+            this.btnModificar.Size = new System.Drawing.Size(130, 40);
+            this.btnModificar.TabIndex = 1;
+            this.btnModificar.Text = "F2 MODIFICAR";
+            this.btnModificar.UseVisualStyleBackColor = true;
+            this.btnModificar.Click += new System.EventHandler(this.btnModificar_Click);
+            // 
+            // btnSalir
+            // 
+            this.btnSalir.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnSalir.Image = global::Versatil.Properties.Resources.salir32;
+            this.btnSalir.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnSalir.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.btnSalir.Location = new System.Drawing.Point(618, 12);
+            this.btnSalir.Name = "btnSalir";
+            this.btnSalir.Size = new System.Drawing.Size(130, 40);
+            this.btnSalir.TabIndex = 2;
+            this.btnSalir.Text = "ESC SALIR";
+            this.btnSalir.UseVisualStyleBackColor = true;
+            this.btnSalir.Click += new System.EventHandler(this.btnSalir_Click);
+            // 
+            // lblArticulo
+            // 
+            this.lblArticulo.AutoSize = true;
+            this.lblArticulo.Font = new System.Drawing.Font("Segoe UI", 11F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblArticulo.Location = new System.Drawing.Point(12, 62);
+            this.lblArticulo.Name = "lblArticulo";
+            this.lblArticulo.TabIndex = 3;
+            this.lblArticulo.Text = "";
+            // 
+            // dgvPaquetes
+            // 
+            this.dgvPaquetes.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
+            this.dgvPaquetes.AllowUserToAddRows = false;
+            this.dgvPaquetes.AllowUserToDeleteRows = false;
+            this.dgvPaquetes.AllowUserToResizeRows = false;
+            this.dgvPaquetes.BackgroundColor = System.Drawing.SystemColors.Window;
+            this.dgvPaquetes.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvPaquetes.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.dgvcIdPaquete,
+            this.dgvcCodigo,
+            this.dgvcNombre,
+            this.dgvcFactor,
+            this.dgvcPrecio});
+            this.dgvPaquetes.Location = new System.Drawing.Point(12, 90);
+            this.dgvPaquetes.MultiSelect = false;
+            this.dgvPaquetes.Name = "dgvPaquetes";
+            this.dgvPaquetes.ReadOnly = true;
+            this.dgvPaquetes.RowHeadersVisible = false;
+            this.dgvPaquetes.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dgvPaquetes.Size = new System.Drawing.Size(736, 358);
+            this.dgvPaquetes.TabIndex = 4;
+            this.dgvPaquetes.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvPaquetes_CellDoubleClick);
+            // 
+            // dgvcIdPaquete
+            // 
+            this.dgvcIdPaquete.HeaderText = "ID";
+            this.dgvcIdPaquete.Name = "dgvcIdPaquete";
+            this.dgvcIdPaquete.ReadOnly = true;
+            this.dgvcIdPaquete.Visible = false;
+            // 
+            // dgvcCodigo
+            // 
+            this.dgvcCodigo.HeaderText = "CODIGO";
+            this.dgvcCodigo.Name = "dgvcCodigo";
+            this.dgvcCodigo.ReadOnly = true;
+            this.dgvcCodigo.Width = 130;
+            // 
+            // dgvcNombre
+            // 
+            this.dgvcNombre.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
+            this.dgvcNombre.HeaderText = "PAQUETE";
+            this.dgvcNombre.Name = "dgvcNombre";
+            this.dgvcNombre.ReadOnly = true;
+            // 
+            // dgvcFactor
+            // 
+            this.dgvcFactor.HeaderText = "CONTENIDO";
+            this.dgvcFactor.Name = "dgvcFactor";
+            this.dgvcFactor.ReadOnly = true;
+            this.dgvcFactor.Width = 90;
+            // 
+            // dgvcPrecio
+            // 
+            this.dgvcPrecio.HeaderText = "PRECIO";
+            this.dgvcPrecio.Name = "dgvcPrecio";
+            this.dgvcPrecio.ReadOnly = true;
+            this.dgvcPrecio.Width = 90;
+            // 
+            // frmArticulosPaquetes
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(760, 460);
+            this.Controls.Add(this.dgvPaquetes);
+            this.Controls.Add(this.lblArticulo);
+            this.Controls.Add(this.btnSalir);
+            this.Controls.Add(this.btnModificar);
+            this.Controls.Add(this.btnNuevo);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
+            this.KeyPreview = true;
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "frmArticulosPaquetes";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "PAQUETES";
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmArticulosPaquetes_KeyDown);
+            this.Shown += new System.EventHandler(this.frmArticulosPaquetes_Shown);
+            ((System.ComponentModel.ISupportInitialize)(this.dgvPaquetes)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+
+        private System.Windows.Forms.Button btnNuevo;
+        private System.Windows.Forms.Button btnModificar;
+        private System.Windows.Forms.Button btnSalir;
+        private System.Windows.Forms.Label lblArticulo;
+        private System.Windows.Forms.DataGridView dgvPaquetes;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dgvcIdPaquete;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dgvcCodigo;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dgvcNombre;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dgvcFactor;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dgvcPrecio;
+    }
+}

@@ -1,0 +1,72 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+using ZalviVan;
+
+namespace Versatil.Clientes.Tests
+{
+    /// <summary>
+    /// ENVIAR CORREOS (job E7): the e-mails of two clients, written with the client's e-mail
+    /// window, found by name in frmEnviarCorreos and sent through the branch's mail account to
+    /// the mail sink on loopback.
+    /// </summary>
+    [Collection("Clientes")]
+    public class Correos
+    {
+        readonly Entorno _e;
+
+        public Correos(Entorno e)
+        {
+            _e = e;
+        }
+
+        /// <summary>
+        /// A client registered in the cloud by another terminal; the import after saving an
+        /// e-mail brings it to this branch.
+        /// </summary>
+        int ClienteEnLaNube(string nombre)
+        {
+            _e.NubeEjecutar("INSERT INTO clientes (cli_id, cli_consecutivo, cli_numero, cli_nombre, cli_rfc, cli_razon, cli_fechaalta, cli_idempresa, cli_status) " +
+                "SELECT MAX(cli_id) + 1, MAX(cli_consecutivo) + 1, CAST(MAX(cli_id) + 1 AS CHAR), '" + nombre + "', 'XAXX010101000', '" + nombre + "', NOW(), 1, 1 FROM clientes");
+            return Convert.ToInt32(_e.Nube("SELECT cli_id FROM clientes WHERE cli_nombre = '" + nombre + "'").Rows[0]["cli_id"]);
+        }
+
+        [Fact]
+        public void UnCorreoADosClientesLlegaAlBuzon()
+        {
+            string buzon = Entorno.Buzon();
+            string marca = Entorno.Unico("CORREO");
+            string[] correos = { marca.Replace(" ", ".").ToLower() + ".a@clientes.test", marca.Replace(" ", ".").ToLower() + ".b@clientes.test" };
+            for (int i = 0; i < 2; i++)
+            {
+                int id = ClienteEnLaNube(marca + " " + (i == 0 ? "A" : "B"));
+                List<string> guardado = _e.Abrir(() => new frmEditarClientesEmails { _IdCliente = id }, f =>
+                {
+                    Entorno.Control<TextBox>(f, "txtCorreo").Text = correos[i].ToUpper();
+                    Entorno.Llamar(f, "GuardarCorreo");
+                });
+                Assert.Contains("CORREOS: CORREO GUARDADO", guardado);
+            }
+            DateTime antes = DateTime.Now.AddSeconds(-1);
+
+            List<string> enviado = _e.Abrir(() => new frmEnviarCorreos { Enviar = "correolibre" }, f =>
+            {
+                Entorno.Llamar(f, "BuscarClientes", marca);
+                DataGridView dgv = Entorno.Control<DataGridView>(f, "dgvCorreos");
+                Assert.Equal(2, dgv.RowCount);
+                foreach (DataGridViewRow r in dgv.Rows) { r.Cells["dgvcEnviar"].Value = true; }
+                Entorno.Control<TextBox>(f, "txtMensaje").Text = "ESTADO DE CUENTA " + marca;
+                Entorno.Llamar(f, "EnviarCorreo");
+            });
+            Assert.Contains("CORREOS: CORREO ENVIADO", enviado);
+
+            string eml = Directory.GetFiles(buzon, "*.eml").Where(a => File.GetLastWriteTime(a) >= antes)
+                .Select(File.ReadAllText).Single(t => t.Contains(correos[0]));
+            Assert.Contains(correos[1], eml);
+            Assert.Contains("sucursal1@versatil.test", eml);
+        }
+    }
+}

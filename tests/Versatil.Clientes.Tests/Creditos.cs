@@ -1,0 +1,112 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using Xunit;
+using ZalviVan;
+
+namespace Versatil.Clientes.Tests
+{
+    /// <summary>
+    /// CREDITOS (accounts receivable, job E4): a credit sale's account paid in part, charged and
+    /// settled through the windows frmPorCobrar opens; the payment, charge and overdue rules.
+    /// </summary>
+    [Collection("Clientes")]
+    public class Creditos
+    {
+        readonly Entorno _e;
+        readonly clasePorCobrarc _pc = new clasePorCobrarc();
+
+        public Creditos(Entorno e)
+        {
+            _e = e;
+        }
+
+        List<string> Abonar(long id, string abono) =>
+            _e.Abrir(() => new frmAbonarPorCobrar { _IdPorCobrar = id }, f =>
+            {
+                Entorno.Control<TextBox>(f, "txtAbono").Text = abono;
+                Entorno.Llamar(f, "GuardarAbono");
+            });
+
+        List<string> Cargar(long id, string cargo) =>
+            _e.Abrir(() => new frmAbonarPorCobrarCargos { IdsPorCobrar = new List<long> { id } }, f =>
+            {
+                Entorno.Control<TextBox>(f, "txtCargo").Text = cargo;
+                Entorno.Llamar(f, "GuardarHistorial");
+            });
+
+        [Fact]
+        public void UnCreditoSeAbonaSeCargaYSeLiquida()
+        {
+            long id = Cuentas.Credito(500m, DateTime.Now, 30);
+            Assert.Equal(500m, _pc.SaldoPorCobrarSingle(id));
+
+            Assert.Contains("POR COBRAR: ABONO APLICADO", Abonar(id, "200.00"));
+            Assert.Equal(300m, _pc.SaldoPorCobrarSingle(id));
+            Assert.Equal(200m, _pc.AbonadoPorCobrarSingle(id));
+
+            Assert.Contains("POR COBRAR: CARGOS APLICADOS", Cargar(id, "50"));
+            Assert.Equal(350m, _pc.SaldoPorCobrarSingle(id));
+
+            List<string> liquidar = _e.Abrir(() => new frmAbonarPorCobrarLiquidar { IdsPorCobrar = new List<long> { id } },
+                f => Entorno.Llamar(f, "Liquidar"));
+            Assert.Contains("POR COBRAR: CUENTAS LIQUIDADAS", liquidar);
+            Assert.Equal(0m, _pc.SaldoPorCobrarSingle(id));
+            // VENTA, the payment, the charge and the settlement, each with the balance it left.
+            Assert.Equal(new[] { 500m, 300m, 350m, 0m }, SaldosDelHistorial(id));
+        }
+
+        decimal[] SaldosDelHistorial(long id)
+        {
+            List<decimal> saldos = new List<decimal>();
+            foreach (System.Data.DataRow r in _e.Nube("SELECT xcoh_saldo FROM porcobrarhistorial WHERE xcoh_idporcobrar = " + id + " ORDER BY xcoh_idtemp").Rows)
+            {
+                saldos.Add(Convert.ToDecimal(r["xcoh_saldo"]));
+            }
+            return saldos.ToArray();
+        }
+
+        [Fact]
+        public void UnAbonoMayorAlSaldoONoNumericoNoSeAplica()
+        {
+            long id = Cuentas.Credito(100m, DateTime.Now, 30);
+
+            Assert.Equal(new[] { "ABONO: EL ABONO ES MAYOR AL SALDO" }, Abonar(id, "100.01"));
+            Assert.Equal(new[] { "ABONO: ABONO NO PERMITIDO" }, Abonar(id, "CIEN"));
+            Assert.Equal(new[] { "ABONO: ABONO NO PERMITIDO" }, Abonar(id, "0"));
+            Assert.Equal(100m, _pc.SaldoPorCobrarSingle(id));
+            // The whole balance is a valid payment.
+            Assert.Contains("POR COBRAR: ABONO APLICADO", Abonar(id, "100.00"));
+            Assert.Equal(0m, _pc.SaldoPorCobrarSingle(id));
+        }
+
+        [Fact]
+        public void UnCargoDebeSerUnNumeroMayorACero()
+        {
+            long id = Cuentas.Credito(100m, DateTime.Now, 30);
+
+            Assert.Equal(new[] { "CARGO: CARGO NO PERMITIDO" }, Cargar(id, "0"));
+            Assert.Equal(new[] { "CARGO: CARGO NO PERMITIDO" }, Cargar(id, "DIEZ"));
+            Assert.Equal(100m, _pc.SaldoPorCobrarSingle(id));
+            Assert.Contains("POR COBRAR: CARGOS APLICADOS", Cargar(id, "0.5"));
+            Assert.Equal(100.5m, _pc.SaldoPorCobrarSingle(id));
+        }
+
+        [Fact]
+        public void LosDiasVencidosSonLosDiasDesdeElVencimiento()
+        {
+            // Due 3 days ago, due today, and due in 5 days.
+            long vencida = Cuentas.Credito(80m, DateTime.Today.AddDays(-33), 30);
+            long hoy = Cuentas.Credito(80m, DateTime.Today.AddDays(-30), 30);
+            long porvencer = Cuentas.Credito(80m, DateTime.Today.AddDays(-25), 30);
+
+            _e.Abrir(() => new frmLoaderDiasVencidos { Ventana = "creditos", IdClientes = "1", Mensaje = "CREDITOS..." }, null);
+            // The loader closes itself when the recount ends.
+            System.Data.DataTable dt = _e.Nube("SELECT xco_id, xco_vencido, xco_diasvencidos FROM porcobrar WHERE xco_id IN (" + vencida + "," + hoy + "," + porvencer + ") ORDER BY xco_id");
+            Assert.Equal(new[] { "1:3", "0:0", "0:0" }, new[] { Marca(dt, 0), Marca(dt, 1), Marca(dt, 2) });
+        }
+
+        static string Marca(System.Data.DataTable dt, int i) =>
+            Convert.ToInt32(dt.Rows[i]["xco_vencido"]) + ":" + Convert.ToInt32(dt.Rows[i]["xco_diasvencidos"]);
+    }
+}

@@ -1,0 +1,96 @@
+using System;
+using System.Collections;
+using System.Data;
+using System.Diagnostics;
+using System.IO;
+using System.Text;
+using Telerik.Reporting;
+using Telerik.Reporting.Processing;
+using Xunit;
+using ZalviVan;
+
+namespace Versatil.Clientes.Tests
+{
+    /// <summary>
+    /// The client area's documents as frmExportar hands them to the report stand-in: the
+    /// client's card (CLIENTES, job E1) and the production list of the basic customer orders
+    /// (job E3), rendered to PDF and read back with pdftotext.
+    /// </summary>
+    [Collection("Clientes")]
+    public class Impresos
+    {
+        readonly Entorno _e;
+
+        public Impresos(Entorno e)
+        {
+            _e = e;
+        }
+
+        static string Texto(Report reporte)
+        {
+            InstanceReportSource fuente = new InstanceReportSource();
+            fuente.ReportDocument = reporte;
+            RenderingResult pdf = new ReportProcessor().RenderReport("PDF", fuente, new Hashtable());
+            string archivo = Path.Combine(Path.GetTempPath(), "clientes-" + Guid.NewGuid().ToString("N") + ".pdf");
+            File.WriteAllBytes(archivo, pdf.DocumentBytes);
+            try
+            {
+                ProcessStartInfo psi = new ProcessStartInfo("pdftotext", "-layout \"" + archivo + "\" -") { UseShellExecute = false, RedirectStandardOutput = true };
+                using (Process p = Process.Start(psi))
+                {
+                    string texto = p.StandardOutput.ReadToEnd();
+                    p.WaitForExit();
+                    Assert.Equal(0, p.ExitCode);
+                    return texto;
+                }
+            }
+            finally
+            {
+                File.Delete(archivo);
+            }
+        }
+
+        [Fact]
+        public void LaCredencialDelClienteSaleEnPdf()
+        {
+            string texto = Texto(new ReporteClienteCredencial(1));
+
+            Assert.Contains("CREDENCIAL DE CLIENTE", texto);
+            Assert.Contains("PUBLICO EN GENERAL", texto);
+            Assert.Contains("XAXX010101000", texto);
+            Assert.Contains(new claseSucursalesaLocal(new claseMireDor(1).IdSucursal).NombreComercial, texto);
+        }
+
+        /// <summary>
+        /// Two basic orders for the same article, saved with the batch frmEditarPedidosCteBasico
+        /// sends, add up in the production list of their delivery day.
+        /// </summary>
+        [Fact]
+        public void LaListaDeProduccionSumaLosPedidosDelDia()
+        {
+            claseMireDor o = new claseMireDor(1);
+            clasePedidosCteBasico ped = new clasePedidosCteBasico();
+            claseConexion cc = new claseConexion();
+            DateTime entrega = DateTime.Today.AddDays(400 + new Random().Next(3000));
+            string nota = Entorno.Unico("SIN AZUCAR");
+            foreach (decimal cantidad in new[] { 2m, 3.5m })
+            {
+                string v = "@idpedctes" + o.IdSucursal + "t" + o.IdTerminal;
+                StringBuilder sql = new StringBuilder();
+                sql.Append(cc.VariableDeclarar(v, "INT"));
+                sql.Append(ped.SiguientePedido(v, o.IdSucursal));
+                sql.Append(ped.InsertPedidos(v, 1, "PUBLICO EN GENERAL", string.Empty, string.Empty, o.IdSucursal, DateTime.Now, entrega,
+                    new DateTime(1900, 1, 1), cantidad * 10, 0, string.Empty));
+                sql.Append(ped.DeleteDetallePedido(v, o.IdSucursal));
+                sql.Append(ped.InsertDetallePedido(v, o.IdSucursal, 1, cantidad, "PZA", 0, string.Empty, 10, cantidad * 10, 1, nota));
+                Assert.True(cc.LlamarSp("pedctes" + o.IdSucursal + "t" + o.IdTerminal, sql.ToString(), "nube"));
+            }
+
+            DataTable articulos = ped.LeerDetallePedidoProduccionDiferentesArticulos(o.IdSucursal, string.Empty, entrega, entrega);
+            string texto = Texto(new RepPedidoCteBasicoParaProduccionTotales(articulos, "MATRIZ", entrega, entrega));
+
+            Assert.Contains("PEDIDOS DE CLIENTES TOTALES", texto);
+            Assert.Matches(@"5\.5\s+PZA\s+ARTICULO DE PRUEBA\s+" + nota, texto);
+        }
+    }
+}

@@ -1,0 +1,55 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using Xunit;
+using ZalviVan;
+
+namespace Versatil.Ventas.Tests
+{
+    /// <summary>
+    /// Cash movements of the open shift (job B5): the POS "RETIROS" menu opens the movement editor
+    /// with the kind of movement; saving records it in the open X cut of the terminal.
+    /// </summary>
+    [Collection("Ventas")]
+    public class Movimientos
+    {
+        readonly Entorno _e;
+        public Movimientos(Entorno e) { _e = e; }
+
+        static int CorteXAbierto()
+        {
+            return new claseCortesXLocal().CorteXIdAbierto(new claseMireDorFolios().ActualCorteZ(1));
+        }
+
+        DataRow Registrar(string movimiento, string tabla, decimal cantidad, string motivo)
+        {
+            _e.Abrir(() => new frmEditarCorteEntradasSalidas { _Movimiento = movimiento }, f =>
+            {
+                Entorno.Control<TextBox>(f, "txtCantidad").Text = cantidad.ToString();
+                Entorno.Control<TextBox>(f, "txtMotivo").Text = motivo;
+                Entorno.Llamar(f, "btnGuardar_Click", null, EventArgs.Empty);
+            });
+            DataTable dt = _e.Local("SELECT * FROM " + tabla + " WHERE esd_motivo = '" + motivo + "'");
+            Assert.Single(dt.Rows);
+            return dt.Rows[0];
+        }
+
+        [Fact]
+        public void RetiroYEntradaQuedanEnElCorteXAbierto()
+        {
+            int idcx = CorteXAbierto();
+            Assert.True(idcx > 0);
+
+            DataRow retiro = Registrar("RETIRO", "cortesxretirosdedinero", 150.50m, Entorno.Unico("RETIRO PRUEBA"));
+            Assert.Equal(150.50m, Convert.ToDecimal(retiro["esd_cantidad"]));
+            Assert.Equal(150.50m, Convert.ToDecimal(retiro["esd_cantidadm1"]));
+            Assert.Equal(idcx, Convert.ToInt32(retiro["esd_idcortex"]));
+
+            DataRow entrada = Registrar("ENTRADA", "cortesxentradasdedinero", 80m, Entorno.Unico("ENTRADA PRUEBA"));
+            Assert.Equal(80m, Convert.ToDecimal(entrada["esd_cantidad"]));
+            Assert.Equal(idcx, Convert.ToInt32(entrada["esd_idcortex"]));
+            // Each kind numbers its own folios inside the cut.
+            Assert.True(Convert.ToInt32(entrada["esd_folio"]) >= 1);
+        }
+    }
+}
