@@ -8,6 +8,13 @@ namespace Versatil
 {
     public class frmAmbienteEspecial : Form
     {
+        public frmAmbienteEspecial()
+        {
+            ClassSucursalesJalmenia = new claseSucursalesJalmeniaLocal();
+            ClassAmbEspe = new claseAmbEspe();
+            InitializeComponent();
+        }
+
         claseAssortedBase ClassAb = new claseAssortedBase();
         claseMireDor ClassJalmenia;
         claseSucursalesJalmeniaLocal ClassSucursalesJalmenia;

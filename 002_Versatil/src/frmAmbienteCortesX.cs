@@ -6,6 +6,15 @@ using System.Globalization;
 
 namespace Versatil {
     public partial class frmAmbienteCortesX : Form {
+        public frmAmbienteCortesX()
+        {
+            _imgcheck = Properties.Resources.check32;
+            ClassAmbCx = new claseAmbCorX();
+            ClassSucOLoc = new claseSucursalesJalmeniaLocal();
+            ClassAv = new claseAssortedv();
+            InitializeComponent();
+        }
+
         claseAssortedBase ClassAb = new claseAssortedBase();
         /// <summary>
         /// Holds the id of the payment method chosen in cbFormaPago for cash counts.

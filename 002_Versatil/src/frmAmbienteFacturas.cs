@@ -14,6 +14,17 @@ namespace Versatil;
 
 public class frmAmbienteFacturas : Form
 {
+    claseAssortedBase ClassAb = new claseAssortedBase();
+    public frmAmbienteFacturas()
+    {
+        _ImgCheck = Properties.Resources.check32;
+        ClassAmbFac = new claseAmbFac();
+        ClassSucOLoc = new claseSucursalesJalmeniaLocal();
+        ClassDt = new ClaseAssortedDataTables();
+        ClassAv = new claseAssortedv();
+        InitializeComponent();
+    }
+
 	private string _Reporte;
 
 	private string _FacturasaCredito;
@@ -336,8 +347,8 @@ public class frmAmbienteFacturas : Form
 	private void DeshabilitarMouseWheel()
 	{
 		// Both combo boxes share one wheel handler, which is attached each time this runs.
-		cbSucursales.MouseWheel += ClassAv.combobox_MouseWheel;
-		cbFGImpuestos.MouseWheel += ClassAv.combobox_MouseWheel;
+		cbSucursales.MouseWheel += ClassAb.combobox_MouseWheel;
+		cbFGImpuestos.MouseWheel += ClassAb.combobox_MouseWheel;
 	}
 
 	/// <summary>

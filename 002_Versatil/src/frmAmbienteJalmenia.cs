@@ -10,6 +10,17 @@ namespace Versatil
 {
     public partial class frmAmbienteJalmenia : Form
     {
+        public frmAmbienteJalmenia()
+        {
+            _img = Properties.Resources.check32;
+            mexico = new CultureInfo("es-MX");
+            ClassTerLoc = new claseSucursalesTerminalesLocal();
+            ClassELoc = new claseEmpresasLocal();
+            ClassAd = new ClaseAssortedDataTables();
+            ClassAv = new claseAssortedv();
+            InitializeComponent();
+        }
+
         claseAssortedBase ClassAb = new claseAssortedBase();
         private string _rutabanner;
         private Image _img;

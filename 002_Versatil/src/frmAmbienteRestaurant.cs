@@ -10,6 +10,17 @@ namespace Versatil
 {
     public partial class frmAmbienteRestaurant : Form
     {
+        public frmAmbienteRestaurant()
+        {
+            mexico = new CultureInfo("es-MX");
+            ClassAmbRest = new claseAmbRest();
+            ClassSucOLoc = new claseSucursalesJalmeniaLocal();
+            ClassArProdLoc = new claseAreasProduccionaLocal();
+            ClassCr = new claseConexionRest();
+            ClassAv = new claseAssortedv();
+            InitializeComponent();
+        }
+
         claseAssortedBase ClassAb = new claseAssortedBase();
         /// <summary>
         /// An id of 0 means no article is set for that slot. The delete buttons reset to 0, and

@@ -461,7 +461,7 @@ namespace Versatil
             if (!variable)
             {
                 // Only the settings save failed at this point. The numbering save has not run yet.
-                _ = ClassAv.Alerta(ZalviVan.TipoAlerta.Informacion, "AMBIENTE", "AMBIENTE NO MODIFICADO");
+                ClassAv.Alerta(ZalviVan.TipoAlerta.Informacion, "AMBIENTE", "AMBIENTE NO MODIFICADO");
                 return;
             }
             // This runs only after GuardarAmbiente has already returned true. If it fails, the
@@ -470,15 +470,15 @@ namespace Versatil
             variable = GuardarAmbienteFolios();
             if (!variable)
             {
-                _ = ClassAv.Alerta(ZalviVan.TipoAlerta.Informacion, "AMBIENTE", "AMBIENTE NO MODIFICADO");
+                ClassAv.Alerta(ZalviVan.TipoAlerta.Informacion, "AMBIENTE", "AMBIENTE NO MODIFICADO");
                 return;
             }
             // The sync is requested only after both saves succeed, so the synchronised settings
             // include the values just written. Its result is discarded and does not stop the
             // confirmation or the close.
-            _ = ClassAv.SincronizarDB("importandonube", "AMBIENTES");
+            ClassAv.SincronizarDB("importandonube", "AMBIENTES");
             // The success message is an Advertencia alert, and the form closes right after it.
-            _ = ClassAv.Alerta(ZalviVan.TipoAlerta.Advertencia, "AMBIENTE", "AMBIENTE MODIFICADO");
+            ClassAv.Alerta(ZalviVan.TipoAlerta.Advertencia, "AMBIENTE", "AMBIENTE MODIFICADO");
             Close();
         }
 

@@ -8,6 +8,15 @@ namespace Versatil
 {
     public partial class frmAreasDeSucursal : Form
     {
+        public frmAreasDeSucursal()
+        {
+            _imgblanco = Properties.Resources.blanco32;
+            _imgmarca = Properties.Resources.check32;
+            ClassArSuc = new claseAreasSucursala();
+            ClassArSucLoc = new claseAreasSucursalaLocal();
+            InitializeComponent();
+        }
+
         claseAssortedBase ClassAb = new claseAssortedBase();
         Image _imgblanco;
         Image _imgmarca;

@@ -42,6 +42,16 @@ namespace Versatil
 
         public bool Respuesta { get; set; }
 
+        public frmArticulosConcentrarRecetas()
+        {
+            _ImgBlanco = Properties.Resources.blanco32;
+            _ImgMarca = Properties.Resources.check32;
+            ClassJalmenia = new ZalviVan.claseMireDor();
+            ClassArtLoc = new ZalviVan.claseArticulosaLocal();
+            ClassArtCombLoc = new ZalviVan.claseArticulosCombosLocal();
+            InitializeComponent();
+        }
+
 
         private void frmArticulosConcentrarRecetas_Load(object sender, EventArgs e)
         {

@@ -11,6 +11,16 @@ namespace Versatil
 {
     public class frmEditarBasculas : Form
     {
+        public frmEditarBasculas()
+        {
+            _imgmarca = Resources.check32;
+            mexico = new System.Globalization.CultureInfo("es-MX");
+            ClassBasLoc = new claseBasculasLocal();
+            ClassDt = new ClaseAssortedDataTables();
+            ClassAv = new claseAssortedv();
+            InitializeComponent();
+        }
+
         claseAssortedBase ClassAb = new claseAssortedBase();
         private Image _imgmarca;
         public bool _Respuesta { get; set; }

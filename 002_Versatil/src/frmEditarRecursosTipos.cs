@@ -8,6 +8,12 @@ namespace Versatil
 {
     public class frmEditarRecursosTipos : Form
     {
+        public frmEditarRecursosTipos()
+        {
+            ClassRecurTipoLocal = new claseRecursosTiposLocal();
+            InitializeComponent();
+        }
+
         claseAssortedBase ClassAb = new claseAssortedBase();
         public int IdRecursoTipo { get; set; }
         public bool Respuesta { get; set; }

@@ -8,6 +8,15 @@ namespace Versatil;
 
 public class frmEmpresas : Form
 {
+    public frmEmpresas()
+    {
+        ClassEmpre = new ZalviVan.claseEmpresas();
+        ClassEmpreLoc = new ZalviVan.claseEmpresasLocal();
+        ClassAv = new claseAssortedv();
+        ClassC = new ZalviVan.claseConexion();
+        InitializeComponent();
+    }
+
     ZalviVan.claseAssortedBase ClassAb = new ZalviVan.claseAssortedBase();
     private ZalviVan.claseEmpresas ClassEmpre;
     private ZalviVan.claseEmpresasLocal ClassEmpreLoc;

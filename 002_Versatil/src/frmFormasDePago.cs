@@ -9,6 +9,16 @@ namespace Versatil
 {
     public partial class frmFormasDePago : Form
     {
+        public frmFormasDePago()
+        {
+            _imgblanco = Resources.blanco32;
+            _imgmarca = Resources.check32;
+            ClassCatForPag = new claseCatFormaDePago();
+            ClassCatForPagLoc = new claseCatFormaDePagoLocal();
+            ClassAv = new claseAssortedv();
+            InitializeComponent();
+        }
+
         claseAssortedBase ClassAb = new claseAssortedBase();
         private Image _imgblanco;
         private Image _imgmarca;

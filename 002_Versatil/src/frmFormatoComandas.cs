@@ -11,6 +11,17 @@ namespace Versatil
 {
     public class frmFormatoComandas : Form
     {
+        public frmFormatoComandas()
+        {
+            ClassSucOLoc = new claseSucursalesJalmeniaLocal();
+            ClassTic = new claseTicketsa();
+            ClassTicLoc = new claseTicketsaLocal();
+            ClassA = new claseAssorted();
+            ClassAv = new claseAssortedv();
+            ClassDt = new ClaseAssortedDataTables();
+            InitializeComponent();
+        }
+
         claseAssortedBase ClassAb = new claseAssortedBase();
 
         #region "PROPIEDADES"

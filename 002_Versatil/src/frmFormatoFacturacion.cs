@@ -11,6 +11,17 @@ namespace Versatil
 {
     public partial class frmFormatoFacturacion : Form
     {
+        public frmFormatoFacturacion()
+        {
+            ClassSucOLoc = new ZalviVan.claseSucursalesJalmeniaLocal();
+            ClassSuc = new ZalviVan.claseSucursalesa();
+            ClassTic = new ZalviVan.claseTicketsa();
+            ClassTicLoc = new ZalviVan.claseTicketsaLocal();
+            ClassA = new ZalviVan.claseAssorted();
+            ClassDt = new ZalviVan.ClaseAssortedDataTables();
+            InitializeComponent();
+        }
+
         claseAssortedBase ClassAb = new claseAssortedBase();
         string _RutaLogotipo;
 

@@ -11,6 +11,17 @@ namespace Versatil
 {
     public partial class frmFormatoPrecuenta : Form
     {
+        public frmFormatoPrecuenta()
+        {
+            ClassSucOLoc = new claseSucursalesJalmeniaLocal();
+            ClassSuc = new claseSucursalesa();
+            ClassTic = new claseTicketsa();
+            ClassTicLoc = new claseTicketsaLocal();
+            ClassA = new claseAssorted();
+            ClassDt = new ClaseAssortedDataTables();
+            InitializeComponent();
+        }
+
         claseAssortedBase ClassAb = new claseAssortedBase();
         /// <summary>
         /// Path of the logo picked in this session. BorrarLogotipo sets it to empty, and saving

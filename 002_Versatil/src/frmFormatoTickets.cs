@@ -17,6 +17,16 @@ namespace Versatil {
     /// logo tab.
     /// </summary>
     public class frmFormatoTickets : Form {
+        public frmFormatoTickets()
+        {
+            ClassSucOLoc = new claseSucursalesJalmeniaLocal();
+            ClassSuc = new claseSucursalesa();
+            ClassTic = new claseTicketsa();
+            ClassTicLoc = new claseTicketsaLocal();
+            ClassA = new claseAssorted();
+            InitializeComponent();
+        }
+
         claseAssortedBase ClassAb = new claseAssortedBase();
         
         private claseMireDor ClassO;

@@ -9,6 +9,12 @@ namespace Versatil
 {
     public partial class frmImpresora : Form
     {
+        public frmImpresora()
+        {
+            ClassC = new claseConexion();
+            InitializeComponent();
+        }
+
         claseAssortedBase ClassAb = new claseAssortedBase();            
         public bool _Respuesta { get; set; }
 

@@ -13,6 +13,11 @@ namespace Versatil
     /// </summary>
     public class frmImpresoraDuplicados : Form
     {
+        public frmImpresoraDuplicados()
+        {
+            InitializeComponent();
+        }
+
         claseAssortedBase ClassAb = new claseAssortedBase();
         private claseMireDor ClassO = new claseMireDor(1);
         private claseSucursalesJalmeniaLocal ClassSucOLoc = new claseSucursalesJalmeniaLocal();

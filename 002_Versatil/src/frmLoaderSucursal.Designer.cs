@@ -8,6 +8,18 @@ namespace Versatil
 {
     public partial class frmLoaderSucursal : Form
   {
+        public frmLoaderSucursal()
+        {
+            ClassPorCobrar = new clasePorCobrarc();
+            ClassSuc = new claseSucursalesa();
+            ClassEscPre = new claseEscalasDePrecioa();
+            ClassSucImpre = new claseSucursalesImpresoras();
+            ClassSucCorAsun = new claseSucursalesCorAsuntos();
+            ClassImpuestos = new claseImpuestos();
+            ClassImpor = new claseImportar();
+            InitializeComponent();
+        }
+
     private claseMireDor ClassO;
     private clasePorCobrarc ClassPorCobrar;
     private claseSucursalesa ClassSuc;
@@ -393,8 +405,7 @@ namespace Versatil
             , impreBajaArticulos, impreRequisiciones, impreOrdenCompra, impreOrdenTrabajo, impreSalidaPlantillas, impreFormatoReprogramacion
             , impreFichaContacto
             , impreClaveSeguimiento, impreInformacionSolicitudTraspaso, impreIncapacidadesEnfermedad, impreIncapacidadesMaternidad, impreIncapacidadesRiesgoTrabajo
-            , impreCartaPermisoInasistencia, impreEstadoCuentaVendedores, impreRecepcionTraspaso, impreReporteMaquilas, impreCorteIepsDiario, impreMovimientosAlmacenTraspasos
-            , impreOrdenCompraSucursales, impreTraspasoMercancia);
+            , impreCartaPermisoInasistencia, impreEstadoCuentaVendedores, impreRecepcionTraspaso, impreReporteMaquilas);
 
 
         // OTRAS CONFIGURACIONES

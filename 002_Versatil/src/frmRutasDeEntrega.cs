@@ -9,7 +9,7 @@ namespace Versatil
         claseAssortedBase ClassAb = new claseAssortedBase();
         ZalviVan.claseMireDor ClassO;
         ZalviVan.claseRutasDeEntrega ClassRut = new ZalviVan.claseRutasDeEntrega();
-        ZalviVan.claseRutasDeEntregaLocal ClassRutLoc;
+        ZalviVan.claseRutasDeEntregaLocal ClassRutLoc = new ZalviVan.claseRutasDeEntregaLocal();
         claseAssortedv ClassAv = new claseAssortedv();
 
         public bool _Seleccionar { get; set; }

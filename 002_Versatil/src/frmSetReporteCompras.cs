@@ -319,7 +319,7 @@ namespace Versatil
                                 // The summary layout reads only the purchase header with
                                 // LeerCompras, because no detail lines are printed. Its header
                                 // fields are read the same way as in the detailed layout.
-                                DataTable dt = ClassCompras.LeerCompras(Id: idCompra);
+                                DataTable dt = ClassCompras.LeerCompras(idcompra: idCompra);
                                 string SerieFolio = dt.Rows[0]["cxp_serie"].ToString() + " " + dt.Rows[0]["cxp_folio"].ToString();
                                 string Fecha = Convert.ToDateTime(dt.Rows[0]["cxp_fecha"]).ToShortDateString();
                                 string FechaVence = Convert.ToDateTime(dt.Rows[0]["cxp_fechavencimiento"]).ToShortDateString();
@@ -346,7 +346,7 @@ namespace Versatil
                         // The product list always reads every purchase in the date range with
                         // ConSaldo 0. The cash, credit and outstanding-balance filter has no
                         // effect on this layout.
-                        DataTable dtCompras = ClassCompras.LeerIdsCompraReporte(IdProveedor: item, dtpInicio.Value, dtpFin.Value, Tipo: "todos", ConSaldo: 0);
+                        DataTable dtCompras = ClassCompras.LeerIdsCompraReporte(IdProveedor: item, dtpInicio.Value, dtpFin.Value, Filtro: "todos", Saldo: 0);
                         if (dtCompras.Rows.Count > 0)
                         {
                             decimal Subtotal = 0, Iva = 0, Total = 0, Saldo = 0;
@@ -481,15 +481,15 @@ namespace Versatil
             switch (_TipoFiltro)
             {
                 case "todos":
-                    dt = ClassCompras.LeerIdsCompraReporte(IdProveedor: idproveedor, dtpInicio.Value, dtpFin.Value, Tipo: "todos", ConSaldo: 0);
+                    dt = ClassCompras.LeerIdsCompraReporte(IdProveedor: idproveedor, dtpInicio.Value, dtpFin.Value, Filtro: "todos", Saldo: 0);
                     break;
                 case "acredito":
                     // Only the credit filter passes the outstanding-balance flag. The other
                     // filters always send 0.
-                    dt = ClassCompras.LeerIdsCompraReporte(IdProveedor: idproveedor, dtpInicio.Value, dtpFin.Value, Tipo: "acredito", ConSaldo: _ConSaldoint);
+                    dt = ClassCompras.LeerIdsCompraReporte(IdProveedor: idproveedor, dtpInicio.Value, dtpFin.Value, Filtro: "acredito", Saldo: _ConSaldoint);
                     break;
                 case "decontado":
-                    dt = ClassCompras.LeerIdsCompraReporte(IdProveedor: idproveedor, dtpInicio.Value, dtpFin.Value, Tipo: "decontado", ConSaldo: 0);
+                    dt = ClassCompras.LeerIdsCompraReporte(IdProveedor: idproveedor, dtpInicio.Value, dtpFin.Value, Filtro: "decontado", Saldo: 0);
                     break;
             }
             return dt;

@@ -20,8 +20,8 @@ namespace Versatil
         claseSucursalesTerminalesLocal ClassTLoc;
         claseTicketsaLocal ClassTicLoc = new claseTicketsaLocal();
         claseImprimirTickets ClassIT = new claseImprimirTickets();
-        claseMonedasLocal ClassM1Loc;
-        claseMonedasLocal ClassM2Loc;
+        claseMonedasLocal ClassM1Loc = new claseMonedasLocal();
+        claseMonedasLocal ClassM2Loc = new claseMonedasLocal();
         claseAssortedv ClassAv = new claseAssortedv();
         claseConexion ClassC = new claseConexion();
         ClaseAssortedDataTables ClassDt = new ClaseAssortedDataTables();

@@ -13,6 +13,24 @@ namespace ZalviVan
 
         public claseAreasSucursala() { }
 
+        public bool InsertArea(long consecutivo, string nombre, int activa, int statuss)
+        {
+            if (claseTemporal.NubeAmazon)
+            {
+                return ClassAreMy.InsertArea(consecutivo, nombre, activa, statuss);
+            }
+            return ClassAre.InsertArea(consecutivo, nombre, activa, statuss);
+        }
+
+        public bool UpdateArea(long consecutivo, int idarea, string nombre, int activa)
+        {
+            if (claseTemporal.NubeAmazon)
+            {
+                return ClassAreMy.UpdateArea(consecutivo, idarea, nombre, activa);
+            }
+            return ClassAre.UpdateArea(consecutivo, idarea, nombre, activa);
+        }
+
         public bool DeleteArea(long consecutivo, int idarea)
         {
             if (claseTemporal.NubeAmazon)

@@ -37,6 +37,11 @@ namespace Versatil
         public bool Ventana { get; set; }
         public bool Respuesta { get; set; }
 
+        public frmReportesPantalla()
+        {
+            InitializeComponent();
+        }
+
         #region "Eventos Forma"
 
         /// <summary>

@@ -1,0 +1,149 @@
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Data;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using MySql.Data.MySqlClient;
+using Xunit;
+using ZalviVan;
+
+namespace Versatil.Recibos.Tests
+{
+    /// <summary>
+    /// Opens the connections as the start does (local origin, cloud origin, then branch 1's
+    /// databases) on the databases db/setup.sh built, with db/DataBase Management.xml where
+    /// claseConexion reads it; the seeded administrator is the user of terminal 1A and the cash
+    /// session (X cut) of the terminal is open, as after the first sale of the day. Every window
+    /// runs on one STA thread, as in the program.
+    /// </summary>
+    public sealed class Entorno
+    {
+        public static readonly string Raiz = BuscarRaiz();
+        readonly BlockingCollection<Action> _trabajosUI = new BlockingCollection<Action>();
+        readonly claseConexion _cc = new claseConexion();
+
+        public Entorno()
+        {
+            Thread hiloUI = new Thread(() => { foreach (Action trabajo in _trabajosUI.GetConsumingEnumerable()) { trabajo(); } });
+            hiloUI.IsBackground = true;
+            hiloUI.SetApartmentState(ApartmentState.STA);
+            hiloUI.Start();
+
+            string xml = Path.Combine(Raiz, "db", "DataBase Management.xml");
+            File.Copy(xml, Path.Combine(Application.StartupPath, "DataBase Management.xml"), true);
+            Assert.True(_cc.SetParametrosJalmeniaLocalRadix());
+            Assert.True(_cc.SetParametrosJalmeniaNube());
+            Assert.True(_cc.SetParametrosNSLE(1));
+            new claseMireDor(1).UpdateJalmeniaUsuario(1, 1, "ADMINISTRADOR", new claseEmpleadosPermisosLocal().ListaPermisosStr(1));
+            new claseCortesXLocal().NumeroCorteX(new claseMireDorFolios().ActualCorteZ(1), 1, "ADMINISTRADOR");
+        }
+
+        public void EnHiloUI(Action trabajo, string queHace)
+        {
+            Exception error = null;
+            ManualResetEventSlim hecho = new ManualResetEventSlim();
+            _trabajosUI.Add(() =>
+            {
+                try { trabajo(); }
+                catch (Exception ex) { error = ex; }
+                hecho.Set();
+            });
+            Assert.True(hecho.Wait(TimeSpan.FromSeconds(180)), queHace + " did not end");
+            if (error != null) { throw new TargetInvocationException(error); }
+        }
+
+        /// <summary>
+        /// Shows the form as its caller does (ShowDialog) and, once its own Shown has run, hands it
+        /// to paso; a timer answers every frmMessageBox with Aceptar (yes to a question) and the
+        /// messages come back as "TITULO: MENSAJE", in order. The form is closed after paso unless
+        /// paso closed it.
+        /// </summary>
+        public List<string> Abrir<T>(Func<T> crear, Action<T> paso) where T : Form
+        {
+            List<string> mensajes = new List<string>();
+            EnHiloUI(() =>
+            {
+                HashSet<Form> contestadas = new HashSet<Form>();
+                System.Windows.Forms.Timer reloj = new System.Windows.Forms.Timer { Interval = 200 };
+                reloj.Tick += (s, e) =>
+                {
+                    frmMessageBox alerta = Application.OpenForms.OfType<frmMessageBox>().FirstOrDefault(f => f.Visible && f.IsHandleCreated && !contestadas.Contains(f));
+                    if (alerta == null) { return; }
+                    contestadas.Add(alerta);
+                    mensajes.Add(alerta.Titulo + ": " + alerta.Mensaje);
+                    alerta.BeginInvoke((Action)(() => ((Button)alerta.Controls.Find("btnAceptar", true)[0]).PerformClick()));
+                };
+                reloj.Start();
+                try
+                {
+                    using (T form = crear())
+                    {
+                        if (paso != null)
+                        {
+                            form.Shown += (s, e) => form.BeginInvoke((Action)(() =>
+                            {
+                                paso(form);
+                                if (!form.IsDisposed && form.Visible) { form.Close(); }
+                            }));
+                        }
+                        form.ShowDialog();
+                    }
+                }
+                finally { reloj.Dispose(); }
+            }, typeof(T).Name);
+            return mensajes;
+        }
+
+        public static object Llamar(object o, string metodo, params object[] args) =>
+            o.GetType().GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(o, args);
+
+        public static T Control<T>(Form f, string nombre) where T : Control => (T)f.Controls.Find(nombre, true)[0];
+
+        public DataTable Nube(string sql) => _cc.LeerTablaNubeMy(sql);
+
+        public void NubeEjecutar(string sql) => Assert.True(_cc.EjecutarComandoNubeMy(new MySqlCommand(sql)), sql);
+
+        public DataTable Servidor(string sql) => _cc.LeerTablaServer(sql);
+
+        public DataTable Local(string sql) => _cc.LeerTablaLocal(sql);
+
+        public static int Entero(System.Data.DataTable dt) => Convert.ToInt32(dt.Rows[0][0]);
+
+        public static string Unico(string prefijo) => prefijo + " " + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpperInvariant();
+
+        /// <summary>
+        /// The mail sink of stubs/MailSink on the port the branch's mail account names, started
+        /// if it is not listening; returns the folder it writes the messages to.
+        /// </summary>
+        public static string Buzon()
+        {
+            string carpeta = Environment.GetEnvironmentVariable("MAILSINK_DIR");
+            if (string.IsNullOrEmpty(carpeta)) { carpeta = "/tmp/mailsink"; }
+            var psi = new ProcessStartInfo("bash", "\"" + Path.Combine(Raiz, "stubs", "MailSink", "start.sh") + "\"") { UseShellExecute = false };
+            using (Process p = Process.Start(psi))
+            {
+                p.WaitForExit();
+                Assert.Equal(0, p.ExitCode);
+            }
+            return carpeta;
+        }
+
+        static string BuscarRaiz()
+        {
+            string d = AppDomain.CurrentDomain.BaseDirectory;
+            while (d != null && !File.Exists(Path.Combine(d, "db", "setup.sh")))
+            {
+                d = Path.GetDirectoryName(d.TrimEnd(Path.DirectorySeparatorChar));
+            }
+            return d;
+        }
+    }
+
+    [CollectionDefinition("Recibos")]
+    public sealed class ColeccionRecibos : ICollectionFixture<Entorno> { }
+}
