@@ -1,26 +1,24 @@
-using System;
 using System.Data;
 
 namespace Versatil
 {
     /// <summary>
-    /// Articles in open work orders ("ARTICULOS EN ORDENES"): the quantity of each article in the
-    /// quotations of the work orders (claseArticulosServer.LeerArticulosEnOrdenesDeTrabajo).
+    /// Articulos pendientes de entregar en las ordenes de trabajo (frmExportar, "ARTICULOS EN
+    /// ORDENES"): un renglon por orden y articulo con la cantidad sumada, como lo entrega
+    /// claseArticulosServer.LeerArticulosEnOrdenesDeTrabajo.
     /// </summary>
     public class ReporteArticulosEnOrdenesDeTrabajo : RepListaSimple
     {
-        private static readonly Columna[] Columnas =
-        {
-            new Columna("cotd_idcotizacion", "COTIZACION", 2.4D),
-            new Columna("cotd_codigo", "CODIGO", 2.8D),
-            new Columna("cotd_codigoalterno", "CODIGO ALTERNO", 2.8D),
-            new Columna("cotd_descripcion", "DESCRIPCION", 7.2D),
-            new Columna("cotd_unidadmedida", "UM", 1.6D),
-            new Columna("cotd_cantidad", "CANTIDAD", 2.4D, Cantidad, true),
-        };
-
         public ReporteArticulosEnOrdenesDeTrabajo(DataTable dt)
-            : base("ARTICULOS EN ORDENES DE TRABAJO", null, Columnas, dt, null)
+            : base("ARTICULOS EN ORDENES DE TRABAJO", null, new[]
+            {
+                new Columna("cotd_idcotizacion", "ORDEN", 2.0D),
+                new Columna("cotd_cantidad", "CANTIDAD", 2.5D, Cantidad, true),
+                new Columna("cotd_codigo", "CODIGO", 3.0D),
+                new Columna("cotd_codigoalterno", "CODIGO ALTERNO", 3.0D),
+                new Columna("cotd_descripcion", "DESCRIPCION", 7.0D),
+                new Columna("cotd_unidadmedida", "U.M.", 2.0D),
+            }, dt, null)
         {
         }
     }

@@ -18,7 +18,6 @@ namespace Versatil
         private void InitializeComponent()
         {
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
-            this.toolClientes = new System.Windows.Forms.ToolStripMenuItem();
             this.toolAgendar = new System.Windows.Forms.ToolStripMenuItem();
             this.toolLlegada = new System.Windows.Forms.ToolStripMenuItem();
             this.toolBorrar = new System.Windows.Forms.ToolStripMenuItem();
@@ -28,6 +27,9 @@ namespace Versatil
             this.label2 = new System.Windows.Forms.Label();
             this.cbEmpleado = new System.Windows.Forms.ComboBox();
             this.lblCliente = new System.Windows.Forms.Label();
+            this.label5 = new System.Windows.Forms.Label();
+            this.txtBuscar = new System.Windows.Forms.TextBox();
+            this.cbCliente = new System.Windows.Forms.ComboBox();
             this.label3 = new System.Windows.Forms.Label();
             this.txtServicios = new System.Windows.Forms.TextBox();
             this.label4 = new System.Windows.Forms.Label();
@@ -47,7 +49,6 @@ namespace Versatil
             // 
             this.menuStrip1.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.toolClientes,
             this.toolAgendar,
             this.toolLlegada,
             this.toolBorrar,
@@ -56,12 +57,6 @@ namespace Versatil
             this.menuStrip1.Name = "menuStrip1";
             this.menuStrip1.Size = new System.Drawing.Size(760, 25);
             this.menuStrip1.TabIndex = 0;
-            // 
-            // toolClientes
-            // 
-            this.toolClientes.Name = "toolClientes";
-            this.toolClientes.Text = "CLIENTE";
-            this.toolClientes.Click += new System.EventHandler(this.toolClientes_Click);
             // 
             // toolAgendar
             // 
@@ -121,12 +116,38 @@ namespace Versatil
             this.cbEmpleado.TabIndex = 4;
             this.cbEmpleado.SelectionChangeCommitted += new System.EventHandler(this.cbEmpleado_SelectionChangeCommitted);
             // 
+            // label5
+            // 
+            this.label5.AutoSize = true;
+            this.label5.Location = new System.Drawing.Point(12, 69);
+            this.label5.Name = "label5";
+            this.label5.TabIndex = 11;
+            this.label5.Text = "CLIENTE";
+            // 
+            // txtBuscar
+            // 
+            this.txtBuscar.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.txtBuscar.Location = new System.Drawing.Point(90, 66);
+            this.txtBuscar.Name = "txtBuscar";
+            this.txtBuscar.Size = new System.Drawing.Size(180, 20);
+            this.txtBuscar.TabIndex = 12;
+            this.txtBuscar.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtBuscar_KeyDown);
+            // 
+            // cbCliente
+            // 
+            this.cbCliente.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbCliente.Location = new System.Drawing.Point(280, 66);
+            this.cbCliente.Name = "cbCliente";
+            this.cbCliente.Size = new System.Drawing.Size(250, 21);
+            this.cbCliente.TabIndex = 13;
+            this.cbCliente.SelectionChangeCommitted += new System.EventHandler(this.cbCliente_SelectionChangeCommitted);
+            // 
             // lblCliente
             // 
             this.lblCliente.AutoSize = true;
             this.lblCliente.Font = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Bold);
             this.lblCliente.ForeColor = System.Drawing.Color.Green;
-            this.lblCliente.Location = new System.Drawing.Point(12, 64);
+            this.lblCliente.Location = new System.Drawing.Point(545, 64);
             this.lblCliente.Name = "lblCliente";
             this.lblCliente.TabIndex = 5;
             this.lblCliente.Text = "CLIENTE";
@@ -240,6 +261,9 @@ namespace Versatil
             this.Controls.Add(this.txtServicios);
             this.Controls.Add(this.label3);
             this.Controls.Add(this.lblCliente);
+            this.Controls.Add(this.cbCliente);
+            this.Controls.Add(this.txtBuscar);
+            this.Controls.Add(this.label5);
             this.Controls.Add(this.cbEmpleado);
             this.Controls.Add(this.label2);
             this.Controls.Add(this.dtpFecha);
@@ -262,7 +286,6 @@ namespace Versatil
         #endregion
 
         private System.Windows.Forms.MenuStrip menuStrip1;
-        private System.Windows.Forms.ToolStripMenuItem toolClientes;
         private System.Windows.Forms.ToolStripMenuItem toolAgendar;
         private System.Windows.Forms.ToolStripMenuItem toolLlegada;
         private System.Windows.Forms.ToolStripMenuItem toolBorrar;
@@ -272,6 +295,9 @@ namespace Versatil
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.ComboBox cbEmpleado;
         private System.Windows.Forms.Label lblCliente;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.TextBox txtBuscar;
+        private System.Windows.Forms.ComboBox cbCliente;
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.TextBox txtServicios;
         private System.Windows.Forms.Label label4;

@@ -8,7 +8,8 @@ namespace Versatil
 {
     /// <summary>
     /// Agenda de citas de la sucursal (nube, tabla citas): el dia de un empleado de agenda en
-    /// renglones de media hora; en un renglon libre se agenda una cita para un cliente, se marca la
+    /// renglones de media hora; en un renglon libre se agenda una cita para un cliente (buscado por
+    /// nombre, numero, telefono o RFC), se marca la
     /// llegada del cliente o se borra la cita. Ventana sin modo y de una sola instancia (frmFrame);
     /// _InicializarEmpleados carga la lista de empleados de agenda al mostrarse.
     /// </summary>
@@ -28,6 +29,7 @@ namespace Versatil
         private claseMireDor ClassO;
         private claseCitas ClassCitas = new claseCitas();
         private claseEmpleadosLocal ClassEmplLoc = new claseEmpleadosLocal();
+        private claseClientesaLocal ClassCteLoc = new claseClientesaLocal();
         private claseAssortedv ClassAv = new claseAssortedv();
 
         public bool _InicializarEmpleados { get; set; }
@@ -71,7 +73,16 @@ namespace Versatil
             CargarAgenda();
         }
 
-        private void toolClientes_Click(object sender, EventArgs e)
+        private void txtBuscar_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return)
+            {
+                e.SuppressKeyPress = true;
+                BuscarClientes(txtBuscar.Text.Trim());
+            }
+        }
+
+        private void cbCliente_SelectionChangeCommitted(object sender, EventArgs e)
         {
             SeleccionarCliente();
         }
@@ -130,19 +141,31 @@ namespace Versatil
             }
         }
 
+        /// <summary>
+        /// The clients that match the text fill the list and the first one is taken.
+        /// </summary>
+        private void BuscarClientes(string texto)
+        {
+            if (texto.Length == 0) { return; }
+            DataTable dt = ClassCteLoc.BuscarClientes(texto, true, 0, 10);
+            if (!ClassAb.DatatableWhithRows(dt))
+            {
+                ClassAv.Alerta(TipoAlerta.Advertencia, "CITAS", "CLIENTE NO ENCONTRADO");
+                return;
+            }
+            cbCliente.DisplayMember = "cli_nombre";
+            cbCliente.ValueMember = "cli_id";
+            cbCliente.DataSource = dt;
+            cbCliente.SelectedIndex = 0;
+            SeleccionarCliente();
+        }
+
         private void SeleccionarCliente()
         {
-            using (frmClientes f = new frmClientes())
-            {
-                f._Seleccionar = true;
-                f.ShowDialog();
-            }
-            if (claseTemporalv.Seleccionado)
-            {
-                _idcliente = claseTemporalv.IdCliente;
-                _cliente = claseTemporalv.Cliente;
-                lblCliente.Text = _cliente;
-            }
+            if (cbCliente.SelectedValue == null) { return; }
+            _idcliente = Convert.ToInt32(cbCliente.SelectedValue);
+            _cliente = cbCliente.Text;
+            lblCliente.Text = _cliente;
         }
 
         private bool ValidarCita(int renglon)

@@ -34,8 +34,8 @@ namespace Versatil
     ZalviVan.claseArticulosServer ClassArtSer = new ZalviVan.claseArticulosServer();
     ZalviVan.claseArticulosaLocal ClassArtLoc = new ZalviVan.claseArticulosaLocal();
     ZalviVan.claseSucursalesImpresorasLocal ClassImprLoc;
-    ZalviVan.claseMonedasLocal ClassM1Loc;
-    ZalviVan.claseMonedasLocal ClassM2Loc;
+    ZalviVan.claseMonedasLocal ClassM1Loc = new ZalviVan.claseMonedasLocal();
+    ZalviVan.claseMonedasLocal ClassM2Loc = new ZalviVan.claseMonedasLocal();
     ZalviVan.claseAmbCotLocal ClassAmbCotLoc;
     ZalviVan.claseAmbArtLocal ClassAmbArtLoc;
     claseAssortedv ClassAv = new claseAssortedv();

@@ -311,7 +311,6 @@ namespace Versatil
             this.tpRecibos.Controls.Add(this.cbImpresorasDeRecibos);
             this.tpRecibos.Controls.Add(this.label63);
             this.tpRecibos.Controls.Add(this.label161);
-            this.tpRecibos.ImageKey = "tickets32.png";
             this.tpRecibos.Location = new Point(4, 29);
             this.tpRecibos.Name = "tpRecibos";
             this.tpRecibos.Padding = new Padding(3);
@@ -2512,7 +2511,6 @@ namespace Versatil
             this.tpDocumentos.Controls.Add(this.pbDocApartado);
             this.tpDocumentos.Controls.Add(this.pbDocCredito);
             this.tpDocumentos.Controls.Add(this.pbDocNormal);
-            this.tpDocumentos.ImageKey = "exportar32.png";
             this.tpDocumentos.Location = new Point(4, 29);
             this.tpDocumentos.Name = "tpDocumentos";
             this.tpDocumentos.Padding = new Padding(3);

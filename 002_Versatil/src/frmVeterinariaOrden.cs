@@ -7,9 +7,9 @@ using ZalviVan;
 namespace Versatil
 {
     /// <summary>
-    /// Consulta veterinaria (nube): el cliente, una de sus mascotas, la fecha de la consulta, la
-    /// siguiente cita (opcional), el total y los comentarios. Con IdConsulta &gt; 0 se modifica esa
-    /// consulta; con 0 se ingresa una nueva.
+    /// Consulta veterinaria (nube): el cliente (buscado por nombre, numero, telefono o RFC), una
+    /// de sus mascotas, la fecha de la consulta, la siguiente cita (opcional), el total y los
+    /// comentarios. Con IdConsulta &gt; 0 se modifica esa consulta; con 0 se ingresa una nueva.
     /// </summary>
     public partial class frmVeterinariaOrden : Form
     {
@@ -20,6 +20,7 @@ namespace Versatil
         private CultureInfo mexico = new CultureInfo("es-MX");
 
         private claseClientesa ClassCte = new claseClientesa();
+        private claseClientesaLocal ClassCteLoc = new claseClientesaLocal();
         private claseAssortedv ClassAv = new claseAssortedv();
 
         public int IdConsulta { get; set; }
@@ -54,7 +55,16 @@ namespace Versatil
             GuardarConsulta();
         }
 
-        private void toolClientes_Click(object sender, EventArgs e)
+        private void txtBuscar_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return)
+            {
+                e.SuppressKeyPress = true;
+                BuscarClientes(txtBuscar.Text.Trim());
+            }
+        }
+
+        private void cbCliente_SelectionChangeCommitted(object sender, EventArgs e)
         {
             SeleccionarCliente();
         }
@@ -101,20 +111,32 @@ namespace Versatil
             txtComentarios.Focus();
         }
 
+        /// <summary>
+        /// The clients that match the text fill the list and the first one is taken.
+        /// </summary>
+        private void BuscarClientes(string texto)
+        {
+            if (texto.Length == 0) { return; }
+            DataTable dt = ClassCteLoc.BuscarClientes(texto, true, 0, 10);
+            if (!ClassAb.DatatableWhithRows(dt))
+            {
+                ClassAv.Alerta(TipoAlerta.Advertencia, "CONSULTAS", "CLIENTE NO ENCONTRADO");
+                return;
+            }
+            cbCliente.DisplayMember = "cli_nombre";
+            cbCliente.ValueMember = "cli_id";
+            cbCliente.DataSource = dt;
+            cbCliente.SelectedIndex = 0;
+            SeleccionarCliente();
+        }
+
         private void SeleccionarCliente()
         {
-            using (frmClientes f = new frmClientes())
-            {
-                f._Seleccionar = true;
-                f.ShowDialog();
-            }
-            if (claseTemporalv.Seleccionado)
-            {
-                _idcliente = claseTemporalv.IdCliente;
-                _cliente = claseTemporalv.Cliente;
-                lblCliente.Text = _cliente;
-                CargarMascotas(0);
-            }
+            if (cbCliente.SelectedValue == null) { return; }
+            _idcliente = Convert.ToInt32(cbCliente.SelectedValue);
+            _cliente = cbCliente.Text;
+            lblCliente.Text = _cliente;
+            CargarMascotas(0);
         }
 
         /// <summary>

@@ -23,17 +23,6 @@ namespace Versatil.Clientes.Tests
             _e = e;
         }
 
-        /// <summary>
-        /// A client registered in the cloud by another terminal; the import after saving an
-        /// e-mail brings it to this branch.
-        /// </summary>
-        int ClienteEnLaNube(string nombre)
-        {
-            _e.NubeEjecutar("INSERT INTO clientes (cli_id, cli_consecutivo, cli_numero, cli_nombre, cli_rfc, cli_razon, cli_fechaalta, cli_idempresa, cli_status) " +
-                "SELECT MAX(cli_id) + 1, MAX(cli_consecutivo) + 1, CAST(MAX(cli_id) + 1 AS CHAR), '" + nombre + "', 'XAXX010101000', '" + nombre + "', NOW(), 1, 1 FROM clientes");
-            return Convert.ToInt32(_e.Nube("SELECT cli_id FROM clientes WHERE cli_nombre = '" + nombre + "'").Rows[0]["cli_id"]);
-        }
-
         [Fact]
         public void UnCorreoADosClientesLlegaAlBuzon()
         {
@@ -42,7 +31,7 @@ namespace Versatil.Clientes.Tests
             string[] correos = { marca.Replace(" ", ".").ToLower() + ".a@clientes.test", marca.Replace(" ", ".").ToLower() + ".b@clientes.test" };
             for (int i = 0; i < 2; i++)
             {
-                int id = ClienteEnLaNube(marca + " " + (i == 0 ? "A" : "B"));
+                int id = _e.ClienteNuevo(marca + " " + (i == 0 ? "A" : "B"), "HIDALGO");
                 List<string> guardado = _e.Abrir(() => new frmEditarClientesEmails { _IdCliente = id }, f =>
                 {
                     Entorno.Control<TextBox>(f, "txtCorreo").Text = correos[i].ToUpper();

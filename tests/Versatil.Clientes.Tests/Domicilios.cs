@@ -23,7 +23,7 @@ namespace Versatil.Clientes.Tests
         [Fact]
         public void UnaCuentaADomicilioSeAbonaSeCargaYSeLiquida()
         {
-            clasePorCobrarDomicilio pc = new clasePorCobrarApartado();
+            clasePorCobrarDomicilio pc = new clasePorCobrarDomicilio();
             long id = Cuentas.Domicilio(900m, DateTime.Now);
             Assert.Equal(900m, pc.SaldoPorCobrarSingle(id));
 

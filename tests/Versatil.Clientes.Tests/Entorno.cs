@@ -79,6 +79,7 @@ namespace Versatil.Clientes.Tests
                     alerta.BeginInvoke((Action)(() => ((Button)alerta.Controls.Find("btnAceptar", true)[0]).PerformClick()));
                 };
                 reloj.Start();
+                Exception fallo = null;
                 try
                 {
                     using (T form = crear())
@@ -87,7 +88,8 @@ namespace Versatil.Clientes.Tests
                         {
                             form.Shown += (s, e) => form.BeginInvoke((Action)(() =>
                             {
-                                paso(form);
+                                try { paso(form); }
+                                catch (Exception ex) { fallo = ex; }
                                 if (!form.IsDisposed && form.Visible) { form.Close(); }
                             }));
                         }
@@ -95,6 +97,7 @@ namespace Versatil.Clientes.Tests
                     }
                 }
                 finally { reloj.Dispose(); }
+                if (fallo != null) { throw new TargetInvocationException(fallo); }
             }, typeof(T).Name);
             return mensajes;
         }
@@ -109,6 +112,24 @@ namespace Versatil.Clientes.Tests
         public void NubeEjecutar(string sql) => Assert.True(_cc.EjecutarComandoNubeMy(new MySqlCommand(sql)), sql);
 
         public DataTable Servidor(string sql) => _cc.LeerTablaServer(sql);
+
+        /// <summary>
+        /// A client registered in the cloud by another terminal (the client row and its favourite
+        /// billing address, as frmEditarCliente writes them), brought to this branch by the
+        /// program's import of clients; returns its id.
+        /// </summary>
+        public int ClienteNuevo(string nombre, string calle)
+        {
+            NubeEjecutar("INSERT INTO clientes (cli_id, cli_consecutivo, cli_numero, cli_nombre, cli_telefono, cli_fechaalta, cli_idempresa, cli_status) " +
+                "SELECT MAX(cli_id) + 1, MAX(cli_consecutivo) + 1, CAST(MAX(cli_id) + 1 AS CHAR), '" + nombre + "', '5550001234', NOW(), 1, 1 FROM clientes");
+            int id = Convert.ToInt32(Nube("SELECT cli_id FROM clientes WHERE cli_nombre = '" + nombre + "'").Rows[0]["cli_id"]);
+            NubeEjecutar("INSERT INTO clientesdirecciones (clid_idcliente, clid_nombredireccion, clid_razonsocial, clid_rfc, clid_calle, clid_numext, " +
+                "clid_colonia, clid_municipio, clid_estado, clid_pais, clid_cp, clid_facturar, clid_favorita, clid_status) VALUES (" + id + ", 'PRINCIPAL', '" +
+                nombre + "', 'XEXX010101000', '" + calle + "', '12', 'CENTRO', 'MONTERREY', 'NUEVO LEON', 'MEXICO', '64000', 1, 1, 1)");
+            // As claseAssortedv.SincronizarDB("importandonube", "CLIENTES") runs it.
+            Abrir(() => new frmLoader { _Mensaje = "IMPORTANDO NUBE", _Trabajo = "importandonube", _InfoPorImportar = "CLIENTES", _MostrarAlerta = true }, null);
+            return id;
+        }
 
         public static string Unico(string prefijo) => prefijo + " " + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpperInvariant();
 

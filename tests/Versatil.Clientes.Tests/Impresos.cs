@@ -53,12 +53,16 @@ namespace Versatil.Clientes.Tests
         [Fact]
         public void LaCredencialDelClienteSaleEnPdf()
         {
-            string texto = Texto(new ReporteClienteCredencial(1));
+            string nombre = Entorno.Unico("CREDENCIAL");
+            int id = _e.ClienteNuevo(nombre, "JUAREZ");
 
-            Assert.Contains("CREDENCIAL DE CLIENTE", texto);
-            Assert.Contains("PUBLICO EN GENERAL", texto);
-            Assert.Contains("XAXX010101000", texto);
-            Assert.Contains(new claseSucursalesaLocal(new claseMireDor(1).IdSucursal).NombreComercial, texto);
+            string texto = Texto(new ReporteClienteCredencial(id));
+
+            foreach (string dato in new[] { "CREDENCIAL DE CLIENTE", id.ToString(), nombre, "XEXX010101000", "5550001234",
+                "JUAREZ 12, CENTRO, MONTERREY, NUEVO LEON 64000", new claseSucursalesaLocal(new claseMireDor(1).IdSucursal).NombreComercial })
+            {
+                Assert.True(texto.Contains(dato), dato + " missing in:\n" + texto);
+            }
         }
 
         /// <summary>
@@ -89,8 +93,7 @@ namespace Versatil.Clientes.Tests
             DataTable articulos = ped.LeerDetallePedidoProduccionDiferentesArticulos(o.IdSucursal, string.Empty, entrega, entrega);
             string texto = Texto(new RepPedidoCteBasicoParaProduccionTotales(articulos, "MATRIZ", entrega, entrega));
 
-            Assert.Contains("PEDIDOS DE CLIENTES TOTALES", texto);
-            Assert.Matches(@"5\.5\s+PZA\s+ARTICULO DE PRUEBA\s+" + nota, texto);
+            Assert.True(System.Text.RegularExpressions.Regex.IsMatch(texto, @"PEDIDOS DE CLIENTES TOTALES[\s\S]*5\.5\s*PZA\s+ARTICULO DE PRUEBA\s+" + nota), texto);
         }
     }
 }

@@ -15,8 +15,8 @@ namespace Versatil.Ventas.Tests
     /// <summary>
     /// Opens the connections as the start does (local origin, cloud origin, then branch 1's
     /// databases) on the databases db/setup.sh built, with db/DataBase Management.xml where
-    /// claseConexion reads it; the seeded administrator is the user of terminal 1A and the cash
-    /// session (X cut) of the terminal is open, as after the first sale of the day. Every window
+    /// claseConexion reads it; the seeded administrator is the user of terminal 1A and the day (Z)
+    /// and shift (X) cuts of the terminal are open, as after the first sale of the day. Every window
     /// runs on one STA thread, as in the program.
     /// </summary>
     public sealed class Entorno
@@ -38,7 +38,9 @@ namespace Versatil.Ventas.Tests
             Assert.True(_cc.SetParametrosJalmeniaNube());
             Assert.True(_cc.SetParametrosNSLE(1));
             new claseMireDor(1).UpdateJalmeniaUsuario(1, 1, "ADMINISTRADOR", new claseEmpleadosPermisosLocal().ListaPermisosStr(1));
-            new claseCortesXLocal().NumeroCorteX(new claseMireDorFolios().ActualCorteZ(1), 1, "ADMINISTRADOR");
+            // The day (Z) and the shift (X) are opened as the first sale of the day opens them.
+            int idcz = new claseCortesZLocal().NumeroCorteZ(1, "ADMINISTRADOR");
+            new claseCortesXLocal().NumeroCorteX(idcz, 1, "ADMINISTRADOR");
         }
 
         public void EnHiloUI(Action trabajo, string queHace)

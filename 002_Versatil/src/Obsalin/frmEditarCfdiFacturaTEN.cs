@@ -269,7 +269,7 @@ namespace Versatil
             toolPiezaBimbo.Size = new Size(99, 49);
             toolPiezaBimbo.Text = "F4 BIMBO PIEZA";
             toolPiezaBimbo.TextImageRelation = TextImageRelation.ImageAboveText;
-            toolPiezaBimbo.Click += toolPiezaBimbo_Click;
+            toolPiezaBimbo.Click += toolPiezaBratador_Click;
             // 
             // toolServicioBimbo
             // 
@@ -280,7 +280,7 @@ namespace Versatil
             toolServicioBimbo.Size = new Size(119, 49);
             toolServicioBimbo.Text = "F5 BIMBO SERVICIO";
             toolServicioBimbo.TextImageRelation = TextImageRelation.ImageAboveText;
-            toolServicioBimbo.Click += toolServicioBimbo_Click;
+            toolServicioBimbo.Click += toolServicioBratador_Click;
             // 
             // toolSalir
             // 

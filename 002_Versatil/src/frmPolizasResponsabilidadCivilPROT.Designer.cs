@@ -1,0 +1,168 @@
+namespace Versatil
+{
+    partial class frmPolizasResponsabilidadCivilPROT
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.menuStrip1 = new System.Windows.Forms.MenuStrip();
+            this.toolImprimir = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolSalida = new System.Windows.Forms.ToolStripMenuItem();
+            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.lbldtpDesde = new System.Windows.Forms.Label();
+            this.dtpDesde = new System.Windows.Forms.DateTimePicker();
+            this.lbldtpHasta = new System.Windows.Forms.Label();
+            this.dtpHasta = new System.Windows.Forms.DateTimePicker();
+            this.menuStrip1.SuspendLayout();
+            this.groupBox1.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // menuStrip1
+            // 
+            this.menuStrip1.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.menuStrip1.Location = new System.Drawing.Point(9, 9);
+            this.menuStrip1.Name = "menuStrip1";
+            this.menuStrip1.Size = new System.Drawing.Size(132, 53);
+            this.menuStrip1.TabIndex = 0;
+            this.menuStrip1.Text = "menuStrip1";
+            this.menuStrip1.BackColor = System.Drawing.Color.Transparent;
+            this.menuStrip1.Dock = System.Windows.Forms.DockStyle.None;
+            this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.toolImprimir,
+            this.toolSalida});
+            // 
+            // toolImprimir
+            // 
+            this.toolImprimir.Image = Properties.Resources.imprimir32;
+            this.toolImprimir.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.toolImprimir.Name = "toolImprimir";
+            this.toolImprimir.Size = new System.Drawing.Size(74, 49);
+            this.toolImprimir.Text = "IMPRIMIR";
+            this.toolImprimir.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.toolImprimir.Click += new System.EventHandler(this.toolImprimir_Click);
+            // 
+            // toolSalida
+            // 
+            this.toolSalida.Image = Properties.Resources.salir32;
+            this.toolSalida.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.toolSalida.Name = "toolSalida";
+            this.toolSalida.Size = new System.Drawing.Size(58, 49);
+            this.toolSalida.Text = "SALIDA";
+            this.toolSalida.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.toolSalida.Click += new System.EventHandler(this.toolSalida_Click);
+            // 
+            // groupBox1
+            // 
+            this.groupBox1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            this.groupBox1.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.groupBox1.Location = new System.Drawing.Point(12, 65);
+            this.groupBox1.Name = "groupBox1";
+            this.groupBox1.Size = new System.Drawing.Size(536, 150);
+            this.groupBox1.TabIndex = 1;
+            this.groupBox1.TabStop = false;
+            this.groupBox1.Text = "";
+            this.groupBox1.Controls.Add(this.lbldtpDesde);
+            this.groupBox1.Controls.Add(this.dtpDesde);
+            this.groupBox1.Controls.Add(this.lbldtpHasta);
+            this.groupBox1.Controls.Add(this.dtpHasta);
+            // 
+            // lbldtpDesde
+            // 
+            this.lbldtpDesde.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.lbldtpDesde.Location = new System.Drawing.Point(8, 14);
+            this.lbldtpDesde.Name = "lbldtpDesde";
+            this.lbldtpDesde.Size = new System.Drawing.Size(41, 13);
+            this.lbldtpDesde.TabIndex = 2;
+            this.lbldtpDesde.Text = "DESDE";
+            this.lbldtpDesde.AutoSize = true;
+            // 
+            // dtpDesde
+            // 
+            this.dtpDesde.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.dtpDesde.Location = new System.Drawing.Point(8, 29);
+            this.dtpDesde.Name = "dtpDesde";
+            this.dtpDesde.Size = new System.Drawing.Size(170, 27);
+            this.dtpDesde.TabIndex = 3;
+            this.dtpDesde.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            // 
+            // lbldtpHasta
+            // 
+            this.lbldtpHasta.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.lbldtpHasta.Location = new System.Drawing.Point(186, 14);
+            this.lbldtpHasta.Name = "lbldtpHasta";
+            this.lbldtpHasta.Size = new System.Drawing.Size(41, 13);
+            this.lbldtpHasta.TabIndex = 4;
+            this.lbldtpHasta.Text = "HASTA";
+            this.lbldtpHasta.AutoSize = true;
+            // 
+            // dtpHasta
+            // 
+            this.dtpHasta.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.dtpHasta.Location = new System.Drawing.Point(186, 29);
+            this.dtpHasta.Name = "dtpHasta";
+            this.dtpHasta.Size = new System.Drawing.Size(170, 27);
+            this.dtpHasta.TabIndex = 5;
+            this.dtpHasta.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            // 
+            // frmPolizasResponsabilidadCivilPROT
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.BackColor = System.Drawing.Color.White;
+            this.ClientSize = new System.Drawing.Size(560, 230);
+            this.Controls.Add(this.groupBox1);
+            this.Controls.Add(this.menuStrip1);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
+            this.KeyPreview = true;
+            this.MainMenuStrip = this.menuStrip1;
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Name = "frmPolizasResponsabilidadCivilPROT";
+            this.Text = "POLIZAS DE RESPONSABILIDAD CIVIL";
+            this.Shown += new System.EventHandler(this.frmPolizasResponsabilidadCivilPROT_Shown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmPolizasResponsabilidadCivilPROT_KeyDown);
+            this.groupBox1.ResumeLayout(false);
+            this.groupBox1.PerformLayout();
+            this.menuStrip1.ResumeLayout(false);
+            this.menuStrip1.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+
+        private System.Windows.Forms.MenuStrip menuStrip1;
+        private System.Windows.Forms.ToolStripMenuItem toolImprimir;
+        private System.Windows.Forms.ToolStripMenuItem toolSalida;
+        private System.Windows.Forms.GroupBox groupBox1;
+        private System.Windows.Forms.Label lbldtpDesde;
+        private System.Windows.Forms.DateTimePicker dtpDesde;
+        private System.Windows.Forms.Label lbldtpHasta;
+        private System.Windows.Forms.DateTimePicker dtpHasta;
+    }
+}

@@ -1,0 +1,142 @@
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using MySql.Data.MySqlClient;
+using Xunit;
+using ZalviVan;
+
+namespace Versatil.Configuracion.Tests
+{
+    /// <summary>
+    /// Opens the connections as the start does (local origin, cloud origin, then branch 1's
+    /// databases) on the databases db/setup.sh built, with db/DataBase Management.xml where
+    /// claseConexion reads it; the seeded administrator is the user of terminal 1A. Every window
+    /// runs on one STA thread, as in the program.
+    /// </summary>
+    public sealed class Entorno
+    {
+        public static readonly string Raiz = BuscarRaiz();
+        readonly BlockingCollection<Action> _trabajosUI = new BlockingCollection<Action>();
+        readonly claseConexion _cc = new claseConexion();
+
+        public Entorno()
+        {
+            Thread hiloUI = new Thread(() => { foreach (Action trabajo in _trabajosUI.GetConsumingEnumerable()) { trabajo(); } });
+            hiloUI.IsBackground = true;
+            hiloUI.SetApartmentState(ApartmentState.STA);
+            hiloUI.Start();
+
+            string xml = Path.Combine(Raiz, "db", "DataBase Management.xml");
+            File.Copy(xml, Path.Combine(Application.StartupPath, "DataBase Management.xml"), true);
+            Assert.True(_cc.SetParametrosJalmeniaLocalRadix());
+            Assert.True(_cc.SetParametrosJalmeniaNube());
+            Assert.True(_cc.SetParametrosNSLE(1));
+        }
+
+        public void EnHiloUI(Action trabajo, string queHace)
+        {
+            Exception error = null;
+            ManualResetEventSlim hecho = new ManualResetEventSlim();
+            _trabajosUI.Add(() =>
+            {
+                try { trabajo(); }
+                catch (Exception ex) { error = ex; }
+                hecho.Set();
+            });
+            Assert.True(hecho.Wait(TimeSpan.FromSeconds(180)), queHace + " did not end");
+            if (error != null) { throw new TargetInvocationException(error); }
+        }
+
+        /// <summary>
+        /// Shows the form as its caller does (ShowDialog) and, once its own Shown has run, hands it
+        /// to paso; a timer answers every frmMessageBox with Aceptar (yes to a question) and closes
+        /// every report window the form opens (their titles come back as "REPORTE: titulo"); the
+        /// messages come back as "TITULO: MENSAJE", in order. The form is closed after paso unless
+        /// paso closed it. Windows named in cerrar (other dialogs the form opens) are closed too.
+        /// </summary>
+        public List<string> Abrir<T>(Func<T> crear, Action<T> paso, params Type[] cerrar) where T : Form
+        {
+            List<string> mensajes = new List<string>();
+            EnHiloUI(() =>
+            {
+                HashSet<Form> contestadas = new HashSet<Form>();
+                System.Windows.Forms.Timer reloj = new System.Windows.Forms.Timer { Interval = 200 };
+                reloj.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.OfType<Form>().ToList())
+                    {
+                        if (!f.Visible || !f.IsHandleCreated || contestadas.Contains(f)) { continue; }
+                        if (f is frmMessageBox alerta)
+                        {
+                            contestadas.Add(alerta);
+                            mensajes.Add(alerta.Titulo + ": " + alerta.Mensaje);
+                            alerta.BeginInvoke((Action)(() => ((Button)alerta.Controls.Find("btnAceptar", true)[0]).PerformClick()));
+                        }
+                        else if (f is frmMostrarReportesPROT || f is frmMostrarReportesTEN || cerrar.Contains(f.GetType()))
+                        {
+                            contestadas.Add(f);
+                            mensajes.Add("REPORTE: " + f.Text);
+                            f.BeginInvoke((Action)(() => f.Close()));
+                        }
+                    }
+                };
+                reloj.Start();
+                try
+                {
+                    using (T form = crear())
+                    {
+                        if (paso != null)
+                        {
+                            form.Shown += (s, e) => form.BeginInvoke((Action)(() =>
+                            {
+                                paso(form);
+                                if (!form.IsDisposed && form.Visible) { form.Close(); }
+                            }));
+                        }
+                        form.ShowDialog();
+                    }
+                }
+                finally { reloj.Dispose(); }
+            }, typeof(T).Name);
+            return mensajes;
+        }
+
+        public static object Llamar(object o, string metodo, params object[] args) =>
+            o.GetType().GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(o, args);
+
+        public static T Control<T>(Form f, string nombre) where T : Control => (T)f.Controls.Find(nombre, true)[0];
+
+        /// <summary>
+        /// Sets a picture-box check of a settings screen the way a click leaves it.
+        /// </summary>
+        public static void Marcar(Form f, string nombre, bool encendido) =>
+            Control<PictureBox>(f, nombre).Image = encendido ? new System.Drawing.Bitmap(32, 32) : null;
+
+        public DataTable Nube(string sql) => _cc.LeerTablaNubeMy(sql);
+
+        public void NubeEjecutar(string sql) => Assert.True(_cc.EjecutarComandoNubeMy(new MySqlCommand(sql)), sql);
+
+        public DataTable Local(string sql) => _cc.LeerTablaLocal(sql);
+
+        public static string Unico(string prefijo) => prefijo + " " + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpperInvariant();
+
+        static string BuscarRaiz()
+        {
+            string d = AppDomain.CurrentDomain.BaseDirectory;
+            while (d != null && !File.Exists(Path.Combine(d, "db", "setup.sh")))
+            {
+                d = Path.GetDirectoryName(d.TrimEnd(Path.DirectorySeparatorChar));
+            }
+            return d;
+        }
+    }
+
+    [CollectionDefinition("Configuracion")]
+    public sealed class ColeccionConfiguracion : ICollectionFixture<Entorno> { }
+}

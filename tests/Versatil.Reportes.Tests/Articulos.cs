@@ -1,0 +1,62 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Versatil.Reportes.Tests
+{
+    /// <summary>
+    /// Article reports: the families and departments report (frmSetReporteArticulosClasificacion)
+    /// with the departments chosen in frmArticulosClaSelMultiple, and the search of sold articles
+    /// (frmArticulosVendidos).
+    /// </summary>
+    [Collection("Reportes")]
+    public class Articulos
+    {
+        readonly Entorno _e;
+
+        public Articulos(Entorno e)
+        {
+            _e = e;
+        }
+
+        [Fact]
+        public void ElReporteDeClasificacionesCuentaLosArticulosDeLosDepartamentosEscogidos()
+        {
+            int id = Entorno.IdUnico();
+            string familia = "FAM " + id;
+            string departamento = "DEP " + id;
+            _e.LocalEjecutar("INSERT INTO zzarticulosclasificacion1 (fil_id, fil_nombre, fil_status, fil_desistema) VALUES (" + id + ", '" + familia + "', 1, 0)");
+            _e.LocalEjecutar("INSERT INTO zzarticulosclasificacion2 (fil_id, fil_idfiltros1, fil_nombre, fil_status) VALUES (" + id + ", " + id + ", '" + departamento + "', 1)");
+            for (int i = 1; i <= 3; i++)
+            {
+                _e.LocalEjecutar("INSERT INTO zzarticulos (art_id, art_codigo, art_nombre, art_idfiltro1, art_idfiltro2, art_status) VALUES ("
+                    + (id + i) + ", 'C" + (id + i) + "', 'ART " + (id + i) + "', " + id + ", " + id + ", " + (i < 3 ? 1 : 0) + ")");
+            }
+
+            Entorno.Resultado r = _e.Abrir<frmSetReporteArticulosClasificacion, frmArticulosClaSelMultiple>(
+                () => new frmSetReporteArticulosClasificacion(), f =>
+                {
+                    Entorno.Llamar(f, "SeleccionarClasificacion");
+                    Entorno.Llamar(f, "ExportarReporte");
+                },
+                s =>
+                {
+                    // The picker's own code marks the departments of the family, as its F1 does.
+                    DataGridView cla1 = Entorno.Control<DataGridView>(s, "dgvCla1");
+                    DataGridViewRow fila = cla1.Rows.Cast<DataGridViewRow>().First(x => x.Cells["dgvcCla1"].Value.ToString() == familia);
+                    cla1.ClearSelection();
+                    fila.Selected = true;
+                    Entorno.Llamar(s, "ListaCla2");
+                    Entorno.Llamar(s, "MarcarTodosCla2", true);
+                });
+
+            string texto = Assert.Single(r.Reportes);
+            Assert.Contains("FAMILIAS Y DEPARTAMENTOS", texto);
+            Assert.Contains(familia, texto);
+            Assert.Contains(departamento, texto);
+            // Two live articles; the third is deleted (art_status 0).
+            Assert.Contains("ARTICULOS: 2", texto);
+        }
+    }
+}

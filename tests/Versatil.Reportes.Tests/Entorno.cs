@@ -1,0 +1,206 @@
+using System;
+using System.Collections;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Telerik.Reporting;
+using Telerik.Reporting.Processing;
+using Xunit;
+using ZalviVan;
+
+namespace Versatil.Reportes.Tests
+{
+    /// <summary>
+    /// Opens the connections as the start does (local origin, cloud origin, then branch 1's
+    /// databases) on the databases db/setup.sh built; the seeded administrator is the user of
+    /// terminal 1A. Every window runs on one STA thread, as in the program. While a filter screen
+    /// runs, each frmMessageBox is answered and each report window (frmExportar) is read (its
+    /// report rendered to PDF and back to text with pdftotext) and closed.
+    /// </summary>
+    public sealed class Entorno
+    {
+        public static readonly string Raiz = BuscarRaiz();
+        readonly BlockingCollection<Action> _trabajosUI = new BlockingCollection<Action>();
+        readonly claseConexion _cc = new claseConexion();
+
+        public Entorno()
+        {
+            Thread hiloUI = new Thread(() => { foreach (Action trabajo in _trabajosUI.GetConsumingEnumerable()) { trabajo(); } });
+            hiloUI.IsBackground = true;
+            hiloUI.SetApartmentState(ApartmentState.STA);
+            hiloUI.Start();
+
+            string xml = Path.Combine(Raiz, "db", "DataBase Management.xml");
+            File.Copy(xml, Path.Combine(Application.StartupPath, "DataBase Management.xml"), true);
+            Assert.True(_cc.SetParametrosJalmeniaLocalRadix());
+            Assert.True(_cc.SetParametrosJalmeniaNube());
+            Assert.True(_cc.SetParametrosNSLE(1));
+            new claseMireDor(1).UpdateJalmeniaUsuario(1, 1, "ADMINISTRADOR", new claseEmpleadosPermisosLocal().ListaPermisosStr(1));
+        }
+
+        /// <summary>
+        /// What a run of a filter screen left: the messages ("TITULO: MENSAJE") and, for each report
+        /// window it opened, its title and the text of its report.
+        /// </summary>
+        public sealed class Resultado
+        {
+            public List<string> Mensajes = new List<string>();
+            public List<string> Titulos = new List<string>();
+            public List<string> Reportes = new List<string>();
+            public List<Report> Documentos = new List<Report>();
+        }
+
+        public void EnHiloUI(Action trabajo, string queHace)
+        {
+            Exception error = null;
+            ManualResetEventSlim hecho = new ManualResetEventSlim();
+            _trabajosUI.Add(() =>
+            {
+                try { trabajo(); }
+                catch (Exception ex) { error = ex; }
+                hecho.Set();
+            });
+            Assert.True(hecho.Wait(TimeSpan.FromSeconds(240)), queHace + " did not end");
+            if (error != null) { throw new TargetInvocationException(error); }
+        }
+
+        /// <summary>
+        /// Shows the form as its caller does (ShowDialog) and, once its own Shown has run, hands it
+        /// to paso; the form is closed after paso unless paso closed it. A window of type D the
+        /// form opens (a picker) is handed to enDialogo once shown, then closed.
+        /// </summary>
+        public Resultado Abrir<T>(Func<T> crear, Action<T> paso) where T : Form
+        {
+            return Abrir<T, Form>(crear, paso, null);
+        }
+
+        public Resultado Abrir<T, D>(Func<T> crear, Action<T> paso, Action<D> enDialogo) where T : Form where D : Form
+        {
+            Resultado r = new Resultado();
+            EnHiloUI(() =>
+            {
+                HashSet<Form> vistas = new HashSet<Form>();
+                System.Windows.Forms.Timer reloj = new System.Windows.Forms.Timer { Interval = 200 };
+                reloj.Tick += (s, e) =>
+                {
+                    frmMessageBox alerta = Application.OpenForms.OfType<frmMessageBox>().FirstOrDefault(f => f.Visible && f.IsHandleCreated && !vistas.Contains(f));
+                    if (alerta != null)
+                    {
+                        vistas.Add(alerta);
+                        r.Mensajes.Add(alerta.Titulo + ": " + alerta.Mensaje);
+                        alerta.BeginInvoke((Action)(() => ((Button)alerta.Controls.Find("btnAceptar", true)[0]).PerformClick()));
+                        return;
+                    }
+                    D dialogo = enDialogo == null ? null : Application.OpenForms.OfType<D>().FirstOrDefault(f => !(f is T) && f.Visible && f.IsHandleCreated && !vistas.Contains(f));
+                    if (dialogo != null)
+                    {
+                        vistas.Add(dialogo);
+                        dialogo.BeginInvoke((Action)(() =>
+                        {
+                            enDialogo(dialogo);
+                            if (!dialogo.IsDisposed && dialogo.Visible) { dialogo.Close(); }
+                        }));
+                        return;
+                    }
+                    frmExportar reporte = Application.OpenForms.OfType<frmExportar>().FirstOrDefault(f => f.Visible && f.IsHandleCreated && !vistas.Contains(f));
+                    if (reporte != null)
+                    {
+                        vistas.Add(reporte);
+                        reporte.BeginInvoke((Action)(() =>
+                        {
+                            var visor = (Telerik.ReportViewer.WinForms.ReportViewer)typeof(frmExportar)
+                                .GetField("reportViewer1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(reporte);
+                            r.Titulos.Add(reporte.Text);
+                            r.Documentos.Add(visor.ReportSource.ReportDocument);
+                            r.Reportes.Add(Texto(visor.ReportSource.ReportDocument));
+                            reporte.Close();
+                        }));
+                    }
+                };
+                reloj.Start();
+                try
+                {
+                    using (T form = crear())
+                    {
+                        if (paso != null)
+                        {
+                            form.Shown += (s, e) => form.BeginInvoke((Action)(() =>
+                            {
+                                paso(form);
+                                if (!form.IsDisposed && form.Visible) { form.Close(); }
+                            }));
+                        }
+                        form.ShowDialog();
+                    }
+                }
+                finally { reloj.Dispose(); }
+            }, typeof(T).Name);
+            return r;
+        }
+
+        /// <summary>
+        /// The report rendered to PDF as frmExportar's viewer exports it, and read back as text.
+        /// </summary>
+        public static string Texto(Report reporte)
+        {
+            var source = new InstanceReportSource();
+            source.ReportDocument = reporte;
+            RenderingResult result = new ReportProcessor().RenderReport("PDF", source, new Hashtable());
+            string pdf = Path.Combine(Path.GetTempPath(), "reportes-test-" + Guid.NewGuid().ToString("N") + ".pdf");
+            File.WriteAllBytes(pdf, result.DocumentBytes);
+            try
+            {
+                var psi = new ProcessStartInfo("pdftotext", "-layout \"" + pdf + "\" -") { UseShellExecute = false, RedirectStandardOutput = true };
+                using (Process p = Process.Start(psi))
+                {
+                    string salida = p.StandardOutput.ReadToEnd();
+                    p.WaitForExit();
+                    Assert.Equal(0, p.ExitCode);
+                    return salida;
+                }
+            }
+            finally
+            {
+                File.Delete(pdf);
+            }
+        }
+
+        public static object Llamar(object o, string metodo, params object[] args) =>
+            o.GetType().GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(o, args);
+
+        public static T Control<T>(Form f, string nombre) where T : Control => (T)f.Controls.Find(nombre, true)[0];
+
+        public DataTable Local(string sql) => _cc.LeerTablaLocal(sql);
+
+        public void LocalEjecutar(string sql) => Assert.True(_cc.EjecutarComandoLocal(new SqlCommand(sql)), sql);
+
+        public DataTable Nube(string sql) => _cc.LeerTablaNubeMy(sql);
+
+        public void NubeEjecutar(string sql) => Assert.True(_cc.EjecutarComandoNubeMy(new MySql.Data.MySqlClient.MySqlCommand(sql)), sql);
+
+        /// <summary>
+        /// An id above what the seeds and the other tests use, different on each run.
+        /// </summary>
+        public static int IdUnico() => 700000 + (int)(DateTime.Now.Ticks / TimeSpan.TicksPerMillisecond % 200000);
+
+        static string BuscarRaiz()
+        {
+            string d = AppDomain.CurrentDomain.BaseDirectory;
+            while (d != null && !File.Exists(Path.Combine(d, "db", "setup.sh")))
+            {
+                d = Path.GetDirectoryName(d.TrimEnd(Path.DirectorySeparatorChar));
+            }
+            return d;
+        }
+    }
+
+    [CollectionDefinition("Reportes")]
+    public sealed class ColeccionReportes : ICollectionFixture<Entorno> { }
+}
