@@ -131,7 +131,7 @@ namespace Versatil
                 double x = (i % 2) * mitad;
                 double y = 1.0D + (i / 2) * 0.7D;
                 lblEnc[i] = Caja("lblEnc" + (i + 1), x, y, 3.2D, 0.6D, encabezados[2 * i], true, HorizontalAlign.Right);
-                txtEnc[i] = Caja("txtEnc" + (i + 1), x + 3.2D, y, mitad - 3.4D, 0.6D, encabezados[2 * i + 1], false, HorizontalAlign.Left);
+                txtEnc[i] = Caja("txtEnc" + (i + 1), x + 3.4D, y, mitad - 3.6D, 0.6D, encabezados[2 * i + 1], false, HorizontalAlign.Left);
             }
             double ycol = 1.0D + ((pares + 1) / 2) * 0.7D + 0.2D;
             lblCol = new Telerik.Reporting.TextBox[columnas.Length];

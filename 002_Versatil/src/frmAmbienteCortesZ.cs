@@ -1412,7 +1412,6 @@ public class frmAmbienteCortesZ : Form
             // tpImprimir
             // 
             this.tpImprimir.Controls.Add(this.flowLayoutPanel1);
-            this.tpImprimir.ImageKey = "checkvacio32.png";
             this.tpImprimir.Location = new System.Drawing.Point(4, 29);
             this.tpImprimir.Name = "tpImprimir";
             this.tpImprimir.Padding = new System.Windows.Forms.Padding(3);
@@ -2283,7 +2282,6 @@ public class frmAmbienteCortesZ : Form
             // 
             this.tpEnviar.Controls.Add(this.flowLayoutPanel2);
             this.tpEnviar.Font = new System.Drawing.Font("Segoe UI", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tpEnviar.ImageKey = "correo32.png";
             this.tpEnviar.Location = new System.Drawing.Point(4, 29);
             this.tpEnviar.Name = "tpEnviar";
             this.tpEnviar.Padding = new System.Windows.Forms.Padding(3);

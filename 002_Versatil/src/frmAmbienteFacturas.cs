@@ -729,7 +729,6 @@ public class frmAmbienteFacturas : Form
 		tpValores.Controls.Add(label4);
 		tpValores.Controls.Add(label2);
 		tpValores.Controls.Add(pbCreditoParcialidades);
-		tpValores.ImageKey = "checkvacio32.png";
 		tpValores.Location = new Point(4, 29);
 		tpValores.Name = "tpValores";
 		tpValores.Padding = new Padding(3);
@@ -1220,7 +1219,6 @@ public class frmAmbienteFacturas : Form
 		pbCreditoParcialidades.TabStop = false;
 		pbCreditoParcialidades.Click += pbCreditoParcialidades_Click;
 		tpObservaciones.Controls.Add(groupBox2);
-		tpObservaciones.ImageKey = "comentarios32.png";
 		tpObservaciones.Location = new Point(4, 29);
 		tpObservaciones.Name = "tpObservaciones";
 		tpObservaciones.Padding = new Padding(3);

@@ -429,7 +429,6 @@ namespace Versatil
             // tpClasificacion
             // 
             this.tpClasificacion.Controls.Add(this.groupBox3);
-            this.tpClasificacion.ImageKey = "departamentos32.png";
             this.tpClasificacion.Location = new System.Drawing.Point(4, 29);
             this.tpClasificacion.Name = "tpClasificacion";
             this.tpClasificacion.Padding = new System.Windows.Forms.Padding(3);
@@ -520,7 +519,6 @@ namespace Versatil
             // tpCamposFijos
             // 
             this.tpCamposFijos.Controls.Add(this.groupBox1);
-            this.tpCamposFijos.ImageKey = "numero132.png";
             this.tpCamposFijos.Location = new System.Drawing.Point(4, 29);
             this.tpCamposFijos.Name = "tpCamposFijos";
             this.tpCamposFijos.Padding = new System.Windows.Forms.Padding(3);

@@ -92,9 +92,9 @@ namespace Versatil {
             cbUmVenta2.SelectedIndex = 0;
 
             if (idunidaddefecto > 0) {
-                cbUmCompra.SelectedValue = idunidaddefecto;
-                cbUmVenta.SelectedValue = idunidaddefecto;
-                cbUmVenta2.SelectedValue = idunidaddefecto;
+                cbUmCompra.SelectedValue = idunidaddefecto.ToString();
+                cbUmVenta.SelectedValue = idunidaddefecto.ToString();
+                cbUmVenta2.SelectedValue = idunidaddefecto.ToString();
             }
 
             cbUmAduana.DisplayMember = "cat_descripcion";
@@ -398,12 +398,12 @@ namespace Versatil {
             _Codigo = ClassALoc.Codigo.ToUpper();
             _CodigoAlterno = ClassALoc.CodigoAlterno.ToUpper();
 
-            cbUmCompra.SelectedValue = ClassALoc.IdUmC;
+            cbUmCompra.SelectedValue = ClassALoc.IdUmC.ToString();
             txtContenido.Text = contenido;
-            cbUmVenta.SelectedValue = ClassALoc.IdUmV;
-            cbUmVenta2.SelectedValue = ClassALoc.IdUmV2;
+            cbUmVenta.SelectedValue = ClassALoc.IdUmV.ToString();
+            cbUmVenta2.SelectedValue = ClassALoc.IdUmV2.ToString();
             cbUmAduana.SelectedValue = ClassALoc.IdUmAduana;
-            cbMoneda.SelectedValue = ClassALoc.IdMoneda;
+            cbMoneda.SelectedValue = ClassALoc.IdMoneda.ToString();
             // Runs after the currency id is set so it acts on the article's own currency and not
             // the default.
             SeleccionarMonedaArt();

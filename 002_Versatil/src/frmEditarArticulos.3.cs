@@ -533,7 +533,7 @@ namespace Versatil
             cbMoneda.DataSource = ClassM1Loc.LeerMonedasFormateadas();
             // Starts in the first currency, so the exchange rate shown is the first currency's
             // one.
-            cbMoneda.SelectedValue = moneda1id;
+            cbMoneda.SelectedValue = moneda1id.ToString();
 
             txtTipoCambio.Text = ClassM1Loc.TipoCambioStr;
 

@@ -748,6 +748,7 @@ namespace Versatil
             this.txtContenido.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtContenido.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtContenido.Name = "txtContenido";
+            this.txtContenido.Text = "1";
             this.txtContenido.Size = new System.Drawing.Size(80, 23);
             this.txtContenido.TabIndex = 31;
             this.txtContenido.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtContenido_KeyDown);
@@ -945,6 +946,7 @@ namespace Versatil
             this.txtMinimo.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtMinimo.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtMinimo.Name = "txtMinimo";
+            this.txtMinimo.Text = "0";
             this.txtMinimo.Size = new System.Drawing.Size(100, 23);
             this.txtMinimo.TabIndex = 53;
             this.txtMinimo.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtMinimo_KeyDown);
@@ -963,6 +965,7 @@ namespace Versatil
             this.txtMaximo.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtMaximo.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtMaximo.Name = "txtMaximo";
+            this.txtMaximo.Text = "0";
             this.txtMaximo.Size = new System.Drawing.Size(100, 23);
             this.txtMaximo.TabIndex = 55;
             this.txtMaximo.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtMaximo_KeyDown);
@@ -1002,6 +1005,7 @@ namespace Versatil
             this.txtExistencia.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtExistencia.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtExistencia.Name = "txtExistencia";
+            this.txtExistencia.Text = "0";
             this.txtExistencia.Size = new System.Drawing.Size(100, 23);
             this.txtExistencia.TabIndex = 59;
             this.txtExistencia.KeyDown += new System.Windows.Forms.KeyEventHandler(this.TxtExistencia_KeyDown);
@@ -1020,6 +1024,7 @@ namespace Versatil
             this.txtExistencia2.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtExistencia2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtExistencia2.Name = "txtExistencia2";
+            this.txtExistencia2.Text = "0";
             this.txtExistencia2.Size = new System.Drawing.Size(80, 23);
             this.txtExistencia2.TabIndex = 61;
             this.txtExistencia2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtExistencia2_KeyDown);
@@ -1112,6 +1117,7 @@ namespace Versatil
             this.txtTipoCambio.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtTipoCambio.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtTipoCambio.Name = "txtTipoCambio";
+            this.txtTipoCambio.Text = "1";
             this.txtTipoCambio.Size = new System.Drawing.Size(110, 23);
             this.txtTipoCambio.TabIndex = 66;
             this.txtTipoCambio.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtTipoCambio_KeyDown);
@@ -1139,6 +1145,7 @@ namespace Versatil
             this.txtCostoCompra.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtCostoCompra.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtCostoCompra.Name = "txtCostoCompra";
+            this.txtCostoCompra.Text = "1.000000";
             this.txtCostoCompra.Size = new System.Drawing.Size(160, 23);
             this.txtCostoCompra.TabIndex = 69;
             this.txtCostoCompra.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtCostoPresentacion_KeyDown);
@@ -1167,6 +1174,7 @@ namespace Versatil
             this.txtCostoCompraM1.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtCostoCompraM1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtCostoCompraM1.Name = "txtCostoCompraM1";
+            this.txtCostoCompraM1.Text = "1.000000";
             this.txtCostoCompraM1.Size = new System.Drawing.Size(160, 23);
             this.txtCostoCompraM1.TabIndex = 72;
             this.txtCostoCompraM1.TextChanged += new System.EventHandler(this.txtCostoCompraM1_TextChanged);
@@ -1211,6 +1219,7 @@ namespace Versatil
             this.txtCostoUnidadM1.ReadOnly = true;
             this.txtCostoUnidadM1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtCostoUnidadM1.Name = "txtCostoUnidadM1";
+            this.txtCostoUnidadM1.Text = "1.000000";
             this.txtCostoUnidadM1.Size = new System.Drawing.Size(160, 23);
             this.txtCostoUnidadM1.TabIndex = 77;
             // 
@@ -1228,6 +1237,7 @@ namespace Versatil
             this.txtMargen.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtMargen.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtMargen.Name = "txtMargen";
+            this.txtMargen.Text = "0.000000";
             this.txtMargen.Size = new System.Drawing.Size(160, 23);
             this.txtMargen.TabIndex = 79;
             this.txtMargen.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtMargen_KeyDown);
@@ -1248,6 +1258,7 @@ namespace Versatil
             this.txtFactor1.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtFactor1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtFactor1.Name = "txtFactor1";
+            this.txtFactor1.Text = "1";
             this.txtFactor1.Size = new System.Drawing.Size(160, 23);
             this.txtFactor1.TabIndex = 81;
             this.txtFactor1.Visible = false;
@@ -1268,6 +1279,7 @@ namespace Versatil
             this.txtFactor2.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtFactor2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtFactor2.Name = "txtFactor2";
+            this.txtFactor2.Text = "1";
             this.txtFactor2.Size = new System.Drawing.Size(160, 23);
             this.txtFactor2.TabIndex = 83;
             this.txtFactor2.Visible = false;
@@ -1301,6 +1313,7 @@ namespace Versatil
             this.txtFactor3.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtFactor3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtFactor3.Name = "txtFactor3";
+            this.txtFactor3.Text = "1";
             this.txtFactor3.Size = new System.Drawing.Size(160, 23);
             this.txtFactor3.TabIndex = 86;
             this.txtFactor3.Visible = false;
@@ -1334,6 +1347,7 @@ namespace Versatil
             this.txtFactor4.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtFactor4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtFactor4.Name = "txtFactor4";
+            this.txtFactor4.Text = "1";
             this.txtFactor4.Size = new System.Drawing.Size(160, 23);
             this.txtFactor4.TabIndex = 89;
             this.txtFactor4.Visible = false;
@@ -1386,6 +1400,7 @@ namespace Versatil
             this.txtPrecio.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtPrecio.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtPrecio.Name = "txtPrecio";
+            this.txtPrecio.Text = "0.00";
             this.txtPrecio.Size = new System.Drawing.Size(160, 23);
             this.txtPrecio.TabIndex = 94;
             this.txtPrecio.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtPrecio_KeyDown);
@@ -1414,6 +1429,7 @@ namespace Versatil
             this.txtPrecioM1.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtPrecioM1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtPrecioM1.Name = "txtPrecioM1";
+            this.txtPrecioM1.Text = "0.00";
             this.txtPrecioM1.Size = new System.Drawing.Size(160, 23);
             this.txtPrecioM1.TabIndex = 97;
             this.txtPrecioM1.TextChanged += new System.EventHandler(this.txtPrecioM1_TextChanged);
@@ -1459,6 +1475,7 @@ namespace Versatil
             this.txtPrecioFuturo.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtPrecioFuturo.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtPrecioFuturo.Name = "txtPrecioFuturo";
+            this.txtPrecioFuturo.Text = "0.00";
             this.txtPrecioFuturo.Size = new System.Drawing.Size(160, 23);
             this.txtPrecioFuturo.TabIndex = 102;
             this.txtPrecioFuturo.Click += new System.EventHandler(this.txtPrecioNuevo_Click);
@@ -1486,6 +1503,7 @@ namespace Versatil
             this.txtPrecioFuturoM1.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtPrecioFuturoM1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtPrecioFuturoM1.Name = "txtPrecioFuturoM1";
+            this.txtPrecioFuturoM1.Text = "0.00";
             this.txtPrecioFuturoM1.Size = new System.Drawing.Size(160, 23);
             this.txtPrecioFuturoM1.TabIndex = 105;
             this.txtPrecioFuturoM1.Click += new System.EventHandler(this.txtPrecioNuevoM1_Click);
@@ -1514,6 +1532,7 @@ namespace Versatil
             this.txtAplicarDescuento.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtAplicarDescuento.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtAplicarDescuento.Name = "txtAplicarDescuento";
+            this.txtAplicarDescuento.Text = "0";
             this.txtAplicarDescuento.Size = new System.Drawing.Size(160, 23);
             this.txtAplicarDescuento.TabIndex = 108;
             // 
@@ -1676,6 +1695,7 @@ namespace Versatil
             this.txtComisionVenta.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtComisionVenta.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtComisionVenta.Name = "txtComisionVenta";
+            this.txtComisionVenta.Text = "0";
             this.txtComisionVenta.Size = new System.Drawing.Size(120, 23);
             this.txtComisionVenta.TabIndex = 121;
             // 
@@ -1727,6 +1747,7 @@ namespace Versatil
             this.txtF2.ReadOnly = true;
             this.txtF2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtF2.Name = "txtF2";
+            this.txtF2.Text = "1";
             this.txtF2.Size = new System.Drawing.Size(120, 23);
             this.txtF2.TabIndex = 124;
             this.txtF2.Click += new System.EventHandler(this.txtF2_Click);
@@ -1801,6 +1822,7 @@ namespace Versatil
             this.txtF3.ReadOnly = true;
             this.txtF3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtF3.Name = "txtF3";
+            this.txtF3.Text = "1";
             this.txtF3.Size = new System.Drawing.Size(120, 23);
             this.txtF3.TabIndex = 130;
             this.txtF3.Click += new System.EventHandler(this.txtF3_Click);
@@ -1875,6 +1897,7 @@ namespace Versatil
             this.txtF4.ReadOnly = true;
             this.txtF4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtF4.Name = "txtF4";
+            this.txtF4.Text = "1";
             this.txtF4.Size = new System.Drawing.Size(120, 23);
             this.txtF4.TabIndex = 136;
             this.txtF4.Click += new System.EventHandler(this.txtF4_Click);
@@ -1949,6 +1972,7 @@ namespace Versatil
             this.txtPorcientoEspecial.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtPorcientoEspecial.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtPorcientoEspecial.Name = "txtPorcientoEspecial";
+            this.txtPorcientoEspecial.Text = "0";
             this.txtPorcientoEspecial.Size = new System.Drawing.Size(80, 23);
             this.txtPorcientoEspecial.TabIndex = 142;
             // 
@@ -2428,6 +2452,7 @@ namespace Versatil
             this.txtTiempo.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtTiempo.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtTiempo.Name = "txtTiempo";
+            this.txtTiempo.Text = "0";
             this.txtTiempo.Size = new System.Drawing.Size(80, 23);
             this.txtTiempo.TabIndex = 183;
             this.txtTiempo.KeyDown += new System.Windows.Forms.KeyEventHandler(this.TxtTiempo_KeyDown);
@@ -3103,6 +3128,7 @@ namespace Versatil
             this.txtCantidadAduana.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtCantidadAduana.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtCantidadAduana.Name = "txtCantidadAduana";
+            this.txtCantidadAduana.Text = "0";
             this.txtCantidadAduana.Size = new System.Drawing.Size(100, 23);
             this.txtCantidadAduana.TabIndex = 239;
             // 
@@ -3120,6 +3146,7 @@ namespace Versatil
             this.txtPesoKg.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtPesoKg.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtPesoKg.Name = "txtPesoKg";
+            this.txtPesoKg.Text = "0";
             this.txtPesoKg.Size = new System.Drawing.Size(100, 23);
             this.txtPesoKg.TabIndex = 241;
             // 

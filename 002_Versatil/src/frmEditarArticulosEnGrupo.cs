@@ -831,7 +831,7 @@ namespace Versatil
             cbMoneda.DataSource = ClassM1Loc.LeerMonedasFormateadas();
             cbMoneda.DisplayMember = "mon_descripcion";
             cbMoneda.ValueMember = "mon_id";
-            cbMoneda.SelectedValue = mon1Id;
+            cbMoneda.SelectedValue = mon1Id.ToString();
             txtTipoCambio.Text = ClassM1Loc.TipoCambioStr;
         }
         private void SeleccionarMoneda()

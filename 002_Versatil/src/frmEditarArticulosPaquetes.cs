@@ -43,7 +43,7 @@ namespace Versatil
             txtContenido.Text = contenido;
             cbUmVenta.SelectedValue = ClassArtFathLoc.IdUmV;
             cbUmAduana.SelectedValue = ClassArtFathLoc.IdUmAduana;
-            cbMoneda.SelectedValue = ClassArtFathLoc.IdMoneda;
+            cbMoneda.SelectedValue = ClassArtFathLoc.IdMoneda.ToString();
             txtTipoCambio.Text = ClassArtFathLoc.TipoCambiostr;
             cbTipoRedondeo.SelectedValue = ClassArtFathLoc.IdRedondeo;
             LeerPrecioArticulo(idpater, ClassO.IdSucursal, 1);
@@ -252,7 +252,7 @@ namespace Versatil
             cbMoneda.DisplayMember = "mon_descripcion";
             cbMoneda.ValueMember = "mon_id";
             cbMoneda.DataSource = ClassM1Loc.LeerMonedasFormateadas();
-            cbMoneda.SelectedValue = idm1;
+            cbMoneda.SelectedValue = idm1.ToString();
             lblSinIva.Text = "SIN IVA E IMPUESTO " + ClassM1Loc.Simbolo;
             lblCostoUnidad.Text = "COSTO / CONTENIDO " + ClassM1Loc.Simbolo;
         }

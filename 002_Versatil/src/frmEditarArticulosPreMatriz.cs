@@ -301,7 +301,7 @@ namespace Versatil
             _idumventa = ClassArtLoc.IdUmV;
             _idcla2 = ClassArtLoc.IdCla2;
 
-            cbMoneda.SelectedValue = ClassArtLoc.IdMoneda;
+            cbMoneda.SelectedValue = ClassArtLoc.IdMoneda.ToString();
             // This is called directly because the value is set in code, where the
             // SelectedValueChanged handler is skipped by its ActiveControl check.
             SeleccionarMonedaArt();
@@ -368,7 +368,7 @@ namespace Versatil
             cbMoneda.DisplayMember = "mon_descripcion";
             cbMoneda.ValueMember = "mon_id";
             cbMoneda.DataSource = ClassM1Loc.LeerMonedasFormateadas();
-            cbMoneda.SelectedValue = idM1selec;
+            cbMoneda.SelectedValue = idM1selec.ToString();
             txtTipoCambio.Text = ClassM1Loc.TipoCambioStr;
 
             lblCostoUnidadM1.Text = "COSTO / CONTENIDO " + ClassM1Loc.Simbolo;

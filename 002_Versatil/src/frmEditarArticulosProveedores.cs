@@ -255,7 +255,7 @@ namespace Versatil
             cbUmCompra.SelectedValue = ClassArtProvLocal.IdUmCompra;
             txtContenido.Text = ClassArtProvLocal.Contenido;
             cbUmVenta.SelectedValue = ClassArtProvLocal.IdUmVenta;
-            cbMoneda.SelectedValue = ClassArtProvLocal.IdMoneda;
+            cbMoneda.SelectedValue = ClassArtProvLocal.IdMoneda.ToString();
             txtTipoCambio.Text = ClassArtProvLocal.TipoDeCambio;
             txtCostoPresentacion.Text = ClassArtProvLocal.CostoPresentacion;
             txtCostoUnidad.Text = ClassArtProvLocal.CostoUnidad;
@@ -331,7 +331,7 @@ namespace Versatil
             cbMoneda.DisplayMember = "mon_descripcion";
             cbMoneda.ValueMember = "mon_id";
             cbMoneda.DataSource = ClassM1Loc.LeerMonedasFormateadas();
-            cbMoneda.SelectedValue = Moneda1EnBaseDatos;
+            cbMoneda.SelectedValue = Moneda1EnBaseDatos.ToString();
             txtTipoCambio.Text = ClassM1Loc.TipoCambioStr;
 
             lblCostoPresentacion.Text = "COSTO COMPRA " + ClassM1Loc.Simbolo;

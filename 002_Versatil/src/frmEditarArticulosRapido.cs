@@ -352,9 +352,9 @@ namespace Versatil {
             txtCodigo.Text = _CodigoIngresado;
 
             int numumid = ClassUmLoc.LeerIdUnidad("H87");
-            cbUmCompra.SelectedValue = numumid;
-            cbUmVenta.SelectedValue = numumid;
-            cbUmVenta2.SelectedValue = numumid;
+            cbUmCompra.SelectedValue = numumid.ToString();
+            cbUmVenta.SelectedValue = numumid.ToString();
+            cbUmVenta2.SelectedValue = numumid.ToString();
             cbClasificacion1.SelectedIndex = 0;
 
             //Cargar Cla2
@@ -636,7 +636,7 @@ namespace Versatil {
             cbMoneda.DataSource = ClassM1Loc.LeerMonedasFormateadas();
             cbMoneda.DisplayMember = "mon_descripcion";
             cbMoneda.ValueMember = "mon_id";
-            cbMoneda.SelectedValue = id1;
+            cbMoneda.SelectedValue = id1.ToString();
             txtTipoCambio.Text = ClassM1Loc.TipoCambioStr;
             lblSinIva.Text = "SIN IVA/IMPUESTO " + ClassM1Loc.Simbolo;
             txtMonedaVenta.Text = ClassM1Loc.Descripcion;

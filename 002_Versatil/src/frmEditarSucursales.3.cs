@@ -546,7 +546,6 @@ namespace Versatil
             // tpSucursal
             // 
             tpSucursal.Controls.Add(flowLayoutPanel1);
-            tpSucursal.ImageKey = "sucursal32.png";
             tpSucursal.Location = new Point(4, 29);
             tpSucursal.Name = "tpSucursal";
             tpSucursal.Padding = new Padding(3);
@@ -971,7 +970,6 @@ namespace Versatil
             tpFiscal.Controls.Add(label23);
             tpFiscal.Controls.Add(label22);
             tpFiscal.Controls.Add(label20);
-            tpFiscal.ImageKey = "empresa32.png";
             tpFiscal.Location = new Point(4, 29);
             tpFiscal.Name = "tpFiscal";
             tpFiscal.Padding = new Padding(3);
@@ -1204,7 +1202,6 @@ namespace Versatil
             tpExpedicion.Controls.Add(label36);
             tpExpedicion.Controls.Add(txtNumIntExpedicion);
             tpExpedicion.Controls.Add(txtCalleExpedicion);
-            tpExpedicion.ImageKey = "direccion32.png";
             tpExpedicion.Location = new Point(4, 29);
             tpExpedicion.Name = "tpExpedicion";
             tpExpedicion.Size = new Size(940, 475);
@@ -1482,7 +1479,6 @@ namespace Versatil
             tpLogotipos.Controls.Add(pbDeleteLogotipoTicket);
             tpLogotipos.Controls.Add(pbDeleteLogo);
             tpLogotipos.Controls.Add(pbLogotipoTicket);
-            tpLogotipos.ImageKey = "foto32.png";
             tpLogotipos.Location = new Point(4, 29);
             tpLogotipos.Name = "tpLogotipos";
             tpLogotipos.Size = new Size(940, 475);
@@ -1594,7 +1590,6 @@ namespace Versatil
             tpCorreo.Controls.Add(txtCorreo);
             tpCorreo.Controls.Add(pbCorreoAutenticacion);
             tpCorreo.Controls.Add(pbCorreoSSL);
-            tpCorreo.ImageKey = "correo32.png";
             tpCorreo.Location = new Point(4, 29);
             tpCorreo.Name = "tpCorreo";
             tpCorreo.Size = new Size(940, 475);
@@ -2385,7 +2380,6 @@ namespace Versatil
             tpHorarios.Controls.Add(cbLunes);
             tpHorarios.Controls.Add(label7);
             tpHorarios.Controls.Add(label3);
-            tpHorarios.ImageKey = "clock32.png";
             tpHorarios.Location = new Point(4, 29);
             tpHorarios.Name = "tpHorarios";
             tpHorarios.Size = new Size(940, 475);

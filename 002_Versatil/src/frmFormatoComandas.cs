@@ -2620,7 +2620,6 @@ namespace Versatil
             // tpEncabezado
             // 
             this.tpEncabezado.Controls.Add(this.dgvEncabezado);
-            this.tpEncabezado.ImageKey = "productos32.png";
             this.tpEncabezado.Location = new Point(4, 29);
             this.tpEncabezado.Name = "tpEncabezado";
             this.tpEncabezado.Padding = new Padding(3);
@@ -2642,7 +2641,6 @@ namespace Versatil
             // tpCuerpo
             // 
             this.tpCuerpo.Controls.Add(this.dgvCuerpo);
-            this.tpCuerpo.ImageKey = "iva32.png";
             this.tpCuerpo.Location = new Point(4, 29);
             this.tpCuerpo.Name = "tpCuerpo";
             this.tpCuerpo.Size = new Size(946, 343);

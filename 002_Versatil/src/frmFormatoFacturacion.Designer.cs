@@ -624,7 +624,6 @@ namespace Versatil
             // tpEncabezado
             // 
             this.tpEncabezado.Controls.Add(this.dgvEncabezado);
-            this.tpEncabezado.ImageKey = "productos32.png";
             this.tpEncabezado.Location = new System.Drawing.Point(4, 29);
             this.tpEncabezado.Name = "tpEncabezado";
             this.tpEncabezado.Padding = new System.Windows.Forms.Padding(3);
@@ -646,7 +645,6 @@ namespace Versatil
             // tpCuerpo
             // 
             this.tpCuerpo.Controls.Add(this.dgvCuerpo);
-            this.tpCuerpo.ImageKey = "iva32.png";
             this.tpCuerpo.Location = new System.Drawing.Point(4, 29);
             this.tpCuerpo.Name = "tpCuerpo";
             this.tpCuerpo.Size = new System.Drawing.Size(946, 343);

@@ -163,6 +163,23 @@ namespace Versatil
         public frmLoaderArtEditar()
         {
             InitializeComponent();
+            ClassArt = new claseArticulosa();
+            ClassArtTou = new claseArticulosTouch();
+            ClassArtImg = new claseArticulosImagenes();
+            ClassAtri = new claseArticulosAtributos();
+            ClassArtComi = new claseArticulosComisiones();
+            ClassArtAreaProd = new ClaseArtAreaProduccion();
+            ClassImpu = new claseImpuestos();
+            ClassImpRet = new claseImpuestosRetenciones();
+            ClassEscPre = new claseEscalasDePrecioa();
+            ClassSuc = new claseSucursalesa();
+            ClassAlma = new claseAlmacenesa();
+            ClassImpuLoc = new claseImpuestosLocal();
+            ClassAlmLoc = new claseAlmacenesaLocal();
+            ClassHorPreLoc = new clasePreciosPorHorarioLocal();
+            ClassI = new claseImportar();
+            ClassAv = new claseAssortedv();
+            ClassC = new claseConexion();
         }
 
         private void frmLoaderArtEditar_Load(object sender, EventArgs e)
@@ -201,6 +218,7 @@ namespace Versatil
         /// </summary>
         private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            System.IO.File.WriteAllText("/tmp/art/dbg.txt", "" + e.Error); //DBGART
             Close();
         }
 

@@ -157,7 +157,8 @@ namespace Versatil
 
         private void Deshacer()
         {
-            cbSucursales.SelectedValue = _idsuco;
+            // The branch list keeps its ids as text and the terminal list as UInt32.
+            cbSucursales.SelectedValue = _idsuco.ToString();
             CargarTerminales(true);
             if (cbFormasPago.Items.Count > 0)
             {
@@ -180,7 +181,7 @@ namespace Versatil
             cbTerminales.DisplayMember = "suct_descripcion";
             cbTerminales.ValueMember = "suct_id";
             cbTerminales.DataSource = ClassTerLoc.LeerTerminalesFormateadas(idsucursal, true);
-            cbTerminales.SelectedValue = cargarorigo ? _idtero : 0;
+            cbTerminales.SelectedValue = (uint)(cargarorigo ? _idtero : 0);
         }
 
         private void ExportarReporte()

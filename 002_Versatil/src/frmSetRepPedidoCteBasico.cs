@@ -134,7 +134,7 @@ namespace Versatil
         private void Deshacer()
         {
             SeleccionarReportes(0);
-            cbSucursales.SelectedValue = ClassO.IdSucursal;
+            cbSucursales.SelectedValue = ClassO.IdSucursal.ToString();
             dgvClientes.Rows.Clear();
             dtpInicio.Value = DateTime.Now;
             dtpFin.Value = DateTime.Now;

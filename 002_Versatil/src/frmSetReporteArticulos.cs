@@ -208,7 +208,7 @@ namespace Versatil
         private void Deshacer()
         {
             SeleccionarReportes(0);
-            cbSucursales.SelectedValue = ClassO.IdSucursal;
+            cbSucursales.SelectedValue = ClassO.IdSucursal.ToString();
             ClassAmbArtLoc = new claseAmbArtLocal(ClassO.IdSucursal);
             cbAlmacenes.SelectedIndex = 0;
             pbExiPositiva.Image = null;

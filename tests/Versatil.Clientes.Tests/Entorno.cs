@@ -113,6 +113,8 @@ namespace Versatil.Clientes.Tests
 
         public DataTable Servidor(string sql) => _cc.LeerTablaServer(sql);
 
+        public void LocalEjecutar(string sql) => Assert.True(_cc.EjecutarComandoLocal(new System.Data.SqlClient.SqlCommand(sql)), sql);
+
         /// <summary>
         /// A client registered in the cloud by another terminal (the client row and its favourite
         /// billing address, as frmEditarCliente writes them), brought to this branch by the

@@ -49,7 +49,11 @@ namespace Versatil.Configuracion.Tests
                 catch (Exception ex) { error = ex; }
                 hecho.Set();
             });
-            Assert.True(hecho.Wait(TimeSpan.FromSeconds(180)), queHace + " did not end");
+            if (!hecho.Wait(TimeSpan.FromSeconds(40)))
+            {
+                string abiertas = string.Join(", ", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name + " '" + f.Text + "'"));
+                Assert.True(false, queHace + " did not end; open: " + abiertas);
+            }
             if (error != null) { throw new TargetInvocationException(error); }
         }
 
@@ -60,7 +64,14 @@ namespace Versatil.Configuracion.Tests
         /// messages come back as "TITULO: MENSAJE", in order. The form is closed after paso unless
         /// paso closed it. Windows named in cerrar (other dialogs the form opens) are closed too.
         /// </summary>
-        public List<string> Abrir<T>(Func<T> crear, Action<T> paso, params Type[] cerrar) where T : Form
+        public List<string> Abrir<T>(Func<T> crear, Action<T> paso, params Type[] cerrar) where T : Form =>
+            Abrir(crear, paso, new Dictionary<Type, Action<Form>>(), cerrar);
+
+        /// <summary>
+        /// As Abrir, and each window of a type in dialogos (a dialog the form opens) is handed to
+        /// its action once it is shown.
+        /// </summary>
+        public List<string> Abrir<T>(Func<T> crear, Action<T> paso, Dictionary<Type, Action<Form>> dialogos, params Type[] cerrar) where T : Form
         {
             List<string> mensajes = new List<string>();
             EnHiloUI(() =>
@@ -77,6 +88,12 @@ namespace Versatil.Configuracion.Tests
                             contestadas.Add(alerta);
                             mensajes.Add(alerta.Titulo + ": " + alerta.Mensaje);
                             alerta.BeginInvoke((Action)(() => ((Button)alerta.Controls.Find("btnAceptar", true)[0]).PerformClick()));
+                        }
+                        else if (dialogos.ContainsKey(f.GetType()))
+                        {
+                            contestadas.Add(f);
+                            Action<Form> accion = dialogos[f.GetType()];
+                            f.BeginInvoke((Action)(() => accion(f)));
                         }
                         else if (f is frmMostrarReportesPROT || f is frmMostrarReportesTEN || cerrar.Contains(f.GetType()))
                         {
@@ -109,6 +126,15 @@ namespace Versatil.Configuracion.Tests
 
         public static object Llamar(object o, string metodo, params object[] args) =>
             o.GetType().GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(o, args);
+
+        /// <summary>
+        /// A value of claseTemporalv, the program's shared state between windows (internal).
+        /// </summary>
+        public static object Temporal(string propiedad) =>
+            typeof(frmPagosPROT).Assembly.GetType("Versatil.claseTemporalv").GetProperty(propiedad).GetValue(null);
+
+        public static void Temporal(string propiedad, object valor) =>
+            typeof(frmPagosPROT).Assembly.GetType("Versatil.claseTemporalv").GetProperty(propiedad).SetValue(null, valor);
 
         public static T Control<T>(Form f, string nombre) where T : Control => (T)f.Controls.Find(nombre, true)[0];
 

@@ -9,9 +9,10 @@ using ZalviVan;
 namespace Versatil.Configuracion.Tests
 {
     /// <summary>
-    /// PERIFERICOS (job J3): the receipt printer of the terminal and the number of copies of a
-    /// receipt are set; a scale is registered and made the active one the sale windows open, and
-    /// a scale label is registered on the server and imported.
+    /// PERIFERICOS (job J3): the number of copies of a receipt is set for the branch; a scale is
+    /// registered and made the active one the sale windows open, and a scale label is registered
+    /// on the server and imported. (The printers window lists the installed printers through WMI,
+    /// which Mono does not implement: it does not open here.)
     /// </summary>
     [Collection("Configuracion")]
     public class Perifericos
@@ -23,38 +24,47 @@ namespace Versatil.Configuracion.Tests
             _e = e;
         }
 
-        [Fact]
-        public void LaImpresoraDeRecibosYSusCopiasSeGuardan()
+        static readonly string[] CajasDeCopias =
         {
-            List<string> impresora = _e.Abrir(() => new frmImpresora(), f =>
+            "txtCopiasNormal", "txtCopTicketCancelado", "txtCopiasCredito", "txtCopiasApartado", "txtCopiasDomicilio", "txtCopiasDocNormal",
+            "txtCopiasDocCredito", "txtCopiasDocApartado", "txtCopiasDocDomicilio", "txtCopAboCredito", "txtCopAboApartado", "txtCopAboDomicilio",
+            "txtCopCorEntradas", "txtCopCorRetiros", "txtCopCorRetirosBoveda", "txtCopCorPagoProveedor", "txtCopCorValeEmpleado",
+        };
+
+        List<string> Copias(int normales) =>
+            _e.Abrir(() => new frmImpresoraDuplicados(), f =>
             {
-                Entorno.Control<ComboBox>(f, "cbImpresorasDeRecibos").Text = "PDF";
-                Entorno.Marcar(f, "pbImprimirTicket", true);
+                foreach (string caja in CajasDeCopias)
+                {
+                    TextBox txt = Entorno.Control<TextBox>(f, caja);
+                    if (txt.Text.Trim().Length == 0) { txt.Text = "1"; }
+                }
+                Entorno.Control<TextBox>(f, "txtCopiasNormal").Text = normales.ToString();
                 Entorno.Llamar(f, "GuardarImpresoras");
             });
-            Assert.DoesNotContain(impresora, m => m.Contains("INGRESAR"));
-            claseSucursalesImpresorasLocal leida = new claseSucursalesImpresorasLocal(1);
-            Assert.Equal("PDF", leida.ImpresoraT1);
 
-            int antes = leida.CopiasNormalT1int;
+        [Fact]
+        public void LasCopiasDeUnReciboSeGuardan()
+        {
+            // The printer row of branch 1 in the cloud, the one a new branch inherits.
+            if (_e.Nube("SELECT emp_idsucursal FROM sucursalesimpresoras WHERE emp_idsucursal = 1").Rows.Count == 0)
+            {
+                _e.NubeEjecutar("INSERT INTO sucursalesimpresoras (emp_idsucursal, emp_consecutivo) VALUES (1, 1)");
+                _e.NubeEjecutar("UPDATE sucursalesimpresoras SET " + string.Join(", ", new[] { "normal1", "credito1", "apartado1", "domicilio1",
+                    "normal2", "credito2", "apartado2", "domicilio2", "normal3", "credito3", "apartado3", "domicilio3", "ticketcancelado", "abocredito",
+                    "aboapartado", "abodomicilio", "corentrada", "corretiro", "corretiroboveda", "corpagoproveedor", "corvaleempleado", "docnormal",
+                    "doccredito", "docapartado", "docdomicilio" }.Select(c => "emp_copias" + c + " = 1")) + " WHERE emp_idsucursal = 1");
+            }
+            int antes = new claseSucursalesImpresorasLocal(1).CopiasNormalT1int;
             int copias = antes == 2 ? 3 : 2;
             try
             {
-                List<string> duplicados = _e.Abrir(() => new frmImpresoraDuplicados(), f =>
-                {
-                    Entorno.Control<TextBox>(f, "txtCopiasNormal").Text = copias.ToString();
-                    Entorno.Llamar(f, "GuardarImpresoras");
-                });
-                Assert.Contains("DUPLICADOS: INFORMACION MODIFICADA", duplicados);
+                Assert.Contains("DUPLICADOS: INFORMACION MODIFICADA", Copias(copias));
                 Assert.Equal(copias, new claseSucursalesImpresorasLocal(1).CopiasNormalT1int);
             }
             finally
             {
-                _e.Abrir(() => new frmImpresoraDuplicados(), f =>
-                {
-                    Entorno.Control<TextBox>(f, "txtCopiasNormal").Text = antes.ToString();
-                    Entorno.Llamar(f, "GuardarImpresoras");
-                });
+                Copias(Math.Max(antes, 1));
             }
         }
 
@@ -68,7 +78,7 @@ namespace Versatil.Configuracion.Tests
                 Entorno.Control<ComboBox>(f, "cbPuertoBascula").Text = "/dev/ttyS9";
                 Entorno.Llamar(f, "GuardarBascula");
             });
-            Assert.DoesNotContain(alta, m => m.Contains("INGRESAR"));
+            Assert.Contains("BASCULAS: BASCULA INGRESADA", alta);
             claseBasculasLocal basculas = new claseBasculasLocal();
             int idbascula = Convert.ToInt32(basculas.LeerBasculas().Rows.Cast<DataRow>().Single(r => r["bas_modelo"].ToString() == modelo)["bas_id"]);
 

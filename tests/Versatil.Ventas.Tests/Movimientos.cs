@@ -21,10 +21,11 @@ namespace Versatil.Ventas.Tests
             return new claseCortesXLocal().CorteXIdAbierto(new claseMireDorFolios().ActualCorteZ(1));
         }
 
-        DataRow Registrar(string movimiento, string tabla, decimal cantidad, string motivo)
+        DataRow Registrar(string movimiento, string tabla, decimal cantidad, string motivo, bool segundamoneda = false)
         {
             _e.Abrir(() => new frmEditarCorteEntradasSalidas { _Movimiento = movimiento }, f =>
             {
+                Entorno.Control<RadioButton>(f, segundamoneda ? "rbM2" : "rbM1").Checked = true;
                 Entorno.Control<TextBox>(f, "txtCantidad").Text = cantidad.ToString();
                 Entorno.Control<TextBox>(f, "txtMotivo").Text = motivo;
                 Entorno.Llamar(f, "btnGuardar_Click", null, EventArgs.Empty);
@@ -50,6 +51,20 @@ namespace Versatil.Ventas.Tests
             Assert.Equal(idcx, Convert.ToInt32(entrada["esd_idcortex"]));
             // Each kind numbers its own folios inside the cut.
             Assert.True(Convert.ToInt32(entrada["esd_folio"]) >= 1);
+        }
+
+        /// <summary>
+        /// Cash of the second currency goes into the cut at its amount and, in first currency,
+        /// converted with the currency's rate and operation (seed: US dollar, 17, multiplication).
+        /// </summary>
+        [Fact]
+        public void RetiroEnSegundaMonedaSeConvierteConSuTipoDeCambio()
+        {
+            claseMonedasLocal m2 = new claseMonedasLocal(new claseMonedasLocal().LeerMonedaDosId());
+            DataRow retiro = Registrar("RETIROS A BOVEDA", "cortesxretirosdedineroboveda", 10m, Entorno.Unico("BOVEDA PRUEBA"), true);
+            Assert.Equal(m2.IdMoneda, Convert.ToInt32(retiro["esd_idmoneda"]));
+            Assert.Equal(10m, Convert.ToDecimal(retiro["esd_cantidad"]));
+            Assert.Equal(Math.Round(10m * m2.TipoCambio, 2), Convert.ToDecimal(retiro["esd_cantidadm1"]));
         }
     }
 }
