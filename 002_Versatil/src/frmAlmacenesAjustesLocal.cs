@@ -33,6 +33,15 @@ namespace Versatil
         public frmAlmacenesAjustesLocal()
         {
             InitializeComponent();
+            mexico = new System.Globalization.CultureInfo("es-MX");
+            _ImgArriba = Properties.Resources.arriba32;
+            _ImgAbajo = Properties.Resources.abajo32;
+            ClassInv = new ZalviVan.claseInventarios();
+            ClassInvLoc = new ZalviVan.claseInventariosLocal();
+            ClassA = new ZalviVan.claseAssorted();
+            ClassAv = new claseAssortedv();
+            ClassDt = new ZalviVan.ClaseAssortedDataTables();
+            ClassC = new ZalviVan.claseConexion();
         }
         private void frmAlmacenesAjustesLocal_Load(object sender, EventArgs e)
         {

@@ -33,6 +33,14 @@ namespace Versatil
         public frmArticulosCla1()
         {
             InitializeComponent();
+            _imgblanco = Properties.Resources.blanco32;
+            _imgmarca = Properties.Resources.check32;
+            ClassCla1 = new claseArticulosCla1();
+            ClassEscPre = new claseEscalasDePrecioa();
+            ClassEscPreLoc = new claseEscalasDePrecioaLocal();
+            ClassCla2Loc = new claseArticulosCla2Local();
+            ClassC = new claseConexion();
+            ClassAv = new claseAssortedv();
         }
 
         public bool _Respuesta { get; set; }

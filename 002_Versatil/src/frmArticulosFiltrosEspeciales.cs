@@ -8,6 +8,16 @@ namespace Versatil
 {
     public partial class frmArticulosFiltrosEspeciales : Form
     {
+        public frmArticulosFiltrosEspeciales()
+        {
+            InitializeComponent();
+            _ImgMarca = Properties.Resources.check32;
+            _ImgBlanco = Properties.Resources.blanco32;
+            _ImgArriba = Properties.Resources.arriba32;
+            _ImgAbajo = Properties.Resources.abajo32;
+            ClassArtFilEsp = new claseArticulosFiltrosEspeciales();
+        }
+
         claseAssortedBase ClassAb = new claseAssortedBase();
         private System.Drawing.Image _ImgMarca;
         private System.Drawing.Image _ImgBlanco;

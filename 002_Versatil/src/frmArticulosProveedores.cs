@@ -26,6 +26,10 @@ namespace Versatil
         public frmArticulosProveedores()
         {
             InitializeComponent();
+            ClassArtProv = new ZalviVan.claseArticulosProveedores();
+            ClassArt = new ZalviVan.claseArticulosa();
+            ClassArtProvLoc = new ZalviVan.claseArticulosProveedoresLocal();
+            ClassCon = new ZalviVan.claseConexion();
         }
 
         private void frmArticulosProveedores_Load(object sender, EventArgs e)

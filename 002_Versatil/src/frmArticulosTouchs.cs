@@ -9,6 +9,12 @@ namespace Versatil
 {
     public partial class frmArticulosTouchs : Form
     {
+        public frmArticulosTouchs()
+        {
+            InitializeComponent();
+            ClassArtTouchLoc = new claseArticulosTouchLocal();
+        }
+
         claseAssortedBase ClassAb = new claseAssortedBase();
         // Internal vars
         claseArticulosTouchLocal ClassArtTouchLoc;

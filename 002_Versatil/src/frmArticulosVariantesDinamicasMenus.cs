@@ -20,6 +20,7 @@ namespace Versatil
         public frmArticulosVariantesDinamicasMenus()
         {
             InitializeComponent();
+            ClassVar = new ZalviVan.claseArticulosVariantesDinamicasMenus();
         }
 
         #region Eventos del formulario

@@ -34,6 +34,7 @@ namespace Versatil
         public frmEditarArticulosCla3()
         {
             InitializeComponent();
+            _imgcheck = Properties.Resources.check32;
         }
 
         private void frmEditarArticulosCla3_KeyDown(object sender, KeyEventArgs e)

@@ -171,6 +171,15 @@ namespace Versatil
         public frmEditarArticulosEnGrupo()
         {
             InitializeComponent();
+            _ImgCheck = Properties.Resources.check32;
+            _ImgBlanco = Properties.Resources.blanco32;
+            mexico = new System.Globalization.CultureInfo("es-MX");
+            ClassSOLoc = new claseSucursalesJalmeniaLocal();
+            ClassAreasProduccion = new claseAreasProduccionaLocal();
+            ClassImpRetLoc = new claseImpuestosRetencionesLocal();
+            ClassA = new claseAssorted();
+            ClassAv = new claseAssortedv();
+            ClassC = new claseConexion();
         }
         private void frmEditarArticulosEnGrupo_Load(object sender, EventArgs e)
         {

@@ -8,6 +8,13 @@ namespace Versatil
 {
     public partial class frmEditarArticulosFiltrosEspeciales : Form
     {
+        public frmEditarArticulosFiltrosEspeciales()
+        {
+            InitializeComponent();
+            _ImgMarca = Properties.Resources.check32;
+            ClassArtFilEsp = new claseArticulosFiltrosEspeciales();
+        }
+
         claseAssortedBase ClassAb = new claseAssortedBase();
         private string _NombreFiltroReferencia;
         private Image _ImgMarca;

@@ -11,6 +11,20 @@ namespace Versatil
 {
     public partial class frmEditarArticulosPreMatriz : Form
     {
+        public frmEditarArticulosPreMatriz()
+        {
+            InitializeComponent();
+            mexico = new System.Globalization.CultureInfo("es-MX");
+            _ImgCheck = Properties.Resources.check32;
+            _ImgBlanco = Properties.Resources.blanco32;
+            ClassAmbArtLoc = new claseAmbArtLocal();
+            ClassImpueLoc = new claseImpuestosLocal();
+            ClassSucLoc = new claseSucursalesaLocal();
+            ClassSucOrLoc = new claseSucursalesJalmeniaLocal();
+            ClassAss = new claseAssorted();
+            ClassCon = new claseConexion();
+        }
+
         claseAssortedBase ClassAb = new claseAssortedBase();
         #region Propiedades
 

@@ -78,6 +78,23 @@ namespace Versatil {
 
         public frmEditarArticulosRapido() {
             InitializeComponent();
+            _imgmarca = Properties.Resources.check32;
+            ClassArt = new claseArticulosa();
+            ClassArtTou = new claseArticulosTouch();
+            ClassArtImg = new claseArticulosImagenes();
+            ClassAtri = new claseArticulosAtributos();
+            ClassImpuestos = new claseImpuestos();
+            ClassEscPre = new claseEscalasDePrecioa();
+            ClassSuc = new claseSucursalesa();
+            ClassAlma = new claseAlmacenesa();
+            ClassSucLoc = new claseSucursalesaLocal();
+            ClassAlmLoc = new claseAlmacenesaLocal();
+            ClassHorPreLoc = new clasePreciosPorHorarioLocal();
+            ClassEscPreLoc = new claseEscalasDePrecioaLocal();
+            ClassA = new claseAssorted();
+            ClassAd = new ClaseAssortedDataTables();
+            ClassAv = new claseAssortedv();
+            ClassC = new claseConexion();
         }
 
         #region Load Form

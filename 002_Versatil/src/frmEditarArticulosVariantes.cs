@@ -67,6 +67,11 @@ namespace Versatil
         public frmEditarArticulosVariantes()
         {
             InitializeComponent();
+            _imgmarca = Properties.Resources.check32;
+            ClassArt = new claseArticulosa();
+            ClassArtVar = new claseArticulosVariantesa();
+            ClassAv = new claseAssortedv();
+            ClassC = new claseConexion();
         }
 
         private void FrmEditarArticulosVariantes_KeyDown(object sender, KeyEventArgs e)

@@ -191,6 +191,16 @@ namespace Versatil
         public frmEditarCla2Comisiones()
         {
             InitializeComponent();
+            _imgcheck = Properties.Resources.check32;
+            _imgblanco = Properties.Resources.blanco32;
+            ClassCla2 = new claseArticulosCla2();
+            ClassEscPre = new claseEscalasDePrecioa();
+            ClassImpu = new claseImpuestos();
+            ClassEscPreLoc = new claseEscalasDePrecioaLocal();
+            ClassImpuLoc = new claseImpuestosLocal();
+            ClassSucLoc = new claseSucursalesaLocal();
+            ClassSucOLoc = new claseSucursalesJalmeniaLocal();
+            ClassDt = new ClaseAssortedDataTables();
         }
         private void frmEditarCla2Comisiones_KeyDown(object sender, KeyEventArgs e)
         {

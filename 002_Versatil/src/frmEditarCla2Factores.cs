@@ -11,6 +11,21 @@ namespace Versatil
 {
     public partial class frmEditarCla2Factores : Form
     {
+        public frmEditarCla2Factores()
+        {
+            InitializeComponent();
+            _imgcheck = Properties.Resources.check32;
+            _imgblanco = Properties.Resources.blanco32;
+            ClassCla2 = new claseArticulosCla2();
+            ClassEscPre = new claseEscalasDePrecioa();
+            ClassImpu = new claseImpuestos();
+            ClassEscPreLoc = new claseEscalasDePrecioaLocal();
+            ClassImpuLoc = new claseImpuestosLocal();
+            ClassSucLoc = new claseSucursalesaLocal();
+            ClassSucOLoc = new claseSucursalesJalmeniaLocal();
+            ClassDt = new ClaseAssortedDataTables();
+        }
+
         claseAssortedBase ClassAb = new claseAssortedBase();
         string _rutaimagen;
 

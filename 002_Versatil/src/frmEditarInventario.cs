@@ -15,6 +15,22 @@ namespace Versatil
     /// </summary>
     public class frmEditarInventario : Form
     {
+        public frmEditarInventario()
+        {
+            InitializeComponent();
+            _imgblanco = Properties.Resources.blanco32;
+            _imgmarca = Properties.Resources.check32;
+            _imgarriba = Properties.Resources.arriba32;
+            _imgabajo = Properties.Resources.abajo32;
+            mexico = new System.Globalization.CultureInfo("es-MX");
+            ClassInv = new claseInventarios();
+            ClassAlm = new claseAlmacenesa();
+            ClassArt = new claseArticulosa();
+            ClassCla1Loc = new claseArticulosCla1Local();
+            ClassMatLoc = new claseArticulosFiltrosEspecialesLocal();
+            ClassAv = new claseAssortedv();
+        }
+
         claseAssortedBase ClassAb = new claseAssortedBase();
         /// <summary>
         /// Images for the row marks and for the detail toggle arrow.

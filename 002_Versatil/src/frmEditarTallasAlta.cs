@@ -11,6 +11,17 @@ namespace Versatil
 {
     public class frmEditarTallasAlta : Form
     {
+        public frmEditarTallasAlta()
+        {
+            InitializeComponent();
+            ClassA = new claseArticulosa();
+            ClassAlma = new claseAlmacenesa();
+            ClassArtTall = new claseArtTallas();
+            ClassAlmLoc = new claseAlmacenesaLocal();
+            ClassAv = new claseAssortedv();
+            ClassC = new claseConexion();
+        }
+
         claseAssortedBase ClassAb = new claseAssortedBase();
         private Image _imgcheck = Versatil.Properties.Resources.check16;
         private Image _imgblanco = Versatil.Properties.Resources.blanco16;

@@ -152,6 +152,17 @@ namespace Versatil
         public frmLoaderArtCambioMasivo()
         {
             InitializeComponent();
+            list = new List<string>();
+            ClassArt = new claseArticulosa();
+            ClassArtTou = new claseArticulosTouch();
+            ClassAtri = new claseArticulosAtributos();
+            ClassEscPre = new claseEscalasDePrecioa();
+            ClassSuc = new claseSucursalesa();
+            ClassImpRet = new claseImpuestosRetenciones();
+            ClassImpueLoc = new claseImpuestosLocal();
+            ClassSucLoc = new claseSucursalesaLocal();
+            ClassImpor = new claseImportar();
+            ClassCon = new claseConexion();
         }
 
         #region PRIVATE EVENTS

@@ -12,6 +12,19 @@ namespace Versatil
 {
     public partial class frmLoaderCargarVersatilCtes : Form
     {
+        public frmLoaderCargarVersatilCtes()
+        {
+            InitializeComponent();
+            list = new List<string>();
+            ClassCtes = new claseClientesa();
+            ClassCteDir = new claseClientesDirecciones();
+            ClassPC = new clasePorCobrarc();
+            ClassCteCorLoc = new claseClientesCorreosLocal();
+            ClassCatRegLoc = new claseCatRegimenFiscalLocal();
+            ClassImpor = new claseImportar();
+            ClassC = new claseConexion();
+        }
+
         claseAssortedBase ClassAb = new claseAssortedBase();
         public string _RutaExcel { get; set; }
 

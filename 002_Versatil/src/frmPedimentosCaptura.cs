@@ -27,6 +27,10 @@ namespace Versatil
         public frmPedimentosCaptura()
         {
             InitializeComponent();
+            ClassAlma = new ZalviVan.claseAlmacenesa();
+            ClassArtPedim = new ZalviVan.claseArticulosPedimentos();
+            ClassDt = new ZalviVan.ClaseAssortedDataTables();
+            ClassCon = new ZalviVan.claseConexion();
         }
 
         #region "Eventos del formulario"

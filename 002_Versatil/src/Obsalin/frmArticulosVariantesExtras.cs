@@ -60,6 +60,10 @@ namespace Versatil
         public frmArticulosVariantesExtras()
         {
             InitializeComponent();
+            ClassVar = new claseArticulosVariantesDinamicasExtras();
+            ClassArt = new claseArticulosa();
+            ClassAv = new claseAssortedv();
+            ClassC = new claseConexion();
         }
 
         #region Eventos

@@ -8,6 +8,17 @@ namespace Versatil
 {
     public partial class frmEditarCompraPre : Form
     {
+        public frmEditarCompraPre()
+        {
+            InitializeComponent();
+            _imgcheck = Properties.Resources.check32;
+            ClassInv = new ZalviVan.claseInventarios();
+            ClassAlm = new ZalviVan.claseAlmacenesa();
+            ClassInvLoc = new ZalviVan.claseInventariosLocal();
+            ClassTicTempLoc = new ZalviVan.claseTicketsTemporal();
+            ClassAv = new claseAssortedv();
+        }
+
         ZalviVan.claseAssortedBase ClassAb = new ZalviVan.claseAssortedBase();
         SerialPort _puertoserial;
 
