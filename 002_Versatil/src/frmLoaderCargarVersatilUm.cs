@@ -14,6 +14,11 @@ namespace Versatil
     /// </summary>
     public class frmLoaderCargarVersatilUm : Form
     {
+        public frmLoaderCargarVersatilUm()
+        {
+            InitializeComponent();
+        }
+
         claseAssortedBase ClassAb = new claseAssortedBase();
         #region INSTANCIAS
         claseMireDor ClassO;

@@ -2648,7 +2648,7 @@ CREATE TABLE `clientesemails` (
     `clie_correoelectronico` LONGTEXT NULL DEFAULT '',
     `clie_favorito` INT NULL DEFAULT 0,
     `clie_status` INT NULL DEFAULT 0,
-    `clie_id` INT NULL DEFAULT 0
+    `clie_id` INT NOT NULL AUTO_INCREMENT PRIMARY KEY
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 ROW_FORMAT=DYNAMIC;
 CREATE TABLE `clientesmascotas` (
     `mas_id` INT NULL DEFAULT 0,

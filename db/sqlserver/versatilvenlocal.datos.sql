@@ -909,3 +909,13 @@ INSERT INTO zzsucursalescorreosasuntos (cora_consecutivo, cora_id, cora_idsucurs
 (1, 7, 1, N'REPORTES', N'REPORTE', N'GRACIAS'),
 (1, 8, 1, N'CORREO LIBRE', N'CORREO LIBRE', N'GRACIAS');
 GO
+
+-- Favourite address of client 1, the two article classifications (families, departments) and the printer row of branch 1 (tickets and invoices to the CUPS queue PDF).
+INSERT INTO zzclientesdirecciones (clid_id, clid_idcliente, clid_nombredireccion, clid_rfc, clid_razonsocial, clid_cp, clid_favorita, clid_facturar, clid_status) VALUES (1, 1, N'PRINCIPAL', N'XAXX010101000', N'PUBLICO EN GENERAL', N'06000', 1, 1, 1);
+GO
+INSERT INTO zzarticulosclasificaciones (fil_id, fil_consecutivo, fil_nombre, fil_visible, fil_status) VALUES
+(1, 1, N'FAMILIAS', 1, 1),
+(2, 1, N'DEPARTAMENTOS', 1, 1);
+GO
+INSERT INTO zzsucursalesimpresoras (emp_id, emp_consecutivo, emp_idsucursal, emp_status, emp_copiasnormal1, emp_copiascredito1, emp_copiasapartado1, emp_copiasdomicilio1, emp_copiasnormal2, emp_copiascredito2, emp_copiasapartado2, emp_copiasdomicilio2, emp_copiasnormal3, emp_copiascredito3, emp_copiasapartado3, emp_copiasdomicilio3, emp_copiasticketcancelado, emp_copiasabocredito, emp_copiasaboapartado, emp_copiasabodomicilio, emp_copiascorentrada, emp_copiascorretiro, emp_copiascorretiroboveda, emp_copiascorpagoproveedor, emp_copiascorvaleempleado, emp_copiasdocnormal, emp_copiasdoccredito, emp_copiasdocapartado, emp_copiasdocdomicilio, emp_impresora1, emp_impresora2, emp_impresora3, emp_impresorafacturas, emp_impresoradocumentos, emp_imprimir1, emp_imprimirfacturas) VALUES (1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, N'PDF', N'PDF', N'PDF', N'PDF', N'PDF', 1, 1);
+GO
