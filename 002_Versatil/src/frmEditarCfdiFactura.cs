@@ -328,6 +328,16 @@ namespace Versatil
             ClassRetLoc = new claseImpuestosRetencionesLocal();
             ClassPlantLoc = new claseArticulosPlantillasaLocal();
             ClassObjImpueLoc = new claseCatObjetoImpuestoLocal();
+            ClassFolSuc = new claseCfdiFoliosPorSuc();
+            ClassForLoc = new claseCatFormaDePagoLocal();
+            ClassMetLoc = new claseCatMetodoDePagoLocal();
+            ClassUsoLoc = new claseCatUsoCfdiLocal();
+            ClassExpLoc = new claseCatExportacionLocal();
+            ClassIncoterm = new claseCatIncoterm();
+            ClassM1Loc = new claseMonedasLocal();
+            ClassM2Loc = new claseMonedasLocal();
+            ClassCteDirLoc = new claseClientesDireccionesLocal();
+            _ListRecibos = new List<modRecibosIds>();
             ClassImpor = new claseImportar();
             ClassC = new claseConexion();
             ClassS = new claseSpeculum();

@@ -53,6 +53,9 @@ namespace Versatil
 
         public frmEditarFormasDePago()
         {
+            mexico = new System.Globalization.CultureInfo("es-MX");
+            ClassCatForPag = new claseCatFormaDePago();
+            ClassAv = new claseAssortedv();
             InitializeComponent();
         }
 

@@ -101,7 +101,7 @@ namespace Versatil
         private List<string> Rutas()
         {
             List<string> rutas = new List<string>();
-            foreach (DataGridViewRow row in dgvFotos.Rows) { rutas.Add(row.Cells["dgvcRuta"].Value.ToString()); }
+            foreach (DataGridViewRow row in dgvFotos.Rows) { rutas.Add(Convert.ToString(row.Cells["dgvcRuta"].Value)); }
             return rutas;
         }
 
@@ -109,8 +109,9 @@ namespace Versatil
         {
             pbFoto.Image = null;
             if (dgvFotos.SelectedRows.Count == 0) { return; }
-            string ruta = dgvFotos.SelectedRows[0].Cells["dgvcRuta"].Value.ToString();
-            if (!File.Exists(ruta)) { return; }
+            // Al agregar una fila la seleccion cambia antes de que la celda tenga su valor.
+            string ruta = Convert.ToString(dgvFotos.SelectedRows[0].Cells["dgvcRuta"].Value);
+            if (ruta.Length == 0 || !File.Exists(ruta)) { return; }
             // Se copia a memoria para no dejar el archivo abierto.
             pbFoto.Image = ClassAb.ByteArrayToImage(File.ReadAllBytes(ruta));
         }

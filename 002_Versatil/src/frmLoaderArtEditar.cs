@@ -177,6 +177,7 @@ namespace Versatil
             ClassImpuLoc = new claseImpuestosLocal();
             ClassAlmLoc = new claseAlmacenesaLocal();
             ClassHorPreLoc = new clasePreciosPorHorarioLocal();
+            ClassEscPreLoc = new claseEscalasDePrecioaLocal();
             ClassI = new claseImportar();
             ClassAv = new claseAssortedv();
             ClassC = new claseConexion();

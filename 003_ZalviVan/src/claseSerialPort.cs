@@ -55,7 +55,9 @@ namespace ZalviVan
             _serialport = new SerialPort(portname, baudrate, parity, databits, stopbits);
             _serialport.Handshake = handshake;
             // Null bytes from the scale are dropped by the port.
-            _serialport.DiscardNull = true;
+            // Mono's SerialPort has no DiscardNull (it throws NotImplementedException); there the
+            // reply keeps its null bytes, as the unused tail of the buffer does.
+            try { _serialport.DiscardNull = true; } catch (NotImplementedException) { }
             _serialport.Open();
             // Gives the scale time to settle after opening, before the command is written.
             await Task.Delay(esperaapertura);
@@ -135,7 +137,9 @@ namespace ZalviVan
         {
             _serialport = new SerialPort(portname, baudrate, parity, databits, stopbits);
             _serialport.Handshake = handshake;
-            _serialport.DiscardNull = true;
+            // Mono's SerialPort has no DiscardNull (it throws NotImplementedException); there the
+            // reply keeps its null bytes, as the unused tail of the buffer does.
+            try { _serialport.DiscardNull = true; } catch (NotImplementedException) { }
             _serialport.Open();
             await Task.Delay(esperaapertura);
             try

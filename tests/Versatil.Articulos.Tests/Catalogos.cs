@@ -72,6 +72,113 @@ namespace Versatil.Articulos.Tests
     }
 
     [Collection("Articulos")]
+    public class Catalogos2
+    {
+        readonly Entorno _e;
+
+        public Catalogos2(Entorno entorno)
+        {
+            _e = entorno;
+        }
+
+        static List<string> Guardar(Entorno e, Func<Form> crear, string nombre, string clave) =>
+            e.Abrir(crear, f =>
+            {
+                Catalogo.Escribir(f, "txtNombre", nombre);
+                Catalogo.Escribir(f, "txtClave", clave);
+                Entorno.Control<Button>(f, "btnGuardar").PerformClick();
+            });
+
+        [Fact]
+        public void UnaTallaNuevaQuedaEnLaNubeYSuClaveNoSeRepite()
+        {
+            string nombre = Entorno.Unico("TALLA");
+            string clave = nombre.Substring(6);
+
+            Assert.Equal(new[] { "TALLAS: DESEA CONTINUAR ?", "TALLAS: TALLA INGRESADA" }, Guardar(_e, () => new frmEditarCatTallas(), nombre, clave));
+            DataRow talla = Assert.Single(_e.Nube("SELECT * FROM catvtallas WHERE catt_nombre = '" + nombre + "'").Rows.Cast<DataRow>());
+            Assert.Equal(clave, talla["catt_clave"]);
+
+            Assert.Equal(new[] { "TALLAS: CLAVE YA EXISTE" }, Guardar(_e, () => new frmEditarCatTallas(), nombre + "X", clave));
+        }
+
+        [Fact]
+        public void UnColorNuevoGuardaElColorDeSuMuestra()
+        {
+            string nombre = Entorno.Unico("COLOR");
+
+            List<string> mensajes = _e.Abrir(() => new frmEditarCatColores(), f =>
+            {
+                Catalogo.Escribir(f, "txtNombre", nombre);
+                Catalogo.Escribir(f, "txtClave", nombre.Substring(6));
+                Entorno.Control<Panel>(f, "panColor").BackColor = System.Drawing.Color.FromArgb(255, 200, 10, 20);
+                Entorno.Control<Button>(f, "btnGuardar").PerformClick();
+            });
+
+            Assert.Equal(new[] { "COLORES: DESEA CONTINUAR ?", "COLORES: COLOR INGRESADO" }, mensajes);
+            DataRow color = Assert.Single(_e.Nube("SELECT * FROM catvcolores WHERE catc_nombre = '" + nombre + "'").Rows.Cast<DataRow>());
+            Assert.Equal(new[] { 200, 10, 20 }, new[] { color["catc_r"], color["catc_g"], color["catc_b"] }.Select(Convert.ToInt32));
+        }
+
+        [Fact]
+        public void UnMaterialSinNombreNoSeGuardaYConNombreSi()
+        {
+            string nombre = Entorno.Unico("MATERIAL");
+
+            Assert.Equal(new[] { "MATERIALES: INGRESAR NOMBRE" }, Guardar(_e, () => new frmEditarCatMateriales(), "", "X1"));
+            Assert.Equal(new[] { "MATERIALES: DESEA CONTINUAR ?", "MATERIALES: MATERIAL INGRESADO" }, Guardar(_e, () => new frmEditarCatMateriales(), nombre, nombre.Substring(9)));
+            Assert.Single(_e.Nube("SELECT catm_id FROM catvmateriales WHERE catm_nombre = '" + nombre + "'").Rows.Cast<DataRow>());
+        }
+
+        [Fact]
+        public void UnaMarcaNuevaDesdeLaListaSeVeEnLaListaYSePuedeElegir()
+        {
+            string nombre = Entorno.Unico("MARCA");
+            int idmarca = 0;
+
+            List<string> mensajes = _e.Abrir(() => new frmMarcas { _Seleccionar = true }, f =>
+            {
+                Entorno.Control<Button>(f, "btnNuevo").PerformClick();
+                DataGridView dgv = Entorno.Control<DataGridView>(f, "dgvMarcas");
+                DataGridViewRow fila = dgv.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["dgvcNombre"].Value) == nombre);
+                fila.Selected = true;
+                idmarca = Convert.ToInt32(fila.Cells["dgvcIdMarca"].Value);
+                Entorno.Control<Button>(f, "btnSeleccionar").PerformClick();
+            }, Entorno.Al<frmEditarSingleLine>(d =>
+            {
+                Catalogo.Escribir(d, "txtItem", nombre);
+                Entorno.Control<Button>(d, "btnGuardar").PerformClick();
+            }));
+
+            Assert.Equal(new[] { "MARCAS: MARCA INGRESADA" }, mensajes);
+            Assert.Equal(idmarca, Convert.ToInt32(_e.Nube("SELECT mar_id FROM marcas WHERE mar_nombre = '" + nombre + "'").Rows[0][0]));
+            Assert.Equal(idmarca, Entorno.Temporal("IdMarca"));
+        }
+
+        [Fact]
+        public void UnaUnidadNuevaLlegaALaTerminalYSinClaveSatNoSeGuarda()
+        {
+            string nombre = Entorno.Unico("UNIDAD");
+
+            List<string> mensajes = _e.Abrir(() => new frmUnidadesDeMedida(), f =>
+            {
+                Catalogo.Escribir(f, "txtDescripcion", nombre);
+                Catalogo.Escribir(f, "txtImpresion", "UPR");
+                Entorno.Control<Button>(f, "btnGuardar").PerformClick();
+                Catalogo.Escribir(f, "txtClaveSat", "H87");
+                Catalogo.Escribir(f, "txtDescripcionSat", "Pieza");
+                Entorno.Control<Button>(f, "btnGuardar").PerformClick();
+                Assert.Contains(Entorno.Control<DataGridView>(f, "dgvUnidades").Rows.Cast<DataGridViewRow>(), r => r.Cells.Cast<DataGridViewCell>().Any(c => Convert.ToString(c.Value).Contains(nombre)));
+            });
+
+            Assert.Equal(new[] { "UNIDADES DE MEDIDA: INGRESAR CLAVE SAT", "UNIDADES DE MEDIDA: UNIDAD INGRESADA" }, mensajes);
+            DataRow um = Assert.Single(_e.Nube("SELECT * FROM unidadesdemedida WHERE um_descripcion = '" + nombre + "'").Rows.Cast<DataRow>());
+            Assert.Equal("UPR", um["um_impresion"]);
+            Assert.Equal(0, Convert.ToInt32(um["um_favorita"]));
+        }
+    }
+
+    [Collection("Articulos")]
     public class Horarios
     {
         readonly Entorno _e;

@@ -29,6 +29,7 @@ namespace Versatil.Articulos.Tests
 
         public Entorno()
         {
+            Application.ThreadException += (s, e) => Errores.Add(e.Exception);
             Thread hiloUI = new Thread(() => { foreach (Action trabajo in _trabajosUI.GetConsumingEnumerable()) { trabajo(); } });
             hiloUI.IsBackground = true;
             hiloUI.SetApartmentState(ApartmentState.STA);
@@ -42,6 +43,9 @@ namespace Versatil.Articulos.Tests
             new claseMireDor(1).UpdateJalmeniaUsuario(1, 1, "ADMINISTRADOR", new claseEmpleadosPermisosLocal().ListaPermisosStr(1));
             new claseCortesXLocal().NumeroCorteX(new claseMireDorFolios().ActualCorteZ(1), 1, "ADMINISTRADOR");
         }
+
+        /// <summary>Exceptions a window's event handlers let out (the program shows them in a dialog).</summary>
+        public static readonly List<Exception> Errores = new List<Exception>();
 
         public void EnHiloUI(Action trabajo, string queHace)
         {
@@ -63,15 +67,28 @@ namespace Versatil.Articulos.Tests
         /// messages come back as "TITULO: MENSAJE", in order. The form is closed after paso unless
         /// paso closed it.
         /// </summary>
-        public List<string> Abrir<T>(Func<T> crear, Action<T> paso) where T : Form
+        public List<string> Abrir<T>(Func<T> crear, Action<T> paso, params Dialogo[] dialogos) where T : Form
         {
             List<string> mensajes = new List<string>();
             EnHiloUI(() =>
             {
                 HashSet<Form> contestadas = new HashSet<Form>();
+                Exception fallo = null;
                 System.Windows.Forms.Timer reloj = new System.Windows.Forms.Timer { Interval = 200 };
                 reloj.Tick += (s, e) =>
                 {
+                    foreach (Form otra in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        Dialogo d = dialogos.FirstOrDefault(x => x.Tipo == otra.GetType());
+                        if (d == null || !otra.Visible || !otra.IsHandleCreated || contestadas.Contains(otra)) { continue; }
+                        contestadas.Add(otra);
+                        otra.BeginInvoke((Action)(() =>
+                        {
+                            try { d.Paso(otra); }
+                            catch (Exception ex) { fallo = fallo ?? ex; }
+                            if (!otra.IsDisposed && otra.Visible) { otra.Close(); }
+                        }));
+                    }
                     frmMessageBox alerta = Application.OpenForms.OfType<frmMessageBox>().FirstOrDefault(f => f.Visible && f.IsHandleCreated && !contestadas.Contains(f));
                     if (alerta == null) { return; }
                     contestadas.Add(alerta);
@@ -79,7 +96,6 @@ namespace Versatil.Articulos.Tests
                     alerta.BeginInvoke((Action)(() => ((Button)alerta.Controls.Find("btnAceptar", true)[0]).PerformClick()));
                 };
                 reloj.Start();
-                Exception fallo = null;
                 try
                 {
                     using (T form = crear())
@@ -89,7 +105,7 @@ namespace Versatil.Articulos.Tests
                             form.Shown += (s, e) => form.BeginInvoke((Action)(() =>
                             {
                                 try { paso(form); }
-                                catch (Exception ex) { fallo = ex; }
+                                catch (Exception ex) { fallo = fallo ?? ex; }
                                 if (!form.IsDisposed && form.Visible) { form.Close(); }
                             }));
                         }
@@ -101,6 +117,15 @@ namespace Versatil.Articulos.Tests
             }, typeof(T).Name);
             return mensajes;
         }
+
+        /// <summary>What the test does in a window the form under test opens itself (its own ShowDialog).</summary>
+        public sealed class Dialogo
+        {
+            public Type Tipo;
+            public Action<Form> Paso;
+        }
+
+        public static Dialogo Al<T>(Action<T> paso) where T : Form => new Dialogo { Tipo = typeof(T), Paso = f => paso((T)f) };
 
         public static object Llamar(object o, string metodo, params object[] args) =>
             o.GetType().GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(o, args);
@@ -124,7 +149,7 @@ namespace Versatil.Articulos.Tests
             DateTime hasta = DateTime.Now.AddSeconds(60);
             while (!listo())
             {
-                Assert.True(DateTime.Now < hasta, que + " did not happen");
+                Assert.True(DateTime.Now < hasta, que + " did not happen; open: " + string.Join(", ", Application.OpenForms.Cast<Form>().Select(f => f.Name + " '" + f.Text + "'")) + "; errors: " + string.Join(" || ", Errores));
                 Application.DoEvents();
                 Thread.Sleep(20);
             }

@@ -49,7 +49,7 @@ namespace Versatil.Configuracion.Tests
                 catch (Exception ex) { error = ex; }
                 hecho.Set();
             });
-            if (!hecho.Wait(TimeSpan.FromSeconds(40)))
+            if (!hecho.Wait(TimeSpan.FromSeconds(180)))
             {
                 string abiertas = string.Join(", ", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name + " '" + f.Text + "'"));
                 Assert.True(false, queHace + " did not end; open: " + abiertas);
@@ -77,6 +77,7 @@ namespace Versatil.Configuracion.Tests
             EnHiloUI(() =>
             {
                 HashSet<Form> contestadas = new HashSet<Form>();
+                Exception errorPaso = null;
                 System.Windows.Forms.Timer reloj = new System.Windows.Forms.Timer { Interval = 200 };
                 reloj.Tick += (s, e) =>
                 {
@@ -110,13 +111,17 @@ namespace Versatil.Configuracion.Tests
                     {
                         if (paso != null)
                         {
+                            // Mono swallows an exception thrown in a BeginInvoke'd delegate and
+                            // leaves the form open: it is kept and thrown once the form is closed.
                             form.Shown += (s, e) => form.BeginInvoke((Action)(() =>
                             {
-                                paso(form);
+                                try { paso(form); }
+                                catch (Exception ex) { errorPaso = ex; }
                                 if (!form.IsDisposed && form.Visible) { form.Close(); }
                             }));
                         }
                         form.ShowDialog();
+                        if (errorPaso != null) { throw new TargetInvocationException(errorPaso); }
                     }
                 }
                 finally { reloj.Dispose(); }

@@ -61,7 +61,9 @@ namespace Versatil.Configuracion.Tests
             });
 
             string impreso = Impresos.Texto(new RepOrdenTEN(1, _taller.LeerOrdenImpresion(orden), _taller.LeerDetalleOrden(orden)));
-            Impresos.Contiene(impreso, "ORDEN DE TRABAJO", "A " + orden, "PUBLICO EN GENERAL", "FORD", "XYZ987", trabajo, "CAMBIO DE BALATAS",
+            // The series and the number are one HTML box; the stand-in's PDF may close up the space.
+            Assert.Matches(@"\bA\s*" + orden + @"\b", impreso);
+            Impresos.Contiene(impreso, "ORDEN DE TRABAJO", "PUBLICO EN GENERAL", "FORD", "XYZ987", trabajo, "CAMBIO DE BALATAS",
                 "ENDEREZADO DE SALPICADERA", "$ 1,624.00");
         }
 

@@ -53,7 +53,7 @@ namespace Versatil.Recibos.Tests
                 catch (Exception ex) { error = ex; }
                 hecho.Set();
             });
-            Assert.True(hecho.Wait(TimeSpan.FromSeconds(180)), queHace + " did not end");
+            Assert.True(hecho.Wait(TimeSpan.FromSeconds(180)), queHace + " did not end; open: " + string.Join(", ", Application.OpenForms.Cast<Form>().Select(f => f.Name)));
             if (error != null) { throw new TargetInvocationException(error); }
         }
 

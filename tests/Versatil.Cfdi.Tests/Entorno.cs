@@ -1,0 +1,280 @@
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using MySql.Data.MySqlClient;
+using Xunit;
+using ZalviVan;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Versatil.Cfdi.Tests
+{
+    /// <summary>
+    /// Opens the connections as the start does (local origin, cloud origin, then branch 1's
+    /// databases) on the databases db/setup.sh built; the seeded administrator is the user of
+    /// terminal 1A with its cash session open; the terminal's system folder (where the invoices'
+    /// XML and PDF are written) is a folder of its own under /tmp; the PAC stand-in listens on the
+    /// endpoint of App.config. Every window runs on one STA thread, as in the program.
+    /// </summary>
+    public sealed class Entorno
+    {
+        public static readonly string Raiz = BuscarRaiz();
+        public static readonly string Carpeta = Path.Combine(Path.GetTempPath(), "versatil-cfdi");
+        readonly BlockingCollection<Action> _trabajosUI = new BlockingCollection<Action>();
+        readonly claseConexion _cc = new claseConexion();
+
+        public Entorno()
+        {
+            new Pac();
+            Thread hiloUI = new Thread(() => { foreach (Action trabajo in _trabajosUI.GetConsumingEnumerable()) { trabajo(); } });
+            hiloUI.IsBackground = true;
+            hiloUI.SetApartmentState(ApartmentState.STA);
+            hiloUI.Start();
+
+            File.Copy(Path.Combine(Raiz, "db", "DataBase Management.xml"), Path.Combine(Application.StartupPath, "DataBase Management.xml"), true);
+            Assert.True(_cc.SetParametrosJalmeniaLocalRadix());
+            Assert.True(_cc.SetParametrosJalmeniaNube());
+            Assert.True(_cc.SetParametrosNSLE(1));
+            new claseMireDor(1).UpdateJalmeniaUsuario(1, 1, "ADMINISTRADOR", new claseEmpleadosPermisosLocal().ListaPermisosStr(1));
+            new claseCortesXLocal().NumeroCorteX(new claseMireDorFolios().ActualCorteZ(1), 1, "ADMINISTRADOR");
+            Directory.CreateDirectory(Carpeta);
+            SqlCommand carpeta = new SqlCommand("UPDATE jalmenia SET ori_carpetalocal = @c WHERE ori_id = 1");
+            carpeta.Parameters.AddWithValue("@c", Carpeta);
+            Assert.True(_cc.EjecutarComandoJalmeniaLocal(carpeta));
+        }
+
+        readonly object _candado = new object();
+        bool _configurado;
+
+        /// <summary>
+        /// CONFIGURACION > CERTIFICADOS CFDI, CFDI PACS and CFDI FOLIOS as the administrator fills
+        /// them in (frmFrame opens them): the test CSD, a stamping account on the stand-in and one
+        /// series per kind of document of the branch. Done once; returns the messages of the three
+        /// windows.
+        /// </summary>
+        public List<string> ConfigurarCfdi()
+        {
+            lock (_candado)
+            {
+                List<string> mensajes = new List<string>();
+                if (_configurado) { return mensajes; }
+                mensajes.AddRange(Abrir(() => new frmCertificadosCfdi(), f =>
+                {
+                    Control<TextBox>(f, "txtCertificado").Text = Csd.Cer;
+                    Control<TextBox>(f, "txtLlave").Text = Csd.Key;
+                    Control<TextBox>(f, "txtClave").Text = Csd.Clave;
+                    Llamar(f, "Guardar");
+                }));
+                mensajes.AddRange(Abrir(() => new frmCfdisPacs { Editar = true }, f =>
+                {
+                    Control<TextBox>(f, "txtRfc").Text = "EKU9003173C9";
+                    Control<TextBox>(f, "txtRazon").Text = "EMPRESA DE PRUEBA";
+                    Control<TextBox>(f, "txtUsuario").Text = Cuenta;
+                    Control<TextBox>(f, "txtContrasenia").Text = "clave1";
+                    Control<TextBox>(f, "txtContrato").Text = "contrato1";
+                    Llamar(f, "Guardar");
+                }));
+                int idpac = Convert.ToInt32(Nube("SELECT pac_id FROM cfdispacs WHERE pac_usuario = '" + Cuenta + "'").Rows[0]["pac_id"]);
+                NubeEjecutar("DELETE FROM cfdisfoliossucs WHERE cfd_idsucursal = 1");
+                mensajes.AddRange(Abrir(() => new frmCfdisFoliosPorSuc(), f =>
+                {
+                    string[] series = { "F", "G", "NC", "P", "T" };
+                    for (int doc = 1; doc <= 5; doc++)
+                    {
+                        Control<ComboBox>(f, "cbDoc").SelectedValue = doc;
+                        Control<ComboBox>(f, "cbMetodo").SelectedValue = 1;
+                        Control<ComboBox>(f, "cbPac").SelectedValue = idpac.ToString();
+                        Control<TextBox>(f, "txtSerie").Text = series[doc - 1] + Serie;
+                        Control<TextBox>(f, "txtFolio").Text = "1";
+                        Llamar(f, "Guardar");
+                    }
+                }));
+                _configurado = true;
+                return mensajes;
+            }
+        }
+
+        /// <summary>The stand-in account of this run (a fresh balance) and the series suffix.</summary>
+        public readonly string Cuenta = Unico("versatil");
+        public readonly string Serie = Unico("").Substring(0, 3);
+
+        public void EnHiloUI(Action trabajo, string queHace)
+        {
+            Exception error = null;
+            ManualResetEventSlim hecho = new ManualResetEventSlim();
+            _trabajosUI.Add(() =>
+            {
+                try { trabajo(); }
+                catch (Exception ex) { error = ex; }
+                hecho.Set();
+            });
+            Assert.True(hecho.Wait(TimeSpan.FromSeconds(300)), queHace + " did not end");
+            if (error != null) { throw new TargetInvocationException(error); }
+        }
+
+        /// <summary>
+        /// Shows the form as its caller does (ShowDialog) and, once its own Shown has run, hands it
+        /// to paso. A timer answers every frmMessageBox with Aceptar (yes to a question), the
+        /// messages coming back as "TITULO: MENSAJE" in order, and hands each window the form opens
+        /// of a type named in selectores to its action (the user's pick in a picker window). The
+        /// form is closed after paso unless paso closed it.
+        /// </summary>
+        public List<string> Abrir<T>(Func<T> crear, Action<T> paso, Dictionary<Type, Action<Form>> selectores = null) where T : Form
+        {
+            List<string> mensajes = new List<string>();
+            EnHiloUI(() =>
+            {
+                HashSet<Form> contestadas = new HashSet<Form>();
+                Exception fallo = null;
+                System.Windows.Forms.Timer reloj = new System.Windows.Forms.Timer { Interval = 200 };
+                reloj.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.OfType<Form>().Where(f => f.Visible && f.IsHandleCreated && !contestadas.Contains(f)).ToList())
+                    {
+                        if (f is frmMessageBox alerta)
+                        {
+                            contestadas.Add(alerta);
+                            mensajes.Add(alerta.Titulo + ": " + alerta.Mensaje);
+                            alerta.BeginInvoke((Action)(() => ((Button)alerta.Controls.Find("btnAceptar", true)[0]).PerformClick()));
+                        }
+                        else if (selectores != null && selectores.TryGetValue(f.GetType(), out Action<Form> elegir))
+                        {
+                            contestadas.Add(f);
+                            f.BeginInvoke((Action)(() =>
+                            {
+                                try { elegir(f); }
+                                catch (Exception ex) { fallo = fallo ?? ex; }
+                                if (!f.IsDisposed && f.Visible) { f.Close(); }
+                            }));
+                        }
+                    }
+                };
+                reloj.Start();
+                try
+                {
+                    using (T form = crear())
+                    {
+                        if (paso != null)
+                        {
+                            form.Shown += (s, e) => form.BeginInvoke((Action)(() =>
+                            {
+                                try { paso(form); }
+                                catch (Exception ex) { fallo = fallo ?? ex; }
+                                if (!form.IsDisposed && form.Visible) { form.Close(); }
+                            }));
+                        }
+                        form.ShowDialog();
+                    }
+                }
+                finally { reloj.Dispose(); }
+                if (fallo != null) { throw new TargetInvocationException(fallo); }
+            }, typeof(T).Name);
+            return mensajes;
+        }
+
+        public static object Llamar(object o, string metodo, params object[] args) =>
+            o.GetType().GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null,
+                args.Select(a => a.GetType()).ToArray(), null).Invoke(o, args);
+
+        public static T Campo<T>(object o, string nombre) =>
+            (T)o.GetType().GetField(nombre, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
+
+        public static T Control<T>(Form f, string nombre) where T : Control => (T)f.Controls.Find(nombre, true)[0];
+
+        public DataTable Local(string sql) => _cc.LeerTablaLocal(sql);
+
+        public void LocalEjecutar(string sql) => Assert.True(_cc.EjecutarComandoLocal(new SqlCommand(sql)), sql);
+
+        public DataTable LocalCfdi(string sql) => _cc.LeerTablaLocalCfdi(sql);
+
+        public DataTable Nube(string sql) => _cc.LeerTablaNubeMy(sql);
+
+        public void NubeEjecutar(string sql) => Assert.True(_cc.EjecutarComandoNubeMy(new MySqlCommand(sql)), sql);
+
+        public DataTable NubeCfdi(string sql) => _cc.LeerTablaNubeCfdiMy(sql);
+
+        /// <summary>
+        /// A client of this branch with its favourite billing address (regime 601, CP 06000, use
+        /// G03, transfer, PUE), as frmEditarCliente leaves it; returns its id.
+        /// </summary>
+        public int ClienteFiscal(string nombre, string rfc, int diascredito = 0)
+        {
+            int id = Convert.ToInt32(Local("SELECT MAX(cli_id) AS m FROM zzclientes").Rows[0]["m"]) + 1;
+            int idd = Convert.ToInt32(Local("SELECT MAX(clid_id) AS m FROM zzclientesdirecciones").Rows[0]["m"]) + 1;
+            LocalEjecutar("INSERT INTO zzclientes (cli_id, cli_consecutivo, cli_numero, cli_nombre, cli_rfc, cli_razon, cli_regimen, cli_cp, cli_idformapago, "
+                + "cli_idmetodopago, cli_idusocfdi, cli_diascredito, cli_fechaalta, cli_idempresa, cli_status) VALUES (" + id + ", " + id + ", N'" + id + "', N'" + nombre
+                + "', N'" + rfc + "', N'" + nombre + "', N'601', N'06000', 3, 1, 3, " + diascredito + ", '2026-01-01 00:00:00', 1, 1)");
+            LocalEjecutar("INSERT INTO zzclientesdirecciones (clid_id, clid_idcliente, clid_nombredireccion, clid_rfc, clid_razonsocial, clid_calle, clid_numext, "
+                + "clid_colonia, clid_municipio, clid_estado, clid_pais, clid_cp, clid_paisclave, clid_estadoclave, clid_idregimen, clid_favorita, clid_facturar, clid_status) VALUES ("
+                + idd + ", " + id + ", N'PRINCIPAL', N'" + rfc + "', N'" + nombre + "', N'REFORMA', N'10', N'CENTRO', N'CUAUHTEMOC', N'CIUDAD DE MEXICO', N'MEXICO', N'06000', "
+                + "N'MEX', N'CMX', 1, 1, 1, 1)");
+            return id;
+        }
+
+        /// <summary>
+        /// An article of the branch like the seeded one (piece, IVA 16 %), with its own code, name
+        /// and price; returns its id.
+        /// </summary>
+        public int Articulo(string codigo, string nombre, decimal precio)
+        {
+            int id = Convert.ToInt32(Local("SELECT MAX(art_id) AS m FROM zzarticulos").Rows[0]["m"]) + 1;
+            LocalEjecutar("INSERT INTO zzarticulos (art_id, art_consecutivo, art_codigo, art_nombre, art_idum, art_idum2, art_factor, art_catclaveprodserv, art_idclavesat, "
+                + "art_idmoneda, art_idmarca, art_idfiltro1, art_idfiltro2, art_cla1, art_cla2, art_mismopreciosucursales, art_favorito, art_venderpor, art_consecutivofecha, "
+                + "art_status) VALUES (" + id + ", " + id + ", N'" + codigo + "', N'" + nombre + "', 1, 1, 1, 1, 1, 1, 1, 1, 1, N'GENERAL', N'GENERAL', 1, 1, N'PIEZA', "
+                + "'2026-01-01 00:00:00', 1)");
+            LocalEjecutar("INSERT INTO zzarticulosimpuestos (arti_idarticulo, arti_idsucursal, arti_idimpuesto, arti_tipo) VALUES (" + id + ", 1, 1, 1)");
+            string p = precio.ToString(System.Globalization.CultureInfo.InvariantCulture);
+            string c = (precio / 2).ToString(System.Globalization.CultureInfo.InvariantCulture);
+            LocalEjecutar("INSERT INTO zzsucursalespreciosarticulos (spre_idarticulo, spre_idsucursal, spre_activoventa, spre_tipocambio, spre_costopresentacion, "
+                + "spre_costounidad, spre_margen, spre_precio, spre_preciom1, spre_costounidadm1, spre_costopresentacionm1, spre_precionuevo, spre_precionuevom1, spre_descuento) "
+                + "VALUES (" + id + ", 1, 1, 1, " + c + ", " + c + ", 100, " + p + ", N'" + p + "', N'" + c + "', N'" + c + "', N'" + p + "', N'" + p + "', 0)");
+            return id;
+        }
+
+        /// <summary>frmClientes in selection mode: the user searches the client and picks it.</summary>
+        public static void ElegirCliente(Form f, int id, string nombre)
+        {
+            Llamar(f, "BuscarClientes", nombre);
+            ElegirRenglon(Control<DataGridView>(f, "dgvClientes"), "dgvcIdCliente", id);
+            Llamar(f, "SeleccionarCliente");
+        }
+
+        /// <summary>frmArticulos in selection mode: the user searches the code and picks the article.</summary>
+        public static void ElegirArticulo(Form f, int id, string codigo)
+        {
+            Llamar(f, "BuscarArticulos", codigo);
+            ElegirRenglon(Control<DataGridView>(f, "dgvArticulos"), "dgvcId", id);
+            Llamar(f, "SeleccionarArticulo");
+        }
+
+        public static void ElegirRenglon(DataGridView dgv, string columna, object valor)
+        {
+            DataGridViewRow renglon = dgv.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells[columna].Value) == Convert.ToString(valor));
+            dgv.ClearSelection();
+            dgv.CurrentCell = renglon.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            renglon.Selected = true;
+        }
+
+        public static string Unico(string prefijo) => prefijo + Guid.NewGuid().ToString("N").Substring(0, 6).ToUpperInvariant();
+
+        static string BuscarRaiz()
+        {
+            string d = AppDomain.CurrentDomain.BaseDirectory;
+            while (d != null && !File.Exists(Path.Combine(d, "db", "setup.sh")))
+            {
+                d = Path.GetDirectoryName(d.TrimEnd(Path.DirectorySeparatorChar));
+            }
+            return d;
+        }
+    }
+
+    [CollectionDefinition("Cfdi")]
+    public sealed class ColeccionCfdi : ICollectionFixture<Entorno> { }
+}
