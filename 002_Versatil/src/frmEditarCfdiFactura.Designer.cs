@@ -1502,6 +1502,7 @@ namespace Versatil
             this.panCartaPorte.Size = new System.Drawing.Size(930, 50);
             this.panCartaPorte.TabIndex = 109;
             this.panCartaPorte.Name = "panCartaPorte";
+            this.panCartaPorte.Visible = false;
             // 
             // label39
             // 
@@ -2408,6 +2409,7 @@ namespace Versatil
             this.panComercioExterior.Size = new System.Drawing.Size(900, 60);
             this.panComercioExterior.TabIndex = 172;
             this.panComercioExterior.Name = "panComercioExterior";
+            this.panComercioExterior.Visible = false;
             // 
             // btnComercioExterior
             // 

@@ -18,6 +18,11 @@ namespace Versatil
         public frmEditarInventario()
         {
             InitializeComponent();
+            ClassArtLoc = new claseArticulosaLocal();
+            ClassUmLoc = new claseCatUmLocal();
+            ClassBasEtiLoc = new claseBasculasEtiquetasLocal();
+            ClassM1Loc = new claseMonedasLocal();
+            ClassM2Loc = new claseMonedasLocal();
             _imgblanco = Properties.Resources.blanco32;
             _imgmarca = Properties.Resources.check32;
             _imgarriba = Properties.Resources.arriba32;
@@ -416,6 +421,8 @@ namespace Versatil
         private void Inicializar()
         {
             ClassO = new claseMireDor(1);
+            // Marks this terminal's counted rows (exi_caja, "0000_0000" when nobody counts them).
+            _caja = ClassO.IdSucursal.ToString("0000") + "_" + ClassO.IdTerminal.ToString("0000");
 
             ClassCampLoc = new claseArticulosCamposLocal(1);
             // Article settings are taken for the chosen branch, while sale settings use the

@@ -81,13 +81,30 @@ namespace Versatil.Articulos.Tests
             _e = entorno;
         }
 
-        static List<string> Guardar(Entorno e, Func<Form> crear, string nombre, string clave) =>
-            e.Abrir(crear, f =>
+        /// <summary>
+        /// From the catalogue's list (the editor's owner, which it tells of the save): one "new"
+        /// per entry, each editor getting the name and key of its turn; editar may touch the
+        /// editor before it saves.
+        /// </summary>
+        static List<string> NuevosDesdeLista<TLista, TEditor>(Entorno e, Func<TLista> lista, Action<TEditor> editar, params string[][] altas)
+            where TLista : Form where TEditor : Form
+        {
+            Queue<string[]> turno = new Queue<string[]>(altas);
+            return e.Abrir(lista, f =>
             {
-                Catalogo.Escribir(f, "txtNombre", nombre);
-                Catalogo.Escribir(f, "txtClave", clave);
-                Entorno.Control<Button>(f, "btnGuardar").PerformClick();
-            });
+                for (int i = 0; i < altas.Length; i++)
+                {
+                    Entorno.Control<Button>(f, "btnNuevo").PerformClick();
+                }
+            }, Entorno.Al<TEditor>(d =>
+            {
+                string[] alta = turno.Dequeue();
+                Catalogo.Escribir(d, "txtNombre", alta[0]);
+                Catalogo.Escribir(d, "txtClave", alta[1]);
+                editar?.Invoke(d);
+                Entorno.Control<Button>(d, "btnGuardar").PerformClick();
+            }));
+        }
 
         [Fact]
         public void UnaTallaNuevaQuedaEnLaNubeYSuClaveNoSeRepite()
@@ -95,11 +112,12 @@ namespace Versatil.Articulos.Tests
             string nombre = Entorno.Unico("TALLA");
             string clave = nombre.Substring(6);
 
-            Assert.Equal(new[] { "TALLAS: DESEA CONTINUAR ?", "TALLAS: TALLA INGRESADA" }, Guardar(_e, () => new frmEditarCatTallas(), nombre, clave));
-            DataRow talla = Assert.Single(_e.Nube("SELECT * FROM catvtallas WHERE catt_nombre = '" + nombre + "'").Rows.Cast<DataRow>());
-            Assert.Equal(clave, talla["catt_clave"]);
+            List<string> mensajes = NuevosDesdeLista<frmCatTallas, frmEditarCatTallas>(_e, () => new frmCatTallas(), null,
+                new[] { nombre, clave }, new[] { nombre + "X", clave });
 
-            Assert.Equal(new[] { "TALLAS: CLAVE YA EXISTE" }, Guardar(_e, () => new frmEditarCatTallas(), nombre + "X", clave));
+            Assert.Equal(new[] { "TALLAS: DESEA CONTINUAR ?", "TALLAS: TALLA INGRESADA", "TALLAS: CLAVE YA EXISTE" }, mensajes);
+            DataRow talla = Assert.Single(_e.Nube("SELECT * FROM catvtallas WHERE catt_clave = '" + clave + "'").Rows.Cast<DataRow>());
+            Assert.Equal(nombre, talla["catt_nombre"]);
         }
 
         [Fact]
@@ -107,13 +125,9 @@ namespace Versatil.Articulos.Tests
         {
             string nombre = Entorno.Unico("COLOR");
 
-            List<string> mensajes = _e.Abrir(() => new frmEditarCatColores(), f =>
-            {
-                Catalogo.Escribir(f, "txtNombre", nombre);
-                Catalogo.Escribir(f, "txtClave", nombre.Substring(6));
-                Entorno.Control<Panel>(f, "panColor").BackColor = System.Drawing.Color.FromArgb(255, 200, 10, 20);
-                Entorno.Control<Button>(f, "btnGuardar").PerformClick();
-            });
+            List<string> mensajes = NuevosDesdeLista<frmCatColores, frmEditarCatColores>(_e, () => new frmCatColores(),
+                d => Entorno.Control<Panel>(d, "panColor").BackColor = System.Drawing.Color.FromArgb(255, 200, 10, 20),
+                new[] { nombre, nombre.Substring(6) });
 
             Assert.Equal(new[] { "COLORES: DESEA CONTINUAR ?", "COLORES: COLOR INGRESADO" }, mensajes);
             DataRow color = Assert.Single(_e.Nube("SELECT * FROM catvcolores WHERE catc_nombre = '" + nombre + "'").Rows.Cast<DataRow>());
@@ -125,8 +139,10 @@ namespace Versatil.Articulos.Tests
         {
             string nombre = Entorno.Unico("MATERIAL");
 
-            Assert.Equal(new[] { "MATERIALES: INGRESAR NOMBRE" }, Guardar(_e, () => new frmEditarCatMateriales(), "", "X1"));
-            Assert.Equal(new[] { "MATERIALES: DESEA CONTINUAR ?", "MATERIALES: MATERIAL INGRESADO" }, Guardar(_e, () => new frmEditarCatMateriales(), nombre, nombre.Substring(9)));
+            List<string> mensajes = NuevosDesdeLista<frmCatMateriales, frmEditarCatMateriales>(_e, () => new frmCatMateriales(), null,
+                new[] { "", "X1" }, new[] { nombre, nombre.Substring(9) });
+
+            Assert.Equal(new[] { "MATERIALES: INGRESAR NOMBRE", "MATERIALES: DESEA CONTINUAR ?", "MATERIALES: MATERIAL INGRESADO" }, mensajes);
             Assert.Single(_e.Nube("SELECT catm_id FROM catvmateriales WHERE catm_nombre = '" + nombre + "'").Rows.Cast<DataRow>());
         }
 

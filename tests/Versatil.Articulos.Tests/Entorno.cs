@@ -128,7 +128,8 @@ namespace Versatil.Articulos.Tests
         public static Dialogo Al<T>(Action<T> paso) where T : Form => new Dialogo { Tipo = typeof(T), Paso = f => paso((T)f) };
 
         public static object Llamar(object o, string metodo, params object[] args) =>
-            o.GetType().GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(o, args);
+            o.GetType().GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+                .Single(m => m.Name == metodo && m.GetParameters().Length == args.Length).Invoke(o, args);
 
         public static T Control<T>(Form f, string nombre) where T : Control => (T)f.Controls.Find(nombre, true)[0];
 

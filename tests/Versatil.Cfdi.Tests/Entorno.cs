@@ -33,6 +33,11 @@ namespace Versatil.Cfdi.Tests
         public Entorno()
         {
             new Pac();
+            string traza = Environment.GetEnvironmentVariable("CFDI_TRAZA") ?? (File.Exists("/tmp/cfdi-traza.on") ? "/tmp/cfdi-traza.log" : null);
+            if (!string.IsNullOrEmpty(traza))
+            {
+                AppDomain.CurrentDomain.FirstChanceException += (s, e) => { lock (traza) { File.AppendAllText(traza, e.Exception + Environment.NewLine + "----" + Environment.NewLine); } };
+            }
             Thread hiloUI = new Thread(() => { foreach (Action trabajo in _trabajosUI.GetConsumingEnumerable()) { trabajo(); } });
             hiloUI.IsBackground = true;
             hiloUI.SetApartmentState(ApartmentState.STA);
@@ -47,7 +52,7 @@ namespace Versatil.Cfdi.Tests
             Directory.CreateDirectory(Carpeta);
             SqlCommand carpeta = new SqlCommand("UPDATE jalmenia SET ori_carpetalocal = @c WHERE ori_id = 1");
             carpeta.Parameters.AddWithValue("@c", Carpeta);
-            Assert.True(_cc.EjecutarComandoJalmeniaLocal(carpeta));
+            Assert.True(_cc.EjecutarComandoLocal(carpeta));
         }
 
         readonly object _candado = new object();
@@ -65,6 +70,22 @@ namespace Versatil.Cfdi.Tests
             {
                 List<string> mensajes = new List<string>();
                 if (_configurado) { return mensajes; }
+                // Until db-requests.txt's seed of the branch's invoice settings lands: the same
+                // values, so AMBIENTE > FACTURAS can open (it reads the decimals as a number).
+                SqlCommand ambiente = new SqlCommand("UPDATE zzambientefacturas SET amb_tiporeporte = 'normal', amb_tipoimpresion = 'carta', "
+                    + "amb_cargaracredito = 'todas', amb_numerodecimales = '2', amb_fgimpuestos = 'DETALLE' WHERE amb_idsucursal = 1 AND amb_numerodecimales = ''");
+                _cc.EjecutarComandoLocal(ambiente);
+                // AMBIENTE > FACTURAS: normal report on letter paper, credit invoices charged to the
+                // account, two decimals, the carta porte section shown.
+                mensajes.AddRange(Abrir(() => new frmAmbienteFacturas(), f =>
+                {
+                    Llamar(f, "SeleccionarReporte", "normal");
+                    Llamar(f, "SeleccionarTipoImpresion", "carta");
+                    Llamar(f, "SeleccionarFacturasCredito", "todas");
+                    Control<TextBox>(f, "txtDecimalesEnImportes").Text = "2";
+                    if (Control<PictureBox>(f, "pbCompleCartaPorte").Image == null) { Llamar(f, "pbCompleCartaPorte_Click", null, EventArgs.Empty); }
+                    Llamar(f, "GuardarAmbiente");
+                }));
                 mensajes.AddRange(Abrir(() => new frmCertificadosCfdi(), f =>
                 {
                     Control<TextBox>(f, "txtCertificado").Text = Csd.Cer;
@@ -180,8 +201,10 @@ namespace Versatil.Cfdi.Tests
         }
 
         public static object Llamar(object o, string metodo, params object[] args) =>
-            o.GetType().GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null,
-                args.Select(a => a.GetType()).ToArray(), null).Invoke(o, args);
+            o.GetType().GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+                .Where(m => m.Name == metodo && m.GetParameters().Length == args.Length)
+                .First(m => m.GetParameters().Select((p, i) => args[i] == null || p.ParameterType.IsInstanceOfType(args[i])).All(x => x))
+                .Invoke(o, args);
 
         public static T Campo<T>(object o, string nombre) =>
             (T)o.GetType().GetField(nombre, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
@@ -225,16 +248,21 @@ namespace Versatil.Cfdi.Tests
         public int Articulo(string codigo, string nombre, decimal precio)
         {
             int id = Convert.ToInt32(Local("SELECT MAX(art_id) AS m FROM zzarticulos").Rows[0]["m"]) + 1;
-            LocalEjecutar("INSERT INTO zzarticulos (art_id, art_consecutivo, art_codigo, art_nombre, art_idum, art_idum2, art_factor, art_catclaveprodserv, art_idclavesat, "
+            LocalEjecutar("INSERT INTO zzarticulos (art_id, art_consecutivo, art_codigo, art_nombre, art_idpresentacioncompra, art_idum, art_idum2, art_factor, art_catclaveprodserv, art_idclavesat, "
                 + "art_idmoneda, art_idmarca, art_idfiltro1, art_idfiltro2, art_cla1, art_cla2, art_mismopreciosucursales, art_favorito, art_venderpor, art_consecutivofecha, "
-                + "art_status) VALUES (" + id + ", " + id + ", N'" + codigo + "', N'" + nombre + "', 1, 1, 1, 1, 1, 1, 1, 1, 1, N'GENERAL', N'GENERAL', 1, 1, N'PIEZA', "
+                + "art_status) VALUES (" + id + ", " + id + ", N'" + codigo + "', N'" + nombre + "', 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, N'GENERAL', N'GENERAL', 1, 1, N'PIEZA', "
                 + "'2026-01-01 00:00:00', 1)");
             LocalEjecutar("INSERT INTO zzarticulosimpuestos (arti_idarticulo, arti_idsucursal, arti_idimpuesto, arti_tipo) VALUES (" + id + ", 1, 1, 1)");
             string p = precio.ToString(System.Globalization.CultureInfo.InvariantCulture);
             string c = (precio / 2).ToString(System.Globalization.CultureInfo.InvariantCulture);
-            LocalEjecutar("INSERT INTO zzsucursalespreciosarticulos (spre_idarticulo, spre_idsucursal, spre_activoventa, spre_tipocambio, spre_costopresentacion, "
-                + "spre_costounidad, spre_margen, spre_precio, spre_preciom1, spre_costounidadm1, spre_costopresentacionm1, spre_precionuevo, spre_precionuevom1, spre_descuento) "
-                + "VALUES (" + id + ", 1, 1, 1, " + c + ", " + c + ", 100, " + p + ", N'" + p + "', N'" + c + "', N'" + c + "', N'" + p + "', N'" + p + "', 0)");
+            // Its price in schedule 1 (the one the invoice reads) and in schedule 0 (the one
+            // frmArticulos searches while the branch has no price schedules).
+            for (int horario = 0; horario <= 1; horario++)
+            {
+                LocalEjecutar("INSERT INTO zzsucursalespreciosarticulos (spre_idarticulo, spre_idsucursal, spre_idhorario, spre_activoventa, spre_tipocambio, spre_costopresentacion, "
+                    + "spre_costounidad, spre_margen, spre_precio, spre_preciom1, spre_costounidadm1, spre_costopresentacionm1, spre_precionuevo, spre_precionuevom1, spre_descuento) "
+                    + "VALUES (" + id + ", 1, " + horario + ", 1, 1, " + c + ", " + c + ", 100, " + p + ", N'" + p + "', N'" + c + "', N'" + c + "', N'" + p + "', N'" + p + "', 0)");
+            }
             return id;
         }
 
@@ -256,7 +284,9 @@ namespace Versatil.Cfdi.Tests
 
         public static void ElegirRenglon(DataGridView dgv, string columna, object valor)
         {
-            DataGridViewRow renglon = dgv.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells[columna].Value) == Convert.ToString(valor));
+            DataGridViewRow renglon = dgv.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => Convert.ToString(r.Cells[columna].Value) == Convert.ToString(valor));
+            Assert.True(renglon != null, dgv.Name + " has no row with " + columna + " = " + valor + " among "
+                + string.Join(", ", dgv.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[columna].Value))));
             dgv.ClearSelection();
             dgv.CurrentCell = renglon.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
             renglon.Selected = true;

@@ -31,6 +31,8 @@ namespace Versatil.Cfdi.Tests
         {
             string nombre = Entorno.Unico("CLIENTE FISCAL ");
             int idcte = _e.ClienteFiscal(nombre, "CACX7605101P8");
+            string codigo1 = Entorno.Unico("A");
+            int idart1 = _e.Articulo(codigo1, "ARTICULO UNO", 100m);
             string codigo = Entorno.Unico("B");
             int idart = _e.Articulo(codigo, "ARTICULO DOS", 250m);
             int articulo = 0;
@@ -45,7 +47,7 @@ namespace Versatil.Cfdi.Tests
             List<string> mensajes = _e.Abrir(() => new frmEditarCfdiFactura(), f =>
             {
                 Entorno.Llamar(f, "SeleccionarCliente");
-                articulo = 1; buscar = "0001";
+                articulo = idart1; buscar = codigo1;
                 Entorno.Llamar(f, "SeleccionarArticulos");
                 articulo = idart; buscar = codigo;
                 Entorno.Llamar(f, "SeleccionarArticulos");

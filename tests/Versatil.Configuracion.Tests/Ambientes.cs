@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 using ZalviVan;
@@ -54,6 +56,47 @@ namespace Versatil.Configuracion.Tests
 
             Assert.Equal(new[] { "RENGLONES: INGRESAR SOLO NUMEROS" }, mensajes);
             Assert.Equal(antes, new claseAmbArtLocal(1).RenglonesDefault);
+        }
+
+        /// <summary>
+        /// Every AMBIENTE screen loads the branch's settings and saves them back unchanged: the
+        /// local table it reads after the import holds the same values as before (apart from the
+        /// sync counters and dates).
+        /// </summary>
+        [Theory]
+        [InlineData(typeof(frmAmbienteArticulos), "GuardarAmbiente", "zzambientearticulos")]
+        [InlineData(typeof(frmAmbientePedidosAProveedor), "GuardarAmbiente", "zzambientepedidosaproveedor")]
+        [InlineData(typeof(frmAmbAlmacen), "GuardarAmbiente", "ambientealmacenes")]
+        [InlineData(typeof(frmAmbienteCotizaciones), "GuardarAmbiente", "zzambientecotizaciones")]
+        [InlineData(typeof(frmAmbienteClientes), "GuardarAmbiente", "zzambienteclientes")]
+        [InlineData(typeof(frmAmbienteUsuarios), "GuardarAmbiente", "zzambienteusuarios")]
+        [InlineData(typeof(frmAmbientePedimentos), "GuardarAmbiente", "zzambientepedimentos")]
+        [InlineData(typeof(frmAmbienteCortesX), "GuardarAmbienteCortes", "zzambientecortesx")]
+        [InlineData(typeof(frmAmbienteCortesZ), "GuardarAmbienteCortes", "zzambientecortesz")]
+        [InlineData(typeof(frmAmbienteFacturas), "GuardarAmbiente", "zzambientefacturas")]
+        [InlineData(typeof(frmAmbienteRestaurant), "GuardarAmbiente", "zzambienterestaurant")]
+        [InlineData(typeof(frmAmbienteEspecial), "GuardarAmbiente", "zzambienteespecial")]
+        [InlineData(typeof(frmAmbienteVentas), "GuardarAmbienteVenta", "zzambienteventas")]
+        [InlineData(typeof(frmAmbienteCompras), "GuardarAmbiente", "zzambientecompras")]
+        [InlineData(typeof(frmAmbTiempoAire), "GuardarAmbiente", "ambientetiempoaire")]
+        public void CadaPantallaGuardaLoQueLeyo(Type pantalla, string guardar, string tabla)
+        {
+            List<string> antes = Renglones(tabla);
+            List<string> mensajes = _e.Abrir(() => (Form)Activator.CreateInstance(pantalla), f => Entorno.Llamar(f, guardar));
+
+            Assert.Contains(mensajes, m => m.EndsWith(" MODIFICADO") || m.EndsWith(" MODIFICADA"));
+            Assert.DoesNotContain(mensajes, m => m.Contains("NO MODIFICAD"));
+            Assert.Equal(antes, Renglones(tabla));
+        }
+
+        List<string> Renglones(string tabla)
+        {
+            DataTable dt = _e.Local("SELECT * FROM " + tabla);
+            List<DataColumn> columnas = dt.Columns.Cast<DataColumn>()
+                .Where(c => !c.ColumnName.Contains("consecutivo") && !c.ColumnName.Contains("fecha")).ToList();
+            return dt.Rows.Cast<DataRow>()
+                .Select(r => string.Join("|", columnas.Select(c => c.ColumnName + "=" + Convert.ToString(r[c], System.Globalization.CultureInfo.InvariantCulture))))
+                .OrderBy(x => x).ToList();
         }
     }
 }

@@ -9,9 +9,10 @@ using ZalviVan;
 namespace Versatil.Configuracion.Tests
 {
     /// <summary>
-    /// TIPOS DE RECURSOS and RECURSOS (job J8): a resource type and a resource of that type are
-    /// registered in the cloud and imported; a resource without name or with the name of another
-    /// is refused.
+    /// HORARIOS, TIPOS DE RECURSOS and RECURSOS (job J8): a schedule is registered from the list with
+    /// its editor, imported and listed with its hours, then deleted; a resource type and a resource
+    /// of that type are registered in the cloud and imported; a resource or a schedule without
+    /// name, or a resource with the name of another, is refused.
     /// </summary>
     [Collection("Configuracion")]
     public class Recursos
@@ -52,6 +53,41 @@ namespace Versatil.Configuracion.Tests
             Assert.Equal(new[] { "RECURSOS: NOMBRE YA EXISTE" }, NuevoRecurso(nombre, idtipo));
             Assert.Equal(new[] { "RECURSOS: INGRESAR NOMBRE" }, NuevoRecurso("", idtipo));
             Assert.Single(new claseRecursosLocal().LeerRecursos(idtipo).Rows.Cast<DataRow>());
+        }
+
+        [Fact]
+        public void UnHorarioSeRegistraSeListaYSeBorra()
+        {
+            string nombre = Entorno.Unico("MATUTINO");
+            Action<Form> editar(string n) => d =>
+            {
+                Entorno.Control<TextBox>(d, "txtNombre").Text = n;
+                Entorno.Control<DateTimePicker>(d, "dtpInicio").Value = DateTime.Today.AddHours(8);
+                Entorno.Control<DateTimePicker>(d, "dtpFin").Value = DateTime.Today.AddHours(14).AddMinutes(30);
+                Entorno.Llamar(d, "GuardarHorario");
+                if (!d.IsDisposed && d.Visible) { d.Close(); }
+            };
+
+            List<string> vacio = _e.Abrir(() => new frmHorarios(), f => Entorno.Llamar(f, "NuevoHorario"),
+                new Dictionary<Type, Action<Form>> { [typeof(frmEditarHorarios)] = editar("") });
+            Assert.Equal(new[] { "HORARIOS: INGRESAR NOMBRE" }, vacio);
+
+            List<string> mensajes = _e.Abrir(() => new frmHorarios(), f =>
+            {
+                Entorno.Llamar(f, "NuevoHorario");
+                DataGridView dgv = Entorno.Control<DataGridView>(f, "dgvHorarios");
+                DataGridViewRow fila = dgv.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["dgvcNombre"].Value.ToString() == nombre);
+                Assert.Equal("08:00", fila.Cells["dgvcInicio"].Value);
+                Assert.Equal("14:30", fila.Cells["dgvcFin"].Value);
+                Assert.Single(new claseHorariosLocal().LeerHorarios().Rows.Cast<DataRow>(), r => r["hor_nombre"].ToString() == nombre);
+
+                dgv.ClearSelection();
+                fila.Selected = true;
+                Entorno.Llamar(f, "BorrarHorario");
+                Assert.DoesNotContain(dgv.Rows.Cast<DataGridViewRow>(), r => r.Cells["dgvcNombre"].Value.ToString() == nombre);
+            }, new Dictionary<Type, Action<Form>> { [typeof(frmEditarHorarios)] = editar(nombre) });
+            Assert.Contains("HORARIOS: HORARIO INGRESADO", mensajes);
+            Assert.Contains("HORARIOS: HORARIO BORRADO", mensajes);
         }
     }
 }

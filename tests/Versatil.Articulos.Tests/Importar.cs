@@ -1,0 +1,74 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using ClosedXML.Excel;
+using Xunit;
+
+namespace Versatil.Articulos.Tests
+{
+    /// <summary>
+    /// D7: articles from a workbook (ARTICULOS > EXCEL): frmExcel reads the sheet through the
+    /// Excel stand-in and frmLoaderCargarVersatil writes them to the cloud.
+    /// </summary>
+    [Collection("Articulos")]
+    public class Importar
+    {
+        readonly Entorno _e;
+
+        public Importar(Entorno entorno)
+        {
+            _e = entorno;
+        }
+
+        /// <summary>A workbook in frmExcel's layout: a title row, then one article a row.</summary>
+        static string Libro(IEnumerable<object[]> articulos)
+        {
+            string ruta = Path.Combine(Path.GetTempPath(), "articulos-" + Guid.NewGuid().ToString("N") + ".xlsx");
+            using (XLWorkbook libro = new XLWorkbook())
+            {
+                IXLWorksheet hoja = libro.AddWorksheet("ARTICULOS");
+                string[] titulos = { "CODIGO", "ALTERNO", "DESCRIPCION", "FAMILIA", "DEPARTAMENTO", "MARCA", "UM COMPRA", "CONTENIDO",
+                    "UM VENTA", "COSTO", "PRECIO", "IVA", "IMPUESTO", "CLAVE SAT", "EXISTENCIA", "MINIMO", "MAXIMO" };
+                for (int c = 0; c < titulos.Length; c++) { hoja.Cell(1, c + 1).Value = titulos[c]; }
+                int fila = 2;
+                foreach (object[] a in articulos)
+                {
+                    for (int c = 0; c < a.Length; c++) { hoja.Cell(fila, c + 1).Value = XLCellValue.FromObject(a[c]); }
+                    fila++;
+                }
+                libro.SaveAs(ruta);
+            }
+            return ruta;
+        }
+
+        [Fact]
+        public void TresArticulosDeUnExcelQuedanEnLaNubeConSuPrecioYExistencia()
+        {
+            string lote = DateTime.Now.ToString("HHmmss");
+            string[] codigos = { "X1" + lote, "X2" + lote, "X3" + lote };
+            string ruta = Libro(codigos.Select((c, i) => new object[] { c, "", "EXCEL " + c, "GENERAL", "GENERAL", "GENERAL", "PIEZA", 1,
+                "PIEZA", 10 + i, 20 + i, "16", "", "01010101", 5 + i, 1, 50 }));
+
+            List<string> mensajes = _e.Abrir(() => new frmExcel(), f =>
+            {
+                f.LeerExcel(ruta);
+                Assert.Equal("3 articulos", Entorno.Control<Label>(f, "lblRegistros").Text);
+                Entorno.Control<ComboBox>(f, "cbTipoPrecios").SelectedValue = "mantenerprecio";
+                Entorno.Control<Button>(f, "btnCargar").PerformClick();
+            });
+
+            Assert.Equal(new[] { "EXCEL: ARTICULOS CARGADOS" }, mensajes);
+            for (int i = 0; i < 3; i++)
+            {
+                DataRow art = Assert.Single(_e.Nube("SELECT art_id, art_nombre FROM articulos WHERE art_codigo = '" + codigos[i] + "'").Rows.Cast<DataRow>());
+                Assert.Equal("EXCEL " + codigos[i], art["art_nombre"]);
+                int id = Convert.ToInt32(art["art_id"]);
+                Assert.Equal(20m + i, Convert.ToDecimal(_e.Nube("SELECT spre_precio FROM sucursalespreciosarticulos WHERE spre_idsucursal = 1 AND spre_idarticulo = " + id).Rows[0][0]));
+                Assert.Equal(5m + i, Convert.ToDecimal(_e.Nube("SELECT exi_existencia FROM almacenesexistencias WHERE exi_idalmacen = 1 AND exi_idarticulo = " + id).Rows[0][0]));
+            }
+        }
+    }
+}
