@@ -18,7 +18,7 @@ namespace Versatil
         ZalviVan.claseMonedasLocal ClassM1Loc;
         ZalviVan.claseMonedasLocal ClassM2Loc;
         ZalviVan.claseConexion ClassCon;
-        public List<int> _ListaProveedoresInt { get; set; }
+        public List<int> _ListaProveedoresInt { get; set; } = new List<int>();
         public string _ListaProveedoresStr { get; set; }
         public int IdArticulo { get; set; }
         public string NombreArticulo { get; set; }
@@ -26,6 +26,8 @@ namespace Versatil
         public frmArticulosProveedores()
         {
             InitializeComponent();
+            ClassM1Loc = new ZalviVan.claseMonedasLocal();
+            ClassM2Loc = new ZalviVan.claseMonedasLocal();
             ClassArtProv = new ZalviVan.claseArticulosProveedores();
             ClassArt = new ZalviVan.claseArticulosa();
             ClassArtProvLoc = new ZalviVan.claseArticulosProveedoresLocal();

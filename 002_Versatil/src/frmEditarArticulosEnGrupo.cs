@@ -171,6 +171,8 @@ namespace Versatil
         public frmEditarArticulosEnGrupo()
         {
             InitializeComponent();
+            ClassM1Loc = new claseMonedasLocal();
+            ClassM2Loc = new claseMonedasLocal();
             _ImgCheck = Properties.Resources.check32;
             _ImgBlanco = Properties.Resources.blanco32;
             mexico = new System.Globalization.CultureInfo("es-MX");

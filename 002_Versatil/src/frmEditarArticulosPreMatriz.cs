@@ -53,7 +53,7 @@ namespace Versatil
         private claseCatUmLocal ClassUmLoc;
         private claseSucursalesaLocal ClassSucLoc;
         private claseSucursalesJalmeniaLocal ClassSucOrLoc;
-        private claseMonedasLocal ClassM1Loc, ClassM2Loc, ClassMTemp;
+        private claseMonedasLocal ClassM1Loc = new claseMonedasLocal(), ClassM2Loc = new claseMonedasLocal(), ClassMTemp;
         private claseAssorted ClassAss;
         private claseConexion ClassCon;
 

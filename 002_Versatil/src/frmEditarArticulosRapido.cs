@@ -78,6 +78,8 @@ namespace Versatil {
 
         public frmEditarArticulosRapido() {
             InitializeComponent();
+            ClassM1Loc = new claseMonedasLocal();
+            ClassM2Loc = new claseMonedasLocal();
             _imgmarca = Properties.Resources.check32;
             ClassArt = new claseArticulosa();
             ClassArtTou = new claseArticulosTouch();

@@ -2465,7 +2465,7 @@ namespace Versatil
         }//MostrarConAmbienteEspecial
         private void MostrarConAmbTortilleriaPrivaLia()
         {
-            using (var f = new frmAmbTortPrivaLia())
+            using (var f = new frmAmbienteEspecial())
             {
                 f.ShowDialog();
             }

@@ -2125,7 +2125,7 @@ namespace Versatil
             }
             switch (_OpcionSeleccionada)
             {
-                case "garlavel":
+                case "tortilleriaprivalia":
                     MostrarConAmbGarlaVel();
                     break;
                 case "artfactores":
@@ -2137,7 +2137,7 @@ namespace Versatil
 
         private void MostrarConAmbGarlaVel()
         {
-            using (frmAmbGallaTo f = new frmAmbGallaTo())
+            using (frmAmbienteEspecial f = new frmAmbienteEspecial())
             {
                 f.ShowDialog();
             }

@@ -15,6 +15,8 @@ namespace Versatil
         public frmLoaderCargarVersatilCtes()
         {
             InitializeComponent();
+            ClassM1Loc = new claseMonedasLocal();
+            ClassM2Loc = new claseMonedasLocal();
             list = new List<string>();
             ClassCtes = new claseClientesa();
             ClassCteDir = new claseClientesDirecciones();

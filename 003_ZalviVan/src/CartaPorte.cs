@@ -135,6 +135,21 @@ namespace ZalviVan
         public decimal ValorUnitarioAduana { get; set; }
 
         public decimal ValorDolares { get; set; }
+
+        public string Moneda { get; set; } = string.Empty;
+
+        public decimal ValorMercancia { get; set; }
+
+        public List<CantidadTransporta> CantidadTransporta { get; set; } = new List<CantidadTransporta>();
+    }
+
+    public class CantidadTransporta
+    {
+        public decimal Cantidad { get; set; }
+
+        public string IDOrigen { get; set; } = string.Empty;
+
+        public string IDDestino { get; set; } = string.Empty;
     }
 
     public class DocumentacionAduanera

@@ -8,6 +8,8 @@ namespace ZalviVan
     /// </summary>
     public class Pagos
     {
+        public string Version { get; set; } = string.Empty;
+
         public PTotales Totales { get; set; } = new PTotales();
 
         public List<Pago> Pago { get; set; } = new List<Pago>();

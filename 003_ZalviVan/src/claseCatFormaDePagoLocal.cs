@@ -638,10 +638,9 @@ namespace ZalviVan
         /// <returns></returns>
         public DataTable FormatearForma(DataTable dtFormas)
         {
-            // Both columns are strings. cat_id is stored as its text, so a combo box bound to this
-            // table hands back the id as a string.
+            // cat_id is an int, as the ids callers select a combo box bound to this table by.
             DataTable dtformasFormateada = new DataTable();
-            dtformasFormateada.Columns.Add("cat_id", typeof(string));
+            dtformasFormateada.Columns.Add("cat_id", typeof(int));
             dtformasFormateada.Columns.Add("cat_descripcioninterna", typeof(string));
 
             // Reads cat_id, cat_clave and cat_descripcioninterna. The source table must contain

@@ -75,13 +75,13 @@ namespace ZalviVan
             return ClassConexion.LeerTablaLocal(comando);
         }
         /// <summary>
-        /// Selector rows as "key | DESCRIPTION" with the id kept as text.
+        /// Selector rows as "key | DESCRIPTION" with the int id.
         /// </summary>
         public DataTable LeerMetodoDePagoFormateados()
         {
             DataTable dt = ListaCatalogo();
             DataTable dtFormateada = new DataTable();
-            dtFormateada.Columns.Add("cat_id",typeof(string));
+            dtFormateada.Columns.Add("cat_id",typeof(int));
             dtFormateada.Columns.Add("cat_descripcion", typeof(string));
 
             foreach(DataRow row in dt.Rows)

@@ -76,7 +76,7 @@ namespace ZalviVan
             return ClassConexion.LeerTablaLocal(sqlQuery);
         }
         /// <summary>
-        /// The id column is typed string, so each int id is stored as text. A clave "X" with
+        /// The id column is typed int, as the ids callers select it by. A clave "X" with
         /// description "abc" shows as "X | ABC".
         /// </summary>
         public DataTable LeerUsoCfdiFormateados()
@@ -88,7 +88,7 @@ namespace ZalviVan
             string texto;
             Dt = ListaCatalogo();
             DataTableFormateada = new DataTable();
-            DataTableFormateada.Columns.Add("cat_id", typeof(string));
+            DataTableFormateada.Columns.Add("cat_id", typeof(int));
             DataTableFormateada.Columns.Add("cat_descripcion", typeof(string));
             foreach (DataRow Row in Dt.Rows)
             {

@@ -8,6 +8,7 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using System.Xml;
 using MySql.Data.MySqlClient;
 using Xunit;
 using ZalviVan;
@@ -264,6 +265,72 @@ namespace Versatil.Cfdi.Tests
                     + "VALUES (" + id + ", 1, " + horario + ", 1, 1, " + c + ", " + c + ", 100, " + p + ", N'" + p + "', N'" + c + "', N'" + c + "', N'" + p + "', N'" + p + "', 0)");
             }
             return id;
+        }
+
+        /// <summary>
+        /// A paid sale of this terminal as the point of sale leaves it (the ticket, its lines to
+        /// charge and the payment received in cash), one line per (article, quantity, price before
+        /// tax) of articles with IVA 16 %; in the Z cut idcortez when given. Returns its id.
+        /// </summary>
+        public int Ticket(int idcliente, string tipo, int idcortez, params (int id, string codigo, string nombre, decimal cantidad, decimal precio)[] renglones)
+        {
+            System.Globalization.CultureInfo c = System.Globalization.CultureInfo.InvariantCulture;
+            int id = Convert.ToInt32(Local("SELECT ISNULL(MAX(tic_id), 0) AS m FROM tickets").Rows[0]["m"]) + 1;
+            decimal subtotal = renglones.Sum(r => r.cantidad * r.precio), iva = Math.Round(subtotal * 0.16m, 2);
+            LocalEjecutar("INSERT INTO tickets (tic_id, tic_idsucursal, tic_idterminal, tic_tipoticket, tic_idcliente, tic_idrutaentrega, tic_idusuario, tic_idvendedor, tic_fecha, tic_fechaventa, "
+                + "tic_numeroarticulos, tic_subtotal, tic_iva, tic_total, tic_idmoneda, tic_tipocambio, tic_idcortez, tic_retencionisr, tic_retencioniva, tic_retencioniep, tic_status) VALUES (" + id + ", 1, 1, N'" + tipo + "', " + idcliente
+                + ", 1, 1, 1, GETDATE(), GETDATE(), " + renglones.Length + ", " + subtotal.ToString(c) + ", " + iva.ToString(c) + ", " + (subtotal + iva).ToString(c) + ", 1, 1, " + idcortez + ", N'0', N'0', N'0', 1)");
+            int temp = 1;
+            foreach (var r in renglones)
+            {
+                decimal importe = r.cantidad * r.precio, imp = Math.Round(importe * 0.16m, 6);
+                LocalEjecutar("INSERT INTO ticketsdetalle (det_idticket, det_idsucursal, det_idterminal, det_idtemp, det_idarticulo, det_cantidad, det_cantidad2, det_codigo, "
+                    + "det_descripcion, det_idobjetoimpuesto, det_costom1, det_margen, det_precioplanom1, det_importeplanom1, det_preciom1, det_preciounitariom1, det_importem1, "
+                    + "det_importeunitariom1, det_ivasm1, det_descuentoporciento, det_costom2, det_descuentom1, det_descuentounitariom1, det_descuentoimportem1, "
+                    + "det_descuentoimporteunitariom1, det_iepsm1, det_retisrm1, det_retivam1, det_retiepm1, det_cobrar) VALUES (" + id + ", 1, 1, " + temp++ + ", " + r.id + ", " + r.cantidad.ToString(c) + ", " + r.cantidad.ToString(c)
+                    + ", N'" + r.codigo + "', N'" + r.nombre + "', 2, " + r.precio.ToString(c) + ", 0, " + (r.precio * 1.16m).ToString(c) + ", " + (importe + imp).ToString(c) + ", "
+                    + (r.precio * 1.16m).ToString(c) + ", " + r.precio.ToString(c) + ", " + (importe + imp).ToString(c) + ", " + importe.ToString(c) + ", " + imp.ToString(c) + ", N'0', N'0', N'0', N'0', N'0', N'0', N'0', N'0', N'0', N'0', 1)");
+            }
+            if (tipo == "NORMAL")
+            {
+                LocalEjecutar("INSERT INTO ticketsformasdepagorecibida (ticr_idticket, ticr_idsucursal, ticr_idterminal, ticr_idformapago, ticr_cantidad, ticr_cantidadm1, "
+                    + "ticr_idmoneda, ticr_tipocambio) VALUES (" + id + ", 1, 1, 1, " + (subtotal + iva).ToString(c) + ", " + (subtotal + iva).ToString(c) + ", 1, 1)");
+            }
+            return id;
+        }
+
+        /// <summary>The client's last invoice of this terminal, as GuardarCfdi stored it.</summary>
+        public DataRow Factura(int idcliente)
+        {
+            DataTable dt = Local("SELECT * FROM cfdisfacturas WHERE cfd_idcliente = " + idcliente + " ORDER BY cfd_idlocal DESC");
+            Assert.True(dt.Rows.Count > 0, "no invoice of client " + idcliente);
+            return dt.Rows[0];
+        }
+
+        /// <summary>
+        /// The stamped XML of a stored invoice: the file the terminal wrote (FACTURAS/fa_....xml,
+        /// beside its PDF) and the copy the CFDI cloud database keeps, fetched back with
+        /// claseCfdiFacturaa.Descargar7zCfdis; both must hold the invoice's UUID and concepts.
+        /// </summary>
+        public XmlDocument XmlTimbrado(DataRow factura, int conceptos)
+        {
+            string nombre = "fa_" + factura["cfd_serie"] + factura["cfd_folio"] + "s1t1";
+            string uuid = factura["cfd_uuidnumero"].ToString();
+            Assert.Equal(36, uuid.Length);
+            string carpeta = Path.Combine(Carpeta, "FACTURAS");
+            Assert.StartsWith("%PDF", File.ReadAllText(Path.Combine(carpeta, nombre + ".pdf")).Substring(0, 4));
+            XmlDocument xml = new XmlDocument();
+            xml.Load(Path.Combine(carpeta, nombre + ".xml"));
+            Assert.Equal(uuid, ((XmlElement)xml.GetElementsByTagName("tfd:TimbreFiscalDigital")[0]).GetAttribute("UUID"));
+            Assert.Equal(conceptos, xml.GetElementsByTagName("cfdi:Concepto").Count);
+
+            string nube = Path.Combine(Carpeta, "NUBE");
+            Directory.CreateDirectory(nube);
+            string x = Path.Combine(nube, nombre + ".xml"), p = Path.Combine(nube, nombre + ".pdf");
+            new claseCfdiFacturaa().Descargar7zCfdis(Convert.ToInt32(factura["cfd_idlocal"]), 1, 1, p, p + ".7z", p + "80", p + "80.7z", p + "58", p + "58.7z", x, x + ".7z", false);
+            Assert.Contains(uuid, File.ReadAllText(x));
+            Assert.StartsWith("%PDF", File.ReadAllText(p).Substring(0, 4));
+            return xml;
         }
 
         /// <summary>frmClientes in selection mode: the user searches the client and picks it.</summary>

@@ -55,9 +55,104 @@ namespace Versatil.Cfdi.Tests
                 Entorno.Llamar(f, "GenerarCFDI");
             }, selectores);
 
-            DataTable cfdi = _e.LocalCfdi("SELECT * FROM cfdisfacturas WHERE cfd_idcliente = " + idcte);
-            Assert.True(1 == cfdi.Rows.Count, string.Join(" / ", mensajes));
-            Assert.Equal(350m * 1.16m, Convert.ToDecimal(cfdi.Rows[0]["cfd_total"]));
+            Assert.Contains(mensajes, m => m.StartsWith("TIMBRES: TIMBRES DISPONIBLES: "));
+            DataRow factura = _e.Factura(idcte);
+            Assert.Equal("F" + _e.Serie, factura["cfd_serie"].ToString());
+            Assert.Equal(406m, Convert.ToDecimal(factura["cfd_total"]));
+            XmlDocument xml = _e.XmlTimbrado(factura, 2);
+            Assert.Equal("CACX7605101P8", ((XmlElement)xml.GetElementsByTagName("cfdi:Receptor")[0]).GetAttribute("Rfc"));
+            Assert.Equal("406.00", xml.DocumentElement.GetAttribute("Total"));
+            // The series moved on to the next folio.
+            Assert.Equal(Convert.ToInt32(factura["cfd_folio"]) + 1,
+                Convert.ToInt32(new claseCfdiFoliosPorSuc(Convert.ToInt32(new claseCfdiFoliosPorSuc().LeerFoliosDeSuc(1, 1).Rows[0]["cfd_id"])).Folio));
+        }
+
+        [Fact]
+        public void UnReciboSeFacturaYLaFacturaSeCancelaConSuAcuse()
+        {
+            string nombre = Entorno.Unico("CLIENTE RECIBO ");
+            int idcte = _e.ClienteFiscal(nombre, "CACX7605101P8");
+            string codigo = Entorno.Unico("R");
+            int idart = _e.Articulo(codigo, "ARTICULO RECIBO", 50m);
+            int idticket = _e.Ticket(idcte, "NORMAL", 0, (idart, codigo, "ARTICULO RECIBO", 3m, 50m));
+
+            // VENTAS > RECIBOS > FACTURAR (frmTickets.FacturarTicket) hands the editor the
+            // selected receipts.
+            List<string> mensajes = _e.Abrir(() => new frmEditarCfdiFactura { _ListRecibos = new List<modRecibosIds> { new modRecibosIds(idticket, 1, 1) } },
+                f => Entorno.Llamar(f, "GenerarCFDI"));
+
+            Assert.Contains(mensajes, m => m.StartsWith("TIMBRES: TIMBRES DISPONIBLES: "));
+            DataRow factura = _e.Factura(idcte);
+            Assert.Equal(idticket, Convert.ToInt32(factura["cfd_idticket"]));
+            Assert.Equal(174m, Convert.ToDecimal(factura["cfd_total"]));
+            XmlDocument xml = _e.XmlTimbrado(factura, 1);
+            Assert.Equal("01", xml.DocumentElement.GetAttribute("FormaPago"));
+            Assert.Equal(1, Convert.ToInt32(_e.Local("SELECT tic_facturado FROM tickets WHERE tic_id = " + idticket).Rows[0]["tic_facturado"]));
+
+            // FACTURACION > FACTURAS: the invoice is picked in the list and cancelled, reason 02.
+            int idlocal = Convert.ToInt32(factura["cfd_idlocal"]);
+            List<string> cancelar = _e.Abrir(() => new frmCfdisFacturas(), f =>
+            {
+                Entorno.ElegirRenglon(Entorno.Control<DataGridView>(f, "dgvGeneradas"), "dgvcIdCfdi", idlocal);
+                Entorno.Llamar(f, "CancelarCFDI");
+            }, new Dictionary<Type, Action<Form>>
+            {
+                { typeof(frmPedirInfoCancelacion), f =>
+                    {
+                        Entorno.Control<ComboBox>(f, "cbMotivo").SelectedValue = 2;
+                        Entorno.Control<TextBox>(f, "txtComentarios").Text = "SIN RELACION";
+                        Entorno.Llamar(f, "Aceptar");
+                    } },
+            });
+
+            Assert.DoesNotContain(cancelar, m => m.Contains("NO CANCELADA"));
+            // The cancellation is stored in the cloud (claseProdCancelacion), with the receipt.
+            string llave = " WHERE cfd_idlocal = " + idlocal + " AND cfd_idsucursal = 1 AND cfd_idterminal = 1";
+            DataRow cancelada = _e.Nube("SELECT cfd_status, cfd_idmotivocancelacion, cfd_fechacancelacion FROM cfdisfacturas" + llave).Rows[0];
+            Assert.True(0 == Convert.ToInt32(cancelada["cfd_status"]), string.Join(" / ", cancelar));
+            Assert.Equal(2, Convert.ToInt32(cancelada["cfd_idmotivocancelacion"]));
+            Assert.Equal(DateTime.Today, Convert.ToDateTime(cancelada["cfd_fechacancelacion"]).Date);
+            Assert.NotEmpty((byte[])_e.NubeCfdi("SELECT cfd_acusepdf FROM cfdisfacturas" + llave).Rows[0]["cfd_acusepdf"]);
+            string acuse = Path.Combine(Entorno.Carpeta, "FACTURAS_CANCELADAS", "Acu_" + factura["cfd_serie"] + factura["cfd_folio"] + "s1t1");
+            Assert.Contains(factura["cfd_uuidnumero"].ToString(), File.ReadAllText(acuse + ".xml"));
+            Assert.StartsWith("%PDF", File.ReadAllText(acuse + ".pdf").Substring(0, 4));
+        }
+
+        [Fact]
+        public void UnaFacturaSinConceptosOAUnRfcMalFormadoNoSeTimbra()
+        {
+            string nombre = Entorno.Unico("CLIENTE RFC ");
+            int idcte = _e.ClienteFiscal(nombre, "CACX7605101P8X");
+            string codigo = Entorno.Unico("M");
+            int idart = _e.Articulo(codigo, "ARTICULO RFC", 10m);
+            var selectores = new Dictionary<Type, Action<Form>>
+            {
+                { typeof(frmClientes), f => Entorno.ElegirCliente(f, idcte, nombre) },
+                { typeof(frmArticulos), f => Entorno.ElegirArticulo(f, idart, codigo) },
+            };
+            claseCfdiFoliosPorSuc serie = new claseCfdiFoliosPorSuc(Convert.ToInt32(new claseCfdiFoliosPorSuc().LeerFoliosDeSuc(1, 1).Rows[0]["cfd_id"]));
+
+            // Without concepts the editor asks for them and stamps nothing.
+            List<string> sinconceptos = _e.Abrir(() => new frmEditarCfdiFactura(), f =>
+            {
+                Entorno.Llamar(f, "SeleccionarCliente");
+                Entorno.Llamar(f, "GenerarCFDI");
+            }, selectores);
+            Assert.Equal(new[] { "FACTURAS: INGRESAR DETALLE" }, sinconceptos);
+
+            // An RFC of 14 characters goes out and the PAC refuses it: the editor shows the
+            // answer, nothing is stored and the series keeps its folio, released.
+            List<string> rfc = _e.Abrir(() => new frmEditarCfdiFactura(), f =>
+            {
+                Entorno.Llamar(f, "SeleccionarCliente");
+                Entorno.Llamar(f, "SeleccionarArticulos");
+                Entorno.Llamar(f, "GenerarCFDI");
+            }, selectores);
+            Assert.Contains(rfc, m => m.StartsWith("FACTURAS: FACTURA NO TIMBRADA") && m.Contains("RFC"));
+            Assert.Equal(0, _e.Local("SELECT cfd_idlocal FROM cfdisfacturas WHERE cfd_idcliente = " + idcte).Rows.Count);
+            claseCfdiFoliosPorSuc despues = new claseCfdiFoliosPorSuc(serie.IdF);
+            Assert.Equal(serie.Folio, despues.Folio);
+            Assert.Equal(0, Convert.ToInt32(new claseCfdiFoliosPorSuc().LeerFacturando(serie.IdF).Rows[0]["cfd_facturando"]));
         }
     }
 }

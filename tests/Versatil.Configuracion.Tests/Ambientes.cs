@@ -84,8 +84,9 @@ namespace Versatil.Configuracion.Tests
             List<string> antes = Renglones(tabla);
             List<string> mensajes = _e.Abrir(() => (Form)Activator.CreateInstance(pantalla), f => Entorno.Llamar(f, guardar));
 
-            Assert.Contains(mensajes, m => m.EndsWith(" MODIFICADO") || m.EndsWith(" MODIFICADA"));
-            Assert.DoesNotContain(mensajes, m => m.Contains("NO MODIFICAD"));
+            string todos = string.Join(" | ", mensajes);
+            Assert.True(mensajes.Any(m => m.EndsWith(" MODIFICADO") || m.EndsWith(" MODIFICADA")), todos);
+            Assert.False(mensajes.Any(m => m.Contains("NO MODIFICAD")), todos);
             Assert.Equal(antes, Renglones(tabla));
         }
 

@@ -49,7 +49,7 @@ namespace Versatil.Configuracion.Tests
                 catch (Exception ex) { error = ex; }
                 hecho.Set();
             });
-            if (!hecho.Wait(TimeSpan.FromSeconds(180)))
+            if (!hecho.Wait(TimeSpan.FromSeconds(60)))
             {
                 string abiertas = string.Join(", ", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name + " '" + f.Text + "'"));
                 Assert.True(false, queHace + " did not end; open: " + abiertas);

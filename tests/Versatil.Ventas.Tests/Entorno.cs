@@ -2,6 +2,7 @@ using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -25,8 +26,12 @@ namespace Versatil.Ventas.Tests
         readonly BlockingCollection<Action> _trabajosUI = new BlockingCollection<Action>();
         readonly claseConexion _cc = new claseConexion();
 
+        /// <summary>Exceptions a window's event handlers let out (the program shows them in a dialog).</summary>
+        public static readonly List<Exception> Errores = new List<Exception>();
+
         public Entorno()
         {
+            Application.ThreadException += (s, e) => Errores.Add(e.Exception);
             Thread hiloUI = new Thread(() => { foreach (Action trabajo in _trabajosUI.GetConsumingEnumerable()) { trabajo(); } });
             hiloUI.IsBackground = true;
             hiloUI.SetApartmentState(ApartmentState.STA);
@@ -53,25 +58,40 @@ namespace Versatil.Ventas.Tests
                 catch (Exception ex) { error = ex; }
                 hecho.Set();
             });
-            Assert.True(hecho.Wait(TimeSpan.FromSeconds(180)), queHace + " did not end");
+            Assert.True(hecho.Wait(TimeSpan.FromSeconds(300)), queHace + " did not end");
             if (error != null) { throw new TargetInvocationException(error); }
         }
 
         /// <summary>
         /// Shows the form as its caller does (ShowDialog) and, once its own Shown has run, hands it
-        /// to paso; a timer answers every frmMessageBox with Aceptar (yes to a question) and the
-        /// messages come back as "TITULO: MENSAJE", in order. The form is closed after paso unless
-        /// paso closed it.
+        /// to paso; the windows it opens itself are handed to their dialogos as they appear; a
+        /// timer answers every frmMessageBox with Aceptar (yes to a question) and the messages come
+        /// back as "TITULO: MENSAJE", in order. Each form is closed after its step unless the step
+        /// closed it.
         /// </summary>
-        public List<string> Abrir<T>(Func<T> crear, Action<T> paso) where T : Form
+        public List<string> Abrir<T>(Func<T> crear, Action<T> paso, params Dialogo[] dialogos) where T : Form
         {
             List<string> mensajes = new List<string>();
             EnHiloUI(() =>
             {
                 HashSet<Form> contestadas = new HashSet<Form>();
+                Exception fallo = null;
                 System.Windows.Forms.Timer reloj = new System.Windows.Forms.Timer { Interval = 200 };
                 reloj.Tick += (s, e) =>
                 {
+                    foreach (Form otra in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        Dialogo d = dialogos.FirstOrDefault(x => x.Tipo == otra.GetType() && x.Veces != 0);
+                        if (d == null || !otra.Visible || !otra.IsHandleCreated || contestadas.Contains(otra)) { continue; }
+                        contestadas.Add(otra);
+                        d.Veces--;
+                        otra.BeginInvoke((Action)(() =>
+                        {
+                            try { d.Paso(otra); }
+                            catch (Exception ex) { fallo = fallo ?? ex; }
+                            if (!otra.IsDisposed && otra.Visible) { otra.Close(); }
+                        }));
+                    }
                     frmMessageBox alerta = Application.OpenForms.OfType<frmMessageBox>().FirstOrDefault(f => f.Visible && f.IsHandleCreated && !contestadas.Contains(f));
                     if (alerta == null) { return; }
                     contestadas.Add(alerta);
@@ -87,7 +107,8 @@ namespace Versatil.Ventas.Tests
                         {
                             form.Shown += (s, e) => form.BeginInvoke((Action)(() =>
                             {
-                                paso(form);
+                                try { paso(form); }
+                                catch (Exception ex) { fallo = fallo ?? ex; }
                                 if (!form.IsDisposed && form.Visible) { form.Close(); }
                             }));
                         }
@@ -95,18 +116,65 @@ namespace Versatil.Ventas.Tests
                     }
                 }
                 finally { reloj.Dispose(); }
+                if (fallo != null) { throw new TargetInvocationException(fallo); }
             }, typeof(T).Name);
             return mensajes;
         }
 
+        /// <summary>What the test does in a window the form under test opens itself (its own ShowDialog).</summary>
+        public sealed class Dialogo
+        {
+            public Type Tipo;
+            public Action<Form> Paso;
+            public int Veces = -1;
+        }
+
+        /// <summary>The step for every window of type T that opens (veces: only the first so many).</summary>
+        public static Dialogo Al<T>(Action<T> paso, int veces = -1) where T : Form => new Dialogo { Tipo = typeof(T), Paso = f => paso((T)f), Veces = veces };
+
+        /// <summary>
+        /// Lets the window's own work run (its background worker, timers, BeginInvoke) until
+        /// listo holds, as the user waits for the screen to fill.
+        /// </summary>
+        public static void Esperar(Func<bool> listo, string que, int segundos = 60)
+        {
+            DateTime hasta = DateTime.Now.AddSeconds(segundos);
+            while (!listo())
+            {
+                Assert.True(DateTime.Now < hasta, que + " did not happen; open: " + string.Join(", ", Application.OpenForms.Cast<Form>().Select(f => f.Name + " '" + f.Text + "'")) + "; errors: " + string.Join(" || ", Errores));
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+        }
+
         public static object Llamar(object o, string metodo, params object[] args) =>
-            o.GetType().GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(o, args);
+            o.GetType().GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+                .Single(m => m.Name == metodo && m.GetParameters().Length == args.Length).Invoke(o, args);
+
+        public static T Campo<T>(object o, string nombre) =>
+            (T)o.GetType().GetField(nombre, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
 
         public static T Control<T>(Form f, string nombre) where T : Control => (T)f.Controls.Find(nombre, true)[0];
+
+        /// <summary>What the windows leave for each other in claseTemporalv (internal to the program).</summary>
+        public static object Temporal(string propiedad)
+        {
+            Type t = typeof(frmPVCobrar).Assembly.GetType("Versatil.claseTemporalv");
+            PropertyInfo p = t.GetProperty(propiedad, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
+            return p != null ? p.GetValue(null) : t.GetField(propiedad, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).GetValue(null);
+        }
 
         public DataTable Local(string sql) => _cc.LeerTablaLocal(sql);
 
         public DataTable Servidor(string sql) => _cc.LeerTablaServer(sql);
+
+        /// <summary>A terminal setting the configuration screens write (jalmenia, versatilvenlocal).</summary>
+        public void Terminal(string columna, object valor)
+        {
+            SqlCommand cmd = new SqlCommand("UPDATE jalmenia SET " + columna + " = @valor WHERE ori_id = 1");
+            cmd.Parameters.AddWithValue("@valor", valor);
+            Assert.True(_cc.EjecutarComandoLocal(cmd), columna);
+        }
 
         public static string Unico(string prefijo) => prefijo + " " + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpperInvariant();
 

@@ -8,17 +8,6 @@ namespace Versatil
 {
     public partial class frmEditarCompraPre : Form
     {
-        public frmEditarCompraPre()
-        {
-            InitializeComponent();
-            _imgcheck = Properties.Resources.check32;
-            ClassInv = new ZalviVan.claseInventarios();
-            ClassAlm = new ZalviVan.claseAlmacenesa();
-            ClassInvLoc = new ZalviVan.claseInventariosLocal();
-            ClassTicTempLoc = new ZalviVan.claseTicketsTemporal();
-            ClassAv = new claseAssortedv();
-        }
-
         ZalviVan.claseAssortedBase ClassAb = new ZalviVan.claseAssortedBase();
         SerialPort _puertoserial;
 
@@ -63,6 +52,14 @@ namespace Versatil
             mexico = new System.Globalization.CultureInfo("es-MX");
             ClassO = new ZalviVan.claseMireDor(1);
             InitializeComponent();
+            _imgcheck = Properties.Resources.check32;
+            ClassInv = new ZalviVan.claseInventarios();
+            ClassAlm = new ZalviVan.claseAlmacenesa();
+            ClassInvLoc = new ZalviVan.claseInventariosLocal();
+            ClassTicTempLoc = new ZalviVan.claseTicketsTemporal();
+            ClassAv = new claseAssortedv();
+            ClassM1Loc = new ZalviVan.claseMonedasLocal();
+            ClassM2Loc = new ZalviVan.claseMonedasLocal();
         }
 
         private void frmEditarCompraPre_Load(object sender, EventArgs e)

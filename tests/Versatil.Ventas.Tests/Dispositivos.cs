@@ -1,0 +1,151 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Threading;
+using Xunit;
+using ZalviVan;
+
+namespace Versatil.Ventas.Tests
+{
+    /// <summary>
+    /// The active scale of the settings (zzbasculas) as a device: socat joins the port the
+    /// settings name to a pseudo-terminal of its own ("-dispositivo"), where this plays the scale
+    /// (answers its read command with a weight line: "   1.250 kg" CR LF). Mono's SerialPort opens a
+    /// pseudo-terminal only with stubs/SerialPty preloaded (the test project's runsettings).
+    /// </summary>
+    public sealed class Bascula : IDisposable
+    {
+        readonly Process _socat;
+        readonly Thread _hilo;
+        volatile string _linea;
+        public int Lecturas;
+
+        public Bascula(decimal kilos)
+        {
+            claseBasculasLocal bascula = new claseBasculasLocal(new claseBasculasLocal().BasculaActiva());
+            Assert.True(bascula.Puerto.Length > 0, "no active scale in zzbasculas");
+            Assert.False(string.IsNullOrEmpty(Environment.GetEnvironmentVariable("LD_PRELOAD")), "stubs/SerialPty not preloaded");
+            string dispositivo = bascula.Puerto + "-dispositivo";
+            File.Delete(bascula.Puerto);
+            File.Delete(dispositivo);
+            _socat = Process.Start(new ProcessStartInfo("socat", "pty,raw,echo=0,link=" + dispositivo + " pty,raw,echo=0,link=" + bascula.Puerto) { UseShellExecute = false, RedirectStandardError = true });
+            DateTime hasta = DateTime.Now.AddSeconds(10);
+            while (!(File.Exists(bascula.Puerto) && File.Exists(dispositivo)))
+            {
+                Assert.True(DateTime.Now < hasta && !_socat.HasExited, "socat did not make the pty pair " + bascula.Puerto + ": " + (_socat.HasExited ? _socat.StandardError.ReadToEnd() : "running"));
+                Thread.Sleep(50);
+            }
+            Peso(kilos);
+            // The command the settings name ("80" = 'P'); the scale answers each one it reads.
+            byte comando = (byte)int.Parse(bascula.ComandoLeerPeso.Split(',')[0]);
+            FileStream puerto = new FileStream(dispositivo, FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite, 1);
+            _hilo = new Thread(() =>
+            {
+                try
+                {
+                    int b;
+                    while ((b = puerto.ReadByte()) >= 0)
+                    {
+                        if (b != comando) { continue; }
+                        byte[] linea = Encoding.ASCII.GetBytes(_linea);
+                        puerto.Write(linea, 0, linea.Length);
+                        puerto.Flush();
+                        Interlocked.Increment(ref Lecturas);
+                    }
+                }
+                catch (Exception) { }
+            });
+            _hilo.IsBackground = true;
+            _hilo.Start();
+        }
+
+        public void Peso(decimal kilos) => _linea = "   " + kilos.ToString("0.000", System.Globalization.CultureInfo.InvariantCulture) + " kg\r\n";
+
+        public void Dispose()
+        {
+            try { _socat.Kill(); } catch (Exception) { }
+            _socat.WaitForExit(5000);
+        }
+    }
+
+    /// <summary>
+    /// The bank PIN pad of the terminal settings (ori_pinurlsolicitud, ori_pinnumero,
+    /// ori_pinclave): stubs/PinPad started on the port of the URL, writing its results where this
+    /// process (the program) reads them; the terminal's PIN pad check (ori_pinbancario) is on
+    /// while it is in use.
+    /// </summary>
+    public sealed class PinPad : IDisposable
+    {
+        readonly Entorno _e;
+        public readonly string Datos = Path.Combine(Path.GetTempPath(), "pinpad-standin");
+
+        public PinPad(Entorno e)
+        {
+            _e = e;
+            claseMireDor o = new claseMireDor(1);
+            Assert.True(o.PinUrlSolicitud.Length > 0 && o.PinNumero.Length > 0, "no PIN pad in the terminal settings");
+            Uri url = new Uri(o.PinUrlSolicitud);
+            ProcessStartInfo psi = new ProcessStartInfo("bash", "\"" + Path.Combine(Entorno.Raiz, "stubs", "PinPad", "start.sh") + "\"") { UseShellExecute = false };
+            psi.EnvironmentVariables["PINPAD_PORT"] = url.Port.ToString();
+            psi.EnvironmentVariables["PINPAD_TERMINAL"] = o.PinNumero;
+            psi.EnvironmentVariables["PINPAD_CLAVE"] = o.PinClave;
+            psi.EnvironmentVariables["PINPAD_CARPETA"] = Directory.GetCurrentDirectory();
+            psi.EnvironmentVariables["PINPAD_DATOS"] = Datos;
+            psi.EnvironmentVariables.Remove("LD_PRELOAD");
+            using (Process p = Process.Start(psi))
+            {
+                p.WaitForExit();
+                Assert.Equal(0, p.ExitCode);
+            }
+            _e.Terminal("ori_pinbancario", 1);
+        }
+
+        /// <summary>
+        /// The stand-in's last record of a payment whose reference starts so (terminal and
+        /// receipt, then the time): request|terminal|amount|reference|status|authorisation.
+        /// </summary>
+        public string[] Transaccion(string referencia) =>
+            File.ReadAllLines(Path.Combine(Datos, "transacciones.txt")).Select(l => l.Split('|')).LastOrDefault(c => c[3].StartsWith(referencia, StringComparison.Ordinal));
+
+        public void Dispose() => _e.Terminal("ori_pinbancario", 0);
+    }
+
+    /// <summary>The CUPS queue "PDF" (cups-pdf) writes each job as a PDF in ~/PDF.</summary>
+    public static class Impresora
+    {
+        static string Carpeta => Path.Combine(Environment.GetEnvironmentVariable("HOME") ?? "/root", "PDF");
+
+        public static DateTime Ahora() => DateTime.Now.AddSeconds(-1);
+
+        /// <summary>The text of the PDFs the queue wrote since desde, waiting for the first.</summary>
+        public static string[] Textos(DateTime desde, int cuantos = 1)
+        {
+            DateTime hasta = DateTime.Now.AddSeconds(60);
+            string[] nuevos;
+            do
+            {
+                Thread.Sleep(500);
+                nuevos = Directory.Exists(Carpeta)
+                    ? Directory.GetFiles(Carpeta, "*.pdf").Where(f => File.GetLastWriteTime(f) >= desde).OrderBy(File.GetLastWriteTime).ToArray()
+                    : new string[0];
+            } while (nuevos.Length < cuantos && DateTime.Now < hasta);
+            Assert.True(nuevos.Length >= cuantos, "the PDF queue wrote " + nuevos.Length + " of " + cuantos + " jobs");
+            Thread.Sleep(1000);
+            return nuevos.Select(Texto).ToArray();
+        }
+
+        static string Texto(string pdf)
+        {
+            ProcessStartInfo psi = new ProcessStartInfo("pdftotext", "-layout \"" + pdf + "\" -") { UseShellExecute = false, RedirectStandardOutput = true };
+            psi.EnvironmentVariables.Remove("LD_PRELOAD");
+            using (Process p = Process.Start(psi))
+            {
+                string texto = p.StandardOutput.ReadToEnd();
+                p.WaitForExit();
+                return texto;
+            }
+        }
+    }
+}

@@ -1,0 +1,124 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+using ZalviVan;
+
+namespace Versatil.Ventas.Tests
+{
+    /// <summary>
+    /// Ringing up and charging a sale at the touch sale window (job B1), opened as the main menu's
+    /// PUNTO DE VENTA opens it for the terminal's window (TOUCH) once its licence check has passed.
+    /// The charge window's own licence check refuses every charge without a key, so the charge
+    /// starts behind it: at the steps CobrarVentaMaster takes once the check passes.
+    /// </summary>
+    [Collection("Ventas")]
+    public class Venta
+    {
+        readonly Entorno _e;
+        public Venta(Entorno e) { _e = e; }
+
+        /// <summary>The touch sale window, once its background worker has run Inicializar.</summary>
+        public static frmPVTouch AbrirVentana() => new frmPVTouch { _Ventana = "frmFrameRadix" };
+
+        public static void Listo(frmPVTouch pv) =>
+            Entorno.Esperar(() => Entorno.Campo<int>(pv, "_idsuco") > 0 && !Entorno.Campo<System.ComponentModel.BackgroundWorker>(pv, "backgroundWorker1").IsBusy, "the sale window's start");
+
+        /// <summary>Scans (types and enters) a code in the code box.</summary>
+        public static void Codigo(frmPVTouch pv, string codigo)
+        {
+            Entorno.Control<TextBox>(pv, "txtCodigo").Text = codigo;
+            Entorno.Llamar(pv, "AccionCodigo");
+        }
+
+        static decimal Existencia(Entorno e, int idarticulo) =>
+            Convert.ToDecimal(e.Local("SELECT exi_existencia FROM zzalmacenesexistencias WHERE exi_idalmacen = 1 AND exi_idarticulo = " + idarticulo).Rows[0][0]);
+
+        /// <summary>
+        /// One article by its code and one by weight from the scale; charged with part in cash
+        /// (less than the total: taken as a payment, the sale stays open) and the rest by card on
+        /// the PIN pad. The ticket, its lines, its two payments and the stock taken out are in the
+        /// local database, the PIN pad was asked for the rest of the amount, and the ticket was
+        /// printed to the PDF queue.
+        /// </summary>
+        [Fact]
+        public void CodigoYPesoCobradosEnEfectivoYTarjeta()
+        {
+            int idpieza = new claseArticulosaLocal().LeerIdArticuloPorCodigo("0001");
+            int idgranel = new claseArticulosaLocal().LeerIdArticuloPorCodigo("0002");
+            Assert.True(idpieza > 0 && idgranel > 0, "seed articles 0001 and 0002");
+            decimal piezaantes = Existencia(_e, idpieza), granelantes = Existencia(_e, idgranel);
+            int ultimo = Convert.ToInt32(_e.Local("SELECT ISNULL(MAX(tic_id), 0) FROM tickets WHERE tic_idsucursal = 1 AND tic_idterminal = 1").Rows[0][0]);
+            decimal total = 0, restante = 0;
+            DateTime desde = Impresora.Ahora();
+
+            using (Bascula bascula = new Bascula(1.25m))
+            using (PinPad pinpad = new PinPad(_e))
+            {
+                var mensajes = _e.Abrir(AbrirVentana, pv =>
+                {
+                    Listo(pv);
+                    Codigo(pv, "0001");
+                    Codigo(pv, "0002");
+                    DataGridView detalle = Entorno.Control<DataGridView>(pv, "dgvDetalle");
+                    Assert.Equal(2, detalle.Rows.Count);
+                    Assert.Equal(1, bascula.Lecturas);
+                    total = Entorno.Campo<decimal>(pv, "_totalm1");
+                    Entorno.Control<TextBox>(pv, "txtCodigo").Clear();
+                    // Enter with an empty code box charges: the charge window opens.
+                    Entorno.Llamar(pv, "AccionCodigo");
+                    Assert.Equal(0, Entorno.Control<DataGridView>(pv, "dgvDetalle").Rows.Count);
+                },
+                Entorno.Al<frmPVCobrar>(cobrar =>
+                {
+                    Entorno.Esperar(() => Entorno.Campo<System.Collections.Generic.List<int>>(cobrar, "_listaformaspinpad") != null, "the charge window's start");
+                    TextBox display = Entorno.Control<TextBox>(cobrar, "txtDisplay");
+                    display.Text = "100.00";
+                    Entorno.Llamar(cobrar, "CobrarVenta", "NORMAL", true);
+                    Assert.True(cobrar.Visible);
+                    restante = cobrar._TotalInternoM1;
+                    // The card: the payment form picked (frmPVCobrarFormaPago sets it), the rest on the display.
+                    cobrar._FormaPagoId = 4;
+                    display.Text = restante.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture);
+                    Entorno.Llamar(cobrar, "CobrarVentaPinPad", 0, "NORMAL", 0m);
+                }));
+
+                // Price 100 + 16% VAT for the piece, 1.25 kg at 80 + 16% VAT for the weighed one.
+                Assert.Equal(Math.Round(100m * 1.16m + 1.25m * 80m * 1.16m, 2), Math.Round(total, 2));
+                Assert.Equal(total - 100m, restante);
+
+                DataTable tic = _e.Local("SELECT * FROM tickets WHERE tic_idsucursal = 1 AND tic_idterminal = 1 AND tic_id > " + ultimo);
+                Assert.True(tic.Rows.Count == 1, "tickets: " + tic.Rows.Count + "; messages: " + string.Join(" | ", mensajes) + "; errors: " + string.Join(" | ", Entorno.Errores));
+                DataRow t = tic.Rows[0];
+                int idticket = Convert.ToInt32(t["tic_id"]);
+                Assert.Equal(Math.Round(total, 2), Convert.ToDecimal(t["tic_total"]));
+                Assert.Equal(new claseMireDorFolios().ActualCorteZ(1), Convert.ToInt32(t["tic_idcortez"]));
+
+                DataTable det = _e.Local("SELECT det_idarticulo, det_cantidad, det_importe FROM ticketsdetalle WHERE det_idsucursal = 1 AND det_idterminal = 1 AND det_idticket = " + idticket + " ORDER BY det_posicion");
+                Assert.Equal(2, det.Rows.Count);
+                Assert.Equal(idpieza, Convert.ToInt32(det.Rows[0]["det_idarticulo"]));
+                Assert.Equal(1m, Convert.ToDecimal(det.Rows[0]["det_cantidad"]));
+                Assert.Equal(idgranel, Convert.ToInt32(det.Rows[1]["det_idarticulo"]));
+                Assert.Equal(1.25m, Convert.ToDecimal(det.Rows[1]["det_cantidad"]));
+
+                DataTable pagos = _e.Local("SELECT ticf_idformapago, ticf_cantidadm1 FROM ticketsformasdepago WHERE ticf_idsucursal = 1 AND ticf_idterminal = 1 AND ticf_idticket = " + idticket);
+                Assert.Equal(100m, pagos.Rows.Cast<DataRow>().Where(r => Convert.ToInt32(r["ticf_idformapago"]) == 1).Sum(r => Convert.ToDecimal(r["ticf_cantidadm1"])));
+                Assert.Equal(restante, pagos.Rows.Cast<DataRow>().Where(r => Convert.ToInt32(r["ticf_idformapago"]) == 4).Sum(r => Convert.ToDecimal(r["ticf_cantidadm1"])));
+
+                Assert.Equal(piezaantes - 1m, Existencia(_e, idpieza));
+                Assert.Equal(granelantes - 1.25m, Existencia(_e, idgranel));
+
+                // The PIN pad was asked for the rest, with the terminal and receipt as reference, and approved it.
+                string[] pago = pinpad.Transaccion("1A" + idticket + " ");
+                Assert.NotNull(pago);
+                Assert.Equal(restante.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture), pago[2]);
+                Assert.Equal("2", pago[4]);
+            }
+
+            string ticket = string.Join("\n", Impresora.Textos(desde));
+            Assert.Contains("ARTICULO DE PRUEBA", ticket);
+            Assert.Contains("ARTICULO A GRANEL", ticket);
+        }
+    }
+}
