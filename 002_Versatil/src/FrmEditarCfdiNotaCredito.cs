@@ -219,6 +219,16 @@ namespace Versatil
             ClassRetLoc = new claseImpuestosRetencionesLocal();
             ClassPlantillas = new claseArticulosPlantillasaLocal();
             ClassObjImpueLoc = new claseCatObjetoImpuestoLocal();
+            ClassFoliosSuc = new claseCfdiFoliosPorSuc();
+            ClassForLoc = new claseCatFormaDePagoLocal();
+            ClassMetLoc = new claseCatMetodoDePagoLocal();
+            ClassUsos = new claseCatUsoCfdiLocal();
+            ClassExportacion = new claseCatExportacionLocal();
+            ClassM1Loc = new claseMonedasLocal();
+            ClassM2Loc = new claseMonedasLocal();
+            ClassCteDirLoc = new claseClientesDireccionesLocal();
+            _ListRecibos = new List<modRecibosIds>();
+            mexico = System.Globalization.CultureInfo.CreateSpecificCulture("es-MX");
             ClassAmbRestLoc = new claseAmbRestLocal();
             ClassAv = new claseAssortedv();
             ClassC = new claseConexion();

@@ -67,6 +67,30 @@ namespace Versatil
         {
             InitializeComponent();
             mexico = CultureInfo.CreateSpecificCulture("es-MX");
+            _blanco = Properties.Resources.blanco32;
+            _marca = Properties.Resources.check32;
+            _ImgAbajo = Properties.Resources.abajo32;
+            _ImgArriba = Properties.Resources.arriba32;
+            _ListaFormas = new List<int>();
+            ClassFG = new claseCfdiFacturaglobal();
+            ClassFolSuc = new claseCfdiFoliosPorSuc();
+            ClassTic = new claseTicketsa();
+            ClassFGLoc = new claseCfdiFacturaglobalLocal();
+            ClassTicLoc = new claseTicketsaLocal();
+            ClassCteDirLoc = new claseClientesDireccionesLocal();
+            ClassForLoc = new claseCatFormaDePagoLocal();
+            ClassMetLoc = new claseCatMetodoDePagoLocal();
+            ClassUsoLoc = new claseCatUsoCfdiLocal();
+            ClassRegFisLoc = new claseCatRegimenFiscalLocal();
+            ClassMesLoc = new claseCatMesesLocal();
+            ClassPerLoc = new claseCatPeriodicidadLocal();
+            ClassM1Loc = new claseMonedasLocal();
+            ClassM2Loc = new claseMonedasLocal();
+            ClassMTemp = new claseMonedasLocal();
+            ClassC = new claseConexion();
+            ClassS = new claseSpeculum();
+            ClassAv = new claseAssortedv();
+            ClassDt = new ClaseAssortedDataTables();
         }
 
         private void frmEditarCfdiFacturaGlobal_Load(object sender, EventArgs e)

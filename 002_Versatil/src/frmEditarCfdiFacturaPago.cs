@@ -4348,6 +4348,24 @@ namespace Versatil
         public frmEditarCfdiFacturaPago()
         {
             InitializeComponent();
+            mexico = CultureInfo.CreateSpecificCulture("es-MX");
+            _imgcheck = Properties.Resources.check32;
+            _imgabajo = Properties.Resources.abajo32;
+            _imgarriba = Properties.Resources.arriba32;
+            ClassFolSuc = new claseCfdiFoliosPorSuc();
+            ClassCp = new claseCfdiFacturapago();
+            ClassF = new claseCfdiFacturaa();
+            ClassCpLoc = new claseCfdiFacturapagoLocal();
+            ClassForPagoLoc = new claseCatFormaDePagoLocal();
+            ClassTipCadLoc = new claseCatTipoCadenaPagoLocal();
+            ClassM1Loc = new claseMonedasLocal();
+            ClassM2Loc = new claseMonedasLocal();
+            ClassCteDirLoc = new claseClientesDireccionesLocal();
+            ClassImpueLoc = new claseImpuestosLocal();
+            ClassImpuRetLoc = new claseImpuestosRetencionesLocal();
+            ClassC = new claseConexion();
+            ClassS = new claseSpeculum();
+            ClassAv = new claseAssortedv();
         }
 
         #endregion

@@ -113,7 +113,8 @@ namespace ZalviVan
             string receptor = dtCfdi.Rows[0]["cfd_razonsocialcliente"].ToString() + System.Environment.NewLine;
             receptor += rfcCliente + System.Environment.NewLine;
             receptor += dtCfdi.Rows[0]["cfd_regimenfiscalclienteclave"].ToString() + " | " + dtCfdi.Rows[0]["cfd_regimenfiscalcliente"].ToString() + System.Environment.NewLine;
-            string numRegIdTrib = dom["cfdd_numregidtrib"].ToString().Trim();
+            // The credit note's address table (CfdisNotaCreditoDomicilios) has no foreign tax id.
+            string numRegIdTrib = dom.Table.Columns.Contains("cfdd_numregidtrib") ? dom["cfdd_numregidtrib"].ToString().Trim() : string.Empty;
             if (numRegIdTrib.Length > 0)
             {
                 receptor += "NumRegIdTrib | " + numRegIdTrib + System.Environment.NewLine;

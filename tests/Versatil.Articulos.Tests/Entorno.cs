@@ -53,6 +53,9 @@ namespace Versatil.Articulos.Tests
             ManualResetEventSlim hecho = new ManualResetEventSlim();
             _trabajosUI.Add(() =>
             {
+                // As under the program's Application.Run: background workers report back on this
+                // thread (a modal loop that ends may have taken the context away).
+                SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
                 try { trabajo(); }
                 catch (Exception ex) { error = ex; }
                 hecho.Set();

@@ -74,15 +74,18 @@ namespace Versatil.Cfdi.Tests
                 // Until db-requests.txt's seed of the branch's invoice settings lands: the same
                 // values, so AMBIENTE > FACTURAS can open (it reads the decimals as a number).
                 SqlCommand ambiente = new SqlCommand("UPDATE zzambientefacturas SET amb_tiporeporte = 'normal', amb_tipoimpresion = 'carta', "
-                    + "amb_cargaracredito = 'todas', amb_numerodecimales = '2', amb_fgimpuestos = 'DETALLE' WHERE amb_idsucursal = 1 AND amb_numerodecimales = ''");
+                    + "amb_cargaracredito = 'parcialidades', amb_numerodecimales = '2', amb_fgimpuestos = 'DETALLE' WHERE amb_idsucursal = 1 AND amb_numerodecimales = ''");
                 _cc.EjecutarComandoLocal(ambiente);
-                // AMBIENTE > FACTURAS: normal report on letter paper, credit invoices charged to the
+                // Likewise the page size of the article searches (frmArticulos divides by it).
+                _cc.EjecutarComandoLocal(new SqlCommand("UPDATE zzambientearticulos SET amb_renglonesdefault = 20 WHERE amb_idsucursal = 1 AND amb_renglonesdefault = 0"));
+                _cc.EjecutarComandoNubeMy(new MySqlCommand("UPDATE ambientearticulos SET amb_renglonesdefault = 20 WHERE amb_idsucursal = 1 AND amb_renglonesdefault = 0"));
+                // AMBIENTE > FACTURAS: normal report on letter paper, PPD invoices charged to the
                 // account, two decimals, the carta porte section shown.
                 mensajes.AddRange(Abrir(() => new frmAmbienteFacturas(), f =>
                 {
                     Llamar(f, "SeleccionarReporte", "normal");
                     Llamar(f, "SeleccionarTipoImpresion", "carta");
-                    Llamar(f, "SeleccionarFacturasCredito", "todas");
+                    Llamar(f, "SeleccionarFacturasCredito", "parcialidades");
                     Control<TextBox>(f, "txtDecimalesEnImportes").Text = "2";
                     if (Control<PictureBox>(f, "pbCompleCartaPorte").Image == null) { Llamar(f, "pbCompleCartaPorte_Click", null, EventArgs.Empty); }
                     Llamar(f, "GuardarAmbiente");
@@ -153,7 +156,7 @@ namespace Versatil.Cfdi.Tests
             List<string> mensajes = new List<string>();
             EnHiloUI(() =>
             {
-                HashSet<Form> contestadas = new HashSet<Form>();
+                HashSet<Form> contestadas = new HashSet<Form>(), vistas = new HashSet<Form>();
                 Exception fallo = null;
                 System.Windows.Forms.Timer reloj = new System.Windows.Forms.Timer { Interval = 200 };
                 reloj.Tick += (s, e) =>
@@ -168,6 +171,8 @@ namespace Versatil.Cfdi.Tests
                         }
                         else if (selectores != null && selectores.TryGetValue(f.GetType(), out Action<Form> elegir))
                         {
+                            // The pick waits one tick more, so the window's own Shown has run.
+                            if (vistas.Add(f)) { continue; }
                             contestadas.Add(f);
                             f.BeginInvoke((Action)(() =>
                             {
@@ -278,8 +283,9 @@ namespace Versatil.Cfdi.Tests
             int id = Convert.ToInt32(Local("SELECT ISNULL(MAX(tic_id), 0) AS m FROM tickets").Rows[0]["m"]) + 1;
             decimal subtotal = renglones.Sum(r => r.cantidad * r.precio), iva = Math.Round(subtotal * 0.16m, 2);
             LocalEjecutar("INSERT INTO tickets (tic_id, tic_idsucursal, tic_idterminal, tic_tipoticket, tic_idcliente, tic_idrutaentrega, tic_idusuario, tic_idvendedor, tic_fecha, tic_fechaventa, "
-                + "tic_numeroarticulos, tic_subtotal, tic_iva, tic_total, tic_idmoneda, tic_tipocambio, tic_idcortez, tic_retencionisr, tic_retencioniva, tic_retencioniep, tic_status) VALUES (" + id + ", 1, 1, N'" + tipo + "', " + idcliente
-                + ", 1, 1, 1, GETDATE(), GETDATE(), " + renglones.Length + ", " + subtotal.ToString(c) + ", " + iva.ToString(c) + ", " + (subtotal + iva).ToString(c) + ", 1, 1, " + idcortez + ", N'0', N'0', N'0', 1)");
+                + "tic_numeroarticulos, tic_subtotal, tic_iva, tic_total, tic_idmoneda, tic_tipocambio, tic_idcortez, tic_retencionisr, tic_retencioniva, tic_retencioniep, tic_impuestos, tic_descuento, "
+                + "tic_idformapagoglobal, tic_formapagoglobal, tic_status) VALUES (" + id + ", 1, 1, N'" + tipo + "', " + idcliente
+                + ", 1, 1, 1, GETDATE(), GETDATE(), " + renglones.Length + ", " + subtotal.ToString(c) + ", " + iva.ToString(c) + ", " + (subtotal + iva).ToString(c) + ", 1, 1, " + idcortez + ", N'0', N'0', N'0', N'0', N'0', 1, N'01 | EFECTIVO', 1)");
             int temp = 1;
             foreach (var r in renglones)
             {

@@ -32,9 +32,6 @@ namespace Versatil.Ventas.Tests
             Entorno.Llamar(pv, "AccionCodigo");
         }
 
-        static decimal Existencia(Entorno e, int idarticulo) =>
-            Convert.ToDecimal(e.Local("SELECT exi_existencia FROM zzalmacenesexistencias WHERE exi_idalmacen = 1 AND exi_idarticulo = " + idarticulo).Rows[0][0]);
-
         /// <summary>
         /// One article by its code and one by weight from the scale; charged with part in cash
         /// (less than the total: taken as a payment, the sale stays open) and the rest by card on
@@ -48,9 +45,8 @@ namespace Versatil.Ventas.Tests
             int idpieza = new claseArticulosaLocal().LeerIdArticuloPorCodigo("0001");
             int idgranel = new claseArticulosaLocal().LeerIdArticuloPorCodigo("0002");
             Assert.True(idpieza > 0 && idgranel > 0, "seed articles 0001 and 0002");
-            decimal piezaantes = Existencia(_e, idpieza), granelantes = Existencia(_e, idgranel);
-            int ultimo = Convert.ToInt32(_e.Local("SELECT ISNULL(MAX(tic_id), 0) FROM tickets WHERE tic_idsucursal = 1 AND tic_idterminal = 1").Rows[0][0]);
             decimal total = 0, restante = 0;
+            int idticket = 0;
             DateTime desde = Impresora.Ahora();
 
             using (Bascula bascula = new Bascula(1.25m))
@@ -82,20 +78,20 @@ namespace Versatil.Ventas.Tests
                     cobrar._FormaPagoId = 4;
                     display.Text = restante.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture);
                     Entorno.Llamar(cobrar, "CobrarVentaPinPad", 0, "NORMAL", 0m);
+                    idticket = Entorno.Campo<int>(cobrar, "_idrecibo");
                 }));
 
                 // Price 100 + 16% VAT for the piece, 1.25 kg at 80 + 16% VAT for the weighed one.
                 Assert.Equal(Math.Round(100m * 1.16m + 1.25m * 80m * 1.16m, 2), Math.Round(total, 2));
                 Assert.Equal(total - 100m, restante);
 
-                DataTable tic = _e.Local("SELECT * FROM tickets WHERE tic_idsucursal = 1 AND tic_idterminal = 1 AND tic_id > " + ultimo);
+                DataTable tic = _e.Local("SELECT * FROM tickets WHERE tic_idsucursal = 1 AND tic_idterminal = 1 AND tic_id = " + idticket + " AND tic_fecha >= '" + desde.ToString("yyyy-MM-dd HH:mm:ss") + "'");
                 Assert.True(tic.Rows.Count == 1, "tickets: " + tic.Rows.Count + "; messages: " + string.Join(" | ", mensajes) + "; errors: " + string.Join(" | ", Entorno.Errores));
                 DataRow t = tic.Rows[0];
-                int idticket = Convert.ToInt32(t["tic_id"]);
                 Assert.Equal(Math.Round(total, 2), Convert.ToDecimal(t["tic_total"]));
                 Assert.Equal(new claseMireDorFolios().ActualCorteZ(1), Convert.ToInt32(t["tic_idcortez"]));
 
-                DataTable det = _e.Local("SELECT det_idarticulo, det_cantidad, det_importe FROM ticketsdetalle WHERE det_idsucursal = 1 AND det_idterminal = 1 AND det_idticket = " + idticket + " ORDER BY det_posicion");
+                DataTable det = _e.Local("SELECT det_idarticulo, det_cantidad, det_importe FROM ticketsdetalle WHERE det_idsucursal = 1 AND det_idterminal = 1 AND det_idticket = " + idticket + " AND det_idarticulo IN (" + idpieza + ", " + idgranel + ") ORDER BY det_posicion");
                 Assert.Equal(2, det.Rows.Count);
                 Assert.Equal(idpieza, Convert.ToInt32(det.Rows[0]["det_idarticulo"]));
                 Assert.Equal(1m, Convert.ToDecimal(det.Rows[0]["det_cantidad"]));
@@ -106,8 +102,11 @@ namespace Versatil.Ventas.Tests
                 Assert.Equal(100m, pagos.Rows.Cast<DataRow>().Where(r => Convert.ToInt32(r["ticf_idformapago"]) == 1).Sum(r => Convert.ToDecimal(r["ticf_cantidadm1"])));
                 Assert.Equal(restante, pagos.Rows.Cast<DataRow>().Where(r => Convert.ToInt32(r["ticf_idformapago"]) == 4).Sum(r => Convert.ToDecimal(r["ticf_cantidadm1"])));
 
-                Assert.Equal(piezaantes - 1m, Existencia(_e, idpieza));
-                Assert.Equal(granelantes - 1.25m, Existencia(_e, idgranel));
+                // The stock taken out waits in the terminal for the cloud sync (claseAssorted.RestarExistenciasBase).
+                DataTable salidas = _e.Local("SELECT art_idarticulo, art_cantidad, art_restar, art_idalmacen FROM articulosinventariopendiente WHERE art_idsucursal = 1 AND art_idterminal = 1 AND art_movimiento = 'VENTA' AND art_idticket = " + idticket + " AND art_fecha >= '" + desde.ToString("yyyy-MM-dd HH:mm:ss") + "' ORDER BY art_idtemp");
+                Assert.Equal(new[] { idpieza, idgranel }, salidas.Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["art_idarticulo"])).ToArray());
+                Assert.Equal(new[] { 1m, 1.25m }, salidas.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["art_cantidad"])).ToArray());
+                Assert.All(salidas.Rows.Cast<DataRow>(), r => Assert.Equal(1, Convert.ToInt32(r["art_restar"])));
 
                 // The PIN pad was asked for the rest, with the terminal and receipt as reference, and approved it.
                 string[] pago = pinpad.Transaccion("1A" + idticket + " ");

@@ -1,0 +1,81 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Windows.Forms;
+using System.Xml;
+using Xunit;
+using ZalviVan;
+
+namespace Versatil.Cfdi.Tests
+{
+    /// <summary>
+    /// Payment complement (job F3): a credit (PPD) invoice is picked in frmEditarCfdiFacturaPago,
+    /// a part of its balance is paid and the complement is stamped.
+    /// </summary>
+    [Collection("Cfdi")]
+    public class Pagos
+    {
+        readonly Entorno _e;
+
+        public Pagos(Entorno e)
+        {
+            _e = e;
+            _e.ConfigurarCfdi();
+        }
+
+        [Fact]
+        public void UnAbonoAUnaFacturaACreditoSeTimbraComoComplementoDePago()
+        {
+            string nombre = Entorno.Unico("CLIENTE CREDITO ");
+            int idcte = _e.ClienteFiscal(nombre, "CACX7605101P8", 30);
+            string codigo = Entorno.Unico("C");
+            int idart = _e.Articulo(codigo, "ARTICULO CREDITO", 100m);
+            int idticket = _e.Ticket(idcte, "CREDITO", 0, (idart, codigo, "ARTICULO CREDITO", 2m, 100m));
+            _e.Abrir(() => new frmEditarCfdiFactura { _ListRecibos = new List<modRecibosIds> { new modRecibosIds(idticket, 1, 1) } },
+                f => Entorno.Llamar(f, "GenerarCFDI"));
+            DataRow factura = _e.Factura(idcte);
+            int idlocal = Convert.ToInt32(factura["cfd_idlocal"]);
+            Assert.Equal(2, Convert.ToInt32(factura["cfd_idmetododepago"]));
+            Assert.Equal(232m, Convert.ToDecimal(factura["cfd_saldo"]));
+
+            // FACTURACION > COMPLEMENTOS DE PAGO > NUEVO: the invoice is picked from the list of
+            // invoices with a balance and 100.00 of it is paid by transfer.
+            List<string> mensajes = _e.Abrir(() => new frmEditarCfdiFacturaPago(), f =>
+            {
+                Entorno.Llamar(f, "SeleccionarFactura");
+                DataGridView facturas = Entorno.Control<DataGridView>(f, "dgvFacturas");
+                Assert.Equal(1, facturas.RowCount);
+                Entorno.Control<ComboBox>(f, "cbFormaPago").SelectedValue = 3;
+                facturas.Rows[0].Cells["dgvcPago"].Value = "100.00";
+                Entorno.Llamar(f, "SetPago", 0);
+                Entorno.Llamar(f, "SumarPagos");
+                Entorno.Llamar(f, "GenerarCfdiPago");
+            }, new Dictionary<Type, Action<Form>>
+            {
+                { typeof(frmCfdisFacturas), f =>
+                    {
+                        Entorno.ElegirRenglon(Entorno.Control<DataGridView>(f, "dgvGeneradas"), "dgvcIdCfdi", idlocal);
+                        Entorno.Llamar(f, "SeleccionarCFDI");
+                    } },
+            });
+
+            Assert.Contains(mensajes, m => m.StartsWith("TIMBRES: TIMBRES DISPONIBLES: "));
+            DataTable pagos = _e.Local("SELECT * FROM cfdispagos WHERE cfd_idcliente = " + idcte);
+            Assert.True(pagos.Rows.Count == 1, string.Join(" / ", mensajes));
+            Assert.Equal(36, pagos.Rows[0]["cfd_uuidnumero"].ToString().Length);
+            XmlDocument xml = new XmlDocument();
+            xml.Load(Path.Combine(Entorno.Carpeta, "PAGOS", "cp_" + pagos.Rows[0]["cfd_serie"] + pagos.Rows[0]["cfd_folio"] + "s1t1.xml"));
+            Assert.Equal(pagos.Rows[0]["cfd_uuidnumero"].ToString(), ((XmlElement)xml.GetElementsByTagName("tfd:TimbreFiscalDigital")[0]).GetAttribute("UUID"));
+            XmlElement docto = (XmlElement)xml.GetElementsByTagName("pago20:DoctoRelacionado")[0];
+            Assert.Equal(factura["cfd_uuidnumero"].ToString(), docto.GetAttribute("IdDocumento"));
+            Assert.Equal("232.00", docto.GetAttribute("ImpSaldoAnt"));
+            Assert.Equal("100.00", docto.GetAttribute("ImpPagado"));
+            Assert.Equal("132.00", docto.GetAttribute("ImpSaldoInsoluto"));
+            Assert.Equal("03", ((XmlElement)xml.GetElementsByTagName("pago20:Pago")[0]).GetAttribute("FormaDePagoP"));
+            // The invoice owes the rest.
+            Assert.Equal(132m, Convert.ToDecimal(_e.Nube("SELECT cfd_saldo FROM cfdisfacturas WHERE cfd_idlocal = " + idlocal
+                + " AND cfd_idsucursal = 1 AND cfd_idterminal = 1").Rows[0]["cfd_saldo"]));
+        }
+    }
+}
