@@ -11,6 +11,8 @@ namespace Versatil {
             _imgcheck = Properties.Resources.check32;
             ClassAmbCx = new claseAmbCorX();
             ClassSucOLoc = new claseSucursalesJalmeniaLocal();
+            // Inicializar lists the sale payment methods with it before any method is chosen.
+            ClassForPagLoc = new claseCatFormaDePagoLocal();
             ClassAv = new claseAssortedv();
             InitializeComponent();
         }

@@ -1170,6 +1170,7 @@ namespace Versatil
             this.txtCargoPorTasacion.Size = new System.Drawing.Size(200, 20);
             this.txtCargoPorTasacion.TabIndex = 89;
             this.txtCargoPorTasacion.Name = "txtCargoPorTasacion";
+            this.txtCargoPorTasacion.Text = "0";
             // 
             // label2
             // 

@@ -56,6 +56,27 @@ namespace Versatil
         public frmEditarCfdiFacturaTraslado()
         {
             InitializeComponent();
+            mexico = System.Globalization.CultureInfo.CreateSpecificCulture("es-MX");
+            _imgnuevo = Properties.Resources.nuevo32;
+            _imgmodificar = Properties.Resources.modificar32;
+            _ImgCheck = Properties.Resources.check32;
+            _ImgAbajo = Properties.Resources.abajo32;
+            _ImgArriba = Properties.Resources.arriba32;
+            _ListRecibos = new List<modRecibosIds>();
+            _RecibosPendientesSeleccionados = new List<modRecibosPendientesSeleccionados>();
+            ClassFolSuc = new claseCfdiFoliosPorSuc();
+            ClassCfdiFact = new claseCfdiFacturaa();
+            ClassCfdiTras = new claseCfdiFacturaTraslado();
+            ClassTic = new claseTicketsa();
+            ClassS = new claseSpeculum();
+            ClassCfdiFactLoc = new claseCfdiFacturaaLocal();
+            ClassCfdiTrasLoc = new claseCfdiFacturaTrasladoLocal();
+            ClassTicLoc = new claseTicketsaLocal();
+            ClassCteDirLoc = new claseClientesDireccionesLocal();
+            ClassCatUsoLoc = new claseCatUsoCfdiLocal();
+            ClassCatExpLoc = new claseCatExportacionLocal();
+            ClassC = new claseConexion();
+            ClassAv = new claseAssortedv();
         }
 
         #region Load events

@@ -408,6 +408,8 @@ namespace ZalviVan
                     .A("Embalaje", x.Embalaje)
                     .A("DescripEmbalaje", x.DescripEmbalaje)
                     .A("PesoEnKg", Cantidad(x.PesoEnKg))
+                    .A("ValorMercancia", SiPositivo(x.ValorMercancia, Dinero))
+                    .A("Moneda", x.Moneda)
                     .A("FraccionArancelaria", x.FraccionArancelaria)
                     .A("TipoMateria", x.TipoMateria)
                     .A("DescripcionMateria", x.DescripcionMateria);
@@ -418,6 +420,13 @@ namespace ZalviVan
                         .A("NumPedimento", d.NumPedimento)
                         .A("IdentDocAduanero", d.IdentDocAduanero)
                         .A("RFCImpo", d.RFCImpo);
+                }
+                foreach (CantidadTransporta t in x.CantidadTransporta)
+                {
+                    xn.H(new Nodo(p, "CantidadTransporta", NsCartaPorte))
+                        .A("Cantidad", Cantidad(t.Cantidad))
+                        .A("IDOrigen", t.IDOrigen)
+                        .A("IDDestino", t.IDDestino);
                 }
             }
             Autotransporte a = m.Autotransporte;

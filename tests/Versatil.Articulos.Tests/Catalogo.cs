@@ -32,10 +32,8 @@ namespace Versatil.Articulos.Tests
             Catalogos.HayHorarioDePrecio(e);
             Entorno.Temporal("IdCla1", 1);
             Entorno.Temporal("IdCla2", 1);
-            return e.Abrir(() => new frmEditarArticulos(), f =>
+            return e.Abrir(() => new frmEditarArticulos(), f => Entorno.Campo<bool>(f, "_on"), f =>
             {
-                Entorno.Esperar(() => Entorno.Campo<bool>(f, "_on"), "the editor's Inicializar (" + System.Threading.SynchronizationContext.Current + ", busy " + Entorno.Campo<System.ComponentModel.BackgroundWorker>(f, "backgroundWorker1").IsBusy + ")");
-                System.IO.File.WriteAllText("/tmp/art/probe.txt", string.Join("\n", Todos(f).OfType<ComboBox>().Select(c => c.Name + " " + c.SelectedIndex + " " + c.Items.Count + " " + c.SelectedValue)));
                 llenar(f);
                 Entorno.Control<Button>(f, "btnGuardar").PerformClick();
             });

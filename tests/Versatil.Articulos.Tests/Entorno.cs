@@ -53,9 +53,6 @@ namespace Versatil.Articulos.Tests
             ManualResetEventSlim hecho = new ManualResetEventSlim();
             _trabajosUI.Add(() =>
             {
-                // As under the program's Application.Run: background workers report back on this
-                // thread (a modal loop that ends may have taken the context away).
-                SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
                 try { trabajo(); }
                 catch (Exception ex) { error = ex; }
                 hecho.Set();
@@ -70,7 +67,14 @@ namespace Versatil.Articulos.Tests
         /// messages come back as "TITULO: MENSAJE", in order. The form is closed after paso unless
         /// paso closed it.
         /// </summary>
-        public List<string> Abrir<T>(Func<T> crear, Action<T> paso, params Dialogo[] dialogos) where T : Form
+        public List<string> Abrir<T>(Func<T> crear, Action<T> paso, params Dialogo[] dialogos) where T : Form =>
+            Abrir(crear, null, paso, dialogos);
+
+        /// <summary>
+        /// As Abrir, for a window that finishes filling itself after Shown (a background worker):
+        /// paso runs from the window's own message loop once listo holds.
+        /// </summary>
+        public List<string> Abrir<T>(Func<T> crear, Func<T, bool> listo, Action<T> paso, params Dialogo[] dialogos) where T : Form
         {
             List<string> mensajes = new List<string>();
             EnHiloUI(() =>
@@ -105,12 +109,30 @@ namespace Versatil.Articulos.Tests
                     {
                         if (paso != null)
                         {
-                            form.Shown += (s, e) => form.BeginInvoke((Action)(() =>
+                            Action correr = () =>
                             {
                                 try { paso(form); }
                                 catch (Exception ex) { fallo = fallo ?? ex; }
                                 if (!form.IsDisposed && form.Visible) { form.Close(); }
-                            }));
+                            };
+                            if (listo == null)
+                            {
+                                form.Shown += (s, e) => form.BeginInvoke(correr);
+                            }
+                            else
+                            {
+                                DateTime hasta = DateTime.Now.AddSeconds(60);
+                                System.Windows.Forms.Timer espera = new System.Windows.Forms.Timer { Interval = 100 };
+                                espera.Tick += (s, e) =>
+                                {
+                                    bool ya = listo(form);
+                                    if (!ya && DateTime.Now < hasta) { return; }
+                                    espera.Dispose();
+                                    if (!ya) { fallo = new TimeoutException(typeof(T).Name + " did not get ready"); form.Close(); return; }
+                                    correr();
+                                };
+                                form.Shown += (s, e) => espera.Start();
+                            }
                         }
                         form.ShowDialog();
                     }

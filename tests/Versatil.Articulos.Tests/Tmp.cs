@@ -17,7 +17,7 @@ namespace Versatil.Articulos.Tests
             if (modo == 1) { _e.Abrir(() => new frmLoaderCargarVersatil { _DtArticulos = new System.Data.DataTable(), _IdAlmacen = 1, _TipoPrecios = "mantenerprecio", _IdMoneda = 1, _TipoCambio = 1, _Mensaje = "X" }, null); }
             if (modo == 2) { _e.Abrir(() => new Versatil.frmLoader { _Mensaje = "IMPORTANDO NUBE", _Trabajo = "importandonube", _InfoPorImportar = "ARTICULOS", _MostrarAlerta = true }, null); }
             Entorno.Temporal("IdCla1", 1); Entorno.Temporal("IdCla2", 1);
-            _e.Abrir(() => new frmEditarArticulos(), f => Entorno.Esperar(() => Entorno.Campo<bool>(f, "_on"), "init " + modo));
+            _e.Abrir(() => new frmEditarArticulos(), f => Entorno.Campo<bool>(f, "_on"), f => { });
         }
     }
 }

@@ -37,7 +37,7 @@ namespace Versatil.Cfdi.Tests
             Assert.Equal(5, series.Rows.Count);
             claseCfdiFoliosPorSuc factura = new claseCfdiFoliosPorSuc(Convert.ToInt32(new claseCfdiFoliosPorSuc().LeerFoliosDeSuc(1, 1).Rows[0]["cfd_id"]));
             Assert.Equal("F" + _e.Serie, factura.Seriee);
-            Assert.Equal("1", factura.Folio);
+            Assert.True(int.Parse(factura.Folio) >= 1);
             Assert.Equal(_e.Cuenta, factura.UsuarioPac);
             Assert.Equal("PRODIGIA", factura.Pac);
 

@@ -251,13 +251,14 @@ namespace Versatil.Cfdi.Tests
         /// An article of the branch like the seeded one (piece, IVA 16 %), with its own code, name
         /// and price; returns its id.
         /// </summary>
-        public int Articulo(string codigo, string nombre, decimal precio)
+        public int Articulo(string codigo, string nombre, decimal precio, decimal pesokg = 0)
         {
             int id = Convert.ToInt32(Local("SELECT MAX(art_id) AS m FROM zzarticulos").Rows[0]["m"]) + 1;
             LocalEjecutar("INSERT INTO zzarticulos (art_id, art_consecutivo, art_codigo, art_nombre, art_idpresentacioncompra, art_idum, art_idum2, art_factor, art_catclaveprodserv, art_idclavesat, "
                 + "art_idmoneda, art_idmarca, art_idfiltro1, art_idfiltro2, art_cla1, art_cla2, art_mismopreciosucursales, art_favorito, art_venderpor, art_consecutivofecha, "
-                + "art_status) VALUES (" + id + ", " + id + ", N'" + codigo + "', N'" + nombre + "', 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, N'GENERAL', N'GENERAL', 1, 1, N'PIEZA', "
+                + "art_status) VALUES (" + id + ", " + id + ", N'" + codigo + "', N'" + nombre + "', 1, 1, 1, 1, N'01010101', 1, 1, 1, 1, 1, N'GENERAL', N'GENERAL', 1, 1, N'PIEZA', "
                 + "'2026-01-01 00:00:00', 1)");
+            LocalEjecutar("UPDATE zzarticulos SET art_pesoenkg = N'" + pesokg.ToString(System.Globalization.CultureInfo.InvariantCulture) + "' WHERE art_id = " + id);
             LocalEjecutar("INSERT INTO zzarticulosimpuestos (arti_idarticulo, arti_idsucursal, arti_idimpuesto, arti_tipo) VALUES (" + id + ", 1, 1, 1)");
             string p = precio.ToString(System.Globalization.CultureInfo.InvariantCulture);
             string c = (precio / 2).ToString(System.Globalization.CultureInfo.InvariantCulture);

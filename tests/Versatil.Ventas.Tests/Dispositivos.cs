@@ -73,12 +73,13 @@ namespace Versatil.Ventas.Tests
     /// <summary>
     /// The bank PIN pad of the terminal settings (ori_pinurlsolicitud, ori_pinnumero,
     /// ori_pinclave): stubs/PinPad started on the port of the URL, writing its results where this
-    /// process (the program) reads them; the terminal's PIN pad check (ori_pinbancario) is on
-    /// while it is in use.
+    /// process (the program) reads them (its working folder's C:\ProsepagoNet\Transacciones\),
+    /// and stopped again after; the terminal's PIN pad check (ori_pinbancario) is on meanwhile.
     /// </summary>
     public sealed class PinPad : IDisposable
     {
         readonly Entorno _e;
+        readonly string _pid = Path.Combine(Path.GetTempPath(), "pinpad-ventas-" + Guid.NewGuid().ToString("N") + ".pid");
         public readonly string Datos = Path.Combine(Path.GetTempPath(), "pinpad-standin");
 
         public PinPad(Entorno e)
@@ -87,17 +88,21 @@ namespace Versatil.Ventas.Tests
             claseMireDor o = new claseMireDor(1);
             Assert.True(o.PinUrlSolicitud.Length > 0 && o.PinNumero.Length > 0, "no PIN pad in the terminal settings");
             Uri url = new Uri(o.PinUrlSolicitud);
-            ProcessStartInfo psi = new ProcessStartInfo("bash", "\"" + Path.Combine(Entorno.Raiz, "stubs", "PinPad", "start.sh") + "\"") { UseShellExecute = false };
+            ProcessStartInfo psi = new ProcessStartInfo("bash", "\"" + Path.Combine(Entorno.Raiz, "stubs", "PinPad", "start.sh") + "\"") { UseShellExecute = false, RedirectStandardOutput = true };
             psi.EnvironmentVariables["PINPAD_PORT"] = url.Port.ToString();
             psi.EnvironmentVariables["PINPAD_TERMINAL"] = o.PinNumero;
             psi.EnvironmentVariables["PINPAD_CLAVE"] = o.PinClave;
             psi.EnvironmentVariables["PINPAD_CARPETA"] = Directory.GetCurrentDirectory();
             psi.EnvironmentVariables["PINPAD_DATOS"] = Datos;
+            psi.EnvironmentVariables["PINPAD_PID"] = _pid;
             psi.EnvironmentVariables.Remove("LD_PRELOAD");
             using (Process p = Process.Start(psi))
             {
+                string salida = p.StandardOutput.ReadToEnd();
                 p.WaitForExit();
-                Assert.Equal(0, p.ExitCode);
+                Assert.True(p.ExitCode == 0, salida);
+                // One already listening on the port writes its results where it was told to.
+                Assert.True(File.Exists(_pid), "a PIN pad stand-in was already running on port " + url.Port + ": " + salida);
             }
             _e.Terminal("ori_pinbancario", 1);
         }
@@ -109,7 +114,20 @@ namespace Versatil.Ventas.Tests
         public string[] Transaccion(string referencia) =>
             File.ReadAllLines(Path.Combine(Datos, "transacciones.txt")).Select(l => l.Split('|')).LastOrDefault(c => c[3].StartsWith(referencia, StringComparison.Ordinal));
 
-        public void Dispose() => _e.Terminal("ori_pinbancario", 0);
+        public void Dispose()
+        {
+            _e.Terminal("ori_pinbancario", 0);
+            try
+            {
+                using (Process p = Process.GetProcessById(int.Parse(File.ReadAllText(_pid).Trim())))
+                {
+                    p.Kill();
+                    p.WaitForExit(5000);
+                }
+            }
+            catch (Exception) { }
+            File.Delete(_pid);
+        }
     }
 
     /// <summary>The CUPS queue "PDF" (cups-pdf) writes each job as a PDF in ~/PDF.</summary>

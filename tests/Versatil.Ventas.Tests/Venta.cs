@@ -81,6 +81,7 @@ namespace Versatil.Ventas.Tests
                     idticket = Entorno.Campo<int>(cobrar, "_idrecibo");
                 }));
 
+                Assert.Empty(mensajes);
                 // Price 100 + 16% VAT for the piece, 1.25 kg at 80 + 16% VAT for the weighed one.
                 Assert.Equal(Math.Round(100m * 1.16m + 1.25m * 80m * 1.16m, 2), Math.Round(total, 2));
                 Assert.Equal(total - 100m, restante);
@@ -115,9 +116,9 @@ namespace Versatil.Ventas.Tests
                 Assert.Equal("2", pago[4]);
             }
 
-            string ticket = string.Join("\n", Impresora.Textos(desde));
-            Assert.Contains("ARTICULO DE PRUEBA", ticket);
-            Assert.Contains("ARTICULO A GRANEL", ticket);
+            // The drawer kick (two raw jobs) and the ticket, with its folio (terminal and receipt).
+            string impreso = string.Join("\n", Impresora.Textos(desde, 3));
+            Assert.Contains("1A" + idticket, impreso);
         }
     }
 }

@@ -72,6 +72,7 @@ namespace PacStandIn
             T(NsCartaPorte, "Mercancias", "PesoBrutoTotal UnidadPeso PesoNetoTotal NumTotalMercancias CargoPorTasacion LogisticaInversaRecoleccionDevolucion");
             T(NsCartaPorte, "Mercancia", "BienesTransp ClaveSTCC Descripcion Cantidad ClaveUnidad Unidad Dimensiones MaterialPeligroso CveMaterialPeligroso Embalaje DescripEmbalaje PesoEnKg ValorMercancia Moneda FraccionArancelaria UUIDComercioExt TipoMateria DescripcionMateria");
             T(NsCartaPorte, "DocumentacionAduanera", "TipoDocumento NumPedimento IdentDocAduanero RFCImpo");
+            T(NsCartaPorte, "CantidadTransporta", "Cantidad IDOrigen IDDestino CvesTransporte");
             T(NsCartaPorte, "Autotransporte", "PermSCT NumPermisoSCT");
             T(NsCartaPorte, "IdentificacionVehicular", "ConfigVehicular PesoBrutoVehicular PlacaVM AnioModeloVM");
             T(NsCartaPorte, "Seguros", "AseguraRespCivil PolizaRespCivil AseguraMedAmbiente PolizaMedAmbiente AseguraCarga PolizaCarga PrimaSeguro");
