@@ -61,6 +61,12 @@ namespace Versatil
         public bool _Respuesta { get; set; }
         public frmAmbTiempoAire()
         {
+            _imgblanco = Properties.Resources.blanco32;
+            ClassSucOrLoc = new claseSucursalesJalmeniaLocal();
+            ClassTa = new claseAmbTiempoAire();
+            ClassDt = new ClaseAssortedDataTables();
+            ClassC = new claseConexion();
+            ClassAv = new claseAssortedv();
             InitializeComponent();
         }
         private void frmAmbTiempoAire_KeyDown(object sender, KeyEventArgs e)

@@ -18,6 +18,9 @@ namespace Versatil
             ClassArProdLoc = new claseAreasProduccionaLocal();
             ClassCr = new claseConexionRest();
             ClassAv = new claseAssortedv();
+            // CargarMonedas asks them for the ids of currencies one and two before replacing them.
+            ClassM1Loc = new claseMonedasLocal();
+            ClassM2Loc = new claseMonedasLocal();
             InitializeComponent();
         }
 

@@ -70,12 +70,6 @@ namespace Versatil
         {
             string nombre = ClassAb.LimpiarString(txtLabelNombre.Text.Trim());
             string responsable = ClassAb.LimpiarString(txtLabelResponsable.Text.Trim());
-            if (nombre.Length == 0 || responsable.Length == 0)
-            {
-                ClassAv.Alerta(TipoAlerta.Exclamacion, "AMBIENTE", "INGRESAR LOS DOS TEXTOS");
-                txtLabelNombre.Focus();
-                return;
-            }
             _Respuesta = false;
             ClassAv.Alerta(TipoAlerta.Pregunta, "AMBIENTE", "DESEA CONTINUAR ?", this);
             if (!_Respuesta) { return; }

@@ -57,6 +57,19 @@ namespace Versatil
 
         public frmAmbienteVentas()
         {
+            _imgcheck = Properties.Resources.check32;
+            mexico = new CultureInfo("es-MX");
+            ClassAmbVen = new ZalviVan.claseAmbVen();
+            ClassSucOLoc = new ZalviVan.claseSucursalesJalmeniaLocal();
+            ClassRecLoc = new ZalviVan.claseTicketsaLocal();
+            ClassCxLoc = new ZalviVan.claseCortesXLocal();
+            ClassCzLoc = new ZalviVan.claseCortesZLocal();
+            // CargarMonedas asks them for the ids of currencies one and two before replacing them.
+            ClassM1Loc = new ZalviVan.claseMonedasLocal();
+            ClassM2Loc = new ZalviVan.claseMonedasLocal();
+            ClassDt = new ZalviVan.ClaseAssortedDataTables();
+            ClassAv = new claseAssortedv();
+            ClassC = new ZalviVan.claseConexion();
             InitializeComponent();
         }
 

@@ -38,6 +38,7 @@ namespace Versatil
             ClassCla1 = new claseArticulosCla1();
             ClassEscPre = new claseEscalasDePrecioa();
             ClassEscPreLoc = new claseEscalasDePrecioaLocal();
+            ClassCla1Loc = new claseArticulosCla1Local();
             ClassCla2Loc = new claseArticulosCla2Local();
             ClassC = new claseConexion();
             ClassAv = new claseAssortedv();

@@ -41,19 +41,19 @@ namespace Versatil
         public bool _Respuesta { get; set; }
         #endregion
         #region CLASES E INSTANCIAS
-        claseVersatile ClassV;
-        claseCfdiNotacredito ClassNc;
-        claseCfdiPacs ClassPacs;
-        claseCfdiFoliosPorSuc ClassFolSuc;
+        claseVersatile ClassV = new claseVersatile();
+        claseCfdiNotacredito ClassNc = new claseCfdiNotacredito();
+        claseCfdiPacs ClassPacs = new claseCfdiPacs();
+        claseCfdiFoliosPorSuc ClassFolSuc = new claseCfdiFoliosPorSuc();
         claseMireDor ClassO;
-        claseSucursalesJalmeniaLocal ClassSucOLoc;
-        claseSucursalesTerminalesLocal ClassTermiLoc;
-        claseCfdiNotacreditoLocal ClassNcLoc;
+        claseSucursalesJalmeniaLocal ClassSucOLoc = new claseSucursalesJalmeniaLocal();
+        claseSucursalesTerminalesLocal ClassTermiLoc = new claseSucursalesTerminalesLocal();
+        claseCfdiNotacreditoLocal ClassNcLoc = new claseCfdiNotacreditoLocal();
         claseArticulosCamposLocal ClassCampLoc;
         claseArticulosaLocal ClassArtLoc;
         claseAmbArtLocal ClassAmbArtLoc;
-        claseMonedasLocal ClassM1Loc;
-        claseMonedasLocal ClassM2Loc;
+        claseMonedasLocal ClassM1Loc = new claseMonedasLocal();
+        claseMonedasLocal ClassM2Loc = new claseMonedasLocal();
         claseAssortedv ClassAv = new claseAssortedv();
         ClaseAssortedDataTables ClassDt = new ClaseAssortedDataTables();
         #endregion

@@ -19,29 +19,29 @@ namespace Versatil
     {
         ZalviVan.claseAssortedBase ClassAb = new ZalviVan.claseAssortedBase();
         ZalviVan.claseMireDor ClassO;
-        ZalviVan.claseMireDorFolios ClassOf;
+        ZalviVan.claseMireDorFolios ClassOf = new ZalviVan.claseMireDorFolios();
         ZalviVan.claseSucursalesaLocal ClassSucLoc;
         ZalviVan.claseSucursalesImpresorasLocal ClassSucImpreLoc;
-        ZalviVan.clasePorCobrarc ClassPorCobrar;
-        ZalviVan.clasePorCobrarApartado ClassPorCobrarApartado;
-        ZalviVan.clasePorCobrarDomicilio ClassPorCobrarDomicilio;
-        ZalviVan.claseArticulosPedimentos ClassArtPedim;
-        ZalviVan.claseClientesa ClassCte;
+        ZalviVan.clasePorCobrarc ClassPorCobrar = new ZalviVan.clasePorCobrarc();
+        ZalviVan.clasePorCobrarApartado ClassPorCobrarApartado = new ZalviVan.clasePorCobrarApartado();
+        ZalviVan.clasePorCobrarDomicilio ClassPorCobrarDomicilio = new ZalviVan.clasePorCobrarDomicilio();
+        ZalviVan.claseArticulosPedimentos ClassArtPedim = new ZalviVan.claseArticulosPedimentos();
+        ZalviVan.claseClientesa ClassCte = new ZalviVan.claseClientesa();
         ZalviVan.claseClientesaLocal ClassCteLoc;
         ZalviVan.claseAmbVenLocal ClassAmbVentLoc;
         ZalviVan.claseAmbArtLocal ClassAmbArtLoc;
-        ZalviVan.claseTicketsaLocal ClassTicLoc;
-        ZalviVan.claseCortesXLocal ClassCxLoc;
-        ZalviVan.claseCortesZLocal ClassCzLoc;
-        ZalviVan.claseArticulosaLocal ClassArtLoc;
-        ZalviVan.claseMonedasLocal ClassM1Loc;
-        ZalviVan.claseMonedasLocal ClassM2Loc;
-        ZalviVan.claseCatFormaDePagoLocal ClassForLoc;
-        ZalviVan.claseImprimirTickets ClassImprimir;
-        ZalviVan.claseTicketsTemporal ClassTicTempLoc;
-        ZalviVan.claseConexion ClassC;
-        ZalviVan.claseAssorted ClassA;
-        claseAssortedv ClassAv;
+        ZalviVan.claseTicketsaLocal ClassTicLoc = new ZalviVan.claseTicketsaLocal();
+        ZalviVan.claseCortesXLocal ClassCxLoc = new ZalviVan.claseCortesXLocal();
+        ZalviVan.claseCortesZLocal ClassCzLoc = new ZalviVan.claseCortesZLocal();
+        ZalviVan.claseArticulosaLocal ClassArtLoc = new ZalviVan.claseArticulosaLocal();
+        ZalviVan.claseMonedasLocal ClassM1Loc = new ZalviVan.claseMonedasLocal();
+        ZalviVan.claseMonedasLocal ClassM2Loc = new ZalviVan.claseMonedasLocal();
+        ZalviVan.claseCatFormaDePagoLocal ClassForLoc = new ZalviVan.claseCatFormaDePagoLocal();
+        ZalviVan.claseImprimirTickets ClassImprimir = new ZalviVan.claseImprimirTickets();
+        ZalviVan.claseTicketsTemporal ClassTicTempLoc = new ZalviVan.claseTicketsTemporal();
+        ZalviVan.claseConexion ClassC = new ZalviVan.claseConexion();
+        ZalviVan.claseAssorted ClassA = new ZalviVan.claseAssorted();
+        claseAssortedv ClassAv = new claseAssortedv();
 
         int _idsuco, _idtero;
         decimal _cantidad, _cantidadm1, _cantidadm2;
@@ -90,6 +90,7 @@ namespace Versatil
         public frmMenuCancelarTicket()
         {
             InitializeComponent();
+            _img = Properties.Resources.check32;
         }
         private void frmMenuCancelarTicket_KeyDown(object sender, KeyEventArgs e)
         {
@@ -613,7 +614,7 @@ namespace Versatil
                 sb.AppendLine(ClassArtLoc.InsertArtInvPenLotes(0, dtTicketLotes));
 
                 sqlps = "artinvpens" + _idsuco.ToString() + "t" + _idtero.ToString();
-                ClassC.LlamarSp(sqlps, sb.ToString(), "nube");
+                ClassC.LlamarSp(sqlps, sb.ToString(), "local");
 
                 // Stock is subtracted on a thread-pool task that is not awaited. The form closes
                 // right away and does not wait for the result.
@@ -803,8 +804,6 @@ namespace Versatil
                 sb.AppendLine(ClassArtLoc.InsertArtInvPenLotes(0, dtTicketLotes));
 
                 sqlps = "artinvpens" + _idsuco.ToString() + "t" + _idtero.ToString();
-                // For returns, pending inventory is written locally, while the ticket flow writes
-                // it to "nube".
                 ClassC.LlamarSp(sqlps, sb.ToString(), "local");
 
                 RestarExistenciasAsync();

@@ -12,10 +12,10 @@ namespace Versatil
         // Variables globales
         private string _Inventario;
         private Image _ImgBlanco, _ImgMarca, _Img;
-        private System.Globalization.CultureInfo mexico = new System.Globalization.CultureInfo(702);
+        private System.Globalization.CultureInfo mexico = new System.Globalization.CultureInfo("es-MX");
 
         private ZalviVan.claseMireDor ClassOr;
-        private ZalviVan.clasePedimentosCapturas ClassPedimCap;
+        private ZalviVan.clasePedimentosCapturas ClassPedimCap = new ZalviVan.clasePedimentosCapturas();
         private ZalviVan.claseAlmacenesa ClassAlma;
         private ZalviVan.claseArticulosPedimentos ClassArtPedim;
         private ZalviVan.claseArticulosCamposLocal ClassArtCampLoc;

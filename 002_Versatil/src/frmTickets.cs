@@ -65,8 +65,8 @@ namespace Versatil
         private claseImprimirTickets ClassImprimirRecibos = new claseImprimirTickets();
         private claseAmbArtLocal ClassAmbArtLoc;
         private claseAmbVenLocal ClassAmbVenLoc;
-        private claseMonedasLocal ClassM1Loc;
-        private claseMonedasLocal ClassM2Loc;
+        private claseMonedasLocal ClassM1Loc = new claseMonedasLocal();
+        private claseMonedasLocal ClassM2Loc = new claseMonedasLocal();
         private ClaseAssortedDataTables ClassAd = new ClaseAssortedDataTables();
         private claseAssortedv ClassAv = new claseAssortedv();
         private claseConexion ClassC = new claseConexion();

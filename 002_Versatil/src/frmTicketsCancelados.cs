@@ -34,8 +34,8 @@ namespace Versatil
         private claseImprimirTickets ClassIT = new claseImprimirTickets();
 
         //Monedas
-        private claseMonedasLocal ClassM1Loc;
-        private claseMonedasLocal ClassM2Loc;
+        private claseMonedasLocal ClassM1Loc = new claseMonedasLocal();
+        private claseMonedasLocal ClassM2Loc = new claseMonedasLocal();
 
         //Permisos
         private claseAssortedv ClassAv = new claseAssortedv();

@@ -29,8 +29,11 @@ namespace Versatil.Articulos.Tests
 
         public Entorno()
         {
-            Application.ThreadException += (s, e) => Errores.Add(e.Exception);
-            Thread hiloUI = new Thread(() => { foreach (Action trabajo in _trabajosUI.GetConsumingEnumerable()) { trabajo(); } });
+            Thread hiloUI = new Thread(() => {
+                // Subscribed from this thread: the first touch of Windows Forms fixes the thread
+                // that background workers report back to.
+                Application.ThreadException += (s, e) => Errores.Add(e.Exception);
+                foreach (Action trabajo in _trabajosUI.GetConsumingEnumerable()) { trabajo(); } });
             hiloUI.IsBackground = true;
             hiloUI.SetApartmentState(ApartmentState.STA);
             hiloUI.Start();
@@ -128,7 +131,7 @@ namespace Versatil.Articulos.Tests
                                     bool ya = listo(form);
                                     if (!ya && DateTime.Now < hasta) { return; }
                                     espera.Dispose();
-                                    if (!ya) { fallo = new TimeoutException(typeof(T).Name + " did not get ready"); form.Close(); return; }
+                                    if (!ya) { fallo = new TimeoutException(typeof(T).Name + " did not get ready; errors: " + string.Join(" || ", Errores)); form.Close(); return; }
                                     correr();
                                 };
                                 form.Shown += (s, e) => espera.Start();

@@ -59,6 +59,55 @@ namespace Versatil.Configuracion.Tests
         }
 
         /// <summary>
+        /// AMBIENTE ESPECIAL (the tortilla shop's counts): zero is refused, as the screen's checks
+        /// say; counts of one or more are saved and read back.
+        /// </summary>
+        [Fact]
+        public void ElAmbienteEspecialGuardaSusCuentas()
+        {
+            List<string> Guardar(string bolitas) => _e.Abrir(() => new frmAmbienteEspecial(), f =>
+            {
+                Entorno.Control<TextBox>(f, "txtNumBolitasCharola").Text = bolitas;
+                Entorno.Control<TextBox>(f, "txtNumSacos").Text = "3";
+                Entorno.Control<TextBox>(f, "txtNumPaquetesPorCliente").Text = "2";
+                Entorno.Llamar(f, "GuardarAmbiente");
+            });
+
+            Assert.Equal(new[] { "BOLITAS: VALOR NO PERMITIDO" }, Guardar("0"));
+            int bolitas = new claseAmbEspeLocal(1).NumeroBolasHarina == 12m ? 14 : 12;
+            Assert.Contains("AMBIENTE: AMBIENTE MODIFICADO", Guardar(bolitas.ToString()));
+            claseAmbEspeLocal ambiente = new claseAmbEspeLocal(1);
+            Assert.Equal((decimal)bolitas, ambiente.NumeroBolasHarina);
+            Assert.Equal(3m, ambiente.NumeroSacosHarina);
+            Assert.Equal(2m, ambiente.NumeroPaquetesHarina);
+        }
+
+        /// <summary>
+        /// AMBIENTE COTIZACIONES: the report kind, decimals and store must be chosen; chosen, they
+        /// are what the quote report and the export read.
+        /// </summary>
+        [Fact]
+        public void ElAmbienteDeCotizacionesGuardaElReporteYLosDecimales()
+        {
+            string decimales = new claseAmbCotLocal(1).NumeroDecimales == "3" ? "4" : "3";
+            string leyenda = Entorno.Unico("GARANTIA");
+            List<string> mensajes = _e.Abrir(() => new frmAmbienteCotizaciones(), f =>
+            {
+                Entorno.Control<ComboBox>(f, "cbTipoReporte").SelectedItem = "taller";
+                Entorno.Control<ComboBox>(f, "cbNumeroDecimales").SelectedItem = decimales;
+                Entorno.Control<ComboBox>(f, "cbGuardarEn").SelectedIndex = 0;
+                Entorno.Control<TextBox>(f, "txtLeyendaGarantia").Text = leyenda;
+                Entorno.Llamar(f, "GuardarAmbiente");
+            });
+
+            Assert.Contains("AMBIENTE: AMBIENTE MODIFICADO", mensajes);
+            claseAmbCotLocal ambiente = new claseAmbCotLocal(1);
+            Assert.Equal("taller", ambiente.Tiporeporte);
+            Assert.Equal(decimales, ambiente.NumeroDecimales);
+            Assert.Equal(leyenda, ambiente.LeyendaGarantia);
+        }
+
+        /// <summary>
         /// Every AMBIENTE screen loads the branch's settings and saves them back unchanged: the
         /// local table it reads after the import holds the same values as before (apart from the
         /// sync counters and dates).
@@ -67,7 +116,6 @@ namespace Versatil.Configuracion.Tests
         [InlineData(typeof(frmAmbienteArticulos), "GuardarAmbiente", "zzambientearticulos")]
         [InlineData(typeof(frmAmbientePedidosAProveedor), "GuardarAmbiente", "zzambientepedidosaproveedor")]
         [InlineData(typeof(frmAmbAlmacen), "GuardarAmbiente", "ambientealmacenes")]
-        [InlineData(typeof(frmAmbienteCotizaciones), "GuardarAmbiente", "zzambientecotizaciones")]
         [InlineData(typeof(frmAmbienteClientes), "GuardarAmbiente", "zzambienteclientes")]
         [InlineData(typeof(frmAmbienteUsuarios), "GuardarAmbiente", "zzambienteusuarios")]
         [InlineData(typeof(frmAmbientePedimentos), "GuardarAmbiente", "zzambientepedimentos")]
@@ -75,7 +123,6 @@ namespace Versatil.Configuracion.Tests
         [InlineData(typeof(frmAmbienteCortesZ), "GuardarAmbienteCortes", "zzambientecortesz")]
         [InlineData(typeof(frmAmbienteFacturas), "GuardarAmbiente", "zzambientefacturas")]
         [InlineData(typeof(frmAmbienteRestaurant), "GuardarAmbiente", "zzambienterestaurant")]
-        [InlineData(typeof(frmAmbienteEspecial), "GuardarAmbiente", "zzambienteespecial")]
         [InlineData(typeof(frmAmbienteVentas), "GuardarAmbienteVenta", "zzambienteventas")]
         [InlineData(typeof(frmAmbienteCompras), "GuardarAmbiente", "zzambientecompras")]
         [InlineData(typeof(frmAmbTiempoAire), "GuardarAmbiente", "ambientetiempoaire")]
@@ -87,7 +134,11 @@ namespace Versatil.Configuracion.Tests
             string todos = string.Join(" | ", mensajes);
             Assert.True(mensajes.Any(m => m.EndsWith(" MODIFICADO") || m.EndsWith(" MODIFICADA")), todos);
             Assert.False(mensajes.Any(m => m.Contains("NO MODIFICAD")), todos);
-            Assert.Equal(antes, Renglones(tabla));
+            List<string> despues = Renglones(tabla);
+            Assert.Equal(antes.Count, despues.Count);
+            List<string> cambios = antes.Zip(despues, (a, d) => a.Split('|').Except(d.Split('|')).Select(x => x + " -> " +
+                d.Split('|').FirstOrDefault(y => y.StartsWith(x.Substring(0, x.IndexOf('=') + 1))))).SelectMany(x => x).ToList();
+            Assert.True(cambios.Count == 0, string.Join("; ", cambios));
         }
 
         List<string> Renglones(string tabla)

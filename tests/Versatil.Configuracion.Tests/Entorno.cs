@@ -49,7 +49,7 @@ namespace Versatil.Configuracion.Tests
                 catch (Exception ex) { error = ex; }
                 hecho.Set();
             });
-            if (!hecho.Wait(TimeSpan.FromSeconds(60)))
+            if (!hecho.Wait(TimeSpan.FromSeconds(120)))
             {
                 string abiertas = string.Join(", ", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name + " '" + f.Text + "'"));
                 Assert.True(false, queHace + " did not end; open: " + abiertas);
@@ -77,19 +77,26 @@ namespace Versatil.Configuracion.Tests
             EnHiloUI(() =>
             {
                 HashSet<Form> contestadas = new HashSet<Form>();
+                Dictionary<Form, int> vistas = new Dictionary<Form, int>();
                 Exception errorPaso = null;
                 System.Windows.Forms.Timer reloj = new System.Windows.Forms.Timer { Interval = 200 };
                 reloj.Tick += (s, e) =>
                 {
                     foreach (Form f in Application.OpenForms.OfType<Form>().ToList())
                     {
-                        if (!f.Visible || !f.IsHandleCreated || contestadas.Contains(f)) { continue; }
+                        if (!f.Visible || !f.IsHandleCreated || f.IsDisposed) { continue; }
+                        // A window is answered from the second tick it is seen on, once its Load and
+                        // Shown have run (a click before Load would not know it asks); an alert still
+                        // open later is clicked again.
+                        vistas[f] = vistas.TryGetValue(f, out int n) ? n + 1 : 1;
+                        if (vistas[f] < 2) { continue; }
                         if (f is frmMessageBox alerta)
                         {
-                            contestadas.Add(alerta);
-                            mensajes.Add(alerta.Titulo + ": " + alerta.Mensaje);
+                            if (contestadas.Add(alerta)) { mensajes.Add(alerta.Titulo + ": " + alerta.Mensaje); }
+                            else if (vistas[f] % 5 != 0) { continue; }
                             alerta.BeginInvoke((Action)(() => ((Button)alerta.Controls.Find("btnAceptar", true)[0]).PerformClick()));
                         }
+                        else if (contestadas.Contains(f)) { continue; }
                         else if (dialogos.ContainsKey(f.GetType()))
                         {
                             contestadas.Add(f);

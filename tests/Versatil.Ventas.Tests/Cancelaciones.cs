@@ -1,0 +1,128 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Versatil.Ventas.Tests
+{
+    /// <summary>
+    /// Cancelling a charged ticket and returning an item (job B3): the receipts list hands the
+    /// ticket to the cancellation window (as frmTickets does), the sale window hands it the item
+    /// on screen (Devolución); both record the movement and put the goods back in the stock
+    /// waiting for the cloud sync.
+    /// </summary>
+    [Collection("Ventas")]
+    public class Cancelaciones
+    {
+        readonly Entorno _e;
+        public Cancelaciones(Entorno e) { _e = e; }
+
+        /// <summary>A cash sale of the codes at the touch window; the ticket's id.</summary>
+        int VentaEnEfectivo(params string[] codigos)
+        {
+            int idticket = 0;
+            _e.Abrir(Venta.AbrirVentana, pv =>
+            {
+                Venta.Listo(pv);
+                foreach (string c in codigos) { Venta.Codigo(pv, c); }
+                Entorno.Control<TextBox>(pv, "txtCodigo").Clear();
+                Entorno.Llamar(pv, "AccionCodigo");
+            },
+            Entorno.Al<frmPVCobrar>(cobrar =>
+            {
+                Entorno.Esperar(() => Entorno.Campo<System.Collections.Generic.List<int>>(cobrar, "_listaformaspinpad") != null, "the charge window's start");
+                Entorno.Control<TextBox>(cobrar, "txtDisplay").Text = "1000.00";
+                Entorno.Llamar(cobrar, "CobrarVenta", "NORMAL", true);
+                idticket = Entorno.Campo<int>(cobrar, "_idrecibo");
+            }));
+            Assert.True(idticket > 0);
+            return idticket;
+        }
+
+        /// <summary>
+        /// The stock rows a cancellation or return with this folio wrote since desde (both kinds
+        /// write "DEVOLUCION" rows keyed by their own folio, of two separate series).
+        /// </summary>
+        DataTable Devueltos(int idticketcancel, DateTime desde) =>
+            _e.Local("SELECT art_idarticulo, art_cantidad, art_restar FROM articulosinventariopendiente WHERE art_idsucursal = 1 AND art_idterminal = 1 AND art_movimiento = 'DEVOLUCION'"
+                + " AND art_idticketcancel = " + idticketcancel + " AND art_fecha >= '" + desde.ToString("yyyy-MM-dd HH:mm:ss") + "'");
+
+        [Fact]
+        public void CancelarTicketCobrado()
+        {
+            DateTime desde = DateTime.Now.AddSeconds(-1);
+            int idticket = VentaEnEfectivo("2*0001");
+            DataRow t = _e.Local("SELECT * FROM tickets WHERE tic_idsucursal = 1 AND tic_idterminal = 1 AND tic_id = " + idticket + " AND tic_fecha >= '" + desde.ToString("yyyy-MM-dd HH:mm:ss") + "'").Rows[0];
+
+            DateTime cancelacion = DateTime.MaxValue;
+            var mensajes = _e.Abrir(() => new frmMenuCancelarTicket
+            {
+                _TipoTicket = t["tic_tipoticket"].ToString(),
+                _TipoCancelacion = "cancelacionticket",
+                _IdReciboSeleccionado = idticket,
+                _IdSucursalSeleccionado = 1,
+                _IdTerminalSeleccionado = 1,
+                _NombreClienteMaster = t["tic_cliente"].ToString(),
+                _IdClienteMaster = Convert.ToInt32(t["tic_idcliente"]),
+                _IdDireccionMaster = Convert.ToInt32(t["tic_iddireccion"]),
+                _IdVendedorMaster = Convert.ToInt32(t["tic_idvendedor"]),
+                _Subtotal = t["tic_subtotal"].ToString(),
+                _Iva = t["tic_iva"].ToString(),
+                _Total = t["tic_total"].ToString(),
+                _MontoAbonado = Convert.ToDecimal(t["tic_total"]),
+                _IdMoneda = Convert.ToInt32(t["tic_idmoneda"]),
+                _TipoCambio = Convert.ToDecimal(t["tic_tipocambio"])
+            }, f =>
+            {
+                Entorno.Llamar(f, "SeleccionarCancelacion", "REEMBOLSORECIBO");
+                cancelacion = DateTime.Now.AddMilliseconds(-DateTime.Now.Millisecond);
+                Entorno.Llamar(f, "CancelarTicket");
+            });
+
+            Assert.Contains("TICKETS: TICKET CANCELADO", mensajes);
+            DataTable cancelado = _e.Local("SELECT * FROM ticketscancelados WHERE tic_idsucursal = 1 AND tic_idterminal = 1 AND tic_idticket = " + idticket + " AND tic_fecha >= '" + desde.ToString("yyyy-MM-dd HH:mm:ss") + "'");
+            Assert.Single(cancelado.Rows);
+            Assert.Equal(Convert.ToDecimal(t["tic_total"]), Convert.ToDecimal(cancelado.Rows[0]["tic_total"]));
+            DataTable devuelto = Devueltos(Convert.ToInt32(cancelado.Rows[0]["tic_idcancelado"]), cancelacion);
+            Assert.Single(devuelto.Rows);
+            Assert.Equal(2m, Convert.ToDecimal(devuelto.Rows[0]["art_cantidad"]));
+            Assert.Equal(0, Convert.ToInt32(devuelto.Rows[0]["art_restar"]));
+        }
+
+        /// <summary>
+        /// One item brought back: scanned at the sale window and returned with a refund (Devolución);
+        /// the return is recorded with its amount and the item goes back to the stock.
+        /// </summary>
+        [Fact]
+        public void DevolverUnArticulo()
+        {
+            DateTime desde = DateTime.Now.AddSeconds(-1);
+            decimal total = 0;
+            var mensajes = _e.Abrir(Venta.AbrirVentana, pv =>
+            {
+                Venta.Listo(pv);
+                Venta.Codigo(pv, "0001");
+                total = Entorno.Campo<decimal>(pv, "_totalm1");
+                Entorno.Llamar(pv, "DevolucionArticulos");
+                Assert.Equal(0, Entorno.Control<DataGridView>(pv, "dgvDetalle").Rows.Count);
+            },
+            Entorno.Al<frmMenuCancelarTicket>(f =>
+            {
+                Entorno.Llamar(f, "SeleccionarCancelacion", "REEMBOLSOLIBRE");
+                Entorno.Llamar(f, "CancelarTicket");
+            }));
+
+            Assert.Contains("ARTICULOS: ARTICULOS CANCELADOS", mensajes);
+            DataTable devolucion = _e.Local("SELECT tic_id, tic_fecha, tic_total, tic_tipodevolucion, tic_reembolso FROM tickets3dev WHERE tic_idsucursal = 1 AND tic_idterminal = 1 AND tic_fecha >= '" + desde.ToString("yyyy-MM-dd HH:mm:ss") + "'");
+            Assert.Single(devolucion.Rows);
+            Assert.Equal("REEMBOLSOLIBRE", devolucion.Rows[0]["tic_tipodevolucion"].ToString());
+            Assert.Equal(1, Convert.ToInt32(devolucion.Rows[0]["tic_reembolso"]));
+            Assert.Equal(Math.Round(total, 2), Convert.ToDecimal(devolucion.Rows[0]["tic_total"]));
+            DataTable devuelto = Devueltos(Convert.ToInt32(devolucion.Rows[0]["tic_id"]), Convert.ToDateTime(devolucion.Rows[0]["tic_fecha"]));
+            Assert.Single(devuelto.Rows);
+            Assert.Equal(1m, Convert.ToDecimal(devuelto.Rows[0]["art_cantidad"]));
+            Assert.Equal(0, Convert.ToInt32(devuelto.Rows[0]["art_restar"]));
+        }
+    }
+}
