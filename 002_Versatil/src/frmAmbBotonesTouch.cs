@@ -8,8 +8,8 @@ namespace Versatil
     {
         claseAssortedBase ClassAb = new claseAssortedBase();
         claseMireDorTouch ClassOt;
-        ClaseAssortedDataTables ClassAd;
-        claseAssortedv ClassAv;
+        ClaseAssortedDataTables ClassAd = new ClaseAssortedDataTables();
+        claseAssortedv ClassAv = new claseAssortedv();
 
         public bool _Respuesta { get; set; }
 

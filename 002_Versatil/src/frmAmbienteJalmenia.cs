@@ -30,7 +30,7 @@ namespace Versatil
         private claseSucursalesTerminalesLocal ClassTerLoc;
         private claseEmpresasLocal ClassELoc;
         private claseSucursalesJalmeniaLocal ClassSucOLoc;
-        private claseMonedasLocal ClassM1Loc;
+        private claseMonedasLocal ClassM1Loc = new claseMonedasLocal();
         private ClaseAssortedDataTables ClassAd;
         private claseAssortedv ClassAv;
 

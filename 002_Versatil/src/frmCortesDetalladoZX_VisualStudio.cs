@@ -24,15 +24,15 @@ namespace Versatil
 
         private claseMireDor ClassO;
         private claseAmbCorXLocal ClassAmbCxLoc;
-        private claseCortesX ClassCx;
-        private claseCortesZ ClassCz;
-        private claseTicketsa ClassTic;
-        private claseCortesXLocal ClassCxLoc;
-        private claseCortesZLocal ClassCzLoc;
-        private claseImprimirCortes ClassImprimirCorte;
-        private claseTicketsaLocal ClassTicLoc;
-        private claseSucursalesJalmeniaLocal ClassSucOLoc;
-        private claseSucursalesTerminalesLocal ClassTLoc;
+        private claseCortesX ClassCx = new claseCortesX();
+        private claseCortesZ ClassCz = new claseCortesZ();
+        private claseTicketsa ClassTic = new claseTicketsa();
+        private claseCortesXLocal ClassCxLoc = new claseCortesXLocal();
+        private claseCortesZLocal ClassCzLoc = new claseCortesZLocal();
+        private claseImprimirCortes ClassImprimirCorte = new claseImprimirCortes();
+        private claseTicketsaLocal ClassTicLoc = new claseTicketsaLocal();
+        private claseSucursalesJalmeniaLocal ClassSucOLoc = new claseSucursalesJalmeniaLocal();
+        private claseSucursalesTerminalesLocal ClassTLoc = new claseSucursalesTerminalesLocal();
         private claseArticulosaLocal ClassArtLoc;
         private claseCatFormaDePagoLocal ClassForPagLoc;
         private claseArticulosClasificacionesLocal ClassArtCla1Loc;
@@ -41,8 +41,8 @@ namespace Versatil
         private claseArticulosCla2Local ClassCla2Loc;
         private claseMonedasLocal ClassM1Loc;
         private claseMonedasLocal ClassM2Loc;
-        private claseAssortedv ClassAv;
-        private ClaseAssortedDataTables ClassDt;
+        private claseAssortedv ClassAv = new claseAssortedv();
+        private ClaseAssortedDataTables ClassDt = new ClaseAssortedDataTables();
 
         private IContainer components;
         private GroupBox gbMaster;

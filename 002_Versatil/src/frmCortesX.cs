@@ -27,16 +27,16 @@ namespace Versatil
         claseCortesZ ClassCz = new claseCortesZ();
         claseCortesX ClassCx = new claseCortesX();
         claseRestCuentas ClassCuentasServer = new claseRestCuentas();
-        claseCortesZLocal ClassCzLoc;
-        claseCortesXLocal ClassCxLoc;
-        claseTicketsaLocal ClassTicLoc;
-        claseImprimirCortes ClassImprimirCorte;
-        claseImprimir80mmCortes ClassImpri80mm;
-        claseCorreosMonitoresLocal ClassCorrMonLoc;
+        claseCortesZLocal ClassCzLoc = new claseCortesZLocal();
+        claseCortesXLocal ClassCxLoc = new claseCortesXLocal();
+        claseTicketsaLocal ClassTicLoc = new claseTicketsaLocal();
+        claseImprimirCortes ClassImprimirCorte = new claseImprimirCortes();
+        claseImprimir80mmCortes ClassImpri80mm = new claseImprimir80mmCortes();
+        claseCorreosMonitoresLocal ClassCorrMonLoc = new claseCorreosMonitoresLocal();
         claseConsecutivosLocal ClassConsecLoc = new claseConsecutivosLocal();
-        claseAssorted ClassA;
-        ClaseAssortedDataTables ClassAd;
-        claseAssortedv ClassAv;
+        claseAssorted ClassA = new claseAssorted();
+        ClaseAssortedDataTables ClassAd = new ClaseAssortedDataTables();
+        claseAssortedv ClassAv = new claseAssortedv();
         claseConexion ClassC = new claseConexion();
         //============================================================================
 

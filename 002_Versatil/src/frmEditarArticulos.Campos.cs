@@ -105,7 +105,6 @@ namespace Versatil
         private void frmEditarArticulos_Shown(object sender, EventArgs e)
         {
             // Inicializar runs when the worker completes, once the window is painted.
-            System.IO.File.AppendAllText("/tmp/art/dbg2.txt", "shown " + System.Threading.SynchronizationContext.Current + " " + System.Threading.Thread.CurrentThread.ManagedThreadId + "\n"); //DBGART
             backgroundWorker1.RunWorkerAsync();
         }
 

@@ -325,15 +325,12 @@ namespace Versatil
         /// </summary>
         private void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
         {
-            System.IO.File.AppendAllText("/tmp/art/dbg2.txt", "dowork " + System.Threading.SynchronizationContext.Current + "\n"); //DBGART
             System.Threading.Thread.Sleep(200);
         }
 
         private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            System.IO.File.AppendAllText("/tmp/art/dbg2.txt", "completed\n"); //DBGART
             Inicializar();
-            System.IO.File.AppendAllText("/tmp/art/dbg2.txt", "inicializado\n"); //DBGART
         }
         #endregion
 

@@ -10,6 +10,24 @@ namespace Versatil
         /// </summary>
         private void InitializeComponent()
         {
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle16 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle17 = new System.Windows.Forms.DataGridViewCellStyle();
+            dataGridViewCellStyle16.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle16.BackColor = System.Drawing.SystemColors.Control;
+            dataGridViewCellStyle16.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            dataGridViewCellStyle16.ForeColor = System.Drawing.SystemColors.WindowText;
+            dataGridViewCellStyle16.Padding = new System.Windows.Forms.Padding(2);
+            dataGridViewCellStyle16.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle16.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle16.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
+            dataGridViewCellStyle17.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle17.BackColor = System.Drawing.SystemColors.Window;
+            dataGridViewCellStyle17.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            dataGridViewCellStyle17.ForeColor = System.Drawing.SystemColors.ControlText;
+            dataGridViewCellStyle17.Padding = new System.Windows.Forms.Padding(0, 2, 0, 2);
+            dataGridViewCellStyle17.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle17.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle17.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
             this.components = new System.ComponentModel.Container();
             this.dgvMercancias = new System.Windows.Forms.DataGridView();
             this.gbFrame = new System.Windows.Forms.GroupBox();
@@ -179,11 +197,39 @@ namespace Versatil
             this.dgvcIdArticulo = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dgvcIdMercancia = new System.Windows.Forms.DataGridViewTextBoxColumn();
             ((System.ComponentModel.ISupportInitialize)(this.dgvMercancias)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox7)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox5)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox6)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox8)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgvOrigen)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox9)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox10)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox11)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox12)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox13)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox14)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgvDestino)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox15)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgvAutotransporte)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox16)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgvFigura)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox17)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox18)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgvRemolques)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox19)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pbIstmoPoloDestino)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pbIstmoPoloOrigen)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox20)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox21)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pbRegimenAduanero)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pbPaisOrigenDestino)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pbViaEntradaSalida)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox22)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox23)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgvPedimentos)).BeginInit();
             this.gbFrame.SuspendLayout();
             this.flowFrame.SuspendLayout();
@@ -222,59 +268,23 @@ namespace Versatil
             this.tpMercancias.SuspendLayout();
             this.tpPedimentos.SuspendLayout();
             this.tpTransporta.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox2)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox7)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox3)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox5)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox6)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox8)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox9)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox10)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox11)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox12)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox13)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox14)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox15)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox4)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox16)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox17)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox18)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox19)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pbIstmoPoloDestino)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pbIstmoPoloOrigen)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox20)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox21)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pbRegimenAduanero)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pbPaisOrigenDestino)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pbViaEntradaSalida)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox22)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox23)).BeginInit();
             this.SuspendLayout();
             // 
             // dgvMercancias
             // 
-            this.dgvMercancias.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.dgvcCantidad,
-            this.dgvcUM,
-            this.dgvcCantidad2,
-            this.dgvcUM2,
-            this.dgvcCodigoMostrar,
-            this.dgvcClaveProdSer,
-            this.dgvcDescripcion,
-            this.dgvcPesoBrutoArt,
-            this.dgvcPesoBrutoTotal,
-            this.dgvcDimensiones,
-            this.dgvcDescripcionPlain,
-            this.dgvcPesoBrutoArtSF,
-            this.dgvcIdArticulo,
-            this.dgvcIdMercancia});
-            this.dgvMercancias.Location = new System.Drawing.Point(10, 10);
+            this.dgvMercancias.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { this.dgvcCantidad, this.dgvcUM, this.dgvcCantidad2, this.dgvcUM2, this.dgvcCodigoMostrar, this.dgvcClaveProdSer, this.dgvcDescripcion, this.dgvcPesoBrutoArt, this.dgvcPesoBrutoTotal, this.dgvcDimensiones, this.dgvcDescripcionPlain, this.dgvcPesoBrutoArtSF, this.dgvcIdArticulo, this.dgvcIdMercancia });
             this.dgvMercancias.AllowUserToAddRows = false;
+            this.dgvMercancias.AllowUserToDeleteRows = false;
+            this.dgvMercancias.AutoSizeRowsMode = System.Windows.Forms.DataGridViewAutoSizeRowsMode.AllCells;
+            this.dgvMercancias.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle16;
+            this.dgvMercancias.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvMercancias.DefaultCellStyle = dataGridViewCellStyle17;
+            this.dgvMercancias.MultiSelect = false;
+            this.dgvMercancias.ReadOnly = true;
             this.dgvMercancias.RowHeadersVisible = false;
             this.dgvMercancias.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.dgvMercancias.Size = new System.Drawing.Size(700, 200);
-            this.dgvMercancias.TabIndex = 0;
+            this.dgvMercancias.TabIndex = 161;
+            this.dgvMercancias.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvMercancias.Name = "dgvMercancias";
             this.dgvMercancias.DoubleClick += new System.EventHandler(this.dgvMercancias_DoubleClick);
             this.dgvMercancias.KeyDown += new System.Windows.Forms.KeyEventHandler(this.dgvMercancias_KeyDown);
@@ -283,1361 +293,1883 @@ namespace Versatil
             // gbFrame
             // 
             this.gbFrame.Controls.Add(this.flowFrame);
-            this.gbFrame.Location = new System.Drawing.Point(10, 10);
-            this.gbFrame.Size = new System.Drawing.Size(900, 200);
-            this.gbFrame.TabIndex = 1;
-            this.gbFrame.Text = "FRAME";
+            this.gbFrame.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            this.gbFrame.Location = new System.Drawing.Point(12, 65);
+            this.gbFrame.Size = new System.Drawing.Size(960, 584);
+            this.gbFrame.Text = "CARTA PORTE";
             this.gbFrame.Name = "gbFrame";
             // 
             // flowFrame
             // 
-            this.flowFrame.Controls.Add(this.panRemolques);
-            this.flowFrame.Controls.Add(this.panInformacionGeneral);
-            this.flowFrame.Controls.Add(this.panFiguraTransporte);
-            this.flowFrame.Controls.Add(this.panAutotransporte);
-            this.flowFrame.Controls.Add(this.panMercancias);
-            this.flowFrame.Controls.Add(this.panUbicacionDestino);
             this.flowFrame.Controls.Add(this.panUbicacionOrigen);
-            this.flowFrame.Location = new System.Drawing.Point(10, 10);
-            this.flowFrame.Size = new System.Drawing.Size(900, 200);
-            this.flowFrame.TabIndex = 2;
+            this.flowFrame.Controls.Add(this.panUbicacionDestino);
+            this.flowFrame.Controls.Add(this.panMercancias);
+            this.flowFrame.Controls.Add(this.panAutotransporte);
+            this.flowFrame.Controls.Add(this.panRemolques);
+            this.flowFrame.Controls.Add(this.panFiguraTransporte);
+            this.flowFrame.Controls.Add(this.panInformacionGeneral);
+            this.flowFrame.AutoScroll = true;
+            this.flowFrame.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.flowFrame.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
+            this.flowFrame.WrapContents = false;
             this.flowFrame.Name = "flowFrame";
             // 
             // panUbicacionOrigen
             // 
-            this.panUbicacionOrigen.Controls.Add(this.btnNuevoOrigen);
-            this.panUbicacionOrigen.Controls.Add(this.btnModificarOrigen);
-            this.panUbicacionOrigen.Controls.Add(this.btnBorrarOrigen);
+            this.panUbicacionOrigen.Controls.Add(this.panel10);
+            this.panUbicacionOrigen.Controls.Add(this.panel9);
+            this.panUbicacionOrigen.Controls.Add(this.panel8);
             this.panUbicacionOrigen.Controls.Add(this.dgvOrigen);
             this.panUbicacionOrigen.Controls.Add(this.btnUbicacionOrigen);
-            this.panUbicacionOrigen.Location = new System.Drawing.Point(10, 10);
-            this.panUbicacionOrigen.Size = new System.Drawing.Size(900, 60);
-            this.panUbicacionOrigen.TabIndex = 3;
+            this.panUbicacionOrigen.BackColor = System.Drawing.Color.LightGray;
+            this.panUbicacionOrigen.Location = new System.Drawing.Point(3, 3);
+            this.panUbicacionOrigen.Size = new System.Drawing.Size(930, 50);
             this.panUbicacionOrigen.Name = "panUbicacionOrigen";
             // 
             // btnUbicacionOrigen
             // 
-            this.btnUbicacionOrigen.Location = new System.Drawing.Point(10, 10);
-            this.btnUbicacionOrigen.Size = new System.Drawing.Size(110, 32);
-            this.btnUbicacionOrigen.TabIndex = 4;
-            this.btnUbicacionOrigen.Text = "UBICACIONORIGEN";
+            this.btnUbicacionOrigen.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnUbicacionOrigen.Dock = System.Windows.Forms.DockStyle.Top;
+            this.btnUbicacionOrigen.FlatAppearance.BorderSize = 0;
+            this.btnUbicacionOrigen.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnUbicacionOrigen.Font = new System.Drawing.Font("Segoe UI Semibold", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+            this.btnUbicacionOrigen.Image = global::Versatil.Properties.Resources.abajo25;
+            this.btnUbicacionOrigen.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnUbicacionOrigen.Location = new System.Drawing.Point(0, 0);
             this.btnUbicacionOrigen.Name = "btnUbicacionOrigen";
+            this.btnUbicacionOrigen.Padding = new System.Windows.Forms.Padding(10, 0, 0, 0);
+            this.btnUbicacionOrigen.Size = new System.Drawing.Size(930, 40);
+            this.btnUbicacionOrigen.TabIndex = 153;
+            this.btnUbicacionOrigen.Text = "UBICACION ORIGEN";
+            this.btnUbicacionOrigen.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnUbicacionOrigen.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+            this.btnUbicacionOrigen.UseVisualStyleBackColor = true;
             this.btnUbicacionOrigen.Click += new System.EventHandler(this.btnUbicacionOrigen_Click);
             // 
             // panUbicacionDestino
             // 
+            this.panUbicacionDestino.Controls.Add(this.panel13);
+            this.panUbicacionDestino.Controls.Add(this.panel12);
+            this.panUbicacionDestino.Controls.Add(this.panel11);
             this.panUbicacionDestino.Controls.Add(this.dgvDestino);
-            this.panUbicacionDestino.Controls.Add(this.btnNuevoDestino);
-            this.panUbicacionDestino.Controls.Add(this.btnModificarDestino);
-            this.panUbicacionDestino.Controls.Add(this.btnBorrarDestino);
             this.panUbicacionDestino.Controls.Add(this.btnUbicacionDestino);
-            this.panUbicacionDestino.Location = new System.Drawing.Point(10, 76);
-            this.panUbicacionDestino.Size = new System.Drawing.Size(900, 60);
-            this.panUbicacionDestino.TabIndex = 5;
+            this.panUbicacionDestino.BackColor = System.Drawing.Color.LightGray;
+            this.panUbicacionDestino.Location = new System.Drawing.Point(3, 59);
+            this.panUbicacionDestino.Size = new System.Drawing.Size(930, 50);
             this.panUbicacionDestino.Name = "panUbicacionDestino";
             // 
             // btnUbicacionDestino
             // 
-            this.btnUbicacionDestino.Location = new System.Drawing.Point(10, 10);
-            this.btnUbicacionDestino.Size = new System.Drawing.Size(110, 32);
-            this.btnUbicacionDestino.TabIndex = 6;
-            this.btnUbicacionDestino.Text = "UBICACIONDESTINO";
+            this.btnUbicacionDestino.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnUbicacionDestino.Dock = System.Windows.Forms.DockStyle.Top;
+            this.btnUbicacionDestino.FlatAppearance.BorderSize = 0;
+            this.btnUbicacionDestino.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnUbicacionDestino.Font = new System.Drawing.Font("Segoe UI Semibold", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+            this.btnUbicacionDestino.Image = global::Versatil.Properties.Resources.abajo25;
+            this.btnUbicacionDestino.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnUbicacionDestino.Location = new System.Drawing.Point(0, 0);
             this.btnUbicacionDestino.Name = "btnUbicacionDestino";
+            this.btnUbicacionDestino.Padding = new System.Windows.Forms.Padding(10, 0, 0, 0);
+            this.btnUbicacionDestino.Size = new System.Drawing.Size(930, 40);
+            this.btnUbicacionDestino.TabIndex = 153;
+            this.btnUbicacionDestino.Text = "UBICACION DESTINO";
+            this.btnUbicacionDestino.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnUbicacionDestino.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+            this.btnUbicacionDestino.UseVisualStyleBackColor = true;
             this.btnUbicacionDestino.Click += new System.EventHandler(this.btnUbicacionDestino_Click);
             // 
             // panMercancias
             // 
+            this.panMercancias.Controls.Add(this.flowMenu);
+            this.panMercancias.Controls.Add(this.lblMercancia);
             this.panMercancias.Controls.Add(this.tabMercancias);
             this.panMercancias.Controls.Add(this.btnMercancias);
-            this.panMercancias.Location = new System.Drawing.Point(10, 142);
-            this.panMercancias.Size = new System.Drawing.Size(900, 60);
-            this.panMercancias.TabIndex = 7;
+            this.panMercancias.BackColor = System.Drawing.Color.LightGray;
+            this.panMercancias.Location = new System.Drawing.Point(3, 115);
+            this.panMercancias.Size = new System.Drawing.Size(930, 50);
             this.panMercancias.Name = "panMercancias";
             // 
             // btnMercancias
             // 
-            this.btnMercancias.Location = new System.Drawing.Point(10, 10);
-            this.btnMercancias.Size = new System.Drawing.Size(110, 32);
-            this.btnMercancias.TabIndex = 8;
-            this.btnMercancias.Text = "MERCANCIAS";
+            this.btnMercancias.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnMercancias.Dock = System.Windows.Forms.DockStyle.Top;
+            this.btnMercancias.FlatAppearance.BorderSize = 0;
+            this.btnMercancias.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnMercancias.Font = new System.Drawing.Font("Segoe UI Semibold", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+            this.btnMercancias.Image = global::Versatil.Properties.Resources.abajo25;
+            this.btnMercancias.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnMercancias.Location = new System.Drawing.Point(0, 0);
             this.btnMercancias.Name = "btnMercancias";
+            this.btnMercancias.Padding = new System.Windows.Forms.Padding(10, 0, 0, 0);
+            this.btnMercancias.Size = new System.Drawing.Size(930, 40);
+            this.btnMercancias.TabIndex = 153;
+            this.btnMercancias.Text = "MERCANCIAS";
+            this.btnMercancias.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnMercancias.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+            this.btnMercancias.UseVisualStyleBackColor = true;
             this.btnMercancias.Click += new System.EventHandler(this.btnMercancias_Click);
             // 
             // panAutotransporte
             // 
+            this.panAutotransporte.Controls.Add(this.panel15);
+            this.panAutotransporte.Controls.Add(this.panel1);
             this.panAutotransporte.Controls.Add(this.dgvAutotransporte);
-            this.panAutotransporte.Controls.Add(this.btnNuevoAutotransporte);
-            this.panAutotransporte.Controls.Add(this.btnBorrarAutotransporte);
             this.panAutotransporte.Controls.Add(this.btnAutotransporte);
-            this.panAutotransporte.Location = new System.Drawing.Point(10, 208);
-            this.panAutotransporte.Size = new System.Drawing.Size(900, 60);
-            this.panAutotransporte.TabIndex = 9;
+            this.panAutotransporte.BackColor = System.Drawing.Color.LightGray;
+            this.panAutotransporte.Location = new System.Drawing.Point(3, 171);
+            this.panAutotransporte.Size = new System.Drawing.Size(930, 50);
             this.panAutotransporte.Name = "panAutotransporte";
             // 
             // btnAutotransporte
             // 
-            this.btnAutotransporte.Location = new System.Drawing.Point(10, 10);
-            this.btnAutotransporte.Size = new System.Drawing.Size(110, 32);
-            this.btnAutotransporte.TabIndex = 10;
-            this.btnAutotransporte.Text = "AUTOTRANSPORTE";
+            this.btnAutotransporte.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnAutotransporte.Dock = System.Windows.Forms.DockStyle.Top;
+            this.btnAutotransporte.FlatAppearance.BorderSize = 0;
+            this.btnAutotransporte.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnAutotransporte.Font = new System.Drawing.Font("Segoe UI Semibold", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+            this.btnAutotransporte.Image = global::Versatil.Properties.Resources.abajo25;
+            this.btnAutotransporte.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnAutotransporte.Location = new System.Drawing.Point(0, 0);
             this.btnAutotransporte.Name = "btnAutotransporte";
+            this.btnAutotransporte.Padding = new System.Windows.Forms.Padding(10, 0, 0, 0);
+            this.btnAutotransporte.Size = new System.Drawing.Size(930, 40);
+            this.btnAutotransporte.TabIndex = 153;
+            this.btnAutotransporte.Text = "AUTOTRANSPORTE";
+            this.btnAutotransporte.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnAutotransporte.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+            this.btnAutotransporte.UseVisualStyleBackColor = true;
             this.btnAutotransporte.Click += new System.EventHandler(this.btnAutotransporte_Click);
             // 
             // panFiguraTransporte
             // 
+            this.panFiguraTransporte.Controls.Add(this.panel16);
+            this.panFiguraTransporte.Controls.Add(this.panel14);
             this.panFiguraTransporte.Controls.Add(this.dgvFigura);
-            this.panFiguraTransporte.Controls.Add(this.btnNuevaFigura);
-            this.panFiguraTransporte.Controls.Add(this.btnBorrarFigura);
             this.panFiguraTransporte.Controls.Add(this.btnFiguraTransporte);
-            this.panFiguraTransporte.Location = new System.Drawing.Point(10, 274);
-            this.panFiguraTransporte.Size = new System.Drawing.Size(900, 60);
-            this.panFiguraTransporte.TabIndex = 11;
+            this.panFiguraTransporte.BackColor = System.Drawing.Color.LightGray;
+            this.panFiguraTransporte.Location = new System.Drawing.Point(3, 283);
+            this.panFiguraTransporte.Size = new System.Drawing.Size(930, 50);
             this.panFiguraTransporte.Name = "panFiguraTransporte";
             // 
             // btnFiguraTransporte
             // 
-            this.btnFiguraTransporte.Location = new System.Drawing.Point(10, 10);
-            this.btnFiguraTransporte.Size = new System.Drawing.Size(110, 32);
-            this.btnFiguraTransporte.TabIndex = 12;
-            this.btnFiguraTransporte.Text = "FIGURATRANSPORTE";
+            this.btnFiguraTransporte.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnFiguraTransporte.Dock = System.Windows.Forms.DockStyle.Top;
+            this.btnFiguraTransporte.FlatAppearance.BorderSize = 0;
+            this.btnFiguraTransporte.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnFiguraTransporte.Font = new System.Drawing.Font("Segoe UI Semibold", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+            this.btnFiguraTransporte.Image = global::Versatil.Properties.Resources.abajo25;
+            this.btnFiguraTransporte.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnFiguraTransporte.Location = new System.Drawing.Point(0, 0);
             this.btnFiguraTransporte.Name = "btnFiguraTransporte";
+            this.btnFiguraTransporte.Padding = new System.Windows.Forms.Padding(10, 0, 0, 0);
+            this.btnFiguraTransporte.Size = new System.Drawing.Size(930, 40);
+            this.btnFiguraTransporte.TabIndex = 153;
+            this.btnFiguraTransporte.Text = "FIGURA TRANSPORTE";
+            this.btnFiguraTransporte.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnFiguraTransporte.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+            this.btnFiguraTransporte.UseVisualStyleBackColor = true;
             this.btnFiguraTransporte.Click += new System.EventHandler(this.btnFiguraTransporte_Click);
             // 
             // panel2
             // 
-            this.panel2.Location = new System.Drawing.Point(10, 216);
-            this.panel2.Size = new System.Drawing.Size(900, 60);
-            this.panel2.TabIndex = 13;
+            this.panel2.Controls.Add(this.pictureBox2);
+            this.panel2.Controls.Add(this.btnSalir);
+            this.panel2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel2.ForeColor = System.Drawing.Color.Gray;
+            this.panel2.Location = new System.Drawing.Point(168, 12);
+            this.panel2.Size = new System.Drawing.Size(150, 40);
             this.panel2.Name = "panel2";
             // 
             // pictureBox2
             // 
-            this.pictureBox2.Location = new System.Drawing.Point(10, 282);
-            this.pictureBox2.Size = new System.Drawing.Size(32, 32);
-            this.pictureBox2.TabIndex = 14;
+            this.pictureBox2.ErrorImage = null;
+            this.pictureBox2.Image = global::Versatil.Properties.Resources.salir32;
+            this.pictureBox2.InitialImage = null;
+            this.pictureBox2.Location = new System.Drawing.Point(0, 0);
+            this.pictureBox2.Size = new System.Drawing.Size(40, 40);
+            this.pictureBox2.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
+            this.pictureBox2.TabStop = false;
             this.pictureBox2.Name = "pictureBox2";
             // 
             // btnSalir
             // 
-            this.btnSalir.Location = new System.Drawing.Point(10, 320);
-            this.btnSalir.Size = new System.Drawing.Size(110, 32);
-            this.btnSalir.TabIndex = 15;
-            this.btnSalir.Text = "SALIR";
+            this.btnSalir.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnSalir.FlatAppearance.BorderColor = System.Drawing.Color.Gray;
+            this.btnSalir.FlatAppearance.BorderSize = 0;
+            this.btnSalir.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnSalir.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.btnSalir.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
+            this.btnSalir.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnSalir.Location = new System.Drawing.Point(40, 0);
+            this.btnSalir.Size = new System.Drawing.Size(110, 40);
+            this.btnSalir.Text = "ESC        SALIR";
+            this.btnSalir.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnSalir.UseVisualStyleBackColor = true;
             this.btnSalir.Name = "btnSalir";
             this.btnSalir.Click += new System.EventHandler(this.btnSalir_Click);
             // 
             // panel7
             // 
-            this.panel7.Location = new System.Drawing.Point(10, 358);
-            this.panel7.Size = new System.Drawing.Size(900, 60);
-            this.panel7.TabIndex = 16;
+            this.panel7.Controls.Add(this.pictureBox7);
+            this.panel7.Controls.Add(this.btnGuardar);
+            this.panel7.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel7.ForeColor = System.Drawing.Color.Gray;
+            this.panel7.Location = new System.Drawing.Point(12, 12);
+            this.panel7.Size = new System.Drawing.Size(150, 40);
             this.panel7.Name = "panel7";
             // 
             // pictureBox7
             // 
-            this.pictureBox7.Location = new System.Drawing.Point(10, 424);
-            this.pictureBox7.Size = new System.Drawing.Size(32, 32);
-            this.pictureBox7.TabIndex = 17;
+            this.pictureBox7.ErrorImage = null;
+            this.pictureBox7.Image = global::Versatil.Properties.Resources.guardar32;
+            this.pictureBox7.InitialImage = null;
+            this.pictureBox7.Location = new System.Drawing.Point(0, 0);
+            this.pictureBox7.Size = new System.Drawing.Size(40, 40);
+            this.pictureBox7.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
+            this.pictureBox7.TabStop = false;
             this.pictureBox7.Name = "pictureBox7";
             // 
             // btnGuardar
             // 
-            this.btnGuardar.Location = new System.Drawing.Point(10, 462);
-            this.btnGuardar.Size = new System.Drawing.Size(110, 32);
-            this.btnGuardar.TabIndex = 18;
-            this.btnGuardar.Text = "GUARDAR";
+            this.btnGuardar.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnGuardar.FlatAppearance.BorderColor = System.Drawing.Color.Gray;
+            this.btnGuardar.FlatAppearance.BorderSize = 0;
+            this.btnGuardar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnGuardar.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.btnGuardar.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
+            this.btnGuardar.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnGuardar.Location = new System.Drawing.Point(40, 0);
+            this.btnGuardar.Size = new System.Drawing.Size(110, 40);
+            this.btnGuardar.Text = "PD      GUARDAR";
+            this.btnGuardar.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnGuardar.UseVisualStyleBackColor = true;
             this.btnGuardar.Name = "btnGuardar";
             this.btnGuardar.Click += new System.EventHandler(this.btnGuardar_Click);
             // 
             // panInformacionGeneral
             // 
-            this.panInformacionGeneral.Controls.Add(this.txtViaEntradaSalida);
-            this.panInformacionGeneral.Controls.Add(this.pbViaEntradaSalida);
-            this.panInformacionGeneral.Controls.Add(this.txtPaisOrigenDestino);
-            this.panInformacionGeneral.Controls.Add(this.pbPaisOrigenDestino);
+            this.panInformacionGeneral.Controls.Add(this.label6);
+            this.panInformacionGeneral.Controls.Add(this.cbTransporteInternacional);
+            this.panInformacionGeneral.Controls.Add(this.label3);
+            this.panInformacionGeneral.Controls.Add(this.cbEntradaSalida);
+            this.panInformacionGeneral.Controls.Add(this.label2);
+            this.panInformacionGeneral.Controls.Add(this.txtCargoPorTasacion);
+            this.panInformacionGeneral.Controls.Add(this.label4);
             this.panInformacionGeneral.Controls.Add(this.txtRegimenAduanero);
             this.panInformacionGeneral.Controls.Add(this.pbRegimenAduanero);
-            this.panInformacionGeneral.Controls.Add(this.cbEntradaSalida);
-            this.panInformacionGeneral.Controls.Add(this.txtCargoPorTasacion);
-            this.panInformacionGeneral.Controls.Add(this.pbIstmoPoloOrigen);
-            this.panInformacionGeneral.Controls.Add(this.pbIstmoPoloDestino);
-            this.panInformacionGeneral.Controls.Add(this.txtIstmoPoloOrigen);
-            this.panInformacionGeneral.Controls.Add(this.txtIstmoPoloDestino);
-            this.panInformacionGeneral.Controls.Add(this.lblIstmoPoloOrigen);
-            this.panInformacionGeneral.Controls.Add(this.lblIstmoPoloDestino);
+            this.panInformacionGeneral.Controls.Add(this.label5);
+            this.panInformacionGeneral.Controls.Add(this.txtPaisOrigenDestino);
+            this.panInformacionGeneral.Controls.Add(this.pbPaisOrigenDestino);
+            this.panInformacionGeneral.Controls.Add(this.label7);
+            this.panInformacionGeneral.Controls.Add(this.txtViaEntradaSalida);
+            this.panInformacionGeneral.Controls.Add(this.pbViaEntradaSalida);
+            this.panInformacionGeneral.Controls.Add(this.label1);
             this.panInformacionGeneral.Controls.Add(this.cbRegistroIstmo);
-            this.panInformacionGeneral.Controls.Add(this.cbTransporteInternacional);
-            this.panInformacionGeneral.Location = new System.Drawing.Point(10, 340);
-            this.panInformacionGeneral.Size = new System.Drawing.Size(900, 60);
-            this.panInformacionGeneral.TabIndex = 19;
+            this.panInformacionGeneral.Controls.Add(this.lblIstmoPoloOrigen);
+            this.panInformacionGeneral.Controls.Add(this.txtIstmoPoloOrigen);
+            this.panInformacionGeneral.Controls.Add(this.pbIstmoPoloOrigen);
+            this.panInformacionGeneral.Controls.Add(this.lblIstmoPoloDestino);
+            this.panInformacionGeneral.Controls.Add(this.txtIstmoPoloDestino);
+            this.panInformacionGeneral.Controls.Add(this.pbIstmoPoloDestino);
+            this.panInformacionGeneral.Controls.Add(this.btnInformacionGeneral);
+            this.panInformacionGeneral.BackColor = System.Drawing.Color.LightGray;
+            this.panInformacionGeneral.Location = new System.Drawing.Point(3, 339);
+            this.panInformacionGeneral.Size = new System.Drawing.Size(930, 50);
             this.panInformacionGeneral.Name = "panInformacionGeneral";
             // 
             // btnInformacionGeneral
             // 
-            this.btnInformacionGeneral.Location = new System.Drawing.Point(10, 500);
-            this.btnInformacionGeneral.Size = new System.Drawing.Size(110, 32);
-            this.btnInformacionGeneral.TabIndex = 20;
-            this.btnInformacionGeneral.Text = "INFORMACIONGENERAL";
+            this.btnInformacionGeneral.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnInformacionGeneral.Dock = System.Windows.Forms.DockStyle.Top;
+            this.btnInformacionGeneral.FlatAppearance.BorderSize = 0;
+            this.btnInformacionGeneral.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnInformacionGeneral.Font = new System.Drawing.Font("Segoe UI Semibold", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+            this.btnInformacionGeneral.Image = global::Versatil.Properties.Resources.abajo25;
+            this.btnInformacionGeneral.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnInformacionGeneral.Location = new System.Drawing.Point(0, 0);
             this.btnInformacionGeneral.Name = "btnInformacionGeneral";
+            this.btnInformacionGeneral.Padding = new System.Windows.Forms.Padding(10, 0, 0, 0);
+            this.btnInformacionGeneral.Size = new System.Drawing.Size(930, 40);
+            this.btnInformacionGeneral.TabIndex = 153;
+            this.btnInformacionGeneral.Text = "INFORMACION GENERAL";
+            this.btnInformacionGeneral.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnInformacionGeneral.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+            this.btnInformacionGeneral.UseVisualStyleBackColor = true;
             this.btnInformacionGeneral.Click += new System.EventHandler(this.btnInformacionGeneral_Click);
             // 
             // panNuevo
             // 
+            this.panNuevo.Controls.Add(this.pictureBox3);
             this.panNuevo.Controls.Add(this.btnNuevoArticulo);
-            this.panNuevo.Location = new System.Drawing.Point(10, 10);
-            this.panNuevo.Size = new System.Drawing.Size(900, 60);
-            this.panNuevo.TabIndex = 21;
+            this.panNuevo.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panNuevo.ForeColor = System.Drawing.Color.Gray;
+            this.panNuevo.Location = new System.Drawing.Point(0, 0);
+            this.panNuevo.Size = new System.Drawing.Size(150, 40);
             this.panNuevo.Name = "panNuevo";
             // 
             // pictureBox3
             // 
-            this.pictureBox3.Location = new System.Drawing.Point(10, 538);
-            this.pictureBox3.Size = new System.Drawing.Size(32, 32);
-            this.pictureBox3.TabIndex = 22;
+            this.pictureBox3.ErrorImage = null;
+            this.pictureBox3.Image = global::Versatil.Properties.Resources.nuevo32;
+            this.pictureBox3.InitialImage = null;
+            this.pictureBox3.Location = new System.Drawing.Point(0, 0);
+            this.pictureBox3.Size = new System.Drawing.Size(40, 40);
+            this.pictureBox3.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
+            this.pictureBox3.TabStop = false;
             this.pictureBox3.Name = "pictureBox3";
             // 
             // btnNuevoArticulo
             // 
-            this.btnNuevoArticulo.Location = new System.Drawing.Point(10, 10);
-            this.btnNuevoArticulo.Size = new System.Drawing.Size(110, 32);
-            this.btnNuevoArticulo.TabIndex = 23;
-            this.btnNuevoArticulo.Text = "NUEVOARTICULO";
+            this.btnNuevoArticulo.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnNuevoArticulo.FlatAppearance.BorderColor = System.Drawing.Color.Gray;
+            this.btnNuevoArticulo.FlatAppearance.BorderSize = 0;
+            this.btnNuevoArticulo.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnNuevoArticulo.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.btnNuevoArticulo.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
+            this.btnNuevoArticulo.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnNuevoArticulo.Location = new System.Drawing.Point(40, 0);
+            this.btnNuevoArticulo.Size = new System.Drawing.Size(110, 40);
+            this.btnNuevoArticulo.Text = "NUEVO";
+            this.btnNuevoArticulo.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnNuevoArticulo.UseVisualStyleBackColor = true;
             this.btnNuevoArticulo.Name = "btnNuevoArticulo";
             this.btnNuevoArticulo.Click += new System.EventHandler(this.btnNuevoArticulo_Click);
             // 
             // panModificar
             // 
+            this.panModificar.Controls.Add(this.pictureBox5);
             this.panModificar.Controls.Add(this.btnModificarArticulo);
-            this.panModificar.Location = new System.Drawing.Point(10, 76);
-            this.panModificar.Size = new System.Drawing.Size(900, 60);
-            this.panModificar.TabIndex = 24;
+            this.panModificar.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panModificar.ForeColor = System.Drawing.Color.Gray;
+            this.panModificar.Location = new System.Drawing.Point(0, 0);
+            this.panModificar.Size = new System.Drawing.Size(150, 40);
             this.panModificar.Name = "panModificar";
             // 
             // pictureBox5
             // 
-            this.pictureBox5.Location = new System.Drawing.Point(10, 576);
-            this.pictureBox5.Size = new System.Drawing.Size(32, 32);
-            this.pictureBox5.TabIndex = 25;
+            this.pictureBox5.ErrorImage = null;
+            this.pictureBox5.Image = global::Versatil.Properties.Resources.modificar32;
+            this.pictureBox5.InitialImage = null;
+            this.pictureBox5.Location = new System.Drawing.Point(0, 0);
+            this.pictureBox5.Size = new System.Drawing.Size(40, 40);
+            this.pictureBox5.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
+            this.pictureBox5.TabStop = false;
             this.pictureBox5.Name = "pictureBox5";
             // 
             // btnModificarArticulo
             // 
-            this.btnModificarArticulo.Location = new System.Drawing.Point(10, 10);
-            this.btnModificarArticulo.Size = new System.Drawing.Size(110, 32);
-            this.btnModificarArticulo.TabIndex = 26;
-            this.btnModificarArticulo.Text = "MODIFICARARTICULO";
+            this.btnModificarArticulo.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnModificarArticulo.FlatAppearance.BorderColor = System.Drawing.Color.Gray;
+            this.btnModificarArticulo.FlatAppearance.BorderSize = 0;
+            this.btnModificarArticulo.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnModificarArticulo.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.btnModificarArticulo.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
+            this.btnModificarArticulo.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnModificarArticulo.Location = new System.Drawing.Point(40, 0);
+            this.btnModificarArticulo.Size = new System.Drawing.Size(110, 40);
+            this.btnModificarArticulo.Text = "MODIFICAR";
+            this.btnModificarArticulo.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnModificarArticulo.UseVisualStyleBackColor = true;
             this.btnModificarArticulo.Name = "btnModificarArticulo";
             this.btnModificarArticulo.Click += new System.EventHandler(this.btnModificarArticulo_Click);
             // 
             // panBorrar
             // 
+            this.panBorrar.Controls.Add(this.pictureBox6);
             this.panBorrar.Controls.Add(this.btnBorrarArticulo);
-            this.panBorrar.Location = new System.Drawing.Point(10, 142);
-            this.panBorrar.Size = new System.Drawing.Size(900, 60);
-            this.panBorrar.TabIndex = 27;
+            this.panBorrar.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panBorrar.ForeColor = System.Drawing.Color.Gray;
+            this.panBorrar.Location = new System.Drawing.Point(0, 0);
+            this.panBorrar.Size = new System.Drawing.Size(150, 40);
             this.panBorrar.Name = "panBorrar";
             // 
             // pictureBox6
             // 
-            this.pictureBox6.Location = new System.Drawing.Point(10, 614);
-            this.pictureBox6.Size = new System.Drawing.Size(32, 32);
-            this.pictureBox6.TabIndex = 28;
+            this.pictureBox6.ErrorImage = null;
+            this.pictureBox6.Image = global::Versatil.Properties.Resources.borrar32;
+            this.pictureBox6.InitialImage = null;
+            this.pictureBox6.Location = new System.Drawing.Point(0, 0);
+            this.pictureBox6.Size = new System.Drawing.Size(40, 40);
+            this.pictureBox6.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
+            this.pictureBox6.TabStop = false;
             this.pictureBox6.Name = "pictureBox6";
             // 
             // btnBorrarArticulo
             // 
-            this.btnBorrarArticulo.Location = new System.Drawing.Point(10, 10);
-            this.btnBorrarArticulo.Size = new System.Drawing.Size(110, 32);
-            this.btnBorrarArticulo.TabIndex = 29;
-            this.btnBorrarArticulo.Text = "BORRARARTICULO";
+            this.btnBorrarArticulo.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnBorrarArticulo.FlatAppearance.BorderColor = System.Drawing.Color.Gray;
+            this.btnBorrarArticulo.FlatAppearance.BorderSize = 0;
+            this.btnBorrarArticulo.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnBorrarArticulo.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.btnBorrarArticulo.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
+            this.btnBorrarArticulo.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnBorrarArticulo.Location = new System.Drawing.Point(40, 0);
+            this.btnBorrarArticulo.Size = new System.Drawing.Size(110, 40);
+            this.btnBorrarArticulo.Text = "BORRAR";
+            this.btnBorrarArticulo.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnBorrarArticulo.UseVisualStyleBackColor = true;
             this.btnBorrarArticulo.Name = "btnBorrarArticulo";
             this.btnBorrarArticulo.Click += new System.EventHandler(this.btnBorrarArticulo_Click);
             // 
             // panTraslado
             // 
+            this.panTraslado.Controls.Add(this.pictureBox8);
             this.panTraslado.Controls.Add(this.btnCargarCfdi);
-            this.panTraslado.Location = new System.Drawing.Point(10, 208);
-            this.panTraslado.Size = new System.Drawing.Size(900, 60);
-            this.panTraslado.TabIndex = 30;
+            this.panTraslado.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panTraslado.ForeColor = System.Drawing.Color.Gray;
+            this.panTraslado.Location = new System.Drawing.Point(0, 0);
+            this.panTraslado.Size = new System.Drawing.Size(150, 40);
             this.panTraslado.Name = "panTraslado";
             // 
             // pictureBox8
             // 
-            this.pictureBox8.Location = new System.Drawing.Point(10, 652);
-            this.pictureBox8.Size = new System.Drawing.Size(32, 32);
-            this.pictureBox8.TabIndex = 31;
+            this.pictureBox8.ErrorImage = null;
+            this.pictureBox8.Image = global::Versatil.Properties.Resources.refresh32;
+            this.pictureBox8.InitialImage = null;
+            this.pictureBox8.Location = new System.Drawing.Point(0, 0);
+            this.pictureBox8.Size = new System.Drawing.Size(40, 40);
+            this.pictureBox8.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
+            this.pictureBox8.TabStop = false;
             this.pictureBox8.Name = "pictureBox8";
             // 
             // btnCargarCfdi
             // 
-            this.btnCargarCfdi.Location = new System.Drawing.Point(10, 10);
-            this.btnCargarCfdi.Size = new System.Drawing.Size(110, 32);
-            this.btnCargarCfdi.TabIndex = 32;
-            this.btnCargarCfdi.Text = "CARGARCFDI";
+            this.btnCargarCfdi.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnCargarCfdi.FlatAppearance.BorderColor = System.Drawing.Color.Gray;
+            this.btnCargarCfdi.FlatAppearance.BorderSize = 0;
+            this.btnCargarCfdi.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnCargarCfdi.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.btnCargarCfdi.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
+            this.btnCargarCfdi.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnCargarCfdi.Location = new System.Drawing.Point(40, 0);
+            this.btnCargarCfdi.Size = new System.Drawing.Size(110, 40);
+            this.btnCargarCfdi.Text = "CARGAR CFDI";
+            this.btnCargarCfdi.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnCargarCfdi.UseVisualStyleBackColor = true;
             this.btnCargarCfdi.Name = "btnCargarCfdi";
             this.btnCargarCfdi.Click += new System.EventHandler(this.btnCargarCfdi_Click);
             // 
             // dgvOrigen
             // 
-            this.dgvOrigen.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.dgvcFechaO,
-            this.dgvcDireccionO,
-            this.dgvcUbicacionO,
-            this.dgvcRfcO,
-            this.dgvcRazonSocialO,
-            this.dgvcIdTempO,
-            this.dgvcIdDireccionO});
-            this.dgvOrigen.Location = new System.Drawing.Point(10, 48);
+            this.dgvOrigen.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { this.dgvcFechaO, this.dgvcDireccionO, this.dgvcUbicacionO, this.dgvcRfcO, this.dgvcRazonSocialO, this.dgvcIdTempO, this.dgvcIdDireccionO });
             this.dgvOrigen.AllowUserToAddRows = false;
+            this.dgvOrigen.AllowUserToDeleteRows = false;
+            this.dgvOrigen.AutoSizeRowsMode = System.Windows.Forms.DataGridViewAutoSizeRowsMode.AllCells;
+            this.dgvOrigen.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle16;
+            this.dgvOrigen.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvOrigen.DefaultCellStyle = dataGridViewCellStyle17;
+            this.dgvOrigen.MultiSelect = false;
+            this.dgvOrigen.ReadOnly = true;
             this.dgvOrigen.RowHeadersVisible = false;
             this.dgvOrigen.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.dgvOrigen.Size = new System.Drawing.Size(700, 200);
-            this.dgvOrigen.TabIndex = 33;
+            this.dgvOrigen.TabIndex = 161;
+            this.dgvOrigen.Location = new System.Drawing.Point(15, 104);
+            this.dgvOrigen.Size = new System.Drawing.Size(895, 280);
             this.dgvOrigen.Name = "dgvOrigen";
             this.dgvOrigen.DoubleClick += new System.EventHandler(this.dgvOrigen_DoubleClick);
             // 
             // panel8
             // 
-            this.panel8.Location = new System.Drawing.Point(10, 690);
-            this.panel8.Size = new System.Drawing.Size(900, 60);
-            this.panel8.TabIndex = 34;
+            this.panel8.Controls.Add(this.pictureBox9);
+            this.panel8.Controls.Add(this.btnBorrarOrigen);
+            this.panel8.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel8.ForeColor = System.Drawing.Color.Gray;
+            this.panel8.Location = new System.Drawing.Point(327, 56);
+            this.panel8.Size = new System.Drawing.Size(150, 40);
             this.panel8.Name = "panel8";
             // 
             // pictureBox9
             // 
-            this.pictureBox9.Location = new System.Drawing.Point(10, 756);
-            this.pictureBox9.Size = new System.Drawing.Size(32, 32);
-            this.pictureBox9.TabIndex = 35;
+            this.pictureBox9.ErrorImage = null;
+            this.pictureBox9.Image = global::Versatil.Properties.Resources.borrar32;
+            this.pictureBox9.InitialImage = null;
+            this.pictureBox9.Location = new System.Drawing.Point(0, 0);
+            this.pictureBox9.Size = new System.Drawing.Size(40, 40);
+            this.pictureBox9.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
+            this.pictureBox9.TabStop = false;
             this.pictureBox9.Name = "pictureBox9";
             // 
             // btnBorrarOrigen
             // 
-            this.btnBorrarOrigen.Location = new System.Drawing.Point(10, 254);
-            this.btnBorrarOrigen.Size = new System.Drawing.Size(110, 32);
-            this.btnBorrarOrigen.TabIndex = 36;
-            this.btnBorrarOrigen.Text = "BORRARORIGEN";
+            this.btnBorrarOrigen.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnBorrarOrigen.FlatAppearance.BorderColor = System.Drawing.Color.Gray;
+            this.btnBorrarOrigen.FlatAppearance.BorderSize = 0;
+            this.btnBorrarOrigen.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnBorrarOrigen.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.btnBorrarOrigen.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
+            this.btnBorrarOrigen.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnBorrarOrigen.Location = new System.Drawing.Point(40, 0);
+            this.btnBorrarOrigen.Size = new System.Drawing.Size(110, 40);
+            this.btnBorrarOrigen.Text = "BORRAR";
+            this.btnBorrarOrigen.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnBorrarOrigen.UseVisualStyleBackColor = true;
             this.btnBorrarOrigen.Name = "btnBorrarOrigen";
             this.btnBorrarOrigen.Click += new System.EventHandler(this.btnBorrarOrigen_Click);
             // 
             // panel9
             // 
-            this.panel9.Location = new System.Drawing.Point(10, 794);
-            this.panel9.Size = new System.Drawing.Size(900, 60);
-            this.panel9.TabIndex = 37;
+            this.panel9.Controls.Add(this.pictureBox10);
+            this.panel9.Controls.Add(this.btnModificarOrigen);
+            this.panel9.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel9.ForeColor = System.Drawing.Color.Gray;
+            this.panel9.Location = new System.Drawing.Point(171, 56);
+            this.panel9.Size = new System.Drawing.Size(150, 40);
             this.panel9.Name = "panel9";
             // 
             // pictureBox10
             // 
-            this.pictureBox10.Location = new System.Drawing.Point(10, 860);
-            this.pictureBox10.Size = new System.Drawing.Size(32, 32);
-            this.pictureBox10.TabIndex = 38;
+            this.pictureBox10.ErrorImage = null;
+            this.pictureBox10.Image = global::Versatil.Properties.Resources.modificar32;
+            this.pictureBox10.InitialImage = null;
+            this.pictureBox10.Location = new System.Drawing.Point(0, 0);
+            this.pictureBox10.Size = new System.Drawing.Size(40, 40);
+            this.pictureBox10.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
+            this.pictureBox10.TabStop = false;
             this.pictureBox10.Name = "pictureBox10";
             // 
             // btnModificarOrigen
             // 
-            this.btnModificarOrigen.Location = new System.Drawing.Point(10, 292);
-            this.btnModificarOrigen.Size = new System.Drawing.Size(110, 32);
-            this.btnModificarOrigen.TabIndex = 39;
-            this.btnModificarOrigen.Text = "MODIFICARORIGEN";
+            this.btnModificarOrigen.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnModificarOrigen.FlatAppearance.BorderColor = System.Drawing.Color.Gray;
+            this.btnModificarOrigen.FlatAppearance.BorderSize = 0;
+            this.btnModificarOrigen.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnModificarOrigen.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.btnModificarOrigen.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
+            this.btnModificarOrigen.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnModificarOrigen.Location = new System.Drawing.Point(40, 0);
+            this.btnModificarOrigen.Size = new System.Drawing.Size(110, 40);
+            this.btnModificarOrigen.Text = "MODIFICAR";
+            this.btnModificarOrigen.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnModificarOrigen.UseVisualStyleBackColor = true;
             this.btnModificarOrigen.Name = "btnModificarOrigen";
             this.btnModificarOrigen.Click += new System.EventHandler(this.btnModificarOrigen_Click);
             // 
             // panel10
             // 
-            this.panel10.Location = new System.Drawing.Point(10, 898);
-            this.panel10.Size = new System.Drawing.Size(900, 60);
-            this.panel10.TabIndex = 40;
+            this.panel10.Controls.Add(this.pictureBox11);
+            this.panel10.Controls.Add(this.btnNuevoOrigen);
+            this.panel10.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel10.ForeColor = System.Drawing.Color.Gray;
+            this.panel10.Location = new System.Drawing.Point(15, 56);
+            this.panel10.Size = new System.Drawing.Size(150, 40);
             this.panel10.Name = "panel10";
             // 
             // pictureBox11
             // 
-            this.pictureBox11.Location = new System.Drawing.Point(10, 964);
-            this.pictureBox11.Size = new System.Drawing.Size(32, 32);
-            this.pictureBox11.TabIndex = 41;
+            this.pictureBox11.ErrorImage = null;
+            this.pictureBox11.Image = global::Versatil.Properties.Resources.nuevo32;
+            this.pictureBox11.InitialImage = null;
+            this.pictureBox11.Location = new System.Drawing.Point(0, 0);
+            this.pictureBox11.Size = new System.Drawing.Size(40, 40);
+            this.pictureBox11.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
+            this.pictureBox11.TabStop = false;
             this.pictureBox11.Name = "pictureBox11";
             // 
             // btnNuevoOrigen
             // 
-            this.btnNuevoOrigen.Location = new System.Drawing.Point(10, 330);
-            this.btnNuevoOrigen.Size = new System.Drawing.Size(110, 32);
-            this.btnNuevoOrigen.TabIndex = 42;
-            this.btnNuevoOrigen.Text = "NUEVOORIGEN";
+            this.btnNuevoOrigen.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnNuevoOrigen.FlatAppearance.BorderColor = System.Drawing.Color.Gray;
+            this.btnNuevoOrigen.FlatAppearance.BorderSize = 0;
+            this.btnNuevoOrigen.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnNuevoOrigen.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.btnNuevoOrigen.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
+            this.btnNuevoOrigen.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnNuevoOrigen.Location = new System.Drawing.Point(40, 0);
+            this.btnNuevoOrigen.Size = new System.Drawing.Size(110, 40);
+            this.btnNuevoOrigen.Text = "NUEVO";
+            this.btnNuevoOrigen.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnNuevoOrigen.UseVisualStyleBackColor = true;
             this.btnNuevoOrigen.Name = "btnNuevoOrigen";
             this.btnNuevoOrigen.Click += new System.EventHandler(this.btnNuevoOrigen_Click);
             // 
             // panel11
             // 
-            this.panel11.Location = new System.Drawing.Point(10, 1002);
-            this.panel11.Size = new System.Drawing.Size(900, 60);
-            this.panel11.TabIndex = 43;
+            this.panel11.Controls.Add(this.pictureBox12);
+            this.panel11.Controls.Add(this.btnBorrarDestino);
+            this.panel11.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel11.ForeColor = System.Drawing.Color.Gray;
+            this.panel11.Location = new System.Drawing.Point(327, 56);
+            this.panel11.Size = new System.Drawing.Size(150, 40);
             this.panel11.Name = "panel11";
             // 
             // pictureBox12
             // 
-            this.pictureBox12.Location = new System.Drawing.Point(10, 1068);
-            this.pictureBox12.Size = new System.Drawing.Size(32, 32);
-            this.pictureBox12.TabIndex = 44;
+            this.pictureBox12.ErrorImage = null;
+            this.pictureBox12.Image = global::Versatil.Properties.Resources.borrar32;
+            this.pictureBox12.InitialImage = null;
+            this.pictureBox12.Location = new System.Drawing.Point(0, 0);
+            this.pictureBox12.Size = new System.Drawing.Size(40, 40);
+            this.pictureBox12.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
+            this.pictureBox12.TabStop = false;
             this.pictureBox12.Name = "pictureBox12";
             // 
             // btnBorrarDestino
             // 
-            this.btnBorrarDestino.Location = new System.Drawing.Point(10, 48);
-            this.btnBorrarDestino.Size = new System.Drawing.Size(110, 32);
-            this.btnBorrarDestino.TabIndex = 45;
-            this.btnBorrarDestino.Text = "BORRARDESTINO";
+            this.btnBorrarDestino.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnBorrarDestino.FlatAppearance.BorderColor = System.Drawing.Color.Gray;
+            this.btnBorrarDestino.FlatAppearance.BorderSize = 0;
+            this.btnBorrarDestino.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnBorrarDestino.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.btnBorrarDestino.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
+            this.btnBorrarDestino.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnBorrarDestino.Location = new System.Drawing.Point(40, 0);
+            this.btnBorrarDestino.Size = new System.Drawing.Size(110, 40);
+            this.btnBorrarDestino.Text = "BORRAR";
+            this.btnBorrarDestino.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnBorrarDestino.UseVisualStyleBackColor = true;
             this.btnBorrarDestino.Name = "btnBorrarDestino";
             this.btnBorrarDestino.Click += new System.EventHandler(this.btnBorrarDestino_Click);
             // 
             // panel12
             // 
-            this.panel12.Location = new System.Drawing.Point(10, 1106);
-            this.panel12.Size = new System.Drawing.Size(900, 60);
-            this.panel12.TabIndex = 46;
+            this.panel12.Controls.Add(this.pictureBox13);
+            this.panel12.Controls.Add(this.btnModificarDestino);
+            this.panel12.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel12.ForeColor = System.Drawing.Color.Gray;
+            this.panel12.Location = new System.Drawing.Point(171, 56);
+            this.panel12.Size = new System.Drawing.Size(150, 40);
             this.panel12.Name = "panel12";
             // 
             // pictureBox13
             // 
-            this.pictureBox13.Location = new System.Drawing.Point(10, 1172);
-            this.pictureBox13.Size = new System.Drawing.Size(32, 32);
-            this.pictureBox13.TabIndex = 47;
+            this.pictureBox13.ErrorImage = null;
+            this.pictureBox13.Image = global::Versatil.Properties.Resources.modificar32;
+            this.pictureBox13.InitialImage = null;
+            this.pictureBox13.Location = new System.Drawing.Point(0, 0);
+            this.pictureBox13.Size = new System.Drawing.Size(40, 40);
+            this.pictureBox13.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
+            this.pictureBox13.TabStop = false;
             this.pictureBox13.Name = "pictureBox13";
             // 
             // btnModificarDestino
             // 
-            this.btnModificarDestino.Location = new System.Drawing.Point(10, 86);
-            this.btnModificarDestino.Size = new System.Drawing.Size(110, 32);
-            this.btnModificarDestino.TabIndex = 48;
-            this.btnModificarDestino.Text = "MODIFICARDESTINO";
+            this.btnModificarDestino.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnModificarDestino.FlatAppearance.BorderColor = System.Drawing.Color.Gray;
+            this.btnModificarDestino.FlatAppearance.BorderSize = 0;
+            this.btnModificarDestino.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnModificarDestino.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.btnModificarDestino.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
+            this.btnModificarDestino.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnModificarDestino.Location = new System.Drawing.Point(40, 0);
+            this.btnModificarDestino.Size = new System.Drawing.Size(110, 40);
+            this.btnModificarDestino.Text = "MODIFICAR";
+            this.btnModificarDestino.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnModificarDestino.UseVisualStyleBackColor = true;
             this.btnModificarDestino.Name = "btnModificarDestino";
             this.btnModificarDestino.Click += new System.EventHandler(this.btnModificarDestino_Click);
             // 
             // panel13
             // 
-            this.panel13.Location = new System.Drawing.Point(10, 1210);
-            this.panel13.Size = new System.Drawing.Size(900, 60);
-            this.panel13.TabIndex = 49;
+            this.panel13.Controls.Add(this.pictureBox14);
+            this.panel13.Controls.Add(this.btnNuevoDestino);
+            this.panel13.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel13.ForeColor = System.Drawing.Color.Gray;
+            this.panel13.Location = new System.Drawing.Point(15, 56);
+            this.panel13.Size = new System.Drawing.Size(150, 40);
             this.panel13.Name = "panel13";
             // 
             // pictureBox14
             // 
-            this.pictureBox14.Location = new System.Drawing.Point(10, 1276);
-            this.pictureBox14.Size = new System.Drawing.Size(32, 32);
-            this.pictureBox14.TabIndex = 50;
+            this.pictureBox14.ErrorImage = null;
+            this.pictureBox14.Image = global::Versatil.Properties.Resources.nuevo32;
+            this.pictureBox14.InitialImage = null;
+            this.pictureBox14.Location = new System.Drawing.Point(0, 0);
+            this.pictureBox14.Size = new System.Drawing.Size(40, 40);
+            this.pictureBox14.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
+            this.pictureBox14.TabStop = false;
             this.pictureBox14.Name = "pictureBox14";
             // 
             // btnNuevoDestino
             // 
-            this.btnNuevoDestino.Location = new System.Drawing.Point(10, 124);
-            this.btnNuevoDestino.Size = new System.Drawing.Size(110, 32);
-            this.btnNuevoDestino.TabIndex = 51;
-            this.btnNuevoDestino.Text = "NUEVODESTINO";
+            this.btnNuevoDestino.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnNuevoDestino.FlatAppearance.BorderColor = System.Drawing.Color.Gray;
+            this.btnNuevoDestino.FlatAppearance.BorderSize = 0;
+            this.btnNuevoDestino.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnNuevoDestino.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.btnNuevoDestino.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
+            this.btnNuevoDestino.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnNuevoDestino.Location = new System.Drawing.Point(40, 0);
+            this.btnNuevoDestino.Size = new System.Drawing.Size(110, 40);
+            this.btnNuevoDestino.Text = "NUEVO";
+            this.btnNuevoDestino.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnNuevoDestino.UseVisualStyleBackColor = true;
             this.btnNuevoDestino.Name = "btnNuevoDestino";
             this.btnNuevoDestino.Click += new System.EventHandler(this.btnNuevoDestino_Click);
             // 
             // dgvDestino
             // 
-            this.dgvDestino.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.dgvcFechaD,
-            this.dgvcDistanciaD,
-            this.dgvcDireccionD,
-            this.dgvcUbicacionD,
-            this.dgvcRfcD,
-            this.dgvcRazonSocialD,
-            this.dgvcIdTempD,
-            this.dgvcIdDireccionD});
-            this.dgvDestino.Location = new System.Drawing.Point(10, 162);
+            this.dgvDestino.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { this.dgvcFechaD, this.dgvcDistanciaD, this.dgvcDireccionD, this.dgvcUbicacionD, this.dgvcRfcD, this.dgvcRazonSocialD, this.dgvcIdTempD, this.dgvcIdDireccionD });
             this.dgvDestino.AllowUserToAddRows = false;
+            this.dgvDestino.AllowUserToDeleteRows = false;
+            this.dgvDestino.AutoSizeRowsMode = System.Windows.Forms.DataGridViewAutoSizeRowsMode.AllCells;
+            this.dgvDestino.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle16;
+            this.dgvDestino.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvDestino.DefaultCellStyle = dataGridViewCellStyle17;
+            this.dgvDestino.MultiSelect = false;
+            this.dgvDestino.ReadOnly = true;
             this.dgvDestino.RowHeadersVisible = false;
             this.dgvDestino.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.dgvDestino.Size = new System.Drawing.Size(700, 200);
-            this.dgvDestino.TabIndex = 52;
+            this.dgvDestino.TabIndex = 161;
+            this.dgvDestino.Location = new System.Drawing.Point(15, 104);
+            this.dgvDestino.Size = new System.Drawing.Size(895, 280);
             this.dgvDestino.Name = "dgvDestino";
             this.dgvDestino.DoubleClick += new System.EventHandler(this.dgvDestino_DoubleClick);
             // 
             // dgvcFechaO
             // 
-            this.dgvcFechaO.HeaderText = "FECHAO";
             this.dgvcFechaO.Name = "dgvcFechaO";
+            this.dgvcFechaO.HeaderText = "FECHA SALIDA";
+            this.dgvcFechaO.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.AllCells;
+            this.dgvcFechaO.MinimumWidth = 80;
             // 
             // dgvcDireccionO
             // 
-            this.dgvcDireccionO.HeaderText = "DIRECCIONO";
             this.dgvcDireccionO.Name = "dgvcDireccionO";
+            this.dgvcDireccionO.HeaderText = "DIRECCION";
+            this.dgvcDireccionO.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.AllCells;
+            this.dgvcDireccionO.MinimumWidth = 80;
             // 
             // dgvcUbicacionO
             // 
-            this.dgvcUbicacionO.HeaderText = "UBICACIONO";
             this.dgvcUbicacionO.Name = "dgvcUbicacionO";
+            this.dgvcUbicacionO.HeaderText = "ID UBICACION";
+            this.dgvcUbicacionO.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.AllCells;
+            this.dgvcUbicacionO.MinimumWidth = 80;
             // 
             // dgvcRfcO
             // 
-            this.dgvcRfcO.HeaderText = "RFCO";
             this.dgvcRfcO.Name = "dgvcRfcO";
+            this.dgvcRfcO.HeaderText = "RFC";
+            this.dgvcRfcO.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.AllCells;
+            this.dgvcRfcO.MinimumWidth = 80;
             // 
             // dgvcRazonSocialO
             // 
-            this.dgvcRazonSocialO.HeaderText = "RAZONSOCIALO";
             this.dgvcRazonSocialO.Name = "dgvcRazonSocialO";
+            this.dgvcRazonSocialO.HeaderText = "RAZON SOCIAL";
+            this.dgvcRazonSocialO.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.AllCells;
+            this.dgvcRazonSocialO.MinimumWidth = 80;
             // 
             // dgvcIdTempO
             // 
-            this.dgvcIdTempO.HeaderText = "IDTEMPO";
             this.dgvcIdTempO.Name = "dgvcIdTempO";
+            this.dgvcIdTempO.HeaderText = "";
+            this.dgvcIdTempO.Visible = false;
             // 
             // dgvcIdDireccionO
             // 
-            this.dgvcIdDireccionO.HeaderText = "IDDIRECCIONO";
             this.dgvcIdDireccionO.Name = "dgvcIdDireccionO";
+            this.dgvcIdDireccionO.HeaderText = "";
+            this.dgvcIdDireccionO.Visible = false;
             // 
             // dgvcFechaD
             // 
-            this.dgvcFechaD.HeaderText = "FECHAD";
             this.dgvcFechaD.Name = "dgvcFechaD";
+            this.dgvcFechaD.HeaderText = "FECHA LLEGADA";
+            this.dgvcFechaD.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.AllCells;
+            this.dgvcFechaD.MinimumWidth = 80;
             // 
             // dgvcDistanciaD
             // 
-            this.dgvcDistanciaD.HeaderText = "DISTANCIAD";
             this.dgvcDistanciaD.Name = "dgvcDistanciaD";
+            this.dgvcDistanciaD.HeaderText = "DISTANCIA KM";
+            this.dgvcDistanciaD.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.AllCells;
+            this.dgvcDistanciaD.MinimumWidth = 80;
             // 
             // dgvcDireccionD
             // 
-            this.dgvcDireccionD.HeaderText = "DIRECCIOND";
             this.dgvcDireccionD.Name = "dgvcDireccionD";
+            this.dgvcDireccionD.HeaderText = "DIRECCION";
+            this.dgvcDireccionD.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.AllCells;
+            this.dgvcDireccionD.MinimumWidth = 80;
             // 
             // dgvcUbicacionD
             // 
-            this.dgvcUbicacionD.HeaderText = "UBICACIOND";
             this.dgvcUbicacionD.Name = "dgvcUbicacionD";
+            this.dgvcUbicacionD.HeaderText = "ID UBICACION";
+            this.dgvcUbicacionD.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.AllCells;
+            this.dgvcUbicacionD.MinimumWidth = 80;
             // 
             // dgvcRfcD
             // 
-            this.dgvcRfcD.HeaderText = "RFCD";
             this.dgvcRfcD.Name = "dgvcRfcD";
+            this.dgvcRfcD.HeaderText = "RFC";
+            this.dgvcRfcD.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.AllCells;
+            this.dgvcRfcD.MinimumWidth = 80;
             // 
             // dgvcRazonSocialD
             // 
-            this.dgvcRazonSocialD.HeaderText = "RAZONSOCIALD";
             this.dgvcRazonSocialD.Name = "dgvcRazonSocialD";
+            this.dgvcRazonSocialD.HeaderText = "RAZON SOCIAL";
+            this.dgvcRazonSocialD.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.AllCells;
+            this.dgvcRazonSocialD.MinimumWidth = 80;
             // 
             // dgvcIdTempD
             // 
-            this.dgvcIdTempD.HeaderText = "IDTEMPD";
             this.dgvcIdTempD.Name = "dgvcIdTempD";
+            this.dgvcIdTempD.HeaderText = "";
+            this.dgvcIdTempD.Visible = false;
             // 
             // dgvcIdDireccionD
             // 
-            this.dgvcIdDireccionD.HeaderText = "IDDIRECCIOND";
             this.dgvcIdDireccionD.Name = "dgvcIdDireccionD";
+            this.dgvcIdDireccionD.HeaderText = "";
+            this.dgvcIdDireccionD.Visible = false;
             // 
             // panel1
             // 
-            this.panel1.Location = new System.Drawing.Point(10, 1314);
-            this.panel1.Size = new System.Drawing.Size(900, 60);
-            this.panel1.TabIndex = 53;
+            this.panel1.Controls.Add(this.pictureBox1);
+            this.panel1.Controls.Add(this.btnBorrarAutotransporte);
+            this.panel1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel1.ForeColor = System.Drawing.Color.Gray;
+            this.panel1.Location = new System.Drawing.Point(171, 56);
+            this.panel1.Size = new System.Drawing.Size(150, 40);
             this.panel1.Name = "panel1";
             // 
             // pictureBox1
             // 
-            this.pictureBox1.Location = new System.Drawing.Point(10, 1380);
-            this.pictureBox1.Size = new System.Drawing.Size(32, 32);
-            this.pictureBox1.TabIndex = 54;
+            this.pictureBox1.ErrorImage = null;
+            this.pictureBox1.Image = global::Versatil.Properties.Resources.borrar32;
+            this.pictureBox1.InitialImage = null;
+            this.pictureBox1.Location = new System.Drawing.Point(0, 0);
+            this.pictureBox1.Size = new System.Drawing.Size(40, 40);
+            this.pictureBox1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
+            this.pictureBox1.TabStop = false;
             this.pictureBox1.Name = "pictureBox1";
             // 
             // btnBorrarAutotransporte
             // 
-            this.btnBorrarAutotransporte.Location = new System.Drawing.Point(10, 48);
-            this.btnBorrarAutotransporte.Size = new System.Drawing.Size(110, 32);
-            this.btnBorrarAutotransporte.TabIndex = 55;
-            this.btnBorrarAutotransporte.Text = "BORRARAUTOTRANSPORTE";
+            this.btnBorrarAutotransporte.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnBorrarAutotransporte.FlatAppearance.BorderColor = System.Drawing.Color.Gray;
+            this.btnBorrarAutotransporte.FlatAppearance.BorderSize = 0;
+            this.btnBorrarAutotransporte.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnBorrarAutotransporte.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.btnBorrarAutotransporte.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
+            this.btnBorrarAutotransporte.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnBorrarAutotransporte.Location = new System.Drawing.Point(40, 0);
+            this.btnBorrarAutotransporte.Size = new System.Drawing.Size(110, 40);
+            this.btnBorrarAutotransporte.Text = "BORRAR";
+            this.btnBorrarAutotransporte.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnBorrarAutotransporte.UseVisualStyleBackColor = true;
             this.btnBorrarAutotransporte.Name = "btnBorrarAutotransporte";
             this.btnBorrarAutotransporte.Click += new System.EventHandler(this.btnBorrarAutotransporte_Click);
             // 
             // panel15
             // 
-            this.panel15.Location = new System.Drawing.Point(10, 1418);
-            this.panel15.Size = new System.Drawing.Size(900, 60);
-            this.panel15.TabIndex = 56;
+            this.panel15.Controls.Add(this.pictureBox15);
+            this.panel15.Controls.Add(this.btnNuevoAutotransporte);
+            this.panel15.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel15.ForeColor = System.Drawing.Color.Gray;
+            this.panel15.Location = new System.Drawing.Point(15, 56);
+            this.panel15.Size = new System.Drawing.Size(150, 40);
             this.panel15.Name = "panel15";
             // 
             // pictureBox15
             // 
-            this.pictureBox15.Location = new System.Drawing.Point(10, 1484);
-            this.pictureBox15.Size = new System.Drawing.Size(32, 32);
-            this.pictureBox15.TabIndex = 57;
+            this.pictureBox15.ErrorImage = null;
+            this.pictureBox15.Image = global::Versatil.Properties.Resources.nuevo32;
+            this.pictureBox15.InitialImage = null;
+            this.pictureBox15.Location = new System.Drawing.Point(0, 0);
+            this.pictureBox15.Size = new System.Drawing.Size(40, 40);
+            this.pictureBox15.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
+            this.pictureBox15.TabStop = false;
             this.pictureBox15.Name = "pictureBox15";
             // 
             // btnNuevoAutotransporte
             // 
-            this.btnNuevoAutotransporte.Location = new System.Drawing.Point(10, 86);
-            this.btnNuevoAutotransporte.Size = new System.Drawing.Size(110, 32);
-            this.btnNuevoAutotransporte.TabIndex = 58;
-            this.btnNuevoAutotransporte.Text = "NUEVOAUTOTRANSPORTE";
+            this.btnNuevoAutotransporte.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnNuevoAutotransporte.FlatAppearance.BorderColor = System.Drawing.Color.Gray;
+            this.btnNuevoAutotransporte.FlatAppearance.BorderSize = 0;
+            this.btnNuevoAutotransporte.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnNuevoAutotransporte.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.btnNuevoAutotransporte.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
+            this.btnNuevoAutotransporte.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnNuevoAutotransporte.Location = new System.Drawing.Point(40, 0);
+            this.btnNuevoAutotransporte.Size = new System.Drawing.Size(110, 40);
+            this.btnNuevoAutotransporte.Text = "NUEVO";
+            this.btnNuevoAutotransporte.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnNuevoAutotransporte.UseVisualStyleBackColor = true;
             this.btnNuevoAutotransporte.Name = "btnNuevoAutotransporte";
             this.btnNuevoAutotransporte.Click += new System.EventHandler(this.btnNuevoAutotransporte_Click);
             // 
             // dgvAutotransporte
             // 
-            this.dgvAutotransporte.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.dgvcModeloAuto,
-            this.dgvcPlacasAuto,
-            this.dgvcPesoBrutoAuto,
-            this.dgvcPesoBrutoAutoSF,
-            this.dgvcIdAutotransporte});
-            this.dgvAutotransporte.Location = new System.Drawing.Point(10, 124);
+            this.dgvAutotransporte.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { this.dgvcModeloAuto, this.dgvcPlacasAuto, this.dgvcPesoBrutoAuto, this.dgvcPesoBrutoAutoSF, this.dgvcIdAutotransporte });
             this.dgvAutotransporte.AllowUserToAddRows = false;
+            this.dgvAutotransporte.AllowUserToDeleteRows = false;
+            this.dgvAutotransporte.AutoSizeRowsMode = System.Windows.Forms.DataGridViewAutoSizeRowsMode.AllCells;
+            this.dgvAutotransporte.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle16;
+            this.dgvAutotransporte.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvAutotransporte.DefaultCellStyle = dataGridViewCellStyle17;
+            this.dgvAutotransporte.MultiSelect = false;
+            this.dgvAutotransporte.ReadOnly = true;
             this.dgvAutotransporte.RowHeadersVisible = false;
             this.dgvAutotransporte.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.dgvAutotransporte.Size = new System.Drawing.Size(700, 200);
-            this.dgvAutotransporte.TabIndex = 59;
+            this.dgvAutotransporte.TabIndex = 161;
+            this.dgvAutotransporte.Location = new System.Drawing.Point(15, 104);
+            this.dgvAutotransporte.Size = new System.Drawing.Size(895, 180);
             this.dgvAutotransporte.Name = "dgvAutotransporte";
             // 
             // panel14
             // 
-            this.panel14.Location = new System.Drawing.Point(10, 1522);
-            this.panel14.Size = new System.Drawing.Size(900, 60);
-            this.panel14.TabIndex = 60;
+            this.panel14.Controls.Add(this.pictureBox4);
+            this.panel14.Controls.Add(this.btnBorrarFigura);
+            this.panel14.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel14.ForeColor = System.Drawing.Color.Gray;
+            this.panel14.Location = new System.Drawing.Point(171, 56);
+            this.panel14.Size = new System.Drawing.Size(150, 40);
             this.panel14.Name = "panel14";
             // 
             // pictureBox4
             // 
-            this.pictureBox4.Location = new System.Drawing.Point(10, 1588);
-            this.pictureBox4.Size = new System.Drawing.Size(32, 32);
-            this.pictureBox4.TabIndex = 61;
+            this.pictureBox4.ErrorImage = null;
+            this.pictureBox4.Image = global::Versatil.Properties.Resources.borrar32;
+            this.pictureBox4.InitialImage = null;
+            this.pictureBox4.Location = new System.Drawing.Point(0, 0);
+            this.pictureBox4.Size = new System.Drawing.Size(40, 40);
+            this.pictureBox4.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
+            this.pictureBox4.TabStop = false;
             this.pictureBox4.Name = "pictureBox4";
             // 
             // btnBorrarFigura
             // 
-            this.btnBorrarFigura.Location = new System.Drawing.Point(10, 48);
-            this.btnBorrarFigura.Size = new System.Drawing.Size(110, 32);
-            this.btnBorrarFigura.TabIndex = 62;
-            this.btnBorrarFigura.Text = "BORRARFIGURA";
+            this.btnBorrarFigura.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnBorrarFigura.FlatAppearance.BorderColor = System.Drawing.Color.Gray;
+            this.btnBorrarFigura.FlatAppearance.BorderSize = 0;
+            this.btnBorrarFigura.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnBorrarFigura.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.btnBorrarFigura.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
+            this.btnBorrarFigura.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnBorrarFigura.Location = new System.Drawing.Point(40, 0);
+            this.btnBorrarFigura.Size = new System.Drawing.Size(110, 40);
+            this.btnBorrarFigura.Text = "BORRAR";
+            this.btnBorrarFigura.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnBorrarFigura.UseVisualStyleBackColor = true;
             this.btnBorrarFigura.Name = "btnBorrarFigura";
             this.btnBorrarFigura.Click += new System.EventHandler(this.btnBorrarFigura_Click);
             // 
             // panel16
             // 
-            this.panel16.Location = new System.Drawing.Point(10, 1626);
-            this.panel16.Size = new System.Drawing.Size(900, 60);
-            this.panel16.TabIndex = 63;
+            this.panel16.Controls.Add(this.pictureBox16);
+            this.panel16.Controls.Add(this.btnNuevaFigura);
+            this.panel16.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel16.ForeColor = System.Drawing.Color.Gray;
+            this.panel16.Location = new System.Drawing.Point(15, 56);
+            this.panel16.Size = new System.Drawing.Size(150, 40);
             this.panel16.Name = "panel16";
             // 
             // pictureBox16
             // 
-            this.pictureBox16.Location = new System.Drawing.Point(10, 1692);
-            this.pictureBox16.Size = new System.Drawing.Size(32, 32);
-            this.pictureBox16.TabIndex = 64;
+            this.pictureBox16.ErrorImage = null;
+            this.pictureBox16.Image = global::Versatil.Properties.Resources.nuevo32;
+            this.pictureBox16.InitialImage = null;
+            this.pictureBox16.Location = new System.Drawing.Point(0, 0);
+            this.pictureBox16.Size = new System.Drawing.Size(40, 40);
+            this.pictureBox16.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
+            this.pictureBox16.TabStop = false;
             this.pictureBox16.Name = "pictureBox16";
             // 
             // btnNuevaFigura
             // 
-            this.btnNuevaFigura.Location = new System.Drawing.Point(10, 86);
-            this.btnNuevaFigura.Size = new System.Drawing.Size(110, 32);
-            this.btnNuevaFigura.TabIndex = 65;
-            this.btnNuevaFigura.Text = "NUEVAFIGURA";
+            this.btnNuevaFigura.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnNuevaFigura.FlatAppearance.BorderColor = System.Drawing.Color.Gray;
+            this.btnNuevaFigura.FlatAppearance.BorderSize = 0;
+            this.btnNuevaFigura.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnNuevaFigura.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.btnNuevaFigura.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
+            this.btnNuevaFigura.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnNuevaFigura.Location = new System.Drawing.Point(40, 0);
+            this.btnNuevaFigura.Size = new System.Drawing.Size(110, 40);
+            this.btnNuevaFigura.Text = "NUEVA";
+            this.btnNuevaFigura.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnNuevaFigura.UseVisualStyleBackColor = true;
             this.btnNuevaFigura.Name = "btnNuevaFigura";
             this.btnNuevaFigura.Click += new System.EventHandler(this.btnNuevaFigura_Click);
             // 
             // dgvFigura
             // 
-            this.dgvFigura.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.dgvcLicenciaF,
-            this.dgvcRfcF,
-            this.dgvcRazonF,
-            this.dgvcIdFigura});
-            this.dgvFigura.Location = new System.Drawing.Point(10, 124);
+            this.dgvFigura.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { this.dgvcLicenciaF, this.dgvcRfcF, this.dgvcRazonF, this.dgvcIdFigura });
             this.dgvFigura.AllowUserToAddRows = false;
+            this.dgvFigura.AllowUserToDeleteRows = false;
+            this.dgvFigura.AutoSizeRowsMode = System.Windows.Forms.DataGridViewAutoSizeRowsMode.AllCells;
+            this.dgvFigura.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle16;
+            this.dgvFigura.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvFigura.DefaultCellStyle = dataGridViewCellStyle17;
+            this.dgvFigura.MultiSelect = false;
+            this.dgvFigura.ReadOnly = true;
             this.dgvFigura.RowHeadersVisible = false;
             this.dgvFigura.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.dgvFigura.Size = new System.Drawing.Size(700, 200);
-            this.dgvFigura.TabIndex = 66;
+            this.dgvFigura.TabIndex = 161;
+            this.dgvFigura.Location = new System.Drawing.Point(15, 104);
+            this.dgvFigura.Size = new System.Drawing.Size(895, 180);
             this.dgvFigura.Name = "dgvFigura";
             // 
             // dgvcLicenciaF
             // 
-            this.dgvcLicenciaF.HeaderText = "LICENCIAF";
             this.dgvcLicenciaF.Name = "dgvcLicenciaF";
+            this.dgvcLicenciaF.HeaderText = "LICENCIA";
+            this.dgvcLicenciaF.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.AllCells;
+            this.dgvcLicenciaF.MinimumWidth = 80;
             // 
             // dgvcRfcF
             // 
-            this.dgvcRfcF.HeaderText = "RFCF";
             this.dgvcRfcF.Name = "dgvcRfcF";
+            this.dgvcRfcF.HeaderText = "RFC";
+            this.dgvcRfcF.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.AllCells;
+            this.dgvcRfcF.MinimumWidth = 80;
             // 
             // dgvcRazonF
             // 
-            this.dgvcRazonF.HeaderText = "RAZONF";
             this.dgvcRazonF.Name = "dgvcRazonF";
+            this.dgvcRazonF.HeaderText = "NOMBRE";
+            this.dgvcRazonF.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.AllCells;
+            this.dgvcRazonF.MinimumWidth = 80;
             // 
             // dgvcIdFigura
             // 
-            this.dgvcIdFigura.HeaderText = "IDFIGURA";
             this.dgvcIdFigura.Name = "dgvcIdFigura";
+            this.dgvcIdFigura.HeaderText = "";
+            this.dgvcIdFigura.Visible = false;
             // 
             // panRemolques
             // 
-            this.panRemolques.Controls.Add(this.btnRemolques);
+            this.panRemolques.Controls.Add(this.panel19);
+            this.panRemolques.Controls.Add(this.panel18);
             this.panRemolques.Controls.Add(this.dgvRemolques);
-            this.panRemolques.Controls.Add(this.btnNuevoRemolque);
-            this.panRemolques.Controls.Add(this.btnBorrarRemolque);
-            this.panRemolques.Location = new System.Drawing.Point(10, 406);
-            this.panRemolques.Size = new System.Drawing.Size(900, 60);
-            this.panRemolques.TabIndex = 67;
+            this.panRemolques.Controls.Add(this.btnRemolques);
+            this.panRemolques.BackColor = System.Drawing.Color.LightGray;
+            this.panRemolques.Location = new System.Drawing.Point(3, 227);
+            this.panRemolques.Size = new System.Drawing.Size(930, 50);
             this.panRemolques.Name = "panRemolques";
             // 
             // panel18
             // 
-            this.panel18.Location = new System.Drawing.Point(10, 1730);
-            this.panel18.Size = new System.Drawing.Size(900, 60);
-            this.panel18.TabIndex = 68;
+            this.panel18.Controls.Add(this.pictureBox17);
+            this.panel18.Controls.Add(this.btnBorrarRemolque);
+            this.panel18.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel18.ForeColor = System.Drawing.Color.Gray;
+            this.panel18.Location = new System.Drawing.Point(171, 56);
+            this.panel18.Size = new System.Drawing.Size(150, 40);
             this.panel18.Name = "panel18";
             // 
             // pictureBox17
             // 
-            this.pictureBox17.Location = new System.Drawing.Point(10, 1796);
-            this.pictureBox17.Size = new System.Drawing.Size(32, 32);
-            this.pictureBox17.TabIndex = 69;
+            this.pictureBox17.ErrorImage = null;
+            this.pictureBox17.Image = global::Versatil.Properties.Resources.borrar32;
+            this.pictureBox17.InitialImage = null;
+            this.pictureBox17.Location = new System.Drawing.Point(0, 0);
+            this.pictureBox17.Size = new System.Drawing.Size(40, 40);
+            this.pictureBox17.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
+            this.pictureBox17.TabStop = false;
             this.pictureBox17.Name = "pictureBox17";
             // 
             // btnBorrarRemolque
             // 
-            this.btnBorrarRemolque.Location = new System.Drawing.Point(10, 10);
-            this.btnBorrarRemolque.Size = new System.Drawing.Size(110, 32);
-            this.btnBorrarRemolque.TabIndex = 70;
-            this.btnBorrarRemolque.Text = "BORRARREMOLQUE";
+            this.btnBorrarRemolque.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnBorrarRemolque.FlatAppearance.BorderColor = System.Drawing.Color.Gray;
+            this.btnBorrarRemolque.FlatAppearance.BorderSize = 0;
+            this.btnBorrarRemolque.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnBorrarRemolque.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.btnBorrarRemolque.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
+            this.btnBorrarRemolque.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnBorrarRemolque.Location = new System.Drawing.Point(40, 0);
+            this.btnBorrarRemolque.Size = new System.Drawing.Size(110, 40);
+            this.btnBorrarRemolque.Text = "BORRAR";
+            this.btnBorrarRemolque.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnBorrarRemolque.UseVisualStyleBackColor = true;
             this.btnBorrarRemolque.Name = "btnBorrarRemolque";
             this.btnBorrarRemolque.Click += new System.EventHandler(this.btnBorrarRemolque_Click);
             // 
             // panel19
             // 
-            this.panel19.Location = new System.Drawing.Point(10, 1834);
-            this.panel19.Size = new System.Drawing.Size(900, 60);
-            this.panel19.TabIndex = 71;
+            this.panel19.Controls.Add(this.pictureBox18);
+            this.panel19.Controls.Add(this.btnNuevoRemolque);
+            this.panel19.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel19.ForeColor = System.Drawing.Color.Gray;
+            this.panel19.Location = new System.Drawing.Point(15, 56);
+            this.panel19.Size = new System.Drawing.Size(150, 40);
             this.panel19.Name = "panel19";
             // 
             // pictureBox18
             // 
-            this.pictureBox18.Location = new System.Drawing.Point(10, 1900);
-            this.pictureBox18.Size = new System.Drawing.Size(32, 32);
-            this.pictureBox18.TabIndex = 72;
+            this.pictureBox18.ErrorImage = null;
+            this.pictureBox18.Image = global::Versatil.Properties.Resources.nuevo32;
+            this.pictureBox18.InitialImage = null;
+            this.pictureBox18.Location = new System.Drawing.Point(0, 0);
+            this.pictureBox18.Size = new System.Drawing.Size(40, 40);
+            this.pictureBox18.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
+            this.pictureBox18.TabStop = false;
             this.pictureBox18.Name = "pictureBox18";
             // 
             // btnNuevoRemolque
             // 
-            this.btnNuevoRemolque.Location = new System.Drawing.Point(10, 48);
-            this.btnNuevoRemolque.Size = new System.Drawing.Size(110, 32);
-            this.btnNuevoRemolque.TabIndex = 73;
-            this.btnNuevoRemolque.Text = "NUEVOREMOLQUE";
+            this.btnNuevoRemolque.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnNuevoRemolque.FlatAppearance.BorderColor = System.Drawing.Color.Gray;
+            this.btnNuevoRemolque.FlatAppearance.BorderSize = 0;
+            this.btnNuevoRemolque.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnNuevoRemolque.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.btnNuevoRemolque.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
+            this.btnNuevoRemolque.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnNuevoRemolque.Location = new System.Drawing.Point(40, 0);
+            this.btnNuevoRemolque.Size = new System.Drawing.Size(110, 40);
+            this.btnNuevoRemolque.Text = "NUEVO";
+            this.btnNuevoRemolque.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnNuevoRemolque.UseVisualStyleBackColor = true;
             this.btnNuevoRemolque.Name = "btnNuevoRemolque";
             this.btnNuevoRemolque.Click += new System.EventHandler(this.btnNuevoRemolque_Click);
             // 
             // dgvRemolques
             // 
-            this.dgvRemolques.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.dgvcModeloR,
-            this.dgvcPlacasR,
-            this.dgvcIdTempR});
-            this.dgvRemolques.Location = new System.Drawing.Point(10, 86);
+            this.dgvRemolques.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { this.dgvcModeloR, this.dgvcPlacasR, this.dgvcIdTempR });
             this.dgvRemolques.AllowUserToAddRows = false;
+            this.dgvRemolques.AllowUserToDeleteRows = false;
+            this.dgvRemolques.AutoSizeRowsMode = System.Windows.Forms.DataGridViewAutoSizeRowsMode.AllCells;
+            this.dgvRemolques.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle16;
+            this.dgvRemolques.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvRemolques.DefaultCellStyle = dataGridViewCellStyle17;
+            this.dgvRemolques.MultiSelect = false;
+            this.dgvRemolques.ReadOnly = true;
             this.dgvRemolques.RowHeadersVisible = false;
             this.dgvRemolques.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.dgvRemolques.Size = new System.Drawing.Size(700, 200);
-            this.dgvRemolques.TabIndex = 74;
+            this.dgvRemolques.TabIndex = 161;
+            this.dgvRemolques.Location = new System.Drawing.Point(15, 104);
+            this.dgvRemolques.Size = new System.Drawing.Size(895, 180);
             this.dgvRemolques.Name = "dgvRemolques";
             // 
             // btnRemolques
             // 
-            this.btnRemolques.Location = new System.Drawing.Point(10, 292);
-            this.btnRemolques.Size = new System.Drawing.Size(110, 32);
-            this.btnRemolques.TabIndex = 75;
-            this.btnRemolques.Text = "REMOLQUES";
+            this.btnRemolques.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnRemolques.Dock = System.Windows.Forms.DockStyle.Top;
+            this.btnRemolques.FlatAppearance.BorderSize = 0;
+            this.btnRemolques.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnRemolques.Font = new System.Drawing.Font("Segoe UI Semibold", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+            this.btnRemolques.Image = global::Versatil.Properties.Resources.abajo25;
+            this.btnRemolques.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnRemolques.Location = new System.Drawing.Point(0, 0);
             this.btnRemolques.Name = "btnRemolques";
+            this.btnRemolques.Padding = new System.Windows.Forms.Padding(10, 0, 0, 0);
+            this.btnRemolques.Size = new System.Drawing.Size(930, 40);
+            this.btnRemolques.TabIndex = 153;
+            this.btnRemolques.Text = "REMOLQUES";
+            this.btnRemolques.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnRemolques.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+            this.btnRemolques.UseVisualStyleBackColor = true;
             this.btnRemolques.Click += new System.EventHandler(this.btnRemolques_Click);
             // 
             // dgvcModeloR
             // 
-            this.dgvcModeloR.HeaderText = "MODELOR";
             this.dgvcModeloR.Name = "dgvcModeloR";
+            this.dgvcModeloR.HeaderText = "MODELO";
+            this.dgvcModeloR.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.AllCells;
+            this.dgvcModeloR.MinimumWidth = 80;
             // 
             // dgvcPlacasR
             // 
-            this.dgvcPlacasR.HeaderText = "PLACASR";
             this.dgvcPlacasR.Name = "dgvcPlacasR";
+            this.dgvcPlacasR.HeaderText = "PLACAS";
+            this.dgvcPlacasR.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.AllCells;
+            this.dgvcPlacasR.MinimumWidth = 80;
             // 
             // dgvcIdTempR
             // 
-            this.dgvcIdTempR.HeaderText = "IDTEMPR";
             this.dgvcIdTempR.Name = "dgvcIdTempR";
+            this.dgvcIdTempR.HeaderText = "";
+            this.dgvcIdTempR.Visible = false;
             // 
             // panel17
             // 
-            this.panel17.Location = new System.Drawing.Point(10, 1938);
-            this.panel17.Size = new System.Drawing.Size(900, 60);
-            this.panel17.TabIndex = 76;
+            this.panel17.Controls.Add(this.pictureBox19);
+            this.panel17.Controls.Add(this.btnBorrarArtsTodo);
+            this.panel17.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel17.ForeColor = System.Drawing.Color.Gray;
+            this.panel17.Location = new System.Drawing.Point(0, 0);
+            this.panel17.Size = new System.Drawing.Size(150, 40);
             this.panel17.Name = "panel17";
             // 
             // pictureBox19
             // 
-            this.pictureBox19.Location = new System.Drawing.Point(10, 2004);
-            this.pictureBox19.Size = new System.Drawing.Size(32, 32);
-            this.pictureBox19.TabIndex = 77;
+            this.pictureBox19.ErrorImage = null;
+            this.pictureBox19.Image = global::Versatil.Properties.Resources.borrartodo32;
+            this.pictureBox19.InitialImage = null;
+            this.pictureBox19.Location = new System.Drawing.Point(0, 0);
+            this.pictureBox19.Size = new System.Drawing.Size(40, 40);
+            this.pictureBox19.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
+            this.pictureBox19.TabStop = false;
             this.pictureBox19.Name = "pictureBox19";
             // 
             // btnBorrarArtsTodo
             // 
-            this.btnBorrarArtsTodo.Location = new System.Drawing.Point(10, 216);
-            this.btnBorrarArtsTodo.Size = new System.Drawing.Size(110, 32);
-            this.btnBorrarArtsTodo.TabIndex = 78;
-            this.btnBorrarArtsTodo.Text = "BORRARARTSTODO";
+            this.btnBorrarArtsTodo.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnBorrarArtsTodo.FlatAppearance.BorderColor = System.Drawing.Color.Gray;
+            this.btnBorrarArtsTodo.FlatAppearance.BorderSize = 0;
+            this.btnBorrarArtsTodo.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnBorrarArtsTodo.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.btnBorrarArtsTodo.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
+            this.btnBorrarArtsTodo.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnBorrarArtsTodo.Location = new System.Drawing.Point(40, 0);
+            this.btnBorrarArtsTodo.Size = new System.Drawing.Size(110, 40);
+            this.btnBorrarArtsTodo.Text = "BORRAR TODO";
+            this.btnBorrarArtsTodo.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnBorrarArtsTodo.UseVisualStyleBackColor = true;
             this.btnBorrarArtsTodo.Name = "btnBorrarArtsTodo";
             this.btnBorrarArtsTodo.Click += new System.EventHandler(this.btnBorrarArtsTodo_Click);
             // 
             // cbTransporteInternacional
             // 
-            this.cbTransporteInternacional.Location = new System.Drawing.Point(10, 10);
-            this.cbTransporteInternacional.Size = new System.Drawing.Size(200, 21);
-            this.cbTransporteInternacional.TabIndex = 79;
+            this.cbTransporteInternacional.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbTransporteInternacional.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.cbTransporteInternacional.Font = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.cbTransporteInternacional.FormattingEnabled = true;
+            this.cbTransporteInternacional.Location = new System.Drawing.Point(15, 72);
+            this.cbTransporteInternacional.Size = new System.Drawing.Size(200, 29);
             this.cbTransporteInternacional.Name = "cbTransporteInternacional";
             // 
             // label6
             // 
-            this.label6.Location = new System.Drawing.Point(10, 2042);
-            this.label6.Size = new System.Drawing.Size(120, 20);
-            this.label6.TabIndex = 80;
+            this.label6.AutoSize = true;
+            this.label6.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label6.Location = new System.Drawing.Point(15, 56);
+            this.label6.Size = new System.Drawing.Size(100, 13);
+            this.label6.Text = "TRANSPORTE INTERNACIONAL";
             this.label6.Name = "label6";
             // 
             // cbRegistroIstmo
             // 
-            this.cbRegistroIstmo.Location = new System.Drawing.Point(10, 37);
-            this.cbRegistroIstmo.Size = new System.Drawing.Size(200, 21);
-            this.cbRegistroIstmo.TabIndex = 81;
+            this.cbRegistroIstmo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbRegistroIstmo.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.cbRegistroIstmo.Font = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.cbRegistroIstmo.FormattingEnabled = true;
+            this.cbRegistroIstmo.Location = new System.Drawing.Point(15, 240);
+            this.cbRegistroIstmo.Size = new System.Drawing.Size(200, 29);
             this.cbRegistroIstmo.Name = "cbRegistroIstmo";
             // 
             // label1
             // 
-            this.label1.Location = new System.Drawing.Point(10, 2068);
-            this.label1.Size = new System.Drawing.Size(120, 20);
-            this.label1.TabIndex = 82;
+            this.label1.AutoSize = true;
+            this.label1.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label1.Location = new System.Drawing.Point(15, 224);
+            this.label1.Size = new System.Drawing.Size(100, 13);
+            this.label1.Text = "REGISTRO ISTMO";
             this.label1.Name = "label1";
             // 
             // lblIstmoPoloDestino
             // 
-            this.lblIstmoPoloDestino.Location = new System.Drawing.Point(10, 64);
-            this.lblIstmoPoloDestino.Size = new System.Drawing.Size(120, 20);
-            this.lblIstmoPoloDestino.TabIndex = 83;
-            this.lblIstmoPoloDestino.Text = "ISTMOPOLODESTINO";
+            this.lblIstmoPoloDestino.AutoSize = true;
+            this.lblIstmoPoloDestino.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.lblIstmoPoloDestino.Location = new System.Drawing.Point(560, 224);
+            this.lblIstmoPoloDestino.Size = new System.Drawing.Size(100, 13);
+            this.lblIstmoPoloDestino.Text = "POLO DESTINO";
             this.lblIstmoPoloDestino.Name = "lblIstmoPoloDestino";
             // 
             // lblIstmoPoloOrigen
             // 
-            this.lblIstmoPoloOrigen.Location = new System.Drawing.Point(10, 90);
-            this.lblIstmoPoloOrigen.Size = new System.Drawing.Size(120, 20);
-            this.lblIstmoPoloOrigen.TabIndex = 84;
-            this.lblIstmoPoloOrigen.Text = "ISTMOPOLOORIGEN";
+            this.lblIstmoPoloOrigen.AutoSize = true;
+            this.lblIstmoPoloOrigen.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.lblIstmoPoloOrigen.Location = new System.Drawing.Point(230, 224);
+            this.lblIstmoPoloOrigen.Size = new System.Drawing.Size(100, 13);
+            this.lblIstmoPoloOrigen.Text = "POLO ORIGEN";
             this.lblIstmoPoloOrigen.Name = "lblIstmoPoloOrigen";
             // 
             // txtIstmoPoloDestino
             // 
-            this.txtIstmoPoloDestino.Location = new System.Drawing.Point(10, 116);
-            this.txtIstmoPoloDestino.Size = new System.Drawing.Size(200, 20);
-            this.txtIstmoPoloDestino.TabIndex = 85;
+            this.txtIstmoPoloDestino.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.txtIstmoPoloDestino.Font = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.txtIstmoPoloDestino.Location = new System.Drawing.Point(560, 240);
+            this.txtIstmoPoloDestino.Size = new System.Drawing.Size(280, 29);
+            this.txtIstmoPoloDestino.ReadOnly = true;
             this.txtIstmoPoloDestino.Name = "txtIstmoPoloDestino";
             // 
             // txtIstmoPoloOrigen
             // 
-            this.txtIstmoPoloOrigen.Location = new System.Drawing.Point(10, 142);
-            this.txtIstmoPoloOrigen.Size = new System.Drawing.Size(200, 20);
-            this.txtIstmoPoloOrigen.TabIndex = 86;
+            this.txtIstmoPoloOrigen.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.txtIstmoPoloOrigen.Font = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.txtIstmoPoloOrigen.Location = new System.Drawing.Point(230, 240);
+            this.txtIstmoPoloOrigen.Size = new System.Drawing.Size(280, 29);
+            this.txtIstmoPoloOrigen.ReadOnly = true;
             this.txtIstmoPoloOrigen.Name = "txtIstmoPoloOrigen";
             // 
             // pbIstmoPoloDestino
             // 
-            this.pbIstmoPoloDestino.Location = new System.Drawing.Point(10, 168);
-            this.pbIstmoPoloDestino.Size = new System.Drawing.Size(32, 32);
-            this.pbIstmoPoloDestino.TabIndex = 87;
+            this.pbIstmoPoloDestino.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.pbIstmoPoloDestino.Image = global::Versatil.Properties.Resources.buscar32;
+            this.pbIstmoPoloDestino.Location = new System.Drawing.Point(845, 240);
+            this.pbIstmoPoloDestino.Size = new System.Drawing.Size(32, 29);
+            this.pbIstmoPoloDestino.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
+            this.pbIstmoPoloDestino.TabStop = false;
             this.pbIstmoPoloDestino.Name = "pbIstmoPoloDestino";
             this.pbIstmoPoloDestino.Click += new System.EventHandler(this.pbIstmoPoloDestino_Click);
             // 
             // pbIstmoPoloOrigen
             // 
-            this.pbIstmoPoloOrigen.Location = new System.Drawing.Point(10, 206);
-            this.pbIstmoPoloOrigen.Size = new System.Drawing.Size(32, 32);
-            this.pbIstmoPoloOrigen.TabIndex = 88;
+            this.pbIstmoPoloOrigen.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.pbIstmoPoloOrigen.Image = global::Versatil.Properties.Resources.buscar32;
+            this.pbIstmoPoloOrigen.Location = new System.Drawing.Point(515, 240);
+            this.pbIstmoPoloOrigen.Size = new System.Drawing.Size(32, 29);
+            this.pbIstmoPoloOrigen.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
+            this.pbIstmoPoloOrigen.TabStop = false;
             this.pbIstmoPoloOrigen.Name = "pbIstmoPoloOrigen";
             this.pbIstmoPoloOrigen.Click += new System.EventHandler(this.pbIstmoPoloOrigen_Click);
             // 
             // txtCargoPorTasacion
             // 
-            this.txtCargoPorTasacion.Location = new System.Drawing.Point(10, 244);
-            this.txtCargoPorTasacion.Size = new System.Drawing.Size(200, 20);
-            this.txtCargoPorTasacion.TabIndex = 89;
-            this.txtCargoPorTasacion.Name = "txtCargoPorTasacion";
+            this.txtCargoPorTasacion.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.txtCargoPorTasacion.Font = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.txtCargoPorTasacion.Location = new System.Drawing.Point(445, 72);
+            this.txtCargoPorTasacion.Size = new System.Drawing.Size(200, 29);
             this.txtCargoPorTasacion.Text = "0";
+            this.txtCargoPorTasacion.Name = "txtCargoPorTasacion";
             // 
             // label2
             // 
-            this.label2.Location = new System.Drawing.Point(10, 2094);
-            this.label2.Size = new System.Drawing.Size(120, 20);
-            this.label2.TabIndex = 90;
+            this.label2.AutoSize = true;
+            this.label2.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label2.Location = new System.Drawing.Point(445, 56);
+            this.label2.Size = new System.Drawing.Size(100, 13);
+            this.label2.Text = "CARGO POR TASACION";
             this.label2.Name = "label2";
             // 
             // dgvcModeloAuto
             // 
-            this.dgvcModeloAuto.HeaderText = "MODELOAUTO";
             this.dgvcModeloAuto.Name = "dgvcModeloAuto";
+            this.dgvcModeloAuto.HeaderText = "MODELO";
+            this.dgvcModeloAuto.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.AllCells;
+            this.dgvcModeloAuto.MinimumWidth = 80;
             // 
             // dgvcPlacasAuto
             // 
-            this.dgvcPlacasAuto.HeaderText = "PLACASAUTO";
             this.dgvcPlacasAuto.Name = "dgvcPlacasAuto";
+            this.dgvcPlacasAuto.HeaderText = "PLACAS";
+            this.dgvcPlacasAuto.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.AllCells;
+            this.dgvcPlacasAuto.MinimumWidth = 80;
             // 
             // dgvcPesoBrutoAuto
             // 
-            this.dgvcPesoBrutoAuto.HeaderText = "PESOBRUTOAUTO";
             this.dgvcPesoBrutoAuto.Name = "dgvcPesoBrutoAuto";
+            this.dgvcPesoBrutoAuto.HeaderText = "PESO BRUTO";
+            this.dgvcPesoBrutoAuto.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.AllCells;
+            this.dgvcPesoBrutoAuto.MinimumWidth = 80;
             // 
             // dgvcPesoBrutoAutoSF
             // 
-            this.dgvcPesoBrutoAutoSF.HeaderText = "PESOBRUTOAUTOSF";
             this.dgvcPesoBrutoAutoSF.Name = "dgvcPesoBrutoAutoSF";
+            this.dgvcPesoBrutoAutoSF.HeaderText = "";
+            this.dgvcPesoBrutoAutoSF.Visible = false;
             // 
             // dgvcIdAutotransporte
             // 
-            this.dgvcIdAutotransporte.HeaderText = "IDAUTOTRANSPORTE";
             this.dgvcIdAutotransporte.Name = "dgvcIdAutotransporte";
+            this.dgvcIdAutotransporte.HeaderText = "";
+            this.dgvcIdAutotransporte.Visible = false;
             // 
             // flowMenu
             // 
-            this.flowMenu.Controls.Add(this.panFacturas);
             this.flowMenu.Controls.Add(this.panRecibos);
+            this.flowMenu.Controls.Add(this.panFacturas);
             this.flowMenu.Controls.Add(this.panTraslado);
-            this.flowMenu.Controls.Add(this.panBorrar);
-            this.flowMenu.Controls.Add(this.panModificar);
             this.flowMenu.Controls.Add(this.panNuevo);
-            this.flowMenu.Location = new System.Drawing.Point(10, 2120);
-            this.flowMenu.Size = new System.Drawing.Size(900, 200);
-            this.flowMenu.TabIndex = 91;
+            this.flowMenu.Controls.Add(this.panModificar);
+            this.flowMenu.Controls.Add(this.panBorrar);
+            this.flowMenu.Controls.Add(this.panel17);
+            this.flowMenu.Location = new System.Drawing.Point(15, 56);
+            this.flowMenu.Size = new System.Drawing.Size(900, 92);
             this.flowMenu.Name = "flowMenu";
             // 
             // panRecibos
             // 
+            this.panRecibos.Controls.Add(this.pictureBox20);
             this.panRecibos.Controls.Add(this.btnBuscarRecibos);
-            this.panRecibos.Location = new System.Drawing.Point(10, 274);
-            this.panRecibos.Size = new System.Drawing.Size(900, 60);
-            this.panRecibos.TabIndex = 92;
+            this.panRecibos.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panRecibos.ForeColor = System.Drawing.Color.Gray;
+            this.panRecibos.Location = new System.Drawing.Point(0, 0);
+            this.panRecibos.Size = new System.Drawing.Size(150, 40);
             this.panRecibos.Name = "panRecibos";
             // 
             // pictureBox20
             // 
-            this.pictureBox20.Location = new System.Drawing.Point(10, 2326);
-            this.pictureBox20.Size = new System.Drawing.Size(32, 32);
-            this.pictureBox20.TabIndex = 93;
+            this.pictureBox20.ErrorImage = null;
+            this.pictureBox20.Image = global::Versatil.Properties.Resources.tickets32;
+            this.pictureBox20.InitialImage = null;
+            this.pictureBox20.Location = new System.Drawing.Point(0, 0);
+            this.pictureBox20.Size = new System.Drawing.Size(40, 40);
+            this.pictureBox20.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
+            this.pictureBox20.TabStop = false;
             this.pictureBox20.Name = "pictureBox20";
             // 
             // btnBuscarRecibos
             // 
-            this.btnBuscarRecibos.Location = new System.Drawing.Point(10, 10);
-            this.btnBuscarRecibos.Size = new System.Drawing.Size(110, 32);
-            this.btnBuscarRecibos.TabIndex = 94;
-            this.btnBuscarRecibos.Text = "BUSCARRECIBOS";
+            this.btnBuscarRecibos.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnBuscarRecibos.FlatAppearance.BorderColor = System.Drawing.Color.Gray;
+            this.btnBuscarRecibos.FlatAppearance.BorderSize = 0;
+            this.btnBuscarRecibos.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnBuscarRecibos.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.btnBuscarRecibos.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
+            this.btnBuscarRecibos.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnBuscarRecibos.Location = new System.Drawing.Point(40, 0);
+            this.btnBuscarRecibos.Size = new System.Drawing.Size(110, 40);
+            this.btnBuscarRecibos.Text = "F1      RECIBOS";
+            this.btnBuscarRecibos.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnBuscarRecibos.UseVisualStyleBackColor = true;
             this.btnBuscarRecibos.Name = "btnBuscarRecibos";
             this.btnBuscarRecibos.Click += new System.EventHandler(this.btnBuscarRecibos_Click);
             // 
             // panFacturas
             // 
+            this.panFacturas.Controls.Add(this.pictureBox21);
             this.panFacturas.Controls.Add(this.btnBuscarFacturas);
-            this.panFacturas.Location = new System.Drawing.Point(10, 340);
-            this.panFacturas.Size = new System.Drawing.Size(900, 60);
-            this.panFacturas.TabIndex = 95;
+            this.panFacturas.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panFacturas.ForeColor = System.Drawing.Color.Gray;
+            this.panFacturas.Location = new System.Drawing.Point(0, 0);
+            this.panFacturas.Size = new System.Drawing.Size(150, 40);
             this.panFacturas.Name = "panFacturas";
             // 
             // pictureBox21
             // 
-            this.pictureBox21.Location = new System.Drawing.Point(10, 2364);
-            this.pictureBox21.Size = new System.Drawing.Size(32, 32);
-            this.pictureBox21.TabIndex = 96;
+            this.pictureBox21.ErrorImage = null;
+            this.pictureBox21.Image = global::Versatil.Properties.Resources.xml32;
+            this.pictureBox21.InitialImage = null;
+            this.pictureBox21.Location = new System.Drawing.Point(0, 0);
+            this.pictureBox21.Size = new System.Drawing.Size(40, 40);
+            this.pictureBox21.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
+            this.pictureBox21.TabStop = false;
             this.pictureBox21.Name = "pictureBox21";
             // 
             // btnBuscarFacturas
             // 
-            this.btnBuscarFacturas.Location = new System.Drawing.Point(10, 10);
-            this.btnBuscarFacturas.Size = new System.Drawing.Size(110, 32);
-            this.btnBuscarFacturas.TabIndex = 97;
-            this.btnBuscarFacturas.Text = "BUSCARFACTURAS";
+            this.btnBuscarFacturas.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnBuscarFacturas.FlatAppearance.BorderColor = System.Drawing.Color.Gray;
+            this.btnBuscarFacturas.FlatAppearance.BorderSize = 0;
+            this.btnBuscarFacturas.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnBuscarFacturas.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.btnBuscarFacturas.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
+            this.btnBuscarFacturas.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnBuscarFacturas.Location = new System.Drawing.Point(40, 0);
+            this.btnBuscarFacturas.Size = new System.Drawing.Size(110, 40);
+            this.btnBuscarFacturas.Text = "F2      FACTURAS";
+            this.btnBuscarFacturas.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnBuscarFacturas.UseVisualStyleBackColor = true;
             this.btnBuscarFacturas.Name = "btnBuscarFacturas";
             this.btnBuscarFacturas.Click += new System.EventHandler(this.btnBuscarFacturas_Click);
             // 
             // cbEntradaSalida
             // 
-            this.cbEntradaSalida.Location = new System.Drawing.Point(10, 270);
-            this.cbEntradaSalida.Size = new System.Drawing.Size(200, 21);
-            this.cbEntradaSalida.TabIndex = 98;
+            this.cbEntradaSalida.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbEntradaSalida.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.cbEntradaSalida.Font = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.cbEntradaSalida.FormattingEnabled = true;
+            this.cbEntradaSalida.Location = new System.Drawing.Point(230, 72);
+            this.cbEntradaSalida.Size = new System.Drawing.Size(200, 29);
             this.cbEntradaSalida.Name = "cbEntradaSalida";
             // 
             // label3
             // 
-            this.label3.Location = new System.Drawing.Point(10, 2402);
-            this.label3.Size = new System.Drawing.Size(120, 20);
-            this.label3.TabIndex = 99;
+            this.label3.AutoSize = true;
+            this.label3.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label3.Location = new System.Drawing.Point(230, 56);
+            this.label3.Size = new System.Drawing.Size(100, 13);
+            this.label3.Text = "ENTRADA / SALIDA";
             this.label3.Name = "label3";
             // 
             // pbRegimenAduanero
             // 
-            this.pbRegimenAduanero.Location = new System.Drawing.Point(10, 297);
-            this.pbRegimenAduanero.Size = new System.Drawing.Size(32, 32);
-            this.pbRegimenAduanero.TabIndex = 100;
+            this.pbRegimenAduanero.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.pbRegimenAduanero.Image = global::Versatil.Properties.Resources.buscar32;
+            this.pbRegimenAduanero.Location = new System.Drawing.Point(420, 128);
+            this.pbRegimenAduanero.Size = new System.Drawing.Size(32, 29);
+            this.pbRegimenAduanero.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
+            this.pbRegimenAduanero.TabStop = false;
             this.pbRegimenAduanero.Name = "pbRegimenAduanero";
             this.pbRegimenAduanero.Click += new System.EventHandler(this.pbRegimenAduanero_Click);
             // 
             // txtRegimenAduanero
             // 
-            this.txtRegimenAduanero.Location = new System.Drawing.Point(10, 335);
-            this.txtRegimenAduanero.Size = new System.Drawing.Size(200, 20);
-            this.txtRegimenAduanero.TabIndex = 101;
+            this.txtRegimenAduanero.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.txtRegimenAduanero.Font = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.txtRegimenAduanero.Location = new System.Drawing.Point(15, 128);
+            this.txtRegimenAduanero.Size = new System.Drawing.Size(400, 29);
+            this.txtRegimenAduanero.ReadOnly = true;
             this.txtRegimenAduanero.Name = "txtRegimenAduanero";
             // 
             // label4
             // 
-            this.label4.Location = new System.Drawing.Point(10, 2428);
-            this.label4.Size = new System.Drawing.Size(120, 20);
-            this.label4.TabIndex = 102;
+            this.label4.AutoSize = true;
+            this.label4.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label4.Location = new System.Drawing.Point(15, 112);
+            this.label4.Size = new System.Drawing.Size(100, 13);
+            this.label4.Text = "REGIMEN ADUANERO";
             this.label4.Name = "label4";
             // 
             // pbPaisOrigenDestino
             // 
-            this.pbPaisOrigenDestino.Location = new System.Drawing.Point(10, 361);
-            this.pbPaisOrigenDestino.Size = new System.Drawing.Size(32, 32);
-            this.pbPaisOrigenDestino.TabIndex = 103;
+            this.pbPaisOrigenDestino.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.pbPaisOrigenDestino.Image = global::Versatil.Properties.Resources.buscar32;
+            this.pbPaisOrigenDestino.Location = new System.Drawing.Point(875, 128);
+            this.pbPaisOrigenDestino.Size = new System.Drawing.Size(32, 29);
+            this.pbPaisOrigenDestino.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
+            this.pbPaisOrigenDestino.TabStop = false;
             this.pbPaisOrigenDestino.Name = "pbPaisOrigenDestino";
             this.pbPaisOrigenDestino.Click += new System.EventHandler(this.pbPaisOrigenDestino_Click);
             // 
             // txtPaisOrigenDestino
             // 
-            this.txtPaisOrigenDestino.Location = new System.Drawing.Point(10, 399);
-            this.txtPaisOrigenDestino.Size = new System.Drawing.Size(200, 20);
-            this.txtPaisOrigenDestino.TabIndex = 104;
+            this.txtPaisOrigenDestino.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.txtPaisOrigenDestino.Font = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.txtPaisOrigenDestino.Location = new System.Drawing.Point(470, 128);
+            this.txtPaisOrigenDestino.Size = new System.Drawing.Size(400, 29);
+            this.txtPaisOrigenDestino.ReadOnly = true;
             this.txtPaisOrigenDestino.Name = "txtPaisOrigenDestino";
             // 
             // label5
             // 
-            this.label5.Location = new System.Drawing.Point(10, 2454);
-            this.label5.Size = new System.Drawing.Size(120, 20);
-            this.label5.TabIndex = 105;
+            this.label5.AutoSize = true;
+            this.label5.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label5.Location = new System.Drawing.Point(470, 112);
+            this.label5.Size = new System.Drawing.Size(100, 13);
+            this.label5.Text = "PAIS ORIGEN / DESTINO";
             this.label5.Name = "label5";
             // 
             // pbViaEntradaSalida
             // 
-            this.pbViaEntradaSalida.Location = new System.Drawing.Point(10, 425);
-            this.pbViaEntradaSalida.Size = new System.Drawing.Size(32, 32);
-            this.pbViaEntradaSalida.TabIndex = 106;
+            this.pbViaEntradaSalida.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.pbViaEntradaSalida.Image = global::Versatil.Properties.Resources.buscar32;
+            this.pbViaEntradaSalida.Location = new System.Drawing.Point(420, 184);
+            this.pbViaEntradaSalida.Size = new System.Drawing.Size(32, 29);
+            this.pbViaEntradaSalida.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
+            this.pbViaEntradaSalida.TabStop = false;
             this.pbViaEntradaSalida.Name = "pbViaEntradaSalida";
             this.pbViaEntradaSalida.Click += new System.EventHandler(this.pbViaEntradaSalida_Click);
             // 
             // txtViaEntradaSalida
             // 
-            this.txtViaEntradaSalida.Location = new System.Drawing.Point(10, 463);
-            this.txtViaEntradaSalida.Size = new System.Drawing.Size(200, 20);
-            this.txtViaEntradaSalida.TabIndex = 107;
+            this.txtViaEntradaSalida.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.txtViaEntradaSalida.Font = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.txtViaEntradaSalida.Location = new System.Drawing.Point(15, 184);
+            this.txtViaEntradaSalida.Size = new System.Drawing.Size(400, 29);
+            this.txtViaEntradaSalida.ReadOnly = true;
             this.txtViaEntradaSalida.Name = "txtViaEntradaSalida";
             // 
             // label7
             // 
-            this.label7.Location = new System.Drawing.Point(10, 2480);
-            this.label7.Size = new System.Drawing.Size(120, 20);
-            this.label7.TabIndex = 108;
+            this.label7.AutoSize = true;
+            this.label7.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label7.Location = new System.Drawing.Point(15, 168);
+            this.label7.Size = new System.Drawing.Size(100, 13);
+            this.label7.Text = "VIA DE ENTRADA / SALIDA";
             this.label7.Name = "label7";
             // 
             // panel20
             // 
-            this.panel20.Location = new System.Drawing.Point(10, 2506);
-            this.panel20.Size = new System.Drawing.Size(900, 60);
-            this.panel20.TabIndex = 109;
+            this.panel20.Controls.Add(this.pictureBox22);
+            this.panel20.Controls.Add(this.btnBorrarPedimento);
+            this.panel20.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel20.ForeColor = System.Drawing.Color.Gray;
+            this.panel20.Location = new System.Drawing.Point(159, 3);
+            this.panel20.Size = new System.Drawing.Size(150, 40);
             this.panel20.Name = "panel20";
             // 
             // pictureBox22
             // 
-            this.pictureBox22.Location = new System.Drawing.Point(10, 2572);
-            this.pictureBox22.Size = new System.Drawing.Size(32, 32);
-            this.pictureBox22.TabIndex = 110;
+            this.pictureBox22.ErrorImage = null;
+            this.pictureBox22.Image = global::Versatil.Properties.Resources.borrar32;
+            this.pictureBox22.InitialImage = null;
+            this.pictureBox22.Location = new System.Drawing.Point(0, 0);
+            this.pictureBox22.Size = new System.Drawing.Size(40, 40);
+            this.pictureBox22.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
+            this.pictureBox22.TabStop = false;
             this.pictureBox22.Name = "pictureBox22";
             // 
             // btnBorrarPedimento
             // 
-            this.btnBorrarPedimento.Location = new System.Drawing.Point(10, 10);
-            this.btnBorrarPedimento.Size = new System.Drawing.Size(110, 32);
-            this.btnBorrarPedimento.TabIndex = 111;
-            this.btnBorrarPedimento.Text = "BORRARPEDIMENTO";
+            this.btnBorrarPedimento.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnBorrarPedimento.FlatAppearance.BorderColor = System.Drawing.Color.Gray;
+            this.btnBorrarPedimento.FlatAppearance.BorderSize = 0;
+            this.btnBorrarPedimento.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnBorrarPedimento.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.btnBorrarPedimento.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
+            this.btnBorrarPedimento.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnBorrarPedimento.Location = new System.Drawing.Point(40, 0);
+            this.btnBorrarPedimento.Size = new System.Drawing.Size(110, 40);
+            this.btnBorrarPedimento.Text = "BORRAR";
+            this.btnBorrarPedimento.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnBorrarPedimento.UseVisualStyleBackColor = true;
             this.btnBorrarPedimento.Name = "btnBorrarPedimento";
             this.btnBorrarPedimento.Click += new System.EventHandler(this.btnBorrarPedimento_Click);
             // 
             // panel21
             // 
-            this.panel21.Location = new System.Drawing.Point(10, 2610);
-            this.panel21.Size = new System.Drawing.Size(900, 60);
-            this.panel21.TabIndex = 112;
+            this.panel21.Controls.Add(this.pictureBox23);
+            this.panel21.Controls.Add(this.btnNuevoPedimento);
+            this.panel21.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel21.ForeColor = System.Drawing.Color.Gray;
+            this.panel21.Location = new System.Drawing.Point(3, 3);
+            this.panel21.Size = new System.Drawing.Size(150, 40);
             this.panel21.Name = "panel21";
             // 
             // pictureBox23
             // 
-            this.pictureBox23.Location = new System.Drawing.Point(10, 2676);
-            this.pictureBox23.Size = new System.Drawing.Size(32, 32);
-            this.pictureBox23.TabIndex = 113;
+            this.pictureBox23.ErrorImage = null;
+            this.pictureBox23.Image = global::Versatil.Properties.Resources.nuevo32;
+            this.pictureBox23.InitialImage = null;
+            this.pictureBox23.Location = new System.Drawing.Point(0, 0);
+            this.pictureBox23.Size = new System.Drawing.Size(40, 40);
+            this.pictureBox23.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
+            this.pictureBox23.TabStop = false;
             this.pictureBox23.Name = "pictureBox23";
             // 
             // btnNuevoPedimento
             // 
-            this.btnNuevoPedimento.Location = new System.Drawing.Point(10, 48);
-            this.btnNuevoPedimento.Size = new System.Drawing.Size(110, 32);
-            this.btnNuevoPedimento.TabIndex = 114;
-            this.btnNuevoPedimento.Text = "NUEVOPEDIMENTO";
+            this.btnNuevoPedimento.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnNuevoPedimento.FlatAppearance.BorderColor = System.Drawing.Color.Gray;
+            this.btnNuevoPedimento.FlatAppearance.BorderSize = 0;
+            this.btnNuevoPedimento.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnNuevoPedimento.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.btnNuevoPedimento.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
+            this.btnNuevoPedimento.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnNuevoPedimento.Location = new System.Drawing.Point(40, 0);
+            this.btnNuevoPedimento.Size = new System.Drawing.Size(110, 40);
+            this.btnNuevoPedimento.Text = "NUEVO";
+            this.btnNuevoPedimento.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnNuevoPedimento.UseVisualStyleBackColor = true;
             this.btnNuevoPedimento.Name = "btnNuevoPedimento";
             this.btnNuevoPedimento.Click += new System.EventHandler(this.btnNuevoPedimento_Click);
             // 
             // dgvPedimentos
             // 
-            this.dgvPedimentos.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.dgvcFechaPed,
-            this.dgvcNumeroPed,
-            this.dgvcFolioPed,
-            this.dgvcImportadorPed,
-            this.dgvcIdTempPed});
-            this.dgvPedimentos.Location = new System.Drawing.Point(10, 86);
+            this.dgvPedimentos.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { this.dgvcFechaPed, this.dgvcNumeroPed, this.dgvcFolioPed, this.dgvcImportadorPed, this.dgvcIdTempPed });
             this.dgvPedimentos.AllowUserToAddRows = false;
+            this.dgvPedimentos.AllowUserToDeleteRows = false;
+            this.dgvPedimentos.AutoSizeRowsMode = System.Windows.Forms.DataGridViewAutoSizeRowsMode.AllCells;
+            this.dgvPedimentos.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle16;
+            this.dgvPedimentos.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvPedimentos.DefaultCellStyle = dataGridViewCellStyle17;
+            this.dgvPedimentos.MultiSelect = false;
+            this.dgvPedimentos.ReadOnly = true;
             this.dgvPedimentos.RowHeadersVisible = false;
             this.dgvPedimentos.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.dgvPedimentos.Size = new System.Drawing.Size(700, 200);
-            this.dgvPedimentos.TabIndex = 115;
+            this.dgvPedimentos.TabIndex = 161;
+            this.dgvPedimentos.Location = new System.Drawing.Point(3, 49);
+            this.dgvPedimentos.Size = new System.Drawing.Size(886, 232);
             this.dgvPedimentos.Name = "dgvPedimentos";
             // 
             // tabMercancias
             // 
-            this.tabMercancias.Controls.Add(this.tpTransporta);
-            this.tabMercancias.Controls.Add(this.tpPedimentos);
             this.tabMercancias.Controls.Add(this.tpMercancias);
-            this.tabMercancias.Location = new System.Drawing.Point(10, 48);
-            this.tabMercancias.Size = new System.Drawing.Size(120, 24);
-            this.tabMercancias.TabIndex = 116;
+            this.tabMercancias.Controls.Add(this.tpPedimentos);
+            this.tabMercancias.Controls.Add(this.tpTransporta);
+            this.tabMercancias.Location = new System.Drawing.Point(15, 178);
+            this.tabMercancias.SelectedIndex = 0;
+            this.tabMercancias.Size = new System.Drawing.Size(900, 310);
             this.tabMercancias.Name = "tabMercancias";
             this.tabMercancias.SelectedIndexChanged += new System.EventHandler(this.tabMercancias_SelectedIndexChanged);
             // 
             // tpMercancias
             // 
-            this.tpMercancias.Controls.Add(this.lblMercancia);
-            this.tpMercancias.Controls.Add(this.btnBorrarArtsTodo);
             this.tpMercancias.Controls.Add(this.dgvMercancias);
-            this.tpMercancias.Location = new System.Drawing.Point(10, 10);
-            this.tpMercancias.Size = new System.Drawing.Size(120, 24);
-            this.tpMercancias.TabIndex = 117;
+            this.tpMercancias.BackColor = System.Drawing.Color.LightGray;
+            this.tpMercancias.Location = new System.Drawing.Point(4, 22);
+            this.tpMercancias.Padding = new System.Windows.Forms.Padding(3);
+            this.tpMercancias.Size = new System.Drawing.Size(892, 284);
+            this.tpMercancias.Text = "MERCANCIAS";
             this.tpMercancias.Name = "tpMercancias";
             // 
             // tpPedimentos
             // 
+            this.tpPedimentos.Controls.Add(this.panel21);
+            this.tpPedimentos.Controls.Add(this.panel20);
             this.tpPedimentos.Controls.Add(this.dgvPedimentos);
-            this.tpPedimentos.Controls.Add(this.btnNuevoPedimento);
-            this.tpPedimentos.Controls.Add(this.btnBorrarPedimento);
-            this.tpPedimentos.Location = new System.Drawing.Point(10, 40);
-            this.tpPedimentos.Size = new System.Drawing.Size(120, 24);
-            this.tpPedimentos.TabIndex = 118;
+            this.tpPedimentos.BackColor = System.Drawing.Color.LightGray;
+            this.tpPedimentos.Location = new System.Drawing.Point(4, 22);
+            this.tpPedimentos.Padding = new System.Windows.Forms.Padding(3);
+            this.tpPedimentos.Size = new System.Drawing.Size(892, 284);
+            this.tpPedimentos.Text = "DOCUMENTACION ADUANERA";
             this.tpPedimentos.Name = "tpPedimentos";
             // 
             // tpTransporta
             // 
-            this.tpTransporta.Location = new System.Drawing.Point(10, 70);
-            this.tpTransporta.Size = new System.Drawing.Size(120, 24);
-            this.tpTransporta.TabIndex = 119;
+            this.tpTransporta.BackColor = System.Drawing.Color.LightGray;
+            this.tpTransporta.Location = new System.Drawing.Point(4, 22);
+            this.tpTransporta.Padding = new System.Windows.Forms.Padding(3);
+            this.tpTransporta.Size = new System.Drawing.Size(892, 284);
+            this.tpTransporta.Text = "TRANSPORTA";
             this.tpTransporta.Name = "tpTransporta";
             // 
             // lblMercancia
             // 
-            this.lblMercancia.Location = new System.Drawing.Point(10, 254);
-            this.lblMercancia.Size = new System.Drawing.Size(120, 20);
-            this.lblMercancia.TabIndex = 120;
-            this.lblMercancia.Text = "MERCANCIA";
+            this.lblMercancia.AutoSize = true;
+            this.lblMercancia.Font = new System.Drawing.Font("Segoe UI Semibold", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+            this.lblMercancia.Location = new System.Drawing.Point(15, 152);
+            this.lblMercancia.Size = new System.Drawing.Size(100, 21);
             this.lblMercancia.Name = "lblMercancia";
             // 
             // dgvcFechaPed
             // 
-            this.dgvcFechaPed.HeaderText = "FECHAPED";
             this.dgvcFechaPed.Name = "dgvcFechaPed";
+            this.dgvcFechaPed.HeaderText = "FECHA";
+            this.dgvcFechaPed.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.AllCells;
+            this.dgvcFechaPed.MinimumWidth = 80;
             // 
             // dgvcNumeroPed
             // 
-            this.dgvcNumeroPed.HeaderText = "NUMEROPED";
             this.dgvcNumeroPed.Name = "dgvcNumeroPed";
+            this.dgvcNumeroPed.HeaderText = "PEDIMENTO";
+            this.dgvcNumeroPed.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.AllCells;
+            this.dgvcNumeroPed.MinimumWidth = 80;
             // 
             // dgvcFolioPed
             // 
-            this.dgvcFolioPed.HeaderText = "FOLIOPED";
             this.dgvcFolioPed.Name = "dgvcFolioPed";
+            this.dgvcFolioPed.HeaderText = "FOLIO";
+            this.dgvcFolioPed.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.AllCells;
+            this.dgvcFolioPed.MinimumWidth = 80;
             // 
             // dgvcImportadorPed
             // 
-            this.dgvcImportadorPed.HeaderText = "IMPORTADORPED";
             this.dgvcImportadorPed.Name = "dgvcImportadorPed";
+            this.dgvcImportadorPed.HeaderText = "IMPORTADOR";
+            this.dgvcImportadorPed.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.AllCells;
+            this.dgvcImportadorPed.MinimumWidth = 80;
             // 
             // dgvcIdTempPed
             // 
-            this.dgvcIdTempPed.HeaderText = "IDTEMPPED";
             this.dgvcIdTempPed.Name = "dgvcIdTempPed";
+            this.dgvcIdTempPed.HeaderText = "";
+            this.dgvcIdTempPed.Visible = false;
             // 
             // dgvcCantidad
             // 
-            this.dgvcCantidad.HeaderText = "CANTIDAD";
             this.dgvcCantidad.Name = "dgvcCantidad";
+            this.dgvcCantidad.HeaderText = "CANTIDAD";
+            this.dgvcCantidad.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.AllCells;
+            this.dgvcCantidad.MinimumWidth = 80;
             // 
             // dgvcUM
             // 
-            this.dgvcUM.HeaderText = "UM";
             this.dgvcUM.Name = "dgvcUM";
+            this.dgvcUM.HeaderText = "UM";
+            this.dgvcUM.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.AllCells;
+            this.dgvcUM.MinimumWidth = 80;
             // 
             // dgvcCantidad2
             // 
-            this.dgvcCantidad2.HeaderText = "CANTIDAD2";
             this.dgvcCantidad2.Name = "dgvcCantidad2";
+            this.dgvcCantidad2.HeaderText = "CANTIDAD 2";
+            this.dgvcCantidad2.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.AllCells;
+            this.dgvcCantidad2.MinimumWidth = 80;
             // 
             // dgvcUM2
             // 
-            this.dgvcUM2.HeaderText = "UM2";
             this.dgvcUM2.Name = "dgvcUM2";
+            this.dgvcUM2.HeaderText = "UM 2";
+            this.dgvcUM2.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.AllCells;
+            this.dgvcUM2.MinimumWidth = 80;
             // 
             // dgvcCodigoMostrar
             // 
-            this.dgvcCodigoMostrar.HeaderText = "CODIGOMOSTRAR";
             this.dgvcCodigoMostrar.Name = "dgvcCodigoMostrar";
+            this.dgvcCodigoMostrar.HeaderText = "CODIGO";
+            this.dgvcCodigoMostrar.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.AllCells;
+            this.dgvcCodigoMostrar.MinimumWidth = 80;
             // 
             // dgvcClaveProdSer
             // 
-            this.dgvcClaveProdSer.HeaderText = "CLAVEPRODSER";
             this.dgvcClaveProdSer.Name = "dgvcClaveProdSer";
+            this.dgvcClaveProdSer.HeaderText = "CLAVE SAT";
+            this.dgvcClaveProdSer.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.AllCells;
+            this.dgvcClaveProdSer.MinimumWidth = 80;
             // 
             // dgvcDescripcion
             // 
-            this.dgvcDescripcion.HeaderText = "DESCRIPCION";
             this.dgvcDescripcion.Name = "dgvcDescripcion";
+            this.dgvcDescripcion.HeaderText = "DESCRIPCION";
+            this.dgvcDescripcion.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.AllCells;
+            this.dgvcDescripcion.MinimumWidth = 80;
             // 
             // dgvcPesoBrutoArt
             // 
-            this.dgvcPesoBrutoArt.HeaderText = "PESOBRUTOART";
             this.dgvcPesoBrutoArt.Name = "dgvcPesoBrutoArt";
+            this.dgvcPesoBrutoArt.HeaderText = "PESO KG";
+            this.dgvcPesoBrutoArt.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.AllCells;
+            this.dgvcPesoBrutoArt.MinimumWidth = 80;
             // 
             // dgvcPesoBrutoTotal
             // 
-            this.dgvcPesoBrutoTotal.HeaderText = "PESOBRUTOTOTAL";
             this.dgvcPesoBrutoTotal.Name = "dgvcPesoBrutoTotal";
+            this.dgvcPesoBrutoTotal.HeaderText = "PESO TOTAL KG";
+            this.dgvcPesoBrutoTotal.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.AllCells;
+            this.dgvcPesoBrutoTotal.MinimumWidth = 80;
             // 
             // dgvcDimensiones
             // 
-            this.dgvcDimensiones.HeaderText = "DIMENSIONES";
             this.dgvcDimensiones.Name = "dgvcDimensiones";
+            this.dgvcDimensiones.HeaderText = "DIMENSIONES";
+            this.dgvcDimensiones.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.AllCells;
+            this.dgvcDimensiones.MinimumWidth = 80;
             // 
             // dgvcDescripcionPlain
             // 
-            this.dgvcDescripcionPlain.HeaderText = "DESCRIPCIONPLAIN";
             this.dgvcDescripcionPlain.Name = "dgvcDescripcionPlain";
+            this.dgvcDescripcionPlain.HeaderText = "";
+            this.dgvcDescripcionPlain.Visible = false;
             // 
             // dgvcPesoBrutoArtSF
             // 
-            this.dgvcPesoBrutoArtSF.HeaderText = "PESOBRUTOARTSF";
             this.dgvcPesoBrutoArtSF.Name = "dgvcPesoBrutoArtSF";
+            this.dgvcPesoBrutoArtSF.HeaderText = "";
+            this.dgvcPesoBrutoArtSF.Visible = false;
             // 
             // dgvcIdArticulo
             // 
-            this.dgvcIdArticulo.HeaderText = "IDARTICULO";
             this.dgvcIdArticulo.Name = "dgvcIdArticulo";
+            this.dgvcIdArticulo.HeaderText = "";
+            this.dgvcIdArticulo.Visible = false;
             // 
             // dgvcIdMercancia
             // 
-            this.dgvcIdMercancia.HeaderText = "IDMERCANCIA";
             this.dgvcIdMercancia.Name = "dgvcIdMercancia";
+            this.dgvcIdMercancia.HeaderText = "";
+            this.dgvcIdMercancia.Visible = false;
             // 
             // frmEditarCfdiCartaPorte
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.AutoScroll = true;
-            this.ClientSize = new System.Drawing.Size(1000, 700);
-            this.Controls.Add(this.pictureBox23);
-            this.Controls.Add(this.panel21);
-            this.Controls.Add(this.pictureBox22);
-            this.Controls.Add(this.panel20);
-            this.Controls.Add(this.label7);
-            this.Controls.Add(this.label5);
-            this.Controls.Add(this.label4);
-            this.Controls.Add(this.label3);
-            this.Controls.Add(this.pictureBox21);
-            this.Controls.Add(this.pictureBox20);
-            this.Controls.Add(this.flowMenu);
-            this.Controls.Add(this.label2);
-            this.Controls.Add(this.label1);
-            this.Controls.Add(this.label6);
-            this.Controls.Add(this.pictureBox19);
-            this.Controls.Add(this.panel17);
-            this.Controls.Add(this.pictureBox18);
-            this.Controls.Add(this.panel19);
-            this.Controls.Add(this.pictureBox17);
-            this.Controls.Add(this.panel18);
-            this.Controls.Add(this.pictureBox16);
-            this.Controls.Add(this.panel16);
-            this.Controls.Add(this.pictureBox4);
-            this.Controls.Add(this.panel14);
-            this.Controls.Add(this.pictureBox15);
-            this.Controls.Add(this.panel15);
-            this.Controls.Add(this.pictureBox1);
-            this.Controls.Add(this.panel1);
-            this.Controls.Add(this.pictureBox14);
-            this.Controls.Add(this.panel13);
-            this.Controls.Add(this.pictureBox13);
-            this.Controls.Add(this.panel12);
-            this.Controls.Add(this.pictureBox12);
-            this.Controls.Add(this.panel11);
-            this.Controls.Add(this.pictureBox11);
-            this.Controls.Add(this.panel10);
-            this.Controls.Add(this.pictureBox10);
-            this.Controls.Add(this.panel9);
-            this.Controls.Add(this.pictureBox9);
-            this.Controls.Add(this.panel8);
-            this.Controls.Add(this.pictureBox8);
-            this.Controls.Add(this.pictureBox6);
-            this.Controls.Add(this.pictureBox5);
-            this.Controls.Add(this.pictureBox3);
-            this.Controls.Add(this.btnInformacionGeneral);
-            this.Controls.Add(this.btnGuardar);
-            this.Controls.Add(this.pictureBox7);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+            this.ClientSize = new System.Drawing.Size(984, 661);
             this.Controls.Add(this.panel7);
-            this.Controls.Add(this.btnSalir);
-            this.Controls.Add(this.pictureBox2);
             this.Controls.Add(this.panel2);
             this.Controls.Add(this.gbFrame);
             this.KeyPreview = true;
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
             this.Name = "frmEditarCfdiCartaPorte";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
-            this.Text = "VERSATIL";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "CARTA PORTE";
             this.Load += new System.EventHandler(this.frmEditarCfdiCartaPorte_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmEditarCfdiCartaPorte_KeyDown);
             this.Shown += new System.EventHandler(this.frmEditarCfdiCartaPorte_Shown);
             ((System.ComponentModel.ISupportInitialize)(this.dgvMercancias)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dgvOrigen)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dgvDestino)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dgvAutotransporte)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dgvFigura)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dgvRemolques)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dgvPedimentos)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox2)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox7)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox3)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox5)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox6)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox8)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvOrigen)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox9)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox10)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox11)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox12)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox13)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox14)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvDestino)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox15)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvAutotransporte)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox4)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox16)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvFigura)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox17)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox18)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvRemolques)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox19)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pbIstmoPoloDestino)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pbIstmoPoloOrigen)).EndInit();
@@ -1648,43 +2180,79 @@ namespace Versatil
             ((System.ComponentModel.ISupportInitialize)(this.pbViaEntradaSalida)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox22)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox23)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvPedimentos)).EndInit();
             this.gbFrame.ResumeLayout(false);
             this.flowFrame.ResumeLayout(false);
+            this.flowFrame.PerformLayout();
             this.panUbicacionOrigen.ResumeLayout(false);
+            this.panUbicacionOrigen.PerformLayout();
             this.panUbicacionDestino.ResumeLayout(false);
+            this.panUbicacionDestino.PerformLayout();
             this.panMercancias.ResumeLayout(false);
+            this.panMercancias.PerformLayout();
             this.panAutotransporte.ResumeLayout(false);
+            this.panAutotransporte.PerformLayout();
             this.panFiguraTransporte.ResumeLayout(false);
+            this.panFiguraTransporte.PerformLayout();
             this.panel2.ResumeLayout(false);
+            this.panel2.PerformLayout();
             this.panel7.ResumeLayout(false);
+            this.panel7.PerformLayout();
             this.panInformacionGeneral.ResumeLayout(false);
+            this.panInformacionGeneral.PerformLayout();
             this.panNuevo.ResumeLayout(false);
+            this.panNuevo.PerformLayout();
             this.panModificar.ResumeLayout(false);
+            this.panModificar.PerformLayout();
             this.panBorrar.ResumeLayout(false);
+            this.panBorrar.PerformLayout();
             this.panTraslado.ResumeLayout(false);
+            this.panTraslado.PerformLayout();
             this.panel8.ResumeLayout(false);
+            this.panel8.PerformLayout();
             this.panel9.ResumeLayout(false);
+            this.panel9.PerformLayout();
             this.panel10.ResumeLayout(false);
+            this.panel10.PerformLayout();
             this.panel11.ResumeLayout(false);
+            this.panel11.PerformLayout();
             this.panel12.ResumeLayout(false);
+            this.panel12.PerformLayout();
             this.panel13.ResumeLayout(false);
+            this.panel13.PerformLayout();
             this.panel1.ResumeLayout(false);
+            this.panel1.PerformLayout();
             this.panel15.ResumeLayout(false);
+            this.panel15.PerformLayout();
             this.panel14.ResumeLayout(false);
+            this.panel14.PerformLayout();
             this.panel16.ResumeLayout(false);
+            this.panel16.PerformLayout();
             this.panRemolques.ResumeLayout(false);
+            this.panRemolques.PerformLayout();
             this.panel18.ResumeLayout(false);
+            this.panel18.PerformLayout();
             this.panel19.ResumeLayout(false);
+            this.panel19.PerformLayout();
             this.panel17.ResumeLayout(false);
+            this.panel17.PerformLayout();
             this.flowMenu.ResumeLayout(false);
+            this.flowMenu.PerformLayout();
             this.panRecibos.ResumeLayout(false);
+            this.panRecibos.PerformLayout();
             this.panFacturas.ResumeLayout(false);
+            this.panFacturas.PerformLayout();
             this.panel20.ResumeLayout(false);
+            this.panel20.PerformLayout();
             this.panel21.ResumeLayout(false);
+            this.panel21.PerformLayout();
             this.tabMercancias.ResumeLayout(false);
             this.tpMercancias.ResumeLayout(false);
+            this.tpMercancias.PerformLayout();
             this.tpPedimentos.ResumeLayout(false);
+            this.tpPedimentos.PerformLayout();
             this.tpTransporta.ResumeLayout(false);
+            this.tpTransporta.PerformLayout();
             this.ResumeLayout(false);
 
         }

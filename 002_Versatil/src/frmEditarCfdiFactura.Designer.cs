@@ -345,7 +345,7 @@ namespace Versatil
             this.dgvDetalle.DefaultCellStyle = dataGridViewCellStyle2;
             this.dgvDetalle.Location = new System.Drawing.Point(3, 107);
             this.dgvDetalle.MultiSelect = false;
-            this.dgvDetalle.Name = "this.dgvDetalle";
+            this.dgvDetalle.Name = "dgvDetalle";
             this.dgvDetalle.ReadOnly = true;
             this.dgvDetalle.RowHeadersVisible = false;
             this.dgvDetalle.RowsDefaultCellStyle = dataGridViewCellStyle3;
@@ -360,7 +360,7 @@ namespace Versatil
             this.txtCondiciones.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtCondiciones.Font = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.txtCondiciones.Location = new System.Drawing.Point(467, 281);
-            this.txtCondiciones.Name = "this.txtCondiciones";
+            this.txtCondiciones.Name = "txtCondiciones";
             this.txtCondiciones.Size = new System.Drawing.Size(420, 29);
             this.txtCondiciones.TabIndex = 161;
             this.txtCondiciones.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtCondiciones_KeyDown);
@@ -370,7 +370,7 @@ namespace Versatil
             this.label3.AutoSize = true;
             this.label3.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label3.Location = new System.Drawing.Point(467, 265);
-            this.label3.Name = "this.label3";
+            this.label3.Name = "label3";
             this.label3.Size = new System.Drawing.Size(81, 13);
             this.label3.TabIndex = 162;
             this.label3.Text = "CONDICIONES";
@@ -380,7 +380,7 @@ namespace Versatil
             this.label2.AutoSize = true;
             this.label2.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label2.Location = new System.Drawing.Point(41, 217);
-            this.label2.Name = "this.label2";
+            this.label2.Name = "label2";
             this.label2.Size = new System.Drawing.Size(57, 13);
             this.label2.TabIndex = 160;
             this.label2.Text = "USO CFDI";
@@ -392,7 +392,7 @@ namespace Versatil
             this.cbUsoCFDI.Font = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.cbUsoCFDI.FormattingEnabled = true;
             this.cbUsoCFDI.Location = new System.Drawing.Point(41, 233);
-            this.cbUsoCFDI.Name = "this.cbUsoCFDI";
+            this.cbUsoCFDI.Name = "cbUsoCFDI";
             this.cbUsoCFDI.Size = new System.Drawing.Size(846, 29);
             this.cbUsoCFDI.TabIndex = 159;
             this.cbUsoCFDI.KeyDown += new System.Windows.Forms.KeyEventHandler(this.cbUsoCFDI_KeyDown);
@@ -404,7 +404,7 @@ namespace Versatil
             this.cbFormaPago.Font = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.cbFormaPago.FormattingEnabled = true;
             this.cbFormaPago.Location = new System.Drawing.Point(41, 137);
-            this.cbFormaPago.Name = "this.cbFormaPago";
+            this.cbFormaPago.Name = "cbFormaPago";
             this.cbFormaPago.Size = new System.Drawing.Size(420, 29);
             this.cbFormaPago.TabIndex = 153;
             this.cbFormaPago.KeyDown += new System.Windows.Forms.KeyEventHandler(this.cbFormaPago_KeyDown);
@@ -414,7 +414,7 @@ namespace Versatil
             this.label13.AutoSize = true;
             this.label13.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label13.Location = new System.Drawing.Point(41, 121);
-            this.label13.Name = "this.label13";
+            this.label13.Name = "label13";
             this.label13.Size = new System.Drawing.Size(46, 13);
             this.label13.TabIndex = 158;
             this.label13.Text = "FORMA";
@@ -427,7 +427,7 @@ namespace Versatil
             this.cbMetodoPago.FormattingEnabled = true;
             this.cbMetodoPago.Location = new System.Drawing.Point(41, 185);
             this.cbMetodoPago.MaxDropDownItems = 3;
-            this.cbMetodoPago.Name = "this.cbMetodoPago";
+            this.cbMetodoPago.Name = "cbMetodoPago";
             this.cbMetodoPago.Size = new System.Drawing.Size(846, 29);
             this.cbMetodoPago.TabIndex = 149;
             this.cbMetodoPago.SelectedValueChanged += new System.EventHandler(this.cbMetodoPago_SelectedValueChanged);
@@ -438,7 +438,7 @@ namespace Versatil
             this.txtReferencia.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtReferencia.Font = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.txtReferencia.Location = new System.Drawing.Point(41, 281);
-            this.txtReferencia.Name = "this.txtReferencia";
+            this.txtReferencia.Name = "txtReferencia";
             this.txtReferencia.Size = new System.Drawing.Size(420, 29);
             this.txtReferencia.TabIndex = 150;
             this.txtReferencia.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtReferencia_KeyDown);
@@ -448,7 +448,7 @@ namespace Versatil
             this.label10.AutoSize = true;
             this.label10.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label10.Location = new System.Drawing.Point(41, 265);
-            this.label10.Name = "this.label10";
+            this.label10.Name = "label10";
             this.label10.Size = new System.Drawing.Size(70, 13);
             this.label10.TabIndex = 155;
             this.label10.Text = "REFERENCIA";
@@ -458,7 +458,7 @@ namespace Versatil
             this.label9.AutoSize = true;
             this.label9.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label9.Location = new System.Drawing.Point(41, 169);
-            this.label9.Name = "this.label9";
+            this.label9.Name = "label9";
             this.label9.Size = new System.Drawing.Size(54, 13);
             this.label9.TabIndex = 154;
             this.label9.Text = "METODO";
@@ -470,7 +470,7 @@ namespace Versatil
             this.txtComentarios.Font = new System.Drawing.Font("Segoe UI Semibold", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.txtComentarios.Location = new System.Drawing.Point(42, 144);
             this.txtComentarios.Multiline = true;
-            this.txtComentarios.Name = "this.txtComentarios";
+            this.txtComentarios.Name = "txtComentarios";
             this.txtComentarios.Size = new System.Drawing.Size(840, 140);
             this.txtComentarios.TabIndex = 44;
             this.txtComentarios.TabStop = false;
@@ -480,7 +480,7 @@ namespace Versatil
             this.txtKms.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtKms.Font = new System.Drawing.Font("Segoe UI", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.txtKms.Location = new System.Drawing.Point(17, 136);
-            this.txtKms.Name = "this.txtKms";
+            this.txtKms.Name = "txtKms";
             this.txtKms.Size = new System.Drawing.Size(200, 33);
             this.txtKms.TabIndex = 197;
             this.txtKms.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtKms_KeyDown);
@@ -490,7 +490,7 @@ namespace Versatil
             this.label17.AutoSize = true;
             this.label17.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label17.Location = new System.Drawing.Point(17, 120);
-            this.label17.Name = "this.label17";
+            this.label17.Name = "label17";
             this.label17.Size = new System.Drawing.Size(29, 13);
             this.label17.TabIndex = 198;
             this.label17.Text = "KMS";
@@ -501,7 +501,7 @@ namespace Versatil
             this.lblEmpleado.Font = new System.Drawing.Font("Segoe UI Semibold", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lblEmpleado.ForeColor = System.Drawing.SystemColors.ControlText;
             this.lblEmpleado.Location = new System.Drawing.Point(80, 78);
-            this.lblEmpleado.Name = "this.lblEmpleado";
+            this.lblEmpleado.Name = "lblEmpleado";
             this.lblEmpleado.Size = new System.Drawing.Size(113, 21);
             this.lblEmpleado.TabIndex = 194;
             this.lblEmpleado.Text = "SELECCIONAR";
@@ -513,7 +513,7 @@ namespace Versatil
             this.pbEmpleado.Image = global::Versatil.Properties.Resources.empleado32;
             this.pbEmpleado.InitialImage = null;
             this.pbEmpleado.Location = new System.Drawing.Point(42, 67);
-            this.pbEmpleado.Name = "this.pbEmpleado";
+            this.pbEmpleado.Name = "pbEmpleado";
             this.pbEmpleado.Size = new System.Drawing.Size(32, 32);
             this.pbEmpleado.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
             this.pbEmpleado.TabIndex = 196;
@@ -525,7 +525,7 @@ namespace Versatil
             this.label12.AutoSize = true;
             this.label12.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label12.Location = new System.Drawing.Point(81, 65);
-            this.label12.Name = "this.label12";
+            this.label12.Name = "label12";
             this.label12.Size = new System.Drawing.Size(64, 13);
             this.label12.TabIndex = 195;
             this.label12.Text = "EMPLEADO";
@@ -537,7 +537,7 @@ namespace Versatil
             this.pbVehiculo.Image = global::Versatil.Properties.Resources.car32;
             this.pbVehiculo.InitialImage = null;
             this.pbVehiculo.Location = new System.Drawing.Point(17, 71);
-            this.pbVehiculo.Name = "this.pbVehiculo";
+            this.pbVehiculo.Name = "pbVehiculo";
             this.pbVehiculo.Size = new System.Drawing.Size(32, 32);
             this.pbVehiculo.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
             this.pbVehiculo.TabIndex = 191;
@@ -549,7 +549,7 @@ namespace Versatil
             this.label5.AutoSize = true;
             this.label5.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label5.Location = new System.Drawing.Point(56, 69);
-            this.label5.Name = "this.label5";
+            this.label5.Name = "label5";
             this.label5.Size = new System.Drawing.Size(60, 13);
             this.label5.TabIndex = 190;
             this.label5.Text = "VEHICULO";
@@ -560,7 +560,7 @@ namespace Versatil
             this.lblVehiculo.Font = new System.Drawing.Font("Segoe UI Semibold", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lblVehiculo.ForeColor = System.Drawing.SystemColors.ControlText;
             this.lblVehiculo.Location = new System.Drawing.Point(55, 82);
-            this.lblVehiculo.Name = "this.lblVehiculo";
+            this.lblVehiculo.Name = "lblVehiculo";
             this.lblVehiculo.Size = new System.Drawing.Size(113, 21);
             this.lblVehiculo.TabIndex = 189;
             this.lblVehiculo.Text = "SELECCIONAR";
@@ -570,7 +570,7 @@ namespace Versatil
             this.txtTotales.Font = new System.Drawing.Font("Lucida Console", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.txtTotales.Location = new System.Drawing.Point(489, 70);
             this.txtTotales.Multiline = true;
-            this.txtTotales.Name = "this.txtTotales";
+            this.txtTotales.Name = "txtTotales";
             this.txtTotales.ReadOnly = true;
             this.txtTotales.Size = new System.Drawing.Size(400, 200);
             this.txtTotales.TabIndex = 0;
@@ -581,7 +581,7 @@ namespace Versatil
             this.txtFinGarantia.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtFinGarantia.Font = new System.Drawing.Font("Segoe UI", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.txtFinGarantia.Location = new System.Drawing.Point(17, 240);
-            this.txtFinGarantia.Name = "this.txtFinGarantia";
+            this.txtFinGarantia.Name = "txtFinGarantia";
             this.txtFinGarantia.Size = new System.Drawing.Size(450, 33);
             this.txtFinGarantia.TabIndex = 207;
             this.txtFinGarantia.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtFinGarantia_KeyDown);
@@ -591,7 +591,7 @@ namespace Versatil
             this.label15.AutoSize = true;
             this.label15.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label15.Location = new System.Drawing.Point(17, 224);
-            this.label15.Name = "this.label15";
+            this.label15.Name = "label15";
             this.label15.Size = new System.Drawing.Size(97, 13);
             this.label15.TabIndex = 208;
             this.label15.Text = "FIN DE GARANTIA";
@@ -601,7 +601,7 @@ namespace Versatil
             this.txtGarantia.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtGarantia.Font = new System.Drawing.Font("Segoe UI", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.txtGarantia.Location = new System.Drawing.Point(17, 188);
-            this.txtGarantia.Name = "this.txtGarantia";
+            this.txtGarantia.Name = "txtGarantia";
             this.txtGarantia.Size = new System.Drawing.Size(450, 33);
             this.txtGarantia.TabIndex = 205;
             this.txtGarantia.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtGarantia_KeyDown);
@@ -611,7 +611,7 @@ namespace Versatil
             this.label1.AutoSize = true;
             this.label1.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label1.Location = new System.Drawing.Point(17, 172);
-            this.label1.Name = "this.label1";
+            this.label1.Name = "label1";
             this.label1.Size = new System.Drawing.Size(60, 13);
             this.label1.TabIndex = 206;
             this.label1.Text = "GARANTIA";
@@ -624,7 +624,7 @@ namespace Versatil
             this.pbRetener.ErrorImage = null;
             this.pbRetener.InitialImage = null;
             this.pbRetener.Location = new System.Drawing.Point(173, 324);
-            this.pbRetener.Name = "this.pbRetener";
+            this.pbRetener.Name = "pbRetener";
             this.pbRetener.Size = new System.Drawing.Size(32, 32);
             this.pbRetener.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
             this.pbRetener.TabIndex = 200;
@@ -636,7 +636,7 @@ namespace Versatil
             this.label16.AutoSize = true;
             this.label16.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label16.Location = new System.Drawing.Point(211, 335);
-            this.label16.Name = "this.label16";
+            this.label16.Name = "label16";
             this.label16.Size = new System.Drawing.Size(115, 13);
             this.label16.TabIndex = 199;
             this.label16.Text = "RETENER IMPUESTOS";
@@ -646,7 +646,7 @@ namespace Versatil
             this.panel9.Controls.Add(this.lblTotalM1);
             this.panel9.BackColor = System.Drawing.Color.FromArgb(223, 240, 216);
             this.panel9.Location = new System.Drawing.Point(18, 126);
-            this.panel9.Name = "this.panel9";
+            this.panel9.Name = "panel9";
             this.panel9.Size = new System.Drawing.Size(450, 40);
             this.panel9.TabIndex = 198;
             // 
@@ -656,7 +656,7 @@ namespace Versatil
             this.lblTotalM1.Font = new System.Drawing.Font("Segoe UI", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.lblTotalM1.ForeColor = System.Drawing.Color.DarkGreen;
             this.lblTotalM1.Location = new System.Drawing.Point(3, 5);
-            this.lblTotalM1.Name = "this.lblTotalM1";
+            this.lblTotalM1.Name = "lblTotalM1";
             this.lblTotalM1.Size = new System.Drawing.Size(139, 30);
             this.lblTotalM1.TabIndex = 180;
             this.lblTotalM1.Text = "TOTAL PESOS";
@@ -669,7 +669,7 @@ namespace Versatil
             this.txtTotalM1.Font = new System.Drawing.Font("Segoe UI", 30F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.txtTotalM1.ForeColor = System.Drawing.Color.White;
             this.txtTotalM1.Location = new System.Drawing.Point(18, 166);
-            this.txtTotalM1.Name = "this.txtTotalM1";
+            this.txtTotalM1.Name = "txtTotalM1";
             this.txtTotalM1.Size = new System.Drawing.Size(450, 54);
             this.txtTotalM1.TabIndex = 197;
             this.txtTotalM1.TabStop = false;
@@ -681,7 +681,7 @@ namespace Versatil
             this.txtTipoDeCambio.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtTipoDeCambio.Font = new System.Drawing.Font("Segoe UI", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.txtTipoDeCambio.Location = new System.Drawing.Point(268, 87);
-            this.txtTipoDeCambio.Name = "this.txtTipoDeCambio";
+            this.txtTipoDeCambio.Name = "txtTipoDeCambio";
             this.txtTipoDeCambio.Size = new System.Drawing.Size(200, 33);
             this.txtTipoDeCambio.TabIndex = 195;
             this.txtTipoDeCambio.Text = "1";
@@ -692,7 +692,7 @@ namespace Versatil
             this.label4.AutoSize = true;
             this.label4.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label4.Location = new System.Drawing.Point(265, 71);
-            this.label4.Name = "this.label4";
+            this.label4.Name = "label4";
             this.label4.Size = new System.Drawing.Size(76, 13);
             this.label4.TabIndex = 196;
             this.label4.Text = "TIPO CAMBIO";
@@ -708,7 +708,7 @@ namespace Versatil
             this.dgvCfdisRelacionados.DefaultCellStyle = dataGridViewCellStyle17;
             this.dgvCfdisRelacionados.Location = new System.Drawing.Point(44, 110);
             this.dgvCfdisRelacionados.MultiSelect = false;
-            this.dgvCfdisRelacionados.Name = "this.dgvCfdisRelacionados";
+            this.dgvCfdisRelacionados.Name = "dgvCfdisRelacionados";
             this.dgvCfdisRelacionados.ReadOnly = true;
             this.dgvCfdisRelacionados.RowHeadersVisible = false;
             this.dgvCfdisRelacionados.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
@@ -724,7 +724,7 @@ namespace Versatil
             this.pbDesglosarIva.ErrorImage = null;
             this.pbDesglosarIva.InitialImage = null;
             this.pbDesglosarIva.Location = new System.Drawing.Point(41, 324);
-            this.pbDesglosarIva.Name = "this.pbDesglosarIva";
+            this.pbDesglosarIva.Name = "pbDesglosarIva";
             this.pbDesglosarIva.Size = new System.Drawing.Size(32, 32);
             this.pbDesglosarIva.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
             this.pbDesglosarIva.TabIndex = 227;
@@ -736,7 +736,7 @@ namespace Versatil
             this.label14.AutoSize = true;
             this.label14.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label14.Location = new System.Drawing.Point(79, 335);
-            this.label14.Name = "this.label14";
+            this.label14.Name = "label14";
             this.label14.Size = new System.Drawing.Size(88, 13);
             this.label14.TabIndex = 226;
             this.label14.Text = "DESGLOSAR IVA";
@@ -747,7 +747,7 @@ namespace Versatil
             this.label18.AutoSize = true;
             this.label18.Font = new System.Drawing.Font("Segoe UI Semibold", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.label18.Location = new System.Drawing.Point(303, -9);
-            this.label18.Name = "this.label18";
+            this.label18.Name = "label18";
             this.label18.Size = new System.Drawing.Size(68, 17);
             this.label18.TabIndex = 217;
             this.label18.Text = "SUBTOTAL";
@@ -758,7 +758,7 @@ namespace Versatil
             this.txtSubtotal.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtSubtotal.Font = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.txtSubtotal.Location = new System.Drawing.Point(303, 11);
-            this.txtSubtotal.Name = "this.txtSubtotal";
+            this.txtSubtotal.Name = "txtSubtotal";
             this.txtSubtotal.ReadOnly = true;
             this.txtSubtotal.Size = new System.Drawing.Size(150, 29);
             this.txtSubtotal.TabIndex = 216;
@@ -769,7 +769,7 @@ namespace Versatil
             this.lblTotalFinal.AutoSize = true;
             this.lblTotalFinal.Font = new System.Drawing.Font("Segoe UI Semibold", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lblTotalFinal.Location = new System.Drawing.Point(777, -9);
-            this.lblTotalFinal.Name = "this.lblTotalFinal";
+            this.lblTotalFinal.Name = "lblTotalFinal";
             this.lblTotalFinal.Size = new System.Drawing.Size(44, 17);
             this.lblTotalFinal.TabIndex = 215;
             this.lblTotalFinal.Text = "TOTAL";
@@ -780,7 +780,7 @@ namespace Versatil
             this.txtTotal.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtTotal.Font = new System.Drawing.Font("Segoe UI Semibold", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.txtTotal.Location = new System.Drawing.Point(777, 11);
-            this.txtTotal.Name = "this.txtTotal";
+            this.txtTotal.Name = "txtTotal";
             this.txtTotal.ReadOnly = true;
             this.txtTotal.Size = new System.Drawing.Size(150, 29);
             this.txtTotal.TabIndex = 214;
@@ -791,7 +791,7 @@ namespace Versatil
             this.label20.AutoSize = true;
             this.label20.Font = new System.Drawing.Font("Segoe UI Semibold", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.label20.Location = new System.Drawing.Point(565, -9);
-            this.label20.Name = "this.label20";
+            this.label20.Name = "label20";
             this.label20.Size = new System.Drawing.Size(28, 17);
             this.label20.TabIndex = 213;
             this.label20.Text = "IVA";
@@ -802,7 +802,7 @@ namespace Versatil
             this.txtIva.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtIva.Font = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.txtIva.Location = new System.Drawing.Point(565, 11);
-            this.txtIva.Name = "this.txtIva";
+            this.txtIva.Name = "txtIva";
             this.txtIva.ReadOnly = true;
             this.txtIva.Size = new System.Drawing.Size(100, 29);
             this.txtIva.TabIndex = 212;
@@ -815,7 +815,7 @@ namespace Versatil
             this.pbFacturaLibre.ErrorImage = null;
             this.pbFacturaLibre.InitialImage = null;
             this.pbFacturaLibre.Location = new System.Drawing.Point(332, 324);
-            this.pbFacturaLibre.Name = "this.pbFacturaLibre";
+            this.pbFacturaLibre.Name = "pbFacturaLibre";
             this.pbFacturaLibre.Size = new System.Drawing.Size(32, 32);
             this.pbFacturaLibre.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
             this.pbFacturaLibre.TabIndex = 229;
@@ -827,7 +827,7 @@ namespace Versatil
             this.label21.AutoSize = true;
             this.label21.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label21.Location = new System.Drawing.Point(370, 335);
-            this.label21.Name = "this.label21";
+            this.label21.Name = "label21";
             this.label21.Size = new System.Drawing.Size(84, 13);
             this.label21.TabIndex = 228;
             this.label21.Text = "FACTURA LIBRE";
@@ -838,7 +838,7 @@ namespace Versatil
             this.label22.AutoSize = true;
             this.label22.Font = new System.Drawing.Font("Segoe UI Semibold", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.label22.Location = new System.Drawing.Point(671, -9);
-            this.label22.Name = "this.label22";
+            this.label22.Name = "label22";
             this.label22.Size = new System.Drawing.Size(71, 17);
             this.label22.TabIndex = 219;
             this.label22.Text = "IMPUESTO";
@@ -849,7 +849,7 @@ namespace Versatil
             this.txtOtrosImpuestos.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtOtrosImpuestos.Font = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.txtOtrosImpuestos.Location = new System.Drawing.Point(671, 11);
-            this.txtOtrosImpuestos.Name = "this.txtOtrosImpuestos";
+            this.txtOtrosImpuestos.Name = "txtOtrosImpuestos";
             this.txtOtrosImpuestos.ReadOnly = true;
             this.txtOtrosImpuestos.Size = new System.Drawing.Size(100, 29);
             this.txtOtrosImpuestos.TabIndex = 218;
@@ -861,7 +861,7 @@ namespace Versatil
             this.pbMoneda.Image = global::Versatil.Properties.Resources.flagmexico50;
             this.pbMoneda.InitialImage = null;
             this.pbMoneda.Location = new System.Drawing.Point(18, 70);
-            this.pbMoneda.Name = "this.pbMoneda";
+            this.pbMoneda.Name = "pbMoneda";
             this.pbMoneda.Size = new System.Drawing.Size(50, 50);
             this.pbMoneda.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
             this.pbMoneda.TabIndex = 243;
@@ -874,7 +874,7 @@ namespace Versatil
             this.lblMoneda.Font = new System.Drawing.Font("Segoe UI Semibold", 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lblMoneda.ForeColor = System.Drawing.SystemColors.ControlText;
             this.lblMoneda.Location = new System.Drawing.Point(65, 80);
-            this.lblMoneda.Name = "this.lblMoneda";
+            this.lblMoneda.Name = "lblMoneda";
             this.lblMoneda.Size = new System.Drawing.Size(61, 30);
             this.lblMoneda.TabIndex = 244;
             this.lblMoneda.Text = "MXN";
@@ -885,7 +885,7 @@ namespace Versatil
             this.dtpHora.Font = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.dtpHora.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpHora.Location = new System.Drawing.Point(673, 83);
-            this.dtpHora.Name = "this.dtpHora";
+            this.dtpHora.Name = "dtpHora";
             this.dtpHora.ShowUpDown = true;
             this.dtpHora.Size = new System.Drawing.Size(150, 29);
             this.dtpHora.TabIndex = 200;
@@ -895,7 +895,7 @@ namespace Versatil
             this.label24.AutoSize = true;
             this.label24.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label24.Location = new System.Drawing.Point(467, 67);
-            this.label24.Name = "this.label24";
+            this.label24.Name = "label24";
             this.label24.Size = new System.Drawing.Size(41, 13);
             this.label24.TabIndex = 199;
             this.label24.Text = "FECHA";
@@ -905,7 +905,7 @@ namespace Versatil
             this.dtpFecha.Font = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.dtpFecha.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtpFecha.Location = new System.Drawing.Point(467, 83);
-            this.dtpFecha.Name = "this.dtpFecha";
+            this.dtpFecha.Name = "dtpFecha";
             this.dtpFecha.Size = new System.Drawing.Size(200, 29);
             this.dtpFecha.TabIndex = 198;
             // 
@@ -914,7 +914,7 @@ namespace Versatil
             this.label25.AutoSize = true;
             this.label25.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label25.Location = new System.Drawing.Point(673, 67);
-            this.label25.Name = "this.label25";
+            this.label25.Name = "label25";
             this.label25.Size = new System.Drawing.Size(38, 13);
             this.label25.TabIndex = 201;
             this.label25.Text = "HORA";
@@ -925,7 +925,7 @@ namespace Versatil
             this.label19.AutoSize = true;
             this.label19.Font = new System.Drawing.Font("Segoe UI Semibold", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.label19.Location = new System.Drawing.Point(459, -9);
-            this.label19.Name = "this.label19";
+            this.label19.Name = "label19";
             this.label19.Size = new System.Drawing.Size(81, 17);
             this.label19.TabIndex = 221;
             this.label19.Text = "DESCUENTO";
@@ -936,7 +936,7 @@ namespace Versatil
             this.txtDescuentos.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtDescuentos.Font = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.txtDescuentos.Location = new System.Drawing.Point(459, 11);
-            this.txtDescuentos.Name = "this.txtDescuentos";
+            this.txtDescuentos.Name = "txtDescuentos";
             this.txtDescuentos.ReadOnly = true;
             this.txtDescuentos.Size = new System.Drawing.Size(100, 29);
             this.txtDescuentos.TabIndex = 220;
@@ -948,7 +948,7 @@ namespace Versatil
             this.cbAdenda.Font = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.cbAdenda.FormattingEnabled = true;
             this.cbAdenda.Location = new System.Drawing.Point(59, 84);
-            this.cbAdenda.Name = "this.cbAdenda";
+            this.cbAdenda.Name = "cbAdenda";
             this.cbAdenda.Size = new System.Drawing.Size(406, 29);
             this.cbAdenda.TabIndex = 992;
             this.cbAdenda.KeyDown += new System.Windows.Forms.KeyEventHandler(this.cbAdenda_KeyDown);
@@ -958,7 +958,7 @@ namespace Versatil
             this.label26.AutoSize = true;
             this.label26.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label26.Location = new System.Drawing.Point(59, 68);
-            this.label26.Name = "this.label26";
+            this.label26.Name = "label26";
             this.label26.Size = new System.Drawing.Size(51, 13);
             this.label26.TabIndex = 991;
             this.label26.Text = "ADENDA";
@@ -968,7 +968,7 @@ namespace Versatil
             this.txtAdeFolio.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtAdeFolio.Font = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.txtAdeFolio.Location = new System.Drawing.Point(265, 132);
-            this.txtAdeFolio.Name = "this.txtAdeFolio";
+            this.txtAdeFolio.Name = "txtAdeFolio";
             this.txtAdeFolio.Size = new System.Drawing.Size(200, 29);
             this.txtAdeFolio.TabIndex = 999;
             this.txtAdeFolio.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtAdeFolio_KeyDown);
@@ -978,7 +978,7 @@ namespace Versatil
             this.label30.AutoSize = true;
             this.label30.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label30.Location = new System.Drawing.Point(265, 116);
-            this.label30.Name = "this.label30";
+            this.label30.Name = "label30";
             this.label30.Size = new System.Drawing.Size(39, 13);
             this.label30.TabIndex = 1000;
             this.label30.Text = "FOLIO";
@@ -988,7 +988,7 @@ namespace Versatil
             this.txtAdeTienda.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtAdeTienda.Font = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.txtAdeTienda.Location = new System.Drawing.Point(682, 85);
-            this.txtAdeTienda.Name = "this.txtAdeTienda";
+            this.txtAdeTienda.Name = "txtAdeTienda";
             this.txtAdeTienda.Size = new System.Drawing.Size(200, 29);
             this.txtAdeTienda.TabIndex = 997;
             this.txtAdeTienda.Text = "0";
@@ -999,7 +999,7 @@ namespace Versatil
             this.label29.AutoSize = true;
             this.label29.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label29.Location = new System.Drawing.Point(682, 69);
-            this.label29.Name = "this.label29";
+            this.label29.Name = "label29";
             this.label29.Size = new System.Drawing.Size(45, 13);
             this.label29.TabIndex = 998;
             this.label29.Text = "TIENDA";
@@ -1009,7 +1009,7 @@ namespace Versatil
             this.txtAdeFecha.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtAdeFecha.Font = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.txtAdeFecha.Location = new System.Drawing.Point(59, 132);
-            this.txtAdeFecha.Name = "this.txtAdeFecha";
+            this.txtAdeFecha.Name = "txtAdeFecha";
             this.txtAdeFecha.Size = new System.Drawing.Size(200, 29);
             this.txtAdeFecha.TabIndex = 995;
             this.txtAdeFecha.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtAdeFecha_KeyDown);
@@ -1019,7 +1019,7 @@ namespace Versatil
             this.label28.AutoSize = true;
             this.label28.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label28.Location = new System.Drawing.Point(59, 116);
-            this.label28.Name = "this.label28";
+            this.label28.Name = "label28";
             this.label28.Size = new System.Drawing.Size(41, 13);
             this.label28.TabIndex = 996;
             this.label28.Text = "FECHA";
@@ -1029,7 +1029,7 @@ namespace Versatil
             this.txtAdeProveedor.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtAdeProveedor.Font = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.txtAdeProveedor.Location = new System.Drawing.Point(476, 85);
-            this.txtAdeProveedor.Name = "this.txtAdeProveedor";
+            this.txtAdeProveedor.Name = "txtAdeProveedor";
             this.txtAdeProveedor.Size = new System.Drawing.Size(200, 29);
             this.txtAdeProveedor.TabIndex = 993;
             this.txtAdeProveedor.Text = "2402";
@@ -1040,7 +1040,7 @@ namespace Versatil
             this.label27.AutoSize = true;
             this.label27.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label27.Location = new System.Drawing.Point(476, 69);
-            this.label27.Name = "this.label27";
+            this.label27.Name = "label27";
             this.label27.Size = new System.Drawing.Size(72, 13);
             this.label27.TabIndex = 994;
             this.label27.Text = "PROVEEDOR";
@@ -1052,7 +1052,7 @@ namespace Versatil
             this.cbFolio.Font = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.cbFolio.FormattingEnabled = true;
             this.cbFolio.Location = new System.Drawing.Point(41, 83);
-            this.cbFolio.Name = "this.cbFolio";
+            this.cbFolio.Name = "cbFolio";
             this.cbFolio.Size = new System.Drawing.Size(420, 29);
             this.cbFolio.TabIndex = 245;
             // 
@@ -1061,7 +1061,7 @@ namespace Versatil
             this.label7.AutoSize = true;
             this.label7.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label7.Location = new System.Drawing.Point(41, 67);
-            this.label7.Name = "this.label7";
+            this.label7.Name = "label7";
             this.label7.Size = new System.Drawing.Size(111, 13);
             this.label7.TabIndex = 246;
             this.label7.Text = "SIGUIENTE FACTURA";
@@ -1071,7 +1071,7 @@ namespace Versatil
             this.gbFrame.Controls.Add(this.flowFrame);
             this.gbFrame.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.gbFrame.Location = new System.Drawing.Point(12, 65);
-            this.gbFrame.Name = "this.gbFrame";
+            this.gbFrame.Name = "gbFrame";
             this.gbFrame.Size = new System.Drawing.Size(960, 584);
             this.gbFrame.TabIndex = 28;
             this.gbFrame.TabStop = false;
@@ -1092,7 +1092,7 @@ namespace Versatil
             this.flowFrame.AutoScroll = true;
             this.flowFrame.Dock = System.Windows.Forms.DockStyle.Fill;
             this.flowFrame.Location = new System.Drawing.Point(3, 16);
-            this.flowFrame.Name = "this.flowFrame";
+            this.flowFrame.Name = "flowFrame";
             this.flowFrame.Size = new System.Drawing.Size(954, 565);
             this.flowFrame.TabIndex = 0;
             // 
@@ -1111,7 +1111,7 @@ namespace Versatil
             this.panEmisor.Controls.Add(this.btnEmisor);
             this.panEmisor.BackColor = System.Drawing.Color.LightGray;
             this.panEmisor.Location = new System.Drawing.Point(3, 3);
-            this.panEmisor.Name = "this.panEmisor";
+            this.panEmisor.Name = "panEmisor";
             this.panEmisor.Size = new System.Drawing.Size(930, 50);
             this.panEmisor.TabIndex = 2;
             // 
@@ -1125,7 +1125,7 @@ namespace Versatil
             this.btnEmisor.Image = global::Versatil.Properties.Resources.abajo25;
             this.btnEmisor.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnEmisor.Location = new System.Drawing.Point(0, 0);
-            this.btnEmisor.Name = "this.btnEmisor";
+            this.btnEmisor.Name = "btnEmisor";
             this.btnEmisor.Padding = new System.Windows.Forms.Padding(10, 0, 0, 0);
             this.btnEmisor.Size = new System.Drawing.Size(930, 40);
             this.btnEmisor.TabIndex = 153;
@@ -1151,7 +1151,7 @@ namespace Versatil
             this.panReceptor.Controls.Add(this.btnReceptor);
             this.panReceptor.BackColor = System.Drawing.Color.LightGray;
             this.panReceptor.Location = new System.Drawing.Point(3, 59);
-            this.panReceptor.Name = "this.panReceptor";
+            this.panReceptor.Name = "panReceptor";
             this.panReceptor.Size = new System.Drawing.Size(930, 50);
             this.panReceptor.TabIndex = 3;
             // 
@@ -1165,7 +1165,7 @@ namespace Versatil
             this.btnReceptor.Image = global::Versatil.Properties.Resources.abajo25;
             this.btnReceptor.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnReceptor.Location = new System.Drawing.Point(0, 0);
-            this.btnReceptor.Name = "this.btnReceptor";
+            this.btnReceptor.Name = "btnReceptor";
             this.btnReceptor.Padding = new System.Windows.Forms.Padding(10, 0, 0, 0);
             this.btnReceptor.Size = new System.Drawing.Size(930, 40);
             this.btnReceptor.TabIndex = 153;
@@ -1187,7 +1187,7 @@ namespace Versatil
             this.panTotal.Controls.Add(this.panel9);
             this.panTotal.BackColor = System.Drawing.Color.LightGray;
             this.panTotal.Location = new System.Drawing.Point(3, 115);
-            this.panTotal.Name = "this.panTotal";
+            this.panTotal.Name = "panTotal";
             this.panTotal.Size = new System.Drawing.Size(930, 50);
             this.panTotal.TabIndex = 4;
             // 
@@ -1201,7 +1201,7 @@ namespace Versatil
             this.btnTotal.Image = global::Versatil.Properties.Resources.abajo25;
             this.btnTotal.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnTotal.Location = new System.Drawing.Point(0, 0);
-            this.btnTotal.Name = "this.btnTotal";
+            this.btnTotal.Name = "btnTotal";
             this.btnTotal.Padding = new System.Windows.Forms.Padding(10, 0, 0, 0);
             this.btnTotal.Size = new System.Drawing.Size(930, 40);
             this.btnTotal.TabIndex = 153;
@@ -1228,7 +1228,7 @@ namespace Versatil
             this.panArticulos.Controls.Add(this.flowMenuArticulos);
             this.panArticulos.BackColor = System.Drawing.Color.LightGray;
             this.panArticulos.Location = new System.Drawing.Point(3, 227);
-            this.panArticulos.Name = "this.panArticulos";
+            this.panArticulos.Name = "panArticulos";
             this.panArticulos.Size = new System.Drawing.Size(930, 50);
             this.panArticulos.TabIndex = 5;
             // 
@@ -1242,7 +1242,7 @@ namespace Versatil
             this.btnArticulos.Image = global::Versatil.Properties.Resources.abajo25;
             this.btnArticulos.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnArticulos.Location = new System.Drawing.Point(0, 0);
-            this.btnArticulos.Name = "this.btnArticulos";
+            this.btnArticulos.Name = "btnArticulos";
             this.btnArticulos.Padding = new System.Windows.Forms.Padding(10, 0, 0, 0);
             this.btnArticulos.Size = new System.Drawing.Size(930, 40);
             this.btnArticulos.TabIndex = 153;
@@ -1261,7 +1261,7 @@ namespace Versatil
             this.panRelacionados.Controls.Add(this.panel18);
             this.panRelacionados.BackColor = System.Drawing.Color.LightGray;
             this.panRelacionados.Location = new System.Drawing.Point(3, 283);
-            this.panRelacionados.Name = "this.panRelacionados";
+            this.panRelacionados.Name = "panRelacionados";
             this.panRelacionados.Size = new System.Drawing.Size(930, 50);
             this.panRelacionados.TabIndex = 6;
             // 
@@ -1275,7 +1275,7 @@ namespace Versatil
             this.btnRelacionados.Image = global::Versatil.Properties.Resources.abajo25;
             this.btnRelacionados.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnRelacionados.Location = new System.Drawing.Point(0, 0);
-            this.btnRelacionados.Name = "this.btnRelacionados";
+            this.btnRelacionados.Name = "btnRelacionados";
             this.btnRelacionados.Padding = new System.Windows.Forms.Padding(10, 0, 0, 0);
             this.btnRelacionados.Size = new System.Drawing.Size(930, 40);
             this.btnRelacionados.TabIndex = 153;
@@ -1314,7 +1314,7 @@ namespace Versatil
             this.panFormaPago.Controls.Add(this.label10);
             this.panFormaPago.BackColor = System.Drawing.Color.LightGray;
             this.panFormaPago.Location = new System.Drawing.Point(3, 171);
-            this.panFormaPago.Name = "this.panFormaPago";
+            this.panFormaPago.Name = "panFormaPago";
             this.panFormaPago.Size = new System.Drawing.Size(930, 50);
             this.panFormaPago.TabIndex = 7;
             // 
@@ -1328,7 +1328,7 @@ namespace Versatil
             this.btnFormaPago.Image = global::Versatil.Properties.Resources.abajo25;
             this.btnFormaPago.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnFormaPago.Location = new System.Drawing.Point(0, 0);
-            this.btnFormaPago.Name = "this.btnFormaPago";
+            this.btnFormaPago.Name = "btnFormaPago";
             this.btnFormaPago.Padding = new System.Windows.Forms.Padding(10, 0, 0, 0);
             this.btnFormaPago.Size = new System.Drawing.Size(930, 40);
             this.btnFormaPago.TabIndex = 153;
@@ -1352,7 +1352,7 @@ namespace Versatil
             this.panVehiculoTaller.Controls.Add(this.lblVehiculo);
             this.panVehiculoTaller.BackColor = System.Drawing.Color.LightGray;
             this.panVehiculoTaller.Location = new System.Drawing.Point(3, 339);
-            this.panVehiculoTaller.Name = "this.panVehiculoTaller";
+            this.panVehiculoTaller.Name = "panVehiculoTaller";
             this.panVehiculoTaller.Size = new System.Drawing.Size(930, 50);
             this.panVehiculoTaller.TabIndex = 9;
             // 
@@ -1366,7 +1366,7 @@ namespace Versatil
             this.btnVehiculoTaller.Image = global::Versatil.Properties.Resources.abajo25;
             this.btnVehiculoTaller.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnVehiculoTaller.Location = new System.Drawing.Point(0, 0);
-            this.btnVehiculoTaller.Name = "this.btnVehiculoTaller";
+            this.btnVehiculoTaller.Name = "btnVehiculoTaller";
             this.btnVehiculoTaller.Padding = new System.Windows.Forms.Padding(10, 0, 0, 0);
             this.btnVehiculoTaller.Size = new System.Drawing.Size(930, 40);
             this.btnVehiculoTaller.TabIndex = 153;
@@ -1391,7 +1391,7 @@ namespace Versatil
             this.panAdenda.Controls.Add(this.txtAdeProveedor);
             this.panAdenda.BackColor = System.Drawing.Color.LightGray;
             this.panAdenda.Location = new System.Drawing.Point(3, 395);
-            this.panAdenda.Name = "this.panAdenda";
+            this.panAdenda.Name = "panAdenda";
             this.panAdenda.Size = new System.Drawing.Size(930, 50);
             this.panAdenda.TabIndex = 10;
             // 
@@ -1405,7 +1405,7 @@ namespace Versatil
             this.btnAdenda.Image = global::Versatil.Properties.Resources.abajo25;
             this.btnAdenda.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnAdenda.Location = new System.Drawing.Point(0, 0);
-            this.btnAdenda.Name = "this.btnAdenda";
+            this.btnAdenda.Name = "btnAdenda";
             this.btnAdenda.Padding = new System.Windows.Forms.Padding(10, 0, 0, 0);
             this.btnAdenda.Size = new System.Drawing.Size(930, 40);
             this.btnAdenda.TabIndex = 153;
@@ -1425,7 +1425,7 @@ namespace Versatil
             this.panInfoExtra.Controls.Add(this.label12);
             this.panInfoExtra.BackColor = System.Drawing.Color.LightGray;
             this.panInfoExtra.Location = new System.Drawing.Point(3, 451);
-            this.panInfoExtra.Name = "this.panInfoExtra";
+            this.panInfoExtra.Name = "panInfoExtra";
             this.panInfoExtra.Size = new System.Drawing.Size(930, 50);
             this.panInfoExtra.TabIndex = 11;
             // 
@@ -1439,7 +1439,7 @@ namespace Versatil
             this.btnInfoExtra.Image = global::Versatil.Properties.Resources.abajo25;
             this.btnInfoExtra.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnInfoExtra.Location = new System.Drawing.Point(0, 0);
-            this.btnInfoExtra.Name = "this.btnInfoExtra";
+            this.btnInfoExtra.Name = "btnInfoExtra";
             this.btnInfoExtra.Padding = new System.Windows.Forms.Padding(10, 0, 0, 0);
             this.btnInfoExtra.Size = new System.Drawing.Size(930, 40);
             this.btnInfoExtra.TabIndex = 153;
@@ -1454,7 +1454,7 @@ namespace Versatil
             this.label8.AutoSize = true;
             this.label8.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label8.Location = new System.Drawing.Point(42, 128);
-            this.label8.Name = "this.label8";
+            this.label8.Name = "label8";
             this.label8.Size = new System.Drawing.Size(84, 13);
             this.label8.TabIndex = 197;
             this.label8.Text = "COMENTARIOS";
@@ -1464,7 +1464,7 @@ namespace Versatil
             this.txtRazonSocialReceptor.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtRazonSocialReceptor.Font = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.txtRazonSocialReceptor.Location = new System.Drawing.Point(216, 192);
-            this.txtRazonSocialReceptor.Name = "this.txtRazonSocialReceptor";
+            this.txtRazonSocialReceptor.Name = "txtRazonSocialReceptor";
             this.txtRazonSocialReceptor.ReadOnly = true;
             this.txtRazonSocialReceptor.Size = new System.Drawing.Size(700, 29);
             this.txtRazonSocialReceptor.TabIndex = 158;
@@ -1474,7 +1474,7 @@ namespace Versatil
             this.label23.AutoSize = true;
             this.label23.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label23.Location = new System.Drawing.Point(216, 176);
-            this.label23.Name = "this.label23";
+            this.label23.Name = "label23";
             this.label23.Size = new System.Drawing.Size(84, 13);
             this.label23.TabIndex = 159;
             this.label23.Text = "RAZON SOCIAL";
@@ -1484,7 +1484,7 @@ namespace Versatil
             this.txtNombreComercialReceptor.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtNombreComercialReceptor.Font = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.txtNombreComercialReceptor.Location = new System.Drawing.Point(16, 144);
-            this.txtNombreComercialReceptor.Name = "this.txtNombreComercialReceptor";
+            this.txtNombreComercialReceptor.Name = "txtNombreComercialReceptor";
             this.txtNombreComercialReceptor.ReadOnly = true;
             this.txtNombreComercialReceptor.Size = new System.Drawing.Size(900, 29);
             this.txtNombreComercialReceptor.TabIndex = 156;
@@ -1494,7 +1494,7 @@ namespace Versatil
             this.label11.AutoSize = true;
             this.label11.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label11.Location = new System.Drawing.Point(16, 128);
-            this.label11.Name = "this.label11";
+            this.label11.Name = "label11";
             this.label11.Size = new System.Drawing.Size(117, 13);
             this.label11.TabIndex = 157;
             this.label11.Text = "NOMBRE COMERCIAL";
@@ -1504,7 +1504,7 @@ namespace Versatil
             this.txtRegimenFiscalReceptor.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtRegimenFiscalReceptor.Font = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.txtRegimenFiscalReceptor.Location = new System.Drawing.Point(16, 240);
-            this.txtRegimenFiscalReceptor.Name = "this.txtRegimenFiscalReceptor";
+            this.txtRegimenFiscalReceptor.Name = "txtRegimenFiscalReceptor";
             this.txtRegimenFiscalReceptor.ReadOnly = true;
             this.txtRegimenFiscalReceptor.Size = new System.Drawing.Size(900, 29);
             this.txtRegimenFiscalReceptor.TabIndex = 160;
@@ -1514,7 +1514,7 @@ namespace Versatil
             this.label31.AutoSize = true;
             this.label31.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label31.Location = new System.Drawing.Point(16, 224);
-            this.label31.Name = "this.label31";
+            this.label31.Name = "label31";
             this.label31.Size = new System.Drawing.Size(92, 13);
             this.label31.TabIndex = 161;
             this.label31.Text = "REGIMEN FISCAL";
@@ -1524,7 +1524,7 @@ namespace Versatil
             this.txtDireccionReceptor.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtDireccionReceptor.Font = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.txtDireccionReceptor.Location = new System.Drawing.Point(16, 288);
-            this.txtDireccionReceptor.Name = "this.txtDireccionReceptor";
+            this.txtDireccionReceptor.Name = "txtDireccionReceptor";
             this.txtDireccionReceptor.ReadOnly = true;
             this.txtDireccionReceptor.Size = new System.Drawing.Size(900, 29);
             this.txtDireccionReceptor.TabIndex = 162;
@@ -1534,7 +1534,7 @@ namespace Versatil
             this.label32.AutoSize = true;
             this.label32.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label32.Location = new System.Drawing.Point(16, 272);
-            this.label32.Name = "this.label32";
+            this.label32.Name = "label32";
             this.label32.Size = new System.Drawing.Size(65, 13);
             this.label32.TabIndex = 163;
             this.label32.Text = "DIRECCION";
@@ -1544,7 +1544,7 @@ namespace Versatil
             this.txtDireccionEmisor.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtDireccionEmisor.Font = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.txtDireccionEmisor.Location = new System.Drawing.Point(15, 230);
-            this.txtDireccionEmisor.Name = "this.txtDireccionEmisor";
+            this.txtDireccionEmisor.Name = "txtDireccionEmisor";
             this.txtDireccionEmisor.ReadOnly = true;
             this.txtDireccionEmisor.Size = new System.Drawing.Size(900, 29);
             this.txtDireccionEmisor.TabIndex = 216;
@@ -1554,7 +1554,7 @@ namespace Versatil
             this.label33.AutoSize = true;
             this.label33.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label33.Location = new System.Drawing.Point(15, 214);
-            this.label33.Name = "this.label33";
+            this.label33.Name = "label33";
             this.label33.Size = new System.Drawing.Size(65, 13);
             this.label33.TabIndex = 217;
             this.label33.Text = "DIRECCION";
@@ -1564,7 +1564,7 @@ namespace Versatil
             this.txtRegimenFiscalEmisor.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtRegimenFiscalEmisor.Font = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.txtRegimenFiscalEmisor.Location = new System.Drawing.Point(15, 182);
-            this.txtRegimenFiscalEmisor.Name = "this.txtRegimenFiscalEmisor";
+            this.txtRegimenFiscalEmisor.Name = "txtRegimenFiscalEmisor";
             this.txtRegimenFiscalEmisor.ReadOnly = true;
             this.txtRegimenFiscalEmisor.Size = new System.Drawing.Size(900, 29);
             this.txtRegimenFiscalEmisor.TabIndex = 214;
@@ -1574,7 +1574,7 @@ namespace Versatil
             this.label34.AutoSize = true;
             this.label34.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label34.Location = new System.Drawing.Point(15, 166);
-            this.label34.Name = "this.label34";
+            this.label34.Name = "label34";
             this.label34.Size = new System.Drawing.Size(92, 13);
             this.label34.TabIndex = 215;
             this.label34.Text = "REGIMEN FISCAL";
@@ -1584,7 +1584,7 @@ namespace Versatil
             this.txtRazonSocialEmisor.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtRazonSocialEmisor.Font = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.txtRazonSocialEmisor.Location = new System.Drawing.Point(216, 136);
-            this.txtRazonSocialEmisor.Name = "this.txtRazonSocialEmisor";
+            this.txtRazonSocialEmisor.Name = "txtRazonSocialEmisor";
             this.txtRazonSocialEmisor.ReadOnly = true;
             this.txtRazonSocialEmisor.Size = new System.Drawing.Size(700, 29);
             this.txtRazonSocialEmisor.TabIndex = 212;
@@ -1594,7 +1594,7 @@ namespace Versatil
             this.label35.AutoSize = true;
             this.label35.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label35.Location = new System.Drawing.Point(216, 120);
-            this.label35.Name = "this.label35";
+            this.label35.Name = "label35";
             this.label35.Size = new System.Drawing.Size(84, 13);
             this.label35.TabIndex = 213;
             this.label35.Text = "RAZON SOCIAL";
@@ -1604,7 +1604,7 @@ namespace Versatil
             this.txtNombreComercialEmisor.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtNombreComercialEmisor.Font = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.txtNombreComercialEmisor.Location = new System.Drawing.Point(15, 86);
-            this.txtNombreComercialEmisor.Name = "this.txtNombreComercialEmisor";
+            this.txtNombreComercialEmisor.Name = "txtNombreComercialEmisor";
             this.txtNombreComercialEmisor.ReadOnly = true;
             this.txtNombreComercialEmisor.Size = new System.Drawing.Size(900, 29);
             this.txtNombreComercialEmisor.TabIndex = 210;
@@ -1614,7 +1614,7 @@ namespace Versatil
             this.label36.AutoSize = true;
             this.label36.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label36.Location = new System.Drawing.Point(15, 70);
-            this.label36.Name = "this.label36";
+            this.label36.Name = "label36";
             this.label36.Size = new System.Drawing.Size(117, 13);
             this.label36.TabIndex = 211;
             this.label36.Text = "NOMBRE COMERCIAL";
@@ -1628,7 +1628,7 @@ namespace Versatil
             this.btnSeleccionarClientes.Font = new System.Drawing.Font("Segoe UI Semibold", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.btnSeleccionarClientes.ForeColor = System.Drawing.Color.White;
             this.btnSeleccionarClientes.Location = new System.Drawing.Point(16, 56);
-            this.btnSeleccionarClientes.Name = "this.btnSeleccionarClientes";
+            this.btnSeleccionarClientes.Name = "btnSeleccionarClientes";
             this.btnSeleccionarClientes.Size = new System.Drawing.Size(140, 40);
             this.btnSeleccionarClientes.TabIndex = 207;
             this.btnSeleccionarClientes.Text = "CLIENTES";
@@ -1642,7 +1642,7 @@ namespace Versatil
             this.cbExportacion.Font = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.cbExportacion.FormattingEnabled = true;
             this.cbExportacion.Location = new System.Drawing.Point(467, 137);
-            this.cbExportacion.Name = "this.cbExportacion";
+            this.cbExportacion.Name = "cbExportacion";
             this.cbExportacion.Size = new System.Drawing.Size(420, 29);
             this.cbExportacion.TabIndex = 247;
             this.cbExportacion.KeyDown += new System.Windows.Forms.KeyEventHandler(this.cbExportacion_KeyDown);
@@ -1652,7 +1652,7 @@ namespace Versatil
             this.label6.AutoSize = true;
             this.label6.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label6.Location = new System.Drawing.Point(467, 121);
-            this.label6.Name = "this.label6";
+            this.label6.Name = "label6";
             this.label6.Size = new System.Drawing.Size(80, 13);
             this.label6.TabIndex = 248;
             this.label6.Text = "EXPORTACION";
@@ -1662,7 +1662,7 @@ namespace Versatil
             this.txtRfcEmisor.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtRfcEmisor.Font = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.txtRfcEmisor.Location = new System.Drawing.Point(15, 134);
-            this.txtRfcEmisor.Name = "this.txtRfcEmisor";
+            this.txtRfcEmisor.Name = "txtRfcEmisor";
             this.txtRfcEmisor.ReadOnly = true;
             this.txtRfcEmisor.Size = new System.Drawing.Size(195, 29);
             this.txtRfcEmisor.TabIndex = 218;
@@ -1672,7 +1672,7 @@ namespace Versatil
             this.label37.AutoSize = true;
             this.label37.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label37.Location = new System.Drawing.Point(15, 118);
-            this.label37.Name = "this.label37";
+            this.label37.Name = "label37";
             this.label37.Size = new System.Drawing.Size(27, 13);
             this.label37.TabIndex = 219;
             this.label37.Text = "RFC";
@@ -1682,7 +1682,7 @@ namespace Versatil
             this.txtRfcReceptor.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtRfcReceptor.Font = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.txtRfcReceptor.Location = new System.Drawing.Point(15, 192);
-            this.txtRfcReceptor.Name = "this.txtRfcReceptor";
+            this.txtRfcReceptor.Name = "txtRfcReceptor";
             this.txtRfcReceptor.ReadOnly = true;
             this.txtRfcReceptor.Size = new System.Drawing.Size(195, 29);
             this.txtRfcReceptor.TabIndex = 220;
@@ -1692,7 +1692,7 @@ namespace Versatil
             this.label38.AutoSize = true;
             this.label38.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label38.Location = new System.Drawing.Point(15, 176);
-            this.label38.Name = "this.label38";
+            this.label38.Name = "label38";
             this.label38.Size = new System.Drawing.Size(27, 13);
             this.label38.TabIndex = 221;
             this.label38.Text = "RFC";
@@ -1716,7 +1716,7 @@ namespace Versatil
             this.panCartaPorte.Controls.Add(this.btnCartaPorte);
             this.panCartaPorte.BackColor = System.Drawing.Color.LightGray;
             this.panCartaPorte.Location = new System.Drawing.Point(3, 339);
-            this.panCartaPorte.Name = "this.panCartaPorte";
+            this.panCartaPorte.Name = "panCartaPorte";
             this.panCartaPorte.Size = new System.Drawing.Size(930, 50);
             this.panCartaPorte.TabIndex = 12;
             this.panCartaPorte.Visible = false;
@@ -1726,7 +1726,7 @@ namespace Versatil
             this.label39.AutoSize = true;
             this.label39.Font = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label39.Location = new System.Drawing.Point(440, 217);
-            this.label39.Name = "this.label39";
+            this.label39.Name = "label39";
             this.label39.Size = new System.Drawing.Size(163, 21);
             this.label39.TabIndex = 976;
             this.label39.Text = "FIGURA TRANSPORTE";
@@ -1739,7 +1739,7 @@ namespace Versatil
             this.pbFiguraTransporte.ErrorImage = null;
             this.pbFiguraTransporte.InitialImage = null;
             this.pbFiguraTransporte.Location = new System.Drawing.Point(402, 211);
-            this.pbFiguraTransporte.Name = "this.pbFiguraTransporte";
+            this.pbFiguraTransporte.Name = "pbFiguraTransporte";
             this.pbFiguraTransporte.Size = new System.Drawing.Size(32, 32);
             this.pbFiguraTransporte.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
             this.pbFiguraTransporte.TabIndex = 975;
@@ -1750,7 +1750,7 @@ namespace Versatil
             this.label40.AutoSize = true;
             this.label40.Font = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label40.Location = new System.Drawing.Point(440, 179);
-            this.label40.Name = "this.label40";
+            this.label40.Name = "label40";
             this.label40.Size = new System.Drawing.Size(102, 21);
             this.label40.TabIndex = 974;
             this.label40.Text = "REMOLQUES";
@@ -1763,7 +1763,7 @@ namespace Versatil
             this.pbRemolques.ErrorImage = null;
             this.pbRemolques.InitialImage = null;
             this.pbRemolques.Location = new System.Drawing.Point(402, 173);
-            this.pbRemolques.Name = "this.pbRemolques";
+            this.pbRemolques.Name = "pbRemolques";
             this.pbRemolques.Size = new System.Drawing.Size(32, 32);
             this.pbRemolques.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
             this.pbRemolques.TabIndex = 973;
@@ -1774,7 +1774,7 @@ namespace Versatil
             this.label41.AutoSize = true;
             this.label41.Font = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label41.Location = new System.Drawing.Point(440, 141);
-            this.label41.Name = "this.label41";
+            this.label41.Name = "label41";
             this.label41.Size = new System.Drawing.Size(114, 21);
             this.label41.TabIndex = 972;
             this.label41.Text = "TRANSPORTES";
@@ -1787,7 +1787,7 @@ namespace Versatil
             this.pbAutotransporte.ErrorImage = null;
             this.pbAutotransporte.InitialImage = null;
             this.pbAutotransporte.Location = new System.Drawing.Point(402, 135);
-            this.pbAutotransporte.Name = "this.pbAutotransporte";
+            this.pbAutotransporte.Name = "pbAutotransporte";
             this.pbAutotransporte.Size = new System.Drawing.Size(32, 32);
             this.pbAutotransporte.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
             this.pbAutotransporte.TabIndex = 971;
@@ -1798,7 +1798,7 @@ namespace Versatil
             this.label42.AutoSize = true;
             this.label42.Font = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label42.Location = new System.Drawing.Point(168, 217);
-            this.label42.Name = "this.label42";
+            this.label42.Name = "label42";
             this.label42.Size = new System.Drawing.Size(107, 21);
             this.label42.TabIndex = 970;
             this.label42.Text = "MERCANCIAS";
@@ -1811,7 +1811,7 @@ namespace Versatil
             this.pbMercancias.ErrorImage = null;
             this.pbMercancias.InitialImage = null;
             this.pbMercancias.Location = new System.Drawing.Point(130, 211);
-            this.pbMercancias.Name = "this.pbMercancias";
+            this.pbMercancias.Name = "pbMercancias";
             this.pbMercancias.Size = new System.Drawing.Size(32, 32);
             this.pbMercancias.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
             this.pbMercancias.TabIndex = 969;
@@ -1822,7 +1822,7 @@ namespace Versatil
             this.label43.AutoSize = true;
             this.label43.Font = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label43.Location = new System.Drawing.Point(168, 179);
-            this.label43.Name = "this.label43";
+            this.label43.Name = "label43";
             this.label43.Size = new System.Drawing.Size(160, 21);
             this.label43.TabIndex = 968;
             this.label43.Text = "UBICACION DESTINO";
@@ -1835,7 +1835,7 @@ namespace Versatil
             this.pbUbicacionDestino.ErrorImage = null;
             this.pbUbicacionDestino.InitialImage = null;
             this.pbUbicacionDestino.Location = new System.Drawing.Point(130, 173);
-            this.pbUbicacionDestino.Name = "this.pbUbicacionDestino";
+            this.pbUbicacionDestino.Name = "pbUbicacionDestino";
             this.pbUbicacionDestino.Size = new System.Drawing.Size(32, 32);
             this.pbUbicacionDestino.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
             this.pbUbicacionDestino.TabIndex = 967;
@@ -1846,7 +1846,7 @@ namespace Versatil
             this.lblEnvase.AutoSize = true;
             this.lblEnvase.Font = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.lblEnvase.Location = new System.Drawing.Point(168, 141);
-            this.lblEnvase.Name = "this.lblEnvase";
+            this.lblEnvase.Name = "lblEnvase";
             this.lblEnvase.Size = new System.Drawing.Size(153, 21);
             this.lblEnvase.TabIndex = 966;
             this.lblEnvase.Text = "UBICACION ORIGEN";
@@ -1859,7 +1859,7 @@ namespace Versatil
             this.pbUbicacionOrigen.ErrorImage = null;
             this.pbUbicacionOrigen.InitialImage = null;
             this.pbUbicacionOrigen.Location = new System.Drawing.Point(130, 135);
-            this.pbUbicacionOrigen.Name = "this.pbUbicacionOrigen";
+            this.pbUbicacionOrigen.Name = "pbUbicacionOrigen";
             this.pbUbicacionOrigen.Size = new System.Drawing.Size(32, 32);
             this.pbUbicacionOrigen.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
             this.pbUbicacionOrigen.TabIndex = 965;
@@ -1872,7 +1872,7 @@ namespace Versatil
             this.panel7.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.panel7.ForeColor = System.Drawing.Color.Gray;
             this.panel7.Location = new System.Drawing.Point(402, 59);
-            this.panel7.Name = "this.panel7";
+            this.panel7.Name = "panel7";
             this.panel7.Size = new System.Drawing.Size(130, 40);
             this.panel7.TabIndex = 345;
             // 
@@ -1882,7 +1882,7 @@ namespace Versatil
             this.pictureBox7.Image = global::Versatil.Properties.Resources.borrar32;
             this.pictureBox7.InitialImage = null;
             this.pictureBox7.Location = new System.Drawing.Point(0, 0);
-            this.pictureBox7.Name = "this.pictureBox7";
+            this.pictureBox7.Name = "pictureBox7";
             this.pictureBox7.Size = new System.Drawing.Size(40, 40);
             this.pictureBox7.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
             this.pictureBox7.TabIndex = 338;
@@ -1898,7 +1898,7 @@ namespace Versatil
             this.btnBorrarCartaPorte.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
             this.btnBorrarCartaPorte.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnBorrarCartaPorte.Location = new System.Drawing.Point(40, 0);
-            this.btnBorrarCartaPorte.Name = "this.btnBorrarCartaPorte";
+            this.btnBorrarCartaPorte.Name = "btnBorrarCartaPorte";
             this.btnBorrarCartaPorte.Size = new System.Drawing.Size(90, 40);
             this.btnBorrarCartaPorte.TabIndex = 338;
             this.btnBorrarCartaPorte.Text = "BORRAR CARTA PORTE";
@@ -1913,7 +1913,7 @@ namespace Versatil
             this.panel6.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.panel6.ForeColor = System.Drawing.Color.Gray;
             this.panel6.Location = new System.Drawing.Point(130, 59);
-            this.panel6.Name = "this.panel6";
+            this.panel6.Name = "panel6";
             this.panel6.Size = new System.Drawing.Size(130, 40);
             this.panel6.TabIndex = 344;
             // 
@@ -1923,7 +1923,7 @@ namespace Versatil
             this.pbNuevoCartaPorte.Image = global::Versatil.Properties.Resources.nuevo32;
             this.pbNuevoCartaPorte.InitialImage = null;
             this.pbNuevoCartaPorte.Location = new System.Drawing.Point(0, 0);
-            this.pbNuevoCartaPorte.Name = "this.pbNuevoCartaPorte";
+            this.pbNuevoCartaPorte.Name = "pbNuevoCartaPorte";
             this.pbNuevoCartaPorte.Size = new System.Drawing.Size(40, 40);
             this.pbNuevoCartaPorte.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
             this.pbNuevoCartaPorte.TabIndex = 338;
@@ -1939,7 +1939,7 @@ namespace Versatil
             this.btnNuevoCartaPorte.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
             this.btnNuevoCartaPorte.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnNuevoCartaPorte.Location = new System.Drawing.Point(40, 0);
-            this.btnNuevoCartaPorte.Name = "this.btnNuevoCartaPorte";
+            this.btnNuevoCartaPorte.Name = "btnNuevoCartaPorte";
             this.btnNuevoCartaPorte.Size = new System.Drawing.Size(90, 40);
             this.btnNuevoCartaPorte.TabIndex = 338;
             this.btnNuevoCartaPorte.Text = "NUEVO";
@@ -1957,7 +1957,7 @@ namespace Versatil
             this.btnCartaPorte.Image = global::Versatil.Properties.Resources.abajo25;
             this.btnCartaPorte.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnCartaPorte.Location = new System.Drawing.Point(0, 0);
-            this.btnCartaPorte.Name = "this.btnCartaPorte";
+            this.btnCartaPorte.Name = "btnCartaPorte";
             this.btnCartaPorte.Padding = new System.Windows.Forms.Padding(10, 0, 0, 0);
             this.btnCartaPorte.Size = new System.Drawing.Size(930, 40);
             this.btnCartaPorte.TabIndex = 153;
@@ -1975,8 +1975,8 @@ namespace Versatil
             this.panel1.ForeColor = System.Drawing.Color.Gray;
             this.panel1.Location = new System.Drawing.Point(0, 0);
             this.panel1.Margin = new System.Windows.Forms.Padding(3, 3, 5, 3);
-            this.panel1.Size = new System.Drawing.Size(130, 40);
-            this.panel1.Name = "this.panel1";
+            this.panel1.Size = new System.Drawing.Size(150, 40);
+            this.panel1.Name = "panel1";
             // 
             // pictureBox1
             // 
@@ -1987,7 +1987,7 @@ namespace Versatil
             this.pictureBox1.Size = new System.Drawing.Size(40, 40);
             this.pictureBox1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
             this.pictureBox1.TabStop = false;
-            this.pictureBox1.Name = "this.pictureBox1";
+            this.pictureBox1.Name = "pictureBox1";
             // 
             // btnTimbrar
             // 
@@ -1999,11 +1999,11 @@ namespace Versatil
             this.btnTimbrar.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
             this.btnTimbrar.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnTimbrar.Location = new System.Drawing.Point(40, 0);
-            this.btnTimbrar.Size = new System.Drawing.Size(90, 40);
+            this.btnTimbrar.Size = new System.Drawing.Size(110, 40);
             this.btnTimbrar.Text = "PD      TIMBRAR";
             this.btnTimbrar.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnTimbrar.UseVisualStyleBackColor = true;
-            this.btnTimbrar.Name = "this.btnTimbrar";
+            this.btnTimbrar.Name = "btnTimbrar";
             this.btnTimbrar.Click += new System.EventHandler(this.btnTimbrar_Click);
             // 
             // panel3
@@ -2014,8 +2014,8 @@ namespace Versatil
             this.panel3.ForeColor = System.Drawing.Color.Gray;
             this.panel3.Location = new System.Drawing.Point(0, 0);
             this.panel3.Margin = new System.Windows.Forms.Padding(3, 3, 5, 3);
-            this.panel3.Size = new System.Drawing.Size(130, 40);
-            this.panel3.Name = "this.panel3";
+            this.panel3.Size = new System.Drawing.Size(150, 40);
+            this.panel3.Name = "panel3";
             // 
             // pictureBox3
             // 
@@ -2026,7 +2026,7 @@ namespace Versatil
             this.pictureBox3.Size = new System.Drawing.Size(40, 40);
             this.pictureBox3.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
             this.pictureBox3.TabStop = false;
-            this.pictureBox3.Name = "this.pictureBox3";
+            this.pictureBox3.Name = "pictureBox3";
             // 
             // btnRecibos
             // 
@@ -2038,11 +2038,11 @@ namespace Versatil
             this.btnRecibos.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
             this.btnRecibos.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnRecibos.Location = new System.Drawing.Point(40, 0);
-            this.btnRecibos.Size = new System.Drawing.Size(90, 40);
+            this.btnRecibos.Size = new System.Drawing.Size(110, 40);
             this.btnRecibos.Text = "RECIBOS";
             this.btnRecibos.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnRecibos.UseVisualStyleBackColor = true;
-            this.btnRecibos.Name = "this.btnRecibos";
+            this.btnRecibos.Name = "btnRecibos";
             this.btnRecibos.Click += new System.EventHandler(this.btnRecibos_Click);
             // 
             // panel4
@@ -2053,8 +2053,8 @@ namespace Versatil
             this.panel4.ForeColor = System.Drawing.Color.Gray;
             this.panel4.Location = new System.Drawing.Point(0, 0);
             this.panel4.Margin = new System.Windows.Forms.Padding(3, 3, 5, 3);
-            this.panel4.Size = new System.Drawing.Size(130, 40);
-            this.panel4.Name = "this.panel4";
+            this.panel4.Size = new System.Drawing.Size(150, 40);
+            this.panel4.Name = "panel4";
             // 
             // pictureBox4
             // 
@@ -2065,7 +2065,7 @@ namespace Versatil
             this.pictureBox4.Size = new System.Drawing.Size(40, 40);
             this.pictureBox4.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
             this.pictureBox4.TabStop = false;
-            this.pictureBox4.Name = "this.pictureBox4";
+            this.pictureBox4.Name = "pictureBox4";
             // 
             // btnCotizaciones
             // 
@@ -2077,11 +2077,11 @@ namespace Versatil
             this.btnCotizaciones.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
             this.btnCotizaciones.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnCotizaciones.Location = new System.Drawing.Point(40, 0);
-            this.btnCotizaciones.Size = new System.Drawing.Size(90, 40);
+            this.btnCotizaciones.Size = new System.Drawing.Size(110, 40);
             this.btnCotizaciones.Text = "COTIZACIONES";
             this.btnCotizaciones.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnCotizaciones.UseVisualStyleBackColor = true;
-            this.btnCotizaciones.Name = "this.btnCotizaciones";
+            this.btnCotizaciones.Name = "btnCotizaciones";
             this.btnCotizaciones.Click += new System.EventHandler(this.btnCotizaciones_Click);
             // 
             // panel5
@@ -2092,8 +2092,8 @@ namespace Versatil
             this.panel5.ForeColor = System.Drawing.Color.Gray;
             this.panel5.Location = new System.Drawing.Point(0, 0);
             this.panel5.Margin = new System.Windows.Forms.Padding(3, 3, 5, 3);
-            this.panel5.Size = new System.Drawing.Size(130, 40);
-            this.panel5.Name = "this.panel5";
+            this.panel5.Size = new System.Drawing.Size(150, 40);
+            this.panel5.Name = "panel5";
             // 
             // pictureBox5
             // 
@@ -2104,7 +2104,7 @@ namespace Versatil
             this.pictureBox5.Size = new System.Drawing.Size(40, 40);
             this.pictureBox5.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
             this.pictureBox5.TabStop = false;
-            this.pictureBox5.Name = "this.pictureBox5";
+            this.pictureBox5.Name = "pictureBox5";
             // 
             // btnFacturas
             // 
@@ -2116,11 +2116,11 @@ namespace Versatil
             this.btnFacturas.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
             this.btnFacturas.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnFacturas.Location = new System.Drawing.Point(40, 0);
-            this.btnFacturas.Size = new System.Drawing.Size(90, 40);
+            this.btnFacturas.Size = new System.Drawing.Size(110, 40);
             this.btnFacturas.Text = "FACTURAS";
             this.btnFacturas.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnFacturas.UseVisualStyleBackColor = true;
-            this.btnFacturas.Name = "this.btnFacturas";
+            this.btnFacturas.Name = "btnFacturas";
             this.btnFacturas.Click += new System.EventHandler(this.btnFacturas_Click);
             // 
             // panel8
@@ -2131,8 +2131,8 @@ namespace Versatil
             this.panel8.ForeColor = System.Drawing.Color.Gray;
             this.panel8.Location = new System.Drawing.Point(0, 0);
             this.panel8.Margin = new System.Windows.Forms.Padding(3, 3, 5, 3);
-            this.panel8.Size = new System.Drawing.Size(130, 40);
-            this.panel8.Name = "this.panel8";
+            this.panel8.Size = new System.Drawing.Size(150, 40);
+            this.panel8.Name = "panel8";
             // 
             // pictureBox6
             // 
@@ -2143,7 +2143,7 @@ namespace Versatil
             this.pictureBox6.Size = new System.Drawing.Size(40, 40);
             this.pictureBox6.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
             this.pictureBox6.TabStop = false;
-            this.pictureBox6.Name = "this.pictureBox6";
+            this.pictureBox6.Name = "pictureBox6";
             // 
             // btnArtArticulos
             // 
@@ -2155,11 +2155,11 @@ namespace Versatil
             this.btnArtArticulos.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
             this.btnArtArticulos.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnArtArticulos.Location = new System.Drawing.Point(40, 0);
-            this.btnArtArticulos.Size = new System.Drawing.Size(90, 40);
+            this.btnArtArticulos.Size = new System.Drawing.Size(110, 40);
             this.btnArtArticulos.Text = "ARTICULOS";
             this.btnArtArticulos.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnArtArticulos.UseVisualStyleBackColor = true;
-            this.btnArtArticulos.Name = "this.btnArtArticulos";
+            this.btnArtArticulos.Name = "btnArtArticulos";
             this.btnArtArticulos.Click += new System.EventHandler(this.btnArtArticulos_Click);
             // 
             // panel12
@@ -2170,8 +2170,8 @@ namespace Versatil
             this.panel12.ForeColor = System.Drawing.Color.Gray;
             this.panel12.Location = new System.Drawing.Point(0, 0);
             this.panel12.Margin = new System.Windows.Forms.Padding(3, 3, 5, 3);
-            this.panel12.Size = new System.Drawing.Size(130, 40);
-            this.panel12.Name = "this.panel12";
+            this.panel12.Size = new System.Drawing.Size(150, 40);
+            this.panel12.Name = "panel12";
             // 
             // pictureBox10
             // 
@@ -2182,7 +2182,7 @@ namespace Versatil
             this.pictureBox10.Size = new System.Drawing.Size(40, 40);
             this.pictureBox10.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
             this.pictureBox10.TabStop = false;
-            this.pictureBox10.Name = "this.pictureBox10";
+            this.pictureBox10.Name = "pictureBox10";
             // 
             // btnArtClaveSat
             // 
@@ -2194,11 +2194,11 @@ namespace Versatil
             this.btnArtClaveSat.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
             this.btnArtClaveSat.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnArtClaveSat.Location = new System.Drawing.Point(40, 0);
-            this.btnArtClaveSat.Size = new System.Drawing.Size(90, 40);
+            this.btnArtClaveSat.Size = new System.Drawing.Size(110, 40);
             this.btnArtClaveSat.Text = "CLAVE SAT";
             this.btnArtClaveSat.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnArtClaveSat.UseVisualStyleBackColor = true;
-            this.btnArtClaveSat.Name = "this.btnArtClaveSat";
+            this.btnArtClaveSat.Name = "btnArtClaveSat";
             this.btnArtClaveSat.Click += new System.EventHandler(this.btnArtClaveSat_Click);
             // 
             // panel11
@@ -2209,8 +2209,8 @@ namespace Versatil
             this.panel11.ForeColor = System.Drawing.Color.Gray;
             this.panel11.Location = new System.Drawing.Point(0, 0);
             this.panel11.Margin = new System.Windows.Forms.Padding(3, 3, 5, 3);
-            this.panel11.Size = new System.Drawing.Size(130, 40);
-            this.panel11.Name = "this.panel11";
+            this.panel11.Size = new System.Drawing.Size(150, 40);
+            this.panel11.Name = "panel11";
             // 
             // pictureBox9
             // 
@@ -2221,7 +2221,7 @@ namespace Versatil
             this.pictureBox9.Size = new System.Drawing.Size(40, 40);
             this.pictureBox9.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
             this.pictureBox9.TabStop = false;
-            this.pictureBox9.Name = "this.pictureBox9";
+            this.pictureBox9.Name = "pictureBox9";
             // 
             // btnArtBorrar
             // 
@@ -2233,11 +2233,11 @@ namespace Versatil
             this.btnArtBorrar.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
             this.btnArtBorrar.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnArtBorrar.Location = new System.Drawing.Point(40, 0);
-            this.btnArtBorrar.Size = new System.Drawing.Size(90, 40);
+            this.btnArtBorrar.Size = new System.Drawing.Size(110, 40);
             this.btnArtBorrar.Text = "BORRAR";
             this.btnArtBorrar.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnArtBorrar.UseVisualStyleBackColor = true;
-            this.btnArtBorrar.Name = "this.btnArtBorrar";
+            this.btnArtBorrar.Name = "btnArtBorrar";
             this.btnArtBorrar.Click += new System.EventHandler(this.btnArtBorrar_Click);
             // 
             // panel10
@@ -2248,8 +2248,8 @@ namespace Versatil
             this.panel10.ForeColor = System.Drawing.Color.Gray;
             this.panel10.Location = new System.Drawing.Point(0, 0);
             this.panel10.Margin = new System.Windows.Forms.Padding(3, 3, 5, 3);
-            this.panel10.Size = new System.Drawing.Size(130, 40);
-            this.panel10.Name = "this.panel10";
+            this.panel10.Size = new System.Drawing.Size(150, 40);
+            this.panel10.Name = "panel10";
             // 
             // pictureBox8
             // 
@@ -2260,7 +2260,7 @@ namespace Versatil
             this.pictureBox8.Size = new System.Drawing.Size(40, 40);
             this.pictureBox8.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
             this.pictureBox8.TabStop = false;
-            this.pictureBox8.Name = "this.pictureBox8";
+            this.pictureBox8.Name = "pictureBox8";
             // 
             // btnArtModificar
             // 
@@ -2272,11 +2272,11 @@ namespace Versatil
             this.btnArtModificar.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
             this.btnArtModificar.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnArtModificar.Location = new System.Drawing.Point(40, 0);
-            this.btnArtModificar.Size = new System.Drawing.Size(90, 40);
+            this.btnArtModificar.Size = new System.Drawing.Size(110, 40);
             this.btnArtModificar.Text = "MODIFICAR";
             this.btnArtModificar.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnArtModificar.UseVisualStyleBackColor = true;
-            this.btnArtModificar.Name = "this.btnArtModificar";
+            this.btnArtModificar.Name = "btnArtModificar";
             this.btnArtModificar.Click += new System.EventHandler(this.btnArtModificar_Click);
             // 
             // panel13
@@ -2287,8 +2287,8 @@ namespace Versatil
             this.panel13.ForeColor = System.Drawing.Color.Gray;
             this.panel13.Location = new System.Drawing.Point(0, 0);
             this.panel13.Margin = new System.Windows.Forms.Padding(3, 3, 5, 3);
-            this.panel13.Size = new System.Drawing.Size(130, 40);
-            this.panel13.Name = "this.panel13";
+            this.panel13.Size = new System.Drawing.Size(150, 40);
+            this.panel13.Name = "panel13";
             // 
             // pictureBox11
             // 
@@ -2299,7 +2299,7 @@ namespace Versatil
             this.pictureBox11.Size = new System.Drawing.Size(40, 40);
             this.pictureBox11.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
             this.pictureBox11.TabStop = false;
-            this.pictureBox11.Name = "this.pictureBox11";
+            this.pictureBox11.Name = "pictureBox11";
             // 
             // btnArtPedimentos
             // 
@@ -2311,11 +2311,11 @@ namespace Versatil
             this.btnArtPedimentos.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
             this.btnArtPedimentos.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnArtPedimentos.Location = new System.Drawing.Point(40, 0);
-            this.btnArtPedimentos.Size = new System.Drawing.Size(90, 40);
+            this.btnArtPedimentos.Size = new System.Drawing.Size(110, 40);
             this.btnArtPedimentos.Text = "PEDIMENTOS";
             this.btnArtPedimentos.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnArtPedimentos.UseVisualStyleBackColor = true;
-            this.btnArtPedimentos.Name = "this.btnArtPedimentos";
+            this.btnArtPedimentos.Name = "btnArtPedimentos";
             this.btnArtPedimentos.Click += new System.EventHandler(this.btnArtPedimentos_Click);
             // 
             // panel14
@@ -2326,8 +2326,8 @@ namespace Versatil
             this.panel14.ForeColor = System.Drawing.Color.Gray;
             this.panel14.Location = new System.Drawing.Point(0, 0);
             this.panel14.Margin = new System.Windows.Forms.Padding(3, 3, 5, 3);
-            this.panel14.Size = new System.Drawing.Size(130, 40);
-            this.panel14.Name = "this.panel14";
+            this.panel14.Size = new System.Drawing.Size(150, 40);
+            this.panel14.Name = "panel14";
             // 
             // pictureBox12
             // 
@@ -2338,7 +2338,7 @@ namespace Versatil
             this.pictureBox12.Size = new System.Drawing.Size(40, 40);
             this.pictureBox12.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
             this.pictureBox12.TabStop = false;
-            this.pictureBox12.Name = "this.pictureBox12";
+            this.pictureBox12.Name = "pictureBox12";
             // 
             // btnArtDescuentos
             // 
@@ -2350,11 +2350,11 @@ namespace Versatil
             this.btnArtDescuentos.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
             this.btnArtDescuentos.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnArtDescuentos.Location = new System.Drawing.Point(40, 0);
-            this.btnArtDescuentos.Size = new System.Drawing.Size(90, 40);
+            this.btnArtDescuentos.Size = new System.Drawing.Size(110, 40);
             this.btnArtDescuentos.Text = "DESCUENTOS";
             this.btnArtDescuentos.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnArtDescuentos.UseVisualStyleBackColor = true;
-            this.btnArtDescuentos.Name = "this.btnArtDescuentos";
+            this.btnArtDescuentos.Name = "btnArtDescuentos";
             this.btnArtDescuentos.Click += new System.EventHandler(this.btnArtDescuentos_Click);
             // 
             // panel15
@@ -2365,8 +2365,8 @@ namespace Versatil
             this.panel15.ForeColor = System.Drawing.Color.Gray;
             this.panel15.Location = new System.Drawing.Point(0, 0);
             this.panel15.Margin = new System.Windows.Forms.Padding(3, 3, 5, 3);
-            this.panel15.Size = new System.Drawing.Size(130, 40);
-            this.panel15.Name = "this.panel15";
+            this.panel15.Size = new System.Drawing.Size(150, 40);
+            this.panel15.Name = "panel15";
             // 
             // pictureBox13
             // 
@@ -2377,7 +2377,7 @@ namespace Versatil
             this.pictureBox13.Size = new System.Drawing.Size(40, 40);
             this.pictureBox13.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
             this.pictureBox13.TabStop = false;
-            this.pictureBox13.Name = "this.pictureBox13";
+            this.pictureBox13.Name = "pictureBox13";
             // 
             // btnArtFacturarConsumo
             // 
@@ -2389,11 +2389,11 @@ namespace Versatil
             this.btnArtFacturarConsumo.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
             this.btnArtFacturarConsumo.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnArtFacturarConsumo.Location = new System.Drawing.Point(40, 0);
-            this.btnArtFacturarConsumo.Size = new System.Drawing.Size(90, 40);
+            this.btnArtFacturarConsumo.Size = new System.Drawing.Size(110, 40);
             this.btnArtFacturarConsumo.Text = "CONSUMO";
             this.btnArtFacturarConsumo.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnArtFacturarConsumo.UseVisualStyleBackColor = true;
-            this.btnArtFacturarConsumo.Name = "this.btnArtFacturarConsumo";
+            this.btnArtFacturarConsumo.Name = "btnArtFacturarConsumo";
             this.btnArtFacturarConsumo.Click += new System.EventHandler(this.btnArtFacturarConsumo_Click);
             // 
             // dgvcCantidad
@@ -2403,7 +2403,7 @@ namespace Versatil
             this.dgvcCantidad.MinimumWidth = 100;
             this.dgvcCantidad.ReadOnly = true;
             this.dgvcCantidad.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.dgvcCantidad.Name = "this.dgvcCantidad";
+            this.dgvcCantidad.Name = "dgvcCantidad";
             // 
             // dgvcUM
             // 
@@ -2412,7 +2412,7 @@ namespace Versatil
             this.dgvcUM.ReadOnly = true;
             this.dgvcUM.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             this.dgvcUM.Width = 34;
-            this.dgvcUM.Name = "this.dgvcUM";
+            this.dgvcUM.Name = "dgvcUM";
             // 
             // dgvcCantidad2
             // 
@@ -2421,7 +2421,7 @@ namespace Versatil
             this.dgvcCantidad2.ReadOnly = true;
             this.dgvcCantidad2.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             this.dgvcCantidad2.Width = 81;
-            this.dgvcCantidad2.Name = "this.dgvcCantidad2";
+            this.dgvcCantidad2.Name = "dgvcCantidad2";
             // 
             // dgvcUM2
             // 
@@ -2430,7 +2430,7 @@ namespace Versatil
             this.dgvcUM2.ReadOnly = true;
             this.dgvcUM2.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             this.dgvcUM2.Width = 43;
-            this.dgvcUM2.Name = "this.dgvcUM2";
+            this.dgvcUM2.Name = "dgvcUM2";
             // 
             // dgvcCodigoMostrar
             // 
@@ -2439,7 +2439,7 @@ namespace Versatil
             this.dgvcCodigoMostrar.ReadOnly = true;
             this.dgvcCodigoMostrar.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             this.dgvcCodigoMostrar.Width = 59;
-            this.dgvcCodigoMostrar.Name = "this.dgvcCodigoMostrar";
+            this.dgvcCodigoMostrar.Name = "dgvcCodigoMostrar";
             // 
             // dgvcClaveProdSer
             // 
@@ -2448,7 +2448,7 @@ namespace Versatil
             this.dgvcClaveProdSer.ReadOnly = true;
             this.dgvcClaveProdSer.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             this.dgvcClaveProdSer.Width = 51;
-            this.dgvcClaveProdSer.Name = "this.dgvcClaveProdSer";
+            this.dgvcClaveProdSer.Name = "dgvcClaveProdSer";
             // 
             // dgvcDescripcion
             // 
@@ -2458,27 +2458,27 @@ namespace Versatil
             this.dgvcDescripcion.ReadOnly = true;
             this.dgvcDescripcion.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             this.dgvcDescripcion.Width = 500;
-            this.dgvcDescripcion.Name = "this.dgvcDescripcion";
+            this.dgvcDescripcion.Name = "dgvcDescripcion";
             // 
             // dgvcPrecioPlano
             // 
             this.dgvcPrecioPlano.HeaderText = "PRECIO LISTA";
-            this.dgvcPrecioPlano.Name = "this.dgvcPrecioPlano";
+            this.dgvcPrecioPlano.Name = "dgvcPrecioPlano";
             // 
             // dgvcDescuentoPorc
             // 
             this.dgvcDescuentoPorc.HeaderText = "DESC. %";
-            this.dgvcDescuentoPorc.Name = "this.dgvcDescuentoPorc";
+            this.dgvcDescuentoPorc.Name = "dgvcDescuentoPorc";
             // 
             // dgvcPrecioPorc
             // 
             this.dgvcPrecioPorc.HeaderText = "PRECIO";
-            this.dgvcPrecioPorc.Name = "this.dgvcPrecioPorc";
+            this.dgvcPrecioPorc.Name = "dgvcPrecioPorc";
             // 
             // dgvcImporte
             // 
             this.dgvcImporte.HeaderText = "IMPORTE";
-            this.dgvcImporte.Name = "this.dgvcImporte";
+            this.dgvcImporte.Name = "dgvcImporte";
             // 
             // dgvcDescuento
             // 
@@ -2487,36 +2487,36 @@ namespace Versatil
             this.dgvcDescuento.ReadOnly = true;
             this.dgvcDescuento.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             this.dgvcDescuento.Width = 91;
-            this.dgvcDescuento.Name = "this.dgvcDescuento";
+            this.dgvcDescuento.Name = "dgvcDescuento";
             // 
             // dgvcUnitario
             // 
             this.dgvcUnitario.HeaderText = "UNITARIO";
-            this.dgvcUnitario.Name = "this.dgvcUnitario";
+            this.dgvcUnitario.Name = "dgvcUnitario";
             // 
             // dgvcUnitarioImporte
             // 
             this.dgvcUnitarioImporte.HeaderText = "IMPORTE SIN IMP.";
-            this.dgvcUnitarioImporte.Name = "this.dgvcUnitarioImporte";
+            this.dgvcUnitarioImporte.Name = "dgvcUnitarioImporte";
             // 
             // dgvcDescuentoPorciento
             // 
             this.dgvcDescuentoPorciento.HeaderText = "% DESC.";
-            this.dgvcDescuentoPorciento.Name = "this.dgvcDescuentoPorciento";
+            this.dgvcDescuentoPorciento.Name = "dgvcDescuentoPorciento";
             // 
             // dgvcIdArticulo
             // 
             this.dgvcIdArticulo.HeaderText = "id articulo";
             this.dgvcIdArticulo.ReadOnly = true;
             this.dgvcIdArticulo.Visible = false;
-            this.dgvcIdArticulo.Name = "this.dgvcIdArticulo";
+            this.dgvcIdArticulo.Name = "dgvcIdArticulo";
             // 
             // dgvcIdTemporal
             // 
             this.dgvcIdTemporal.HeaderText = "id temporal";
             this.dgvcIdTemporal.ReadOnly = true;
             this.dgvcIdTemporal.Visible = false;
-            this.dgvcIdTemporal.Name = "this.dgvcIdTemporal";
+            this.dgvcIdTemporal.Name = "dgvcIdTemporal";
             // 
             // flowMenuArticulos
             // 
@@ -2529,7 +2529,7 @@ namespace Versatil
             this.flowMenuArticulos.Controls.Add(this.panel15);
             this.flowMenuArticulos.Location = new System.Drawing.Point(4, 56);
             this.flowMenuArticulos.Size = new System.Drawing.Size(920, 48);
-            this.flowMenuArticulos.Name = "this.flowMenuArticulos";
+            this.flowMenuArticulos.Name = "flowMenuArticulos";
             // 
             // panel16
             // 
@@ -2538,9 +2538,9 @@ namespace Versatil
             this.panel16.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.panel16.ForeColor = System.Drawing.Color.Gray;
             this.panel16.Margin = new System.Windows.Forms.Padding(3, 3, 5, 3);
-            this.panel16.Size = new System.Drawing.Size(130, 40);
+            this.panel16.Size = new System.Drawing.Size(150, 40);
             this.panel16.Location = new System.Drawing.Point(4, 56);
-            this.panel16.Name = "this.panel16";
+            this.panel16.Name = "panel16";
             // 
             // pictureBox14
             // 
@@ -2551,7 +2551,7 @@ namespace Versatil
             this.pictureBox14.Size = new System.Drawing.Size(40, 40);
             this.pictureBox14.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
             this.pictureBox14.TabStop = false;
-            this.pictureBox14.Name = "this.pictureBox14";
+            this.pictureBox14.Name = "pictureBox14";
             // 
             // btnFacturaRel
             // 
@@ -2563,11 +2563,11 @@ namespace Versatil
             this.btnFacturaRel.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
             this.btnFacturaRel.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnFacturaRel.Location = new System.Drawing.Point(40, 0);
-            this.btnFacturaRel.Size = new System.Drawing.Size(90, 40);
+            this.btnFacturaRel.Size = new System.Drawing.Size(110, 40);
             this.btnFacturaRel.Text = "FACTURA";
             this.btnFacturaRel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnFacturaRel.UseVisualStyleBackColor = true;
-            this.btnFacturaRel.Name = "this.btnFacturaRel";
+            this.btnFacturaRel.Name = "btnFacturaRel";
             this.btnFacturaRel.Click += new System.EventHandler(this.btnFacturaRel_Click);
             // 
             // panel17
@@ -2577,9 +2577,9 @@ namespace Versatil
             this.panel17.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.panel17.ForeColor = System.Drawing.Color.Gray;
             this.panel17.Margin = new System.Windows.Forms.Padding(3, 3, 5, 3);
-            this.panel17.Size = new System.Drawing.Size(130, 40);
-            this.panel17.Location = new System.Drawing.Point(140, 56);
-            this.panel17.Name = "this.panel17";
+            this.panel17.Size = new System.Drawing.Size(150, 40);
+            this.panel17.Location = new System.Drawing.Point(160, 56);
+            this.panel17.Name = "panel17";
             // 
             // pictureBox15
             // 
@@ -2590,7 +2590,7 @@ namespace Versatil
             this.pictureBox15.Size = new System.Drawing.Size(40, 40);
             this.pictureBox15.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
             this.pictureBox15.TabStop = false;
-            this.pictureBox15.Name = "this.pictureBox15";
+            this.pictureBox15.Name = "pictureBox15";
             // 
             // btnBorrarRel
             // 
@@ -2602,11 +2602,11 @@ namespace Versatil
             this.btnBorrarRel.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
             this.btnBorrarRel.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnBorrarRel.Location = new System.Drawing.Point(40, 0);
-            this.btnBorrarRel.Size = new System.Drawing.Size(90, 40);
+            this.btnBorrarRel.Size = new System.Drawing.Size(110, 40);
             this.btnBorrarRel.Text = "BORRAR";
             this.btnBorrarRel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnBorrarRel.UseVisualStyleBackColor = true;
-            this.btnBorrarRel.Name = "this.btnBorrarRel";
+            this.btnBorrarRel.Name = "btnBorrarRel";
             this.btnBorrarRel.Click += new System.EventHandler(this.btnBorrarRel_Click);
             // 
             // panel18
@@ -2616,9 +2616,9 @@ namespace Versatil
             this.panel18.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.panel18.ForeColor = System.Drawing.Color.Gray;
             this.panel18.Margin = new System.Windows.Forms.Padding(3, 3, 5, 3);
-            this.panel18.Size = new System.Drawing.Size(130, 40);
-            this.panel18.Location = new System.Drawing.Point(276, 56);
-            this.panel18.Name = "this.panel18";
+            this.panel18.Size = new System.Drawing.Size(150, 40);
+            this.panel18.Location = new System.Drawing.Point(316, 56);
+            this.panel18.Name = "panel18";
             // 
             // pictureBox16
             // 
@@ -2629,7 +2629,7 @@ namespace Versatil
             this.pictureBox16.Size = new System.Drawing.Size(40, 40);
             this.pictureBox16.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
             this.pictureBox16.TabStop = false;
-            this.pictureBox16.Name = "this.pictureBox16";
+            this.pictureBox16.Name = "pictureBox16";
             // 
             // btnTipoRelacion
             // 
@@ -2641,11 +2641,11 @@ namespace Versatil
             this.btnTipoRelacion.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
             this.btnTipoRelacion.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnTipoRelacion.Location = new System.Drawing.Point(40, 0);
-            this.btnTipoRelacion.Size = new System.Drawing.Size(90, 40);
+            this.btnTipoRelacion.Size = new System.Drawing.Size(110, 40);
             this.btnTipoRelacion.Text = "TIPO RELACION";
             this.btnTipoRelacion.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnTipoRelacion.UseVisualStyleBackColor = true;
-            this.btnTipoRelacion.Name = "this.btnTipoRelacion";
+            this.btnTipoRelacion.Name = "btnTipoRelacion";
             this.btnTipoRelacion.Click += new System.EventHandler(this.btnTipoRelacion_Click);
             // 
             // dgvcFolio
@@ -2655,7 +2655,7 @@ namespace Versatil
             this.dgvcFolio.MinimumWidth = 100;
             this.dgvcFolio.ReadOnly = true;
             this.dgvcFolio.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.dgvcFolio.Name = "this.dgvcFolio";
+            this.dgvcFolio.Name = "dgvcFolio";
             // 
             // dgvcUuidRelacionado
             // 
@@ -2664,7 +2664,7 @@ namespace Versatil
             this.dgvcUuidRelacionado.ReadOnly = true;
             this.dgvcUuidRelacionado.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             this.dgvcUuidRelacionado.Width = 44;
-            this.dgvcUuidRelacionado.Name = "this.dgvcUuidRelacionado";
+            this.dgvcUuidRelacionado.Name = "dgvcUuidRelacionado";
             // 
             // dgvcTipoRelacion
             // 
@@ -2673,21 +2673,21 @@ namespace Versatil
             this.dgvcTipoRelacion.MinimumWidth = 100;
             this.dgvcTipoRelacion.ReadOnly = true;
             this.dgvcTipoRelacion.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.dgvcTipoRelacion.Name = "this.dgvcTipoRelacion";
+            this.dgvcTipoRelacion.Name = "dgvcTipoRelacion";
             // 
             // dgvcTipoRelacionClave
             // 
             this.dgvcTipoRelacionClave.HeaderText = "relacion clave";
             this.dgvcTipoRelacionClave.ReadOnly = true;
             this.dgvcTipoRelacionClave.Visible = false;
-            this.dgvcTipoRelacionClave.Name = "this.dgvcTipoRelacionClave";
+            this.dgvcTipoRelacionClave.Name = "dgvcTipoRelacionClave";
             // 
             // dgvcIdTipoRelacion
             // 
             this.dgvcIdTipoRelacion.HeaderText = "id tipo relacion";
             this.dgvcIdTipoRelacion.ReadOnly = true;
             this.dgvcIdTipoRelacion.Visible = false;
-            this.dgvcIdTipoRelacion.Name = "this.dgvcIdTipoRelacion";
+            this.dgvcIdTipoRelacion.Name = "dgvcIdTipoRelacion";
             // 
             // panComercioExterior
             // 
@@ -2708,7 +2708,7 @@ namespace Versatil
             this.panComercioExterior.Location = new System.Drawing.Point(3, 395);
             this.panComercioExterior.Size = new System.Drawing.Size(930, 50);
             this.panComercioExterior.Visible = false;
-            this.panComercioExterior.Name = "this.panComercioExterior";
+            this.panComercioExterior.Name = "panComercioExterior";
             // 
             // btnComercioExterior
             // 
@@ -2720,7 +2720,7 @@ namespace Versatil
             this.btnComercioExterior.Image = global::Versatil.Properties.Resources.abajo25;
             this.btnComercioExterior.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnComercioExterior.Location = new System.Drawing.Point(0, 0);
-            this.btnComercioExterior.Name = "this.btnComercioExterior";
+            this.btnComercioExterior.Name = "btnComercioExterior";
             this.btnComercioExterior.Padding = new System.Windows.Forms.Padding(10, 0, 0, 0);
             this.btnComercioExterior.Size = new System.Drawing.Size(930, 40);
             this.btnComercioExterior.TabIndex = 153;
@@ -2738,7 +2738,7 @@ namespace Versatil
             this.cbClavePedimento.FormattingEnabled = true;
             this.cbClavePedimento.Location = new System.Drawing.Point(15, 72);
             this.cbClavePedimento.Size = new System.Drawing.Size(440, 29);
-            this.cbClavePedimento.Name = "this.cbClavePedimento";
+            this.cbClavePedimento.Name = "cbClavePedimento";
             // 
             // label44
             // 
@@ -2747,7 +2747,7 @@ namespace Versatil
             this.label44.Location = new System.Drawing.Point(15, 56);
             this.label44.Size = new System.Drawing.Size(100, 13);
             this.label44.Text = "CLAVE DE PEDIMENTO";
-            this.label44.Name = "this.label44";
+            this.label44.Name = "label44";
             // 
             // cbIncoterm
             // 
@@ -2757,7 +2757,7 @@ namespace Versatil
             this.cbIncoterm.FormattingEnabled = true;
             this.cbIncoterm.Location = new System.Drawing.Point(15, 128);
             this.cbIncoterm.Size = new System.Drawing.Size(895, 29);
-            this.cbIncoterm.Name = "this.cbIncoterm";
+            this.cbIncoterm.Name = "cbIncoterm";
             // 
             // label45
             // 
@@ -2766,7 +2766,7 @@ namespace Versatil
             this.label45.Location = new System.Drawing.Point(15, 112);
             this.label45.Size = new System.Drawing.Size(100, 13);
             this.label45.Text = "INCOTERM";
-            this.label45.Name = "this.label45";
+            this.label45.Name = "label45";
             // 
             // txtObservacionesCE
             // 
@@ -2775,7 +2775,7 @@ namespace Versatil
             this.txtObservacionesCE.Location = new System.Drawing.Point(15, 240);
             this.txtObservacionesCE.Size = new System.Drawing.Size(895, 120);
             this.txtObservacionesCE.Multiline = true;
-            this.txtObservacionesCE.Name = "this.txtObservacionesCE";
+            this.txtObservacionesCE.Name = "txtObservacionesCE";
             // 
             // label46
             // 
@@ -2784,7 +2784,7 @@ namespace Versatil
             this.label46.Location = new System.Drawing.Point(15, 224);
             this.label46.Size = new System.Drawing.Size(100, 13);
             this.label46.Text = "OBSERVACIONES";
-            this.label46.Name = "this.label46";
+            this.label46.Name = "label46";
             // 
             // txtTipoCambioCE
             // 
@@ -2792,7 +2792,7 @@ namespace Versatil
             this.txtTipoCambioCE.Font = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.txtTipoCambioCE.Location = new System.Drawing.Point(15, 184);
             this.txtTipoCambioCE.Size = new System.Drawing.Size(200, 29);
-            this.txtTipoCambioCE.Name = "this.txtTipoCambioCE";
+            this.txtTipoCambioCE.Name = "txtTipoCambioCE";
             // 
             // label47
             // 
@@ -2801,7 +2801,7 @@ namespace Versatil
             this.label47.Location = new System.Drawing.Point(15, 168);
             this.label47.Size = new System.Drawing.Size(100, 13);
             this.label47.Text = "TIPO DE CAMBIO USD";
-            this.label47.Name = "this.label47";
+            this.label47.Name = "label47";
             // 
             // txtToralUsdCE
             // 
@@ -2810,7 +2810,7 @@ namespace Versatil
             this.txtToralUsdCE.Location = new System.Drawing.Point(230, 184);
             this.txtToralUsdCE.Size = new System.Drawing.Size(200, 29);
             this.txtToralUsdCE.ReadOnly = true;
-            this.txtToralUsdCE.Name = "this.txtToralUsdCE";
+            this.txtToralUsdCE.Name = "txtToralUsdCE";
             // 
             // label48
             // 
@@ -2819,7 +2819,7 @@ namespace Versatil
             this.label48.Location = new System.Drawing.Point(230, 168);
             this.label48.Size = new System.Drawing.Size(100, 13);
             this.label48.Text = "TOTAL USD";
-            this.label48.Name = "this.label48";
+            this.label48.Name = "label48";
             // 
             // panMostrarCartaPorte
             // 
@@ -2829,8 +2829,8 @@ namespace Versatil
             this.panMostrarCartaPorte.ForeColor = System.Drawing.Color.Gray;
             this.panMostrarCartaPorte.Location = new System.Drawing.Point(0, 0);
             this.panMostrarCartaPorte.Margin = new System.Windows.Forms.Padding(3, 3, 5, 3);
-            this.panMostrarCartaPorte.Size = new System.Drawing.Size(130, 40);
-            this.panMostrarCartaPorte.Name = "this.panMostrarCartaPorte";
+            this.panMostrarCartaPorte.Size = new System.Drawing.Size(150, 40);
+            this.panMostrarCartaPorte.Name = "panMostrarCartaPorte";
             // 
             // pictureBox2
             // 
@@ -2841,7 +2841,7 @@ namespace Versatil
             this.pictureBox2.Size = new System.Drawing.Size(40, 40);
             this.pictureBox2.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
             this.pictureBox2.TabStop = false;
-            this.pictureBox2.Name = "this.pictureBox2";
+            this.pictureBox2.Name = "pictureBox2";
             // 
             // brnMostrarCartaPorte
             // 
@@ -2853,11 +2853,11 @@ namespace Versatil
             this.brnMostrarCartaPorte.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
             this.brnMostrarCartaPorte.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.brnMostrarCartaPorte.Location = new System.Drawing.Point(40, 0);
-            this.brnMostrarCartaPorte.Size = new System.Drawing.Size(90, 40);
+            this.brnMostrarCartaPorte.Size = new System.Drawing.Size(110, 40);
             this.brnMostrarCartaPorte.Text = "F1  CARTA PORTE";
             this.brnMostrarCartaPorte.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.brnMostrarCartaPorte.UseVisualStyleBackColor = true;
-            this.brnMostrarCartaPorte.Name = "this.brnMostrarCartaPorte";
+            this.brnMostrarCartaPorte.Name = "brnMostrarCartaPorte";
             this.brnMostrarCartaPorte.Click += new System.EventHandler(this.brnMostrarCartaPorte_Click);
             // 
             // panMostrarComercioExterior
@@ -2868,8 +2868,8 @@ namespace Versatil
             this.panMostrarComercioExterior.ForeColor = System.Drawing.Color.Gray;
             this.panMostrarComercioExterior.Location = new System.Drawing.Point(0, 0);
             this.panMostrarComercioExterior.Margin = new System.Windows.Forms.Padding(3, 3, 5, 3);
-            this.panMostrarComercioExterior.Size = new System.Drawing.Size(130, 40);
-            this.panMostrarComercioExterior.Name = "this.panMostrarComercioExterior";
+            this.panMostrarComercioExterior.Size = new System.Drawing.Size(150, 40);
+            this.panMostrarComercioExterior.Name = "panMostrarComercioExterior";
             // 
             // pictureBox17
             // 
@@ -2880,7 +2880,7 @@ namespace Versatil
             this.pictureBox17.Size = new System.Drawing.Size(40, 40);
             this.pictureBox17.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
             this.pictureBox17.TabStop = false;
-            this.pictureBox17.Name = "this.pictureBox17";
+            this.pictureBox17.Name = "pictureBox17";
             // 
             // btnMostrarComercioExterior
             // 
@@ -2892,11 +2892,11 @@ namespace Versatil
             this.btnMostrarComercioExterior.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
             this.btnMostrarComercioExterior.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnMostrarComercioExterior.Location = new System.Drawing.Point(40, 0);
-            this.btnMostrarComercioExterior.Size = new System.Drawing.Size(90, 40);
+            this.btnMostrarComercioExterior.Size = new System.Drawing.Size(110, 40);
             this.btnMostrarComercioExterior.Text = "F2  COMERCIO EXT.";
             this.btnMostrarComercioExterior.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnMostrarComercioExterior.UseVisualStyleBackColor = true;
-            this.btnMostrarComercioExterior.Name = "this.btnMostrarComercioExterior";
+            this.btnMostrarComercioExterior.Name = "btnMostrarComercioExterior";
             this.btnMostrarComercioExterior.Click += new System.EventHandler(this.btnMostrarComercioExterior_Click);
             // 
             // flowLayoutPanel1
@@ -2909,7 +2909,7 @@ namespace Versatil
             this.flowLayoutPanel1.Controls.Add(this.panMostrarComercioExterior);
             this.flowLayoutPanel1.Location = new System.Drawing.Point(12, 12);
             this.flowLayoutPanel1.Size = new System.Drawing.Size(960, 48);
-            this.flowLayoutPanel1.Name = "this.flowLayoutPanel1";
+            this.flowLayoutPanel1.Name = "flowLayoutPanel1";
             // 
             // cbCertificadoOrigen
             // 
@@ -2919,7 +2919,7 @@ namespace Versatil
             this.cbCertificadoOrigen.FormattingEnabled = true;
             this.cbCertificadoOrigen.Location = new System.Drawing.Point(470, 72);
             this.cbCertificadoOrigen.Size = new System.Drawing.Size(440, 29);
-            this.cbCertificadoOrigen.Name = "this.cbCertificadoOrigen";
+            this.cbCertificadoOrigen.Name = "cbCertificadoOrigen";
             // 
             // label49
             // 
@@ -2928,7 +2928,7 @@ namespace Versatil
             this.label49.Location = new System.Drawing.Point(470, 56);
             this.label49.Size = new System.Drawing.Size(100, 13);
             this.label49.Text = "CERTIFICADO DE ORIGEN";
-            this.label49.Name = "this.label49";
+            this.label49.Name = "label49";
             // 
             // frmEditarCfdiFactura
             // 

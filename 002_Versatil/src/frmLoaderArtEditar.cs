@@ -219,7 +219,6 @@ namespace Versatil
         /// </summary>
         private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            System.IO.File.WriteAllText("/tmp/art/dbg.txt", "" + e.Error); //DBGART
             Close();
         }
 

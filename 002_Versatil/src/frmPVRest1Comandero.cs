@@ -117,28 +117,28 @@ namespace Versatil
 
         #region "Clases"
 
-        ZalviVan.claseMireDor ClassO;
-        ZalviVan.claseSucursalesaLocal ClassSucLoc;
-        ZalviVan.claseRestCuentas ClassRestC;
-        ZalviVan.claseBasculasLocal ClassBasLoc;
-        ZalviVan.claseArticulosaLocal ClassArtLoc;
-        ZalviVan.claseArticulosTouchLocal ClassArtTouLoc;
-        ZalviVan.claseArticulosAtributosLocal ClassAtriLoc;
-        ZalviVan.claseArticulosCla1Local ClassC1Loc;
-        ZalviVan.claseArticulosCla2Local ClassC2Loc;
-        ZalviVan.claseArticulosCombosLocal ClassArtComLoc;
-        ZalviVan.claseArticulosVariantesaLocal ClassVarLoc;
-        ZalviVan.claseAmbVenLocal ClassAmbVenLoc;
-        ZalviVan.claseAmbArtLocal ClassAmbArtLoc;
-        ZalviVan.claseImpuestosLocal ClassImpueLoc;
-        ZalviVan.claseImpuestosRetencionesLocal ClassRetLoc;
-        ZalviVan.claseMonedasLocal ClassM1Loc;
-        ZalviVan.claseMonedasLocal ClassM2Loc;
-        ZalviVan.clasePreciosPorHorarioLocal ClassHorPreLoc;
-        ZalviVan.claseTicketsaLocal ClassTicLoc;
-        ZalviVan.claseConexion ClassC;
-        ZalviVan.claseSpeculum ClassS;
-        claseAssortedv ClassAv;
+        ZalviVan.claseMireDor ClassO = new ZalviVan.claseMireDor();
+        ZalviVan.claseSucursalesaLocal ClassSucLoc = new ZalviVan.claseSucursalesaLocal();
+        ZalviVan.claseRestCuentas ClassRestC = new ZalviVan.claseRestCuentas();
+        ZalviVan.claseBasculasLocal ClassBasLoc = new ZalviVan.claseBasculasLocal();
+        ZalviVan.claseArticulosaLocal ClassArtLoc = new ZalviVan.claseArticulosaLocal();
+        ZalviVan.claseArticulosTouchLocal ClassArtTouLoc = new ZalviVan.claseArticulosTouchLocal();
+        ZalviVan.claseArticulosAtributosLocal ClassAtriLoc = new ZalviVan.claseArticulosAtributosLocal();
+        ZalviVan.claseArticulosCla1Local ClassC1Loc = new ZalviVan.claseArticulosCla1Local();
+        ZalviVan.claseArticulosCla2Local ClassC2Loc = new ZalviVan.claseArticulosCla2Local();
+        ZalviVan.claseArticulosCombosLocal ClassArtComLoc = new ZalviVan.claseArticulosCombosLocal();
+        ZalviVan.claseArticulosVariantesaLocal ClassVarLoc = new ZalviVan.claseArticulosVariantesaLocal();
+        ZalviVan.claseAmbVenLocal ClassAmbVenLoc = new ZalviVan.claseAmbVenLocal();
+        ZalviVan.claseAmbArtLocal ClassAmbArtLoc = new ZalviVan.claseAmbArtLocal();
+        ZalviVan.claseImpuestosLocal ClassImpueLoc = new ZalviVan.claseImpuestosLocal();
+        ZalviVan.claseImpuestosRetencionesLocal ClassRetLoc = new ZalviVan.claseImpuestosRetencionesLocal();
+        ZalviVan.claseMonedasLocal ClassM1Loc = new ZalviVan.claseMonedasLocal();
+        ZalviVan.claseMonedasLocal ClassM2Loc = new ZalviVan.claseMonedasLocal();
+        ZalviVan.clasePreciosPorHorarioLocal ClassHorPreLoc = new ZalviVan.clasePreciosPorHorarioLocal();
+        ZalviVan.claseTicketsaLocal ClassTicLoc = new ZalviVan.claseTicketsaLocal();
+        ZalviVan.claseConexion ClassC = new ZalviVan.claseConexion();
+        ZalviVan.claseSpeculum ClassS = new ZalviVan.claseSpeculum();
+        claseAssortedv ClassAv = new claseAssortedv();
 
         #endregion
 
@@ -781,7 +781,9 @@ namespace Versatil
             _serialbascula.Handshake = ClassBasLoc.Handshaking;
             // Null bytes from the scale are dropped, and DataReceived is raised as soon as a
             // single byte is waiting.
-            _serialbascula.DiscardNull = true;
+            // Mono's SerialPort has no DiscardNull (it throws NotImplementedException); there the
+            // null bytes stay in the reading.
+            try { _serialbascula.DiscardNull = true; } catch (NotImplementedException) { }
             _serialbascula.ReceivedBytesThreshold = 1;
             _serialbascula.DataReceived += new SerialDataReceivedEventHandler(_Bascula_DataReceived);
         }

@@ -43,20 +43,20 @@ namespace Versatil {
 		public string _Accion { get; set; }
 		public bool _Respuesta { get; set; }
 
-		ZalviVan.claseMireDor ClassO;
-		ZalviVan.claseMireDorFolios ClassOf;
-		ZalviVan.claseRestCuentas ClassRestC;
-		ZalviVan.claseAmbVenLocal ClassAmbVenLoc;
-		ZalviVan.claseArticulosaLocal ClassArtLoc;
-		ZalviVan.claseArticulosRemovidosLocal ClassArtRemLoc;
-		ZalviVan.claseArticulosAtributosLocal ClassAtriLoc;
-		ZalviVan.claseCortesXLocal ClassCxLoc;
-		ZalviVan.claseImpuestosLocal ClassImpueLoc;
-		ZalviVan.claseMonedasLocal ClassM1Loc;
-		ZalviVan.claseMonedasLocal ClassM2Loc;
-		ZalviVan.claseImprimirTickets ClassImpriRec;
-		claseAssortedv ClassAv;
-		ZalviVan.claseConexion ClassC;
+		ZalviVan.claseMireDor ClassO = new ZalviVan.claseMireDor();
+		ZalviVan.claseMireDorFolios ClassOf = new ZalviVan.claseMireDorFolios();
+		ZalviVan.claseRestCuentas ClassRestC = new ZalviVan.claseRestCuentas();
+		ZalviVan.claseAmbVenLocal ClassAmbVenLoc = new ZalviVan.claseAmbVenLocal();
+		ZalviVan.claseArticulosaLocal ClassArtLoc = new ZalviVan.claseArticulosaLocal();
+		ZalviVan.claseArticulosRemovidosLocal ClassArtRemLoc = new ZalviVan.claseArticulosRemovidosLocal();
+		ZalviVan.claseArticulosAtributosLocal ClassAtriLoc = new ZalviVan.claseArticulosAtributosLocal();
+		ZalviVan.claseCortesXLocal ClassCxLoc = new ZalviVan.claseCortesXLocal();
+		ZalviVan.claseImpuestosLocal ClassImpueLoc = new ZalviVan.claseImpuestosLocal();
+		ZalviVan.claseMonedasLocal ClassM1Loc = new ZalviVan.claseMonedasLocal();
+		ZalviVan.claseMonedasLocal ClassM2Loc = new ZalviVan.claseMonedasLocal();
+		ZalviVan.claseImprimirTickets ClassImpriRec = new ZalviVan.claseImprimirTickets();
+		claseAssortedv ClassAv = new claseAssortedv();
+		ZalviVan.claseConexion ClassC = new ZalviVan.claseConexion();
 
 		#region DEFAULT.
 		public frmPVRest1EditarCuenta()

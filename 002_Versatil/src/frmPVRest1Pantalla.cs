@@ -26,12 +26,12 @@ namespace Versatil
         readonly Image _imgnubeimportar, _imgnubetormenta;
         DataTable _dtdettemp;
         System.Globalization.CultureInfo mexico;
-        claseMireDor ClassO;
-        claseRestCuentas ClassRestC; 
+        claseMireDor ClassO = new claseMireDor();
+        claseRestCuentas ClassRestC = new claseRestCuentas();
         ClaseArtAreaProduccion ClassArtAreaProd;
-        claseEmpleadosLocal ClassEmpleLoc;
-        claseArticulosaLocal ClassArtLoc;
-        claseAssortedv ClassAv;
+        claseEmpleadosLocal ClassEmpleLoc = new claseEmpleadosLocal();
+        claseArticulosaLocal ClassArtLoc = new claseArticulosaLocal();
+        claseAssortedv ClassAv = new claseAssortedv();
 
         private IContainer components;
         private Panel panMaster;

@@ -43,19 +43,19 @@ namespace Versatil
 
         #region CLASES PROTEGIDAS
 
-        claseMireDor ClassO;
-        claseRestCuentas ClassRestC;
-        claseArticulosAtributosLocal ClassAtriLoc;
-        claseAreasSucursalaLocal ClassArLoc;
-        claseImprimirTickets ClassImpriRec;
-        claseTicketsaLocal ClassTicLoc;
-        claseAmbRestLocal ClassAmbRestLoc;
-        claseMonedasLocal ClassM1Loc;
-        claseMonedasLocal ClassM2Loc;
+        claseMireDor ClassO = new claseMireDor();
+        claseRestCuentas ClassRestC = new claseRestCuentas();
+        claseArticulosAtributosLocal ClassAtriLoc = new claseArticulosAtributosLocal();
+        claseAreasSucursalaLocal ClassArLoc = new claseAreasSucursalaLocal();
+        claseImprimirTickets ClassImpriRec = new claseImprimirTickets();
+        claseTicketsaLocal ClassTicLoc = new claseTicketsaLocal();
+        claseAmbRestLocal ClassAmbRestLoc = new claseAmbRestLocal();
+        claseMonedasLocal ClassM1Loc = new claseMonedasLocal();
+        claseMonedasLocal ClassM2Loc = new claseMonedasLocal();
 
-        claseConexion ClassC;
-        claseSpeculum ClassS;
-        claseAssortedv ClassAv;
+        claseConexion ClassC = new claseConexion();
+        claseSpeculum ClassS = new claseSpeculum();
+        claseAssortedv ClassAv = new claseAssortedv();
 
         #endregion
 

@@ -49,25 +49,127 @@ namespace Versatil.Articulos.Tests
             t.Text = texto;
         }
 
-        static IEnumerable<Control> Todos(Control c) => c.Controls.Cast<Control>().SelectMany(h => new[] { h }.Concat(Todos(h)));
 
-        [Fact]
-        public void UnArticuloNuevoQuedaEnLaNubeConSuCodigoNombreYPrecio()
+        static string Codigo() => "A" + DateTime.Now.ToString("HHmmssfff");
+
+        static void Llenar(frmEditarArticulos f, string codigo, string nombre, string costo, string precio)
         {
-            string codigo = DateTime.Now.ToString("HHmmssfff");
+            Escribir(f, "txtCodigo", codigo);
+            Escribir(f, "txtNombre", nombre);
+            Escribir(f, "txtNombreCorto", "CORTO");
+            Escribir(f, "txtCostoCompra", costo);
+            Escribir(f, "txtPrecio", precio);
+        }
+
+        DataRow Articulo(string codigo) => Assert.Single(_e.Nube("SELECT a.*, p.spre_precio, p.spre_costounidad, p.spre_margen FROM articulos a " +
+            "INNER JOIN sucursalespreciosarticulos p ON p.spre_idarticulo = a.art_id AND p.spre_idsucursal = 1 AND p.spre_idhorario = 1 " +
+            "WHERE a.art_codigo = '" + codigo + "'").Rows.Cast<DataRow>());
+
+        /// <summary>
+        /// D1 end to end: a new article (code, name, family 1/1 with its tax, cost, price and a
+        /// picture), found in the catalogue, its price changed with the quick price editor,
+        /// cloned and the clone deleted.
+        /// </summary>
+        [Fact]
+        public void UnArticuloNuevoSeEncuentraCambiaDePrecioSeClonaYElClonSeBorra()
+        {
+            string codigo = Codigo();
             string nombre = Entorno.Unico("ARTICULO");
-            List<string> mensajes = NuevoArticulo(_e, f =>
+            List<string> alta = NuevoArticulo(_e, f =>
             {
-                Escribir(f, "txtCodigo", codigo);
-                Escribir(f, "txtNombre", nombre);
-                Escribir(f, "txtNombreCorto", "CORTO");
-                Escribir(f, "txtCostoCompra", "50");
-                Escribir(f, "txtPrecio", "80");
+                Llenar(f, codigo, nombre, "50", "80");
+                // What SeleccionarImagen(1) leaves once the user picks the file.
+                string foto = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "foto-" + codigo + ".png");
+                new System.Drawing.Bitmap(16, 16).Save(foto, System.Drawing.Imaging.ImageFormat.Png);
+                Entorno.Campo<string[]>(f, "_rutafotos")[0] = foto;
+                Entorno.Control<PictureBox>(f, "pbFoto1").Image = System.Drawing.Image.FromFile(foto);
             });
 
-            DataTable art = _e.Nube("SELECT art_id, art_nombre, art_idfiltro2 FROM articulos WHERE art_codigo = '" + codigo + "'");
-            Assert.True(art.Rows.Count == 1, string.Join(" | ", mensajes));
-            Assert.Equal(nombre, art.Rows[0]["art_nombre"]);
+            Assert.Equal(new[] { "ARTICULOS: DESEA CONTINUAR ?", "ARTICULOS: ARTICULO INGRESADO" }, alta);
+            DataRow art = Articulo(codigo);
+            int id = Convert.ToInt32(art["art_id"]);
+            Assert.Equal(nombre, art["art_nombre"]);
+            Assert.Equal(1, Convert.ToInt32(art["art_idfiltro2"]));
+            Assert.Equal(80m, Convert.ToDecimal(art["spre_precio"]));
+            Assert.Equal(50m, Convert.ToDecimal(art["spre_costounidad"]));
+            Assert.False(_e.Nube("SELECT art_foto1 FROM articulosimagenes WHERE art_id = " + id).Rows[0]["art_foto1"] is DBNull);
+            Assert.NotEmpty(_e.Nube("SELECT arti_idimpuesto FROM articulosimpuestos WHERE arti_idarticulo = " + id).Rows);
+            Assert.Equal("DADO DE ALTA", _e.Nube("SELECT artc_movimiento FROM articuloscardex WHERE artc_idarticulo = " + id).Rows[0][0]);
+
+            List<string> catalogo = _e.Abrir(() => new frmArticulos(), f => Entorno.Campo<bool>(f, "_on"), f =>
+            {
+                DataGridView grid = Entorno.Control<DataGridView>(f, "dgvArticulos");
+                Entorno.Llamar(f, "BuscarArticulos", codigo);
+                Assert.Equal(1, grid.RowCount);
+                Assert.Equal(id, Convert.ToInt32(grid.Rows[0].Cells["dgvcId"].Value));
+                grid.Rows[0].Selected = true;
+                Entorno.Llamar(f, "ModificarPrecioRapido");
+
+                Entorno.Llamar(f, "ClonarArticulo");
+                Entorno.Llamar(f, "BuscarArticulos", codigo + "-");
+                DataGridViewRow clon = grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt32(r.Cells["dgvcId"].Value) != id);
+                grid.ClearSelection();
+                clon.Selected = true;
+                Entorno.Llamar(f, "BorrarArticulo");
+            }, Entorno.Al<frmEditarArticulosPrecio>(p => p.ActiveControl?.Name == "txtPrecio", p =>
+            {
+                Escribir(p, "txtPrecio", "95");
+                Entorno.Control<Button>(p, "btnGuardar").PerformClick();
+            }));
+
+            Assert.Contains("ARTICULOS: ARTICULO BORRADO", catalogo);
+            Assert.Equal(95m, Convert.ToDecimal(Articulo(codigo)["spre_precio"]));
+            DataRow clonado = Assert.Single(_e.Nube("SELECT art_nombre, art_status FROM articulos WHERE art_codigo LIKE '" + codigo + "-%'").Rows.Cast<DataRow>());
+            Assert.Equal(0, Convert.ToInt32(clonado["art_status"]));
+            Assert.Equal(1, Convert.ToInt32(Articulo(codigo)["art_status"]));
+        }
+
+        /// <summary>
+        /// What the editor refuses: an empty name, a price that is not above zero, and a code
+        /// that another article has (the question is answered no, so nothing is saved).
+        /// </summary>
+        [Fact]
+        public void SinNombreConPrecioNegativoOConCodigoRepetidoNoSeGuarda()
+        {
+            string codigo = Codigo();
+            Entorno.Rechazar.Add("CODIGO YA EXISTE");
+            try
+            {
+                List<string> sinnombre = NuevoArticulo(_e, f => Llenar(f, codigo, "", "50", "80"));
+                List<string> negativo = NuevoArticulo(_e, f => Llenar(f, codigo, "NEGATIVO", "50", "-5"));
+                List<string> repetido = NuevoArticulo(_e, f => Llenar(f, "0001", "REPETIDO", "50", "80"));
+
+                Assert.Equal(new[] { "ARTICULOS: INGRESAR NOMBRE" }, sinnombre);
+                Assert.Equal(new[] { "PRECIO: PRECIO NO PERMITIDO" }, negativo);
+                Assert.Equal(new[] { "ARTICULOS: CODIGO YA EXISTE" + Environment.NewLine + "DESEA CONTINUAR ?" }, repetido);
+                Assert.Empty(_e.Nube("SELECT art_id FROM articulos WHERE art_codigo = '" + codigo + "' OR art_nombre = 'REPETIDO'").Rows);
+            }
+            finally
+            {
+                Entorno.Rechazar.Clear();
+            }
+        }
+
+        /// <summary>
+        /// The price rules of the editor for a tax-free family: typing the cost and the margin
+        /// gives the price (cost × (1 + margin %)), and typing the price gives back the margin.
+        /// </summary>
+        [Fact]
+        public void ElPrecioSaleDelCostoYElMargenYElMargenDelPrecio()
+        {
+            decimal precio = 0, margen = 0;
+            NuevoArticulo(_e, f =>
+            {
+                Llenar(f, Codigo(), "CALCULO", "40", "0");
+                Escribir(f, "txtMargen", "25");
+                precio = decimal.Parse(Entorno.Control<TextBox>(f, "txtPrecio").Text, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture);
+                Escribir(f, "txtPrecio", "60");
+                margen = decimal.Parse(Entorno.Control<TextBox>(f, "txtMargen").Text, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture);
+                Entorno.Control<TextBox>(f, "txtNombre").Text = string.Empty;
+            });
+
+            Assert.Equal(50m, precio);
+            Assert.Equal(50m, margen);
         }
     }
 }

@@ -91,6 +91,7 @@ namespace Versatil.Articulos.Tests
                     {
                         Dialogo d = dialogos.FirstOrDefault(x => x.Tipo == otra.GetType());
                         if (d == null || !otra.Visible || !otra.IsHandleCreated || contestadas.Contains(otra)) { continue; }
+                        if (d.Listo != null && !d.Listo(otra)) { continue; }
                         contestadas.Add(otra);
                         otra.BeginInvoke((Action)(() =>
                         {
@@ -103,7 +104,8 @@ namespace Versatil.Articulos.Tests
                     if (alerta == null) { return; }
                     contestadas.Add(alerta);
                     mensajes.Add(alerta.Titulo + ": " + alerta.Mensaje);
-                    alerta.BeginInvoke((Action)(() => ((Button)alerta.Controls.Find("btnAceptar", true)[0]).PerformClick()));
+                    string boton = Rechazar.Any(r => alerta.Mensaje.Contains(r)) ? "btnCancelar" : "btnAceptar";
+                    alerta.BeginInvoke((Action)(() => ((Button)alerta.Controls.Find(boton, true)[0]).PerformClick()));
                 };
                 reloj.Start();
                 try
@@ -150,10 +152,18 @@ namespace Versatil.Articulos.Tests
         public sealed class Dialogo
         {
             public Type Tipo;
+            public Func<Form, bool> Listo;
             public Action<Form> Paso;
         }
 
         public static Dialogo Al<T>(Action<T> paso) where T : Form => new Dialogo { Tipo = typeof(T), Paso = f => paso((T)f) };
+
+        /// <summary>As Al, once the window has filled itself (listo).</summary>
+        public static Dialogo Al<T>(Func<T, bool> listo, Action<T> paso) where T : Form =>
+            new Dialogo { Tipo = typeof(T), Listo = f => listo((T)f), Paso = f => paso((T)f) };
+
+        /// <summary>Messages (or parts of them) the timer answers with Cancelar instead of Aceptar.</summary>
+        public static readonly List<string> Rechazar = new List<string>();
 
         public static object Llamar(object o, string metodo, params object[] args) =>
             o.GetType().GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)

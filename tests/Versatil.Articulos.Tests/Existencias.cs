@@ -9,9 +9,9 @@ using ZalviVan;
 namespace Versatil.Articulos.Tests
 {
     /// <summary>
-    /// D15 and D11: a physical count of the seed article (id 1, code 0001) in the main warehouse
-    /// through frmEditarInventario, as frmInventarios opens it after frmPedirInfoInventario, and
-    /// the stock card (kardex) that reads it back.
+    /// D15 and D11: a physical count of a new article in the main warehouse through
+    /// frmEditarInventario, as frmInventarios opens it after frmPedirInfoInventario, and the
+    /// stock card (kardex, frmArticulosCardex) that reads it back.
     /// </summary>
     [Collection("Articulos")]
     public class Existencias
@@ -23,10 +23,10 @@ namespace Versatil.Articulos.Tests
             _e = entorno;
         }
 
-        decimal Existencia() => Convert.ToDecimal(_e.Nube("SELECT exi_existencia FROM almacenesexistencias WHERE exi_idarticulo = 1 AND exi_idalmacen = 1").Rows[0][0]);
+        decimal Existencia(int id) => Convert.ToDecimal(_e.Nube("SELECT exi_existencia FROM almacenesexistencias WHERE exi_idalmacen = 1 AND exi_idarticulo = " + id).Rows[0][0]);
 
         /// <summary>Counts the seed article: types the new stock in its row and captures it, then saves.</summary>
-        List<string> Contar(string existencia)
+        List<string> Contar(string codigo, string existencia)
         {
             return _e.Abrir(() => new frmEditarInventario
             {
@@ -41,7 +41,7 @@ namespace Versatil.Articulos.Tests
                 _ObservacionInventario = "CONTEO PRUEBA"
             }, f =>
             {
-                Entorno.Control<TextBox>(f, "txtBuscar").Text = "0001";
+                Entorno.Control<TextBox>(f, "txtBuscar").Text = codigo;
                 Entorno.Llamar(f, "BuscarArticulos");
                 DataGridView articulos = Entorno.Control<DataGridView>(f, "dgvArticulos");
                 Assert.Equal(1, articulos.RowCount);
@@ -53,21 +53,38 @@ namespace Versatil.Articulos.Tests
         }
 
         [Fact]
-        public void UnConteoFisicoDejaLaExistenciaContadaYQuedaEnElKardex()
+        public void UnConteoFisicoDejaLaExistenciaContadaYElKardexLaMuestra()
         {
-            decimal antes = Existencia();
-            decimal contada = antes + 7;
+            string codigo = "I" + DateTime.Now.ToString("HHmmssfff");
+            Catalogo.NuevoArticulo(_e, f =>
+            {
+                Catalogo.Escribir(f, "txtCodigo", codigo);
+                Catalogo.Escribir(f, "txtNombre", "ARTICULO CONTADO");
+                Catalogo.Escribir(f, "txtNombreCorto", "CONTADO");
+                Catalogo.Escribir(f, "txtCostoCompra", "10");
+                Catalogo.Escribir(f, "txtPrecio", "15");
+            });
+            int id = Convert.ToInt32(_e.Nube("SELECT art_id FROM articulos WHERE art_codigo = '" + codigo + "'").Rows[0][0]);
+            Assert.Equal(0m, Existencia(id));
 
-            List<string> mensajes = Contar(contada.ToString("0.###"));
+            List<string> mensajes = Contar(codigo, "7");
 
             Assert.Equal(new[] { "INVENTARIOS: DESEA CONTINUAR ?", "INVENTARIOS: INVENTARIO INGRESADO" }, mensajes);
-            Assert.Equal(contada, Existencia());
+            Assert.Equal(7m, Existencia(id));
             DataRow inv = _e.Nube("SELECT * FROM inventarios ORDER BY inv_id DESC LIMIT 1").Rows[0];
             Assert.Equal("CONTEO PRUEBA", inv["inv_observaciones"]);
             Assert.Equal(7m, Convert.ToDecimal(inv["inv_ajustepositivo"]));
-            DataRow kardex = _e.Nube("SELECT * FROM articuloscardex WHERE artc_idarticulo = 1 ORDER BY artc_idtemp DESC LIMIT 1").Rows[0];
-            Assert.Equal(antes, Convert.ToDecimal(kardex["artc_existenciaanterior"]));
-            Assert.Equal(contada, Convert.ToDecimal(kardex["artc_existenciafinal"]));
+
+            _e.Abrir(() => new frmArticulosCardex { IdArticulo = id, Articulo = "ARTICULO CONTADO" }, f =>
+            {
+                DataGridView kardex = Entorno.Control<DataGridView>(f, "dgvCardex");
+                int movimiento = kardex.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == "MOVIMIENTO").Index;
+                int final = kardex.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == "EXISTENCIA NUEVA").Index;
+                List<string> movimientos = kardex.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[movimiento].Value)).ToList();
+                Assert.Contains("DADO DE ALTA", movimientos);
+                DataGridViewRow conteo = kardex.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells[movimiento].Value).StartsWith("INVENTARIO"));
+                Assert.Equal("7", Convert.ToString(conteo.Cells[final].Value));
+            });
         }
     }
 }

@@ -3,8 +3,10 @@ using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -34,11 +36,6 @@ namespace Versatil.Cfdi.Tests
         public Entorno()
         {
             new Pac();
-            string traza = Environment.GetEnvironmentVariable("CFDI_TRAZA") ?? (File.Exists("/tmp/cfdi-traza.on") ? "/tmp/cfdi-traza.log" : null);
-            if (!string.IsNullOrEmpty(traza))
-            {
-                AppDomain.CurrentDomain.FirstChanceException += (s, e) => { lock (traza) { File.AppendAllText(traza, e.Exception + Environment.NewLine + "----" + Environment.NewLine); } };
-            }
             Thread hiloUI = new Thread(() => { foreach (Action trabajo in _trabajosUI.GetConsumingEnumerable()) { trabajo(); } });
             hiloUI.IsBackground = true;
             hiloUI.SetApartmentState(ApartmentState.STA);
@@ -376,6 +373,32 @@ namespace Versatil.Cfdi.Tests
                 d = Path.GetDirectoryName(d.TrimEnd(Path.DirectorySeparatorChar));
             }
             return d;
+        }
+    }
+
+    /// <summary>
+    /// Starts stubs/Pac (start.sh) when nothing listens on the endpoint's port.
+    /// </summary>
+    public sealed class Pac
+    {
+        public Pac()
+        {
+            if (Escucha()) return;
+            string raiz = AppDomain.CurrentDomain.BaseDirectory;
+            while (raiz != null && !File.Exists(Path.Combine(raiz, "stubs", "Pac", "start.sh"))) raiz = Path.GetDirectoryName(raiz);
+            Assert.NotNull(raiz);
+            Process p = Process.Start(new ProcessStartInfo("bash", "\"" + Path.Combine(raiz, "stubs", "Pac", "start.sh") + "\"") { UseShellExecute = false });
+            p.WaitForExit();
+            Assert.Equal(0, p.ExitCode);
+        }
+
+        static bool Escucha()
+        {
+            try
+            {
+                using (TcpClient c = new TcpClient()) { c.Connect("127.0.0.1", 3985); return true; }
+            }
+            catch (SocketException) { return false; }
         }
     }
 

@@ -84,7 +84,10 @@ namespace Versatil.Configuracion.Tests
                 {
                     foreach (Form f in Application.OpenForms.OfType<Form>().ToList())
                     {
-                        if (!f.Visible || !f.IsHandleCreated || f.IsDisposed) { continue; }
+                        // Only a window already in its modal loop is touched: the timer also ticks in
+                        // a DoEvents of the window's own Load, where closing it (not yet modal)
+                        // would dispose it under ShowDialog.
+                        if (!f.Visible || !f.IsHandleCreated || f.IsDisposed || !f.Modal) { continue; }
                         // A window is answered from the second tick it is seen on, once its Load and
                         // Shown have run (a click before Load would not know it asks); an alert still
                         // open later is clicked again.

@@ -51,7 +51,10 @@ namespace Versatil.Configuracion.Tests
             {
                 Assert.Contains("RECIBOS: FORMATO MODIFICADO", mensajes);
                 DataRow renglon = new claseTicketsaLocal().LeerFormatoTicket(1, "encabezado").Rows.Cast<DataRow>()
-                    .Single(r => r["for_texto"].ToString().Trim() == texto);
+                    .SingleOrDefault(r => r["for_texto"].ToString().Trim() == texto);
+                // The import is skipped while another import of the branch runs (the branch's
+                // importing flag); its alert is then among the messages.
+                Assert.True(renglon != null, string.Join(" | ", mensajes));
                 Assert.Equal("Bold", renglon["for_estilo"].ToString());
             }
             finally

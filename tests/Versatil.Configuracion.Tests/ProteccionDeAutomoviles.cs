@@ -9,9 +9,11 @@ using ZalviVan;
 namespace Versatil.Configuracion.Tests
 {
     /// <summary>
-    /// PROTECCION DE AUTOMOVILES (job K1): a seller is registered; a contract he signs (stored as
-    /// the contract editor stores it) is paid in part through the payments window and printed
-    /// with its receipt; the seller's production of the period lists it.
+    /// PROTECCION DE AUTOMOVILES (job K1): a seller is registered; a contract he signs is entered
+    /// with the contract editor and printed from it, paid in part through the payments window and
+    /// printed with its receipt; the seller's production of the period lists it. An accident of
+    /// a contract is entered with the accident editor, taking the vehicle from the contract, and
+    /// printed.
     /// </summary>
     [Collection("Configuracion")]
     public class ProteccionDeAutomoviles
@@ -32,18 +34,34 @@ namespace Versatil.Configuracion.Tests
                 Entorno.Llamar(f, "GuardarVendedor");
             });
 
-        int Contrato(int vendedor, string nombrevendedor, string folio)
-        {
-            int numero = _prot.LeerSiguienteContrato();
-            DateTime hoy = DateTime.Today;
-            // 3,000 a year, 600 down and the rest in six payments of 400.
-            Assert.True(_prot.InsertContrato(numero, hoy, folio, 1, "PUBLICO EN GENERAL", "1 AÑO", hoy, hoy.AddYears(1), 3000m, "AMPLIA",
-                600m, 0m, 0m, "NISSAN", "TSURU 2015", "MOTOR123", "ABC1234", "Particular", "BLANCO", "Seleccionar", "E-15", "5", "", "", "",
-                "Credito", "Mensual", 6, 0, hoy, 400m, 2400m, "", 600m, 0m, "Seleccionar", "Seleccionar", "Seleccionar", "Seleccionar",
-                vendedor, nombrevendedor, "", "POLIZA-MX-1", "", "", "", hoy, 1, 0, 0, 0, 0, 0, 1, 0, 0, "A", "LIC-998877", hoy.AddYears(-2),
-                "NUEVO LEON", "", "Vigente"));
-            return numero;
-        }
+        /// <summary>
+        /// A contract as the contract editor takes it: 3,000 a year, 600 down and the rest in six
+        /// monthly payments of 400, for client 1 and the given seller.
+        /// </summary>
+        List<string> NuevoContrato(string cliente, int vendedor, string folio, bool imprimir) =>
+            _e.Abrir(() => new frmEditarContratosPROT(), f =>
+            {
+                Entorno.Control<TextBox>(f, "txtClaveCliente").Text = cliente;
+                Entorno.Control<TextBox>(f, "txtClaveVendedor").Text = vendedor.ToString();
+                Entorno.Control<TextBox>(f, "txtFolio").Text = folio;
+                Entorno.Control<ComboBox>(f, "cbDuracion").Text = "1 AÑO";
+                Entorno.Control<ComboBox>(f, "cbCobertura").Text = "AMPLIA";
+                Entorno.Control<TextBox>(f, "txtHonorarios").Text = "3000";
+                Entorno.Control<TextBox>(f, "txtEfectivo").Text = "600";
+                Entorno.Control<ComboBox>(f, "cbTipoPago").SelectedItem = "Credito";
+                Entorno.Control<ComboBox>(f, "cbFrecuenciaPago").Text = "Mensual";
+                Entorno.Control<TextBox>(f, "txtCuantosPagos").Text = "6";
+                Entorno.Control<TextBox>(f, "txtImportePago").Text = "400";
+                Assert.Equal("$ 2,400.00", Entorno.Control<Label>(f, "lblSaldo").Text);
+                Entorno.Control<TextBox>(f, "txtMarca").Text = "NISSAN";
+                Entorno.Control<TextBox>(f, "txtModelo").Text = "TSURU 2015";
+                Entorno.Control<TextBox>(f, "txtPlacas").Text = "ABC1234";
+                Entorno.Control<TextBox>(f, "txtColor").Text = "BLANCO";
+                Entorno.Control<TextBox>(f, "txtPolizaMexico").Text = "POLIZA-MX-1";
+                Entorno.Control<TextBox>(f, "txtLicenciaNumero").Text = "LIC-998877";
+                Entorno.Llamar(f, "GuardarContrato");
+                if (imprimir) { Entorno.Llamar(f, "ImprimirContrato"); }
+            });
 
         List<string> Pagar(int contrato, string importe) =>
             _e.Abrir(() => new frmPagosPROT(), f =>
@@ -65,7 +83,16 @@ namespace Versatil.Configuracion.Tests
             Assert.Equal(new[] { "VENDEDORES: INGRESAR NOMBRE" }, NuevoVendedor(" "));
 
             string folio = Entorno.Unico("F");
-            int contrato = Contrato(clave, vendedor, folio);
+            Assert.Equal(new[] { "CONTRATOS: INGRESAR CLIENTE" }, NuevoContrato("", clave, folio, false));
+            Assert.Equal(new[] { "CONTRATOS: INGRESAR FOLIO" }, NuevoContrato("1", clave, "", false));
+            int contrato = new claseProteccionDeAutomoviles().LeerSiguienteContrato();
+            List<string> guardado = NuevoContrato("1", clave, folio, true);
+            Assert.Contains("CONTRATOS: CONTRATO " + contrato + " GUARDADO", guardado);
+            Assert.Contains(guardado, m => m.StartsWith("REPORTE: "));
+            DataRow nuevo = _prot.LeerContrato(contrato).Rows[0];
+            Assert.Equal(folio, nuevo["con_folio"].ToString());
+            Assert.Equal(2400m, Convert.ToDecimal(nuevo["con_saldo"]));
+            Assert.Equal(clave, Convert.ToInt32(nuevo["con_clavevendedor"]));
 
             Assert.Equal(new[] { "PAGOS: EL IMPORTE ES MAYOR AL SALDO" }, Pagar(contrato, "2400.01"));
             List<string> pago = Pagar(contrato, "400");
@@ -85,6 +112,64 @@ namespace Versatil.Configuracion.Tests
             DataTable produccion = _prot.ListaDeContratosPorVendedor(clave, DateTime.Today, DateTime.Today);
             Impresos.Contiene(Impresos.Texto(new ReporteProduccionVendedorPROT("SUCURSAL", produccion, DateTime.Today, DateTime.Today)),
                 "PRODUCCION DEL VENDEDOR", vendedor, contrato.ToString(), "CONTRATOS: 1");
+        }
+
+        [Fact]
+        public void UnAccidenteDeUnContratoSeRegistraYSeImprime()
+        {
+            int contrato = _prot.LeerSiguienteContrato();
+            Assert.Contains("CONTRATOS: CONTRATO " + contrato + " GUARDADO", NuevoContrato("1", ClaveDeUnVendedor(), Entorno.Unico("F"), false));
+            string lugar = Entorno.Unico("AV. CONSTITUCION Y ZARAGOZA");
+            int accidente = 0;
+
+            List<string> sinCliente = _e.Abrir(() => new frmEditarAccidentesPROT(), f =>
+            {
+                Entorno.Temporal("ClaveCliente", 0);
+                Entorno.Llamar(f, "toolGuardar_Click", null, EventArgs.Empty);
+            });
+            Assert.Equal(new[] { "Accidentes: Seleccionar Cliente" }, sinCliente);
+
+            List<string> mensajes = _e.Abrir(() => new frmEditarAccidentesPROT(), f =>
+            {
+                accidente = Convert.ToInt32(Entorno.Control<TextBox>(f, "txtClaveAccidente").Text);
+                // The client and the contract are looked up as they are typed in their boxes.
+                TextBox cliente = Entorno.Control<TextBox>(f, "txtClaveCliente");
+                f.ActiveControl = cliente;
+                cliente.Text = "1";
+                TextBox clavecontrato = Entorno.Control<TextBox>(f, "txtClaveContrato");
+                f.ActiveControl = clavecontrato;
+                clavecontrato.Text = contrato.ToString();
+                Assert.Equal("NISSAN", Entorno.Control<TextBox>(f, "txtMarca").Text);
+                Assert.Equal("ABC1234", Entorno.Control<TextBox>(f, "txtPlacas").Text);
+                Entorno.Control<TextBox>(f, "txtHora").Text = "13:45";
+                Entorno.Control<RichTextBox>(f, "rtxtLugar").Text = lugar;
+                Entorno.Control<TextBox>(f, "txtConductor").Text = "JUAN PEREZ";
+                Entorno.Llamar(f, "toolGuardar_Click", null, EventArgs.Empty);
+
+            });
+            Impresos.Contiene(Impresos.Texto(new ReporteAccidentesPROT("SUCURSAL", _prot.LeerAccidente(accidente))), lugar, "NISSAN", "JUAN PEREZ");
+            mensajes.AddRange(_e.Abrir(() => new frmEditarAccidentesPROT(), f =>
+            {
+                // Loaded again, it prints.
+                Entorno.Llamar(f, "CargarAccidente", accidente);
+                Entorno.Llamar(f, "toolImprimir_Click", null, EventArgs.Empty);
+            }));
+            Assert.Contains("Accidentes: Accidente Ingresado", mensajes);
+            Assert.Contains(mensajes, m => m.StartsWith("REPORTE: "));
+
+            DataRow leido = _prot.LeerAccidente(accidente).Rows[0];
+            Assert.Equal("PUBLICO EN GENERAL", leido["acc_nombrecliente"].ToString());
+            Assert.Equal(contrato.ToString(), leido["acc_clavecontrato"].ToString());
+            Assert.Equal("NISSAN", leido["acc_marca"].ToString());
+            Assert.Equal(lugar, leido["acc_lugar"].ToString());
+            Assert.Equal("JUAN PEREZ", leido["acc_conductor"].ToString());
+        }
+
+        int ClaveDeUnVendedor()
+        {
+            string vendedor = Entorno.Unico("VENDEDOR");
+            NuevoVendedor(vendedor);
+            return Convert.ToInt32(_prot.BuscarVendedores(vendedor).Rows.Cast<DataRow>().Single()["ven_clave"]);
         }
     }
 }

@@ -41,12 +41,13 @@ namespace Versatil.Ventas.Tests
         }
 
         /// <summary>
-        /// The stock rows a cancellation or return with this folio wrote since desde (both kinds
-        /// write "DEVOLUCION" rows keyed by their own folio, of two separate series).
+        /// The stock rows a cancellation or return with this folio wrote, dated as its record
+        /// (both kinds write "DEVOLUCION" rows keyed by their own folio, of two separate series; a
+        /// cancellation dates them as the ticket it cancels).
         /// </summary>
-        DataTable Devueltos(int idticketcancel, DateTime desde) =>
+        DataTable Devueltos(int idticketcancel, object fecha) =>
             _e.Local("SELECT art_idarticulo, art_cantidad, art_restar FROM articulosinventariopendiente WHERE art_idsucursal = 1 AND art_idterminal = 1 AND art_movimiento = 'DEVOLUCION'"
-                + " AND art_idticketcancel = " + idticketcancel + " AND art_fecha >= '" + desde.ToString("yyyy-MM-dd HH:mm:ss") + "'");
+                + " AND art_idticketcancel = " + idticketcancel + " AND art_fecha = '" + Convert.ToDateTime(fecha).ToString("yyyy-MM-dd HH:mm:ss") + "'");
 
         [Fact]
         public void CancelarTicketCobrado()
@@ -55,7 +56,6 @@ namespace Versatil.Ventas.Tests
             int idticket = VentaEnEfectivo("2*0001");
             DataRow t = _e.Local("SELECT * FROM tickets WHERE tic_idsucursal = 1 AND tic_idterminal = 1 AND tic_id = " + idticket + " AND tic_fecha >= '" + desde.ToString("yyyy-MM-dd HH:mm:ss") + "'").Rows[0];
 
-            DateTime cancelacion = DateTime.MaxValue;
             var mensajes = _e.Abrir(() => new frmMenuCancelarTicket
             {
                 _TipoTicket = t["tic_tipoticket"].ToString(),
@@ -76,7 +76,6 @@ namespace Versatil.Ventas.Tests
             }, f =>
             {
                 Entorno.Llamar(f, "SeleccionarCancelacion", "REEMBOLSORECIBO");
-                cancelacion = DateTime.Now.AddMilliseconds(-DateTime.Now.Millisecond);
                 Entorno.Llamar(f, "CancelarTicket");
             });
 
@@ -84,7 +83,7 @@ namespace Versatil.Ventas.Tests
             DataTable cancelado = _e.Local("SELECT * FROM ticketscancelados WHERE tic_idsucursal = 1 AND tic_idterminal = 1 AND tic_idticket = " + idticket + " AND tic_fecha >= '" + desde.ToString("yyyy-MM-dd HH:mm:ss") + "'");
             Assert.Single(cancelado.Rows);
             Assert.Equal(Convert.ToDecimal(t["tic_total"]), Convert.ToDecimal(cancelado.Rows[0]["tic_total"]));
-            DataTable devuelto = Devueltos(Convert.ToInt32(cancelado.Rows[0]["tic_idcancelado"]), cancelacion);
+            DataTable devuelto = Devueltos(Convert.ToInt32(cancelado.Rows[0]["tic_idcancelado"]), cancelado.Rows[0]["tic_fecha"]);
             Assert.Single(devuelto.Rows);
             Assert.Equal(2m, Convert.ToDecimal(devuelto.Rows[0]["art_cantidad"]));
             Assert.Equal(0, Convert.ToInt32(devuelto.Rows[0]["art_restar"]));
@@ -119,7 +118,7 @@ namespace Versatil.Ventas.Tests
             Assert.Equal("REEMBOLSOLIBRE", devolucion.Rows[0]["tic_tipodevolucion"].ToString());
             Assert.Equal(1, Convert.ToInt32(devolucion.Rows[0]["tic_reembolso"]));
             Assert.Equal(Math.Round(total, 2), Convert.ToDecimal(devolucion.Rows[0]["tic_total"]));
-            DataTable devuelto = Devueltos(Convert.ToInt32(devolucion.Rows[0]["tic_id"]), Convert.ToDateTime(devolucion.Rows[0]["tic_fecha"]));
+            DataTable devuelto = Devueltos(Convert.ToInt32(devolucion.Rows[0]["tic_id"]), devolucion.Rows[0]["tic_fecha"]);
             Assert.Single(devuelto.Rows);
             Assert.Equal(1m, Convert.ToDecimal(devuelto.Rows[0]["art_cantidad"]));
             Assert.Equal(0, Convert.ToInt32(devuelto.Rows[0]["art_restar"]));

@@ -83,6 +83,7 @@ namespace Versatil.Ventas.Tests
                     {
                         Dialogo d = dialogos.FirstOrDefault(x => x.Tipo == otra.GetType() && x.Veces != 0);
                         if (d == null || !otra.Visible || !otra.IsHandleCreated || contestadas.Contains(otra)) { continue; }
+                        if (d.Listo != null && !d.Listo(otra)) { continue; }
                         contestadas.Add(otra);
                         d.Veces--;
                         otra.BeginInvoke((Action)(() =>
@@ -127,10 +128,16 @@ namespace Versatil.Ventas.Tests
             public Type Tipo;
             public Action<Form> Paso;
             public int Veces = -1;
+            public Func<Form, bool> Listo;
         }
 
-        /// <summary>The step for every window of type T that opens (veces: only the first so many).</summary>
-        public static Dialogo Al<T>(Action<T> paso, int veces = -1) where T : Form => new Dialogo { Tipo = typeof(T), Paso = f => paso((T)f), Veces = veces };
+        /// <summary>
+        /// The step for every window of type T that opens (veces: only the first so many), taken
+        /// once listo holds for it (the window filled by its own start, which may wait on windows
+        /// it opens itself).
+        /// </summary>
+        public static Dialogo Al<T>(Action<T> paso, int veces = -1, Func<T, bool> listo = null) where T : Form =>
+            new Dialogo { Tipo = typeof(T), Paso = f => paso((T)f), Veces = veces, Listo = listo == null ? (Func<Form, bool>)null : f => listo((T)f) };
 
         /// <summary>
         /// Lets the window's own work run (its background worker, timers, BeginInvoke) until

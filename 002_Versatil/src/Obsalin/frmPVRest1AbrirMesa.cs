@@ -66,17 +66,17 @@ namespace Versatil
         public bool _Respuesta { get; set; }
 
         ZalviVan.claseMireDor ClassO;
-        ZalviVan.claseRestCuentas ClassRestC;
-        ZalviVan.claseEmpleadosLocal ClassUsLoc;
-        ZalviVan.claseClientesaLocal ClassCteLoc;
-        ZalviVan.claseAreasSucursalaLocal ClassArSucLoc;
-        ZalviVan.claseCatFormaDePagoLocal ClassFormaLoc;
-        ZalviVan.claseTicketsaLocal ClassTicLoc;
-        ZalviVan.claseImprimirTickets ClassImpriLoc;
+        ZalviVan.claseRestCuentas ClassRestC = new ZalviVan.claseRestCuentas();
+        ZalviVan.claseEmpleadosLocal ClassUsLoc = new ZalviVan.claseEmpleadosLocal();
+        ZalviVan.claseClientesaLocal ClassCteLoc = new ZalviVan.claseClientesaLocal();
+        ZalviVan.claseAreasSucursalaLocal ClassArSucLoc = new ZalviVan.claseAreasSucursalaLocal();
+        ZalviVan.claseCatFormaDePagoLocal ClassFormaLoc = new ZalviVan.claseCatFormaDePagoLocal();
+        ZalviVan.claseTicketsaLocal ClassTicLoc = new ZalviVan.claseTicketsaLocal();
+        ZalviVan.claseImprimirTickets ClassImpriLoc = new ZalviVan.claseImprimirTickets();
         ZalviVan.claseMonedasLocal ClassM1Loc = new ZalviVan.claseMonedasLocal(1);
         ZalviVan.claseMonedasLocal ClassM2Loc = new ZalviVan.claseMonedasLocal();
-        ZalviVan.claseConexion ClassC;
-        claseAssortedv ClassAv;
+        ZalviVan.claseConexion ClassC = new ZalviVan.claseConexion();
+        claseAssortedv ClassAv = new claseAssortedv();
 
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.GroupBox groupBox1;

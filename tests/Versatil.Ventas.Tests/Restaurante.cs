@@ -1,0 +1,107 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Versatil.Ventas.Tests
+{
+    /// <summary>
+    /// The restaurant (jobs B7, B8): the sale window of a RESTAURANTE terminal (frmPVRest1) opens a
+    /// table at the counter and takes its order (the bill and its lines go to the branch server),
+    /// the waiters' board splits the bill, the sale window charges one of the two bills, and the
+    /// production screen lists what was ordered.
+    /// </summary>
+    [Collection("Ventas")]
+    public class Restaurante
+    {
+        readonly Entorno _e;
+        public Restaurante(Entorno e) { _e = e; }
+
+        DataTable Cuenta(string referencia) =>
+            _e.Servidor("SELECT * FROM restcuentas WHERE cue_referencia = '" + referencia + "' ORDER BY cue_id");
+
+        [Fact]
+        public void MesaOrdenDivididaYCobrada()
+        {
+            string mesa = Entorno.Unico("MESA");
+            DateTime desde = DateTime.Now.AddSeconds(-1);
+
+            // VENTA RAPIDA: the table (its name on the keypad), then the order: two articles.
+            var mensajes = _e.Abrir(() => new frmPVRest1(), rest => Entorno.Llamar(rest, "VentaRapida"),
+                Entorno.Al<frmTeclado>(teclado =>
+                {
+                    Entorno.Control<TextBox>(teclado, "txtDisplay").Text = mesa;
+                    Entorno.Llamar(teclado, "TerminarEscrito");
+                }),
+                Entorno.Al<frmPVRest1AbrirMesa>(abrir => Entorno.Llamar(abrir, "GuardarMesaMaster"), listo: abrir => Entorno.Control<Label>(abrir, "lblMesa").Text == mesa),
+                Entorno.Al<frmPVRest1Comandero>(comandero =>
+                {
+                    TextBox codigo = Entorno.Control<TextBox>(comandero, "txtCodigo");
+                    codigo.Text = "0001";
+                    Entorno.Llamar(comandero, "AccionCodigo");
+                    codigo.Text = "0001";
+                    Entorno.Llamar(comandero, "AccionCodigo");
+                    Assert.Equal(2, Entorno.Control<DataGridView>(comandero, "dgvArticulos").Rows.Count);
+                    Entorno.Llamar(comandero, "GuardarComanda");
+                }, listo: comandero => Entorno.Campo<DataTable>(comandero, "_dtdettemp") != null));
+            Assert.Empty(mensajes);
+
+            DataTable cuenta = Cuenta(mesa);
+            Assert.Single(cuenta.Rows);
+            long idcuenta = Convert.ToInt64(cuenta.Rows[0]["cue_id"]);
+            DataTable lineas = _e.Servidor("SELECT cued_posicion, cued_idarticulo, cued_importe FROM restcuentasdetalle WHERE cued_idcuenta = " + idcuenta);
+            Assert.Equal(2, lineas.Rows.Count);
+
+            // The production screen lists the order's lines.
+            _e.Abrir(() => new frmPVRest1Pantalla(), pantalla =>
+            {
+                DataGridView articulos = Entorno.Control<DataGridView>(pantalla, "dgvArticulos");
+                Entorno.Esperar(() => articulos.Rows.Cast<DataGridViewRow>().Any(r => r.Cells.Cast<DataGridViewCell>().Any(c => Convert.ToString(c.Value).Contains(mesa))), "the order on the production screen");
+            });
+
+            // The board splits the bill: the first position goes to a new bill.
+            mensajes = _e.Abrir(() => new frmPVRest1TableroMesas(), tablero =>
+            {
+                tablero._IdCuenta = idcuenta;
+                Entorno.Llamar(tablero, "DividirCuentas");
+            },
+            Entorno.Al<frmPVRestDividirCuentas>(dividir =>
+            {
+                DataGridView detalle = Entorno.Control<DataGridView>(dividir, "dgvDetalle");
+                Assert.Equal(2, detalle.Rows.Count);
+                detalle.Rows[0].Cells["dgvcMover"].Value = "X";
+                Entorno.Llamar(dividir, "Dividir");
+            }));
+            cuenta = Cuenta(mesa);
+            Assert.Equal(2, cuenta.Rows.Count);
+            long idnueva = Convert.ToInt64(cuenta.Rows[1]["cue_id"]);
+            Assert.Single(_e.Servidor("SELECT cued_posicion FROM restcuentasdetalle WHERE cued_idcuenta = " + idcuenta).Rows);
+            Assert.Single(_e.Servidor("SELECT cued_posicion FROM restcuentasdetalle WHERE cued_idcuenta = " + idnueva).Rows);
+
+            // The sale window charges the new bill in cash.
+            int idticket = 0;
+            _e.Abrir(() => new frmPVRest1(), rest =>
+            {
+                DataGridView cuentas = Entorno.Control<DataGridView>(rest, "dgvCuentas");
+                cuentas.ClearSelection();
+                cuentas.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt64(r.Cells["dgvcId"].Value) == idnueva).Selected = true;
+                Entorno.Llamar(rest, "Cobrar");
+            },
+            Entorno.Al<frmPVCobrar>(cobrar =>
+            {
+                Entorno.Esperar(() => Entorno.Campo<System.Collections.Generic.List<int>>(cobrar, "_listaformaspinpad") != null, "the charge window's start");
+                Entorno.Control<TextBox>(cobrar, "txtDisplay").Text = "1000.00";
+                Entorno.Llamar(cobrar, "CobrarVenta", "NORMAL", true);
+                idticket = Entorno.Campo<int>(cobrar, "_idrecibo");
+            }));
+
+            cuenta = Cuenta(mesa);
+            Assert.Equal(0, Convert.ToInt32(cuenta.Rows[0]["cue_cobrada"]));
+            Assert.Equal(1, Convert.ToInt32(cuenta.Rows[1]["cue_cobrada"]));
+            DataTable ticket = _e.Local("SELECT tic_total FROM tickets WHERE tic_idsucursal = 1 AND tic_idterminal = 1 AND tic_id = " + idticket + " AND tic_fecha >= '" + desde.ToString("yyyy-MM-dd HH:mm:ss") + "'");
+            Assert.Single(ticket.Rows);
+            Assert.Equal(Convert.ToDecimal(cuenta.Rows[1]["cue_grantotal"]), Convert.ToDecimal(ticket.Rows[0]["tic_total"]));
+        }
+    }
+}
