@@ -153,7 +153,7 @@ INSERT INTO sucursalespreciosarticulos (spre_idarticulo, spre_idsucursal) VALUES
             E.Nube(Nube, @"
 INSERT INTO clientes (cli_id, cli_consecutivo, cli_nombre, cli_rfc, cli_status) VALUES (40, 10, 'CLIENTE CUARENTA', 'XEXX010101000', 1);
 INSERT INTO clientesemails (clie_idcliente, clie_correoelectronico, clie_status) VALUES (40, 'cuarenta@correo.example', 1);
-INSERT INTO clientesdirecciones (clid_id, clid_idcliente, clid_calle, clid_cp, clid_status) VALUES (1, 40, 'CALLE CUATRO', '06000', 1);");
+INSERT INTO clientesdirecciones (clid_id, clid_idcliente, clid_calle, clid_cp, clid_status) VALUES (40, 40, 'CALLE CUATRO', '06000', 1);");
 
             Correr("ImpClientes");
 

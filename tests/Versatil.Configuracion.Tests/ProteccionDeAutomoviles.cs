@@ -92,7 +92,8 @@ namespace Versatil.Configuracion.Tests
             DataRow nuevo = _prot.LeerContrato(contrato).Rows[0];
             Assert.Equal(folio, nuevo["con_folio"].ToString());
             Assert.Equal(2400m, Convert.ToDecimal(nuevo["con_saldo"]));
-            Assert.Equal(clave, Convert.ToInt32(nuevo["con_clavevendedor"]));
+            Assert.Equal(clave, Convert.ToInt32(nuevo["con_claverepresentante"]));
+            Assert.Equal(vendedor, nuevo["con_nombrerepresentante"].ToString());
 
             Assert.Equal(new[] { "PAGOS: EL IMPORTE ES MAYOR AL SALDO" }, Pagar(contrato, "2400.01"));
             List<string> pago = Pagar(contrato, "400");
@@ -150,7 +151,8 @@ namespace Versatil.Configuracion.Tests
             Impresos.Contiene(Impresos.Texto(new ReporteAccidentesPROT("SUCURSAL", _prot.LeerAccidente(accidente))), lugar, "NISSAN", "JUAN PEREZ");
             mensajes.AddRange(_e.Abrir(() => new frmEditarAccidentesPROT(), f =>
             {
-                // Loaded again, it prints.
+                // Loaded again by its key (typed, then Enter), it prints.
+                Entorno.Control<TextBox>(f, "txtClaveAccidente").Text = accidente.ToString();
                 Entorno.Llamar(f, "CargarAccidente", accidente);
                 Entorno.Llamar(f, "toolImprimir_Click", null, EventArgs.Empty);
             }));
