@@ -49,6 +49,11 @@ for db in $MYSQL_DBS; do
     mariadb -uroot "$db" < "$HERE/mysql/$db.datos.sql"
     echo "$db: listo"
 done
+# The cloud classes hand text to numeric columns and let the server convert it
+# (clasePedidosProveedoresNubeMy.InsertDetallePedido: iva, impuesto and importe as strings), as a
+# server in non-strict mode does; so the cloud login runs in that mode. The files above load as
+# root, still strictly, and the SQL Server stand-in sets its own session mode.
+mariadb -uroot -e "SET GLOBAL init_connect = 'SET SESSION sql_mode = ''NO_ENGINE_SUBSTITUTION''';"
 mariadb -uroot -e "FLUSH PRIVILEGES;"
 
 # SQL Server databases, in T-SQL through the stand-in with System.Data.SqlClient under Mono

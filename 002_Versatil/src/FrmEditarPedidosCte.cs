@@ -317,9 +317,11 @@ namespace Versatil
             _puertoserial.Parity = (Parity)ClassBasLoc.Parity;
             _puertoserial.StopBits = (StopBits)ClassBasLoc.Stopbits;
             _puertoserial.Handshake = (Handshake)ClassBasLoc.Handshaking;
-            _puertoserial.DiscardNull = true;
+            // Mono's SerialPort has no DiscardNull nor ReceivedBytesThreshold (they throw NotImplementedException); there the
+            // null bytes stay in the reading.
+            try { _puertoserial.DiscardNull = true; } catch (NotImplementedException) { }
             // A threshold of 1 raises DataReceived for every byte that arrives.
-            _puertoserial.ReceivedBytesThreshold = 1;
+            try { _puertoserial.ReceivedBytesThreshold = 1; } catch (NotImplementedException) { }
             _puertoserial.DataReceived += new SerialDataReceivedEventHandler(_Bascula_DataReceived);
         }
 

@@ -78,6 +78,9 @@ namespace Versatil {
             this.tabControl1.Appearance = System.Windows.Forms.TabAppearance.FlatButtons;
             this.tabControl1.Controls.Add(this.tpDistribuidor);
             this.tabControl1.Controls.Add(this.tpLlave);
+            // The pages name their images by ImageKey; under Mono a page's ImageKey needs its
+            // TabControl's ImageList (the images are not in the first commit: the list is empty).
+            this.tabControl1.ImageList = new System.Windows.Forms.ImageList();
             this.tabControl1.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.tabControl1.Location = new System.Drawing.Point(12, 182);
             this.tabControl1.Name = "tabControl1";

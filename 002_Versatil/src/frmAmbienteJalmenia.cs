@@ -604,7 +604,8 @@ namespace Versatil
             this.cbEmpresaPinPad.SelectedValue = this.ClassO.EmpresaPinPad;
             this.txtProNumTer.Text = this.ClassO.PinNumero;
             this.txtProClave.Text = this.ClassO.PinClave;
-            this.cbProMoneda.SelectedValue = this.ClassO.PinIdMoneda;
+            // The list's ids are text (LeerMonedasFormateadas); Mono matches the value only as text.
+            this.cbProMoneda.SelectedValue = this.ClassO.PinIdMoneda.ToString();
             this.cbProUrlSol.Text = this.ClassO.PinUrlSolicitud;
             this.cbProUrlRes.Text = this.ClassO.PinUrlResultado;
             this.pbComandero.Image = this.ClassO.Comandero ? this._img : null;

@@ -13,6 +13,8 @@ namespace Versatil
         public frmAmbienteRestaurant()
         {
             mexico = new CultureInfo("es-MX");
+            _imgcheck = Properties.Resources.check32;
+            _imgblanco = Properties.Resources.blanco32;
             ClassAmbRest = new claseAmbRest();
             ClassSucOLoc = new claseSucursalesJalmeniaLocal();
             ClassArProdLoc = new claseAreasProduccionaLocal();

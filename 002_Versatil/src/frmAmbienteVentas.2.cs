@@ -303,7 +303,8 @@ namespace Versatil
             _ = pbPedirCantidadAlBuscar.Image = ClassAmbVenLoc.PedirCantidadAlBuscar ? _imgcheck : null;
             _ = pbPedirPrecioSiEsAbierto.Image = ClassAmbVenLoc.PedirPrecioAbierto ? _imgcheck : null;
             // Selecting by value finds nothing if the stored currency id is not in the bound list.
-            cbMoneda.SelectedValue = ClassAmbVenLoc.IdMonedaPrecioAbierto;
+            // The list's ids are text (LeerMonedasFormateadas); Mono matches the value only as text.
+            cbMoneda.SelectedValue = ClassAmbVenLoc.IdMonedaPrecioAbierto.ToString();
             _ = pbCteCargarPrecio.Image = ClassAmbVenLoc.AutoCargarPrecioCte ? _imgcheck : null;
             _ = pbCobrarCteCredencial.Image = ClassAmbVenLoc.AutoCobrarCteCred ? _imgcheck : null;
 

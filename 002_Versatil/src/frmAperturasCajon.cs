@@ -142,7 +142,7 @@ namespace Versatil
             cbSucursales.DisplayMember = "suc_nombre";
             cbSucursales.ValueMember = "suc_id";
             cbSucursales.DataSource = ClassSucOLoc.LeerSucursalesFormateadas(ClassO.IdEmpresa, true);
-            cbSucursales.SelectedValue = _idsuco;
+            cbSucursales.SelectedValue = _idsuco.ToString();
             CargarTerminales(true);
 
             int anio = DateTime.Now.Year;
@@ -190,7 +190,7 @@ namespace Versatil
             cbTerminales.DisplayMember = "suct_descripcion";
             cbTerminales.ValueMember = "suct_id";
             cbTerminales.DataSource = dtDisplay;
-            cbTerminales.SelectedValue = idterminal;
+            cbTerminales.SelectedValue = (uint)idterminal;
         }
 
         private void CargarMeses(int anio, int mes)

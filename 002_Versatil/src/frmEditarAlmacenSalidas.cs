@@ -502,7 +502,7 @@ namespace Versatil
         /// </summary>
         private void Inicializar()
         {
-            ClassO = new ZalviVan.claseMireDor();
+            ClassO = new ZalviVan.claseMireDor(1);
             _idsuco = ClassO.IdSucursal;
             _idtero = ClassO.IdTerminal;
             ClassAmbArtLoc = new ZalviVan.claseAmbArtLocal(_idsuco);
@@ -2427,6 +2427,8 @@ namespace Versatil
             // tabControl1
             // 
             this.tabControl1.Appearance = System.Windows.Forms.TabAppearance.FlatButtons;
+            // Under Mono a tab page's ImageKey is looked up in its control's ImageList, which must not be null.
+            this.tabControl1.ImageList = new System.Windows.Forms.ImageList();
             this.tabControl1.Controls.Add(this.tpArticulos);
             this.tabControl1.Controls.Add(this.tpAlmacen);
             this.tabControl1.Controls.Add(this.tpInfo);

@@ -1721,6 +1721,8 @@ namespace Versatil
             // tabControl1
             // 
             this.tabControl1.Appearance = System.Windows.Forms.TabAppearance.FlatButtons;
+            // Under Mono a tab page's ImageKey is looked up in its control's ImageList, which must not be null.
+            this.tabControl1.ImageList = new System.Windows.Forms.ImageList();
             this.tabControl1.Controls.Add(this.tpArticulos);
             this.tabControl1.Controls.Add(this.tpInfo);
             this.tabControl1.Dock = System.Windows.Forms.DockStyle.Fill;

@@ -2008,6 +2008,8 @@ namespace Versatil
             //
             tabControl1.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             tabControl1.Appearance = TabAppearance.FlatButtons;
+            // Under Mono a tab page's ImageKey is looked up in its control's ImageList, which must not be null.
+            tabControl1.ImageList = new System.Windows.Forms.ImageList();
             tabControl1.Controls.Add(tpPrecio);
             tabControl1.Controls.Add(tpMargen);
             tabControl1.Controls.Add(tpCompra);

@@ -1124,7 +1124,7 @@ namespace Versatil
             cbMoneda.DisplayMember = "mon_descripcion";
             cbMoneda.ValueMember = "mon_id";
             cbMoneda.DataSource = ClassM1Loc.LeerMonedasFormateadas();
-            cbMoneda.SelectedValue = ClassMTemp.LeerMonedaIdPorClave("MXN");
+            cbMoneda.SelectedValue = ClassMTemp.LeerMonedaIdPorClave("MXN").ToString();
 
             cbAnio.DisplayMember = "anio_nombre";
             cbAnio.ValueMember = "anio_id";
@@ -1136,14 +1136,14 @@ namespace Versatil
             cbMeses.DisplayMember = "cat_descripcion";
             cbMeses.ValueMember = "cat_id";
             cbMeses.DataSource = ClassMesLoc.LeerMesesFormateados();
-            cbMeses.SelectedValue = DateTime.Now.Month; 
+            cbMeses.SelectedValue = DateTime.Now.Month.ToString();
 
             cbPeriodicidad.DisplayMember = "cat_descripcion";
             cbPeriodicidad.ValueMember = "cat_id";
             cbPeriodicidad.DataSource = ClassPerLoc.LeerPeriodicidadFormateados();
             // The preset periodicity is set in code, so the change handler does not alter the
             // regime; CargarReceptor has already loaded "616".
-            cbPeriodicidad.SelectedValue = 1;
+            cbPeriodicidad.SelectedValue = "1";
         }
 
         private void CargarFolios(int idsucursal)

@@ -837,7 +837,7 @@ namespace Versatil {
             cbMoneda.DisplayMember = "mon_descripcion";
             cbMoneda.ValueMember = "mon_id";
             cbMoneda.DataSource = ClassM1Loc.LeerMonedasFormateadas();
-            cbMoneda.SelectedValue = ClassMTemp.LeerMonedaIdPorClave("MXN");
+            cbMoneda.SelectedValue = ClassMTemp.LeerMonedaIdPorClave("MXN").ToString();
         }
         private void CargarFolios(int idsucursal) {
             // Folios are read with type 3 for this sucursal; the first one is preselected, and

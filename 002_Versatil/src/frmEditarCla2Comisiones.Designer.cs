@@ -259,6 +259,8 @@ namespace Versatil
             // 
             tabControl1.Anchor = ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right;
             tabControl1.Appearance = System.Windows.Forms.TabAppearance.FlatButtons;
+            // Under Mono a tab page's ImageKey is looked up in its control's ImageList, which must not be null.
+            tabControl1.ImageList = new System.Windows.Forms.ImageList();
             tabControl1.Controls.Add(tpClasificacion);
             tabControl1.Controls.Add(tpIvas);
             tabControl1.Controls.Add(tpFactores);

@@ -12,7 +12,7 @@ namespace Versatil
     public partial class frmEditarCla2Comisiones : Form
     {
         claseAssortedBase ClassAb = new claseAssortedBase();
-        string _rutaimagen;
+        string _rutaimagen = string.Empty;
         int _idclaveobjimp;
         string _ivaimpuestoinicial;
         public int _IdCla1 { get; set; }

@@ -26,7 +26,7 @@ namespace Versatil
 
 
         #region VARIABLES PRIVADAS
-        private string _rutaimagen;
+        private string _rutaimagen = string.Empty;
         private int _idclaveobjimp;
 
         private string _ivaimpuestoinicial;

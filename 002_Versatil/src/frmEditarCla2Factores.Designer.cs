@@ -229,6 +229,8 @@ namespace Versatil
 			// 
 			this.tabControl1.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
 			this.tabControl1.Appearance = TabAppearance.FlatButtons;
+			// Under Mono a tab page's ImageKey is looked up in its control's ImageList, which must not be null.
+			this.tabControl1.ImageList = new System.Windows.Forms.ImageList();
 			this.tabControl1.Controls.Add(this.tpClasificacion);
 			this.tabControl1.Controls.Add(this.tpIvas);
 			this.tabControl1.Controls.Add(this.tpFactores);

@@ -27,7 +27,7 @@ namespace Versatil
         }
 
         claseAssortedBase ClassAb = new claseAssortedBase();
-        string _rutaimagen;
+        string _rutaimagen = string.Empty;
 
         int _idclaveobjimp;
         string _ivaimpuestoinicial;

@@ -69,6 +69,29 @@ namespace Versatil
         public frmEditarCliente()
         {
             InitializeComponent();
+            _rutafoto = string.Empty;
+            _imgcheck = Properties.Resources.check32;
+            _imgagua = Properties.Resources.VersatilAgua120;
+            ClassCtes = new claseClientesa();
+            ClassCteDir = new claseClientesDirecciones();
+            ClassEscLoc = new claseEscalasDePrecioaLocal();
+            ClassEscFijaLoc = new claseEscalasDePrecioFijaLocal();
+            ClassEscDescLoc = new claseEscalasDescuentoaLocal();
+            ClassEscDesFijacLoc = new claseEscalasDescuentoFijaLocal();
+            ClassCtesLoc = new claseClientesaLocal();
+            ClassCteCorLoc = new claseClientesCorreosLocal();
+            ClassCteDirLoc = new claseClientesDireccionesLocal();
+            ClassRutLoc = new claseRutasDeEntregaLocal();
+            ClassEmplLoc = new claseEmpleadosLocal();
+            ClassForLoc = new claseCatFormaDePagoLocal();
+            ClassMetLoc = new claseCatMetodoDePagoLocal();
+            ClassUsos = new claseCatUsoCfdiLocal();
+            ClassPaisLoc = new claseCatPaisLocal();
+            ClassM1Loc = new claseMonedasLocal();
+            ClassM2Loc = new claseMonedasLocal();
+            ClassHorLoc = new claseHorariosLocal();
+            ClassAv = new claseAssortedv();
+            ClassC = new claseConexion();
         }
         /// <summary>
         /// The form covers the primary screen's working area with a small overhang on each side,
@@ -1778,6 +1801,8 @@ namespace Versatil
             // tabControl1
             // 
             tabControl1.Appearance = System.Windows.Forms.TabAppearance.FlatButtons;
+            // Under Mono a tab page's ImageKey is looked up in its control's ImageList, which must not be null.
+            tabControl1.ImageList = new System.Windows.Forms.ImageList();
             tabControl1.Controls.Add(tpCliente);
             tabControl1.Controls.Add(tpComentarios);
             tabControl1.Dock = System.Windows.Forms.DockStyle.Fill;

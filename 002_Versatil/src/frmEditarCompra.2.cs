@@ -182,9 +182,11 @@ namespace Versatil
             _puertoserial.Parity = ClassBasLoc.Parity;
             _puertoserial.StopBits = ClassBasLoc.Stopbits;
             _puertoserial.Handshake = ClassBasLoc.Handshaking;
-            _puertoserial.DiscardNull = true;
+            // Mono's SerialPort has no DiscardNull nor ReceivedBytesThreshold (they throw NotImplementedException); there the
+            // null bytes stay in the reading.
+            try { _puertoserial.DiscardNull = true; } catch (NotImplementedException) { }
             // A threshold of 1 raises DataReceived as soon as any byte arrives.
-            _puertoserial.ReceivedBytesThreshold = 1;
+            try { _puertoserial.ReceivedBytesThreshold = 1; } catch (NotImplementedException) { }
             _puertoserial.DataReceived += _Bascula_DataReceived;
         }
         void LeerPesoBascula()

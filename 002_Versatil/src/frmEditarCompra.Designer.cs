@@ -2023,6 +2023,7 @@ namespace Versatil
             this.txtDesc1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtDesc1.Location = new System.Drawing.Point(200, 28);
             this.txtDesc1.Name = "txtDesc1";
+            this.txtDesc1.Text = "0";
             this.txtDesc1.Size = new System.Drawing.Size(100, 25);
             this.txtDesc1.TabIndex = 116;
             this.txtDesc1.Click += new System.EventHandler(this.txtDesc1_Click);
@@ -2074,6 +2075,7 @@ namespace Versatil
             this.txtDesc2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtDesc2.Location = new System.Drawing.Point(200, 74);
             this.txtDesc2.Name = "txtDesc2";
+            this.txtDesc2.Text = "0";
             this.txtDesc2.Size = new System.Drawing.Size(100, 25);
             this.txtDesc2.TabIndex = 121;
             this.txtDesc2.Click += new System.EventHandler(this.txtDesc2_Click);
@@ -2114,6 +2116,7 @@ namespace Versatil
             this.txtDescuentoaTotal.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtDescuentoaTotal.Location = new System.Drawing.Point(200, 120);
             this.txtDescuentoaTotal.Name = "txtDescuentoaTotal";
+            this.txtDescuentoaTotal.Text = "0";
             this.txtDescuentoaTotal.Size = new System.Drawing.Size(100, 25);
             this.txtDescuentoaTotal.TabIndex = 125;
             this.txtDescuentoaTotal.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtDescuentoaTotal_KeyDown);

@@ -42,7 +42,7 @@ namespace Versatil
         decimal _impuesto;
         decimal _totalcargos;
         decimal _saldo;
-        string _seriefolio;
+        string _seriefolio = string.Empty;
         int _idproveedormaster;
         int _idpedido;
         int _idajuste;

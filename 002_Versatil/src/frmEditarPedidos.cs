@@ -2667,6 +2667,8 @@ namespace Versatil
 			// tabControl1
 			// 
 			this.tabControl1.Appearance = TabAppearance.FlatButtons;
+			// Under Mono a tab page's ImageKey is looked up in its control's ImageList, which must not be null.
+			this.tabControl1.ImageList = new System.Windows.Forms.ImageList();
 			this.tabControl1.Controls.Add(this.tpPedido);
 			this.tabControl1.Controls.Add(this.tpArticulos);
 			this.tabControl1.Controls.Add(this.tpComentarios);

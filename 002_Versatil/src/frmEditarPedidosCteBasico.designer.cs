@@ -455,6 +455,8 @@ namespace Versatil
             // tabControl1
             // 
             this.tabControl1.Appearance = System.Windows.Forms.TabAppearance.FlatButtons;
+            // Under Mono a tab page's ImageKey is looked up in its control's ImageList, which must not be null.
+            this.tabControl1.ImageList = new System.Windows.Forms.ImageList();
             this.tabControl1.Controls.Add(this.tpArticulos);
             this.tabControl1.Controls.Add(this.tpInfo);
             this.tabControl1.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -762,6 +764,7 @@ namespace Versatil
             mexico = new System.Globalization.CultureInfo("es-MX");
             ClassPedCte = new ZalviVan.clasePedidosCteBasico();
             ClassAlma = new ZalviVan.claseAlmacenesa();
+            ClassArtLoc = new ZalviVan.claseArticulosaLocal();
             ClassClientesCorreos = new ZalviVan.claseClientesCorreosLocal();
             ClassArtFilEspLoc = new ZalviVan.claseArticulosFiltrosEspecialesLocal();
             ClassEscArtFijLoc = new ZalviVan.claseEscalasDePrecioFijaLocal();
@@ -989,8 +992,10 @@ namespace Versatil
             _puertoserial.StopBits = ClassBasLoc.Stopbits;
             _puertoserial.Handshake = ClassBasLoc.Handshaking;
 
-            _puertoserial.DiscardNull = true;
-            _puertoserial.ReceivedBytesThreshold = 1;
+            // Mono's SerialPort has no DiscardNull nor ReceivedBytesThreshold (they throw NotImplementedException); there the
+            // null bytes stay in the reading.
+            try { _puertoserial.DiscardNull = true; } catch (NotImplementedException) { }
+            try { _puertoserial.ReceivedBytesThreshold = 1; } catch (NotImplementedException) { }
             _puertoserial.DataReceived += new System.IO.Ports.SerialDataReceivedEventHandler(_Bascula_DataReceived);
         }
         private void LeerPesoBascula()

@@ -781,10 +781,10 @@ namespace Versatil
             _serialbascula.Handshake = ClassBasLoc.Handshaking;
             // Null bytes from the scale are dropped, and DataReceived is raised as soon as a
             // single byte is waiting.
-            // Mono's SerialPort has no DiscardNull (it throws NotImplementedException); there the
-            // null bytes stay in the reading.
+            // Mono's SerialPort has no DiscardNull nor ReceivedBytesThreshold (they throw
+            // NotImplementedException); there the null bytes stay in the reading.
             try { _serialbascula.DiscardNull = true; } catch (NotImplementedException) { }
-            _serialbascula.ReceivedBytesThreshold = 1;
+            try { _serialbascula.ReceivedBytesThreshold = 1; } catch (NotImplementedException) { }
             _serialbascula.DataReceived += new SerialDataReceivedEventHandler(_Bascula_DataReceived);
         }
 

@@ -28,7 +28,7 @@ namespace Versatil
         System.Globalization.CultureInfo mexico;
         claseMireDor ClassO = new claseMireDor();
         claseRestCuentas ClassRestC = new claseRestCuentas();
-        ClaseArtAreaProduccion ClassArtAreaProd;
+        ClaseArtAreaProduccion ClassArtAreaProd = new ClaseArtAreaProduccion();
         claseEmpleadosLocal ClassEmpleLoc = new claseEmpleadosLocal();
         claseArticulosaLocal ClassArtLoc = new claseArticulosaLocal();
         claseAssortedv ClassAv = new claseAssortedv();

@@ -181,11 +181,11 @@ namespace Versatil
 
             // The branch is set before the terminals are reloaded so that the terminal list
             // belongs to that branch before the terminal is selected.
-            cbSucursales.SelectedValue = sucursal;
+            cbSucursales.SelectedValue = sucursal.ToString();
             ResetBusqueda();
             
             CargarTerminales(false);
-            cbTerminales.SelectedValue = terminal;
+            cbTerminales.SelectedValue = (uint)terminal;
 
             switch (tipo)
             {

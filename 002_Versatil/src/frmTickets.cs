@@ -638,7 +638,7 @@ namespace Versatil
 
             // The branch must be selected before CargarTerminales, because that method reads
             // cbSucursales.SelectedValue to list terminals.
-            cbSucursales.SelectedValue = _idsuco;
+            cbSucursales.SelectedValue = _idsuco.ToString();
             CargarTerminales(true);
             cbAnio.SelectedValue = DateTime.Now.Year;
             // SelectedIndex is set to the month number, so January is index 1. ListaMeses must
@@ -680,7 +680,7 @@ namespace Versatil
             cbTerminales.DisplayMember = "suct_descripcion";
             cbTerminales.ValueMember = "suct_id";
             cbTerminales.DataSource = dt;
-            cbTerminales.SelectedValue = idseleccionarterminal;
+            cbTerminales.SelectedValue = (uint)idseleccionarterminal;
 
             TerminalesBase();
         }
@@ -785,6 +785,7 @@ namespace Versatil
         private void CargarAmbiente()
         {
             dgvcCantidadDetalle2.Visible = ClassAmbArtLoc.InventarioBinario;
+            _PaginaTamano = ClassAmbArtLoc.RenglonesDefault;
             // One setting locks both the branch and the terminal selectors together.
             cbSucursales.Enabled = !ClassO.BloquearSeleccionarTerminal;
             cbTerminales.Enabled = !ClassO.BloquearSeleccionarTerminal;

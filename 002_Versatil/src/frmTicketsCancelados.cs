@@ -263,7 +263,7 @@ namespace Versatil
             // The selected branch is set only after DataSource so that the combo box has items to
             // match against.
             cbSucursales.DataSource = ClassSucOLoc.LeerSucursalesFormateadas(ClassO.IdEmpresa, true);
-            cbSucursales.SelectedValue = ClassO.IdSucursal;
+            cbSucursales.SelectedValue = ClassO.IdSucursal.ToString();
             CargarTerminales(true);
 
             cbMeses.DisplayMember = "mes_nombre";
@@ -310,7 +310,7 @@ namespace Versatil
             cbTerminales.DisplayMember = "suct_descripcion";
             cbTerminales.ValueMember = "suct_id";
             cbTerminales.DataSource = dtTerminalesForm;
-            cbTerminales.SelectedValue = idterminal;
+            cbTerminales.SelectedValue = (uint)idterminal;
         }
         private void CargarMonedas()
         {

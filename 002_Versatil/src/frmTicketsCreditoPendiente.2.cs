@@ -763,12 +763,12 @@ namespace Versatil
                 int _sucursal = Convert.ToInt32(claseTemporalv.Teclado[0]);
                 int _terminal = Convert.ToInt32(claseTemporalv.Teclado[1]);
                 string _tipo = claseTemporalv.Teclado[3];
-                cbSucursales.SelectedValue = _sucursal;
+                cbSucursales.SelectedValue = _sucursal.ToString();
                 ResetBusqueda();
                 // The terminal list is rebuilt for the new branch before the terminal is selected,
                 // so that the value can be found in the list.
                 CargarTerminales(false);
-                cbTerminales.SelectedValue = _terminal;
+                cbTerminales.SelectedValue = (uint)_terminal;
                 switch (_tipo)
                 {
                     case "x":

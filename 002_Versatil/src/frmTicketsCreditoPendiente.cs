@@ -552,7 +552,7 @@ namespace Versatil
             cbSucursales.DisplayMember = "suc_nombre";
             cbSucursales.ValueMember = "suc_id";
             cbSucursales.DataSource = ClassSucOLoc.LeerSucursalesFormateadas(ClassO.IdEmpresa, true);
-            cbSucursales.SelectedValue = _idsuco;
+            cbSucursales.SelectedValue = _idsuco.ToString();
 
             CargarTerminales(true);
 
@@ -603,7 +603,7 @@ namespace Versatil
             cbTerminales.DisplayMember = "suct_descripcion";
             cbTerminales.ValueMember = "suct_id";
             cbTerminales.DataSource = dtTodas;
-            cbTerminales.SelectedValue = indice;
+            cbTerminales.SelectedValue = (uint)indice;
 
             TerminalesBase();
         }
@@ -699,6 +699,7 @@ namespace Versatil
         private void CargarAmbiente()
         {
             dgvcCantidadDetalle2.Visible = ClassAmbArtLoc.InventarioBinario;
+            _PaginaTamano = ClassAmbArtLoc.RenglonesDefault;
         }
 
         /// <summary>

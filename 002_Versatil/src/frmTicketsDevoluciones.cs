@@ -221,7 +221,7 @@ namespace Versatil
             cbSucursales.DataSource = ClassSucOLoc.LeerSucursalesFormateadas(ClassO.IdEmpresa, true);
             // The station's own branch is selected first. CargarTerminales reads it from this
             // combo.
-            cbSucursales.SelectedValue = _idsuco;
+            cbSucursales.SelectedValue = _idsuco.ToString();
             // true selects this station's terminal. A branch change from the user passes false and
             // selects "TODAS".
             CargarTerminales(true);
@@ -255,7 +255,7 @@ namespace Versatil
             cbTerminales.DisplayMember = "suct_descripcion";
             cbTerminales.ValueMember = "suct_id";
             cbTerminales.DataSource = dt;
-            cbTerminales.SelectedValue = value;
+            cbTerminales.SelectedValue = (uint)value;
         }
         void CargarMonedas()
         {

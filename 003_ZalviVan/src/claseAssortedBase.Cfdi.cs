@@ -66,7 +66,8 @@ namespace ZalviVan
         /// <summary>
         /// The distinct taxes with the bases (tra_base) and amounts (tra_importe) of the detail
         /// rows added up per tax key. Detail rows whose key is not among the distinct ones are
-        /// skipped.
+        /// skipped. Rows that carry only the base (the global invoice's and the Z cut's staged
+        /// transfers are written with amount 0) give the amount as the base by the rate or quota.
         /// </summary>
         public Dictionary<string, claseCfdiztraslados> TrasladosCfdi(DataTable distintos, DataTable detalle)
         {
@@ -82,6 +83,13 @@ namespace ZalviVan
                 {
                     t.Basee += DecimalColumna(r, "tra_base");
                     t.Importe += DecimalColumna(r, "tra_importe");
+                }
+            }
+            foreach (claseCfdiztraslados t in traslados.Values)
+            {
+                if (t.Importe == 0)
+                {
+                    t.Importe = Math.Round(t.Basee * t.TasaOCuota, 6);
                 }
             }
             return traslados;

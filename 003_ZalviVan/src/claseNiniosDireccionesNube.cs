@@ -7,7 +7,8 @@ namespace ZalviVan
 {
     /// <summary>
     /// A child's home address, kept in the niniosdirecciones table on the SQL Server connection,
-    /// keyed by nind_idninio.
+    /// keyed by nind_idninio; with the cloud on MySQL (claseTemporal.NubeAmazon) the reads and
+    /// writes hand on to claseNiniosDireccionesNubeMy.
     /// </summary>
     public class claseNiniosDireccionesNube
     {
@@ -68,6 +69,7 @@ namespace ZalviVan
         #region "Metodos"
         public bool InsertDireccion(int IdNinio, string Calle, string NumExt, string NumInt, string Colonia, string Localidad, string Municipio, string Estado, string Pais, string CP, string Referencia)
         {
+            if (claseTemporal.NubeAmazon) { return new claseNiniosDireccionesNubeMy().InsertDireccion(IdNinio, Calle, NumExt, NumInt, Colonia, Localidad, Municipio, Estado, Pais, CP, Referencia); }
             SqlCommand cmd = new SqlCommand(
                 "INSERT niniosdirecciones " +
                 "(nind_idninio, " +
@@ -104,6 +106,7 @@ namespace ZalviVan
         /// </summary>
         public bool UpdateDireccion(int IdNinio, string Calle, string NumExt, string NumInt, string Colonia, string Localidad, string Municipio, string Estado, string Pais, string CP, string Referencia)
         {
+            if (claseTemporal.NubeAmazon) { return new claseNiniosDireccionesNubeMy().UpdateDireccion(IdNinio, Calle, NumExt, NumInt, Colonia, Localidad, Municipio, Estado, Pais, CP, Referencia); }
             SqlCommand cmd = new SqlCommand(
                 "UPDATE niniosdirecciones SET " +
                 "nind_calle = @nind_calle, " +
@@ -153,6 +156,7 @@ namespace ZalviVan
 
         public DataTable LeerDireccion(int IdNinio)
         {
+            if (claseTemporal.NubeAmazon) { return new claseNiniosDireccionesNubeMy().LeerDireccion(IdNinio); }
             string SQL = "SELECT * ";
             SQL += "FROM niniosdirecciones ";
             SQL += "WHERE nind_idninio = " + IdNinio.ToString();

@@ -6,7 +6,8 @@ using System.Drawing;
 namespace ZalviVan {
     /// <summary>
     /// Parents' details and photos for one child on the SQL Server cloud database, one row of
-    /// niniosdatosfamiliares per child.
+    /// niniosdatosfamiliares per child; with the cloud on MySQL (claseTemporal.NubeAmazon) the
+    /// insert hands on to claseNiniosFamiliaresMy.
     /// </summary>
     public class claseNiniosFamiliares {
         //Campos de la tabla
@@ -101,6 +102,7 @@ namespace ZalviVan {
         /// have a row to act on; until then they change nothing.
         /// </summary>
         public bool InsertFamiliares(Int32 IdNinio) {
+            if (claseTemporal.NubeAmazon) { return new claseNiniosFamiliaresMy().InsertFamiliares(IdNinio); }
             //Construccion de la sentencia
             SqlCommand comm = new SqlCommand(
                 "INSERT niniosdatosfamiliares " +

@@ -6,8 +6,9 @@ using System.Data;
 namespace ZalviVan
 {
     /// <summary>
-    /// Children's records live in the SQL Server cloud database, so these methods use SqlClient and
-    /// the non-MySQL helpers of claseConexion.
+    /// Children's records in the SQL Server cloud database, through SqlClient and the non-MySQL
+    /// helpers of claseConexion; with the cloud on MySQL (claseTemporal.NubeAmazon) the methods the
+    /// child forms call hand on to claseNiniosaMy.
     /// </summary>
     public class claseNiniosa
     {
@@ -110,6 +111,7 @@ namespace ZalviVan
             int IdTurno, string Turno, int IdNivel, string Nivel, int IdAula, string Aula, 
             string BecaFolio, decimal Cuota, string Observaciones, DateTime FechaBack)
         {
+            if (claseTemporal.NubeAmazon) { return new claseNiniosaMy().InsertNinio(Nombres, ApellidoPaterno, ApellidoMaterno, FechaNacimiento, Anios, LugarNacimiento, Curp, Telefono, IdTurno, Turno, IdNivel, Nivel, IdAula, Aula, BecaFolio, Cuota, Observaciones, FechaBack); }
             System.Data.SqlClient.SqlCommand Insert = new System.Data.SqlClient.SqlCommand(
                 "INSERT ninios " +
                 "(nin_nombres, " +
@@ -182,6 +184,7 @@ namespace ZalviVan
             int IdTurno, string Turno, int IdNivel, string Nivel, int IdAula, string Aula,
             string BecaFolio, decimal Cuota, string Observaciones, DateTime FechaBack)
         {
+            if (claseTemporal.NubeAmazon) { return new claseNiniosaMy().UpdateNinio(IdNinio, Nombres, ApellidoPaterno, ApellidoMaterno, FechaNacimiento, Anios, LugarNacimiento, Curp, Telefono, IdTurno, Turno, IdNivel, Nivel, IdAula, Aula, BecaFolio, Cuota, Observaciones, FechaBack); }
             System.Data.SqlClient.SqlCommand Update = new System.Data.SqlClient.SqlCommand(
                 "UPDATE ninios SET " +
                 "nin_nombres = @nin_nombres, " +
@@ -231,6 +234,7 @@ namespace ZalviVan
         public bool UpdateNinio(int IdNinio, int Sunday, int Monday, int Tuesday, int Wednesday,
             int Thursday, int Friday, int Saturday, DateTime FechaBack)
         {
+            if (claseTemporal.NubeAmazon) { return new claseNiniosaMy().UpdateNinio(IdNinio, Sunday, Monday, Tuesday, Wednesday, Thursday, Friday, Saturday, FechaBack); }
             System.Data.SqlClient.SqlCommand Update = new System.Data.SqlClient.SqlCommand(
                 "UPDATE ninios SET " +
                 "nin_sunday = @nin_sunday, " +
@@ -275,6 +279,7 @@ namespace ZalviVan
         /// </summary>
         public bool UpdateFoto(int IdNinio, byte[] Foto)
         {
+            if (claseTemporal.NubeAmazon) { return new claseNiniosaMy().UpdateFoto(IdNinio, Foto); }
             System.Data.SqlClient.SqlCommand Update = new System.Data.SqlClient.SqlCommand(
                 "UPDATE ninios SET " +
                 "nin_foto = @nin_foto " +
@@ -306,11 +311,13 @@ namespace ZalviVan
         /// </summary>
         public int UltimoNinioIngresado()
         {
+            if (claseTemporal.NubeAmazon) { return new claseNiniosaMy().UltimoNinioIngresado(); }
             string Query = "SELECT MAX(nin_id) AS nin_id FROM ninios";
             return ClassConexion.LeerIntNube(Query);
         }
         public DataTable LeerNinio(int IdNinio)
         {
+            if (claseTemporal.NubeAmazon) { return new claseNiniosaMy().LeerNinio(IdNinio); }
             string Query = "SELECT * ";
             Query += "FROM ninios ";
             Query += "WHERE nin_id = " + IdNinio;
@@ -349,6 +356,7 @@ namespace ZalviVan
         /// </summary>
         public DataTable BuscarNinios(string Nombres, string Paterno, string Materno)
         {
+            if (claseTemporal.NubeAmazon) { return new claseNiniosaMy().BuscarNinios(Nombres, Paterno, Materno); }
             Nombres = (Nombres ?? string.Empty).Replace("'", "''");
             Paterno = (Paterno ?? string.Empty).Replace("'", "''");
             Materno = (Materno ?? string.Empty).Replace("'", "''");

@@ -201,18 +201,32 @@ INSERT INTO `articulosclasificacion2` (`fil_id`, `fil_consecutivo`, `fil_idfiltr
 (1, 1, 1, 'GENERAL', 'GENERAL', 1, 1, 2, 1);
 INSERT INTO `clientes` (`cli_id`, `cli_consecutivo`, `cli_numero`, `cli_nombre`, `cli_rfc`, `cli_razon`, `cli_regimen`, `cli_cp`, `cli_idformapago`, `cli_idmetodopago`, `cli_idusocfdi`, `cli_fechaalta`, `cli_idempresa`, `cli_status`) VALUES
 (1, 1, '1', 'PUBLICO EN GENERAL', 'XAXX010101000', 'PUBLICO EN GENERAL', '616', '06000', 1, 1, 9, '2026-01-01 00:00:00', 1, 1);
-INSERT INTO `articulos` (`art_id`, `art_consecutivo`, `art_codigo`, `art_nombre`, `art_idum`, `art_idum2`, `art_factor`, `art_catclaveprodserv`, `art_idclavesat`, `art_idmoneda`, `art_idmarca`, `art_idfiltro1`, `art_idfiltro2`, `art_cla1`, `art_cla2`, `art_mismopreciosucursales`, `art_favorito`, `art_venderpor`, `art_consecutivofecha`, `art_status`) VALUES
-(1, 1, '0001', 'ARTICULO DE PRUEBA', 1, 1, 1, 1, 1, 1, 1, 1, 1, 'GENERAL', 'GENERAL', 1, 1, 'PIEZA', '2026-01-01 00:00:00', 1);
+INSERT INTO `articulos` (`art_id`, `art_consecutivo`, `art_codigo`, `art_nombre`, `art_idum`, `art_idum2`, `art_factor`, `art_idpresentacioncompra`, `art_catclaveprodserv`, `art_idclavesat`, `art_idmoneda`, `art_idmarca`, `art_idfiltro1`, `art_idfiltro2`, `art_cla1`, `art_cla2`, `art_mismopreciosucursales`, `art_favorito`, `art_venderpor`, `art_consecutivofecha`, `art_numatributos`, `art_numimpuestos`, `art_numprecios`, `art_numexistencias`, `art_status`) VALUES
+(1, 1, '0001', 'ARTICULO DE PRUEBA', 1, 1, 1, 1, '01010101', 1, 1, 1, 1, 1, 'GENERAL', 'GENERAL', 1, 1, 'PIEZA', '2026-01-01 00:00:00', 0, 1, 1, 1, 1),
+(2, 1, '0002', 'ARTICULO A GRANEL', 2, 2, 1, 1, '01010101', 1, 1, 1, 1, 1, 'GENERAL', 'GENERAL', 1, 1, 'PESADO', '2026-01-01 00:00:00', 1, 1, 1, 1, 1);
+INSERT INTO `articulosimagenes` (`art_id`) VALUES
+(1),
+(2);
+INSERT INTO `articulostouch` (`artt_id`, `artt_idcla1`, `artt_idcla2`, `artt_idcla3`, `artt_favorito`, `artt_nombrecorto`, `artt_a`, `artt_r`, `artt_g`, `artt_b`, `artt_bold`, `artt_white`, `artt_vernombre`, `artt_imagenstretch`, `artt_posicion`, `artt_posicioncla2`, `artt_status`) VALUES
+(1, 1, 1, 0, 1, 'ARTICULO DE PRUEBA', 255, 255, 255, 255, 0, 0, 1, 1, 1, 1, 1),
+(2, 1, 1, 0, 1, 'ARTICULO A GRANEL', 255, 255, 255, 255, 0, 0, 1, 1, 2, 2, 1);
+INSERT INTO `articulosatributos` (`arta_idarticulo`, `arta_idatributo`, `arta_atributo`) VALUES
+(2, 2, 'pesado');
 INSERT INTO `articulosimpuestos` (`arti_idarticulo`, `arti_idsucursal`, `arti_idimpuesto`, `arti_tipo`) VALUES
-(1, 1, 1, 1);
-INSERT INTO `sucursalespreciosarticulos` (`spre_idarticulo`, `spre_idsucursal`, `spre_activoventa`, `spre_tipocambio`, `spre_costopresentacion`, `spre_costounidad`, `spre_margen`, `spre_precio`, `spre_preciom1`, `spre_costounidadm1`, `spre_costopresentacionm1`, `spre_precionuevo`, `spre_precionuevom1`, `spre_descuento`) VALUES
-(1, 1, 1, 1, 50, 50, 100, 100, '100', '50', '50', '100', '100', 0);
+(1, 1, 1, 1),
+(2, 1, 1, 1);
+INSERT INTO `horariosdeprecio` (`horp_consecutivo`, `horp_id`, `horp_nombre`, `horp_inicio`, `horp_fin`, `horp_domingo`, `horp_lunes`, `horp_martes`, `horp_miercoles`, `horp_jueves`, `horp_viernes`, `horp_sabado`, `horp_status`) VALUES
+(1, 1, 'GENERAL', '1900-01-01 00:00:00', '1900-01-01 23:59:00', 1, 1, 1, 1, 1, 1, 1, 1);
+INSERT INTO `sucursalespreciosarticulos` (`spre_idarticulo`, `spre_idsucursal`, `spre_idhorario`, `spre_activoventa`, `spre_tipocambio`, `spre_costopresentacion`, `spre_costounidad`, `spre_margen`, `spre_precio`, `spre_preciom1`, `spre_costounidadm1`, `spre_costopresentacionm1`, `spre_precionuevo`, `spre_precionuevom1`, `spre_descuento`) VALUES
+(1, 1, 1, 1, 1, 50, 50, 100, 100, '100', '50', '50', '100', '100', 0),
+(2, 1, 1, 1, 1, 40, 40, 100, 80, '80', '40', '40', '80', '80', 0);
 INSERT INTO `almacenesexistencias` (`exi_idarticulo`, `exi_idalmacen`, `exi_existencia`, `exi_consecutivo`) VALUES
-(1, 1, 100, 1);
+(1, 1, 100, 1),
+(2, 1, 50, 1);
 INSERT INTO `ambientealmacenes` (`amb_idsucursal`, `amb_consecutivo`) VALUES
 (1, 1);
-INSERT INTO `ambientearticulos` (`amb_idsucursal`, `amb_consecutivo`) VALUES
-(1, 1);
+INSERT INTO `ambientearticulos` (`amb_idsucursal`, `amb_consecutivo`, `amb_renglonesdefault`) VALUES
+(1, 1, 20);
 INSERT INTO `ambienteclientes` (`amb_idsucursal`, `amb_consecutivo`) VALUES
 (1, 1);
 INSERT INTO `ambientecompras` (`amb_idsucursal`, `amb_consecutivo`, `amb_idiva`) VALUES
@@ -221,12 +235,12 @@ INSERT INTO `ambientecortesx` (`amb_idsucursal`, `amb_consecutivo`, `amb_idforma
 (1, 1, 1);
 INSERT INTO `ambientecortesz` (`amb_idsucursal`, `amb_consecutivo`) VALUES
 (1, 1);
-INSERT INTO `ambientecotizaciones` (`amb_idsucursal`, `amb_consecutivo`) VALUES
-(1, 1);
+INSERT INTO `ambientecotizaciones` (`amb_idsucursal`, `amb_consecutivo`, `amb_tiporeporte`) VALUES
+(1, 1, 'normal');
 INSERT INTO `ambienteespecial` (`amb_idsucursal`, `amb_consecutivo`) VALUES
 (1, 1);
-INSERT INTO `ambientefacturas` (`amb_idsucursal`, `amb_consecutivo`) VALUES
-(1, 1);
+INSERT INTO `ambientefacturas` (`amb_idsucursal`, `amb_consecutivo`, `amb_tiporeporte`, `amb_tipoimpresion`, `amb_cargaracredito`, `amb_numerodecimales`, `amb_fgimpuestos`) VALUES
+(1, 1, 'normal', 'carta', 'parcialidades', '2', 'DETALLE');
 INSERT INTO `ambienteglobal` (`amb_idsucursal`, `amb_consecutivo`) VALUES
 (1, 1);
 INSERT INTO `ambientepedidosaproveedor` (`amb_idsucursal`, `amb_consecutivo`) VALUES
@@ -307,6 +321,8 @@ INSERT INTO `catvcolores` (`catc_id`, `catc_consecutivo`, `catc_nombre`, `catc_c
 (30, 0, 'MARRON MADERA', 'MRRM', 255, 128, 64, 0, '', 1);
 INSERT INTO `escalasdeprecioarticulosfija` (`epaf_id`, `epaf_consecutivo`, `epaf_nombre`, `epaf_status`) VALUES
 (1, 1, '-Sin Escala-', 1);
+INSERT INTO `escalasdeprecio` (`esc_consecutivo`, `esc_id`, `esc_nombre`, `esc_margenideal`, `esc_autorizacion`, `esc_status`) VALUES
+(1, 1, 'PUBLICO', '0', 0, 1);
 INSERT INTO `escalasdescuentofija` (`edf_id`, `edf_consecutivo`, `edf_nombre`, `edf_status`) VALUES
 (1, 1, '-Sin Escala-', 1);
 INSERT INTO `rutasdeentrega` (`rut_id`, `rut_consecutivo`, `rut_nombre`, `rut_observaciones`, `rut_a`, `rut_r`, `rut_g`, `rut_b`, `rut_status`) VALUES
@@ -339,3 +355,24 @@ INSERT INTO `articulosclasificaciones` (`fil_id`, `fil_consecutivo`, `fil_nombre
 (1, 1, 'FAMILIAS', 1, 1),
 (2, 1, 'DEPARTAMENTOS', 1, 1);
 INSERT INTO `sucursalesimpresoras` (`emp_id`, `emp_consecutivo`, `emp_idsucursal`, `emp_status`, `emp_copiasnormal1`, `emp_copiascredito1`, `emp_copiasapartado1`, `emp_copiasdomicilio1`, `emp_copiasnormal2`, `emp_copiascredito2`, `emp_copiasapartado2`, `emp_copiasdomicilio2`, `emp_copiasnormal3`, `emp_copiascredito3`, `emp_copiasapartado3`, `emp_copiasdomicilio3`, `emp_copiasticketcancelado`, `emp_copiasabocredito`, `emp_copiasaboapartado`, `emp_copiasabodomicilio`, `emp_copiascorentrada`, `emp_copiascorretiro`, `emp_copiascorretiroboveda`, `emp_copiascorpagoproveedor`, `emp_copiascorvaleempleado`, `emp_copiasdocnormal`, `emp_copiasdoccredito`, `emp_copiasdocapartado`, `emp_copiasdocdomicilio`, `emp_impresora1`, `emp_impresora2`, `emp_impresora3`, `emp_impresorafacturas`, `emp_impresoradocumentos`, `emp_imprimir1`, `emp_imprimirfacturas`) VALUES (1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 'PDF', 'PDF', 'PDF', 'PDF', 'PDF', 1, 1);
+INSERT INTO `motivosajusteinventario` (`mot_consecutivo`, `mot_id`, `mot_descripcion`, `mot_status`) VALUES
+(1, 1, 'INVENTARIO FISICO', 1),
+(2, 2, 'MERMA', 1),
+(3, 3, 'CADUCIDAD', 1);
+INSERT INTO `formatorecibo` (`for_consecutivo`, `for_id`, `for_idsucursal`, `for_texto`, `for_letra`, `for_tamanio`, `for_estilo`, `for_unidades`, `for_margenizq`, `for_columnas`, `for_lugar`) VALUES
+(1, 1, 1, 'Folio', 'Arial', '8', 'Regular', 'Point', 0, 40, 'cuerpo'),
+(2, 2, 1, 'Cajero', 'Arial', '8', 'Regular', 'Point', 0, 40, 'cuerpo'),
+(3, 3, 1, 'Fecha', 'Arial', '8', 'Regular', 'Point', 0, 40, 'cuerpo'),
+(4, 4, 1, 'Cliente', 'Arial', '8', 'Regular', 'Point', 0, 40, 'cuerpo'),
+(5, 5, 1, 'Cliente direccion', 'Arial', '8', 'Regular', 'Point', 0, 40, 'cuerpo'),
+(6, 6, 1, 'Cliente tipo', 'Arial', '8', 'Regular', 'Point', 0, 40, 'cuerpo'),
+(7, 7, 1, 'Articulo', 'Arial', '8', 'Regular', 'Point', 0, 40, 'cuerpo'),
+(8, 8, 1, 'Articulo info', 'Arial', '8', 'Regular', 'Point', 0, 40, 'cuerpo'),
+(9, 9, 1, 'Articulo info espacio', 'Arial', '8', 'Regular', 'Point', 0, 40, 'cuerpo'),
+(10, 10, 1, 'Importe', 'Arial', '8', 'Regular', 'Point', 0, 40, 'cuerpo'),
+(11, 11, 1, 'Total', 'Arial', '8', 'Regular', 'Point', 0, 40, 'cuerpo'),
+(12, 12, 1, 'Formas de pago', 'Arial', '8', 'Regular', 'Point', 0, 40, 'cuerpo'),
+(13, 13, 1, 'Cambio', 'Arial', '8', 'Regular', 'Point', 0, 40, 'cuerpo'),
+(14, 14, 1, 'Cantidad con letra', 'Arial', '8', 'Regular', 'Point', 0, 40, 'cuerpo'),
+(15, 15, 1, 'Saldos', 'Arial', '8', 'Regular', 'Point', 0, 40, 'cuerpo'),
+(16, 16, 1, 'Comentarios', 'Arial', '8', 'Regular', 'Point', 0, 40, 'cuerpo');

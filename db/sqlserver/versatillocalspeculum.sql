@@ -52,7 +52,7 @@ CREATE TABLE articulos (
     art_numescalaspre INT NULL DEFAULT 0,
     art_numcomisiones INT NULL DEFAULT 0,
     art_etiquetalibre NVARCHAR(300) NULL DEFAULT '',
-    art_matpeligroso TINYINT NULL DEFAULT 0,
+    art_matpeligroso NVARCHAR(30) NULL DEFAULT 'No',
     art_pesoenkg NVARCHAR(14) NULL DEFAULT '0',
     art_dimensiones NVARCHAR(100) NULL DEFAULT '',
     art_mismacomision TINYINT NULL DEFAULT 1,
@@ -106,7 +106,7 @@ CREATE TABLE articulos (
     art_variantes INT NULL DEFAULT 0,
     art_observaciones NVARCHAR(MAX) NULL DEFAULT '',
     art_status INT NULL DEFAULT 0,
-    art_catclaveprodserv INT NULL DEFAULT 0,
+    art_catclaveprodserv NVARCHAR(30) NULL DEFAULT '01010101',
     art_cla1 NVARCHAR(MAX) NULL DEFAULT '',
     art_cla2 NVARCHAR(MAX) NULL DEFAULT '',
     art_totalarticulos INT NULL DEFAULT 0

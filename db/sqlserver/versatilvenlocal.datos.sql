@@ -11,8 +11,8 @@ GO
 INSERT INTO zzsucursalesterminales (suct_id, suct_consecutivo, suct_idsucursal, suct_numero, suct_letra) VALUES
 (1, 1, 1, 1, N'A');
 GO
-INSERT INTO jalmenia (ori_id, ori_idempresa, ori_idsucursal, ori_idterminal, ori_idusuario, ori_usuario, ori_permisos, ori_ventanaventa, ori_redondeoventa, ori_redondeocotizacion, ori_redondeofacturacion, ori_carpetalocal, ori_nubeamazon, ori_nubeon, ori_pelbelix, ori_sincronizarventasennube, ori_pinidmoneda, ori_menutouchbase, ori_menutouchaltura, ori_menutouchletratamano) VALUES
-(1, 1, 1, 1, 1, N'ADMINISTRADOR', N'abrircajondedinero,actualizarversatil,ajustarexistenciaborrar,ajustarexistenciaingresar,ajustarexistenciamodificar,ajustarexistenciarestar,ajustarexistenciasubir,ajustarexistenciasumar,ajustarexistenciasustituir,apartados,aplicarprecioclientepv,artvercardex,artverexistencia,autorizarescaladeprecio,borraralm,borraralmexistencias,borrarclientes,borrardepartamentos,borrarempleados,borrarfamilias,borrarmarcas,borrarproductos,borrarproveedores,borrarrecibospendientes,cambiarcantidadartpesado,cambiarmargenencompras,cambiarprecioabierto,cambiarprecioencompras,cancelar,cancelarabonos,clienteingresarcreditomanual,cobrar,comprasformato2,corteshistorial,cortesimprimirtotalesdeventa,cortesxprocesar,corteszprocesar,cotizacionesborrar,cotizacionesenviar,cotizacionesimprimir,cotizacionesmodificar,cotizar,creditos,descuentos,devoluciondearticulos,editartipocambio,empleadospermisos,facturarlibre,facturarpublicoengeneral,facturarrecibos,facturarrecibosfacturados,facturarrecibosfechaanterior,facturarretencion,hacerinventarios,imprimirrecibospendientes,ingresaralm,ingresarclientes,ingresardepartamentos,ingresarempleados,ingresarfamilias,ingresarimpuestos,ingresarmarcas,ingresarproductos,ingresarproveedores,inventariarcompras,inventariartraspasoentrada,inventariartraspasoentradats,inventariartraspasosalida,inventariartraspasosalidats,inventarioponerexistenciaencero,inventariosolosumar,leerreportes,levantarpedidosdeclientes,levantarpedidosinternos,modificaralm,modificarartpreciorapido,modificarcantrecibidatraspasoentrada,modificarclientes,modificarclientessaldos,modificardepartamentos,modificarempleados,modificarempresa,modificarescaladescuentopv,modificarescalapreciopv,modificarexistenciatraspasoentrada,modificarfamilias,modificarimpuestos,modificarimpuestospv,modificarmarcas,modificarproductos,modificarproductosexistencia,modificarproveedores,modificarpublicoengeneral,quitararticuloscapturados,reimprimir,reimprimirfechaanterior,respaldardatos,restaurardatos,restcuentasborrarservicio,restcuentascancelar,restcuentasdividircuenta,restcuentasimprimir,restcuentasingresarcomandas,restcuentasingresarcuenta,restcuentasmodificarareas,restcuentasmodificarclientes,restcuentasmodificarcomandas,restcuentasmodificarcuenta,restcuentasmodificarmesero,restcuentasmodificarpersonas,restcuentasmodificarreferencia,restcuentasmodificarservimporte,restcuentasmodificarservporc,restcuentasunircuenta,restcuentasverdetalle,restcuentasvertodas,terajuexisborrar,terajuexisingresar,terajuexisinventariar,terajuexismodificar,terajuexisrestar,terajuexissumar,terajuexissustituir,venderarticulossinexistencia,ventaspendientes,vercontrasenas,vercostosarticulos,verexistenciatraspasoentrada,verexistenciatraspasosalida,vertotalesdeventa,vertotalesdeventafechaanterior,cortesdecaja,tickets,ventas,verexistenciasentraspasos', N'TOUCH', N'PRECIO NORMAL', N'PRECIO NORMAL', N'PRECIO NORMAL', N'', 1, 1, 0, 1, 1, 120, 80, 10);
+INSERT INTO jalmenia (ori_id, ori_idempresa, ori_idsucursal, ori_idterminal, ori_idusuario, ori_usuario, ori_permisos, ori_ventanaventa, ori_redondeoventa, ori_redondeocotizacion, ori_redondeofacturacion, ori_carpetalocal, ori_nubeamazon, ori_nubeon, ori_pelbelix, ori_sincronizarventasennube, ori_pinidmoneda, ori_menutouchbase, ori_menutouchaltura, ori_menutouchletratamano, ori_empresapinpad, ori_pinnumero, ori_pinclave, ori_pinurlsolicitud, ori_pinurlresultado) VALUES
+(1, 1, 1, 1, 1, N'ADMINISTRADOR', N'abrircajondedinero,actualizarversatil,ajustarexistenciaborrar,ajustarexistenciaingresar,ajustarexistenciamodificar,ajustarexistenciarestar,ajustarexistenciasubir,ajustarexistenciasumar,ajustarexistenciasustituir,apartados,aplicarprecioclientepv,artvercardex,artverexistencia,autorizarescaladeprecio,borraralm,borraralmexistencias,borrarclientes,borrardepartamentos,borrarempleados,borrarfamilias,borrarmarcas,borrarproductos,borrarproveedores,borrarrecibospendientes,cambiarcantidadartpesado,cambiarmargenencompras,cambiarprecioabierto,cambiarprecioencompras,cancelar,cancelarabonos,clienteingresarcreditomanual,cobrar,comprasformato2,corteshistorial,cortesimprimirtotalesdeventa,cortesxprocesar,corteszprocesar,cotizacionesborrar,cotizacionesenviar,cotizacionesimprimir,cotizacionesmodificar,cotizar,creditos,descuentos,devoluciondearticulos,editartipocambio,empleadospermisos,facturarlibre,facturarpublicoengeneral,facturarrecibos,facturarrecibosfacturados,facturarrecibosfechaanterior,facturarretencion,hacerinventarios,imprimirrecibospendientes,ingresaralm,ingresarclientes,ingresardepartamentos,ingresarempleados,ingresarfamilias,ingresarimpuestos,ingresarmarcas,ingresarproductos,ingresarproveedores,inventariarcompras,inventariartraspasoentrada,inventariartraspasoentradats,inventariartraspasosalida,inventariartraspasosalidats,inventarioponerexistenciaencero,inventariosolosumar,leerreportes,levantarpedidosdeclientes,levantarpedidosinternos,modificaralm,modificarartpreciorapido,modificarcantrecibidatraspasoentrada,modificarclientes,modificarclientessaldos,modificardepartamentos,modificarempleados,modificarempresa,modificarescaladescuentopv,modificarescalapreciopv,modificarexistenciatraspasoentrada,modificarfamilias,modificarimpuestos,modificarimpuestospv,modificarmarcas,modificarproductos,modificarproductosexistencia,modificarproveedores,modificarpublicoengeneral,quitararticuloscapturados,reimprimir,reimprimirfechaanterior,respaldardatos,restaurardatos,restcuentasborrarservicio,restcuentascancelar,restcuentasdividircuenta,restcuentasimprimir,restcuentasingresarcomandas,restcuentasingresarcuenta,restcuentasmodificarareas,restcuentasmodificarclientes,restcuentasmodificarcomandas,restcuentasmodificarcuenta,restcuentasmodificarmesero,restcuentasmodificarpersonas,restcuentasmodificarreferencia,restcuentasmodificarservimporte,restcuentasmodificarservporc,restcuentasunircuenta,restcuentasverdetalle,restcuentasvertodas,terajuexisborrar,terajuexisingresar,terajuexisinventariar,terajuexismodificar,terajuexisrestar,terajuexissumar,terajuexissustituir,venderarticulossinexistencia,ventaspendientes,vercontrasenas,vercostosarticulos,verexistenciatraspasoentrada,verexistenciatraspasosalida,vertotalesdeventa,vertotalesdeventafechaanterior,cortesdecaja,tickets,ventas,verexistenciasentraspasos', N'TOUCH', N'PRECIO NORMAL', N'PRECIO NORMAL', N'PRECIO NORMAL', N'', 1, 1, 0, 1, 1, 120, 80, 10, 1, N'7001', N'CLAVE7001', N'http://127.0.0.1:3988/v2/nuevaventav2.ashx', N'http://127.0.0.1:3988/v2/resultadov2.ashx');
 GO
 INSERT INTO zzempleados (empl_id, empl_consecutivo, empl_nombre, empl_nombrecorto, empl_genero, empl_puesto, empl_usuariodesistema, empl_password, empl_passwordrapido, empl_fechaingreso, empl_fechavigencia, empl_idsucursal, empl_nombresucursal, empl_universal, empl_vernombre, empl_status) VALUES
 (1, 1, N'ADMINISTRADOR', N'ADMIN', N'M', N'ADMINISTRADOR', 1, N'1234', N'1234', '2026-01-01 00:00:00', '2099-12-31 00:00:00', 1, N'SUCURSAL MATRIZ', 1, 1, 1);
@@ -164,27 +164,27 @@ INSERT INTO zzunidadesdemedida (um_id, um_consecutivo, um_descripcion, um_impres
 (3, 1, N'LITRO', N'LT', N'LTR', N'Litro', 0, 1),
 (4, 1, N'SERVICIO', N'SERV', N'E48', N'Unidad de servicio', 0, 1);
 GO
-INSERT INTO zzcat33formadepago (cat_id, cat_consecutivo, cat_clave, cat_descripcionsat, cat_descripcioninterna, cat_activoenventa, cat_activoencfdi, cat_favorito, cat_status) VALUES
-(1, 1, N'01', N'Efectivo', N'EFECTIVO', 1, 1, 1, 1),
-(2, 1, N'02', N'Cheque nominativo', N'CHEQUE NOMINATIVO', 1, 1, 0, 1),
-(3, 1, N'03', N'Transferencia electrónica de fondos', N'TRANSFERENCIA ELECTRÓNICA DE FONDOS', 1, 1, 0, 1),
-(4, 1, N'04', N'Tarjeta de crédito', N'TARJETA DE CRÉDITO', 1, 1, 0, 1),
-(5, 1, N'05', N'Monedero electrónico', N'MONEDERO ELECTRÓNICO', 0, 1, 0, 1),
-(6, 1, N'06', N'Dinero electrónico', N'DINERO ELECTRÓNICO', 0, 1, 0, 1),
-(7, 1, N'08', N'Vales de despensa', N'VALES DE DESPENSA', 0, 1, 0, 1),
-(8, 1, N'12', N'Dación en pago', N'DACIÓN EN PAGO', 0, 1, 0, 1),
-(9, 1, N'13', N'Pago por subrogación', N'PAGO POR SUBROGACIÓN', 0, 1, 0, 1),
-(10, 1, N'14', N'Pago por consignación', N'PAGO POR CONSIGNACIÓN', 0, 1, 0, 1),
-(11, 1, N'15', N'Condonación', N'CONDONACIÓN', 0, 1, 0, 1),
-(12, 1, N'17', N'Compensación', N'COMPENSACIÓN', 0, 1, 0, 1),
-(13, 1, N'23', N'Novación', N'NOVACIÓN', 0, 1, 0, 1),
-(14, 1, N'24', N'Confusión', N'CONFUSIÓN', 0, 1, 0, 1),
-(15, 1, N'25', N'Remisión de deuda', N'REMISIÓN DE DEUDA', 0, 1, 0, 1),
-(16, 1, N'26', N'Prescripción o caducidad', N'PRESCRIPCIÓN O CADUCIDAD', 0, 1, 0, 1),
-(17, 1, N'27', N'A satisfacción del acreedor', N'A SATISFACCIÓN DEL ACREEDOR', 0, 1, 0, 1),
-(18, 1, N'28', N'Tarjeta de débito', N'TARJETA DE DÉBITO', 1, 1, 0, 1),
-(19, 1, N'29', N'Tarjeta de servicios', N'TARJETA DE SERVICIOS', 0, 1, 0, 1),
-(20, 1, N'99', N'Por definir', N'POR DEFINIR', 0, 1, 0, 1);
+INSERT INTO zzcat33formadepago (cat_id, cat_consecutivo, cat_clave, cat_descripcionsat, cat_descripcioninterna, cat_activoenventa, cat_activoencfdi, cat_pinpad, cat_favorito, cat_status) VALUES
+(1, 1, N'01', N'Efectivo', N'EFECTIVO', 1, 1, 0, 1, 1),
+(2, 1, N'02', N'Cheque nominativo', N'CHEQUE NOMINATIVO', 1, 1, 0, 0, 1),
+(3, 1, N'03', N'Transferencia electrónica de fondos', N'TRANSFERENCIA ELECTRÓNICA DE FONDOS', 1, 1, 0, 0, 1),
+(4, 1, N'04', N'Tarjeta de crédito', N'TARJETA DE CRÉDITO', 1, 1, 1, 0, 1),
+(5, 1, N'05', N'Monedero electrónico', N'MONEDERO ELECTRÓNICO', 0, 1, 0, 0, 1),
+(6, 1, N'06', N'Dinero electrónico', N'DINERO ELECTRÓNICO', 0, 1, 0, 0, 1),
+(7, 1, N'08', N'Vales de despensa', N'VALES DE DESPENSA', 0, 1, 0, 0, 1),
+(8, 1, N'12', N'Dación en pago', N'DACIÓN EN PAGO', 0, 1, 0, 0, 1),
+(9, 1, N'13', N'Pago por subrogación', N'PAGO POR SUBROGACIÓN', 0, 1, 0, 0, 1),
+(10, 1, N'14', N'Pago por consignación', N'PAGO POR CONSIGNACIÓN', 0, 1, 0, 0, 1),
+(11, 1, N'15', N'Condonación', N'CONDONACIÓN', 0, 1, 0, 0, 1),
+(12, 1, N'17', N'Compensación', N'COMPENSACIÓN', 0, 1, 0, 0, 1),
+(13, 1, N'23', N'Novación', N'NOVACIÓN', 0, 1, 0, 0, 1),
+(14, 1, N'24', N'Confusión', N'CONFUSIÓN', 0, 1, 0, 0, 1),
+(15, 1, N'25', N'Remisión de deuda', N'REMISIÓN DE DEUDA', 0, 1, 0, 0, 1),
+(16, 1, N'26', N'Prescripción o caducidad', N'PRESCRIPCIÓN O CADUCIDAD', 0, 1, 0, 0, 1),
+(17, 1, N'27', N'A satisfacción del acreedor', N'A SATISFACCIÓN DEL ACREEDOR', 0, 1, 0, 0, 1),
+(18, 1, N'28', N'Tarjeta de débito', N'TARJETA DE DÉBITO', 1, 1, 1, 0, 1),
+(19, 1, N'29', N'Tarjeta de servicios', N'TARJETA DE SERVICIOS', 0, 1, 0, 0, 1),
+(20, 1, N'99', N'Por definir', N'POR DEFINIR', 0, 1, 0, 0, 1);
 INSERT INTO zzcat33formadepago (cat_consecutivo, cat_id, cat_clave, cat_descripcionsat, cat_descripcioninterna, cat_cargo, cat_idarticulocargo, cat_imagen, cat_activoenventa, cat_activoencfdi, cat_pinpad, cat_favorito, cat_status) VALUES
 (0, 21, N'30', N'Aplicacion de anticipos', N'Aplicacion de anticipos', 0.0, 0, 0x, 0, 1, 0, 0, 1),
 (0, 22, N'31', N'Intermediario pagos', N'Intermediario pagos', 0.0, 0, 0x, 0, 1, 0, 0, 1);
@@ -282,20 +282,38 @@ GO
 INSERT INTO zzclientes (cli_id, cli_consecutivo, cli_numero, cli_nombre, cli_rfc, cli_razon, cli_regimen, cli_cp, cli_idformapago, cli_idmetodopago, cli_idusocfdi, cli_fechaalta, cli_idempresa, cli_status) VALUES
 (1, 1, N'1', N'PUBLICO EN GENERAL', N'XAXX010101000', N'PUBLICO EN GENERAL', N'616', N'06000', 1, 1, 9, '2026-01-01 00:00:00', 1, 1);
 GO
-INSERT INTO zzarticulos (art_id, art_consecutivo, art_codigo, art_nombre, art_idum, art_idum2, art_factor, art_catclaveprodserv, art_idclavesat, art_idmoneda, art_idmarca, art_idfiltro1, art_idfiltro2, art_cla1, art_cla2, art_mismopreciosucursales, art_favorito, art_venderpor, art_consecutivofecha, art_status) VALUES
-(1, 1, N'0001', N'ARTICULO DE PRUEBA', 1, 1, 1, 1, 1, 1, 1, 1, 1, N'GENERAL', N'GENERAL', 1, 1, N'PIEZA', '2026-01-01 00:00:00', 1);
+INSERT INTO zzarticulos (art_id, art_consecutivo, art_codigo, art_nombre, art_idum, art_idum2, art_factor, art_idpresentacioncompra, art_catclaveprodserv, art_idclavesat, art_idmoneda, art_idmarca, art_idfiltro1, art_idfiltro2, art_cla1, art_cla2, art_mismopreciosucursales, art_favorito, art_venderpor, art_consecutivofecha, art_numatributos, art_numimpuestos, art_numprecios, art_numexistencias, art_status) VALUES
+(1, 1, N'0001', N'ARTICULO DE PRUEBA', 1, 1, 1, 1, N'01010101', 1, 1, 1, 1, 1, N'GENERAL', N'GENERAL', 1, 1, N'PIEZA', '2026-01-01 00:00:00', 0, 1, 1, 1, 1),
+(2, 1, N'0002', N'ARTICULO A GRANEL', 2, 2, 1, 1, N'01010101', 1, 1, 1, 1, 1, N'GENERAL', N'GENERAL', 1, 1, N'PESADO', '2026-01-01 00:00:00', 1, 1, 1, 1, 1);
+GO
+INSERT INTO zzarticulosimagenes (art_id) VALUES
+(1),
+(2);
+GO
+INSERT INTO zzarticulostouch (artt_id, artt_idcla1, artt_idcla2, artt_idcla3, artt_favorito, artt_nombrecorto, artt_a, artt_r, artt_g, artt_b, artt_bold, artt_white, artt_vernombre, artt_imagenstretch, artt_posicion, artt_posicioncla2, artt_status) VALUES
+(1, 1, 1, 0, 1, N'ARTICULO DE PRUEBA', 255, 255, 255, 255, 0, 0, 1, 1, 1, 1, 1),
+(2, 1, 1, 0, 1, N'ARTICULO A GRANEL', 255, 255, 255, 255, 0, 0, 1, 1, 2, 2, 1);
+GO
+INSERT INTO zzarticulosatributos (arta_idarticulo, arta_idatributo, arta_atributo) VALUES
+(2, 2, N'pesado');
 GO
 INSERT INTO zzarticulosimpuestos (arti_idarticulo, arti_idsucursal, arti_idimpuesto, arti_tipo) VALUES
-(1, 1, 1, 1);
+(1, 1, 1, 1),
+(2, 1, 1, 1);
 GO
-INSERT INTO zzsucursalespreciosarticulos (spre_idarticulo, spre_idsucursal, spre_activoventa, spre_tipocambio, spre_costopresentacion, spre_costounidad, spre_margen, spre_precio, spre_preciom1, spre_costounidadm1, spre_costopresentacionm1, spre_precionuevo, spre_precionuevom1, spre_descuento) VALUES
-(1, 1, 1, 1, 50, 50, 100, 100, N'100', N'50', N'50', N'100', N'100', 0);
+INSERT INTO zzhorariosdeprecio (horp_consecutivo, horp_id, horp_nombre, horp_inicio, horp_fin, horp_domingo, horp_lunes, horp_martes, horp_miercoles, horp_jueves, horp_viernes, horp_sabado, horp_status) VALUES
+(1, 1, N'GENERAL', '1900-01-01 00:00:00', '1900-01-01 23:59:00', 1, 1, 1, 1, 1, 1, 1, 1);
+GO
+INSERT INTO zzsucursalespreciosarticulos (spre_idarticulo, spre_idsucursal, spre_idhorario, spre_activoventa, spre_tipocambio, spre_costopresentacion, spre_costounidad, spre_margen, spre_precio, spre_preciom1, spre_costounidadm1, spre_costopresentacionm1, spre_precionuevo, spre_precionuevom1, spre_descuento) VALUES
+(1, 1, 1, 1, 1, 50, 50, 100, 100, N'100', N'50', N'50', N'100', N'100', 0),
+(2, 1, 1, 1, 1, 40, 40, 100, 80, N'80', N'40', N'40', N'80', N'80', 0);
 GO
 INSERT INTO frasedeldia (fra_id, fra_frase) VALUES
 (1, N'BIENVENIDO');
 GO
 INSERT INTO zzalmacenesexistencias (exi_idarticulo, exi_idalmacen, exi_existencia, exi_consecutivo) VALUES
-(1, 1, 100, 1);
+(1, 1, 100, 1),
+(2, 1, 50, 1);
 GO
 INSERT INTO ambientealmacenes (amb_idsucursal, amb_consecutivo) VALUES
 (1, 1);
@@ -306,8 +324,8 @@ GO
 INSERT INTO ambientetiempoaire (amb_idsucursal, amb_consecutivo) VALUES
 (1, 1);
 GO
-INSERT INTO zzambientearticulos (amb_idsucursal, amb_consecutivo) VALUES
-(1, 1);
+INSERT INTO zzambientearticulos (amb_idsucursal, amb_consecutivo, amb_renglonesdefault) VALUES
+(1, 1, 20);
 GO
 INSERT INTO zzambienteclientes (amb_idsucursal, amb_consecutivo) VALUES
 (1, 1);
@@ -321,14 +339,14 @@ GO
 INSERT INTO zzambientecortesz (amb_idsucursal, amb_consecutivo) VALUES
 (1, 1);
 GO
-INSERT INTO zzambientecotizaciones (amb_idsucursal, amb_consecutivo) VALUES
-(1, 1);
+INSERT INTO zzambientecotizaciones (amb_idsucursal, amb_consecutivo, amb_tiporeporte) VALUES
+(1, 1, N'normal');
 GO
 INSERT INTO zzambienteespecial (amb_idsucursal, amb_consecutivo) VALUES
 (1, 1);
 GO
-INSERT INTO zzambientefacturas (amb_idsucursal, amb_consecutivo) VALUES
-(1, 1);
+INSERT INTO zzambientefacturas (amb_idsucursal, amb_consecutivo, amb_tiporeporte, amb_tipoimpresion, amb_cargaracredito, amb_numerodecimales, amb_fgimpuestos) VALUES
+(1, 1, N'normal', N'carta', N'parcialidades', N'2', N'DETALLE');
 GO
 INSERT INTO zzambienteglobal (amb_idsucursal, amb_consecutivo) VALUES
 (1, 1);
@@ -348,8 +366,8 @@ GO
 INSERT INTO zzambienteusuarios (amb_idsucursal, amb_consecutivo) VALUES
 (1, 1);
 GO
-INSERT INTO zzambienteventas (amb_idsucursal, amb_consecutivo, amb_idmonedaprecioabierto) VALUES
-(1, 1, 1);
+INSERT INTO zzambienteventas (amb_idsucursal, amb_consecutivo, amb_idmonedaprecioabierto, amb_imprimirpreguntar) VALUES
+(1, 1, 1, 1);
 GO
 INSERT INTO areasdetrabajo (aret_id, aret_consecutivo, aret_nombre, aret_agenda, aret_status) VALUES
 (1, 0, N'POR DEFECTO', 1, 1);
@@ -895,6 +913,9 @@ GO
 INSERT INTO zzescalasdeprecioarticulosfija (epaf_id, epaf_consecutivo, epaf_nombre, epaf_status) VALUES
 (1, 1, N'-Sin Escala-', 1);
 GO
+INSERT INTO zzescalasdeprecio (esc_consecutivo, esc_id, esc_nombre, esc_margenideal, esc_autorizacion, esc_status) VALUES
+(1, 1, N'PUBLICO', N'0', 0, 1);
+GO
 
 -- Branch 1 mail accounts point at the loopback mail sink; its e-mail subjects as claseImportar writes them for a new branch.
 UPDATE zzsucursales SET suc_servidorcor=N'127.0.0.1', suc_puertocor=N'2525', suc_cuentacor=N'sucursal1@versatil.test', suc_passcor=N'sink', suc_sslcor=0, suc_autenticacioncor=0, suc_cfdi_servidorcor=N'127.0.0.1', suc_cfdi_puertocor=N'2525', suc_cfdi_cuentacor=N'sucursal1@versatil.test', suc_cfdi_passcor=N'sink', suc_cfdi_sslcor=0, suc_cfdi_autenticacioncor=0, suc_cot_servidorcor=N'127.0.0.1', suc_cot_puertocor=N'2525', suc_cot_cuentacor=N'sucursal1@versatil.test', suc_cot_passcor=N'sink', suc_cot_sslcor=0, suc_cot_autenticacioncor=0 WHERE suc_id = 1;
@@ -917,5 +938,46 @@ INSERT INTO zzarticulosclasificaciones (fil_id, fil_consecutivo, fil_nombre, fil
 (1, 1, N'FAMILIAS', 1, 1),
 (2, 1, N'DEPARTAMENTOS', 1, 1);
 GO
-INSERT INTO zzsucursalesimpresoras (emp_id, emp_consecutivo, emp_idsucursal, emp_status, emp_copiasnormal1, emp_copiascredito1, emp_copiasapartado1, emp_copiasdomicilio1, emp_copiasnormal2, emp_copiascredito2, emp_copiasapartado2, emp_copiasdomicilio2, emp_copiasnormal3, emp_copiascredito3, emp_copiasapartado3, emp_copiasdomicilio3, emp_copiasticketcancelado, emp_copiasabocredito, emp_copiasaboapartado, emp_copiasabodomicilio, emp_copiascorentrada, emp_copiascorretiro, emp_copiascorretiroboveda, emp_copiascorpagoproveedor, emp_copiascorvaleempleado, emp_copiasdocnormal, emp_copiasdoccredito, emp_copiasdocapartado, emp_copiasdocdomicilio, emp_impresora1, emp_impresora2, emp_impresora3, emp_impresorafacturas, emp_impresoradocumentos, emp_imprimir1, emp_imprimirfacturas) VALUES (1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, N'PDF', N'PDF', N'PDF', N'PDF', N'PDF', 1, 1);
+INSERT INTO zzsucursalesimpresoras (emp_id, emp_consecutivo, emp_idsucursal, emp_status, emp_copiasnormal1, emp_copiascredito1, emp_copiasapartado1, emp_copiasdomicilio1, emp_copiasnormal2, emp_copiascredito2, emp_copiasapartado2, emp_copiasdomicilio2, emp_copiasnormal3, emp_copiascredito3, emp_copiasapartado3, emp_copiasdomicilio3, emp_copiasticketcancelado, emp_copiasabocredito, emp_copiasaboapartado, emp_copiasabodomicilio, emp_copiascorentrada, emp_copiascorretiro, emp_copiascorretiroboveda, emp_copiascorpagoproveedor, emp_copiascorvaleempleado, emp_copiasdocnormal, emp_copiasdoccredito, emp_copiasdocapartado, emp_copiasdocdomicilio, emp_impresora1, emp_impresora2, emp_impresora3, emp_impresorafacturas, emp_impresoradocumentos, emp_imprimir1, emp_imprimirfacturas, emp_driver1, emp_cajon1, emp_pulsoscajon1) VALUES (1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, N'PDF', N'PDF', N'PDF', N'PDF', N'PDF', 1, 1, 5, N'++27,++112,++0,++25,++250', 1);
+GO
+INSERT INTO zzmotivosajusteinventario (mot_consecutivo, mot_id, mot_descripcion, mot_status) VALUES
+(1, 1, N'INVENTARIO FISICO', 1),
+(2, 2, N'MERMA', 1),
+(3, 3, N'CADUCIDAD', 1);
+GO
+INSERT INTO zzbasculas (bas_id, bas_consecutivo, bas_modelo, bas_puerto, bas_baudrate, bas_databits, bas_parity, bas_stopbits, bas_handshaking, bas_tipobascula, bas_comandoleerpeso, bas_unidadlectura, bas_capacidad, bas_dividir100, bas_dividir1000, bas_lecturaextra, bas_numerolecturas, bas_bytesevento, bas_esperarmilisegundosapertura, bas_esperarmilisegundoslectura, bas_separarporenter, bas_leersolonumeros, bas_separarporletras, bas_letras, bas_eliminarsimbololectura, bas_simbololectura, bas_validardecimales, bas_intervalolecturapv, bas_activa, bas_status) VALUES
+(1, 1, N'PRUEBA', N'/tmp/versatil-bascula', 9600, 8, N'None', N'One', N'None', N'NORMAL', N'80', N'KG', 30, 0, 0, 0, 1, 1, 100, 400, 1, 1, 0, N'', 0, N'', 0, 500, 1, 1);
+GO
+INSERT INTO zzformatorecibo (for_consecutivo, for_id, for_idsucursal, for_texto, for_letra, for_tamanio, for_estilo, for_unidades, for_margenizq, for_columnas, for_lugar) VALUES
+(1, 1, 1, N'Folio', N'Arial', N'8', N'Regular', N'Point', 0, 40, N'cuerpo'),
+(2, 2, 1, N'Cajero', N'Arial', N'8', N'Regular', N'Point', 0, 40, N'cuerpo'),
+(3, 3, 1, N'Fecha', N'Arial', N'8', N'Regular', N'Point', 0, 40, N'cuerpo'),
+(4, 4, 1, N'Cliente', N'Arial', N'8', N'Regular', N'Point', 0, 40, N'cuerpo'),
+(5, 5, 1, N'Cliente direccion', N'Arial', N'8', N'Regular', N'Point', 0, 40, N'cuerpo'),
+(6, 6, 1, N'Cliente tipo', N'Arial', N'8', N'Regular', N'Point', 0, 40, N'cuerpo'),
+(7, 7, 1, N'Articulo', N'Arial', N'8', N'Regular', N'Point', 0, 40, N'cuerpo'),
+(8, 8, 1, N'Articulo info', N'Arial', N'8', N'Regular', N'Point', 0, 40, N'cuerpo'),
+(9, 9, 1, N'Articulo info espacio', N'Arial', N'8', N'Regular', N'Point', 0, 40, N'cuerpo'),
+(10, 10, 1, N'Importe', N'Arial', N'8', N'Regular', N'Point', 0, 40, N'cuerpo'),
+(11, 11, 1, N'Total', N'Arial', N'8', N'Regular', N'Point', 0, 40, N'cuerpo'),
+(12, 12, 1, N'Formas de pago', N'Arial', N'8', N'Regular', N'Point', 0, 40, N'cuerpo'),
+(13, 13, 1, N'Cambio', N'Arial', N'8', N'Regular', N'Point', 0, 40, N'cuerpo'),
+(14, 14, 1, N'Cantidad con letra', N'Arial', N'8', N'Regular', N'Point', 0, 40, N'cuerpo'),
+(15, 15, 1, N'Saldos', N'Arial', N'8', N'Regular', N'Point', 0, 40, N'cuerpo'),
+(16, 16, 1, N'Comentarios', N'Arial', N'8', N'Regular', N'Point', 0, 40, N'cuerpo');
+GO
+INSERT INTO zzformatocomanda (for_consecutivo, for_id, for_idsucursal, for_texto, for_letra, for_tamanio, for_estilo, for_unidades, for_margenizq, for_columnas, for_lugar, for_salto) VALUES
+(1, 1, 1, N'Comanda', N'Arial', N'8', N'Regular', N'Point', 0, 40, N'cuerpo', 0),
+(2, 2, 1, N'Mesa', N'Arial', N'8', N'Regular', N'Point', 0, 40, N'cuerpo', 0),
+(3, 3, 1, N'Personas', N'Arial', N'8', N'Regular', N'Point', 0, 40, N'cuerpo', 0),
+(4, 4, 1, N'Area', N'Arial', N'8', N'Regular', N'Point', 0, 40, N'cuerpo', 0),
+(5, 5, 1, N'Mesero', N'Arial', N'8', N'Regular', N'Point', 0, 40, N'cuerpo', 0),
+(6, 6, 1, N'Cuenta', N'Arial', N'8', N'Regular', N'Point', 0, 40, N'cuerpo', 0),
+(7, 7, 1, N'Fecha', N'Arial', N'8', N'Regular', N'Point', 0, 40, N'cuerpo', 0),
+(8, 8, 1, N'Folio', N'Arial', N'8', N'Regular', N'Point', 0, 40, N'cuerpo', 0),
+(9, 9, 1, N'Cajero', N'Arial', N'8', N'Regular', N'Point', 0, 40, N'cuerpo', 0),
+(10, 10, 1, N'Cliente', N'Arial', N'8', N'Regular', N'Point', 0, 40, N'cuerpo', 0),
+(11, 11, 1, N'Preparacion', N'Arial', N'8', N'Regular', N'Point', 0, 40, N'cuerpo', 0),
+(12, 12, 1, N'Detalle', N'Arial', N'8', N'Regular', N'Point', 0, 40, N'cuerpo', 0),
+(13, 13, 1, N'Comentarios', N'Arial', N'8', N'Regular', N'Point', 0, 40, N'cuerpo', 0);
 GO

@@ -2,3 +2,6 @@
 INSERT INTO versatile (ver_id, ver_db) VALUES
 (1, N'8-02092026');
 GO
+INSERT INTO restconsecutivos (con_id, con_cuentafolio, con_comandafolio) VALUES
+(1, N'1', N'1');
+GO

@@ -35,7 +35,10 @@ namespace Versatil.Articulos.Tests
             return e.Abrir(() => new frmEditarArticulos(), f => Entorno.Campo<bool>(f, "_on"), f =>
             {
                 llenar(f);
-                Entorno.Control<Button>(f, "btnGuardar").PerformClick();
+                // The user's click takes the focus off the box being typed in before the save starts.
+                Button guardar = Entorno.Control<Button>(f, "btnGuardar");
+                guardar.Focus();
+                guardar.PerformClick();
             });
         }
 

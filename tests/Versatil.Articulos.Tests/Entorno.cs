@@ -33,6 +33,8 @@ namespace Versatil.Articulos.Tests
                 // Subscribed from this thread: the first touch of Windows Forms fixes the thread
                 // that background workers report back to.
                 Application.ThreadException += (s, e) => Errores.Add(e.Exception);
+                // As the program's Application.Run does: background workers report back to this thread.
+                SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
                 foreach (Action trabajo in _trabajosUI.GetConsumingEnumerable()) { trabajo(); } });
             hiloUI.IsBackground = true;
             hiloUI.SetApartmentState(ApartmentState.STA);
@@ -90,7 +92,7 @@ namespace Versatil.Articulos.Tests
                     foreach (Form otra in Application.OpenForms.Cast<Form>().ToList())
                     {
                         Dialogo d = dialogos.FirstOrDefault(x => x.Tipo == otra.GetType());
-                        if (d == null || !otra.Visible || !otra.IsHandleCreated || contestadas.Contains(otra)) { continue; }
+                        if (d == null || otra.IsDisposed || !otra.Visible || !otra.IsHandleCreated || contestadas.Contains(otra)) { continue; }
                         if (d.Listo != null && !d.Listo(otra)) { continue; }
                         contestadas.Add(otra);
                         otra.BeginInvoke((Action)(() =>
@@ -100,7 +102,9 @@ namespace Versatil.Articulos.Tests
                             if (!otra.IsDisposed && otra.Visible) { otra.Close(); }
                         }));
                     }
-                    frmMessageBox alerta = Application.OpenForms.OfType<frmMessageBox>().FirstOrDefault(f => f.Visible && f.IsHandleCreated && !contestadas.Contains(f));
+                    // An alert a background worker showed (on its own thread) can stay listed once closed
+                    // and disposed: only live ones are answered.
+                    frmMessageBox alerta = Application.OpenForms.OfType<frmMessageBox>().FirstOrDefault(f => !f.IsDisposed && f.Visible && f.IsHandleCreated && !contestadas.Contains(f));
                     if (alerta == null) { return; }
                     contestadas.Add(alerta);
                     mensajes.Add(alerta.Titulo + ": " + alerta.Mensaje);
@@ -133,7 +137,7 @@ namespace Versatil.Articulos.Tests
                                     bool ya = listo(form);
                                     if (!ya && DateTime.Now < hasta) { return; }
                                     espera.Dispose();
-                                    if (!ya) { fallo = new TimeoutException(typeof(T).Name + " did not get ready; errors: " + string.Join(" || ", Errores)); form.Close(); return; }
+                                    if (!ya) { fallo = new TimeoutException(typeof(T).Name + " did not get ready; open: " + string.Join(", ", Application.OpenForms.Cast<Form>().Select(o => o.Name + " '" + o.Text + "'")) + "; errors: " + string.Join(" || ", Errores)); form.Close(); return; }
                                     correr();
                                 };
                                 form.Shown += (s, e) => espera.Start();

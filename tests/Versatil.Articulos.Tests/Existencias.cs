@@ -38,7 +38,7 @@ namespace Versatil.Articulos.Tests
                 _IdMotivo = 1,
                 _DescripcionMotivo = "INVENTARIO FISICO",
                 _FechaInventario = DateTime.Now,
-                _ObservacionInventario = "CONTEO PRUEBA"
+                _ObservacionInventario = "CONTEO " + codigo
             }, f =>
             {
                 Entorno.Control<TextBox>(f, "txtBuscar").Text = codigo;
@@ -71,9 +71,9 @@ namespace Versatil.Articulos.Tests
 
             Assert.Equal(new[] { "INVENTARIOS: DESEA CONTINUAR ?", "INVENTARIOS: INVENTARIO INGRESADO" }, mensajes);
             Assert.Equal(7m, Existencia(id));
-            DataRow inv = _e.Nube("SELECT * FROM inventarios ORDER BY inv_id DESC LIMIT 1").Rows[0];
-            Assert.Equal("CONTEO PRUEBA", inv["inv_observaciones"]);
-            Assert.Equal(7m, Convert.ToDecimal(inv["inv_ajustepositivo"]));
+            DataRow inv = Assert.Single(_e.Nube("SELECT * FROM inventarios WHERE inv_observaciones = 'CONTEO " + codigo + "'").Rows.Cast<DataRow>());
+            // The document's positive adjustment is valued at the article's cost: 7 × 10.
+            Assert.Equal(70m, Convert.ToDecimal(inv["inv_ajustepositivo"]));
 
             _e.Abrir(() => new frmArticulosCardex { IdArticulo = id, Articulo = "ARTICULO CONTADO" }, f =>
             {

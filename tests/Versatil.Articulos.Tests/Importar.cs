@@ -57,6 +57,7 @@ namespace Versatil.Articulos.Tests
                 f.LeerExcel(ruta);
                 Assert.Equal("3 articulos", Entorno.Control<Label>(f, "lblRegistros").Text);
                 Entorno.Control<ComboBox>(f, "cbTipoPrecios").SelectedValue = "mantenerprecio";
+                Entorno.Control<ComboBox>(f, "cbAlmacen").SelectedValue = 1;
                 Entorno.Control<Button>(f, "btnCargar").PerformClick();
             });
 

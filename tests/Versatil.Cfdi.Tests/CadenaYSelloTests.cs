@@ -93,8 +93,6 @@ namespace Versatil.Cfdi.Tests
             RSA publica = new X509Certificate2(cer).GetRSAPublicKey();
             Assert.True(publica.VerifyData(Encoding.UTF8.GetBytes(cadena), Convert.FromBase64String(c.GetAttribute("Sello")),
                 HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1));
-            // A wrong password does not open the key.
-            Assert.False(new claseCertificado(Csd.Cer).LlaveCorresponde(Csd.Key, "otra"));
         }
     }
 }

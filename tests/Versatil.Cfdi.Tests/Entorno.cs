@@ -232,8 +232,8 @@ namespace Versatil.Cfdi.Tests
         /// </summary>
         public int ClienteFiscal(string nombre, string rfc, int diascredito = 0)
         {
-            int id = Convert.ToInt32(Local("SELECT MAX(cli_id) AS m FROM zzclientes").Rows[0]["m"]) + 1;
-            int idd = Convert.ToInt32(Local("SELECT MAX(clid_id) AS m FROM zzclientesdirecciones").Rows[0]["m"]) + 1;
+            int id = Siguiente("zzclientes", "cli_id");
+            int idd = Siguiente("zzclientesdirecciones", "clid_id");
             LocalEjecutar("INSERT INTO zzclientes (cli_id, cli_consecutivo, cli_numero, cli_nombre, cli_rfc, cli_razon, cli_regimen, cli_cp, cli_idformapago, "
                 + "cli_idmetodopago, cli_idusocfdi, cli_diascredito, cli_fechaalta, cli_idempresa, cli_status) VALUES (" + id + ", " + id + ", N'" + id + "', N'" + nombre
                 + "', N'" + rfc + "', N'" + nombre + "', N'601', N'06000', 3, 1, 3, " + diascredito + ", '2026-01-01 00:00:00', 1, 1)");
@@ -250,7 +250,7 @@ namespace Versatil.Cfdi.Tests
         /// </summary>
         public int Articulo(string codigo, string nombre, decimal precio, decimal pesokg = 0)
         {
-            int id = Convert.ToInt32(Local("SELECT MAX(art_id) AS m FROM zzarticulos").Rows[0]["m"]) + 1;
+            int id = Siguiente("zzarticulos", "art_id");
             LocalEjecutar("INSERT INTO zzarticulos (art_id, art_consecutivo, art_codigo, art_nombre, art_idpresentacioncompra, art_idum, art_idum2, art_factor, art_catclaveprodserv, art_idclavesat, "
                 + "art_idmoneda, art_idmarca, art_idfiltro1, art_idfiltro2, art_cla1, art_cla2, art_mismopreciosucursales, art_favorito, art_venderpor, art_consecutivofecha, "
                 + "art_status) VALUES (" + id + ", " + id + ", N'" + codigo + "', N'" + nombre + "', 1, 1, 1, 1, N'01010101', 1, 1, 1, 1, 1, N'GENERAL', N'GENERAL', 1, 1, N'PIEZA', "
@@ -278,7 +278,7 @@ namespace Versatil.Cfdi.Tests
         public int Ticket(int idcliente, string tipo, int idcortez, params (int id, string codigo, string nombre, decimal cantidad, decimal precio)[] renglones)
         {
             System.Globalization.CultureInfo c = System.Globalization.CultureInfo.InvariantCulture;
-            int id = Convert.ToInt32(Local("SELECT ISNULL(MAX(tic_id), 0) AS m FROM tickets").Rows[0]["m"]) + 1;
+            int id = Siguiente("tickets", "tic_id");
             decimal subtotal = renglones.Sum(r => r.cantidad * r.precio), iva = Math.Round(subtotal * 0.16m, 2);
             LocalEjecutar("INSERT INTO tickets (tic_id, tic_idsucursal, tic_idterminal, tic_tipoticket, tic_idcliente, tic_idrutaentrega, tic_idusuario, tic_idvendedor, tic_fecha, tic_fechaventa, "
                 + "tic_numeroarticulos, tic_subtotal, tic_iva, tic_total, tic_idmoneda, tic_tipocambio, tic_idcortez, tic_retencionisr, tic_retencioniva, tic_retencioniep, tic_impuestos, tic_descuento, "
@@ -362,6 +362,13 @@ namespace Versatil.Cfdi.Tests
             dgv.CurrentCell = renglon.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
             renglon.Selected = true;
         }
+
+        /// <summary>
+        /// The next id of this area's range (13000001 to 13999999) in a table of the terminal, so
+        /// the rows of these tests meet no seed, no folio of the programs and no other area's rows.
+        /// </summary>
+        public int Siguiente(string tabla, string columna) =>
+            Convert.ToInt32(Local("SELECT ISNULL(MAX(" + columna + "), 13000000) AS m FROM " + tabla + " WHERE " + columna + " BETWEEN 13000001 AND 13999999").Rows[0]["m"]) + 1;
 
         public static string Unico(string prefijo) => prefijo + Guid.NewGuid().ToString("N").Substring(0, 6).ToUpperInvariant();
 

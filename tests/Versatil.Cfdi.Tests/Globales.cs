@@ -28,7 +28,7 @@ namespace Versatil.Cfdi.Tests
         public void LaFacturaGlobalDeUnCorteZTimbraSusRecibos()
         {
             // A closed Z cut of this terminal with two sales to the general public.
-            int idz = 800000 + new Random().Next(100000);
+            int idz = _e.Siguiente("cortesz", "corz_id");
             _e.LocalEjecutar("INSERT INTO cortesz (corz_id, corz_idsucursal, corz_idterminal, corz_idcajeroinicio, corz_cajeroinicio, corz_idcajerofin, corz_cajerofin, "
                 + "corz_horainicio, corz_horafin, corz_cerrado) VALUES (" + idz + ", 1, 1, 1, N'ADMINISTRADOR', 1, N'ADMINISTRADOR', DATEADD(hour, -2, GETDATE()), GETDATE(), 1)");
             string codigo = Entorno.Unico("G");
@@ -56,15 +56,16 @@ namespace Versatil.Cfdi.Tests
             });
 
             Assert.Contains(mensajes, m => m.StartsWith("TIMBRES: TIMBRES DISPONIBLES: "));
-            DataTable global = _e.Local("SELECT * FROM cfdisglobal ORDER BY cfd_idlocal DESC");
+            // The global invoice of this run's series.
+            DataTable global = _e.Local("SELECT * FROM cfdisglobal WHERE cfd_serie = N'G" + _e.Serie + "'");
             Assert.True(global.Rows.Count > 0, string.Join(" / ", mensajes));
             DataRow g = global.Rows[0];
-            Assert.Equal("G" + _e.Serie, g["cfd_serie"].ToString());
             Assert.Equal(162.4m, Convert.ToDecimal(g["cfd_total"]));
             Assert.Equal(36, g["cfd_uuidnumero"].ToString().Length);
+            // Both receipts are marked as invoiced in a global invoice (2).
             foreach (int t in new[] { t1, t2 })
             {
-                Assert.Equal(1, Convert.ToInt32(_e.Local("SELECT tic_facturado FROM tickets WHERE tic_id = " + t).Rows[0]["tic_facturado"]));
+                Assert.Equal(2, Convert.ToInt32(_e.Local("SELECT tic_facturado FROM tickets WHERE tic_id = " + t).Rows[0]["tic_facturado"]));
             }
         }
     }

@@ -31,7 +31,7 @@ namespace Versatil.Cfdi.Tests
         {
             // A shipping address of the branch, a vehicle and a driver with licence, as the branch and
             // user screens register them; the client whose address the goods go to.
-            int n = new Random().Next(100000, 900000);
+            int n = _e.Siguiente("sucursalesvehiculos", "sucv_idvehiculo");
             _e.LocalEjecutar("INSERT INTO sucursalesdirecciones (sucd_idsucursal, sucd_iddireccion, sucd_direccion, sucd_razonsocial, sucd_rfc, sucd_calle, sucd_numext, "
                 + "sucd_coloniaclave, sucd_estadoclave, sucd_municipioclave, sucd_paisclave, sucd_cp, sucd_status) VALUES (1, " + n + ", N'BODEGA " + n + "', N'EMPRESA DE PRUEBA', "
                 + "N'EKU9003173C9', N'INSURGENTES', N'100', N'0001', N'CMX', N'015', N'MEX', N'06000', 1)");
@@ -87,10 +87,10 @@ namespace Versatil.Cfdi.Tests
             });
 
             Assert.Contains(mensajes, m => m.StartsWith("TIMBRES: TIMBRES DISPONIBLES: "));
-            DataTable traslados = _e.Local("SELECT * FROM cfdistraslados ORDER BY cfd_idlocal DESC");
+            // The transfer invoice of this run's series.
+            DataTable traslados = _e.Local("SELECT * FROM cfdistraslados WHERE cfd_serie = N'T" + _e.Serie + "'");
             Assert.True(traslados.Rows.Count > 0, string.Join(" / ", mensajes));
             DataRow t = traslados.Rows[0];
-            Assert.Equal("T" + _e.Serie, t["cfd_serie"].ToString());
             string[] xmls = Directory.GetFiles(Entorno.Carpeta, "*" + t["cfd_serie"] + t["cfd_folio"] + "s1t1.xml", SearchOption.AllDirectories);
             XmlDocument xml = new XmlDocument();
             xml.Load(xmls.Single());

@@ -18,6 +18,7 @@ namespace Versatil.Clientes.Tests
         public Apartados(Entorno e)
         {
             _e = e;
+            Entorno.CorteAbierto();
         }
 
         [Fact]

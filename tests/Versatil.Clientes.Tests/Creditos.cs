@@ -19,6 +19,7 @@ namespace Versatil.Clientes.Tests
         public Creditos(Entorno e)
         {
             _e = e;
+            Entorno.CorteAbierto();
         }
 
         List<string> Abonar(long id, string abono) =>

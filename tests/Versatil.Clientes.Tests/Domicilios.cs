@@ -18,6 +18,7 @@ namespace Versatil.Clientes.Tests
         public Domicilios(Entorno e)
         {
             _e = e;
+            Entorno.CorteAbierto();
         }
 
         [Fact]

@@ -26,6 +26,7 @@ namespace Versatil.Clientes.Tests
         public static readonly string Raiz = BuscarRaiz();
         readonly BlockingCollection<Action> _trabajosUI = new BlockingCollection<Action>();
         readonly claseConexion _cc = new claseConexion();
+        readonly List<KeyValuePair<Type, Action<Form>>> _alAbrir = new List<KeyValuePair<Type, Action<Form>>>();
 
         public Entorno()
         {
@@ -40,8 +41,26 @@ namespace Versatil.Clientes.Tests
             Assert.True(_cc.SetParametrosJalmeniaNube());
             Assert.True(_cc.SetParametrosNSLE(1));
             new claseMireDor(1).UpdateJalmeniaUsuario(1, 1, "ADMINISTRADOR", new claseEmpleadosPermisosLocal().ListaPermisosStr(1));
-            new claseCortesXLocal().NumeroCorteX(new claseMireDorFolios().ActualCorteZ(1), 1, "ADMINISTRADOR");
+            CorteAbierto();
         }
+
+        /// <summary>
+        /// The terminal's X cut open, as the first sale of the day leaves it (other test runs on the
+        /// shared databases may have closed it).
+        /// </summary>
+        public static void CorteAbierto()
+        {
+            int idcortez = new claseMireDorFolios().ActualCorteZ(1);
+            // An X cut left open under an earlier Z is closed, as the Z cut closes it.
+            new claseConexion().EjecutarComandoLocal(new System.Data.SqlClient.SqlCommand("UPDATE cortesx SET corx_cerrado = 1 WHERE corx_cerrado = 0 AND corx_idcortez <> " + idcortez));
+            new claseCortesXLocal().NumeroCorteX(idcortez, 1, "ADMINISTRADOR");
+        }
+
+        /// <summary>
+        /// The next window of type T that opens while a form of Abrir is shown (a picker or editor
+        /// the form opens itself) is handed to paso once shown, and closed after it.
+        /// </summary>
+        public void AlAbrir<T>(Action<T> paso) where T : Form => _alAbrir.Add(new KeyValuePair<Type, Action<Form>>(typeof(T), f => paso((T)f)));
 
         public void EnHiloUI(Action trabajo, string queHace)
         {
@@ -68,10 +87,24 @@ namespace Versatil.Clientes.Tests
             List<string> mensajes = new List<string>();
             EnHiloUI(() =>
             {
-                HashSet<Form> contestadas = new HashSet<Form>();
+                HashSet<Form> contestadas = new HashSet<Form>(), vistas = new HashSet<Form>();
                 System.Windows.Forms.Timer reloj = new System.Windows.Forms.Timer { Interval = 200 };
+                Exception fallo = null;
                 reloj.Tick += (s, e) =>
                 {
+                    foreach (KeyValuePair<Type, Action<Form>> espera in _alAbrir.ToList())
+                    {
+                        Form abierta = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType() == espera.Key && f.Visible && f.IsHandleCreated);
+                        // The window is handed on one tick after it is seen, so its own Shown has run.
+                        if (abierta == null || vistas.Add(abierta)) { continue; }
+                        _alAbrir.Remove(espera);
+                        abierta.BeginInvoke((Action)(() =>
+                        {
+                            try { espera.Value(abierta); }
+                            catch (Exception ex) { fallo = fallo ?? ex; }
+                            if (!abierta.IsDisposed && abierta.Visible) { abierta.Close(); }
+                        }));
+                    }
                     frmMessageBox alerta = Application.OpenForms.OfType<frmMessageBox>().FirstOrDefault(f => f.Visible && f.IsHandleCreated && !contestadas.Contains(f));
                     if (alerta == null) { return; }
                     contestadas.Add(alerta);
@@ -79,7 +112,6 @@ namespace Versatil.Clientes.Tests
                     alerta.BeginInvoke((Action)(() => ((Button)alerta.Controls.Find("btnAceptar", true)[0]).PerformClick()));
                 };
                 reloj.Start();
-                Exception fallo = null;
                 try
                 {
                     using (T form = crear())
@@ -89,21 +121,22 @@ namespace Versatil.Clientes.Tests
                             form.Shown += (s, e) => form.BeginInvoke((Action)(() =>
                             {
                                 try { paso(form); }
-                                catch (Exception ex) { fallo = ex; }
+                                catch (Exception ex) { fallo = fallo ?? ex; }
                                 if (!form.IsDisposed && form.Visible) { form.Close(); }
                             }));
                         }
                         form.ShowDialog();
                     }
                 }
-                finally { reloj.Dispose(); }
+                finally { reloj.Dispose(); _alAbrir.Clear(); }
                 if (fallo != null) { throw new TargetInvocationException(fallo); }
             }, typeof(T).Name);
             return mensajes;
         }
 
         public static object Llamar(object o, string metodo, params object[] args) =>
-            o.GetType().GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(o, args);
+            o.GetType().GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+                .Single(m => m.Name == metodo && m.GetParameters().Length == args.Length).Invoke(o, args);
 
         public static T Control<T>(Form f, string nombre) where T : Control => (T)f.Controls.Find(nombre, true)[0];
 
@@ -122,8 +155,15 @@ namespace Versatil.Clientes.Tests
         /// </summary>
         public int ClienteNuevo(string nombre, string calle)
         {
+            // An id of this area's range (12,000,000 on) free in the cloud and in the branch's copy,
+            // and a consecutive above both (other areas write clients straight into the copy), so
+            // the import brings this one.
+            int libre;
+            do { libre = 12000000 + Aleatorio.Next(1000000); }
+            while (Nube("SELECT cli_id FROM clientes WHERE cli_id = " + libre).Rows.Count > 0 || _cc.LeerTablaLocal("SELECT cli_id FROM zzclientes WHERE cli_id = " + libre).Rows.Count > 0);
+            object con = _cc.LeerTablaLocal("SELECT ISNULL(MAX(cli_consecutivo), 0) AS con FROM zzclientes").Rows[0]["con"];
             NubeEjecutar("INSERT INTO clientes (cli_id, cli_consecutivo, cli_numero, cli_nombre, cli_telefono, cli_fechaalta, cli_idempresa, cli_status) " +
-                "SELECT MAX(cli_id) + 1, MAX(cli_consecutivo) + 1, CAST(MAX(cli_id) + 1 AS CHAR), '" + nombre + "', '5550001234', NOW(), 1, 1 FROM clientes");
+                "SELECT " + libre + ", GREATEST(MAX(cli_consecutivo), " + con + ") + 1, '" + libre + "', '" + nombre + "', '5550001234', NOW(), 1, 1 FROM clientes");
             int id = Convert.ToInt32(Nube("SELECT cli_id FROM clientes WHERE cli_nombre = '" + nombre + "'").Rows[0]["cli_id"]);
             NubeEjecutar("INSERT INTO clientesdirecciones (clid_idcliente, clid_nombredireccion, clid_razonsocial, clid_rfc, clid_calle, clid_numext, " +
                 "clid_colonia, clid_municipio, clid_estado, clid_pais, clid_cp, clid_facturar, clid_favorita, clid_status) VALUES (" + id + ", 'PRINCIPAL', '" +
@@ -132,6 +172,8 @@ namespace Versatil.Clientes.Tests
             Abrir(() => new frmLoader { _Mensaje = "IMPORTANDO NUBE", _Trabajo = "importandonube", _InfoPorImportar = "CLIENTES", _MostrarAlerta = true }, null);
             return id;
         }
+
+        static readonly Random Aleatorio = new Random();
 
         public static string Unico(string prefijo) => prefijo + " " + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpperInvariant();
 

@@ -1,9 +1,11 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.Data;
 using System.Diagnostics;
 using System.IO;
 using System.Text;
+using System.Windows.Forms;
 using Telerik.Reporting;
 using Telerik.Reporting.Processing;
 using Xunit;
@@ -66,28 +68,31 @@ namespace Versatil.Clientes.Tests
         }
 
         /// <summary>
-        /// Two basic orders for the same article, saved with the batch frmEditarPedidosCteBasico
-        /// sends, add up in the production list of their delivery day.
+        /// Two basic orders for the same article, taken in frmEditarPedidosCteBasico (article by
+        /// code, quantity typed in the grid), add up in the production list of their delivery day,
+        /// read as frmSetRepPedidoCteBasico reads it.
         /// </summary>
         [Fact]
         public void LaListaDeProduccionSumaLosPedidosDelDia()
         {
             claseMireDor o = new claseMireDor(1);
             clasePedidosCteBasico ped = new clasePedidosCteBasico();
-            claseConexion cc = new claseConexion();
             DateTime entrega = DateTime.Today.AddDays(400 + new Random().Next(3000));
             string nota = Entorno.Unico("SIN AZUCAR");
-            foreach (decimal cantidad in new[] { 2m, 3.5m })
+            foreach (string cantidad in new[] { "2", "3.5" })
             {
-                string v = "@idpedctes" + o.IdSucursal + "t" + o.IdTerminal;
-                StringBuilder sql = new StringBuilder();
-                sql.Append(cc.VariableDeclarar(v, "INT"));
-                sql.Append(ped.SiguientePedido(v, o.IdSucursal));
-                sql.Append(ped.InsertPedidos(v, 1, "PUBLICO EN GENERAL", string.Empty, string.Empty, o.IdSucursal, DateTime.Now, entrega,
-                    new DateTime(1900, 1, 1), cantidad * 10, 0, string.Empty));
-                sql.Append(ped.DeleteDetallePedido(v, o.IdSucursal));
-                sql.Append(ped.InsertDetallePedido(v, o.IdSucursal, 1, cantidad, "PZA", 0, string.Empty, 10, cantidad * 10, 1, nota));
-                Assert.True(cc.LlamarSp("pedctes" + o.IdSucursal + "t" + o.IdTerminal, sql.ToString(), "nube"));
+                List<string> mensajes = _e.Abrir(() => new frmEditarPedidosCteBasico { _IdPedido = 0, _IdSucursal = o.IdSucursal }, f =>
+                {
+                    Entorno.Llamar(f, "BuscarCodigo", "0001");
+                    DataGridView dgv = Entorno.Control<DataGridView>(f, "dgvDetalle");
+                    Assert.Equal(1, dgv.RowCount);
+                    dgv.Rows[0].Cells["dgvcCantidad"].Value = cantidad;
+                    Entorno.Llamar(f, "ModificarLocal", 0, dgv.Columns["dgvcCantidad"].Index);
+                    dgv.Rows[0].Cells["dgvcComentarios"].Value = nota;
+                    Entorno.Control<DateTimePicker>(f, "dtpFechaDeEntrega").Value = entrega;
+                    Entorno.Llamar(f, "GuardarPedido");
+                });
+                Assert.Equal(new[] { "PEDIDOS: DESEA CONTINUAR ?", "PEDIDOS: PEDIDO INGRESADO" }, mensajes);
             }
 
             DataTable articulos = ped.LeerDetallePedidoProduccionDiferentesArticulos(o.IdSucursal, string.Empty, entrega, entrega);

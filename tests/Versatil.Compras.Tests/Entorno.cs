@@ -24,6 +24,7 @@ namespace Versatil.Compras.Tests
         public static readonly string Raiz = BuscarRaiz();
         readonly BlockingCollection<Action> _trabajosUI = new BlockingCollection<Action>();
         readonly claseConexion _cc = new claseConexion();
+        readonly List<KeyValuePair<Type, Action<Form>>> _alAbrir = new List<KeyValuePair<Type, Action<Form>>>();
 
         public Entorno()
         {
@@ -67,10 +68,24 @@ namespace Versatil.Compras.Tests
             List<string> mensajes = new List<string>();
             EnHiloUI(() =>
             {
-                HashSet<Form> contestadas = new HashSet<Form>();
+                HashSet<Form> contestadas = new HashSet<Form>(), vistas = new HashSet<Form>();
                 System.Windows.Forms.Timer reloj = new System.Windows.Forms.Timer { Interval = 200 };
+                Exception fallo = null;
                 reloj.Tick += (s, e) =>
                 {
+                    foreach (KeyValuePair<Type, Action<Form>> espera in _alAbrir.ToList())
+                    {
+                        Form abierta = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType() == espera.Key && f.Visible && f.IsHandleCreated);
+                        // The window is handed on one tick after it is seen, so its own Shown has run.
+                        if (abierta == null || vistas.Add(abierta)) { continue; }
+                        _alAbrir.Remove(espera);
+                        abierta.BeginInvoke((Action)(() =>
+                        {
+                            try { espera.Value(abierta); }
+                            catch (Exception ex) { fallo = fallo ?? ex; }
+                            if (!abierta.IsDisposed && abierta.Visible) { abierta.Close(); }
+                        }));
+                    }
                     frmMessageBox alerta = Application.OpenForms.OfType<frmMessageBox>().FirstOrDefault(f => f.Visible && f.IsHandleCreated && !contestadas.Contains(f));
                     if (alerta == null) { return; }
                     contestadas.Add(alerta);
@@ -84,19 +99,41 @@ namespace Versatil.Compras.Tests
                     {
                         form.Shown += (s, e) => form.BeginInvoke((Action)(() =>
                         {
-                            paso(form);
+                            try { paso(form); }
+                            catch (Exception ex) { fallo = fallo ?? ex; }
                             if (!form.IsDisposed && form.Visible) { form.Close(); }
                         }));
                         form.ShowDialog();
                     }
                 }
-                finally { reloj.Dispose(); }
+                finally { reloj.Dispose(); _alAbrir.Clear(); }
+                if (fallo != null) { throw new TargetInvocationException(fallo); }
             }, typeof(T).Name);
             return mensajes;
         }
 
+        /// <summary>
+        /// The next window of type T that opens while a form of Abrir is shown (a picker or editor
+        /// the form opens itself) is handed to paso once shown, and closed after it.
+        /// </summary>
+        public void AlAbrir<T>(Action<T> paso) where T : Form => _alAbrir.Add(new KeyValuePair<Type, Action<Form>>(typeof(T), f => paso((T)f)));
+
         public static object Llamar(object o, string metodo, params object[] args) =>
-            o.GetType().GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(o, args);
+            o.GetType().GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+                .Single(m => m.Name == metodo && m.GetParameters().Length == args.Length).Invoke(o, args);
+
+        /// <summary>
+        /// Selects, as a click does, the row whose cell in columna shows valor.
+        /// </summary>
+        public static void ElegirRenglon(DataGridView dgv, string columna, object valor)
+        {
+            DataGridViewRow renglon = dgv.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => Convert.ToString(r.Cells[columna].Value) == Convert.ToString(valor));
+            Assert.True(renglon != null, dgv.Name + " has no row with " + columna + " = " + valor + " among "
+                + string.Join(", ", dgv.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[columna].Value))));
+            dgv.ClearSelection();
+            dgv.CurrentCell = renglon.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            renglon.Selected = true;
+        }
 
         public static T Control<T>(Form f, string nombre) where T : Control => (T)f.Controls.Find(nombre, true)[0];
 

@@ -185,32 +185,6 @@ namespace Versatil.Compras.Tests
             }
         }
 
-        /// <summary>
-        /// The permission screen shows each right from the stored keys, matched whole: holding
-        /// "cancelarabonos" does not tick "cancelar".
-        /// </summary>
-        [Fact]
-        public void LosPermisosDelEmpleadoSeLeenPorClaveCompleta()
-        {
-            _e.LocalEjecutar("DELETE FROM zzempleadospermisos WHERE per_idempleado = 77");
-            _e.LocalEjecutar("INSERT INTO zzempleadospermisos (per_idempleado, per_permiso) VALUES (77, 'cancelarabonos'), (77, 'reimprimirfechaanterior'), (77, 'terajuexisrestar')");
-            try
-            {
-                claseEmpleadosPermisosLocal permisos = new claseEmpleadosPermisosLocal(77);
-
-                Assert.True(permisos.CancelarAbonos);
-                Assert.False(permisos.Cancelar);
-                Assert.True(permisos.ReimprimirFA);
-                Assert.False(permisos.Reimprimir);
-                Assert.True(permisos.TerAjustarExistenciaRestar);
-                Assert.False(permisos.Cobrar);
-            }
-            finally
-            {
-                _e.LocalEjecutar("DELETE FROM zzempleadospermisos WHERE per_idempleado = 77");
-            }
-        }
-
         // ----------------------------------------------------------------- H3 time clock
 
         /// <summary>

@@ -58,6 +58,12 @@ namespace Versatil.Configuracion.Tests
         }
 
         /// <summary>
+        /// The text of each report the last Abrir's report windows held (rendered to PDF and read
+        /// back), in the order they were shown.
+        /// </summary>
+        public List<string> Impresos { get; } = new List<string>();
+
+        /// <summary>
         /// Shows the form as its caller does (ShowDialog) and, once its own Shown has run, hands it
         /// to paso; a timer answers every frmMessageBox with Aceptar (yes to a question) and closes
         /// every report window the form opens (their titles come back as "REPORTE: titulo"); the
@@ -74,6 +80,7 @@ namespace Versatil.Configuracion.Tests
         public List<string> Abrir<T>(Func<T> crear, Action<T> paso, Dictionary<Type, Action<Form>> dialogos, params Type[] cerrar) where T : Form
         {
             List<string> mensajes = new List<string>();
+            Impresos.Clear();
             EnHiloUI(() =>
             {
                 HashSet<Form> contestadas = new HashSet<Form>();
@@ -110,6 +117,12 @@ namespace Versatil.Configuracion.Tests
                         {
                             contestadas.Add(f);
                             mensajes.Add("REPORTE: " + f.Text);
+                            // The report the window's viewer holds, as it would print or export it.
+                            FieldInfo visor = f.GetType().GetField("reportViewer1", BindingFlags.Instance | BindingFlags.NonPublic);
+                            if (visor != null)
+                            {
+                                Impresos.Add(Configuracion.Tests.Impresos.Texto((Telerik.Reporting.Report)((Telerik.ReportViewer.WinForms.ReportViewer)visor.GetValue(f)).ReportSource.ReportDocument));
+                            }
                             f.BeginInvoke((Action)(() => f.Close()));
                         }
                     }

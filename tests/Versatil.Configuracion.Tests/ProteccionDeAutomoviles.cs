@@ -89,6 +89,7 @@ namespace Versatil.Configuracion.Tests
             List<string> guardado = NuevoContrato("1", clave, folio, true);
             Assert.Contains("CONTRATOS: CONTRATO " + contrato + " GUARDADO", guardado);
             Assert.Contains(guardado, m => m.StartsWith("REPORTE: "));
+            Impresos.Contiene(Assert.Single(_e.Impresos), folio, "PUBLICO EN GENERAL", "NISSAN", "ABC1234", "LIC-998877", "POLIZA-MX-1", "6 Pagos de $ 400.00");
             DataRow nuevo = _prot.LeerContrato(contrato).Rows[0];
             Assert.Equal(folio, nuevo["con_folio"].ToString());
             Assert.Equal(2400m, Convert.ToDecimal(nuevo["con_saldo"]));
@@ -99,20 +100,24 @@ namespace Versatil.Configuracion.Tests
             List<string> pago = Pagar(contrato, "400");
             Assert.Contains("PAGOS: PAGO APLICADO", pago);
             Assert.Contains("REPORTE: Pagos", pago);
+            Impresos.Contiene(Assert.Single(_e.Impresos), "RECIBO DE PAGO", folio, "1 DE 6", "$ 2,000.00");
             DataRow leido = _prot.LeerContrato(contrato).Rows[0];
             Assert.Equal(2000m, Convert.ToDecimal(leido["con_saldo"]));
             Assert.Equal(1, Convert.ToInt32(leido["con_pagoshechos"]));
 
-            Entorno.Temporal("ClaveCliente", 1);
-            string impreso = Impresos.Texto(new ReporteContratoPROT(_prot.LeerContrato(contrato)));
-            Impresos.Contiene(impreso, folio, "PUBLICO EN GENERAL", "NISSAN", "ABC1234", "LIC-998877", "POLIZA-MX-1", "6 Pagos de $ 400.00");
-
-            string recibo = Impresos.Texto(new ReportePagoPROT("SUCURSAL", _prot.LeerContrato(contrato)));
-            Impresos.Contiene(recibo, "RECIBO DE PAGO", folio, "1 DE 6", "$ 2,000.00");
-
-            DataTable produccion = _prot.ListaDeContratosPorVendedor(clave, DateTime.Today, DateTime.Today);
-            Impresos.Contiene(Impresos.Texto(new ReporteProduccionVendedorPROT("SUCURSAL", produccion, DateTime.Today, DateTime.Today)),
-                "PRODUCCION DEL VENDEDOR", vendedor, contrato.ToString(), "CONTRATOS: 1");
+            // The seller's production of the period, printed from the seller editor.
+            List<string> produccion = _e.Abrir(() => new frmEditarVendedoresPROT(), f =>
+            {
+                Entorno.Control<TextBox>(f, "txtBuscar").Text = vendedor;
+                DataGridView lista = Entorno.Control<DataGridView>(f, "dgvVendedores");
+                lista.Rows[0].Selected = true;
+                Entorno.Llamar(f, "CargarVendedor");
+                Entorno.Control<DateTimePicker>(f, "dtpProduccionDesde").Value = DateTime.Today;
+                Entorno.Control<DateTimePicker>(f, "dtpProduccionHasta").Value = DateTime.Today;
+                Entorno.Llamar(f, "ImprimirProduccion");
+            });
+            Assert.Contains(produccion, m => m.StartsWith("REPORTE: "));
+            Impresos.Contiene(Assert.Single(_e.Impresos), "PRODUCCION DEL VENDEDOR", vendedor, contrato.ToString(), "CONTRATOS: 1");
         }
 
         [Fact]
@@ -148,7 +153,6 @@ namespace Versatil.Configuracion.Tests
                 Entorno.Llamar(f, "toolGuardar_Click", null, EventArgs.Empty);
 
             });
-            Impresos.Contiene(Impresos.Texto(new ReporteAccidentesPROT("SUCURSAL", _prot.LeerAccidente(accidente))), lugar, "NISSAN", "JUAN PEREZ");
             mensajes.AddRange(_e.Abrir(() => new frmEditarAccidentesPROT(), f =>
             {
                 // Loaded again by its key (typed, then Enter), it prints.
@@ -158,6 +162,7 @@ namespace Versatil.Configuracion.Tests
             }));
             Assert.Contains("Accidentes: Accidente Ingresado", mensajes);
             Assert.Contains(mensajes, m => m.StartsWith("REPORTE: "));
+            Impresos.Contiene(Assert.Single(_e.Impresos), lugar, "NISSAN", "JUAN PEREZ");
 
             DataRow leido = _prot.LeerAccidente(accidente).Rows[0];
             Assert.Equal("PUBLICO EN GENERAL", leido["acc_nombrecliente"].ToString());

@@ -60,7 +60,10 @@ namespace Versatil.Configuracion.Tests
                 Assert.Equal("$ 1,000.00", Entorno.Control<TextBox>(f, "txtTotal").Text);
             });
 
-            string impreso = Impresos.Texto(new RepOrdenTEN(1, _taller.LeerOrdenImpresion(orden), _taller.LeerDetalleOrden(orden)));
+            // Printed as the order editor's IMPRIMIR ORDEN opens the report window.
+            List<string> mensajes = _e.Abrir(() => new frmMostrarReportesTEN { Mostrar = "ordendetrabajonorridor", IdOrden = orden, IdCliente = 1 }, null);
+            Assert.Equal(new[] { "REPORTE: Órdenes de Trabajo" }, mensajes);
+            string impreso = Assert.Single(_e.Impresos);
             // The series and the number are one HTML box; the stand-in's PDF may close up the space.
             Assert.Matches(@"\bA\s*" + orden + @"\b", impreso);
             Impresos.Contiene(impreso, "ORDEN DE TRABAJO", "PUBLICO EN GENERAL", "FORD", "XYZ987", trabajo, "CAMBIO DE BALATAS",

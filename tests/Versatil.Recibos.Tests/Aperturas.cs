@@ -25,7 +25,7 @@ namespace Versatil.Recibos.Tests
         {
             string motivo = Entorno.Unico("CAMBIO");
             int idcortez = new claseMireDorFolios().ActualCorteZ(1);
-            int idcortex = new claseCortesXLocal().CorteXIdAbierto(idcortez);
+            int idcortex = _e.CorteAbierto();
             Assert.True(new claseCortesXLocal().InsertAperturaCajonX(1, 1, idcortex, idcortez, 1, DateTime.Now, motivo));
 
             string[] motivos = null;

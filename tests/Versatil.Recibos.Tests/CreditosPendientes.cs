@@ -26,6 +26,7 @@ namespace Versatil.Recibos.Tests
         /// </summary>
         int ReciboACredito(decimal total)
         {
+            _e.CorteAbierto();
             int id = new Random().Next(100000, 900000);
             _e.NubeEjecutar("INSERT INTO ticketscp (tic_id, tic_idsucursal, tic_idterminal, tic_tipoticket, tic_idcliente, tic_iddireccion, tic_idrutaentrega, tic_idusuario, tic_idvendedor, "
                 + "tic_fecha, tic_fechaventa, tic_subtotal, tic_total, tic_idmoneda, tic_tipocambio, tic_abonos, tic_saldo, tic_status) VALUES ("

@@ -40,8 +40,14 @@ namespace Versatil.Recibos.Tests
             Assert.True(_cc.SetParametrosJalmeniaNube());
             Assert.True(_cc.SetParametrosNSLE(1));
             new claseMireDor(1).UpdateJalmeniaUsuario(1, 1, "ADMINISTRADOR", new claseEmpleadosPermisosLocal().ListaPermisosStr(1));
-            new claseCortesXLocal().NumeroCorteX(new claseMireDorFolios().ActualCorteZ(1), 1, "ADMINISTRADOR");
+            CorteAbierto();
         }
+
+        /// <summary>
+        /// The open cash session (X cut) of terminal 1A, opened as the first sale of the day opens
+        /// it when another test closed it; its id.
+        /// </summary>
+        public int CorteAbierto() => new claseCortesXLocal().NumeroCorteX(new claseMireDorFolios().ActualCorteZ(1), 1, "ADMINISTRADOR");
 
         public void EnHiloUI(Action trabajo, string queHace)
         {
@@ -59,19 +65,33 @@ namespace Versatil.Recibos.Tests
 
         /// <summary>
         /// Shows the form as its caller does (ShowDialog) and, once its own Shown has run, hands it
-        /// to paso; a timer answers every frmMessageBox with Aceptar (yes to a question) and the
-        /// messages come back as "TITULO: MENSAJE", in order. The form is closed after paso unless
-        /// paso closed it.
+        /// to paso; the windows it opens itself are handed to their dialogos as they appear; a
+        /// timer answers every frmMessageBox with Aceptar (yes to a question) and the messages come
+        /// back as "TITULO: MENSAJE", in order. Each form is closed after its step unless the step
+        /// closed it.
         /// </summary>
-        public List<string> Abrir<T>(Func<T> crear, Action<T> paso) where T : Form
+        public List<string> Abrir<T>(Func<T> crear, Action<T> paso, params Dialogo[] dialogos) where T : Form
         {
             List<string> mensajes = new List<string>();
             EnHiloUI(() =>
             {
                 HashSet<Form> contestadas = new HashSet<Form>();
+                Exception fallo = null;
                 System.Windows.Forms.Timer reloj = new System.Windows.Forms.Timer { Interval = 200 };
                 reloj.Tick += (s, e) =>
                 {
+                    foreach (Form otra in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        Dialogo d = dialogos.FirstOrDefault(x => x.Tipo == otra.GetType());
+                        if (d == null || !otra.Visible || !otra.IsHandleCreated || contestadas.Contains(otra)) { continue; }
+                        contestadas.Add(otra);
+                        otra.BeginInvoke((Action)(() =>
+                        {
+                            try { d.Paso(otra); }
+                            catch (Exception ex) { fallo = fallo ?? ex; }
+                            if (!otra.IsDisposed && otra.Visible) { otra.Close(); }
+                        }));
+                    }
                     frmMessageBox alerta = Application.OpenForms.OfType<frmMessageBox>().FirstOrDefault(f => f.Visible && f.IsHandleCreated && !contestadas.Contains(f));
                     if (alerta == null) { return; }
                     contestadas.Add(alerta);
@@ -87,7 +107,8 @@ namespace Versatil.Recibos.Tests
                         {
                             form.Shown += (s, e) => form.BeginInvoke((Action)(() =>
                             {
-                                paso(form);
+                                try { paso(form); }
+                                catch (Exception ex) { fallo = fallo ?? ex; }
                                 if (!form.IsDisposed && form.Visible) { form.Close(); }
                             }));
                         }
@@ -95,12 +116,26 @@ namespace Versatil.Recibos.Tests
                     }
                 }
                 finally { reloj.Dispose(); }
+                if (fallo != null) { throw new TargetInvocationException(fallo); }
             }, typeof(T).Name);
             return mensajes;
         }
 
+        /// <summary>What the test does in a window the form under test opens itself (its own ShowDialog).</summary>
+        public sealed class Dialogo
+        {
+            public Type Tipo;
+            public Action<Form> Paso;
+        }
+
+        public static Dialogo Al<T>(Action<T> paso) where T : Form => new Dialogo { Tipo = typeof(T), Paso = f => paso((T)f) };
+
         public static object Llamar(object o, string metodo, params object[] args) =>
-            o.GetType().GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(o, args);
+            o.GetType().GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+                .Single(m => m.Name == metodo && m.GetParameters().Length == args.Length).Invoke(o, args);
+
+        public static T Campo<T>(object o, string nombre) =>
+            (T)o.GetType().GetField(nombre, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
 
         public static T Control<T>(Form f, string nombre) where T : Control => (T)f.Controls.Find(nombre, true)[0];
 
@@ -111,6 +146,42 @@ namespace Versatil.Recibos.Tests
         public DataTable Servidor(string sql) => _cc.LeerTablaServer(sql);
 
         public DataTable Local(string sql) => _cc.LeerTablaLocal(sql);
+
+        public void LocalEjecutar(string sql) => Assert.True(_cc.EjecutarNonQuery(sql, "clocal"), sql);
+
+        public void ServidorEjecutar(string sql) => Assert.True(_cc.EjecutarNonQuery(sql, "cservidor"), sql);
+
+        /// <summary>
+        /// A cash receipt of terminal 1A in the open cash session, of the seeded client, cashier
+        /// and seller, as the sale leaves it in the local store; its folio.
+        /// </summary>
+        public int ReciboLocal(decimal total)
+        {
+            int id = new Random().Next(700000, 800000);
+            int idcortez = new claseMireDorFolios().ActualCorteZ(1);
+            int idcortex = CorteAbierto();
+            LocalEjecutar("INSERT INTO tickets (tic_id, tic_idsucursal, tic_idterminal, tic_tipoticket, tic_numeroarticulos, tic_idcliente, tic_iddireccion, tic_idrutaentrega, "
+                + "tic_idusuario, tic_idvendedor, tic_fecha, tic_fechaventa, tic_subtotal, tic_descuento, tic_iva, tic_impuestos, tic_retencionisr, tic_retencioniva, tic_retencioniep, "
+                + "tic_total, tic_idmoneda, tic_tipocambio, tic_idformapagoglobal, tic_formapagoglobal, tic_idcortex, tic_idcortez, tic_comentarios, tic_facturado, tic_enviado, tic_status) VALUES ("
+                + id + ", 1, 1, 'NORMAL', 1, 1, 0, 1, 1, 1, GETDATE(), GETDATE(), '" + total + "', '0', '0', '0', '0', '0', '0', '" + total + "', 1, '1', 1, '01 | EFECTIVO', "
+                + idcortex + ", " + idcortez + ", '', 0, 0, 1)");
+            return id;
+        }
+
+        /// <summary>
+        /// Lets the window's own work run (its background worker, timers) until listo holds, as
+        /// the user waits for the screen to fill.
+        /// </summary>
+        public static void Esperar(Func<bool> listo, string que)
+        {
+            DateTime hasta = DateTime.Now.AddSeconds(60);
+            while (!listo())
+            {
+                Assert.True(DateTime.Now < hasta, que + " did not happen");
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+        }
 
         public static int Entero(System.Data.DataTable dt) => Convert.ToInt32(dt.Rows[0][0]);
 

@@ -87,6 +87,7 @@ namespace Versatil.Reportes.Tests
             EnHiloUI(() =>
             {
                 HashSet<Form> vistas = new HashSet<Form>();
+                Exception errorPaso = null;
                 System.Windows.Forms.Timer reloj = new System.Windows.Forms.Timer { Interval = 200 };
                 reloj.Tick += (s, e) =>
                 {
@@ -104,7 +105,8 @@ namespace Versatil.Reportes.Tests
                         vistas.Add(dialogo);
                         dialogo.BeginInvoke((Action)(() =>
                         {
-                            enDialogo(dialogo);
+                            try { enDialogo(dialogo); }
+                            catch (Exception ex) { errorPaso = ex; }
                             if (!dialogo.IsDisposed && dialogo.Visible) { dialogo.Close(); }
                         }));
                         return;
@@ -115,11 +117,15 @@ namespace Versatil.Reportes.Tests
                         vistas.Add(reporte);
                         reporte.BeginInvoke((Action)(() =>
                         {
-                            var visor = (Telerik.ReportViewer.WinForms.ReportViewer)typeof(frmExportar)
-                                .GetField("reportViewer1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(reporte);
-                            r.Titulos.Add(reporte.Text);
-                            r.Documentos.Add(visor.ReportSource.ReportDocument);
-                            r.Reportes.Add(Texto(visor.ReportSource.ReportDocument));
+                            try
+                            {
+                                var visor = (Telerik.ReportViewer.WinForms.ReportViewer)typeof(frmExportar)
+                                    .GetField("reportViewer1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(reporte);
+                                r.Titulos.Add(reporte.Text);
+                                r.Documentos.Add(visor.ReportSource.ReportDocument);
+                                r.Reportes.Add(Texto(visor.ReportSource.ReportDocument));
+                            }
+                            catch (Exception ex) { errorPaso = ex; }
                             reporte.Close();
                         }));
                     }
@@ -131,13 +137,17 @@ namespace Versatil.Reportes.Tests
                     {
                         if (paso != null)
                         {
+                            // Mono swallows an exception thrown in a BeginInvoke'd delegate and
+                            // leaves the form open: it is kept and thrown once the form is closed.
                             form.Shown += (s, e) => form.BeginInvoke((Action)(() =>
                             {
-                                paso(form);
+                                try { paso(form); }
+                                catch (Exception ex) { errorPaso = ex; }
                                 if (!form.IsDisposed && form.Visible) { form.Close(); }
                             }));
                         }
                         form.ShowDialog();
+                        if (errorPaso != null) { throw new TargetInvocationException(errorPaso); }
                     }
                 }
                 finally { reloj.Dispose(); }

@@ -1,13 +1,16 @@
 using System;
+using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
 namespace Versatil.Reportes.Tests
 {
     /// <summary>
-    /// Sales reports (REPORTES > VENTAS FORMAS DE PAGO, frmRepVentasFormaPago): the payments of
-    /// one form on a day of this terminal, with their count and total, and the empty-report
-    /// message for a day without payments.
+    /// Sales reports: the profit per article of a day (REPORTES > VENTAS UTILIDAD, frmSetRepVentas,
+    /// shown on screen by frmReportesPantalla) with the day's returns taken off; the payments of
+    /// one form on a day of this terminal (REPORTES > VENTAS FORMAS DE PAGO, frmRepVentasFormaPago),
+    /// with their count and total, and the empty-report message for a day without payments.
     /// </summary>
     [Collection("Reportes")]
     public class Ventas
@@ -53,6 +56,49 @@ namespace Versatil.Reportes.Tests
                 Entorno.Control<ComboBox>(f, "cbFormasPago").SelectedValue = idformapago;
                 Entorno.Llamar(f, "ExportarReporte");
             });
+        }
+
+        /// <summary>
+        /// Two sale lines of an article (3 units for 300.00 at a unit cost of 60.00) and one
+        /// returned unit (100.00) on the day, as the cuts leave them in the cloud: the article's
+        /// row sells 200.00 at a cost of 120.00, a profit of 80.00.
+        /// </summary>
+        [Fact]
+        public void LaUtilidadPorArticuloDelDiaRestaLasDevoluciones()
+        {
+            DateTime dia = new DateTime(2014, 3, 11);
+            string fecha = dia.ToString("yyyy-MM-dd");
+            foreach (string tabla in new[] { "cortes", "cortes1", "cortes2" })
+            {
+                _e.NubeEjecutar("DELETE FROM " + tabla + " WHERE cor_idsucursal = 1 AND DATE(cor_fecha) = '" + fecha + "'");
+            }
+            int articulo = Entorno.IdUnico();
+            string columnas = " (cor_fecha, cor_idsucursal, cor_idarticulo, cor_nombrearticulo, cor_umimpresion, cor_cantidadunidades, cor_importe, cor_costo) VALUES ";
+            string renglon = "('" + fecha + " 12:00:00', 1, " + articulo + ", 'ARTICULO " + articulo + "', 'PZA', ";
+            _e.NubeEjecutar("INSERT INTO cortes" + columnas + renglon + "2, 200, 60), " + renglon + "1, 100, 60)");
+            _e.NubeEjecutar("INSERT INTO cortes2" + columnas + renglon + "1, 100, 60)");
+
+            DataRow fila = null;
+            Entorno.Resultado r = _e.Abrir<frmSetRepVentas, frmReportesPantalla>(() => new frmSetRepVentas(), f =>
+            {
+                Entorno.Llamar(f, "SeleccionarRadFecha", "rango");
+                Entorno.Control<DateTimePicker>(f, "dtpInicio").Value = dia;
+                Entorno.Control<DateTimePicker>(f, "dtpFin").Value = dia;
+                Entorno.Llamar(f, "ExportarReporte");
+            },
+            p =>
+            {
+                DataTable dt = (DataTable)Entorno.Control<DataGridView>(p, "dgvReporte").DataSource;
+                fila = dt?.Rows.Cast<DataRow>().FirstOrDefault(x => Convert.ToInt32(x["rep_idarticulo"]) == articulo);
+            });
+
+            Assert.Empty(r.Mensajes);
+            Assert.NotNull(fila);
+            Assert.Equal(2m, Convert.ToDecimal(fila["rep_um1"]));
+            Assert.Equal(200m, Convert.ToDecimal(fila["rep_venta1"]));
+            Assert.Equal(120m, Convert.ToDecimal(fila["rep_costo1"]));
+            Assert.Equal(80m, Convert.ToDecimal(fila["rep_utilidad1"]));
+            Assert.Equal(200m, Convert.ToDecimal(fila["rep_ventat"]));
         }
 
         [Fact]

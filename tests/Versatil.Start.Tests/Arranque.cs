@@ -91,6 +91,16 @@ namespace Versatil.Start.Tests
             }
         }
 
+        public static object LeerJalmeniaLocal(string sql)
+        {
+            using (SqlConnection con = new SqlConnection(claseTemporal.ConJalmeniaLocal))
+            using (SqlCommand cmd = new SqlCommand(sql, con))
+            {
+                con.Open();
+                return cmd.ExecuteScalar();
+            }
+        }
+
         /// <summary>
         /// claseTemporalv is internal to the program: its static properties are read by name.
         /// </summary>

@@ -72,6 +72,51 @@ namespace Versatil.Start.Tests
         }
 
         /// <summary>
+        /// The branch selection as frmFrameRadix runs it: leaving with SALIR ends the start; a
+        /// company and branch chosen come back to it and are marked as the working branch.
+        /// </summary>
+        [Fact]
+        public void LaSucursalElegidaQuedaComoLaDeTrabajo()
+        {
+            const string trabajando = "SELECT suc_trabajando FROM sucursalesdeinicio WHERE suc_idsucursal = 1 AND suc_idempresa = 1";
+            Arranque.EjecutarJalmeniaLocal("UPDATE sucursalesdeinicio SET suc_trabajando = 0 WHERE suc_idsucursal = 1 AND suc_idempresa = 1");
+            bool salir = true;
+            bool elegir = false;
+            int empresa = 0;
+            int sucursal = 0;
+            _arranque.ConAlertas(() =>
+            {
+                foreach (string[] botones in new[] { new[] { "btnSalir" }, new[] { "btnEmpre1", "btnSucu1" } })
+                {
+                    Queue<string> porPulsar = new Queue<string>(botones);
+                    using (frmFrameRadix radix = new frmFrameRadix())
+                    using (Timer reloj = new Timer { Interval = 200 })
+                    {
+                        reloj.Tick += (s, e) =>
+                        {
+                            frmEmpresasSeleccionar f = Application.OpenForms.OfType<frmEmpresasSeleccionar>().FirstOrDefault(x => x.Visible);
+                            if (f == null || porPulsar.Count == 0) { return; }
+                            Control[] b = f.Controls.Find(porPulsar.Peek(), true);
+                            if (b.Length == 0) { return; }
+                            porPulsar.Dequeue();
+                            f.BeginInvoke((Action)(() => ((Button)b[0]).PerformClick()));
+                        };
+                        reloj.Start();
+                        bool r = (bool)typeof(frmFrameRadix).GetMethod("SeleccionarSucursal", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(radix, null);
+                        if (botones.Length == 1) { salir = r; } else { elegir = r; empresa = radix._IdEmpresa; sucursal = radix._IdSucursal; }
+                        if (botones.Length == 1) { Assert.Equal(0, Convert.ToInt32(Arranque.LeerJalmeniaLocal(trabajando))); }
+                    }
+                }
+            });
+
+            Assert.False(salir);
+            Assert.True(elegir);
+            Assert.Equal(1, empresa);
+            Assert.Equal(1, sucursal);
+            Assert.Equal(1, Convert.ToInt32(Arranque.LeerJalmeniaLocal(trabajando)));
+        }
+
+        /// <summary>
         /// Shows the login over a window, types the password and presses ACEPTAR, as the user does;
         /// returns what the prompt answered its owner and the alerts it showed.
         /// </summary>
@@ -104,19 +149,41 @@ namespace Versatil.Start.Tests
         }
 
         [Fact]
-        public void LaContrasenaCambiaElUsuarioDeLaTerminal()
+        public void ElCandadoDelMenuCambiaElUsuarioDeLaTerminal()
         {
             claseMireDor ambiente = new claseMireDor(1);
             ambiente.UpdateJalmeniaUsuario(1, 0, "NADIE", string.Empty);
+            string antes = null;
+            string despues = null;
 
-            List<string> alertas;
-            bool respuesta = Autenticar("cambiarusuario", string.Empty, "1234", out alertas);
+            _arranque.ConAlertas(() =>
+            {
+                using (frmFrame frame = new frmFrame())
+                using (Timer reloj = new Timer { Interval = 200 })
+                {
+                    frame._Ventana = "frmFrameRadix";
+                    frame.Show();
+                    antes = frame.Text;
+                    // The padlock's login can't be left without a valid password: type it.
+                    reloj.Tick += (s, e) =>
+                    {
+                        frmLoginComodin login = Application.OpenForms.OfType<frmLoginComodin>().FirstOrDefault(f => f.Visible);
+                        if (login == null) { return; }
+                        reloj.Stop();
+                        login.Controls.Find("txtPassword", true)[0].Text = "1234";
+                        login.BeginInvoke((Action)(() => ((Button)login.Controls.Find("btnAceptar", true)[0]).PerformClick()));
+                    };
+                    reloj.Start();
+                    typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .Invoke(frame.Controls.Find("pbBloquear", true)[0], new object[] { EventArgs.Empty });
+                    despues = frame.Text;
+                }
+            });
 
-            Assert.True(respuesta);
-            Assert.Empty(alertas);
+            Assert.Equal("VERSATIL 8-02092026 | EMPRESA DE PRUEBA | SUCURSAL MATRIZ | 1A | NADIE", antes);
+            Assert.Equal("VERSATIL 8-02092026 | EMPRESA DE PRUEBA | SUCURSAL MATRIZ | 1A | ADMINISTRADOR", despues);
             ambiente = new claseMireDor(1);
             Assert.Equal(1, ambiente.IdUsuario);
-            Assert.Equal("ADMINISTRADOR", ambiente.Usuario);
             Assert.Contains("cobrar", ambiente.Permisos.Split(','));
         }
 

@@ -22,9 +22,15 @@ namespace Versatil.Ventas.Tests
         volatile string _linea;
         public int Lecturas;
 
+        readonly int _activaAntes;
+
         public Bascula(decimal kilos)
         {
-            claseBasculasLocal bascula = new claseBasculasLocal(new claseBasculasLocal().BasculaActiva());
+            // The seed's scale 1 is this device: made the active one as the scale settings do
+            // (other tests add and activate scales of their own), the previous one back after.
+            _activaAntes = new claseBasculasLocal().BasculaActiva();
+            new claseBasculasLocal().UpdateBascula(1, 1);
+            claseBasculasLocal bascula = new claseBasculasLocal(1);
             Assert.True(bascula.Puerto.Length > 0, "no active scale in zzbasculas");
             Assert.False(string.IsNullOrEmpty(Environment.GetEnvironmentVariable("LD_PRELOAD")), "stubs/SerialPty not preloaded");
             string dispositivo = bascula.Puerto + "-dispositivo";
@@ -67,6 +73,7 @@ namespace Versatil.Ventas.Tests
         {
             try { _socat.Kill(); } catch (Exception) { }
             _socat.WaitForExit(5000);
+            if (_activaAntes > 0 && _activaAntes != 1) { new claseBasculasLocal().UpdateBascula(_activaAntes, 1); }
         }
     }
 

@@ -29,6 +29,9 @@ namespace Versatil.Ventas.Tests
         /// <summary>Exceptions a window's event handlers let out (the program shows them in a dialog).</summary>
         public static readonly List<Exception> Errores = new List<Exception>();
 
+        /// <summary>Every message answered, for the report of a window that does not end.</summary>
+        static readonly List<string> Vistos = new List<string>();
+
         public Entorno()
         {
             Application.ThreadException += (s, e) => Errores.Add(e.Exception);
@@ -58,7 +61,8 @@ namespace Versatil.Ventas.Tests
                 catch (Exception ex) { error = ex; }
                 hecho.Set();
             });
-            Assert.True(hecho.Wait(TimeSpan.FromSeconds(300)), queHace + " did not end");
+            if (!hecho.Wait(TimeSpan.FromSeconds(90))) { ZzDiag.Volcar(); }
+            Assert.True(hecho.Wait(TimeSpan.FromSeconds(1)), queHace + " did not end; open: " + string.Join(", ", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name)) + "; messages: " + string.Join(" | ", Vistos) + "; campos: " + ZzDiag.Campos() + "; errors: " + string.Join(" || ", Errores));
             if (error != null) { throw new TargetInvocationException(error); }
         }
 
@@ -97,6 +101,7 @@ namespace Versatil.Ventas.Tests
                     if (alerta == null) { return; }
                     contestadas.Add(alerta);
                     mensajes.Add(alerta.Titulo + ": " + alerta.Mensaje);
+                    Vistos.Add(alerta.Titulo + ": " + alerta.Mensaje);
                     alerta.BeginInvoke((Action)(() => ((Button)alerta.Controls.Find("btnAceptar", true)[0]).PerformClick()));
                 };
                 reloj.Start();
@@ -174,6 +179,12 @@ namespace Versatil.Ventas.Tests
         public DataTable Local(string sql) => _cc.LeerTablaLocal(sql);
 
         public DataTable Servidor(string sql) => _cc.LeerTablaServer(sql);
+
+        /// <summary>A script of the program's data classes, run on the terminal's database.</summary>
+        public bool EjecutarLocal(string sql) => _cc.EjecutarNonQuery(sql, new claseAssortedBase().Clocal);
+
+        /// <summary>A script of the program's data classes, run on the branch server.</summary>
+        public bool EjecutarServidor(string sql) => _cc.EjecutarNonQuery(sql, new claseAssortedBase().Cservidor);
 
         /// <summary>A terminal setting the configuration screens write (jalmenia, versatilvenlocal).</summary>
         public void Terminal(string columna, object valor)

@@ -66,5 +66,27 @@ namespace Versatil.Ventas.Tests
             Assert.Equal(10m, Convert.ToDecimal(retiro["esd_cantidad"]));
             Assert.Equal(Math.Round(10m * m2.TipoCambio, 2), Convert.ToDecimal(retiro["esd_cantidadm1"]));
         }
+
+        /// <summary>
+        /// The opening float (job B4, POS diversos > APERTURA DE CAJA): saved on the opening record
+        /// of the open X cut.
+        /// </summary>
+        [Fact]
+        public void AperturaDeCajaGuardaElFondoDelCorteX()
+        {
+            int idcx = CorteXAbierto();
+            Assert.True(idcx > 0);
+            var mensajes = _e.Abrir(() => new frmEditarAperturaCaja { _IdCorteX = idcx }, f =>
+            {
+                Entorno.Control<TextBox>(f, "txtFondoM1").Text = "500.00";
+                Entorno.Control<TextBox>(f, "txtFondoM2").Text = "10.00";
+                Entorno.Llamar(f, "GuardarApertura");
+            });
+
+            Assert.Contains("APERTURA: DESEA CONTINUAR ?", mensajes);
+            DataRow ape = _e.Local("SELECT * FROM cortesxaperturadecaja WHERE ape_idcortex = " + idcx).Rows[0];
+            Assert.Equal(500m, Convert.ToDecimal(ape["ape_fondom1"]));
+            Assert.Equal(10m, Convert.ToDecimal(ape["ape_fondom2"]));
+        }
     }
 }

@@ -18,6 +18,9 @@ namespace Versatil.Ventas.Tests
         readonly Entorno _e;
         public Restaurante(Entorno e) { _e = e; }
 
+        /// <summary>The production area of this test (no seed or other test uses it).</summary>
+        const int AreaProduccion = 9;
+
         DataTable Cuenta(string referencia) =>
             _e.Servidor("SELECT * FROM restcuentas WHERE cue_referencia = '" + referencia + "' ORDER BY cue_id");
 
@@ -53,7 +56,14 @@ namespace Versatil.Ventas.Tests
             DataTable lineas = _e.Servidor("SELECT cued_posicion, cued_idarticulo, cued_importe FROM restcuentasdetalle WHERE cued_idcuenta = " + idcuenta);
             Assert.Equal(2, lineas.Rows.Count);
 
-            // The production screen lists the order's lines.
+            // The production screen lists the order's lines of the areas the terminal watches: the
+            // article's production area (as the article editor links it) in the terminal's
+            // monitor areas (as the terminal settings keep them).
+            if (new ZalviVan.ClaseArtAreaProduccion().LeerAreas(AreaProduccion, Convert.ToInt32(lineas.Rows[0]["cued_idarticulo"]), new ZalviVan.claseAssortedBase().Clocal).Rows.Count == 0)
+            {
+                Assert.True(_e.EjecutarLocal(new ZalviVan.ClaseArtAreaProduccion().InsertAreaBase(lineas.Rows[0]["cued_idarticulo"].ToString(), AreaProduccion)));
+            }
+            _e.Terminal("ori_monitorrestareas", AreaProduccion.ToString());
             _e.Abrir(() => new frmPVRest1Pantalla(), pantalla =>
             {
                 DataGridView articulos = Entorno.Control<DataGridView>(pantalla, "dgvArticulos");
@@ -102,6 +112,27 @@ namespace Versatil.Ventas.Tests
             DataTable ticket = _e.Local("SELECT tic_total FROM tickets WHERE tic_idsucursal = 1 AND tic_idterminal = 1 AND tic_id = " + idticket + " AND tic_fecha >= '" + desde.ToString("yyyy-MM-dd HH:mm:ss") + "'");
             Assert.Single(ticket.Rows);
             Assert.Equal(Convert.ToDecimal(cuenta.Rows[1]["cue_grantotal"]), Convert.ToDecimal(ticket.Rows[0]["tic_total"]));
+        }
+
+        /// <summary>
+        /// CONFIGURACION > REINICIAR FOLIOS RESTAURANTE (job B9): once the user says yes, the
+        /// branch server's bill and order folios start again at 1.
+        /// </summary>
+        [Fact]
+        public void ReiniciarFoliosRestaurante()
+        {
+            // Bills and orders opened since move the folios on (the scripts they send).
+            ZalviVan.claseRestCuentas cuentas = new ZalviVan.claseRestCuentas();
+            Assert.True(_e.EjecutarServidor(cuentas.UpdateCuentaFolio() + cuentas.UpdateComandaFolioStr()));
+            DataRow antes = _e.Servidor("SELECT con_cuentafolio, con_comandafolio FROM restconsecutivos WHERE con_id = 1").Rows[0];
+            Assert.True(Convert.ToInt32(antes["con_cuentafolio"]) > 1 && Convert.ToInt32(antes["con_comandafolio"]) > 1);
+
+            var mensajes = _e.Abrir(() => new frmFrame { _Ventana = "frmFrameRadix" }, frame => Entorno.Llamar(frame, "MostrarConReiniciarFoliosRestaurante"));
+
+            Assert.Equal(new[] { "COMANDAS: DESEA CONTINUAR ?", "COMANDAS: FOLIOS REINICIADOS" }, mensajes.Where(m => m.StartsWith("COMANDAS", StringComparison.Ordinal)).ToArray());
+            DataRow despues = _e.Servidor("SELECT con_cuentafolio, con_comandafolio FROM restconsecutivos WHERE con_id = 1").Rows[0];
+            Assert.Equal(1, Convert.ToInt32(despues["con_cuentafolio"]));
+            Assert.Equal(1, Convert.ToInt32(despues["con_comandafolio"]));
         }
     }
 }

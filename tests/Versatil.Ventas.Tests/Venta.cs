@@ -120,5 +120,36 @@ namespace Versatil.Ventas.Tests
             string impreso = string.Join("\n", Impresora.Textos(desde, 3));
             Assert.Contains("1A" + idticket, impreso);
         }
+
+        /// <summary>
+        /// The charge window's licence check: with no licence key, charging opens the About window
+        /// and charges nothing; the sale stays on screen.
+        /// </summary>
+        [Fact]
+        public void SinLicenciaLaVentaNoSeCobra()
+        {
+            Assert.False(new claseVersatile().VersatileLicencia());
+            bool acercade = false;
+            int idrecibo = -1;
+            _e.Abrir(AbrirVentana, pv =>
+            {
+                Listo(pv);
+                Codigo(pv, "0001");
+                Entorno.Control<TextBox>(pv, "txtCodigo").Clear();
+                Entorno.Llamar(pv, "AccionCodigo");
+                Assert.Equal(1, Entorno.Control<DataGridView>(pv, "dgvDetalle").Rows.Count);
+            },
+            Entorno.Al<frmPVCobrar>(cobrar =>
+            {
+                Entorno.Esperar(() => Entorno.Campo<System.Collections.Generic.List<int>>(cobrar, "_listaformaspinpad") != null, "the charge window's start");
+                Entorno.Control<TextBox>(cobrar, "txtDisplay").Text = "1000.00";
+                Entorno.Llamar(cobrar, "CobrarVentaMaster", -1, "NORMAL", 0m);
+                idrecibo = Entorno.Campo<int>(cobrar, "_idrecibo");
+            }),
+            Entorno.Al<frmAcercaDe>(acerca => acercade = true));
+
+            Assert.True(acercade);
+            Assert.Equal(0, idrecibo);
+        }
     }
 }

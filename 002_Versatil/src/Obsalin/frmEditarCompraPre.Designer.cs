@@ -497,6 +497,8 @@ namespace Versatil
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.tabAjustes.Appearance = System.Windows.Forms.TabAppearance.FlatButtons;
+            // Under Mono a tab page's ImageKey is looked up in its control's ImageList, which must not be null.
+            this.tabAjustes.ImageList = new System.Windows.Forms.ImageList();
             this.tabAjustes.Controls.Add(this.tpDetalle);
             this.tabAjustes.Controls.Add(this.tpResumen);
             this.tabAjustes.Controls.Add(this.tpDocumento);

@@ -1,0 +1,127 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Versatil.Clientes.Tests
+{
+    /// <summary>
+    /// CLIENTES (job E1) and VEHICULOS (job E2): a client created with its address and e-mail in
+    /// frmEditarCliente, found in frmClientes, edited, and given a vehicle through frmClientesVehiculos,
+    /// whose editor takes the client from the client picker.
+    /// </summary>
+    [Collection("Clientes")]
+    public class Catalogo
+    {
+        readonly Entorno _e;
+
+        public Catalogo(Entorno e)
+        {
+            _e = e;
+        }
+
+        static void Escribir(Form f, string control, string texto) => Entorno.Control<TextBox>(f, control).Text = texto;
+
+        /// <summary>
+        /// Finds the client by name in the client window as the user types it, and selects it.
+        /// </summary>
+        static void Buscar(frmClientes f, string nombre)
+        {
+            Escribir(f, "txtBuscar", nombre);
+            Entorno.Llamar(f, "BuscarClientes");
+            DataGridView dgv = Entorno.Control<DataGridView>(f, "dgvClientes");
+            Assert.Equal(1, dgv.RowCount);
+            dgv.Rows[0].Selected = true;
+        }
+
+        [Fact]
+        public void UnClienteSeDaDeAltaSeEncuentraYSeModifica()
+        {
+            string nombre = Entorno.Unico("CLIENTE");
+            string correo = nombre.Replace(" ", ".").ToLower() + "@clientes.test";
+
+            List<string> alta = _e.Abrir(() => new frmEditarCliente(), f =>
+            {
+                Entorno.Llamar(f, "GuardarCliente");
+                Escribir(f, "txtNombre", nombre);
+                Escribir(f, "txtRazonSocial", nombre + " SA DE CV");
+                Escribir(f, "txtRFC", "XAXX010101000");
+                Escribir(f, "txtTelefono", "8180001111");
+                Escribir(f, "txtCalle", "ZARAGOZA");
+                Escribir(f, "txtNumExt", "100");
+                Escribir(f, "txtCP", "64000");
+                Escribir(f, "txtEmail", correo.ToUpper());
+                Entorno.Llamar(f, "GuardarCliente");
+            });
+            // A client with no name is refused before anything is asked.
+            Assert.Equal(new[] { "NOMBRE: INGRESAR NOMBRE", "CLIENTES: DESEA CONTINUAR ?", "CLIENTES: CLIENTE PROCESADO" }, Sin(alta, "IMPORT"));
+
+            DataTable nube = _e.Nube("SELECT c.cli_id, c.cli_telefono, d.clid_calle, d.clid_rfc, d.clid_razonsocial, e.clie_correoelectronico FROM clientes c " +
+                "JOIN clientesdirecciones d ON d.clid_idcliente = c.cli_id JOIN clientesemails e ON e.clie_idcliente = c.cli_id WHERE c.cli_nombre = '" + nombre + "'");
+            Assert.Equal(1, nube.Rows.Count);
+            int id = Convert.ToInt32(nube.Rows[0]["cli_id"]);
+            Assert.Equal("ZARAGOZA", nube.Rows[0]["clid_calle"]);
+            Assert.Equal("XAXX010101000", nube.Rows[0]["clid_rfc"]);
+            Assert.Equal(correo, nube.Rows[0]["clie_correoelectronico"]);
+
+            // Found by name in CLIENTES, as the branch's copy has it after the save's import.
+            _e.Abrir(() => new frmClientes(), f =>
+            {
+                Buscar(f, nombre);
+                Assert.Equal(id, Convert.ToInt32(Entorno.Control<DataGridView>(f, "dgvClientes").Rows[0].Cells["dgvcIdCliente"].Value));
+            });
+
+            List<string> cambio = _e.Abrir(() => new frmEditarCliente { _IdCliente = id, _Cliente = nombre }, f =>
+            {
+                Assert.Equal("8180001111", Entorno.Control<TextBox>(f, "txtTelefono").Text);
+                // The address this form wrote is not the favourite one (it writes favorita 0), so
+                // the legal name and the distance are typed again.
+                Escribir(f, "txtRazonSocial", nombre + " SA DE CV");
+                Escribir(f, "txtDistancia", "0");
+                Escribir(f, "txtTelefono", "8189990000");
+                Entorno.Llamar(f, "GuardarCliente");
+            });
+            Assert.Contains("CLIENTES: CLIENTE PROCESADO", cambio);
+            Assert.Equal("8189990000", _e.Nube("SELECT cli_telefono FROM clientes WHERE cli_id = " + id).Rows[0]["cli_telefono"]);
+        }
+
+        [Fact]
+        public void UnVehiculoQuedaALaListaDelCliente()
+        {
+            string nombre = Entorno.Unico("DUENA");
+            int id = _e.ClienteNuevo(nombre, "MADERO");
+            string placas = Entorno.Unico("PLA").Replace(" ", "-");
+
+            _e.AlAbrir<frmEditarClientesVehiculos>(u =>
+            {
+                _e.AlAbrir<frmClientes>(c =>
+                {
+                    Buscar(c, nombre);
+                    Entorno.Llamar(c, "SeleccionarCliente");
+                });
+                Entorno.Llamar(u, "SeleccionarClientes");
+                Escribir(u, "txtDescripcion", "CAMIONETA DE REPARTO");
+                Escribir(u, "txtMarca", "NISSAN");
+                Escribir(u, "txtPlacas", placas);
+                Escribir(u, "txtAnio", "2020");
+                Entorno.Llamar(u, "GuardarUnidad");
+            });
+            List<string> mensajes = _e.Abrir(() => new frmClientesVehiculos { _IdCliente = id, _Cliente = nombre }, f =>
+            {
+                Entorno.Llamar(f, "NuevaUnidad");
+                DataGridView dgv = Entorno.Control<DataGridView>(f, "dgvUnidades");
+                Assert.Equal(1, dgv.RowCount);
+                Assert.Equal("CAMIONETA DE REPARTO", dgv.Rows[0].Cells["dgvcDescripcion"].Value);
+            });
+            Assert.Equal(new[] { "UNIDADES: DESEA CONTINUAR ?", "UNIDADES: UNIDAD INGRESADA" }, Sin(mensajes, "IMPORT"));
+
+            DataTable nube = _e.Nube("SELECT talu_idcliente, talu_cliente, talu_marca FROM tallervehiculos WHERE talu_placas = '" + placas + "'");
+            Assert.Equal(1, nube.Rows.Count);
+            Assert.Equal(id, Convert.ToInt32(nube.Rows[0]["talu_idcliente"]));
+            Assert.Equal("NISSAN", nube.Rows[0]["talu_marca"]);
+        }
+
+        static string[] Sin(List<string> mensajes, string prefijo) => mensajes.FindAll(m => !m.StartsWith(prefijo)).ToArray();
+    }
+}

@@ -1,0 +1,179 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Versatil.Recibos.Tests
+{
+    /// <summary>
+    /// COTIZACIONES (job C6): a quotation of two lines typed by code in frmEditarCotizaciones (the
+    /// second with quantity and price, "3*0001*150") is written to the cloud with its lines, and
+    /// its total is the sum of their amounts; an empty quotation is refused.
+    /// </summary>
+    [Collection("Recibos")]
+    public class Cotizaciones
+    {
+        readonly Entorno _e;
+
+        public Cotizaciones(Entorno e)
+        {
+            _e = e;
+        }
+
+        static void Listo(frmEditarCotizaciones f) =>
+            Entorno.Esperar(() => Entorno.Control<TextBox>(f, "txtFolio").Text.Length > 0, "the quotation window's start");
+
+        static void Codigo(frmEditarCotizaciones f, string codigo)
+        {
+            Entorno.Control<TextBox>(f, "txtCodigo").Text = codigo;
+            Entorno.Llamar(f, "AccionPV");
+        }
+
+        /// <summary>A new quotation of the lines typed by code, saved; its folio.</summary>
+        int CotizacionNueva(params string[] codigos)
+        {
+            int folio = 0;
+            var mensajes = _e.Abrir(() => new frmEditarCotizaciones(), f =>
+            {
+                Listo(f);
+                folio = Convert.ToInt32(Entorno.Control<TextBox>(f, "txtFolio").Text);
+                foreach (string c in codigos) { Codigo(f, c); }
+                Assert.Equal(codigos.Length, Entorno.Control<DataGridView>(f, "dgvDetalle").Rows.Count);
+                Entorno.Llamar(f, "GuardarCotizacion");
+            });
+            Assert.Contains("COTIZACIONES: COTIZACION INGRESADA", mensajes);
+            return folio;
+        }
+
+        [Fact]
+        public void UnaCotizacionDeDosArticulosQuedaEnLaNubeConSuTotal()
+        {
+            int folio = CotizacionNueva("2*0001", "3*0001*150");
+
+            DataRow cot = _e.Nube("SELECT cot_subtotal, cot_iva, cot_total FROM cotizaciones WHERE cot_idsucursal = 1 AND cot_id = " + folio).Rows[0];
+            DataTable det = _e.Nube("SELECT cotd_idarticulo, cotd_cantidad, cotd_precio, cotd_importe, cotd_ivas FROM cotizacionesdetalle WHERE cotd_idsucursal = 1 AND cotd_idcotizacion = " + folio + " ORDER BY cotd_posicion");
+            Assert.Equal(new[] { "1 2", "1 3" }, det.Rows.Cast<DataRow>().Select(r => r["cotd_idarticulo"] + " " + Convert.ToDecimal(r["cotd_cantidad"]).ToString("0.##")));
+            // The typed price is the price with tax of the second line.
+            Assert.Equal(450m, Convert.ToDecimal(det.Rows[1]["cotd_importe"]));
+            // The quotation's total is the sum of its lines' amounts, its tax the sum of theirs,
+            // and its subtotal what remains.
+            decimal total = det.Rows.Cast<DataRow>().Sum(r => Convert.ToDecimal(r["cotd_importe"]));
+            decimal iva = det.Rows.Cast<DataRow>().Sum(r => Convert.ToDecimal(r["cotd_ivas"]));
+            Assert.Equal(total, Convert.ToDecimal(cot["cot_total"]));
+            Assert.Equal(iva, Convert.ToDecimal(cot["cot_iva"]));
+            Assert.Equal(total - iva, Convert.ToDecimal(cot["cot_subtotal"]));
+        }
+
+        /// <summary>
+        /// A quotation with no lines is not saved; a client number that no client has leaves the
+        /// quotation with the client it had.
+        /// </summary>
+        [Fact]
+        public void UnaCotizacionSinArticulosOConClienteDesconocidoNoSeToma()
+        {
+            int idcliente = 0;
+            var mensajes = _e.Abrir(() => new frmEditarCotizaciones(), f =>
+            {
+                Listo(f);
+                Entorno.Control<TextBox>(f, "txtNumero").Text = "NOEXISTE" + Guid.NewGuid().ToString("N").Substring(0, 6);
+                Entorno.Llamar(f, "SeleccionarClienteNumero");
+                idcliente = Entorno.Campo<int>(f, "_idcliente");
+                Entorno.Llamar(f, "GuardarCotizacion");
+            });
+            Assert.Equal(1, idcliente);
+            Assert.Equal(new[] { "COTIZACIONES: DETALLE NO LEIDO" }, mensajes);
+        }
+    
+        /// <summary>
+        /// ENVIAR of COTIZACIONES: the options window, then the mail window, which renders the
+        /// quotation to PDF and sends it through the branch's quotation account (the mail sink).
+        /// </summary>
+        [Fact]
+        public void UnaCotizacionSeEnviaPorCorreoConSuPdf()
+        {
+            int folio = CotizacionNueva("0001");
+            string buzon = Entorno.Buzon();
+            string para = "cotizacion" + folio + "@cliente.test";
+
+            var mensajes = _e.Abrir(() => new frmCotizaciones(), f =>
+            {
+                Entorno.Control<TextBox>(f, "txtBuscar").Text = folio.ToString();
+                Entorno.Llamar(f, "BuscarTodasLasCoincidencias");
+                DataGridView dgv = Entorno.Control<DataGridView>(f, "dgvGeneradas");
+                dgv.ClearSelection();
+                dgv.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt32(r.Cells["dgvcFolio"].Value) == folio).Selected = true;
+                Entorno.Llamar(f, "EnviarCotizacion");
+            },
+            Entorno.Al<frmPedirInfoTicketExportar>(p => Entorno.Llamar(p, "GuardarInfo")),
+            Entorno.Al<frmEnviarCorreos>(c =>
+            {
+                Entorno.Control<TextBox>(c, "txtPara").Text = para;
+                Entorno.Llamar(c, "EnviarCorreo");
+            }));
+
+            Assert.Contains("CORREOS: CORREO ENVIADO", mensajes);
+            string eml = System.IO.Directory.GetFiles(buzon, "*.eml").Select(System.IO.File.ReadAllText).Single(t => t.Contains(para));
+            Assert.Contains("filename=Cotizacion_" + folio + ".pdf", eml);
+            Assert.Contains("JVBERi", eml);
+        }
+    
+        /// <summary>
+        /// EXPORTAR of COTIZACIONES: the options window, then the report window, which writes the
+        /// quotation as a PDF in the branch's local folder before showing it.
+        /// </summary>
+        [Fact]
+        public void UnaCotizacionSeImprimeEnPdf()
+        {
+            int folio = CotizacionNueva("0001");
+            _e.Abrir(() => new frmCotizaciones(), f =>
+            {
+                Entorno.Control<TextBox>(f, "txtBuscar").Text = folio.ToString();
+                Entorno.Llamar(f, "BuscarTodasLasCoincidencias");
+                DataGridView dgv = Entorno.Control<DataGridView>(f, "dgvGeneradas");
+                dgv.ClearSelection();
+                dgv.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt32(r.Cells["dgvcFolio"].Value) == folio).Selected = true;
+                Entorno.Llamar(f, "ExportarCotizacion");
+            },
+            Entorno.Al<frmPedirInfoTicketExportar>(p => Entorno.Llamar(p, "GuardarInfo")),
+            Entorno.Al<frmExportar>(x => { }));
+
+            string pdf = System.IO.Path.Combine(new ZalviVan.claseMireDor(1).CarpetaLocal, "COTIZACIONES", "Cotizacion_" + folio + ".pdf");
+            Assert.StartsWith("%PDF", System.IO.File.ReadAllText(pdf));
+        }
+    
+        /// <summary>
+        /// COTIZACIONES of the sale window: the quotation picked in frmCotizaciones comes into the
+        /// sale with its lines and its total.
+        /// </summary>
+        [Fact]
+        public void UnaCotizacionSeConvierteEnVenta()
+        {
+            int folio = CotizacionNueva("2*0001", "3*0001*150");
+            decimal total = Convert.ToDecimal(_e.Nube("SELECT cot_total FROM cotizaciones WHERE cot_idsucursal = 1 AND cot_id = " + folio).Rows[0][0]);
+            int renglones = 0;
+            decimal totalventa = 0;
+
+            _e.Abrir(() => new frmPVTouch { _Ventana = "frmFrameRadix" }, pv =>
+            {
+                Entorno.Esperar(() => Entorno.Campo<int>(pv, "_idsuco") > 0 && !Entorno.Campo<System.ComponentModel.BackgroundWorker>(pv, "backgroundWorker1").IsBusy, "the sale window's start");
+                Entorno.Llamar(pv, "SeleccionarCotizacion");
+                renglones = Entorno.Control<DataGridView>(pv, "dgvDetalle").Rows.Count;
+                totalventa = Entorno.Campo<decimal>(pv, "_totalm1");
+                Entorno.Llamar(pv, "BorrarDetalleTodo");
+            },
+            Entorno.Al<frmCotizaciones>(f =>
+            {
+                Entorno.Control<TextBox>(f, "txtBuscar").Text = folio.ToString();
+                Entorno.Llamar(f, "BuscarTodasLasCoincidencias");
+                DataGridView dgv = Entorno.Control<DataGridView>(f, "dgvGeneradas");
+                dgv.ClearSelection();
+                dgv.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt32(r.Cells["dgvcFolio"].Value) == folio).Selected = true;
+                Entorno.Llamar(f, "SeleccionarCotizacion");
+            }));
+
+            Assert.Equal(2, renglones);
+            Assert.Equal(total, totalventa);
+        }
+    }
+}

@@ -1,0 +1,158 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Versatil.Recibos.Tests
+{
+    /// <summary>
+    /// RECIBOS (job C1), RECIBOS CANCELADOS (job C2) and RECIBOS PENDIENTES (job C3): a receipt of
+    /// this terminal is found in frmTickets, takes a comment, another client and another seller
+    /// through the dialogs frmTickets opens; its cancellation record shows in frmTicketsCancelados; a parked
+    /// ticket of the branch server shows in frmTicketsPendientes.
+    /// </summary>
+    [Collection("Recibos")]
+    public class Recibos
+    {
+        readonly Entorno _e;
+
+        public Recibos(Entorno e)
+        {
+            _e = e;
+        }
+
+        static void Listo(frmTickets f) =>
+            Entorno.Esperar(() => Entorno.Control<ComboBox>(f, "cbTerminales").DataSource != null, "the receipts window's start");
+
+        /// <summary>frmTickets' search for the folio, with its row selected.</summary>
+        static void Buscar(frmTickets f, int id)
+        {
+            Entorno.Control<TextBox>(f, "txtBuscar").Text = id.ToString();
+            Entorno.Llamar(f, "BuscarTodasLasCoincidencias");
+            DataGridView dgv = Entorno.Control<DataGridView>(f, "dgvTickets");
+            DataGridViewRow fila = dgv.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt32(r.Cells["dgvcIdTicket"].Value) == id);
+            dgv.ClearSelection();
+            fila.Selected = true;
+        }
+
+        [Fact]
+        public void UnReciboSeEncuentraYCambiaComentariosClienteYVendedor()
+        {
+            int id = _e.ReciboLocal(150m);
+            string comentario = Entorno.Unico("ENTREGAR");
+            // The seller the receipt takes: an employee of the branch of this test's own range.
+            const int vendedor = 7100;
+            if (_e.Local("SELECT empl_id FROM zzempleados WHERE empl_id = " + vendedor).Rows.Count == 0)
+            {
+                _e.LocalEjecutar("INSERT INTO zzempleados (empl_id, empl_nombre, empl_nombrecorto, empl_puesto, empl_idsucursal, empl_nombresucursal, empl_status) "
+                    + "VALUES (" + vendedor + ", 'VENDEDOR RECIBOS', 'VENDEDOR', 'VENDEDOR', 1, 'SUCURSAL MATRIZ', 1)");
+            }
+            // The client it takes: a client of this test's own range.
+            const int cliente = 7100;
+            if (_e.Local("SELECT cli_id FROM zzclientes WHERE cli_id = " + cliente).Rows.Count == 0)
+            {
+                _e.LocalEjecutar("INSERT INTO zzclientes (cli_id, cli_consecutivo, cli_numero, cli_nombre, cli_rfc, cli_razon, cli_regimen, cli_cp, cli_idformapago, cli_idmetodopago, cli_idusocfdi, "
+                    + "cli_fechaalta, cli_idempresa, cli_status) VALUES (" + cliente + ", 1, N'" + cliente + "', N'CLIENTE RECIBOS', N'XAXX010101000', N'CLIENTE RECIBOS', N'616', N'06000', 1, 1, 9, GETDATE(), 1, 1)");
+                _e.LocalEjecutar("INSERT INTO zzclientesdirecciones (clid_id, clid_idcliente, clid_nombredireccion, clid_rfc, clid_razonsocial, clid_cp, clid_favorita, clid_facturar, clid_status) "
+                    + "VALUES (" + cliente + ", " + cliente + ", N'PRINCIPAL', N'XAXX010101000', N'CLIENTE RECIBOS', N'06000', 1, 1, 1)");
+            }
+
+            var mensajes = _e.Abrir(() => new frmTickets { _Ventana = "frmFrame" }, f =>
+            {
+                Listo(f);
+                Buscar(f, id);
+                Entorno.Llamar(f, "Comentarios");
+                Entorno.Llamar(f, "CambiarClientes");
+                Entorno.Llamar(f, "CambiarVendedor");
+            },
+            Entorno.Al<frmCambiarCliente>(c =>
+            {
+                Entorno.Llamar(c, "SeleccionarCliente");
+                Entorno.Llamar(c, "GuardarCliente");
+            }),
+            Entorno.Al<frmClientes>(c =>
+            {
+                Entorno.Control<TextBox>(c, "txtBuscar").Text = "CLIENTE RECIBOS";
+                Entorno.Llamar(c, "BuscarTodasLasCoincidencias");
+                DataGridView dgv = Entorno.Control<DataGridView>(c, "dgvClientes");
+                dgv.ClearSelection();
+                dgv.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt32(r.Cells["dgvcIdCliente"].Value) == cliente).Selected = true;
+                Entorno.Llamar(c, "SeleccionarCliente");
+            }),
+            Entorno.Al<frmEditarComentarios>(c =>
+            {
+                Entorno.Control<TextBox>(c, "txtComentarios").Text = comentario;
+                Entorno.Llamar(c, "GuardarComentarios");
+            }),
+            Entorno.Al<frmCambiarVendedor>(v =>
+            {
+                Entorno.Llamar(v, "SeleccionarVendedor");
+                Entorno.Llamar(v, "GuardarVendedor");
+            }),
+            Entorno.Al<frmUsuarios>(u =>
+            {
+                DataGridView dgv = Entorno.Control<DataGridView>(u, "dgvUsuarios");
+                Entorno.Esperar(() => dgv.Rows.Count > 0, "the users list");
+                dgv.ClearSelection();
+                dgv.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt32(r.Cells["dgvcIdUsuario"].Value) == vendedor).Selected = true;
+                Entorno.Llamar(u, "SeleccionarUsuario");
+            }));
+
+            Assert.Contains("COMENTARIOS: COMENTARIOS MODIFICADOS", mensajes);
+            Assert.Contains("CLIENTES: CLIENTE CAMBIADO", mensajes);
+            Assert.Contains("VENDEDORES: VENDEDOR CAMBIADO", mensajes);
+            DataRow t = _e.Local("SELECT tic_comentarios, tic_idcliente, tic_idvendedor FROM tickets WHERE tic_idsucursal = 1 AND tic_idterminal = 1 AND tic_id = " + id).Rows[0];
+            Assert.Equal(cliente, Convert.ToInt32(t["tic_idcliente"]));
+            Assert.Equal(comentario, t["tic_comentarios"].ToString());
+            Assert.Equal(vendedor, Convert.ToInt32(t["tic_idvendedor"]));
+        }
+
+        /// <summary>
+        /// The cancellation itself is the sale window's job (frmMenuCancelarTicket); its record,
+        /// as that window writes it, is what RECIBOS CANCELADOS lists and finds by its amount.
+        /// </summary>
+        [Fact]
+        public void UnReciboCanceladoSeVeEnRecibosCancelados()
+        {
+            decimal total = new Random().Next(10000, 99999) / 100m + 1000m;
+            int id = _e.ReciboLocal(total);
+            int idcancel = new Random().Next(700000, 800000);
+            _e.LocalEjecutar("INSERT INTO ticketscancelados (tic_idcancelado, tic_idsucursal, tic_idterminal, tic_idticket, tic_tipoticket, tic_tipocancelacion, tic_numeroarticulos, "
+                + "tic_idcliente, tic_iddireccion, tic_idusuario, tic_idvendedor, tic_fecha, tic_fechaventa, tic_subtotal, tic_descuento, tic_iva, tic_impuestos, tic_total, tic_idmoneda, "
+                + "tic_tipocambio, tic_facturado, tic_idcortex, tic_idcortez, tic_enviado, tic_reembolso) SELECT " + idcancel + ", tic_idsucursal, tic_idterminal, tic_id, tic_tipoticket, "
+                + "'REEMBOLSORECIBO', tic_numeroarticulos, tic_idcliente, tic_iddireccion, tic_idusuario, tic_idvendedor, GETDATE(), tic_fecha, tic_subtotal, tic_descuento, tic_iva, "
+                + "tic_impuestos, tic_total, tic_idmoneda, tic_tipocambio, 0, tic_idcortex, tic_idcortez, 0, 1 FROM tickets WHERE tic_idsucursal = 1 AND tic_idterminal = 1 AND tic_id = " + id);
+
+            string[] cancelados = null;
+            _e.Abrir(() => new frmTicketsCancelados { _Ventana = "frmFrame" }, f =>
+            {
+                Entorno.Control<TextBox>(f, "txtBuscar").Text = total.ToString("0.00");
+                Entorno.Llamar(f, "BuscarTodasLasCoincidencias");
+                cancelados = Entorno.Control<DataGridView>(f, "dgvTickets").Rows.Cast<DataGridViewRow>()
+                    .Select(r => r.Cells["dgvcIdCancel"].Value + " " + r.Cells["dgvcIdTicketPadre"].Value + " " + r.Cells["dgvcTipoCancel"].Value + " " + r.Cells["dgvcTotal"].Value).ToArray();
+            });
+            Assert.Contains(idcancel + " " + id + " REEMBOLSORECIBO " + total.ToString("###,##0.00"), cancelados);
+        }
+
+        [Fact]
+        public void UnReciboPendienteSeVeEnRecibosPendientes()
+        {
+            int id = new Random().Next(700000, 800000);
+            string nombre = Entorno.Unico("MESA");
+            _e.ServidorEjecutar("INSERT INTO ticketspendientes (ticp_id, ticp_idterminal, ticp_terminal, ticp_nombreticket, ticp_fecha, ticp_fechaorigo, ticp_idcliente, ticp_nombrecliente, "
+                + "ticp_iddireccion, ticp_idusuario, ticp_nombreusuario, ticp_idvendedor, ticp_nombrevendedor, ticp_idmoneda, ticp_moneda, ticp_total, ticp_comentarios, ticp_enviado, ticp_cobrado) VALUES ("
+                + id + ", 1, '1A', '" + nombre + "', GETDATE(), GETDATE(), 1, 'PUBLICO EN GENERAL', 0, 1, 'ADMIN', 1, 'ADMIN', 1, 'PESOS', 87.50, '', 0, 0)");
+
+            string[] filas = null;
+            _e.Abrir(() => new frmTicketsPendientes { _Seleccionar = false }, f =>
+            {
+                Entorno.Control<TextBox>(f, "txtBuscar").Text = nombre;
+                Entorno.Llamar(f, "Buscar");
+                filas = Entorno.Control<DataGridView>(f, "dgvTickets").Rows.Cast<DataGridViewRow>()
+                    .Select(r => r.Cells["dgvcId"].Value + " " + r.Cells["dgvcReferencia"].Value + " " + r.Cells["dgvcTotal"].Value).ToArray();
+            });
+            Assert.Equal(new[] { id + " " + nombre + " $ 87.50" }, filas);
+        }
+    }
+}
