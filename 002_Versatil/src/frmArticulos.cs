@@ -30,7 +30,7 @@ namespace Versatil
 
         bool _mostrarinformacion, _mostrardetalle;
 
-        int _idhorarioactual;
+        int _idhorarioactual = 1;
 
         Image _imgarriba, _imgabajo, _imgpaquete, _imgcombo, _imgcombogrupo, _imgcomboreceta;
         Image _imgagua, _imgblanco, _imgmarca, _img;
@@ -942,7 +942,7 @@ namespace Versatil
 
             // The first enabled row whose range holds the current time wins, and the loop stops
             // there. If no row matches, or the table is empty, _idhorarioactual keeps whatever
-            // value it had before.
+            // value it had before (the base schedule 1 when the window opens).
             foreach (DataRow rw in dth.Rows)
             {
                 int id = Convert.ToInt32(rw["horp_id"]);

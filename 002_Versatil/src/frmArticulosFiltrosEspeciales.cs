@@ -16,6 +16,7 @@ namespace Versatil
             _ImgArriba = Properties.Resources.arriba32;
             _ImgAbajo = Properties.Resources.abajo32;
             ClassArtFilEsp = new claseArticulosFiltrosEspeciales();
+            ClassArtFilEspLocal = new claseArticulosFiltrosEspecialesLocal();
         }
 
         claseAssortedBase ClassAb = new claseAssortedBase();

@@ -20,32 +20,30 @@ namespace Versatil {
         private int _PaginaActual;
         private int _idhorarioactual;
 
-        private Image _ImgPaquete;
-        private Image _ImgCombo;
+        private Image _ImgPaquete = Properties.Resources.paquetes32;
+        private Image _ImgCombo = Properties.Resources.combo32;
         private Image _ImgAgua;
-        private Image _ImgBlanco;
-        private Image _ImgMarca;
+        private Image _ImgBlanco = Properties.Resources.blanco32;
+        private Image _ImgMarca = Properties.Resources.check32;
         private Image _Img;
 
         private claseMireDor ClassO;
 
-        private claseAlmacenesa ClassAlmacen;
-        private claseOrdenesDeTrabajo ClassOrdenes;
-
+        private claseAlmacenesa ClassAlmacen = new claseAlmacenesa();
+        private claseOrdenesDeTrabajo ClassOrdenes = new claseOrdenesDeTrabajo();
         //datos
-        private claseAlmacenesaLocal ClassAlmaLoc;
-        private claseArticulosaLocal ClassArtLoc;
+        private claseAlmacenesaLocal ClassAlmaLoc = new claseAlmacenesaLocal();
+        private claseArticulosaLocal ClassArtLoc = new claseArticulosaLocal();
         private claseArticulosCamposLocal ClassArtCamLoc;
-        private claseArticulosImagenesLocal ClassImgLoc;
-        private claseArticulosCla1Local ClassC1Loc;
-        private claseArticulosCla2Local ClassC2Loc;
-        private claseEscalasDePrecioaLocal ClassEscPreLoc;
-        private claseImpuestosLocal ClassImpuLoc;
+        private claseArticulosImagenesLocal ClassImgLoc = new claseArticulosImagenesLocal();
+        private claseArticulosCla1Local ClassC1Loc = new claseArticulosCla1Local();
+        private claseArticulosCla2Local ClassC2Loc = new claseArticulosCla2Local();
+        private claseEscalasDePrecioaLocal ClassEscPreLoc = new claseEscalasDePrecioaLocal();
+        private claseImpuestosLocal ClassImpuLoc = new claseImpuestosLocal();
         private claseAmbArtLocal ClassAmbArtLoc;
 
-        private claseAssorted ClassA;
-        private claseAssortedv ClassAv;
-
+        private claseAssorted ClassA = new claseAssorted();
+        private claseAssortedv ClassAv = new claseAssortedv();
         public frmArticulosVerificadorPrecios() {
             InitializeComponent();
         }
@@ -237,6 +235,8 @@ namespace Versatil {
             _idtero = ClassO.IdTerminal;
 
             ClassAmbArtLoc = new claseAmbArtLocal(ClassO.IdSucursal);
+            // Page size of the branch's article lists (as frmArticulos takes it).
+            _PaginaTamano = ClassAmbArtLoc.RenglonesDefault;
 
             //horario 
             _idhorarioactual = ClassA.PrecioPorHorarioId();

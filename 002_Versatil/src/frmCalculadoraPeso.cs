@@ -33,15 +33,13 @@ namespace Versatil
         public bool _TimerVivo { get; set; } = false;
         public bool _FocusContinuo { get; set; } = false;
         System.Globalization.CultureInfo mexico = new System.Globalization.CultureInfo("es-MX");
-        private Image _imgabajo;
-        private Image _imgarriba;
-        private Image _imgcheck;
-
+        private Image _imgabajo = Properties.Resources.abajo32;
+        private Image _imgarriba = Properties.Resources.arriba32;
+        private Image _imgcheck = Properties.Resources.check32;
         private claseMireDor ClassO;
         private claseArticulosAtributosLocal ClassAtrLoc;
         private claseBasculasLocal ClassBasLoc; 
-        private claseAssortedv ClassAv;
-
+        private claseAssortedv ClassAv = new claseAssortedv();
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.TextBox txtCantidad;

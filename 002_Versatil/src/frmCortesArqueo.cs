@@ -42,13 +42,13 @@ namespace Versatil
         claseAmbCorXLocal ClassAmbCxLoc;
         claseSucursalesaLocal ClassSucLoc;
         claseSucursalesTerminalesLocal ClassSucTLoc;
-        claseTicketsaLocal ClassTicLoc;
-        claseCortesXLocal ClassCxLoc;
+        claseTicketsaLocal ClassTicLoc = new claseTicketsaLocal();
+        claseCortesXLocal ClassCxLoc = new claseCortesXLocal();
         claseCortesX ClassCx = new claseCortesX();
-        claseMonedasLocal ClassM1Loc;
-        claseMonedasLocal ClassM2Loc;
+        claseMonedasLocal ClassM1Loc = new claseMonedasLocal();
+        claseMonedasLocal ClassM2Loc = new claseMonedasLocal();
         claseCatFormaDePagoLocal ClassFormasLoc;
-        claseCorreosMonitoresLocal ClassCorrMonLoc;
+        claseCorreosMonitoresLocal ClassCorrMonLoc = new claseCorreosMonitoresLocal();
         claseImprimirCortes ClassImprimir = new claseImprimirCortes();
         claseImprimir80mmCortes ClassImprimir80mm = new claseImprimir80mmCortes();
         claseAssortedv ClassAv = new claseAssortedv();

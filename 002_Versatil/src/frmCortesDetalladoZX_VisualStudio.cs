@@ -39,8 +39,8 @@ namespace Versatil
         private claseArticulosClasificacionesLocal ClassArtCla2Loc;
         private claseArticulosCla1Local ClassCla1Loc;
         private claseArticulosCla2Local ClassCla2Loc;
-        private claseMonedasLocal ClassM1Loc;
-        private claseMonedasLocal ClassM2Loc;
+        private claseMonedasLocal ClassM1Loc = new claseMonedasLocal();
+        private claseMonedasLocal ClassM2Loc = new claseMonedasLocal();
         private claseAssortedv ClassAv = new claseAssortedv();
         private ClaseAssortedDataTables ClassDt = new ClaseAssortedDataTables();
 

@@ -12,21 +12,21 @@ namespace Versatil
         claseAssortedBase ClassAb = new claseAssortedBase();
         private int _idsuco;
         private int _idtero;
-        private Image _ImgBlanco;
-        private Image _ImgMarca;
+        private Image _ImgBlanco = null;
+        private Image _ImgMarca = Properties.Resources.check32;
         private Image _Img;
 
         private claseMireDor ClassO;
-        private claseMireDorFolios ClassOf;
+        private claseMireDorFolios ClassOf = new claseMireDorFolios();
         private claseSucursalesImpresorasLocal ClassImpreLoc;
-        private claseCortesXLocal ClassCxLoc;
-        private claseCatFormaDePagoLocal ClassForLoc;
-        private claseMonedasLocal ClassM1Loc;
-        private claseMonedasLocal ClassM2Loc;
-        private claseAssorted ClassA;
-        private claseAssortedv ClassAv;
-        private claseConexion ClassC;
-        private ClaseAssortedDataTables ClassDt;
+        private claseCortesXLocal ClassCxLoc = new claseCortesXLocal();
+        private claseCatFormaDePagoLocal ClassForLoc = new claseCatFormaDePagoLocal();
+        private claseMonedasLocal ClassM1Loc = new claseMonedasLocal();
+        private claseMonedasLocal ClassM2Loc = new claseMonedasLocal();
+        private claseAssorted ClassA = new claseAssorted();
+        private claseAssortedv ClassAv = new claseAssortedv();
+        private claseConexion ClassC = new claseConexion();
+        private ClaseAssortedDataTables ClassDt = new ClaseAssortedDataTables();
         private decimal dq = 0.0m;
         public decimal _ServicioRest { get => dq; set => dq = value; }
         public int _IdFormaPagoRest { get; set; } = 0;

@@ -15,22 +15,22 @@ namespace Versatil
 
         private int _idm1;
         private int _idm2;
-        private Image _imgcheck;
-        private System.Globalization.CultureInfo mexico;
+        private Image _imgcheck = Properties.Resources.check32;
+        private System.Globalization.CultureInfo mexico = new System.Globalization.CultureInfo("es-MX");
 
         private claseMireDor ClassO;
-        private claseMireDorFolios ClassOf;
+        private claseMireDorFolios ClassOf = new claseMireDorFolios();
         private claseSucursalesJalmeniaLocal ClassSucLoc;
         private claseSucursalesTerminalesLocal ClassTerLoc;
-        private claseMonedas ClassM;
-        private claseCortesZLocal ClassCzLoc;
-        private claseCortesXLocal ClassCxLoc;
-        private claseMonedasLocal ClassM1Loc;
-        private claseMonedasLocal ClassM2Loc;
+        private claseMonedas ClassM = new claseMonedas();
+        private claseCortesZLocal ClassCzLoc = new claseCortesZLocal();
+        private claseCortesXLocal ClassCxLoc = new claseCortesXLocal();
+        private claseMonedasLocal ClassM1Loc = new claseMonedasLocal();
+        private claseMonedasLocal ClassM2Loc = new claseMonedasLocal();
         private claseEmpleadosLocal ClassEmpleLoc;
-        private claseTicketsTemporal ClassTicTempLoc;
-        private claseAssortedv ClassAv;
-        private claseConexion ClassC;
+        private claseTicketsTemporal ClassTicTempLoc = new claseTicketsTemporal();
+        private claseAssortedv ClassAv = new claseAssortedv();
+        private claseConexion ClassC = new claseConexion();
 
         #endregion
 

@@ -13,10 +13,11 @@ namespace Versatil
             InitializeComponent();
             _ImgMarca = Properties.Resources.check32;
             ClassArtFilEsp = new claseArticulosFiltrosEspeciales();
+            ClassArtFilEspLocal = new claseArticulosFiltrosEspecialesLocal();
         }
 
         claseAssortedBase ClassAb = new claseAssortedBase();
-        private string _NombreFiltroReferencia;
+        private string _NombreFiltroReferencia = string.Empty;
         private Image _ImgMarca;
         public int IdFiltro { get; set; }
         public bool Respuesta { get; set; }

@@ -39,10 +39,11 @@ namespace Versatil
             //**************************************
             txtCodigo.Text = "p" + DateTime.Now.ToString("ddMMyyyyHHmmss");
             txtNombre.Text = ClassArtFathLoc.Nombre;
-            cbUmCompra.SelectedValue = ClassArtFathLoc.IdUmV;
+            // The unit lists hold their ids as text (as cbMoneda's below), so the ids are given as text.
+            cbUmCompra.SelectedValue = ClassArtFathLoc.IdUmV.ToString();
             txtContenido.Text = contenido;
-            cbUmVenta.SelectedValue = ClassArtFathLoc.IdUmV;
-            cbUmAduana.SelectedValue = ClassArtFathLoc.IdUmAduana;
+            cbUmVenta.SelectedValue = ClassArtFathLoc.IdUmV.ToString();
+            cbUmAduana.SelectedValue = ClassArtFathLoc.IdUmAduana.ToString();
             cbMoneda.SelectedValue = ClassArtFathLoc.IdMoneda.ToString();
             txtTipoCambio.Text = ClassArtFathLoc.TipoCambiostr;
             cbTipoRedondeo.SelectedValue = ClassArtFathLoc.IdRedondeo;

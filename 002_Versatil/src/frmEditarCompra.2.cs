@@ -567,7 +567,7 @@ namespace Versatil
             txtMotivo1.Text = _ClassCompPrecargada.MotivoDesc1;
             txtMotivo2.Text = _ClassCompPrecargada.MotivoDesc2;
             txtComentarios.Text = _ClassCompPrecargada.Observaciones;
-            cbMoneda.SelectedValue = _ClassCompPrecargada.IdMoneda;
+            cbMoneda.SelectedValue = _ClassCompPrecargada.IdMoneda.ToString();
             txtTipoDeCambio.Text = _ClassCompPrecargada.TipoCambio;
             txtSubtotal.Text = _ClassCompPrecargada.SubTotal.ToString("###,##0.00");
             txtIva.Text = _ClassCompPrecargada.Iva.ToString("###,##0.00");

@@ -587,7 +587,9 @@ namespace Versatil
             cbMoneda.DisplayMember = "mon_descripcion";
             cbMoneda.ValueMember = "mon_id";
             cbMoneda.DataSource = ClassM1Loc.LeerMonedasFormateadas();
-            cbMoneda.SelectedValue = idmonedauno;
+            // The list holds the ids as text (LeerMonedasFormateadas), and Mono matches the value
+            // by Equals, so the id is given as text.
+            cbMoneda.SelectedValue = idmonedauno.ToString();
 
             //Modificar Headers(M. UM.)
             dgvcCostoM1.HeaderText = "COSTO " + ClassM1Loc.Simbolo;

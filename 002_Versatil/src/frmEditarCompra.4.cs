@@ -350,7 +350,7 @@ namespace Versatil
             txtDocumentoFolio.Text = Folio;
             // The document values are copied before the branches and currency are reselected.
             // SeleccionarMoneda(false) depends on the currency already set in cbMoneda.
-            cbMoneda.SelectedValue = IdMoneda;
+            cbMoneda.SelectedValue = IdMoneda.ToString();
             cbSucursales.SelectedValue = IdSucursal;
             cbAlmacen.SelectedValue = IdAlmacen;
 

@@ -549,7 +549,7 @@ namespace ZalviVan {
 
         public DataTable TamanoLetraTouch() {
             DataTable tabla = new DataTable();
-            tabla.Columns.Add("tl_id", typeof(String));
+            tabla.Columns.Add("tl_id", typeof(Int32));
             tabla.Columns.Add("tl_nombre", typeof(String));
 
             tabla.Rows.Add(new object[] { 8, "8" });

@@ -96,7 +96,9 @@ namespace Versatil.Articulos.Tests
             Assert.Equal(80m, Convert.ToDecimal(art["spre_precio"]));
             Assert.Equal(50m, Convert.ToDecimal(art["spre_costounidad"]));
             Assert.False(_e.Nube("SELECT art_foto1 FROM articulosimagenes WHERE art_id = " + id).Rows[0]["art_foto1"] is DBNull);
-            Assert.NotEmpty(_e.Nube("SELECT arti_idimpuesto FROM articulosimpuestos WHERE arti_idarticulo = " + id).Rows);
+            // The article takes the taxes of its department (1) in the branch.
+            Assert.Equal(_e.Nube("SELECT fil_idimpuesto FROM articulosclasificacion2impuestos WHERE fil_idfiltros2 = 1 AND fil_idsucursal = 1 ORDER BY 1").Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r[0])),
+                _e.Nube("SELECT arti_idimpuesto FROM articulosimpuestos WHERE arti_idarticulo = " + id + " AND arti_idsucursal = 1 ORDER BY 1").Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r[0])));
             Assert.Equal("DADO DE ALTA", _e.Nube("SELECT artc_movimiento FROM articuloscardex WHERE artc_idarticulo = " + id).Rows[0][0]);
 
             List<string> catalogo = _e.Abrir(() => new frmArticulos(), f => Entorno.Campo<bool>(f, "_on"), f =>

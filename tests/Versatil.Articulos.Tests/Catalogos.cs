@@ -204,15 +204,19 @@ namespace Versatil.Articulos.Tests
             _e = entorno;
         }
 
+        /// <summary>
+        /// A schedule in the small hours (3 to 4), so that the catalogue searches of the other
+        /// tests stay on the base schedule.
+        /// </summary>
         [Fact]
         public void UnHorarioDePrecioNuevoLlegaALaTerminalYElFinDebeSerMayorAlInicio()
         {
             string nombre = Entorno.Unico("HORARIO");
 
-            Assert.Equal(new[] { "HORARIOS: LA HORA FINAL DEBE SER MAYOR A LA INICIAL" }, Catalogos.NuevoHorario(_e, nombre, 14, 9));
+            Assert.Equal(new[] { "HORARIOS: LA HORA FINAL DEBE SER MAYOR A LA INICIAL" }, Catalogos.NuevoHorario(_e, nombre, 4, 3));
             Assert.Empty(_e.Nube("SELECT horp_id FROM horariosdeprecio WHERE horp_nombre = '" + nombre + "'").Rows);
 
-            Assert.Equal(new[] { "HORARIOS: HORARIO INGRESADO" }, Catalogos.NuevoHorario(_e, nombre, 9, 14));
+            Assert.Equal(new[] { "HORARIOS: HORARIO INGRESADO" }, Catalogos.NuevoHorario(_e, nombre, 3, 4));
             DataRow fila = Assert.Single(_e.Nube("SELECT * FROM horariosdeprecio WHERE horp_nombre = '" + nombre + "'").Rows.Cast<DataRow>());
             Assert.Equal(1, Convert.ToInt32(fila["horp_lunes"]));
             Assert.Equal(0, Convert.ToInt32(fila["horp_martes"]));

@@ -235,7 +235,8 @@ namespace Versatil.Compras.Tests
 
         /// <summary>
         /// No article is taken before the supplier; with the supplier, article 1 is bought at its
-        /// cost and the purchase is stored with its line.
+        /// cost, the purchase is stored with its line, and posting it from COMPRAS adds the
+        /// quantity to the warehouse's stock.
         /// </summary>
         [Fact]
         public void UnaCompraPideProveedorYSeGuardaConSusArticulos()
@@ -272,7 +273,7 @@ namespace Versatil.Compras.Tests
             Assert.Equal(new[] { "COMPRAS: SELECCIONAR PROVEEDOR", "COMPRAS: DESEA CONTINUAR ?", "COMPRAS: COMPRA INGRESADA" }, SinImportar(mensajes));
             DataRow compra = Assert.Single(_e.Nube("SELECT cxp_id, cxp_idproveedor, cxp_subtotal FROM compras WHERE cxp_serie = 'A' AND cxp_folio = '" + folio + "'").Rows.Cast<DataRow>());
             Assert.Equal(idproveedor, Convert.ToInt32(compra["cxp_idproveedor"]));
-            DataRow linea = Assert.Single(_e.Nube("SELECT cxpd_idarticulo, cxpd_cantidad, cxpd_costo FROM comprasdetalle WHERE cxpd_idcxp = " + compra["cxp_id"]).Rows.Cast<DataRow>());
+            DataRow linea = Assert.Single(_e.Nube("SELECT cxpd_idarticulo, cxpd_cantidad, cxpd_costo, cxpd_cantidadporcontenido FROM comprasdetalle WHERE cxpd_idcxp = " + compra["cxp_id"]).Rows.Cast<DataRow>());
             Assert.Equal(1, Convert.ToInt32(linea["cxpd_idarticulo"]));
             Assert.Equal(Convert.ToDecimal(compra["cxp_subtotal"]), Convert.ToDecimal(linea["cxpd_cantidad"]) * Convert.ToDecimal(linea["cxpd_costo"]));
 
@@ -285,7 +286,12 @@ namespace Versatil.Compras.Tests
                 Entorno.ElegirRenglon(Entorno.Control<DataGridView>(f, "dgvCompras"), "dgvcIdCompra", compra["cxp_id"]);
                 Entorno.Llamar(f, "InventariarCompra");
             });
-            Assert.True(false, string.Join(" | ", inventario) + " antes " + antes + " despues " + new claseAlmacenesa().LeerExistencia(1, 1));
+            Assert.Equal(new[] { "INVENTARIAR COMPRA: DESEA CONTINUAR ?", "COMPRAS: COMPRA INVENTARIADA" }, SinImportar(inventario));
+            // The stock is recounted in the background after the posting.
+            decimal esperada = antes + Convert.ToDecimal(linea["cxpd_cantidadporcontenido"]);
+            DateTime limite = DateTime.Now.AddSeconds(30);
+            while (new claseAlmacenesa().LeerExistencia(1, 1) != esperada && DateTime.Now < limite) { System.Threading.Thread.Sleep(500); }
+            Assert.Equal(esperada, new claseAlmacenesa().LeerExistencia(1, 1));
         }
     }
 }

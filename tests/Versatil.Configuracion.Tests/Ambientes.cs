@@ -29,19 +29,22 @@ namespace Versatil.Configuracion.Tests
             int renglones = new claseAmbArtLocal(1).RenglonesDefault == 37 ? 38 : 37;
             bool ocultar = !new claseAmbArtLocal(1).OcultarPaquetes;
 
-            List<string> mensajes = _e.Abrir(() => new frmAmbienteArticulos(), f =>
+            using (_e.Conservar("ambientearticulos", "zzambientearticulos"))
             {
-                Entorno.Control<TextBox>(f, "txtRenglonesDefault").Text = renglones.ToString();
-                Entorno.Marcar(f, "pbOcultarPaquetes", ocultar);
-                Entorno.Control<ComboBox>(f, "cbInfoLateral").SelectedValue = "PROVEEDORES";
-                Entorno.Llamar(f, "GuardarAmbiente");
-            });
+                List<string> mensajes = _e.Abrir(() => new frmAmbienteArticulos(), f =>
+                {
+                    Entorno.Control<TextBox>(f, "txtRenglonesDefault").Text = renglones.ToString();
+                    Entorno.Marcar(f, "pbOcultarPaquetes", ocultar);
+                    Entorno.Control<ComboBox>(f, "cbInfoLateral").SelectedValue = "PROVEEDORES";
+                    Entorno.Llamar(f, "GuardarAmbiente");
+                });
 
-            Assert.Contains("AMBIENTE: AMBIENTE MODIFICADO", mensajes);
-            claseAmbArtLocal ambiente = new claseAmbArtLocal(1);
-            Assert.Equal(renglones, ambiente.RenglonesDefault);
-            Assert.Equal(ocultar, ambiente.OcultarPaquetes);
-            Assert.Equal("PROVEEDORES", ambiente.InfoLateral);
+                Assert.Contains("AMBIENTE: AMBIENTE MODIFICADO", mensajes);
+                claseAmbArtLocal ambiente = new claseAmbArtLocal(1);
+                Assert.Equal(renglones, ambiente.RenglonesDefault);
+                Assert.Equal(ocultar, ambiente.OcultarPaquetes);
+                Assert.Equal("PROVEEDORES", ambiente.InfoLateral);
+            }
         }
 
         [Fact]
@@ -75,11 +78,14 @@ namespace Versatil.Configuracion.Tests
 
             Assert.Equal(new[] { "BOLITAS: VALOR NO PERMITIDO" }, Guardar("0"));
             int bolitas = new claseAmbEspeLocal(1).NumeroBolasHarina == 12m ? 14 : 12;
-            Assert.Contains("AMBIENTE: AMBIENTE MODIFICADO", Guardar(bolitas.ToString()));
-            claseAmbEspeLocal ambiente = new claseAmbEspeLocal(1);
-            Assert.Equal((decimal)bolitas, ambiente.NumeroBolasHarina);
-            Assert.Equal(3m, ambiente.NumeroSacosHarina);
-            Assert.Equal(2m, ambiente.NumeroPaquetesHarina);
+            using (_e.Conservar("ambienteespecial", "zzambienteespecial"))
+            {
+                Assert.Contains("AMBIENTE: AMBIENTE MODIFICADO", Guardar(bolitas.ToString()));
+                claseAmbEspeLocal ambiente = new claseAmbEspeLocal(1);
+                Assert.Equal((decimal)bolitas, ambiente.NumeroBolasHarina);
+                Assert.Equal(3m, ambiente.NumeroSacosHarina);
+                Assert.Equal(2m, ambiente.NumeroPaquetesHarina);
+            }
         }
 
         /// <summary>
@@ -91,20 +97,23 @@ namespace Versatil.Configuracion.Tests
         {
             string decimales = new claseAmbCotLocal(1).NumeroDecimales == "3" ? "4" : "3";
             string leyenda = Entorno.Unico("GARANTIA");
-            List<string> mensajes = _e.Abrir(() => new frmAmbienteCotizaciones(), f =>
+            using (_e.Conservar("ambientecotizaciones", "zzambientecotizaciones"))
             {
-                Entorno.Control<ComboBox>(f, "cbTipoReporte").SelectedItem = "taller";
-                Entorno.Control<ComboBox>(f, "cbNumeroDecimales").SelectedItem = decimales;
-                Entorno.Control<ComboBox>(f, "cbGuardarEn").SelectedIndex = 0;
-                Entorno.Control<TextBox>(f, "txtLeyendaGarantia").Text = leyenda;
-                Entorno.Llamar(f, "GuardarAmbiente");
-            });
+                List<string> mensajes = _e.Abrir(() => new frmAmbienteCotizaciones(), f =>
+                {
+                    Entorno.Control<ComboBox>(f, "cbTipoReporte").SelectedItem = "taller";
+                    Entorno.Control<ComboBox>(f, "cbNumeroDecimales").SelectedItem = decimales;
+                    Entorno.Control<ComboBox>(f, "cbGuardarEn").SelectedIndex = 0;
+                    Entorno.Control<TextBox>(f, "txtLeyendaGarantia").Text = leyenda;
+                    Entorno.Llamar(f, "GuardarAmbiente");
+                });
 
-            Assert.Contains("AMBIENTE: AMBIENTE MODIFICADO", mensajes);
-            claseAmbCotLocal ambiente = new claseAmbCotLocal(1);
-            Assert.Equal("taller", ambiente.Tiporeporte);
-            Assert.Equal(decimales, ambiente.NumeroDecimales);
-            Assert.Equal(leyenda, ambiente.LeyendaGarantia);
+                Assert.Contains("AMBIENTE: AMBIENTE MODIFICADO", mensajes);
+                claseAmbCotLocal ambiente = new claseAmbCotLocal(1);
+                Assert.Equal("taller", ambiente.Tiporeporte);
+                Assert.Equal(decimales, ambiente.NumeroDecimales);
+                Assert.Equal(leyenda, ambiente.LeyendaGarantia);
+            }
         }
 
         /// <summary>

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -177,6 +178,36 @@ namespace Versatil.Configuracion.Tests
         public void NubeEjecutar(string sql) => Assert.True(_cc.EjecutarComandoNubeMy(new MySqlCommand(sql)), sql);
 
         public DataTable Local(string sql) => _cc.LeerTablaLocal(sql);
+
+        /// <summary>
+        /// Keeps branch 1's row of a settings table (the cloud's and the branch's copy) and writes
+        /// it back when disposed, so that a test's change does not stay for the other tests.
+        /// </summary>
+        public IDisposable Conservar(string tablaNube, string tablaLocal)
+        {
+            DataRow nube = Nube("SELECT * FROM " + tablaNube + " WHERE amb_idsucursal = 1").Rows[0];
+            DataRow local = Local("SELECT * FROM " + tablaLocal + " WHERE amb_idsucursal = 1").Rows[0];
+            return new AlTerminar(() =>
+            {
+                MySqlCommand enNube = new MySqlCommand(Reponer(nube, tablaNube));
+                SqlCommand enLocal = new SqlCommand(Reponer(local, tablaLocal));
+                foreach (DataColumn c in nube.Table.Columns) { enNube.Parameters.AddWithValue("@" + c.ColumnName, nube[c]); }
+                foreach (DataColumn c in local.Table.Columns) { enLocal.Parameters.AddWithValue("@" + c.ColumnName, local[c]); }
+                Assert.True(_cc.EjecutarComandoNubeMy(enNube), tablaNube);
+                Assert.True(_cc.EjecutarComandoLocal(enLocal), tablaLocal);
+            });
+        }
+
+        static string Reponer(DataRow renglon, string tabla) =>
+            "UPDATE " + tabla + " SET " + string.Join(", ", renglon.Table.Columns.Cast<DataColumn>().Select(c => c.ColumnName + " = @" + c.ColumnName))
+            + " WHERE amb_idsucursal = 1";
+
+        sealed class AlTerminar : IDisposable
+        {
+            readonly Action _accion;
+            public AlTerminar(Action accion) { _accion = accion; }
+            public void Dispose() => _accion();
+        }
 
         public static string Unico(string prefijo) => prefijo + " " + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpperInvariant();
 

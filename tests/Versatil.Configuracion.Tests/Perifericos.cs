@@ -82,13 +82,23 @@ namespace Versatil.Configuracion.Tests
             claseBasculasLocal basculas = new claseBasculasLocal();
             int idbascula = Convert.ToInt32(basculas.LeerBasculas().Rows.Cast<DataRow>().Single(r => r["bas_modelo"].ToString() == modelo)["bas_id"]);
 
-            _e.Abrir(() => new frmMenuPerifericos(), f =>
+            // The branch's active scale is given back afterwards (the sale windows of other tests open it).
+            int activa = basculas.BasculaActiva();
+            try
             {
-                DataGridView dgv = Entorno.Control<DataGridView>(f, "dgvBasculas");
-                dgv.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt32(r.Cells["dgvcIdBascula"].Value) == idbascula).Selected = true;
-                Entorno.Llamar(f, "ActivarBascula");
-            });
-            Assert.Equal(idbascula, basculas.BasculaActiva());
+                _e.Abrir(() => new frmMenuPerifericos(), f =>
+                {
+                    DataGridView dgv = Entorno.Control<DataGridView>(f, "dgvBasculas");
+                    dgv.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt32(r.Cells["dgvcIdBascula"].Value) == idbascula).Selected = true;
+                    Entorno.Llamar(f, "ActivarBascula");
+                });
+                Assert.Equal(idbascula, basculas.BasculaActiva());
+            }
+            finally
+            {
+                basculas.UpdateBascula(activa, activa > 0 ? 1 : 0);
+                basculas.DeleteBascula(idbascula);
+            }
 
             string etiqueta = Entorno.Unico("ETIQUETA");
             List<string> etiquetas = _e.Abrir(() => new frmEditarBasculasEtiquetas(), f =>

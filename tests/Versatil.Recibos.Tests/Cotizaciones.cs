@@ -9,7 +9,8 @@ namespace Versatil.Recibos.Tests
     /// <summary>
     /// COTIZACIONES (job C6): a quotation of two lines typed by code in frmEditarCotizaciones (the
     /// second with quantity and price, "3*0001*150") is written to the cloud with its lines, and
-    /// its total is the sum of their amounts; an empty quotation is refused.
+    /// its total is the sum of their amounts; an empty quotation is refused; from frmCotizaciones
+    /// it goes out as PDF (EXPORTAR) and by mail (ENVIAR), and the sale window takes it in.
     /// </summary>
     [Collection("Recibos")]
     public class Cotizaciones
@@ -138,7 +139,8 @@ namespace Versatil.Recibos.Tests
             Entorno.Al<frmPedirInfoTicketExportar>(p => Entorno.Llamar(p, "GuardarInfo")),
             Entorno.Al<frmExportar>(x => { }));
 
-            string pdf = System.IO.Path.Combine(new ZalviVan.claseMireDor(1).CarpetaLocal, "COTIZACIONES", "Cotizacion_" + folio + ".pdf");
+            // The branch's local folder (ori_carpetalocal), as frmExportar.GuardarCotizacion joins it.
+            string pdf = new ZalviVan.claseMireDor(1).CarpetaLocal + "/COTIZACIONES/Cotizacion_" + folio + ".pdf";
             Assert.StartsWith("%PDF", System.IO.File.ReadAllText(pdf));
         }
     

@@ -191,6 +191,8 @@ namespace Versatil.Reportes.Tests
 
         public void LocalEjecutar(string sql) => Assert.True(_cc.EjecutarComandoLocal(new SqlCommand(sql)), sql);
 
+        public void ServidorEjecutar(string sql) => Assert.True(_cc.EjecutarComandoServer(new SqlCommand(sql)), sql);
+
         public DataTable Nube(string sql) => _cc.LeerTablaNubeMy(sql);
 
         public void NubeEjecutar(string sql) => Assert.True(_cc.EjecutarComandoNubeMy(new MySql.Data.MySqlClient.MySqlCommand(sql)), sql);

@@ -44,7 +44,6 @@ namespace Versatil.Start.Tests
         // Its screen ends the program when it closes (the terminal settings need a restart).
         static readonly string[] QueCierranElPrograma = { "frmMenuAmbiente.btnTerminal" };
 
-
         // The menus the frame opens (frmMenuPerifericos, though so named, is the device list).
         static readonly string[] MenusDelFrame = { "frmMenuVventas", "frmMenuVarticulos", "frmMenuVclientes", "frmMenuVfacturacion",
             "frmMenuVreportes", "frmMenuVproveedores", "frmMenuVusuarios", "frmMenuVconfiguracion", "FrmMenuCortesDeCaja",
@@ -88,6 +87,40 @@ namespace Versatil.Start.Tests
             static object Actual()
             {
                 return Hilo.GetProperty("Current", Miembros).GetValue(null, null);
+            }
+
+            /// <summary>
+            /// A window an exception left in its ShowDialog still holds that loop's context, which
+            /// would end the next loop when the window is destroyed: it is let go first.
+            /// </summary>
+            public static void SoltarDelDialogo(Form f)
+            {
+                FieldInfo campo = typeof(Form).GetField("context", BindingFlags.Instance | BindingFlags.NonPublic);
+                ApplicationContext contexto = campo == null ? null : campo.GetValue(f) as ApplicationContext;
+                if (contexto == null) { return; }
+                contexto.MainForm = null;
+                campo.SetValue(f, null);
+                typeof(Form).GetField("is_modal", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(f, false);
+            }
+
+            /// <summary>
+            /// A failed window destroyed while it still held its loop posts that loop's end,
+            /// which would end the next ShowDialog at once: short dialogs take them until one runs.
+            /// </summary>
+            public static void Drenar()
+            {
+                for (int i = 0; i < 20; i++)
+                {
+                    bool corrio = false;
+                    using (Form vacia = new Form { ShowInTaskbar = false, Size = new System.Drawing.Size(10, 10) })
+                    using (System.Windows.Forms.Timer reloj = new System.Windows.Forms.Timer { Interval = 50 })
+                    {
+                        reloj.Tick += (s, e) => { corrio = true; reloj.Stop(); vacia.Close(); };
+                        vacia.Shown += (s, e) => reloj.Start();
+                        vacia.ShowDialog();
+                    }
+                    if (corrio) { return; }
+                }
             }
 
             public void Restaurar()
@@ -172,7 +205,7 @@ namespace Versatil.Start.Tests
             reloj.Start();
             EstadoDelHilo antesDePulsar = new EstadoDelHilo();
             try { Pulsar(boton); }
-            catch (Exception ex) { r.Errores.Add(ex.ToString()); antesDePulsar.Restaurar(); }
+            catch (Exception ex) { r.Errores.Add(ex.ToString()); }
             finally
             {
                 reloj.Dispose();
@@ -182,7 +215,13 @@ namespace Versatil.Start.Tests
             foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !antes.Contains(f) && f != frame).ToList())
             {
                 if (!vistas.Contains(f)) { r.Abiertas.Add(f.GetType().Name); }
+                EstadoDelHilo.SoltarDelDialogo(f);
                 f.Dispose();
+            }
+            if (r.Errores.Count > 0)
+            {
+                EstadoDelHilo.Drenar();
+                antesDePulsar.Restaurar();
             }
             r.Ruta = string.Join(" > ", ruta.Select(t => t.Replace(Environment.NewLine, " ").Replace("\n", " ").Trim()));
             return r;
@@ -224,7 +263,7 @@ namespace Versatil.Start.Tests
                 {
                     foreach (string b in r.Botones) { caminos.Enqueue(camino.Concat(new[] { b }).ToArray()); }
                 }
-                else if (r.Abiertas.Count == 0 && r.Alertas.Count == 0 && !sinPantalla.Contains(r.Ruta))
+                else if (r.Abiertas.Count == 0 && r.Alertas.Count == 0 && r.Errores.Count == 0 && !sinPantalla.Contains(r.Ruta))
                 {
                     fallas.Add(r.Ruta + ": nada se abrio");
                 }

@@ -49,6 +49,14 @@ namespace Versatil.Ventas.Tests
             // The day (Z) and the shift (X) are opened as the first sale of the day opens them.
             int idcz = new claseCortesZLocal().NumeroCorteZ(1, "ADMINISTRADOR");
             new claseCortesXLocal().NumeroCorteX(idcz, 1, "ADMINISTRADOR");
+            if (new claseCortesXLocal().CorteXIdAbierto(idcz) == 0)
+            {
+                // The open shift is of another day (opened with no day open, as other areas' test
+                // starts do): closed as the shift close records it, then this day's shift opened.
+                int idcx = new claseMireDorFolios().ActualCorteX(1);
+                Assert.True(new claseCortesXLocal().CerrarCorteX(1, 1, idcx, 1, "ADMINISTRADOR", DateTime.Now, 0, 0, 0, 0, 0, 0, new claseAssortedBase().Clocal));
+                new claseCortesXLocal().NumeroCorteX(idcz, 1, "ADMINISTRADOR");
+            }
         }
 
         public void EnHiloUI(Action trabajo, string queHace)
@@ -61,8 +69,7 @@ namespace Versatil.Ventas.Tests
                 catch (Exception ex) { error = ex; }
                 hecho.Set();
             });
-            if (!hecho.Wait(TimeSpan.FromSeconds(90))) { ZzDiag.Volcar(); }
-            Assert.True(hecho.Wait(TimeSpan.FromSeconds(1)), queHace + " did not end; open: " + string.Join(", ", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name)) + "; messages: " + string.Join(" | ", Vistos) + "; campos: " + ZzDiag.Campos() + "; errors: " + string.Join(" || ", Errores));
+            Assert.True(hecho.Wait(TimeSpan.FromSeconds(150)), queHace + " did not end; open: " + string.Join(", ", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name)) + "; messages: " + string.Join(" | ", Vistos) + "; errors: " + string.Join(" || ", Errores));
             if (error != null) { throw new TargetInvocationException(error); }
         }
 

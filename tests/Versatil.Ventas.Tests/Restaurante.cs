@@ -7,10 +7,11 @@ using Xunit;
 namespace Versatil.Ventas.Tests
 {
     /// <summary>
-    /// The restaurant (jobs B7, B8): the sale window of a RESTAURANTE terminal (frmPVRest1) opens a
-    /// table at the counter and takes its order (the bill and its lines go to the branch server),
-    /// the waiters' board splits the bill, the sale window charges one of the two bills, and the
-    /// production screen lists what was ordered.
+    /// The restaurant (jobs B7, B8, B9): the sale window of a RESTAURANTE terminal (frmPVRest1)
+    /// opens a table at the counter and takes its order (the bill and its lines go to the branch
+    /// server), the production screen lists what was ordered, the waiters' board splits the bill
+    /// and the sale window charges one of the two bills; the configuration menu restarts the
+    /// restaurant folios.
     /// </summary>
     [Collection("Ventas")]
     public class Restaurante
@@ -25,10 +26,9 @@ namespace Versatil.Ventas.Tests
             _e.Servidor("SELECT * FROM restcuentas WHERE cue_referencia = '" + referencia + "' ORDER BY cue_id");
 
         [Fact]
-        public void MesaOrdenDivididaYCobrada()
+        public void MesaOrdenadaEnPantallaDivididaYCobrada()
         {
             string mesa = Entorno.Unico("MESA");
-            DateTime desde = DateTime.Now.AddSeconds(-1);
 
             // VENTA RAPIDA: the table (its name on the keypad), then the order: two articles.
             var mensajes = _e.Abrir(() => new frmPVRest1(), rest => Entorno.Llamar(rest, "VentaRapida"),
@@ -89,9 +89,10 @@ namespace Versatil.Ventas.Tests
             Assert.Single(_e.Servidor("SELECT cued_posicion FROM restcuentasdetalle WHERE cued_idcuenta = " + idcuenta).Rows);
             Assert.Single(_e.Servidor("SELECT cued_posicion FROM restcuentasdetalle WHERE cued_idcuenta = " + idnueva).Rows);
 
-            // The sale window charges the new bill in cash.
+            // The sale window charges the new bill in cash: the bill is marked charged and its
+            // ticket carries the bill's total; the other bill stays open.
             int idticket = 0;
-            _e.Abrir(() => new frmPVRest1(), rest =>
+            mensajes = _e.Abrir(() => new frmPVRest1(), rest =>
             {
                 DataGridView cuentas = Entorno.Control<DataGridView>(rest, "dgvCuentas");
                 cuentas.ClearSelection();
@@ -108,8 +109,8 @@ namespace Versatil.Ventas.Tests
 
             cuenta = Cuenta(mesa);
             Assert.Equal(0, Convert.ToInt32(cuenta.Rows[0]["cue_cobrada"]));
-            Assert.Equal(1, Convert.ToInt32(cuenta.Rows[1]["cue_cobrada"]));
-            DataTable ticket = _e.Local("SELECT tic_total FROM tickets WHERE tic_idsucursal = 1 AND tic_idterminal = 1 AND tic_id = " + idticket + " AND tic_fecha >= '" + desde.ToString("yyyy-MM-dd HH:mm:ss") + "'");
+            Assert.True(Convert.ToInt32(cuenta.Rows[1]["cue_cobrada"]) == 1, "ticket " + idticket + "; messages: " + string.Join(" | ", mensajes));
+            DataTable ticket = _e.Local("SELECT tic_total FROM tickets WHERE tic_idsucursal = 1 AND tic_idterminal = 1 AND tic_id = " + idticket + " AND tic_idcortez = " + new ZalviVan.claseMireDorFolios().ActualCorteZ(1));
             Assert.Single(ticket.Rows);
             Assert.Equal(Convert.ToDecimal(cuenta.Rows[1]["cue_grantotal"]), Convert.ToDecimal(ticket.Rows[0]["tic_total"]));
         }

@@ -578,9 +578,10 @@ namespace Versatil
 
             if (idfavoritaum > 0)
             {
-                cbUmCompra.SelectedValue = idfavoritaum;
-                cbUmVenta.SelectedValue = idfavoritaum;
-                cbUmVenta2.SelectedValue = idfavoritaum;
+                // The unit lists hold their ids as text (as in frmEditarArticulos).
+                cbUmCompra.SelectedValue = idfavoritaum.ToString();
+                cbUmVenta.SelectedValue = idfavoritaum.ToString();
+                cbUmVenta2.SelectedValue = idfavoritaum.ToString();
             }
 
             if (primeravez)
@@ -680,12 +681,12 @@ namespace Versatil
             string contenido = ClassArtLoc.Contenido.ToString("0.###");            
 
             cbTipoRedondeo.SelectedValue = ClassArtLoc.IdRedondeo;
-            cbUmCompra.SelectedValue = ClassArtLoc.IdUmC;
+            cbUmCompra.SelectedValue = ClassArtLoc.IdUmC.ToString();
             txtContenido.Text = contenido;
-            cbUmVenta.SelectedValue = ClassArtLoc.IdUmV;
-            cbUmVenta2.SelectedValue = ClassArtLoc.IdUmV2;
+            cbUmVenta.SelectedValue = ClassArtLoc.IdUmV.ToString();
+            cbUmVenta2.SelectedValue = ClassArtLoc.IdUmV2.ToString();
 
-            cbMoneda.SelectedValue = ClassArtLoc.IdMoneda;                                                
+            cbMoneda.SelectedValue = ClassArtLoc.IdMoneda.ToString();                                                
             SeleccionarMonedaArt();
             pbVenderEnM2.Image = ClassArtLoc.VenderEnM2 ? _ImgCheck : null;
 
@@ -929,7 +930,7 @@ namespace Versatil
             cbMoneda.DisplayMember = "mon_descripcion";
             cbMoneda.ValueMember = "mon_id";
             cbMoneda.DataSource = ClassM1Loc.LeerMonedasFormateadas();
-            cbMoneda.SelectedValue = idmoneda1;
+            cbMoneda.SelectedValue = idmoneda1.ToString();
             // The exchange rate shown starts with the first currency's value, and
             // SeleccionarMonedaArt replaces it for the second currency.
             txtTipoCambio.Text = ClassM1Loc.TipoCambioStr;

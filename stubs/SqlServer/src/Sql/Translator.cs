@@ -720,7 +720,9 @@ namespace SqlServerStandIn.Sql
                         string num = nt != null && nt.IsInteger ? A(1) : "TRUNCATE(" + A(1) + ", 0)";
                         string d = A(2);
                         var dtType = TypeOf(a[2]);
-                        if (dtType == null || dtType.Kind == TK.String) d = "CAST(" + d + " AS DATETIME(3))";
+                        // An integer date is days since 1900-01-01, as SQL Server reads it.
+                        if (dtType != null && dtType.IsInteger) d = "TIMESTAMPADD(DAY, " + d + ", '1900-01-01')";
+                        else if (dtType == null || dtType.Kind == TK.String) d = "CAST(" + d + " AS DATETIME(3))";
                         switch (part)
                         {
                             case "DAYOFYEAR": case "WEEKDAY": part = "DAY"; break;
@@ -734,6 +736,9 @@ namespace SqlServerStandIn.Sql
                         Args(3, 3);
                         string part = DatePart(a[0]);
                         string s = A(1), e = A(2);
+                        var st = TypeOf(a[1]); var et = TypeOf(a[2]);
+                        if (st != null && st.IsInteger) s = "TIMESTAMPADD(DAY, " + s + ", '1900-01-01')";
+                        if (et != null && et.IsInteger) e = "TIMESTAMPADD(DAY, " + e + ", '1900-01-01')";
                         switch (part)
                         {
                             case "YEAR": return "(YEAR(" + e + ") - YEAR(" + s + "))";

@@ -1,0 +1,54 @@
+using System;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Versatil.Reportes.Tests
+{
+    /// <summary>
+    /// Time-clock report (REPORTES > CHECADOR, frmSetRepChecador): an employee's entries of a day,
+    /// as the clock leaves them in the server database, with the minutes of the day added up.
+    /// </summary>
+    [Collection("Reportes")]
+    public class Checador
+    {
+        readonly Entorno _e;
+
+        public Checador(Entorno e)
+        {
+            _e = e;
+        }
+
+        [Fact]
+        public void ElReporteDelChecadorSumaLasHorasDelEmpleado()
+        {
+            DateTime dia = new DateTime(2014, 9, 16);
+            string fecha = dia.ToString("yyyy-MM-dd");
+            int empleado = Entorno.IdUnico();
+            string nombre = "EMPLEADO " + empleado;
+            string columnas = "INSERT INTO relojchecador (che_idempleado, che_nombreempleado, che_fecha, che_tipo, che_minitostrabajados) VALUES (" + empleado + ", '" + nombre + "', '" + fecha;
+            _e.ServidorEjecutar(columnas + " 08:00:00', 1, 0)");
+            _e.ServidorEjecutar(columnas + " 12:00:00', 0, 240)");
+            _e.ServidorEjecutar(columnas + " 13:00:00', 1, 0)");
+            _e.ServidorEjecutar(columnas + " 16:45:00', 0, 225)");
+
+            Entorno.Resultado r = _e.Abrir(() => new frmSetRepChecador(), f =>
+            {
+                // What the user picker leaves when the employee is chosen.
+                DataGridView usuarios = Entorno.Control<DataGridView>(f, "dgvUsuarios");
+                usuarios.Rows.Add(nombre, empleado);
+                usuarios.Rows[0].Selected = true;
+                Entorno.Control<DateTimePicker>(f, "dtpInicio").Value = dia;
+                Entorno.Llamar(f, "ExportarReporte");
+            });
+
+            Assert.Empty(r.Mensajes);
+            Assert.Equal("CHECADOR", Assert.Single(r.Titulos));
+            string texto = Assert.Single(r.Reportes);
+            Assert.Contains(nombre, texto);
+            Assert.Contains("ENTRADA", texto);
+            Assert.Contains("4:00", texto);
+            // 240 and 225 minutes.
+            Assert.Contains("7:45", texto);
+        }
+    }
+}
