@@ -47,7 +47,7 @@ namespace Versatil.Recibos.Tests
         /// The open cash session (X cut) of terminal 1A, opened as the first sale of the day opens
         /// it when another test closed it; its id.
         /// </summary>
-        public int CorteAbierto() => new claseCortesXLocal().NumeroCorteX(new claseMireDorFolios().ActualCorteZ(1), 1, "ADMINISTRADOR");
+        public int CorteAbierto() => new claseCortesXLocal().NumeroCorteX(new claseCortesZLocal().NumeroCorteZ(1, "ADMINISTRADOR"), 1, "ADMINISTRADOR");
 
         public void EnHiloUI(Action trabajo, string queHace)
         {
@@ -158,8 +158,8 @@ namespace Versatil.Recibos.Tests
         public int ReciboLocal(decimal total)
         {
             int id = new Random().Next(700000, 800000);
-            int idcortez = new claseMireDorFolios().ActualCorteZ(1);
             int idcortex = CorteAbierto();
+            int idcortez = new claseMireDorFolios().ActualCorteZ(1);
             LocalEjecutar("INSERT INTO tickets (tic_id, tic_idsucursal, tic_idterminal, tic_tipoticket, tic_numeroarticulos, tic_idcliente, tic_iddireccion, tic_idrutaentrega, "
                 + "tic_idusuario, tic_idvendedor, tic_fecha, tic_fechaventa, tic_subtotal, tic_descuento, tic_iva, tic_impuestos, tic_retencionisr, tic_retencioniva, tic_retencioniep, "
                 + "tic_total, tic_idmoneda, tic_tipocambio, tic_idformapagoglobal, tic_formapagoglobal, tic_idcortex, tic_idcortez, tic_comentarios, tic_facturado, tic_enviado, tic_status) VALUES ("
