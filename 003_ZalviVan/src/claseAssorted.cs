@@ -1061,8 +1061,8 @@ namespace ZalviVan
         }
         public int PrecioPorHorarioId()
         {
-            // Returns schedule 1 when there are no schedules. This overload ignores weekdays, and
-            // when no schedule matches the time it returns the id of the last one read, not 1.
+            // Returns schedule 1 when there are no schedules or none matches the time. This overload
+            // ignores weekdays.
             int idhorp = 1;
             DataTable dt = new DataTable();
             clasePreciosPorHorarioLocal ClassPeH = new clasePreciosPorHorarioLocal();
@@ -1078,9 +1078,9 @@ namespace ZalviVan
                 fhinicio = Convert.ToDateTime("1900-01-01 " + fhinicio.ToString("HH:mm:ss"));
                 fhfin = Convert.ToDateTime("1900-01-01 " + fhfin.ToString("HH:mm:ss"));
                 if (fechaactual >= fhinicio & fechaactual < fhfin)
-                    break;
+                    return idhorp;
             }
-            return idhorp;
+            return 1;
         }
         public int PrecioPorHorarioId(int idarticulo, int idsucursal)
         {

@@ -195,6 +195,8 @@ INSERT INTO `almacenes` (`alm_id`, `alm_consecutivo`, `alm_idsucursal`, `alm_nom
 (1, 1, 1, 'ALMACEN GENERAL', 1);
 INSERT INTO `marcas` (`mar_id`, `mar_consecutivo`, `mar_nombre`, `mar_status`) VALUES
 (1, 1, 'GENERAL', 1);
+INSERT INTO `recursostipo` (`rect_consecutivo`, `rect_id`, `rect_nombre`, `rect_status`) VALUES
+(1, 1, 'GENERAL', 1);
 INSERT INTO `articulosclasificacion1` (`fil_id`, `fil_consecutivo`, `fil_nombre`, `fil_nombrecorto`, `fil_activoenventa`, `fil_vernombre`, `fil_status`) VALUES
 (1, 1, 'GENERAL', 'GENERAL', 1, 1, 1);
 INSERT INTO `articulosclasificacion2` (`fil_id`, `fil_consecutivo`, `fil_idfiltros1`, `fil_nombre`, `fil_nombrecorto`, `fil_activoenventa`, `fil_vernombre`, `fil_idobjetoimpuesto`, `fil_status`) VALUES
@@ -203,9 +205,9 @@ INSERT INTO `articulosclasificacion2impuestos` (`fil_idfiltros2`, `fil_idsucursa
 (1, 1, 1);
 INSERT INTO `clientes` (`cli_id`, `cli_consecutivo`, `cli_numero`, `cli_nombre`, `cli_rfc`, `cli_razon`, `cli_regimen`, `cli_cp`, `cli_idformapago`, `cli_idmetodopago`, `cli_idusocfdi`, `cli_fechaalta`, `cli_idempresa`, `cli_status`) VALUES
 (1, 1, '1', 'PUBLICO EN GENERAL', 'XAXX010101000', 'PUBLICO EN GENERAL', '616', '06000', 1, 1, 9, '2026-01-01 00:00:00', 1, 1);
-INSERT INTO `articulos` (`art_id`, `art_consecutivo`, `art_codigo`, `art_nombre`, `art_idum`, `art_idum2`, `art_factor`, `art_idpresentacioncompra`, `art_catclaveprodserv`, `art_idclavesat`, `art_idmoneda`, `art_idmarca`, `art_idfiltro1`, `art_idfiltro2`, `art_cla1`, `art_cla2`, `art_mismopreciosucursales`, `art_favorito`, `art_venderpor`, `art_consecutivofecha`, `art_numatributos`, `art_numimpuestos`, `art_numprecios`, `art_numexistencias`, `art_status`) VALUES
-(1, 1, '0001', 'ARTICULO DE PRUEBA', 1, 1, 1, 1, '01010101', 1, 1, 1, 1, 1, 'GENERAL', 'GENERAL', 1, 1, 'PIEZA', '2026-01-01 00:00:00', 0, 1, 1, 1, 1),
-(2, 1, '0002', 'ARTICULO A GRANEL', 2, 2, 1, 1, '01010101', 1, 1, 1, 1, 1, 'GENERAL', 'GENERAL', 1, 1, 'PESADO', '2026-01-01 00:00:00', 1, 1, 1, 1, 1);
+INSERT INTO `articulos` (`art_id`, `art_consecutivo`, `art_codigo`, `art_nombre`, `art_idum`, `art_idum2`, `art_factor`, `art_idpresentacioncompra`, `art_catclaveprodserv`, `art_idclavesat`, `art_idmoneda`, `art_idmarca`, `art_idfiltro1`, `art_idfiltro2`, `art_cla1`, `art_cla2`, `art_mismopreciosucursales`, `art_favorito`, `art_venderpor`, `art_consecutivofecha`, `art_numatributos`, `art_numimpuestos`, `art_numprecios`, `art_numexistencias`, `art_idtiporecurso`, `art_status`) VALUES
+(1, 1, '0001', 'ARTICULO DE PRUEBA', 1, 1, 1, 1, '01010101', 1, 1, 1, 1, 1, 'GENERAL', 'GENERAL', 1, 1, 'PIEZA', '2026-01-01 00:00:00', 0, 1, 1, 1, 1, 1),
+(2, 1, '0002', 'ARTICULO A GRANEL', 2, 2, 1, 1, '01010101', 1, 1, 1, 1, 1, 'GENERAL', 'GENERAL', 1, 1, 'PESADO', '2026-01-01 00:00:00', 1, 1, 1, 1, 1, 1);
 INSERT INTO `articulosimagenes` (`art_id`) VALUES
 (1),
 (2);

@@ -273,6 +273,9 @@ GO
 INSERT INTO zzmarcas (mar_id, mar_consecutivo, mar_nombre, mar_status) VALUES
 (1, 1, N'GENERAL', 1);
 GO
+INSERT INTO zzrecursostipo (rect_consecutivo, rect_id, rect_nombre, rect_status) VALUES
+(1, 1, N'GENERAL', 1);
+GO
 INSERT INTO zzarticulosclasificacion1 (fil_id, fil_consecutivo, fil_nombre, fil_nombrecorto, fil_activoenventa, fil_vernombre, fil_status) VALUES
 (1, 1, N'GENERAL', N'GENERAL', 1, 1, 1);
 GO
@@ -285,9 +288,9 @@ GO
 INSERT INTO zzclientes (cli_id, cli_consecutivo, cli_numero, cli_nombre, cli_rfc, cli_razon, cli_regimen, cli_cp, cli_idformapago, cli_idmetodopago, cli_idusocfdi, cli_fechaalta, cli_idempresa, cli_status) VALUES
 (1, 1, N'1', N'PUBLICO EN GENERAL', N'XAXX010101000', N'PUBLICO EN GENERAL', N'616', N'06000', 1, 1, 9, '2026-01-01 00:00:00', 1, 1);
 GO
-INSERT INTO zzarticulos (art_id, art_consecutivo, art_codigo, art_nombre, art_idum, art_idum2, art_factor, art_idpresentacioncompra, art_catclaveprodserv, art_idclavesat, art_idmoneda, art_idmarca, art_idfiltro1, art_idfiltro2, art_cla1, art_cla2, art_mismopreciosucursales, art_favorito, art_venderpor, art_consecutivofecha, art_numatributos, art_numimpuestos, art_numprecios, art_numexistencias, art_status) VALUES
-(1, 1, N'0001', N'ARTICULO DE PRUEBA', 1, 1, 1, 1, N'01010101', 1, 1, 1, 1, 1, N'GENERAL', N'GENERAL', 1, 1, N'PIEZA', '2026-01-01 00:00:00', 0, 1, 1, 1, 1),
-(2, 1, N'0002', N'ARTICULO A GRANEL', 2, 2, 1, 1, N'01010101', 1, 1, 1, 1, 1, N'GENERAL', N'GENERAL', 1, 1, N'PESADO', '2026-01-01 00:00:00', 1, 1, 1, 1, 1);
+INSERT INTO zzarticulos (art_id, art_consecutivo, art_codigo, art_nombre, art_idum, art_idum2, art_factor, art_idpresentacioncompra, art_catclaveprodserv, art_idclavesat, art_idmoneda, art_idmarca, art_idfiltro1, art_idfiltro2, art_cla1, art_cla2, art_mismopreciosucursales, art_favorito, art_venderpor, art_consecutivofecha, art_numatributos, art_numimpuestos, art_numprecios, art_numexistencias, art_idtiporecurso, art_status) VALUES
+(1, 1, N'0001', N'ARTICULO DE PRUEBA', 1, 1, 1, 1, N'01010101', 1, 1, 1, 1, 1, N'GENERAL', N'GENERAL', 1, 1, N'PIEZA', '2026-01-01 00:00:00', 0, 1, 1, 1, 1, 1),
+(2, 1, N'0002', N'ARTICULO A GRANEL', 2, 2, 1, 1, N'01010101', 1, 1, 1, 1, 1, N'GENERAL', N'GENERAL', 1, 1, N'PESADO', '2026-01-01 00:00:00', 1, 1, 1, 1, 1, 1);
 GO
 INSERT INTO zzarticulosimagenes (art_id) VALUES
 (1),

@@ -30,6 +30,7 @@ namespace Versatil.Articulos.Tests
         {
             Catalogos.HayAreaDeProduccion(e);
             Catalogos.HayHorarioDePrecio(e);
+            Catalogos.HayTipoDeRecurso(e);
             Entorno.Temporal("IdCla1", 1);
             Entorno.Temporal("IdCla2", 1);
             return e.Abrir(() => new frmEditarArticulos(), f => Entorno.Campo<bool>(f, "_on"), f =>
@@ -156,8 +157,9 @@ namespace Versatil.Articulos.Tests
         }
 
         /// <summary>
-        /// The price rules of the editor for a tax-free family: typing the cost and the margin
-        /// gives the price (cost × (1 + margin %)), and typing the price gives back the margin.
+        /// The price, margin and tax rules of the editor in department 1 (IVA 16 %): typing the
+        /// cost and the margin gives the price with its tax (cost × (1 + margin %) × 1.16), and
+        /// typing a price gives back the margin it holds once its tax is taken out.
         /// </summary>
         [Fact]
         public void ElPrecioSaleDelCostoYElMargenYElMargenDelPrecio()
@@ -168,12 +170,12 @@ namespace Versatil.Articulos.Tests
                 Llenar(f, Codigo(), "CALCULO", "40", "0");
                 Escribir(f, "txtMargen", "25");
                 precio = decimal.Parse(Entorno.Control<TextBox>(f, "txtPrecio").Text, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture);
-                Escribir(f, "txtPrecio", "60");
+                Escribir(f, "txtPrecio", "69.60");
                 margen = decimal.Parse(Entorno.Control<TextBox>(f, "txtMargen").Text, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture);
                 Entorno.Control<TextBox>(f, "txtNombre").Text = string.Empty;
             });
 
-            Assert.Equal(50m, precio);
+            Assert.Equal(58m, precio);
             Assert.Equal(50m, margen);
         }
     }

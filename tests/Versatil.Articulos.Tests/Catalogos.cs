@@ -54,6 +54,20 @@ namespace Versatil.Articulos.Tests
             NuevoHorario(e, "TODO EL DIA", 0, 23);
         }
 
+        /// <summary>
+        /// The article editor starts on the first resource type and refuses the save without one
+        /// (CONFIGURACION's resource types screen, frmEditarRecursosTipos, makes it).
+        /// </summary>
+        internal static void HayTipoDeRecurso(Entorno e)
+        {
+            if (!new claseRecursosTiposLocal().ListaSeleccionar().DatatableVacia()) { return; }
+            e.Abrir(() => new frmEditarRecursosTipos(), f =>
+            {
+                Entorno.Control<TextBox>(f, "txtNombreRecurso").Text = "GENERAL";
+                Entorno.Llamar(f, "GuardarRecurso");
+            });
+        }
+
         static DataTable ClaseAreas() => new claseAreasProduccionaLocal().ListaAreas();
 
         [Fact]

@@ -46,7 +46,7 @@ namespace Versatil.Articulos.Tests
             Assert.True(_cc.SetParametrosJalmeniaNube());
             Assert.True(_cc.SetParametrosNSLE(1));
             new claseMireDor(1).UpdateJalmeniaUsuario(1, 1, "ADMINISTRADOR", new claseEmpleadosPermisosLocal().ListaPermisosStr(1));
-            new claseCortesXLocal().NumeroCorteX(new claseMireDorFolios().ActualCorteZ(1), 1, "ADMINISTRADOR");
+            new claseCortesXLocal().NumeroCorteX(new claseCortesZLocal().NumeroCorteZ(1, "ADMINISTRADOR"), 1, "ADMINISTRADOR");
         }
 
         /// <summary>Exceptions a window's event handlers let out (the program shows them in a dialog).</summary>

@@ -80,6 +80,10 @@ namespace Versatil.Articulos.Tests
             Assert.Equal(1, Convert.ToInt32(lote["alot_idarticulo"]));
             Assert.Equal(12m, Convert.ToDecimal(lote["alot_existenciaactual"]));
             Assert.Equal(12m, Convert.ToDecimal(_e.Nube("SELECT ael_existencia FROM almacenesexistenciaslotes WHERE ael_idlote = " + lote["alot_id"] + " AND ael_idalmacen = 1").Rows[0][0]));
+
+            // Article 1 goes back to no lots: the other areas' purchases of it read no lot.
+            _e.NubeEjecutar("DELETE FROM articulosatributos WHERE arta_idarticulo = 1 AND arta_atributo = 'lotes'");
+            new ZalviVan.claseConexion().EjecutarComandoLocal(new System.Data.SqlClient.SqlCommand("DELETE FROM zzarticulosatributos WHERE arta_idarticulo = 1 AND arta_atributo = N'lotes'"));
         }
     }
 }

@@ -253,7 +253,7 @@ namespace Versatil.Cfdi.Tests
             int id = Siguiente("zzarticulos", "art_id");
             LocalEjecutar("INSERT INTO zzarticulos (art_id, art_consecutivo, art_codigo, art_nombre, art_idpresentacioncompra, art_idum, art_idum2, art_factor, art_catclaveprodserv, art_idclavesat, "
                 + "art_idmoneda, art_idmarca, art_idfiltro1, art_idfiltro2, art_cla1, art_cla2, art_mismopreciosucursales, art_favorito, art_venderpor, art_consecutivofecha, "
-                + "art_status) VALUES (" + id + ", " + id + ", N'" + codigo + "', N'" + nombre + "', 1, 1, 1, 1, N'01010101', 1, 1, 1, 1, 1, N'GENERAL', N'GENERAL', 1, 1, N'PIEZA', "
+                + "art_status) VALUES (" + id + ", 0, N'" + codigo + "', N'" + nombre + "', 1, 1, 1, 1, N'01010101', 1, 1, 1, 1, 1, N'GENERAL', N'GENERAL', 1, 1, N'PIEZA', "
                 + "'2026-01-01 00:00:00', 1)");
             LocalEjecutar("UPDATE zzarticulos SET art_pesoenkg = N'" + pesokg.ToString(System.Globalization.CultureInfo.InvariantCulture) + "' WHERE art_id = " + id);
             LocalEjecutar("INSERT INTO zzarticulosimpuestos (arti_idarticulo, arti_idsucursal, arti_idimpuesto, arti_tipo) VALUES (" + id + ", 1, 1, 1)");

@@ -28,6 +28,9 @@ namespace Versatil.Ventas.Tests
         {
             // The seed's scale 1 is this device: made the active one as the scale settings do
             // (other tests add and activate scales of their own), the previous one back after.
+            // The branch server's scales, once imported (PelbeLix), stand in its place: it goes back as seeded.
+            Assert.True(new claseConexion().EjecutarNonQuery("DELETE FROM zzbasculas WHERE bas_id = 1; " +
+                "INSERT INTO zzbasculas (bas_id, bas_consecutivo, bas_modelo, bas_puerto, bas_baudrate, bas_databits, bas_parity, bas_stopbits, bas_handshaking, bas_tipobascula, bas_comandoleerpeso, bas_unidadlectura, bas_capacidad, bas_dividir100, bas_dividir1000, bas_lecturaextra, bas_numerolecturas, bas_bytesevento, bas_esperarmilisegundosapertura, bas_esperarmilisegundoslectura, bas_separarporenter, bas_leersolonumeros, bas_separarporletras, bas_letras, bas_eliminarsimbololectura, bas_simbololectura, bas_validardecimales, bas_intervalolecturapv, bas_activa, bas_status) VALUES (1, 1, N'PRUEBA', N'/tmp/versatil-bascula', 9600, 8, N'None', N'One', N'None', N'NORMAL', N'80', N'KG', 30, 0, 0, 0, 1, 1, 100, 400, 1, 1, 0, N'', 0, N'', 0, 500, 1, 1)", new claseAssortedBase().Clocal));
             _activaAntes = new claseBasculasLocal().BasculaActiva();
             new claseBasculasLocal().UpdateBascula(1, 1);
             claseBasculasLocal bascula = new claseBasculasLocal(1);

@@ -22,7 +22,8 @@ namespace Versatil.Ventas.Tests
                 Entorno.Llamar(f, "BuscarArticulos", "0001");
                 DataGridView articulos = Entorno.Control<DataGridView>(f, "dgvArticulos");
                 Assert.Equal(new[] { "0001" }, articulos.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["dgvcCodigo"].Value)).Take(1).ToArray());
-                Assert.Equal(new ZalviVan.claseArticulosaLocal().LeerIdArticuloPorCodigo("0001"), Convert.ToInt32(articulos.Rows[0].Cells["dgvcId"].Value));
+                // The seeded article 1.
+                Assert.Equal(1, Convert.ToInt32(articulos.Rows[0].Cells["dgvcId"].Value));
             });
         }
     }
