@@ -20,14 +20,11 @@ namespace Versatil.Start.Tests
     public sealed class Arranque
     {
         public static readonly string Raiz = BuscarRaiz();
-        readonly BlockingCollection<Action> _trabajosUI = new BlockingCollection<Action>();
+        BlockingCollection<Action> _trabajosUI;
 
         public Arranque()
         {
-            Thread hiloUI = new Thread(() => { foreach (Action trabajo in _trabajosUI.GetConsumingEnumerable()) { trabajo(); } });
-            hiloUI.IsBackground = true;
-            hiloUI.SetApartmentState(ApartmentState.STA);
-            hiloUI.Start();
+            IniciarHiloUI();
 
             string xml = Path.Combine(Raiz, "db", "DataBase Management.xml");
             File.Copy(xml, Application.StartupPath + "\\DataBase Management.xml", true);
@@ -38,17 +35,54 @@ namespace Versatil.Start.Tests
             Assert.True(cc.SetParametrosNSLE(1));
         }
 
+        void IniciarHiloUI()
+        {
+            BlockingCollection<Action> trabajos = new BlockingCollection<Action>();
+            Thread hiloUI = new Thread(() => { foreach (Action trabajo in trabajos.GetConsumingEnumerable()) { trabajo(); } });
+            hiloUI.IsBackground = true;
+            hiloUI.SetApartmentState(ApartmentState.STA);
+            hiloUI.Start();
+            _trabajosUI = trabajos;
+        }
+
+        static List<Form> Abiertas()
+        {
+            // Read from the test's thread while the window thread may open or close one.
+            for (int i = 0; ; i++)
+            {
+                try { return Application.OpenForms.Cast<Form>().ToList(); }
+                catch (InvalidOperationException) when (i < 10) { Thread.Sleep(50); }
+            }
+        }
+
+        /// <summary>
+        /// A job that does not end fails its test naming the windows it left open, which are
+        /// closed (the last first) so that the thread is free for the next test; if it is still
+        /// held, the next tests get a new window thread.
+        /// </summary>
         public void EnHiloUI(Action trabajo, string queHace)
         {
             Exception error = null;
             ManualResetEventSlim hecho = new ManualResetEventSlim();
+            List<Form> antes = Abiertas();
             _trabajosUI.Add(() =>
             {
                 try { trabajo(); }
                 catch (Exception ex) { error = ex; }
                 hecho.Set();
             });
-            Assert.True(hecho.Wait(TimeSpan.FromSeconds(120)), queHace + " did not end");
+            if (!hecho.Wait(TimeSpan.FromSeconds(120)))
+            {
+                List<Form> dejadas = Abiertas().Where(f => !antes.Contains(f)).ToList();
+                string nombres = string.Join(", ", dejadas.Select(f => f.GetType().Name));
+                foreach (Form f in Enumerable.Reverse(dejadas))
+                {
+                    try { f.BeginInvoke((Action)(() => f.Close())); }
+                    catch (Exception) { }
+                }
+                if (!hecho.Wait(TimeSpan.FromSeconds(20))) { IniciarHiloUI(); }
+                Assert.True(false, queHace + " did not end; windows open: " + nombres);
+            }
             if (error != null) { throw new TargetInvocationException(error); }
         }
 
