@@ -289,10 +289,10 @@ namespace Versatil
                 dgvCompras.Rows.Add(_Img, row["cxp_id"],
                     Convert.ToDateTime(row["cxp_fecha"]).ToShortDateString(),
                     row["cxp_serie"].ToString() + " " + row["cxp_folio"].ToString(),
-                    row["cxp_nombreproveedor"],
+                    row["prov_nombre"],
                     Convert.ToDecimal(row["cxp_saldo"]).ToString("$ ###,##0.00"),
-                    Convert.ToDecimal(row["cxp_total"]).ToString("$ ###,##0.00"),
-                    Convert.ToDateTime(row["cxp_fechaparapagar"]).ToShortDateString(),
+                    Convert.ToDecimal(row["cxp_totalcargos"]).ToString("$ ###,##0.00"),
+                    Convert.ToDateTime(row["cxp_fechavencimiento"]).ToShortDateString(),
                     row["cxp_observaciones"],
                     row["cxp_saldo"],
                     inventariado,
@@ -354,7 +354,7 @@ namespace Versatil
                         // cancelled amount goes to dgvcCanceladoBandera and "0" seeds the hidden
                         // quantity to cancel.
                         dgvDetalle.Rows.Add(_ImgBlanco, string.Empty, cant, Convert.ToDecimal(item["cxpd_costo"]).ToString("##0.00"), item["cxpd_codigo"], item["cxpd_nombre"], cance, string.Empty, string.Empty,
-                            item["cxpd_cancelados"], "0", item["cxpd_id"], item["cxpd_idproducto"]);
+                            item["cxpd_cancelados"], "0", item["cxpd_id"], item["cxpd_idarticulo"]);
                         // Rows that already have cancelled units are greyed so earlier returns
                         // stand out from new ones.
                         if (cancelado > decimal.Zero)

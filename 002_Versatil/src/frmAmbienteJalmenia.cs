@@ -29,7 +29,7 @@ namespace Versatil
         private claseMireDor ClassO;
         private claseSucursalesTerminalesLocal ClassTerLoc;
         private claseEmpresasLocal ClassELoc;
-        private claseSucursalesJalmeniaLocal ClassSucOLoc;
+        private claseSucursalesJalmeniaLocal ClassSucOLoc = new claseSucursalesJalmeniaLocal();
         private claseMonedasLocal ClassM1Loc = new claseMonedasLocal();
         private ClaseAssortedDataTables ClassAd;
         private claseAssortedv ClassAv;
@@ -533,7 +533,8 @@ namespace Versatil
         private void CargarTerminales()
         {
             DataTable table = new DataTable();
-            table.Columns.Add("suct_id", typeof(uint));
+            // Typed as the ids CargarJalmenia selects (int): Mono matches SelectedValue by Equals.
+            table.Columns.Add("suct_id", typeof(int));
             table.Columns.Add("suct_descripcion", typeof(string));
             int IdSucursal = Convert.ToInt32(this.cbSucursales.SelectedValue);
             DataTable dtTerminales = this.ClassTerLoc.LeerTerminales(IdSucursal);

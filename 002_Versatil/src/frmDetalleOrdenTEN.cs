@@ -39,8 +39,8 @@ namespace Versatil
         claseImpuestos ClassImpu = new claseImpuestos();
         claseImpuestosRetenciones ClassRet = new claseImpuestosRetenciones();
         claseArticulosaLocal ClassArtLoc;
-        claseMonedasLocal ClassM1Loc;
-        claseMonedasLocal ClassM2Loc;
+        claseMonedasLocal ClassM1Loc = new claseMonedasLocal();
+        claseMonedasLocal ClassM2Loc = new claseMonedasLocal();
         claseAssortedv ClassAv = new claseAssortedv();
         #endregion
 

@@ -274,6 +274,7 @@ namespace Versatil
             Cursor = Cursors.WaitCursor;
 
             ClassPedProve = new ZalviVan.clasePedidosProveedores(claseTemporalv.IdPedido);
+            _idpedido = claseTemporalv.IdPedido;
             _idproveedormaster = ClassPedProve.IdProveedor;
 
             ClassProvLoc = new ZalviVan.claseProveedoresLocal(_idproveedormaster);

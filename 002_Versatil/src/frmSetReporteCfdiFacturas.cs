@@ -382,6 +382,7 @@ namespace Versatil
             // mostrar tells frmExportar which layout to use, and it must match the columns of the
             // table built here.
             F1.Mostrar = mostrar;
+            F1.IdSucursal = ClassO.IdSucursal;
             F1.FechaInicio = dtpInicio.Value;
             F1.FechaFin = dtpFin.Value;
             F1.Moneda = moneda;

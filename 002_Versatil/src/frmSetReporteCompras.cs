@@ -412,6 +412,7 @@ namespace Versatil
             using (frmExportar frm = new frmExportar())
             {
                 frm.Mostrar = "compras";
+                frm.IdSucursal = new claseMireDor(1).IdSucursal;
                 frm.ReporteCompra = ReporteGeneral;
                 frm.FechaInicio = dtpInicio.Value;
                 frm.FechaFin = dtpFin.Value;

@@ -25,7 +25,11 @@ namespace Versatil.Compras.Tests
 
         static string Unico(string prefijo) => prefijo + " " + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpperInvariant();
 
-        static string[] SinImportar(List<string> mensajes) => mensajes.Where(m => !m.StartsWith("IMPORT")).ToArray();
+        /// <summary>
+        /// The messages of the job, without those of the cloud import that ends each save (its own
+        /// alerts, and "IMPORTANDO ..." when another terminal's import holds the branch).
+        /// </summary>
+        static string[] SinImportar(List<string> mensajes) => mensajes.Where(m => !m.StartsWith("IMPORT") && !m.Contains(": IMPORTANDO ")).ToArray();
 
         // ----------------------------------------------------------------- G1 suppliers
 
@@ -91,15 +95,37 @@ namespace Versatil.Compras.Tests
 
         // ----------------------------------------------------------------- H1 permissions
 
+        /// <summary>
+        /// A new profile with the right to charge (PERMISOS of the profile), a new user of that
+        /// profile given the same right in his own permissions; logged in with his password, the
+        /// terminal's session is his, and USUARIOS > PERMISOS, which neither he nor the profile
+        /// may open, refuses him.
+        /// </summary>
         [Fact]
         public void LosPermisosMarcadosSonLosDelEmpleadoEnLaTerminal()
         {
+            string perfil = Unico("PERFIL CAJERO");
+            _e.Abrir(() => new frmUsuariosPerfiles(), f =>
+            {
+                Entorno.Control<TextBox>(f, "txtPerfil").Text = perfil;
+                Entorno.Llamar(f, "NuevoPerfil");
+                Entorno.ElegirRenglon(Entorno.Control<DataGridView>(f, "dgvPerfiles"), "dgvcPerfil", perfil);
+                _e.AlAbrir<frmEditarUsuariosPerfilesPermisos>(p =>
+                {
+                    Entorno.Llamar(p, "PbVentasCobrar_Click", null, EventArgs.Empty);
+                    Entorno.Llamar(p, "GuardarPermisos");
+                });
+                Entorno.Llamar(f, "PermisosPerfil");
+            });
+            int idperfil = Convert.ToInt32(_e.Nube("SELECT per_id FROM empleadosperfiles WHERE per_nombre = '" + perfil + "'").Rows[0]["per_id"]);
+            Assert.Equal(new[] { "ventas | Cobrar" }, new claseEmpleadosPerfilesPermisosLocal().LeerPermisos(idperfil).Rows.Cast<DataRow>().Select(r => r["perp_permiso"].ToString()).ToArray());
+
+            string columnas = "(empl_id, empl_consecutivo, empl_nombre, empl_nombrecorto, empl_puesto, empl_passwordrapido, empl_idsucursal, empl_idperfil, empl_perfil, empl_status) " +
+                "VALUES (83, 1, 'EMPLEADO PRUEBA 83', 'PRUEBA', 'CAJERO', '8383', 1, " + idperfil + ", '" + perfil + "', 1)";
             _e.NubeEjecutar("DELETE FROM empleados WHERE empl_id = 83");
-            _e.NubeEjecutar("INSERT INTO empleados (empl_id, empl_consecutivo, empl_nombre, empl_nombrecorto, empl_puesto, empl_passwordrapido, empl_idsucursal, empl_status) " +
-                "VALUES (83, 1, 'EMPLEADO PRUEBA 83', 'PRUEBA', 'CAJERO', '8383', 1, 1)");
+            _e.NubeEjecutar("INSERT INTO empleados " + columnas);
             _e.LocalEjecutar("DELETE FROM zzempleados WHERE empl_id = 83");
-            _e.LocalEjecutar("INSERT INTO zzempleados (empl_id, empl_consecutivo, empl_nombre, empl_nombrecorto, empl_puesto, empl_passwordrapido, empl_idsucursal, empl_status) " +
-                "VALUES (83, 1, 'EMPLEADO PRUEBA 83', 'PRUEBA', 'CAJERO', '8383', 1, 1)");
+            _e.LocalEjecutar("INSERT INTO zzempleados " + columnas);
 
             List<string> mensajes = _e.Abrir(() => new frmEmpleadosPermisos { _IdEmpleado = 83, _Empleado = "EMPLEADO PRUEBA 83" }, f =>
             {
@@ -113,33 +139,81 @@ namespace Versatil.Compras.Tests
             Assert.True(permisos.Cobrar);
             Assert.True(permisos.CancelarAbonos);
             Assert.False(permisos.Cancelar);
+            Assert.Equal(idperfil, new claseEmpleadosLocal(83).IdPerfil);
+
+            try
+            {
+                // The password window the start and BLOQUEAR open to change the terminal's user.
+                List<string> ingreso = _e.Abrir(() => new frmLoginComodin { _Titulo = "INGRESAR CONTRASEÑA", _Accion = "cambiarusuario" }, f =>
+                {
+                    Entorno.Control<TextBox>(f, "txtPassword").Text = "8383";
+                    Entorno.Llamar(f, "Aceptar");
+                });
+                Assert.Empty(ingreso);
+                claseMireDor sesion = new claseMireDor(1);
+                Assert.Equal(83, sesion.IdUsuario);
+                Assert.Equal("EMPLEADO PRUEBA 83", sesion.Usuario);
+                Assert.Equal("cancelarabonos,cobrar", sesion.Permisos);
+
+                bool abierta = false;
+                List<string> negado = _e.Abrir(() => new frmUsuarios(), f =>
+                {
+                    Entorno.ElegirRenglon(Entorno.Control<DataGridView>(f, "dgvUsuarios"), "dgvcIdUsuario", 83);
+                    _e.AlAbrir<frmEmpleadosPermisos>(p => abierta = true);
+                    Entorno.Llamar(f, "PermisosUsuario");
+                });
+                Assert.Equal(new[] { "PERMISOS: USUARIO NO TIENE PERMISO" }, negado);
+                Assert.False(abierta);
+            }
+            finally
+            {
+                Entorno.UsuarioDeLaTerminal(1, "ADMINISTRADOR", Entorno.PermisosDe(1));
+            }
         }
 
         // ----------------------------------------------------------------- G6 transfers
 
+        int NuevoAlmacen(string nombre)
+        {
+            _e.Abrir(() => new frmEditarAlmacenes(), f =>
+            {
+                Entorno.Control<TextBox>(f, "txtNombre").Text = nombre;
+                Entorno.Llamar(f, "GuardarAlmacen");
+            });
+            return Convert.ToInt32(_e.Nube("SELECT alm_id FROM almacenes WHERE alm_nombre = '" + nombre + "'").Rows[0]["alm_id"]);
+        }
+
+        static void EsperarExistencia(int idarticulo, int idalmacen, decimal esperada)
+        {
+            // The stock is recounted in the background after each posting.
+            DateTime limite = DateTime.Now.AddSeconds(30);
+            while (new claseAlmacenesa().LeerExistencia(idarticulo, idalmacen) != esperada && DateTime.Now < limite) { System.Threading.Thread.Sleep(500); }
+            Assert.Equal(esperada, new claseAlmacenesa().LeerExistencia(idarticulo, idalmacen));
+        }
+
         /// <summary>
-        /// Two of article 1 leave the main warehouse for a new one: the exit, posted from the
-        /// list of exits, leaves a transfer; the entry takes that transfer in the destination and clears it.
+        /// Two of article 1 leave a new warehouse holding ten for another new one: the exit, posted
+        /// from the list of exits, leaves a transfer and takes the two out of the origin; the entry
+        /// takes that transfer in the destination and clears it, and posting it from the list of
+        /// entries puts the two in the destination.
         /// </summary>
         [Fact]
         public void UnaSalidaDeUnAlmacenEntraEnElOtro()
         {
-            string almacen = Unico("ALMACEN DESTINO");
-            _e.Abrir(() => new frmEditarAlmacenes(), f =>
-            {
-                Entorno.Control<TextBox>(f, "txtNombre").Text = almacen;
-                Entorno.Llamar(f, "GuardarAlmacen");
-            });
-            int destino = Convert.ToInt32(_e.Nube("SELECT alm_id FROM almacenes WHERE alm_nombre = '" + almacen + "'").Rows[0]["alm_id"]);
+            int origen = NuevoAlmacen(Unico("ALMACEN ORIGEN"));
+            int destino = NuevoAlmacen(Unico("ALMACEN DESTINO"));
+            _e.NubeEjecutar("UPDATE almacenesexistencias SET exi_existencia = 10 WHERE exi_idarticulo = 1 AND exi_idalmacen = " + origen);
             string nota = Unico("TRASPASO");
 
             // TRASPASOS SALIDAS > NUEVA, then INVENTARIAR on the new exit, as the branch settings
             // leave posting to the list.
             _e.AlAbrir<frmEditarAlmacenSalidas>(f =>
             {
+                Entorno.Control<ComboBox>(f, "cbAlmacenOrigen").SelectedValue = origen;
                 Entorno.Llamar(f, "BuscarCodigo", "0001");
                 DataGridView dgv = Entorno.Control<DataGridView>(f, "dgvArticulos");
                 Assert.Equal(1, dgv.RowCount);
+                Assert.Equal("10", dgv.Rows[0].Cells["dgvcExistencia"].Value);
                 dgv.Rows[0].Cells["dgvcCantidad"].Value = "2";
                 Entorno.Llamar(f, "ModificarLocal", 0, "dgvcCantidad");
                 Entorno.Control<ComboBox>(f, "cbAlmacenDestino").SelectedValue = destino;
@@ -159,7 +233,10 @@ namespace Versatil.Compras.Tests
             Assert.Contains("ALMACENES SALIDAS: INVENTARIO MODIFICADO", inventario);
             DataRow traspaso = Assert.Single(_e.Nube("SELECT alm_id, alm_idalmacenorigen, alm_idalmacendestino FROM almacenestraspasos WHERE alm_comentarios = '" + nota + "'").Rows.Cast<DataRow>());
             int idtraspaso = Convert.ToInt32(traspaso["alm_id"]);
+            Assert.Equal(origen, Convert.ToInt32(traspaso["alm_idalmacenorigen"]));
             Assert.Equal(destino, Convert.ToInt32(traspaso["alm_idalmacendestino"]));
+            EsperarExistencia(1, origen, 8);
+            Assert.Equal(0m, new claseAlmacenesa().LeerExistencia(1, destino));
 
             _e.AlAbrir<frmAlmacenesTraspasos>(t =>
             {
@@ -176,18 +253,30 @@ namespace Versatil.Compras.Tests
             });
             Assert.Contains("ALMACENES ENTRADAS: ENTRADA INGRESADA", entrada);
             // The destination warehouse is new, so this entry is the only one into it.
-            DataRow recibida = Assert.Single(_e.Nube("SELECT alm_idtraspaso, alm_idalmacenorigen FROM almacenesentradas WHERE alm_idalmacendestino = " + destino).Rows.Cast<DataRow>());
+            DataRow recibida = Assert.Single(_e.Nube("SELECT alm_id, alm_idtraspaso, alm_idalmacenorigen FROM almacenesentradas WHERE alm_idalmacendestino = " + destino).Rows.Cast<DataRow>());
             Assert.Equal(idtraspaso, Convert.ToInt32(recibida["alm_idtraspaso"]));
-            Assert.Equal(Convert.ToInt32(traspaso["alm_idalmacenorigen"]), Convert.ToInt32(recibida["alm_idalmacenorigen"]));
+            Assert.Equal(origen, Convert.ToInt32(recibida["alm_idalmacenorigen"]));
             Assert.Empty(_e.Nube("SELECT alm_id FROM almacenestraspasos WHERE alm_id = " + idtraspaso).Rows);
+
+            // TRASPASOS ENTRADAS > INVENTARIAR on the entry.
+            List<string> recibido = _e.Abrir(() => new frmAlmacenesEntradas(), f =>
+            {
+                Entorno.Llamar(f, "CargarMeses", DateTime.Now.Month);
+                Entorno.ElegirRenglon(Entorno.Control<DataGridView>(f, "dgvEntradas"), "dgvcFolio", recibida["alm_id"]);
+                _e.AlAbrir<frmExportar>(x => { });
+                Entorno.Llamar(f, "InventariarEntrada");
+            });
+            Assert.Contains("ALMACENES ENTRADAS: INVENTARIO MODIFICADO", recibido);
+            EsperarExistencia(1, destino, 2);
+            Assert.Equal(8m, new claseAlmacenesa().LeerExistencia(1, origen));
         }
 
         // ----------------------------------------------------------------- G4 purchase orders
 
         /// <summary>
         /// An order of five of article 1 to a new supplier, picked from the supplier catalogue, is
-        /// stored with its supplier and total. (Its lines are not read back: the cloud class sends
-        /// grid text such as '' into their DECIMAL columns, which MySQL in strict mode refuses.)
+        /// stored with its supplier, total and line; a purchase takes the order in (PEDIDOS on the
+        /// purchase) with its line and stays linked to it.
         /// </summary>
         [Fact]
         public void UnPedidoAlProveedorSeGuardaConSuDetalle()
@@ -227,16 +316,57 @@ namespace Versatil.Compras.Tests
             Assert.Equal("PEDIDOS: SELECCIONAR PROVEEDOR", mensajes[0]);
             Assert.Contains("PEDIDOS: PEDIDO INGRESADO", mensajes);
             DataRow pedido = Assert.Single(_e.Nube("SELECT ped_id, ped_idproveedor, ped_total FROM pedidos WHERE ped_observaciones = '" + nota + "'").Rows.Cast<DataRow>());
+            int idpedido = Convert.ToInt32(pedido["ped_id"]);
             Assert.Equal(idproveedor, Convert.ToInt32(pedido["ped_idproveedor"]));
             Assert.True(Convert.ToDecimal(pedido["ped_total"]) > 0);
+            DataRow linea = Assert.Single(new clasePedidosProveedores().LeerDetallePedido(idpedido).Rows.Cast<DataRow>());
+            Assert.Equal(1, Convert.ToInt32(linea["pedd_idarticulo"]));
+            Assert.Equal(5m, Convert.ToDecimal(linea["pedd_cantidad"]));
+            Assert.Equal(5m, Convert.ToDecimal(linea["pedd_saldo"]));
+
+            // COMPRAS > NUEVA > PEDIDOS: the order picked from the orders list fills the purchase.
+            string folio = Guid.NewGuid().ToString("N").Substring(0, 8).ToUpperInvariant();
+            List<string> recibido = _e.Abrir(() => new frmEditarCompra(), f =>
+            {
+                _e.AlAbrir<frmPedidosAProveedor>(p =>
+                {
+                    Entorno.ElegirRenglon(Entorno.Control<DataGridView>(p, "dgvPedidos"), "dgvcFolio", idpedido);
+                    Entorno.Llamar(p, "SeleccionarPedido");
+                });
+                Entorno.Llamar(f, "BuscarPedidoProveedor");
+                DataGridView dgv = Entorno.Control<DataGridView>(f, "dgvArticulos");
+                Assert.Equal(1, dgv.RowCount);
+                Assert.Equal("5", dgv.Rows[0].Cells["dgvcCantidad"].Value);
+                Entorno.Control<TextBox>(f, "txtDocumentoSerie").Text = "P";
+                Entorno.Control<TextBox>(f, "txtDocumentoFolio").Text = folio;
+                Entorno.Llamar(f, "GuardarCompra");
+            });
+            Assert.Equal(new[] { "COMPRAS: DESEA CONTINUAR ?", "COMPRAS: COMPRA INGRESADA" }, SinImportar(recibido));
+            DataRow compra = Assert.Single(_e.Nube("SELECT cxp_id, cxp_idproveedor, cxp_idpedido FROM compras WHERE cxp_serie = 'P' AND cxp_folio = '" + folio + "'").Rows.Cast<DataRow>());
+            Assert.Equal(idproveedor, Convert.ToInt32(compra["cxp_idproveedor"]));
+            Assert.Equal(idpedido, Convert.ToInt32(compra["cxp_idpedido"]));
+            DataRow comprada = Assert.Single(_e.Nube("SELECT cxpd_idarticulo, cxpd_cantidad FROM comprasdetalle WHERE cxpd_idcxp = " + compra["cxp_id"]).Rows.Cast<DataRow>());
+            Assert.Equal(1, Convert.ToInt32(comprada["cxpd_idarticulo"]));
+            Assert.Equal(5m, Convert.ToDecimal(comprada["cxpd_cantidad"]));
         }
 
         // ----------------------------------------------------------------- G3 purchases: registering
 
         /// <summary>
-        /// No article is taken before the supplier; with the supplier, article 1 is bought at its
-        /// cost, the purchase is stored with its line, and posting it from COMPRAS adds the
-        /// quantity to the warehouse's stock.
+        /// The cost columns of an article in the cloud and in the terminal's copy, to be put back
+        /// after a purchase that updates them.
+        /// </summary>
+        const string CostosArticulo = "spre_costopresentacion, spre_costounidad, spre_costopresentacionm1, spre_costounidadm1, spre_margen";
+
+        static string Restaurar(string tabla, DataRow r, int idarticulo) =>
+            "UPDATE " + tabla + " SET " + string.Join(", ", CostosArticulo.Split(',').Select(c => c.Trim() + " = '" + Convert.ToString(r[c.Trim()], System.Globalization.CultureInfo.InvariantCulture) + "'")) +
+            " WHERE spre_idarticulo = " + idarticulo + " AND spre_idsucursal = 1 AND spre_idhorario = 1";
+
+        /// <summary>
+        /// No article is taken before the supplier; with the supplier, three of article 1 at a new
+        /// cost and one of article 2 are bought with COSTS to be updated. Posting the purchase from
+        /// COMPRAS adds the quantities to the warehouse's stock and writes the new cost on article 1;
+        /// returning one of article 1 from the purchase takes it out of stock again.
         /// </summary>
         [Fact]
         public void UnaCompraPideProveedorYSeGuardaConSusArticulos()
@@ -249,49 +379,113 @@ namespace Versatil.Compras.Tests
             });
             int idproveedor = Convert.ToInt32(_e.Nube("SELECT prov_id FROM proveedores WHERE prov_nombre = '" + proveedor + "'").Rows[0]["prov_id"]);
             string folio = Guid.NewGuid().ToString("N").Substring(0, 8).ToUpperInvariant();
-
-            List<string> mensajes = _e.Abrir(() => new frmEditarCompra(), f =>
+            string precios = "SELECT spre_idarticulo, " + CostosArticulo + " FROM {0} WHERE spre_idarticulo IN (1, 2) AND spre_idsucursal = 1 AND spre_idhorario = 1 ORDER BY spre_idarticulo";
+            DataTable nubeAntes = _e.Nube(string.Format(precios, "sucursalespreciosarticulos"));
+            DataTable localAntes = _e.Local(string.Format(precios, "zzsucursalespreciosarticulos"));
+            DataTable escalasAntes = _e.Nube("SELECT esca_idarticulo, esca_margendetrabajo FROM escalasdeprecioarticulos WHERE esca_idescala = 1 AND esca_idsucursal = 1 AND esca_idarticulo IN (1, 2)");
+            try
             {
-                Entorno.Llamar(f, "BuscarCodigo", "0001");
-                DataGridView dgv = Entorno.Control<DataGridView>(f, "dgvArticulos");
-                Assert.Equal(0, dgv.RowCount);
-                _e.AlAbrir<frmProveedores>(p =>
+                List<string> mensajes = _e.Abrir(() => new frmEditarCompra(), f =>
                 {
-                    Entorno.Control<TextBox>(p, "txtBuscar").Text = proveedor;
-                    Entorno.Llamar(p, "BuscarProveedores");
-                    Entorno.Control<DataGridView>(p, "dgvProveedores").Rows[0].Selected = true;
-                    Entorno.Llamar(p, "SeleccionarProveedor");
+                    Entorno.Llamar(f, "BuscarCodigo", "0001");
+                    DataGridView dgv = Entorno.Control<DataGridView>(f, "dgvArticulos");
+                    Assert.Equal(0, dgv.RowCount);
+                    _e.AlAbrir<frmProveedores>(p =>
+                    {
+                        Entorno.Control<TextBox>(p, "txtBuscar").Text = proveedor;
+                        Entorno.Llamar(p, "BuscarProveedores");
+                        Entorno.Control<DataGridView>(p, "dgvProveedores").Rows[0].Selected = true;
+                        Entorno.Llamar(p, "SeleccionarProveedor");
+                    });
+                    Entorno.Llamar(f, "SeleccionarProveedor");
+                    Entorno.Llamar(f, "BuscarCodigo", "0001");
+                    Entorno.Llamar(f, "BuscarCodigo", "0002");
+                    Assert.Equal(2, dgv.RowCount);
+                    // Typed into the grid: three of article 1 at 55.
+                    f.ActiveControl = dgv;
+                    foreach (KeyValuePair<string, string> celda in new Dictionary<string, string> { { "dgvcCantidad", "3" }, { "dgvcCosto", "55" } })
+                    {
+                        dgv.Rows[0].Cells[celda.Key].Value = celda.Value;
+                        Entorno.Llamar(f, "DgvArticulos_CellEndEdit", dgv, new DataGridViewCellEventArgs(dgv.Columns[celda.Key].Index, 0));
+                    }
+                    Entorno.Llamar(f, "PbRadActualizarCostos_Click", null, EventArgs.Empty);
+                    Entorno.Control<TextBox>(f, "txtDocumentoSerie").Text = "A";
+                    Entorno.Control<TextBox>(f, "txtDocumentoFolio").Text = folio;
+                    Entorno.Llamar(f, "GuardarCompra");
                 });
-                Entorno.Llamar(f, "SeleccionarProveedor");
-                Entorno.Llamar(f, "BuscarCodigo", "0001");
-                Assert.Equal(1, dgv.RowCount);
-                Entorno.Control<TextBox>(f, "txtDocumentoSerie").Text = "A";
-                Entorno.Control<TextBox>(f, "txtDocumentoFolio").Text = folio;
-                Entorno.Llamar(f, "GuardarCompra");
-            });
 
-            Assert.Equal(new[] { "COMPRAS: SELECCIONAR PROVEEDOR", "COMPRAS: DESEA CONTINUAR ?", "COMPRAS: COMPRA INGRESADA" }, SinImportar(mensajes));
-            DataRow compra = Assert.Single(_e.Nube("SELECT cxp_id, cxp_idproveedor, cxp_subtotal FROM compras WHERE cxp_serie = 'A' AND cxp_folio = '" + folio + "'").Rows.Cast<DataRow>());
-            Assert.Equal(idproveedor, Convert.ToInt32(compra["cxp_idproveedor"]));
-            DataRow linea = Assert.Single(_e.Nube("SELECT cxpd_idarticulo, cxpd_cantidad, cxpd_costo, cxpd_cantidadporcontenido FROM comprasdetalle WHERE cxpd_idcxp = " + compra["cxp_id"]).Rows.Cast<DataRow>());
-            Assert.Equal(1, Convert.ToInt32(linea["cxpd_idarticulo"]));
-            Assert.Equal(Convert.ToDecimal(compra["cxp_subtotal"]), Convert.ToDecimal(linea["cxpd_cantidad"]) * Convert.ToDecimal(linea["cxpd_costo"]));
+                Assert.Equal(new[] { "COMPRAS: SELECCIONAR PROVEEDOR", "COMPRAS: DESEA CONTINUAR ?", "COMPRAS: COMPRA INGRESADA" }, SinImportar(mensajes));
+                DataRow compra = Assert.Single(_e.Nube("SELECT cxp_id, cxp_idproveedor, cxp_subtotal, cxp_actualizarprecio FROM compras WHERE cxp_serie = 'A' AND cxp_folio = '" + folio + "'").Rows.Cast<DataRow>());
+                int idcompra = Convert.ToInt32(compra["cxp_id"]);
+                Assert.Equal(idproveedor, Convert.ToInt32(compra["cxp_idproveedor"]));
+                Assert.Equal(1, Convert.ToInt32(compra["cxp_actualizarprecio"]));
+                DataRow[] lineas = _e.Nube("SELECT cxpd_idarticulo, cxpd_cantidad, cxpd_costo, cxpd_costofinal, cxpd_costofinalunidad, cxpd_cantidadporcontenido FROM comprasdetalle WHERE cxpd_idcxp = " + idcompra + " ORDER BY cxpd_idarticulo").Rows.Cast<DataRow>().ToArray();
+                Assert.Equal(new[] { 1, 2 }, lineas.Select(l => Convert.ToInt32(l["cxpd_idarticulo"])).ToArray());
+                Assert.Equal(3m, Convert.ToDecimal(lineas[0]["cxpd_cantidad"]));
+                Assert.Equal(55m, Convert.ToDecimal(lineas[0]["cxpd_costo"]));
+                Assert.Equal(Convert.ToDecimal(compra["cxp_subtotal"]), lineas.Sum(l => Convert.ToDecimal(l["cxpd_cantidad"]) * Convert.ToDecimal(l["cxpd_costo"])));
 
-            // COMPRAS > INVENTARIAR on the purchase: the stock of the warehouse grows by the quantity.
-            decimal antes = new claseAlmacenesa().LeerExistencia(1, 1);
-            List<string> inventario = _e.Abrir(() => new frmCompras(), f =>
+                // COMPRAS > INVENTARIAR on the purchase: the stock of the warehouse grows by the quantities.
+                decimal[] antes = { new claseAlmacenesa().LeerExistencia(1, 1), new claseAlmacenesa().LeerExistencia(2, 1) };
+                List<string> inventario = _e.Abrir(() => new frmCompras(), f =>
+                {
+                    Entorno.Control<TextBox>(f, "txtBuscar").Text = folio;
+                    Entorno.Llamar(f, "CargarPorPagarManual");
+                    Entorno.ElegirRenglon(Entorno.Control<DataGridView>(f, "dgvCompras"), "dgvcIdCompra", idcompra);
+                    Entorno.Llamar(f, "InventariarCompra");
+                });
+                Assert.Equal(new[] { "INVENTARIAR COMPRA: DESEA CONTINUAR ?", "COMPRAS: COMPRA INVENTARIADA" }, SinImportar(inventario));
+                // The stock is recounted in the background after the posting.
+                decimal[] esperada = { antes[0] + Convert.ToDecimal(lineas[0]["cxpd_cantidadporcontenido"]), antes[1] + Convert.ToDecimal(lineas[1]["cxpd_cantidadporcontenido"]) };
+                Func<decimal[]> existencias = () => new[] { new claseAlmacenesa().LeerExistencia(1, 1), new claseAlmacenesa().LeerExistencia(2, 1) };
+                DateTime limite = DateTime.Now.AddSeconds(30);
+                while (!existencias().SequenceEqual(esperada) && DateTime.Now < limite) { System.Threading.Thread.Sleep(500); }
+                Assert.Equal(esperada, existencias());
+                // The cost rule: each article's cost becomes its final cost in the purchase.
+                DataRow[] costos = _e.Nube(string.Format(precios, "sucursalespreciosarticulos")).Rows.Cast<DataRow>().ToArray();
+                for (int i = 0; i < 2; i++)
+                {
+                    Assert.Equal(Convert.ToDecimal(lineas[i]["cxpd_costofinal"]), Convert.ToDecimal(costos[i]["spre_costopresentacion"]));
+                    Assert.Equal(Convert.ToDecimal(lineas[i]["cxpd_costofinalunidad"]), Convert.ToDecimal(costos[i]["spre_costounidad"]));
+                }
+                Assert.NotEqual(Convert.ToDecimal(nubeAntes.Rows[0]["spre_costopresentacion"]), Convert.ToDecimal(costos[0]["spre_costopresentacion"]));
+
+                // Returning one of article 1: the line keeps the cancelled unit, the return is
+                // stored with its line, and the unit leaves the purchase's warehouse.
+                string motivo = Unico("DEVOLUCION");
+                List<string> devolucion = _e.Abrir(() => new frmComprasCancelarArticulos { IdCompra = idcompra }, f =>
+                {
+                    Entorno.ElegirRenglon(Entorno.Control<DataGridView>(f, "dgvDetalle"), "dgvcIdProductoDetalle", 1);
+                    _e.AlAbrir<frmPedirInfoCancelarArticulo>(p =>
+                    {
+                        Entorno.Control<TextBox>(p, "txtCantidad").Text = "1";
+                        Entorno.Control<TextBox>(p, "txtObservaciones").Text = motivo;
+                        Entorno.Llamar(p, "GuardarCantidad");
+                    });
+                    Entorno.Llamar(f, "ModificarDetalle");
+                    _e.AlAbrir<frmExportar>(x => { });
+                    Entorno.Llamar(f, "TerminarCancelacion");
+                });
+                Assert.Equal(new[] { "COMPRAS: DESEA CONTINUAR ?", "COMPRAS: ARTICULOS CANCELADOS" }, devolucion);
+                Assert.Equal(1m, Convert.ToDecimal(_e.Nube("SELECT cxpd_cancelados FROM comprasdetalle WHERE cxpd_idcxp = " + idcompra + " AND cxpd_idarticulo = 1").Rows[0][0]));
+                DataRow devuelta = Assert.Single(_e.Nube("SELECT cxpd_idproducto, cxpd_cantidad, cxpd_precio FROM comprasdetalledevoluciones d JOIN comprasdevoluciones c ON d.cxpd_idcxp = c.cxp_id " +
+                    "WHERE c.cxp_idcompra = " + idcompra + " AND d.cxpd_observaciones = '" + motivo + "'").Rows.Cast<DataRow>());
+                Assert.Equal(1, Convert.ToInt32(devuelta["cxpd_idproducto"]));
+                Assert.Equal(1m, Convert.ToDecimal(devuelta["cxpd_cantidad"]));
+                Assert.Equal(55m, Convert.ToDecimal(devuelta["cxpd_precio"]));
+                Assert.Equal(esperada[0] - 1, new claseAlmacenesa().LeerExistencia(1, 1));
+            }
+            finally
             {
-                Entorno.Control<TextBox>(f, "txtBuscar").Text = folio;
-                Entorno.Llamar(f, "CargarPorPagarManual");
-                Entorno.ElegirRenglon(Entorno.Control<DataGridView>(f, "dgvCompras"), "dgvcIdCompra", compra["cxp_id"]);
-                Entorno.Llamar(f, "InventariarCompra");
-            });
-            Assert.Equal(new[] { "INVENTARIAR COMPRA: DESEA CONTINUAR ?", "COMPRAS: COMPRA INVENTARIADA" }, SinImportar(inventario));
-            // The stock is recounted in the background after the posting.
-            decimal esperada = antes + Convert.ToDecimal(linea["cxpd_cantidadporcontenido"]);
-            DateTime limite = DateTime.Now.AddSeconds(30);
-            while (new claseAlmacenesa().LeerExistencia(1, 1) != esperada && DateTime.Now < limite) { System.Threading.Thread.Sleep(500); }
-            Assert.Equal(esperada, new claseAlmacenesa().LeerExistencia(1, 1));
+                foreach (DataRow r in nubeAntes.Rows) { _e.NubeEjecutar(Restaurar("sucursalespreciosarticulos", r, Convert.ToInt32(r["spre_idarticulo"]))); }
+                foreach (DataRow r in localAntes.Rows) { _e.LocalEjecutar(Restaurar("zzsucursalespreciosarticulos", r, Convert.ToInt32(r["spre_idarticulo"]))); }
+                foreach (DataRow r in escalasAntes.Rows)
+                {
+                    string donde = " SET esca_margendetrabajo = '" + Convert.ToString(r["esca_margendetrabajo"], System.Globalization.CultureInfo.InvariantCulture) + "' WHERE esca_idescala = 1 AND esca_idsucursal = 1 AND esca_idarticulo = " + r["esca_idarticulo"];
+                    _e.NubeEjecutar("UPDATE escalasdeprecioarticulos" + donde);
+                    _e.LocalEjecutar("UPDATE zzescalasdeprecioarticulos" + donde);
+                }
+            }
         }
     }
 }

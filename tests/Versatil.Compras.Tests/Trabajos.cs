@@ -60,12 +60,39 @@ namespace Versatil.Compras.Tests
             Assert.Equal(nombre, new claseAlmacenesaLocal(idalmacen).Nombre);
         }
 
+        List<string> Respaldos(Action<frmAlmacenesExistenciaHist> paso) => _e.Abrir(() => new frmAlmacenesExistenciaHist(), paso);
+
+        /// <summary>
+        /// RESPALDAR EXISTENCIAS keeps the stock of the main warehouse, BORRAR EXISTENCIAS (the
+        /// positive ones) zeroes it, and closing the backup gives the fall against the backed-up
+        /// stock, at the backed-up cost.
+        /// </summary>
         [Fact]
         public void PonerEnCeroLasPositivasDejaSinExistenciaAlAlmacen()
         {
+            decimal[] articulo2 = { new claseAlmacenesa().LeerExistencia(2, 1), new claseAlmacenesa().LeerExistencia2(2, 1) };
             _e.NubeEjecutar("UPDATE almacenesexistencias SET exi_existencia = 7, exi_existencia2 = 2 WHERE exi_idarticulo = 1 AND exi_idalmacen = 1");
+            string nota = Unico("RESPALDO");
+            int idrespaldo = 0;
             try
             {
+                List<string> respaldo = Respaldos(f =>
+                {
+                    Entorno.Control<ComboBox>(f, "cbAlmacenes").SelectedValue = 1;
+                    Entorno.Control<TextBox>(f, "txtComentarios").Text = nota;
+                    Entorno.Llamar(f, "NuevoRespaldo");
+                });
+                Assert.Equal(new[] { "RESPALDO DE EXISTENCIAS: DESEA RESPALDAR LAS EXISTENCIAS DEL ALMACEN ?", "RESPALDO DE EXISTENCIAS: EXISTENCIAS RESPALDADAS" }, respaldo);
+                DataRow cabecera = Assert.Single(_e.Nube("SELECT aeh_id, aeh_idsucursal, aeh_idalmacen, aeh_fin FROM almacenesexistenciashistorial WHERE aeh_comentarios = '" + nota + "'").Rows.Cast<DataRow>());
+                idrespaldo = Convert.ToInt32(cabecera["aeh_id"]);
+                Assert.Equal(1, Convert.ToInt32(cabecera["aeh_idalmacen"]));
+                Assert.Equal(0, Convert.ToInt32(cabecera["aeh_fin"]));
+                DataRow respaldado = Assert.Single(new claseInventarios().LeerExistenciaHistorialDet(idrespaldo).Rows.Cast<DataRow>().Where(r => Convert.ToInt32(r["aehd_idarticulo"]) == 1));
+                Assert.Equal(7m, Convert.ToDecimal(respaldado["aehd_existencia"]));
+                Assert.Equal(2m, Convert.ToDecimal(respaldado["aehd_existencia2"]));
+                decimal costo = new claseArticulosaLocal(1, 1, 1).CostoUnidadM1;
+                Assert.Equal(costo, Convert.ToDecimal(respaldado["aehd_costom1"]));
+
                 List<string> mensajes = _e.Abrir(() => new frmAlmacenesExistenciaCero { _Ventana = "existenciascero" }, f =>
                 {
                     Entorno.Control<ComboBox>(f, "cbAlmacenes").SelectedValue = 1;
@@ -76,10 +103,26 @@ namespace Versatil.Compras.Tests
                 Assert.Equal(new[] { "ALMACENES: DESEA PONER EN CERO LAS EXISTENCIAS DE ALMACEN GENERAL ?", "ALMACENES: EXISTENCIAS EN CERO" }, mensajes);
                 Assert.Equal(0m, new claseAlmacenesa().LeerExistencia(1, 1));
                 Assert.Equal(0m, new claseAlmacenesa().LeerExistencia2(1, 1));
+
+                List<string> final = Respaldos(f =>
+                {
+                    Entorno.ElegirRenglon(Entorno.Control<DataGridView>(f, "dgvRespaldos"), "dgvcFolio", idrespaldo);
+                    Entorno.Llamar(f, "FinalizarRespaldo");
+                });
+                Assert.Equal(new[] { "RESPALDO DE EXISTENCIAS: DESEA FINALIZAR EL RESPALDO ?", "RESPALDO DE EXISTENCIAS: RESPALDO FINALIZADO" }, final);
+                DataRow cerrado = new claseInventarios().LeerExistenciaHistorialDet(idrespaldo).Rows.Cast<DataRow>().Single(r => Convert.ToInt32(r["aehd_idarticulo"]) == 1);
+                Assert.Equal(0m, Convert.ToDecimal(cerrado["aehd_existenciafinal"]));
+                Assert.Equal(7m, Convert.ToDecimal(cerrado["aehd_existenciadifneg"]));
+                Assert.Equal(0m, Convert.ToDecimal(cerrado["aehd_existenciadifpos"]));
+                Assert.Equal(Math.Round(7 * costo, 2), Convert.ToDecimal(cerrado["aehd_existenciadifnegcosto"]));
             }
             finally
             {
                 _e.NubeEjecutar("UPDATE almacenesexistencias SET exi_existencia = 100, exi_existencia2 = 0 WHERE exi_idarticulo = 1 AND exi_idalmacen = 1");
+                _e.NubeEjecutar("UPDATE almacenesexistencias SET exi_existencia = " + articulo2[0].ToString(System.Globalization.CultureInfo.InvariantCulture) +
+                    ", exi_existencia2 = " + articulo2[1].ToString(System.Globalization.CultureInfo.InvariantCulture) + " WHERE exi_idarticulo = 2 AND exi_idalmacen = 1");
+                _e.NubeEjecutar("DELETE FROM almacenesexistenciashistorialdet WHERE aehd_idhistorial = " + idrespaldo);
+                _e.NubeEjecutar("DELETE FROM almacenesexistenciashistorial WHERE aeh_id = " + idrespaldo);
             }
         }
 
@@ -286,7 +329,7 @@ namespace Versatil.Compras.Tests
                 Entorno.Control<Button>(f, "btnGuardar").PerformClick();
             });
 
-            Assert.Equal(new[] { "USUARIOS: DESEA CONTINUAR ?", "HUELLAS: HUELLAS INGRESADAS" }, mensajes.Where(m => !m.StartsWith("IMPORT")).ToArray());
+            Assert.Equal(new[] { "USUARIOS: DESEA CONTINUAR ?", "HUELLAS: HUELLAS INGRESADAS" }, mensajes.Where(m => !m.StartsWith("IMPORT") && !m.Contains(": IMPORTANDO ")).ToArray());
             Assert.NotNull(plantilla);
             DataRow nube = Assert.Single(new claseEmpleados().LeerEmpleadosDedos(82).Rows.Cast<DataRow>());
             Assert.Equal(plantilla, (byte[])nube["ded_dedobyte"]);

@@ -47,6 +47,37 @@ namespace Versatil.Configuracion.Tests
             }
         }
 
+        /// <summary>
+        /// AMBIENTE > TERMINAL: the terminal's own settings (local jalmenia) are saved by the
+        /// screen's GUARDAR and are what the cuts window reads to lock its branch and terminal
+        /// lists. The menu's TERMINAL button ends the program (KillVersatilAll) once this screen
+        /// closes; here the screen is opened as that button opens it and only its save runs, so
+        /// the test host is not ended.
+        /// </summary>
+        [Fact]
+        public void LaTerminalGuardaSuAmbienteYLosCortesLoUsan()
+        {
+            bool bloquear = !new claseMireDor(1).BloquearSeleccionarTerminal;
+            using (_e.ConservarTerminal())
+            {
+                List<string> antes = Renglones("jalmenia", "ori_bloquearseleccionarterminal", "usuario", "permiso", "fondocaja");
+                List<string> mensajes = _e.Abrir(() => new frmAmbienteJalmenia(), f =>
+                {
+                    Entorno.Marcar(f, "pbBloquearSeleccionarTerminal", bloquear);
+                    Entorno.Llamar(f, "GuardarJalmenia");
+                });
+
+                Assert.Contains("TERMINALES: TERMINAL MODIFICADA", mensajes);
+                Assert.Equal(bloquear, new claseMireDor(1).BloquearSeleccionarTerminal);
+                Assert.Equal(antes, Renglones("jalmenia", "ori_bloquearseleccionarterminal", "usuario", "permiso", "fondocaja"));
+                _e.Abrir(() => new frmCortesX(), f =>
+                {
+                    Assert.Equal(!bloquear, Entorno.Control<ComboBox>(f, "cbSucursales").Enabled);
+                    Assert.Equal(!bloquear, Entorno.Control<ComboBox>(f, "cbTerminales").Enabled);
+                });
+            }
+        }
+
         [Fact]
         public void UnNumeroInvalidoNoSeGuarda()
         {
@@ -120,7 +151,8 @@ namespace Versatil.Configuracion.Tests
         /// Every AMBIENTE screen loads the branch's settings and saves them back unchanged: the
         /// local table it reads after the import holds the same values as before (apart from the
         /// sync counters and dates). (PEDIMENTOS is left out: its year list cannot show the seeded
-        /// year 0 and offers the current year instead.)
+        /// year 0 and offers the current year instead; so is PANTALLA DE PRODUCCION: the seeded
+        /// area 1 it shows is not among the branch's production areas, and is dropped on saving.)
         /// </summary>
         [Theory]
         [InlineData(typeof(frmAmbienteArticulos), "GuardarAmbiente", "zzambientearticulos")]
@@ -135,6 +167,7 @@ namespace Versatil.Configuracion.Tests
         [InlineData(typeof(frmAmbienteVentas), "GuardarAmbienteVenta", "zzambienteventas")]
         [InlineData(typeof(frmAmbienteCompras), "GuardarAmbiente", "zzambientecompras")]
         [InlineData(typeof(frmAmbTiempoAire), "GuardarAmbiente", "ambientetiempoaire")]
+        [InlineData(typeof(frmAmbBotonesTouch), "GuardarAmbiente", "origotouch")]
         public void CadaPantallaGuardaLoQueLeyo(Type pantalla, string guardar, string tabla)
         {
             List<string> antes = Renglones(tabla);
@@ -150,11 +183,11 @@ namespace Versatil.Configuracion.Tests
             Assert.True(cambios.Count == 0, string.Join("; ", cambios));
         }
 
-        List<string> Renglones(string tabla)
+        List<string> Renglones(string tabla, params string[] sin)
         {
             DataTable dt = _e.Local("SELECT * FROM " + tabla);
             List<DataColumn> columnas = dt.Columns.Cast<DataColumn>()
-                .Where(c => !c.ColumnName.Contains("consecutivo") && !c.ColumnName.Contains("fecha")).ToList();
+                .Where(c => !c.ColumnName.Contains("consecutivo") && !c.ColumnName.Contains("fecha") && !sin.Any(c.ColumnName.Contains)).ToList();
             return dt.Rows.Cast<DataRow>()
                 .Select(r => string.Join("|", columnas.Select(c => c.ColumnName + "=" + Convert.ToString(r[c], System.Globalization.CultureInfo.InvariantCulture))))
                 .OrderBy(x => x).ToList();

@@ -202,6 +202,39 @@ namespace Versatil.Configuracion.Tests
             "UPDATE " + tabla + " SET " + string.Join(", ", renglon.Table.Columns.Cast<DataColumn>().Select(c => c.ColumnName + " = @" + c.ColumnName))
             + " WHERE amb_idsucursal = 1";
 
+        /// <summary>
+        /// Keeps this terminal's settings (jalmenia, row 1) and the start branches of the origin
+        /// (sucursalesdeinicio, whose row of the branch the TERMINAL screen writes again) and writes
+        /// them back when disposed.
+        /// </summary>
+        public IDisposable ConservarTerminal()
+        {
+            DataRow jalmenia = Local("SELECT * FROM jalmenia WHERE ori_id = 1").Rows[0];
+            DataTable inicio = _cc.LeerTablaJalmeniaLocal("SELECT * FROM sucursalesdeinicio");
+            return new AlTerminar(() =>
+            {
+                // Only what changed goes back; the user signed in and the cash floats are the
+                // login's and the cash opening's.
+                DataRow ahora = Local("SELECT * FROM jalmenia WHERE ori_id = 1").Rows[0];
+                List<DataColumn> columnas = jalmenia.Table.Columns.Cast<DataColumn>()
+                    .Where(c => !c.ColumnName.Contains("usuario") && !c.ColumnName.Contains("permiso") && !c.ColumnName.Contains("fondocaja"))
+                    .Where(c => !Equals(Convert.ToString(jalmenia[c]), Convert.ToString(ahora[c.ColumnName]))).ToList();
+                if (columnas.Count == 0) { columnas.Add(jalmenia.Table.Columns["ori_id"]); }
+                SqlCommand enLocal = new SqlCommand("UPDATE jalmenia SET " + string.Join(", ", columnas.Select(c => c.ColumnName + " = @" + c.ColumnName)) + " WHERE ori_id = 1");
+                foreach (DataColumn c in columnas) { enLocal.Parameters.AddWithValue("@" + c.ColumnName, jalmenia[c]); }
+                Assert.True(_cc.EjecutarComandoLocal(enLocal), "jalmenia");
+                foreach (DataRow r in inicio.Rows)
+                {
+                    // The import and upload flags are left as the imports leave them.
+                    List<DataColumn> cs = inicio.Columns.Cast<DataColumn>().Where(c => !c.ColumnName.Contains("importando") && !c.ColumnName.Contains("subir")).ToList();
+                    SqlCommand reponer = new SqlCommand("UPDATE sucursalesdeinicio SET " + string.Join(", ", cs.Select(c => c.ColumnName + " = @" + c.ColumnName))
+                        + " WHERE suc_idsucursal = @suc_idsucursal AND suc_idempresa = @suc_idempresa");
+                    foreach (DataColumn c in cs) { reponer.Parameters.AddWithValue("@" + c.ColumnName, r[c]); }
+                    Assert.True(_cc.EjecutarComandoJalmeniaLocal(reponer), "sucursalesdeinicio");
+                }
+            });
+        }
+
         sealed class AlTerminar : IDisposable
         {
             readonly Action _accion;

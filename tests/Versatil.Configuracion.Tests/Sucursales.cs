@@ -9,9 +9,11 @@ using ZalviVan;
 namespace Versatil.Configuracion.Tests
 {
     /// <summary>
-    /// EMPRESAS, TERMINALES, AREAS DE SUCURSAL (job J2): a company is registered in jalmenia and
-    /// imported; a terminal is added to branch 1 in the cloud with the next number and letter and
-    /// imported; an area of the branch is registered.
+    /// EMPRESAS, SUCURSALES, TERMINALES, AREAS DE SUCURSAL (job J2): a company is registered from
+    /// the companies list in jalmenia and imported; a branch of it is registered from the branches
+    /// window and the NUBE import creates it in the cloud from the branch it inherits; a terminal
+    /// is added to that branch with the next number and letter; an area of the branch is
+    /// registered.
     /// </summary>
     [Collection("Configuracion")]
     public class Sucursales
@@ -23,42 +25,88 @@ namespace Versatil.Configuracion.Tests
             _e = e;
         }
 
-        List<string> NuevaEmpresa(string nombre) =>
-            _e.Abrir(() => new frmEditarEmpresas(), f =>
+        static List<string> Columna(DataGridView dgv, string columna) =>
+            dgv.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[columna].Value)).ToList();
+
+        /// <summary>
+        /// NUEVO of the companies list opens the company editor; the list is read after it closes.
+        /// </summary>
+        List<string> NuevaEmpresa(string nombre, List<string> listadas = null) =>
+            _e.Abrir(() => new frmEmpresas(), f =>
+            {
+                Entorno.Llamar(f, "NuevaEmpresa");
+                listadas?.AddRange(Columna(Entorno.Control<DataGridView>(f, "dgvEmpresas"), "dgvcNombre"));
+            }, new Dictionary<Type, Action<Form>>
+            {
+                [typeof(frmEditarEmpresas)] = d =>
+                {
+                    Entorno.Control<TextBox>(d, "txtNombre").Text = nombre;
+                    Entorno.Llamar(d, "GuardarEmpresa");
+                    // A refused name leaves the editor open, as for the user.
+                    if (!d.IsDisposed && d.Visible) { d.Close(); }
+                },
+            });
+
+        List<string> NuevaSucursal(string nombre, int idempresa, List<string> listadas = null) =>
+            _e.Abrir(() => new frmSucursales(), f =>
             {
                 Entorno.Control<TextBox>(f, "txtNombre").Text = nombre;
-                Entorno.Llamar(f, "GuardarEmpresa");
+                ComboBox empresas = Entorno.Control<ComboBox>(f, "cbEmpresas");
+                empresas.SelectedValue = idempresa;
+                Assert.Equal(idempresa, Convert.ToInt32(empresas.SelectedValue));
+                ComboBox heredar = Entorno.Control<ComboBox>(f, "cbHeredar");
+                heredar.SelectedValue = 1;
+                Assert.Equal(1, Convert.ToInt32(heredar.SelectedValue));
+                Entorno.Llamar(f, "GuardarSucursal");
+                listadas?.AddRange(Columna(Entorno.Control<DataGridView>(f, "dgvSucursales"), "dgvcNombre"));
             });
 
         [Fact]
-        public void UnaEmpresaNuevaSeImportaYNoSeRepite()
+        public void UnaEmpresaConUnaSucursalYUnaTerminalNuevas()
         {
-            string nombre = Entorno.Unico("EMPRESA");
-            Assert.Contains("EMPRESAS: EMPRESA INGRESADA", NuevaEmpresa(nombre));
-            Assert.Contains(new claseEmpresasLocal().ListaEmpresas().Rows.Cast<DataRow>(), r => r["emp_nombre"].ToString() == nombre);
-
-            Assert.Equal(new[] { "EMPRESAS: EMPRESA YA EXISTE" }, NuevaEmpresa(nombre));
+            string empresa = Entorno.Unico("EMPRESA");
+            List<string> empresas = new List<string>();
+            Assert.Contains("EMPRESAS: EMPRESA INGRESADA", NuevaEmpresa(empresa, empresas));
+            Assert.Contains(empresa, empresas);
+            int idempresa = Convert.ToInt32(new claseEmpresasLocal().ListaEmpresas().Rows.Cast<DataRow>().Single(r => r["emp_nombre"].ToString() == empresa)["emp_id"]);
+            Assert.Equal(new[] { "EMPRESAS: EMPRESA YA EXISTE" }, NuevaEmpresa(empresa));
             Assert.Equal(new[] { "EMPRESAS: INGRESAR NOMBRE" }, NuevaEmpresa("  "));
-        }
 
-        [Fact]
-        public void UnaTerminalNuevaTomaElSiguienteNumero()
-        {
+            // The branch inherits branch 1: the NUBE import creates it in the cloud with five
+            // terminals and branch 1's settings, and brings it down.
+            string sucursal = Entorno.Unico("SUCURSAL");
+            List<string> sucursales = new List<string>();
+            Assert.Contains("SUCURSALES: SUCURSAL INGRESADA", NuevaSucursal(sucursal, idempresa, sucursales));
+            Assert.Contains(sucursal, sucursales);
+            DataRow suc = new claseSucursalesJalmeniaLocal().LeerSucursales(idempresa).Rows.Cast<DataRow>().Single();
+            Assert.Equal(sucursal, suc["suc_nombre"].ToString());
+            int idsucursal = Convert.ToInt32(suc["suc_id"]);
+            Assert.Equal(new[] { "1A", "2B", "3C", "4D", "5E" }, Terminales(idsucursal).Select(r => r["suct_numero"] + r["suct_letra"].ToString()));
+            Assert.Equal(_e.Nube("SELECT amb_renglonesdefault FROM ambientearticulos WHERE amb_idsucursal = 1").Rows[0][0].ToString(),
+                _e.Nube("SELECT amb_renglonesdefault FROM ambientearticulos WHERE amb_idsucursal = " + idsucursal).Rows[0][0].ToString());
+            Assert.Equal(new[] { "SUCURSALES: NOMBRE YA EXISTE" }, NuevaSucursal(sucursal, idempresa));
+
+            // TERMINALES: the new branch chosen in the list gets its sixth terminal.
             string observaciones = Entorno.Unico("CAJA");
-            int antes = new claseSucursalesTerminalesLocal().LeerTerminales(1).Rows.Count;
+            List<string> listadas = new List<string>();
             List<string> mensajes = _e.Abrir(() => new frmSucursalesTerminales(), f =>
             {
+                ComboBox cb = Entorno.Control<ComboBox>(f, "cbSucursales");
+                f.ActiveControl = cb;
+                cb.SelectedValue = idsucursal;
+                Assert.Equal(idsucursal, Convert.ToInt32(cb.SelectedValue));
                 Entorno.Control<TextBox>(f, "txtObservaciones").Text = observaciones;
                 Entorno.Llamar(f, "GuardarTerminal");
+                listadas.AddRange(Columna(Entorno.Control<DataGridView>(f, "dgvTerminales"), "dgvcTerminal"));
             });
-
-            DataRow nueva = new claseSucursalesTerminalesLocal().LeerTerminales(1).Rows.Cast<DataRow>()
-                .Single(r => r["suct_observaciones"].ToString() == observaciones);
-            int numero = Convert.ToInt32(nueva["suct_numero"]);
-            Assert.Equal(antes + 1, numero);
-            Assert.Equal(new claseSucursalesTerminalesLocal().LeerSiguienteTerminalLetra(numero), nueva["suct_letra"].ToString());
-            Assert.Contains("TERMINALES: TERMINAL " + numero + nueva["suct_letra"] + " INGRESADA", mensajes);
+            Assert.Contains("TERMINALES: TERMINAL 6F INGRESADA", mensajes);
+            Assert.Equal(new[] { "1A", "2B", "3C", "4D", "5E", "6F" }, listadas);
+            DataRow nueva = Terminales(idsucursal).Single(r => r["suct_observaciones"].ToString() == observaciones);
+            Assert.Equal("6F", nueva["suct_numero"] + nueva["suct_letra"].ToString());
         }
+
+        static List<DataRow> Terminales(int idsucursal) =>
+            new claseSucursalesTerminalesLocal().LeerTerminales(idsucursal).Rows.Cast<DataRow>().OrderBy(r => Convert.ToInt32(r["suct_numero"])).ToList();
 
         [Fact]
         public void UnAreaDeSucursalSeRegistraActiva()

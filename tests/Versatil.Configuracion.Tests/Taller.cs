@@ -10,10 +10,10 @@ using ZalviVan;
 namespace Versatil.Configuracion.Tests
 {
     /// <summary>
-    /// TALLER MECANICO (job K2): a work order with a line of extra work and a material request
-    /// (stored as the order and the request windows store them): the order's materials and extra
-    /// work windows list them with their totals, a line is edited with the article editor, the
-    /// photos are kept and prepared in pairs for printing, and the order prints with its lines.
+    /// TALLER MECANICO (job K2): a work order is opened with the order editor, given a line of
+    /// extra work and a material request, listed in its materials and extra work windows and
+    /// printed; the article editor refuses a bad quantity; the photos of an order are kept and
+    /// prepared in pairs for printing.
     /// </summary>
     [Collection("Configuracion")]
     public class Taller
@@ -26,25 +26,104 @@ namespace Versatil.Configuracion.Tests
             _e = e;
         }
 
+        /// <summary>
+        /// An order to hang the photos on, stored as the order editor stores it.
+        /// </summary>
         int Orden(string trabajo)
         {
             int orden = _taller.SiguienteOrden();
             Assert.True(_taller.InsertOrden(orden, "A", 1, DateTime.Today, new DateTime(1900, 1, 1), 1, "PUBLICO EN GENERAL", "", "FORD", "FIESTA 2018",
-                "ROJO", "XYZ987", "SERIE555", "SEDAN", trabajo, 0, 0, 0, 0, 0, 0, 1, 0, "", "", "", 0m, "1/2", 45000m, 16m, 224m, 1624m,
-                "MIL SEISCIENTOS VEINTICUATRO PESOS 00/100 M.N.", 1));
-            Assert.True(_taller.InsertDetalleOrden(orden, 1, 1m, "CAMBIO DE BALATAS", "", "X", "", "X", 600m, 600m, 300m, 100m, 1, 1));
-            Assert.True(_taller.InsertDetalleOrden(orden, 1, 2m, "ENDEREZADO DE SALPICADERA", "X", "X", "X", "", 500m, 1000m, 200m, 150m, 1, 1));
-            int solicitud = _taller.SiguienteSolicitud();
-            Assert.True(_taller.InsertSolicitud(solicitud, orden, DateTime.Today, 0, "", 0m, 0m, ""));
-            Assert.True(_taller.InsertDetalleSolicitud(solicitud, orden, 3m, "MAT-01", "PRIMER GRIS", "LT", 80m, 120m));
+                "ROJO", "XYZ987", "SERIE555", "SEDAN", trabajo, 0, 0, 0, 0, 0, 0, 1, 0, "", "", "", 0m, "1/2", 45000m, 0m, 0m, 0m, "", 1));
             return orden;
         }
 
+        /// <summary>
+        /// TALLER MECANICO > NUEVA ORDEN: the order editor saves the order for the client picked
+        /// in the client window; its DETALLE adds a service line, edited with the article editor
+        /// as extra work (2 at 500) and saved with the order's totals; the material request window
+        /// stores a material for the order (its material picker is empty in the code: the line
+        /// is put in its grid); the order's materials and extra work windows list them, and
+        /// IMPRIMIR ORDEN prints it with its lines.
+        /// </summary>
         [Fact]
         public void UnaOrdenConMaterialesYTrabajoExtraSeImprime()
         {
             string trabajo = Entorno.Unico("REPARAR COSTADO");
-            int orden = Orden(trabajo);
+            int orden = 0;
+            // An assertion failed in a dialog closes it and is thrown after the editor closes.
+            List<Exception> errores = new List<Exception>();
+            Action<Form> Seguro(Action<Form> accion) => d =>
+            {
+                try { accion(d); }
+                catch (Exception ex) { errores.Add(ex); }
+                if (!d.IsDisposed && d.Visible) { d.Close(); }
+            };
+            Dictionary<Type, Action<Form>> dialogos = new Dictionary<Type, Action<Form>>
+            {
+                [typeof(frmClientes)] = Seguro(c =>
+                {
+                    Entorno.Control<TextBox>(c, "txtBuscar").Text = "PUBLICO EN GENERAL";
+                    Entorno.Llamar(c, "BuscarTodasLasCoincidencias");
+                    DataGridView dgv = Entorno.Control<DataGridView>(c, "dgvClientes");
+                    dgv.ClearSelection();
+                    dgv.Rows.Cast<DataGridViewRow>().First(r => Convert.ToInt32(r.Cells["dgvcIdCliente"].Value) == 1).Selected = true;
+                    Entorno.Llamar(c, "SeleccionarCliente");
+                }),
+                [typeof(frmDetalleOrdenTEN)] = Seguro(d =>
+                {
+                    Entorno.Llamar(d, "toolServicio_Click", null, EventArgs.Empty);
+                    DataGridView dgv = Entorno.Control<DataGridView>(d, "dgvDetalle");
+                    dgv.ClearSelection();
+                    dgv.Rows[dgv.RowCount - 1].Selected = true;
+                    Entorno.Llamar(d, "EditarDetalle");
+                    Assert.Equal("1,160.00", Entorno.Control<TextBox>(d, "txtTotal").Text);
+                    Entorno.Llamar(d, "GuardarOrden");
+                }),
+                [typeof(frmEditarArticuloTEN)] = Seguro(a =>
+                {
+                    Entorno.Control<TextBox>(a, "txtCantidad").Text = "2";
+                    Entorno.Control<TextBox>(a, "txtDescripcion").Text = "ENDEREZADO DE SALPICADERA";
+                    Entorno.Control<TextBox>(a, "txtPrecio").Text = "500";
+                    Entorno.Control<CheckBox>(a, "chkTrabajoExtra").Checked = true;
+                    Entorno.Llamar(a, "Aceptar");
+                }),
+            };
+            List<string> mensajes = _e.Abrir(() => new frmEditarOrdenesDeTrabajoTEN(), f =>
+            {
+                Entorno.Llamar(f, "SeleccionarCliente");
+                Assert.Equal("1", Entorno.Control<TextBox>(f, "txtNumeroCliente").Text);
+                Entorno.Control<TextBox>(f, "txtMarca").Text = "FORD";
+                Entorno.Control<TextBox>(f, "txtModelo").Text = "FIESTA 2018";
+                Entorno.Control<TextBox>(f, "txtPlacas").Text = "XYZ987";
+                Entorno.Control<RichTextBox>(f, "rtxtTrabajoAutorizado").Text = trabajo;
+                Entorno.Control<TextBox>(f, "txtKilometraje").Text = "45000";
+                Entorno.Llamar(f, "GuardarOrden");
+                orden = ((frmEditarOrdenesDeTrabajoTEN)f)._IdOrden;
+                Entorno.Llamar(f, "toolDetalle_Click", null, EventArgs.Empty);
+            }, dialogos);
+            if (errores.Count > 0) { throw new AggregateException(errores); }
+            Assert.Contains("ORDENES: ORDEN INGRESADA", mensajes);
+            Assert.Contains("ORDENES: DETALLE INGRESADO", mensajes);
+            DataRow linea = _taller.LeerDetalleOrden(orden).Rows.Cast<DataRow>().Single();
+            Assert.Equal(2m, Convert.ToDecimal(linea["det_cantidad"]));
+            Assert.Equal(1000m, Convert.ToDecimal(linea["det_importe"]));
+            Assert.Equal("X", linea["det_trabajoextra"].ToString());
+            // The margin of the price over the article's cost, as the article editor figures it.
+            decimal margen = new claseAssortedBase().GetMargen(500m, Convert.ToDecimal(linea["det_costom1"]), new claseImpuestosLocal().LeerArticulosImpuestos(1, 1));
+            Assert.Equal(Math.Round(margen, 6), Convert.ToDecimal(linea["det_margen"]));
+
+            // SOLICITAR MATERIALES for the order, by bodyworker 1. The window tells its result in a
+            // plain MessageBox, closed like the other windows named to Abrir (it comes back under
+            // its title).
+            Type mensaje = typeof(MessageBox).GetNestedType("MessageBoxForm", System.Reflection.BindingFlags.NonPublic);
+            List<string> solicitud = _e.Abrir(() => new frmSolicitarMaterialesTEN { IdOrden = orden }, f =>
+            {
+                Entorno.Control<TextBox>(f, "txtNumeroCorrocero").Text = "1";
+                Entorno.Control<DataGridView>(f, "dgvMateriales").Rows.Add(3m, "MAT-01", "PRIMER GRIS", "LT", "$ 80.00", "$ 120.00", 80m, 120m, 0);
+                Entorno.Llamar(f, "CalcularTotales");
+                Entorno.Llamar(f, "GuardarSolicitud");
+            }, mensaje);
+            Assert.Equal(new[] { "REPORTE: Solicitudes" }, solicitud);
 
             _e.Abrir(() => new frmMaterialesDeLaOrdenTEN { IdOrden = orden }, f =>
             {
@@ -60,44 +139,24 @@ namespace Versatil.Configuracion.Tests
                 Assert.Equal("$ 1,000.00", Entorno.Control<TextBox>(f, "txtTotal").Text);
             });
 
-            // Printed as the order editor's IMPRIMIR ORDEN opens the report window.
-            List<string> mensajes = _e.Abrir(() => new frmMostrarReportesTEN { Mostrar = "ordendetrabajonorridor", IdOrden = orden, IdCliente = 1 }, null);
-            Assert.Equal(new[] { "REPORTE: Órdenes de Trabajo" }, mensajes);
+            // IMPRIMIR ORDEN of the editor, with the order loaded by its number.
+            List<string> impresion = _e.Abrir(() => new frmEditarOrdenesDeTrabajoTEN { _IdOrden = orden }, f => Entorno.Llamar(f, "toolImprimirOrden_Click", null, EventArgs.Empty));
+            Assert.Equal(new[] { "REPORTE: Órdenes de Trabajo" }, impresion);
             string impreso = Assert.Single(_e.Impresos);
             // The series and the number are one HTML box; the stand-in's PDF may close up the space.
             Assert.Matches(@"\bA\s*" + orden + @"\b", impreso);
-            Impresos.Contiene(impreso, "ORDEN DE TRABAJO", "PUBLICO EN GENERAL", "FORD", "XYZ987", trabajo, "CAMBIO DE BALATAS",
-                "ENDEREZADO DE SALPICADERA", "$ 1,624.00");
+            Impresos.Contiene(impreso, "ORDEN DE TRABAJO", "PUBLICO EN GENERAL", "FORD", "XYZ987", trabajo, "ENDEREZADO DE SALPICADERA", "$ 1,160.00");
         }
 
         [Fact]
-        public void ElEditorDeArticuloDevuelveElRenglonConSuMargen()
+        public void ElEditorDeArticuloRechazaUnaCantidadInvalida()
         {
-            List<string> mensajes = _e.Abrir(() => new frmEditarArticuloTEN
-            {
-                IdArticulo = 1, IdSucursal = 1, Cantidad = 1m, Cantidad2 = 1m, Descripcion = "CAMBIO DE BALATAS", PrecioUnitario = "600",
-                Costo = 500m, Margen = 20m, Moneda = "PESOS", TipoCambio = "1", Manoobra = true,
-            }, f =>
-            {
-                Entorno.Control<TextBox>(f, "txtCantidad").Text = "2";
-                Entorno.Control<CheckBox>(f, "chkTrabajoExtra").Checked = true;
-                Entorno.Llamar(f, "Aceptar");
-            });
-
-            Assert.Empty(mensajes);
-            Assert.True((bool)Entorno.Temporal("IngresarDetalle"));
-            Assert.Equal("2", Entorno.Temporal("Cantidad"));
-            Assert.Equal("X", Entorno.Temporal("TrabajoExtra"));
-            Assert.Equal("X", Entorno.Temporal("ManoDeObra"));
-            Assert.Equal(string.Empty, Entorno.Temporal("Pintura"));
-            decimal esperado = new claseAssortedBase().GetMargen(600m, 500m, new claseImpuestosLocal().LeerArticulosImpuestos(1, 1));
-            Assert.Equal(esperado, Entorno.Temporal("Margen"));
-
             Assert.Equal(new[] { "ARTICULO: CANTIDAD INVALIDA" }, _e.Abrir(() => new frmEditarArticuloTEN { Descripcion = "X", PrecioUnitario = "1" }, f =>
             {
                 Entorno.Control<TextBox>(f, "txtCantidad").Text = "0";
                 Entorno.Llamar(f, "Aceptar");
             }));
+            Assert.False((bool)Entorno.Temporal("IngresarDetalle"));
         }
 
         [Fact]

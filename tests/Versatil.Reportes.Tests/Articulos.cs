@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -8,7 +9,7 @@ namespace Versatil.Reportes.Tests
     /// <summary>
     /// Article reports: the families and departments report (frmSetReporteArticulosClasificacion)
     /// with the departments chosen in frmArticulosClaSelMultiple, and the search of sold articles
-    /// (frmArticulosVendidos).
+    /// (frmArticulosVendidos). The report window prints and exports it.
     /// </summary>
     [Collection("Reportes")]
     public class Articulos
@@ -34,6 +35,8 @@ namespace Versatil.Reportes.Tests
                     + (id + i) + ", 'C" + (id + i) + "', 'ART " + (id + i) + "', " + id + ", " + id + ", " + (i < 3 ? 1 : 0) + ")");
             }
 
+            DateTime desde = DateTime.Now.AddSeconds(-1);
+            _e.ArchivoGuardar = Path.Combine(Path.GetTempPath(), "clasificaciones-" + id + ".pdf");
             Entorno.Resultado r = _e.Abrir<frmSetReporteArticulosClasificacion, frmArticulosClaSelMultiple>(
                 () => new frmSetReporteArticulosClasificacion(), f =>
                 {
@@ -49,7 +52,7 @@ namespace Versatil.Reportes.Tests
                     fila.Selected = true;
                     Entorno.Llamar(s, "ListaCla2");
                     Entorno.Llamar(s, "MarcarTodosCla2", true);
-                });
+                }, imprimir: "enter", exportar: true);
 
             string texto = Assert.Single(r.Reportes);
             Assert.Contains("FAMILIAS Y DEPARTAMENTOS", texto);
@@ -57,6 +60,11 @@ namespace Versatil.Reportes.Tests
             Assert.Contains(departamento, texto);
             // Two live articles; the third is deleted (art_status 0).
             Assert.Contains("ARTICULOS: 2", texto);
+            // Enter in the report window prints it on the branch's document printer (the CUPS queue PDF).
+            string impreso = Entorno.Impreso(desde, departamento);
+            Assert.Contains("ARTICULOS: 2", impreso);
+            // The viewer's export writes it to the PDF file named in the save dialog.
+            Assert.Contains("ARTICULOS: 2", _e.Exportado());
         }
     }
 }

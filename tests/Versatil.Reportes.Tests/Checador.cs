@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Windows.Forms;
 using Xunit;
 
@@ -6,7 +7,8 @@ namespace Versatil.Reportes.Tests
 {
     /// <summary>
     /// Time-clock report (REPORTES > CHECADOR, frmSetRepChecador): an employee's entries of a day,
-    /// as the clock leaves them in the server database, with the minutes of the day added up.
+    /// as the clock leaves them in the server database, with the minutes of the day added up;
+    /// printed and exported from the report window.
     /// </summary>
     [Collection("Reportes")]
     public class Checador
@@ -31,6 +33,8 @@ namespace Versatil.Reportes.Tests
             _e.ServidorEjecutar(columnas + " 13:00:00', 1, 0)");
             _e.ServidorEjecutar(columnas + " 16:45:00', 0, 225)");
 
+            DateTime desde = DateTime.Now.AddSeconds(-1);
+            _e.ArchivoGuardar = Path.Combine(Path.GetTempPath(), "checador-" + empleado + ".pdf");
             Entorno.Resultado r = _e.Abrir(() => new frmSetRepChecador(), f =>
             {
                 // What the user picker leaves when the employee is chosen.
@@ -39,7 +43,7 @@ namespace Versatil.Reportes.Tests
                 usuarios.Rows[0].Selected = true;
                 Entorno.Control<DateTimePicker>(f, "dtpInicio").Value = dia;
                 Entorno.Llamar(f, "ExportarReporte");
-            });
+            }, imprimir: "boton", exportar: true);
 
             Assert.Empty(r.Mensajes);
             Assert.Equal("CHECADOR", Assert.Single(r.Titulos));
@@ -49,6 +53,10 @@ namespace Versatil.Reportes.Tests
             Assert.Contains("4:00", texto);
             // 240 and 225 minutes.
             Assert.Contains("7:45", texto);
+            // The viewer's print button prints it on the queue chosen in the print dialog (the
+            // CUPS queue PDF); its export button writes it to the PDF file named in the save dialog.
+            Assert.Contains("7:45", Entorno.Impreso(desde, nombre));
+            Assert.Contains("7:45", _e.Exportado());
         }
     }
 }

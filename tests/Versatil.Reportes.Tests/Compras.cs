@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -7,7 +8,7 @@ namespace Versatil.Reportes.Tests
 {
     /// <summary>
     /// Purchase reports (REPORTES > COMPRAS, frmSetReporteCompras): the purchases of a supplier in
-    /// a range, summed in the summary layout.
+    /// a range, summed in the summary layout, and printed and exported from the report window.
     /// </summary>
     [Collection("Reportes")]
     public class Compras
@@ -41,6 +42,8 @@ namespace Versatil.Reportes.Tests
                     + (id + i) + ", '" + fecha + "', " + proveedor + ", '10', 'ARTICULO " + (id + i) + "', '" + subtotal / 10 + "', '" + subtotal + "')");
             }
 
+            DateTime desde = DateTime.Now.AddSeconds(-1);
+            _e.ArchivoGuardar = Path.Combine(Path.GetTempPath(), "compras-" + id + ".pdf");
             Entorno.Resultado r = _e.Abrir(() => new frmSetReporteCompras(), f =>
             {
                 // What the supplier picker leaves when the supplier is chosen.
@@ -48,12 +51,17 @@ namespace Versatil.Reportes.Tests
                 Entorno.Control<DateTimePicker>(f, "dtpInicio").Value = dia;
                 Entorno.Control<DateTimePicker>(f, "dtpFin").Value = dia;
                 Entorno.Llamar(f, "ExportarReporte");
-            });
+            }, imprimir: "enter", exportar: true);
 
             string texto = Assert.Single(r.Reportes);
             Assert.Contains("PROVEEDOR " + proveedor, texto);
             Assert.Contains("$ 1,250.00", texto);
             Assert.Contains("$ 1,450.00", texto);
+            // Enter in the report window prints it on the branch's document printer (the CUPS queue PDF).
+            string impreso = Entorno.Impreso(desde, "PROVEEDOR " + proveedor);
+            Assert.Contains("$ 1,450.00", impreso);
+            // The viewer's export writes it to the PDF file named in the save dialog.
+            Assert.Contains("$ 1,450.00", _e.Exportado());
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Windows.Forms;
 using Xunit;
 
@@ -6,7 +7,7 @@ namespace Versatil.Reportes.Tests
 {
     /// <summary>
     /// Cut reports (REPORTES > VENTAS CORTES DE CAJA, frmSetRepCortes): the X cuts of a day of this
-    /// branch, with the net the subtraction options leave.
+    /// branch, with the net the subtraction options leave; printed and exported from the report window.
     /// </summary>
     [Collection("Reportes")]
     public class Cortes
@@ -29,12 +30,14 @@ namespace Versatil.Reportes.Tests
                 + "corx_totalrecibos, corx_totalrecibosc, corx_totalrecibosr, corx_totalartc, corx_totalartr) VALUES ("
                 + id + ", 1, 1, 'ADMINISTRADOR', 'ADMINISTRADOR', '" + fecha + " 08:00:00', '" + fecha + " 20:00:00', 1500.00, 200.00, 0, 50.00, 0)");
 
+            DateTime desde = DateTime.Now.AddSeconds(-1);
+            _e.ArchivoGuardar = Path.Combine(Path.GetTempPath(), "cortes-" + id + ".pdf");
             Entorno.Resultado r = _e.Abrir(() => new frmSetRepCortes(), f =>
             {
                 Entorno.Llamar(f, "SeleccionarRadFecha", "dia");
                 Entorno.Control<DateTimePicker>(f, "dtpInicio").Value = dia;
                 Entorno.Llamar(f, "ExportarReporte");
-            });
+            }, imprimir: "boton", exportar: true);
 
             string texto = Assert.Single(r.Reportes);
             Assert.Equal("CORTES X", Assert.Single(r.Titulos));
@@ -42,6 +45,10 @@ namespace Versatil.Reportes.Tests
             Assert.Contains("1,500.00", texto);
             // All four subtraction options start checked: 1,500 less 200 cancelled and 50 returned.
             Assert.Contains("1,250.00", texto);
+            // The viewer's print button prints it on the queue chosen in the print dialog (the
+            // CUPS queue PDF); its export button writes it to the PDF file named in the save dialog.
+            Assert.Contains("1,250.00", Entorno.Impreso(desde, id.ToString()));
+            Assert.Contains("1,250.00", _e.Exportado());
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -8,7 +9,7 @@ namespace Versatil.Reportes.Tests
     /// <summary>
     /// Client credit reports (REPORTES > VENTAS CREDITOS, frmPorCobrarFiltrosReporte): the accounts
     /// of a client that still have a balance, with the balance added up per currency; a paid
-    /// account stays out.
+    /// account stays out. The report window prints and exports it.
     /// </summary>
     [Collection("Reportes")]
     public class Creditos
@@ -34,21 +35,29 @@ namespace Versatil.Reportes.Tests
                     + ", 'CLIENTE " + cliente + "', 1000, " + (1000m - saldos[i]) + ", " + saldos[i] + ", 1)");
             }
 
+            DateTime desde = DateTime.Now.AddSeconds(-1);
+            _e.ArchivoGuardar = Path.Combine(Path.GetTempPath(), "creditos-" + id + ".pdf");
             Entorno.Resultado r = _e.Abrir(() => new frmPorCobrarFiltrosReporte(), f =>
             {
                 // What the client picker leaves in the list when the client is chosen.
                 typeof(frmPorCobrarFiltrosReporte).GetMethod("AgregarCliente", BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(int), typeof(string) }, null)
                     .Invoke(f, new object[] { cliente, "CLIENTE " + cliente });
                 Entorno.Llamar(f, "Aceptar");
-            });
+            }, imprimir: "enter", exportar: true);
 
-            Assert.Empty(r.Mensajes);
+            // Only the report window's confirmation before printing.
+            Assert.Equal(new[] { "IMPRIMIR REPORTE: DESEA CONTINUAR ?" }, r.Mensajes);
             Assert.Equal("REPORTE CUENTAS POR COBRAR", Assert.Single(r.Titulos));
             string texto = Assert.Single(r.Reportes);
             Assert.Contains(id.ToString(), texto);
             Assert.Contains((id + 1).ToString(), texto);
             Assert.DoesNotContain((id + 2).ToString(), texto);
             Assert.Contains("PESOS $ 1,350.40", texto);
+            // Enter in the report window prints it on the branch's document printer (the CUPS queue PDF).
+            string impreso = Entorno.Impreso(desde, (id + 1).ToString());
+            Assert.Contains("PESOS $ 1,350.40", impreso);
+            // The viewer's export writes it to the PDF file named in the save dialog.
+            Assert.Contains("PESOS $ 1,350.40", _e.Exportado());
         }
     }
 }

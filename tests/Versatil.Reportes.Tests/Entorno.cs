@@ -22,13 +22,18 @@ namespace Versatil.Reportes.Tests
     /// databases) on the databases db/setup.sh built; the seeded administrator is the user of
     /// terminal 1A. Every window runs on one STA thread, as in the program. While a filter screen
     /// runs, each frmMessageBox is answered and each report window (frmExportar) is read (its
-    /// report rendered to PDF and back to text with pdftotext) and closed.
+    /// report rendered to PDF and back to text with pdftotext), printed (with its Enter or its
+    /// viewer's print button, on the CUPS queue PDF) and exported (its viewer's export button) when
+    /// the run asks for it, and closed. A save dialog is answered with ArchivoGuardar.
     /// </summary>
     public sealed class Entorno
     {
         public static readonly string Raiz = BuscarRaiz();
         readonly BlockingCollection<Action> _trabajosUI = new BlockingCollection<Action>();
         readonly claseConexion _cc = new claseConexion();
+
+        /// <summary>The file name a save dialog the program opens is given.</summary>
+        public string ArchivoGuardar;
 
         public Entorno()
         {
@@ -76,12 +81,15 @@ namespace Versatil.Reportes.Tests
         /// to paso; the form is closed after paso unless paso closed it. A window of type D the
         /// form opens (a picker) is handed to enDialogo once shown, then closed.
         /// </summary>
-        public Resultado Abrir<T>(Func<T> crear, Action<T> paso) where T : Form
+        /// <param name="imprimir">"enter" (the report window's Enter), "boton" (its viewer's print
+        /// button) or null.</param>
+        /// <param name="exportar">Press the viewer's export button.</param>
+        public Resultado Abrir<T>(Func<T> crear, Action<T> paso, string imprimir = null, bool exportar = false) where T : Form
         {
-            return Abrir<T, Form>(crear, paso, null);
+            return Abrir<T, Form>(crear, paso, null, imprimir, exportar);
         }
 
-        public Resultado Abrir<T, D>(Func<T> crear, Action<T> paso, Action<D> enDialogo) where T : Form where D : Form
+        public Resultado Abrir<T, D>(Func<T> crear, Action<T> paso, Action<D> enDialogo, string imprimir = null, bool exportar = false) where T : Form where D : Form
         {
             Resultado r = new Resultado();
             EnHiloUI(() =>
@@ -97,6 +105,27 @@ namespace Versatil.Reportes.Tests
                         vistas.Add(alerta);
                         r.Mensajes.Add(alerta.Titulo + ": " + alerta.Mensaje);
                         alerta.BeginInvoke((Action)(() => ((Button)alerta.Controls.Find("btnAceptar", true)[0]).PerformClick()));
+                        return;
+                    }
+                    Form archivo = Application.OpenForms.OfType<Form>().FirstOrDefault(f => f.GetType().DeclaringType == typeof(CommonDialog) && f.Visible && !vistas.Contains(f));
+                    if (archivo != null)
+                    {
+                        // Mono's dialogs: a save dialog gets ArchivoGuardar in its name box, a print
+                        // dialog the queue PDF; then their OK is pressed.
+                        vistas.Add(archivo);
+                        archivo.BeginInvoke((Action)(() =>
+                        {
+                            object comun = archivo.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(archivo);
+                            BindingFlags privado = BindingFlags.Instance | BindingFlags.NonPublic;
+                            if (comun is PrintDialog)
+                            {
+                                ((ComboBox)typeof(PrintDialog).GetField("printer_combo", privado).GetValue(comun)).SelectedItem = "PDF";
+                                ((Button)typeof(PrintDialog).GetField("accept_button", privado).GetValue(comun)).PerformClick();
+                                return;
+                            }
+                            ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", privado).GetValue(comun)).Text = ArchivoGuardar;
+                            ((Button)typeof(FileDialog).GetField("openSaveButton", privado).GetValue(comun)).PerformClick();
+                        }));
                         return;
                     }
                     D dialogo = enDialogo == null ? null : Application.OpenForms.OfType<D>().FirstOrDefault(f => !(f is T) && f.Visible && f.IsHandleCreated && !vistas.Contains(f));
@@ -124,6 +153,15 @@ namespace Versatil.Reportes.Tests
                                 r.Titulos.Add(reporte.Text);
                                 r.Documentos.Add(visor.ReportSource.ReportDocument);
                                 r.Reportes.Add(Texto(visor.ReportSource.ReportDocument));
+                                if (imprimir == "enter")
+                                {
+                                    // Enter prints on the branch's document printer (its confirmation is accepted).
+                                    typeof(frmExportar).GetMethod("frmExportar_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic)
+                                        .Invoke(reporte, new object[] { reporte, new KeyEventArgs(Keys.Return) });
+                                }
+                                ToolStrip barra = visor.Controls.OfType<ToolStrip>().Single();
+                                if (imprimir == "boton") { barra.Items["Print"].PerformClick(); }
+                                if (exportar) { barra.Items["Export"].PerformClick(); }
                             }
                             catch (Exception ex) { errorPaso = ex; }
                             reporte.Close();
@@ -179,6 +217,49 @@ namespace Versatil.Reportes.Tests
             finally
             {
                 File.Delete(pdf);
+            }
+        }
+
+        /// <summary>
+        /// The text of the PDF the CUPS queue "PDF" (cups-pdf, into ~/PDF) wrote since desde with
+        /// marca in it; other areas print to the same queue at the same time.
+        /// </summary>
+        public static string Impreso(DateTime desde, string marca)
+        {
+            string carpeta = Path.Combine(Environment.GetEnvironmentVariable("HOME") ?? "/root", "PDF");
+            DateTime hasta = DateTime.Now.AddSeconds(60);
+            do
+            {
+                Thread.Sleep(1000);
+                if (!Directory.Exists(carpeta)) { continue; }
+                foreach (string pdf in Directory.GetFiles(carpeta, "*.pdf").Where(f => File.GetLastWriteTime(f) >= desde))
+                {
+                    string texto = Pdftotext(pdf);
+                    if (texto.Contains(marca)) { return texto; }
+                }
+            } while (DateTime.Now < hasta);
+            Assert.True(false, "the PDF queue wrote no page with " + marca);
+            return null;
+        }
+
+        /// <summary>The text of the PDF the viewer's export wrote in ArchivoGuardar, which is then deleted.</summary>
+        public string Exportado()
+        {
+            Assert.True(File.Exists(ArchivoGuardar), "the export wrote no " + ArchivoGuardar);
+            string texto = Pdftotext(ArchivoGuardar);
+            File.Delete(ArchivoGuardar);
+            return texto;
+        }
+
+        public static string Pdftotext(string pdf)
+        {
+            var psi = new ProcessStartInfo("pdftotext", "-layout \"" + pdf + "\" -") { UseShellExecute = false, RedirectStandardOutput = true };
+            psi.EnvironmentVariables.Remove("LD_PRELOAD");
+            using (Process p = Process.Start(psi))
+            {
+                string salida = p.StandardOutput.ReadToEnd();
+                p.WaitForExit();
+                return salida;
             }
         }
 

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Windows.Forms;
 using Xunit;
 
@@ -7,7 +8,7 @@ namespace Versatil.Reportes.Tests
     /// <summary>
     /// Receipt reports (REPORTES > VENTAS RECIBOS, frmSetRepTickets): the receipts of a day of this
     /// branch, with the totals per payment form of the live ones and, apart, of the cancelled ones
-    /// when the cancelled are asked for.
+    /// when the cancelled are asked for; printed and exported from the report window.
     /// </summary>
     [Collection("Reportes")]
     public class Recibos
@@ -36,6 +37,8 @@ namespace Versatil.Reportes.Tests
                     + (id + i) + ", 1, 1, 1, '1', 1, 1, 1, 1, " + formas[i] + ", '" + fecha + " 1" + i + ":00:00', " + importes[i] + ", " + status[i] + ")");
             }
 
+            DateTime desde = DateTime.Now.AddSeconds(-1);
+            _e.ArchivoGuardar = Path.Combine(Path.GetTempPath(), "recibos-" + id + ".pdf");
             Entorno.Resultado r = _e.Abrir(() => new frmSetRepTickets(), f =>
             {
                 Entorno.Llamar(f, "SeleccionarRadFecha", "dia");
@@ -43,7 +46,7 @@ namespace Versatil.Reportes.Tests
                 // The cancelled receipts are asked for, as a click on their box leaves it.
                 Entorno.Control<PictureBox>(f, "pbCancelados").Image = new System.Drawing.Bitmap(16, 16);
                 Entorno.Llamar(f, "ExportarReporte");
-            });
+            }, imprimir: "boton", exportar: true);
 
             Assert.Empty(r.Mensajes);
             Assert.Equal("LISTA DE RECIBOS", Assert.Single(r.Titulos));
@@ -55,6 +58,10 @@ namespace Versatil.Reportes.Tests
             Assert.Contains("PESO MEXICANO: 500.00", texto);
             // The cancelled one is totalled apart, not with the live ones.
             Assert.Contains(efectivo + " PESO MEXICANO: 33.00", texto);
+            // The viewer's print button prints it on the queue chosen in the print dialog (the
+            // CUPS queue PDF); its export button writes it to the PDF file named in the save dialog.
+            Assert.Contains(efectivo + " PESO MEXICANO: 199.75", Entorno.Impreso(desde, (id + 2).ToString()));
+            Assert.Contains(efectivo + " PESO MEXICANO: 199.75", _e.Exportado());
         }
     }
 }

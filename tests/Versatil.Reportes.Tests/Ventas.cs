@@ -1,16 +1,19 @@
 using System;
 using System.Data;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using ClosedXML.Excel;
 using Xunit;
 
 namespace Versatil.Reportes.Tests
 {
     /// <summary>
     /// Sales reports: the profit per article of a day (REPORTES > VENTAS UTILIDAD, frmSetRepVentas,
-    /// shown on screen by frmReportesPantalla) with the day's returns taken off; the payments of
+    /// shown on screen by frmReportesPantalla, which saves it to Excel) with the day's returns taken off; the payments of
     /// one form on a day of this terminal (REPORTES > VENTAS FORMAS DE PAGO, frmRepVentasFormaPago),
-    /// with their count and total, and the empty-report message for a day without payments.
+    /// with their count and total, printed and exported from the report window, and the
+    /// empty-report message for a day without payments.
     /// </summary>
     [Collection("Reportes")]
     public class Ventas
@@ -46,7 +49,7 @@ namespace Versatil.Reportes.Tests
             }
         }
 
-        Entorno.Resultado Exportar(DateTime dia, int idformapago)
+        Entorno.Resultado Exportar(DateTime dia, int idformapago, string imprimir = null, bool exportar = false)
         {
             return _e.Abrir(() => new frmRepVentasFormaPago(), f =>
             {
@@ -55,7 +58,7 @@ namespace Versatil.Reportes.Tests
                 Entorno.Control<DateTimePicker>(f, "dtpFin").Value = dia;
                 Entorno.Control<ComboBox>(f, "cbFormasPago").SelectedValue = idformapago;
                 Entorno.Llamar(f, "ExportarReporte");
-            });
+            }, imprimir, exportar);
         }
 
         /// <summary>
@@ -79,6 +82,8 @@ namespace Versatil.Reportes.Tests
             _e.NubeEjecutar("INSERT INTO cortes2" + columnas + renglon + "1, 100, 60)");
 
             DataRow fila = null;
+            string excel = Path.Combine(Path.GetTempPath(), "reportes-utilidad-" + articulo + ".xlsx");
+            _e.ArchivoGuardar = excel;
             Entorno.Resultado r = _e.Abrir<frmSetRepVentas, frmReportesPantalla>(() => new frmSetRepVentas(), f =>
             {
                 Entorno.Llamar(f, "SeleccionarRadFecha", "rango");
@@ -90,23 +95,33 @@ namespace Versatil.Reportes.Tests
             {
                 DataTable dt = (DataTable)Entorno.Control<DataGridView>(p, "dgvReporte").DataSource;
                 fila = dt?.Rows.Cast<DataRow>().FirstOrDefault(x => Convert.ToInt32(x["rep_idarticulo"]) == articulo);
+                // Its EXCEL button saves the grid as shown, under the name given in the save dialog.
+                Entorno.Llamar(p, "GuardarExcel");
             });
 
-            Assert.Empty(r.Mensajes);
+            Assert.Equal(new[] { "EXCEL: ARCHIVO GUARDADO" }, r.Mensajes);
             Assert.NotNull(fila);
             Assert.Equal(2m, Convert.ToDecimal(fila["rep_um1"]));
             Assert.Equal(200m, Convert.ToDecimal(fila["rep_venta1"]));
             Assert.Equal(120m, Convert.ToDecimal(fila["rep_costo1"]));
             Assert.Equal(80m, Convert.ToDecimal(fila["rep_utilidad1"]));
             Assert.Equal(200m, Convert.ToDecimal(fila["rep_ventat"]));
+            using (XLWorkbook libro = new XLWorkbook(excel))
+            {
+                IXLRow linea = libro.Worksheet(1).RowsUsed().First(x => x.CellsUsed().Any(c => c.GetString() == "ARTICULO " + articulo));
+                Assert.Contains(linea.CellsUsed(), c => c.TryGetValue(out decimal v) && v == 80m);
+            }
+            File.Delete(excel);
         }
 
         [Fact]
         public void LosPagosEnEfectivoDelDiaSumanSuTotal()
         {
             VentasDelDia();
+            DateTime desde = DateTime.Now.AddSeconds(-1);
+            _e.ArchivoGuardar = Path.Combine(Path.GetTempPath(), "formaspago-" + Entorno.IdUnico() + ".pdf");
 
-            Entorno.Resultado r = Exportar(Dia, 1);
+            Entorno.Resultado r = Exportar(Dia, 1, "boton", true);
 
             Assert.Empty(r.Mensajes);
             string texto = Assert.Single(r.Reportes);
@@ -117,6 +132,14 @@ namespace Versatil.Reportes.Tests
             Assert.DoesNotContain("500.00", texto);
             Assert.Contains("PAGOS: 2", texto);
             Assert.Contains("TOTAL: 199.75", texto);
+            // The viewer's print button prints it on the queue chosen in the print dialog (the
+            // CUPS queue PDF); its export button writes it to the PDF file named in the save dialog.
+            string impreso = Entorno.Impreso(desde, "VENTAS POR FORMA DE PAGO");
+            Assert.Contains("120.50", impreso);
+            Assert.Contains("79.25", impreso);
+            Assert.Contains("PAGOS: 2", impreso);
+            Assert.Contains("TOTAL: 199.75", impreso);
+            Assert.Contains("TOTAL: 199.75", _e.Exportado());
         }
 
         [Fact]

@@ -246,7 +246,12 @@ namespace Telerik.Reporting.Processing
                                 f = new Font(op.Font.Family, (float)op.Font.Size, st, fontUnit);
                                 fonts[key] = f;
                             }
-                            using (var br = new SolidBrush(op.Color)) g.DrawString(op.Text, f, br, (float)op.X, (float)op.Y, StringFormat.GenericTypographic);
+                            // libgdiplus has no condensed face by name: text wider than the width the layout
+                            // measured is drawn smaller, so it stays in its box as in the PDF.
+                            float drawn = g.MeasureString(op.Text, f, PointF.Empty, StringFormat.GenericTypographic).Width;
+                            Font fit = drawn > op.W && op.W > 0 ? new Font(f.FontFamily, (float)(f.Size * op.W / drawn), f.Style, f.Unit) : f;
+                            using (var br = new SolidBrush(op.Color)) g.DrawString(op.Text, fit, br, (float)op.X, (float)op.Y, StringFormat.GenericTypographic);
+                            if (fit != f) fit.Dispose();
                             break;
                         case OpKind.Image:
                             RectangleF r;

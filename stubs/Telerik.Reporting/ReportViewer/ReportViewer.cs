@@ -1,8 +1,10 @@
 // Plain stand-in for the reporting library's WinForms viewer (Telerik.ReportViewer.WinForms): a
-// UserControl that shows the rendered pages of its ReportSource, one under the other.
+// UserControl that shows the rendered pages of its ReportSource, one under the other, under a
+// toolbar with the viewer's print and export buttons (export writes PDF, the one format rendered here).
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.IO;
 using System.Windows.Forms;
 using Telerik.Reporting;
 using Telerik.Reporting.Processing;
@@ -29,6 +31,33 @@ namespace Telerik.ReportViewer.WinForms
             Resources = new TextResources();
             pagesPanel = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true, FlowDirection = FlowDirection.TopDown, WrapContents = false, BackColor = Color.Gray };
             Controls.Add(pagesPanel);
+            var toolbar = new ToolStrip { Dock = DockStyle.Top, GripStyle = ToolStripGripStyle.Hidden };
+            toolbar.Items.Add(new ToolStripButton("IMPRIMIR", null, (s, e) => Imprimir()) { Name = "Print" });
+            toolbar.Items.Add(new ToolStripButton("EXPORTAR", null, (s, e) => Exportar()) { Name = "Export" });
+            Controls.Add(toolbar);
+            Load += (s, e) => { toolbar.Items[0].ToolTipText = Resources.PrintToolTip; toolbar.Items[1].ToolTipText = Resources.ExportToolTip; };
+        }
+
+        /// <summary>The print button: the report's pages on the printer chosen in the print dialog.</summary>
+        private void Imprimir()
+        {
+            if (ReportSource == null || ReportSource.ReportDocument == null) return;
+            using (var dialog = new PrintDialog { UseEXDialog = true })
+            {
+                if (dialog.ShowDialog(this) == DialogResult.OK)
+                    new ReportProcessor().PrintReport(ReportSource, dialog.PrinterSettings);
+            }
+        }
+
+        /// <summary>The export button: the report as a PDF file where the save dialog says.</summary>
+        private void Exportar()
+        {
+            if (ReportSource == null || ReportSource.ReportDocument == null) return;
+            using (var dialog = new SaveFileDialog { Filter = "PDF|*.pdf", FileName = ReportSource.ReportDocument.Name })
+            {
+                if (dialog.ShowDialog(this) == DialogResult.OK)
+                    File.WriteAllBytes(dialog.FileName, new ReportProcessor().RenderReport("PDF", ReportSource, null).DocumentBytes);
+            }
         }
 
         public InstanceReportSource ReportSource { get; set; }
