@@ -140,6 +140,8 @@ namespace Versatil
                 {
                     ClassEscPreFij.DeleteEscalaDetalle(idescala, ClassO.IdSucursal, _IdArticulo);
                 }
+                // The import brings down the scales whose consecutive number went up.
+                if (precio > 0 || tenia) { ClassEscPreFij.UpdateEscala(idescala, ClassEscPreFij.SiguienteConsecutivo()); }
             }
             Cursor = Cursors.Default;
 

@@ -241,7 +241,7 @@ namespace ZalviVan
             return string.Format("DELETE FROM escalasdescuentofijadetalle " +
                 "WHERE " +
                 "edfd_idescala = {0} " +
-                "AND edfd_idsucursal = {1} " + Environment.NewLine,
+                "AND edfd_idsucursal = {1};" + Environment.NewLine,
                 idescala, idsucursal);
         }
 
@@ -253,7 +253,7 @@ namespace ZalviVan
         {
             return string.Format("DELETE FROM escalasdescuentofijadetalle " +
                 "WHERE " +
-                "edfd_idescala = {0} " + Environment.NewLine,
+                "edfd_idescala = {0};" + Environment.NewLine,
                 idescala);
         }
 

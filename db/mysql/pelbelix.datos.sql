@@ -325,6 +325,9 @@ INSERT INTO `catvcolores` (`catc_id`, `catc_consecutivo`, `catc_nombre`, `catc_c
 (30, 0, 'MARRON MADERA', 'MRRM', 255, 128, 64, 0, '', 1);
 INSERT INTO `escalasdeprecioarticulosfija` (`epaf_id`, `epaf_consecutivo`, `epaf_nombre`, `epaf_status`) VALUES
 (1, 1, '-Sin Escala-', 1);
+INSERT INTO `escalasdeprecioarticulos` (`esca_idescala`, `esca_idarticulo`, `esca_idsucursal`, `esca_margenideal`, `esca_margendetrabajo`, `esca_oferta`, `esca_comisionventa`, `esca_status`) VALUES
+(1, 1, 1, 100, 100, '', 0, 1),
+(1, 2, 1, 100, 100, '', 0, 1);
 INSERT INTO `escalasdeprecio` (`esc_consecutivo`, `esc_id`, `esc_nombre`, `esc_margenideal`, `esc_autorizacion`, `esc_status`) VALUES
 (1, 1, 'PUBLICO', '0', 0, 1);
 INSERT INTO `escalasdescuentofija` (`edf_id`, `edf_consecutivo`, `edf_nombre`, `edf_status`) VALUES

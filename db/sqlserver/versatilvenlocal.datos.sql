@@ -919,6 +919,10 @@ GO
 INSERT INTO zzescalasdeprecioarticulosfija (epaf_id, epaf_consecutivo, epaf_nombre, epaf_status) VALUES
 (1, 1, N'-Sin Escala-', 1);
 GO
+INSERT INTO zzescalasdeprecioarticulos (esca_idescala, esca_idarticulo, esca_idsucursal, esca_margenideal, esca_margendetrabajo, esca_oferta, esca_comisionventa, esca_status) VALUES
+(1, 1, 1, 100, 100, N'', 0, 1),
+(1, 2, 1, 100, 100, N'', 0, 1);
+GO
 INSERT INTO zzescalasdeprecio (esc_consecutivo, esc_id, esc_nombre, esc_margenideal, esc_autorizacion, esc_status) VALUES
 (1, 1, N'PUBLICO', N'0', 0, 1);
 GO

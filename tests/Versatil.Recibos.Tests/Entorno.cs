@@ -169,6 +169,67 @@ namespace Versatil.Recibos.Tests
         }
 
         /// <summary>
+        /// A cash sale of the codes at the touch sale window, opened as the main menu's PUNTO DE
+        /// VENTA opens it; charged at the steps the charge window takes once its licence check has
+        /// passed (as the sale tests do); the ticket's folio.
+        /// </summary>
+        public int Vender(params string[] codigos)
+        {
+            int idticket = 0;
+            Abrir(() => new frmPVTouch { _Ventana = "frmFrameRadix" }, pv =>
+            {
+                Esperar(() => Campo<int>(pv, "_idsuco") > 0 && !Campo<System.ComponentModel.BackgroundWorker>(pv, "backgroundWorker1").IsBusy, "the sale window's start");
+                foreach (string c in codigos)
+                {
+                    Control<TextBox>(pv, "txtCodigo").Text = c;
+                    Llamar(pv, "AccionCodigo");
+                }
+                Control<TextBox>(pv, "txtCodigo").Clear();
+                Llamar(pv, "AccionCodigo");
+            },
+            Al<frmPVCobrar>(cobrar =>
+            {
+                Esperar(() => Campo<List<int>>(cobrar, "_listaformaspinpad") != null, "the charge window's start");
+                Control<TextBox>(cobrar, "txtDisplay").Text = "1000.00";
+                Llamar(cobrar, "CobrarVenta", "NORMAL", true);
+                idticket = Campo<int>(cobrar, "_idrecibo");
+            }));
+            Assert.True(idticket > 0, "the sale was not charged");
+            return idticket;
+        }
+
+        /// <summary>
+        /// The text (pdftotext) of the PDFs the CUPS queue "PDF" wrote (cups-pdf: ~/PDF) since
+        /// desde that hold the folio (terminal series and ticket id, "1A" + id), once one is there.
+        /// </summary>
+        public static string[] Impresos(DateTime desde, string folio)
+        {
+            System.Text.RegularExpressions.Regex texto = new System.Text.RegularExpressions.Regex(folio + @"(?!\d)");
+            string carpeta = Path.Combine(Environment.GetEnvironmentVariable("HOME") ?? "/root", "PDF");
+            string[] hallados = new string[0];
+            Esperar(() =>
+            {
+                if (!Directory.Exists(carpeta)) { return false; }
+                Thread.Sleep(300);
+                hallados = Directory.GetFiles(carpeta, "*.pdf").Where(f => File.GetLastWriteTime(f) >= desde).Select(TextoPdf).Where(t => texto.IsMatch(t)).ToArray();
+                return hallados.Length > 0;
+            }, "a PDF with " + folio);
+            return hallados;
+        }
+
+        static string TextoPdf(string pdf)
+        {
+            ProcessStartInfo psi = new ProcessStartInfo("pdftotext", "-layout \"" + pdf + "\" -") { UseShellExecute = false, RedirectStandardOutput = true };
+            psi.EnvironmentVariables.Remove("LD_PRELOAD");
+            using (Process p = Process.Start(psi))
+            {
+                string texto = p.StandardOutput.ReadToEnd();
+                p.WaitForExit();
+                return texto;
+            }
+        }
+
+        /// <summary>
         /// Lets the window's own work run (its background worker, timers) until listo holds, as
         /// the user waits for the screen to fill.
         /// </summary>

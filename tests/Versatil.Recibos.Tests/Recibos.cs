@@ -7,10 +7,11 @@ using Xunit;
 namespace Versatil.Recibos.Tests
 {
     /// <summary>
-    /// RECIBOS (job C1), RECIBOS CANCELADOS (job C2) and RECIBOS PENDIENTES (job C3): a receipt of
-    /// this terminal is found in frmTickets, takes a comment, another client and another seller
-    /// through the dialogs frmTickets opens; its cancellation record shows in frmTicketsCancelados; a parked
-    /// ticket of the branch server shows in frmTicketsPendientes.
+    /// RECIBOS (job C1), RECIBOS CANCELADOS (job C2) and RECIBOS PENDIENTES (job C3): a receipt sold
+    /// at this terminal is found in frmTickets, is reprinted to the ticket printer (the PDF queue),
+    /// takes a comment, another client and another seller through the dialogs frmTickets opens;
+    /// its cancellation record shows in frmTicketsCancelados; a parked ticket of the branch server
+    /// shows in frmTicketsPendientes.
     /// </summary>
     [Collection("Recibos")]
     public class Recibos
@@ -25,10 +26,10 @@ namespace Versatil.Recibos.Tests
         static void Listo(frmTickets f) =>
             Entorno.Esperar(() => Entorno.Control<ComboBox>(f, "cbTerminales").DataSource != null, "the receipts window's start");
 
-        /// <summary>frmTickets' search for the folio, with its row selected.</summary>
-        static void Buscar(frmTickets f, int id)
+        /// <summary>frmTickets' search (it matches totals and client names, newest first), with the folio's row selected.</summary>
+        static void Buscar(frmTickets f, int id, string texto)
         {
-            Entorno.Control<TextBox>(f, "txtBuscar").Text = id.ToString();
+            Entorno.Control<TextBox>(f, "txtBuscar").Text = texto;
             Entorno.Llamar(f, "BuscarTodasLasCoincidencias");
             DataGridView dgv = Entorno.Control<DataGridView>(f, "dgvTickets");
             DataGridViewRow fila = dgv.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt32(r.Cells["dgvcIdTicket"].Value) == id);
@@ -39,7 +40,11 @@ namespace Versatil.Recibos.Tests
         [Fact]
         public void UnReciboSeEncuentraYCambiaComentariosClienteYVendedor()
         {
-            int id = _e.ReciboLocal(150m);
+            DateTime venta = DateTime.Now.AddSeconds(-1);
+            int id = _e.Vender("0001");
+            // The sale's own ticket, printed when it was charged, is out before the reprint.
+            Entorno.Impresos(venta, "1A" + id);
+            decimal total = Convert.ToDecimal(_e.Local("SELECT tic_total FROM tickets WHERE tic_idsucursal = 1 AND tic_idterminal = 1 AND tic_id = " + id).Rows[0][0]);
             string comentario = Entorno.Unico("ENTREGAR");
             // The seller the receipt takes: an employee of the branch of this test's own range.
             const int vendedor = 7100;
@@ -58,10 +63,15 @@ namespace Versatil.Recibos.Tests
                     + "VALUES (" + cliente + ", " + cliente + ", N'PRINCIPAL', N'XAXX010101000', N'CLIENTE RECIBOS', N'06000', 1, 1, 1)");
             }
 
+            string[] reimpreso = null;
             var mensajes = _e.Abrir(() => new frmTickets { _Ventana = "frmFrame" }, f =>
             {
                 Listo(f);
-                Buscar(f, id);
+                Buscar(f, id, total.ToString("0.00"));
+                // IMPRIMIR: the reprint runs on its own task; its PDF is waited for here.
+                DateTime desde = DateTime.Now;
+                Entorno.Llamar(f, "ImprimirMaster");
+                reimpreso = Entorno.Impresos(desde, "1A" + id);
                 Entorno.Llamar(f, "Comentarios");
                 Entorno.Llamar(f, "CambiarClientes");
                 Entorno.Llamar(f, "CambiarVendedor");
@@ -99,6 +109,7 @@ namespace Versatil.Recibos.Tests
                 Entorno.Llamar(u, "SeleccionarUsuario");
             }));
 
+            Assert.Single(reimpreso);
             Assert.Contains("COMENTARIOS: COMENTARIOS MODIFICADOS", mensajes);
             Assert.Contains("CLIENTES: CLIENTE CAMBIADO", mensajes);
             Assert.Contains("VENDEDORES: VENDEDOR CAMBIADO", mensajes);
