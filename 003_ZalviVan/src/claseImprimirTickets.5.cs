@@ -147,6 +147,9 @@ namespace ZalviVan
             StringFormat drawFormatright = new StringFormat();
             drawFormatright.Alignment = StringAlignment.Far;
             drawFormatright.LineAlignment = StringAlignment.Center;
+            // No clip to each line's box: under Mono (libgdiplus) a printer page clips the box in
+            // 1/100 in but places its text in points, so every line after the folio fell outside it.
+            drawFormatleft.FormatFlags = drawFormatcenter.FormatFlags = drawFormatright.FormatFlags = StringFormatFlags.NoClip;
 
             // The logo is optional. Without it, drawing starts at y = 0 and the header adds a
             // small top margin instead.

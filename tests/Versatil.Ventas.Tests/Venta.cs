@@ -116,9 +116,11 @@ namespace Versatil.Ventas.Tests
                 Assert.Equal("2", pago[4]);
             }
 
-            // The drawer kick (two raw jobs) and the ticket, with its folio (terminal and receipt).
+            // The drawer kick (two raw jobs) and the ticket, with its folio (terminal and receipt)
+            // and, below it, the total in words.
             string impreso = string.Join("\n", Impresora.Textos(desde, 3));
             Assert.Contains("1A" + idticket, impreso);
+            Assert.Contains("DOSCIENTOS TREINTA Y DOS", System.Text.RegularExpressions.Regex.Replace(impreso.Substring(impreso.IndexOf("1A" + idticket)), @"\s+", " "));
         }
 
         /// <summary>
