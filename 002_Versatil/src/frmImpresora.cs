@@ -35,11 +35,11 @@ namespace Versatil
         private claseMireDor ClassO = null;
         private claseSucursalesImpresorasLocal ClassImpreLoc = null;
         private claseEtiquetasBixolon ClassEtiBix = null;
-        private claseImprimirTickets ClassImpriRec = null;
-        private claseImprimir80mmTickets Class80mm = null;
-        private claseImprimir58mmTickets Class58mm = null;
-        private ClaseAssortedDataTables ClassDt = null;
-        private claseAssortedv ClassAv = null;
+        private claseImprimirTickets ClassImpriRec = new claseImprimirTickets();
+        private claseImprimir80mmTickets Class80mm = new claseImprimir80mmTickets();
+        private claseImprimir58mmTickets Class58mm = new claseImprimir58mmTickets();
+        private ClaseAssortedDataTables ClassDt = new ClaseAssortedDataTables();
+        private claseAssortedv ClassAv = new claseAssortedv();
         private claseConexion ClassC;
 
         /// <summary>

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -9,10 +10,10 @@ using ZalviVan;
 namespace Versatil.Configuracion.Tests
 {
     /// <summary>
-    /// PERIFERICOS (job J3): the number of copies of a receipt is set for the branch; a scale is
-    /// registered and made the active one the sale windows open, and a scale label is registered
-    /// on the server and imported. (The printers window lists the installed printers through WMI,
-    /// which Mono does not implement: it does not open here.)
+    /// PERIFERICOS (job J3): the branch's ticket printer is chosen among this machine's printers
+    /// (the CUPS queue "PDF") and the number of copies of a receipt is set; a scale is registered
+    /// and made the active one the sale windows open, and a scale label is registered on the
+    /// server and imported.
     /// </summary>
     [Collection("Configuracion")]
     public class Perifericos
@@ -44,8 +45,34 @@ namespace Versatil.Configuracion.Tests
             });
 
         [Fact]
-        public void LasCopiasDeUnReciboSeGuardan()
+        public void LaImpresoraYLasCopiasDeUnReciboSeGuardan()
         {
+            // The printers window (IMPRESORAS of frmMenuPerifericos) saves branch 1's whole printer
+            // row and its label-printer row: both are kept and written back (the sale tests print
+            // to 'PDF' with driver 5).
+            DataTable impresoras = _e.Local("SELECT * FROM zzsucursalesimpresoras WHERE emp_idsucursal = 1");
+            DataTable etiquetas = _e.Local("SELECT * FROM sucursalesetiquetasbixolon WHERE eb_idsucursal = 1");
+            List<string> impresorasWindows = null;
+            try
+            {
+                Assert.True(new claseConexion().EjecutarComandoLocal(new SqlCommand("UPDATE zzsucursalesimpresoras SET emp_impresora1 = '' WHERE emp_idsucursal = 1")));
+                List<string> guardada = _e.Abrir(() => new frmImpresora(), f =>
+                {
+                    ComboBox cb = Entorno.Control<ComboBox>(f, "cbImpresorasDeRecibos");
+                    impresorasWindows = cb.Items.Cast<object>().Select(o => o.ToString()).ToList();
+                    cb.SelectedItem = "PDF";
+                    Entorno.Llamar(f, "GuardarImpresoras");
+                });
+                Assert.Contains("PDF", impresorasWindows);
+                Assert.Contains("IMPRESORAS: IMPRESORA MODIFICADA", guardada);
+                Assert.Equal("PDF", new claseSucursalesImpresorasLocal(1).ImpresoraT1);
+            }
+            finally
+            {
+                Reponer(impresoras, "zzsucursalesimpresoras", "emp_idsucursal", "emp_id");
+                Reponer(etiquetas, "sucursalesetiquetasbixolon", "eb_idsucursal");
+            }
+
             // The printer row of branch 1 in the cloud, the one a new branch inherits.
             if (_e.Nube("SELECT emp_idsucursal FROM sucursalesimpresoras WHERE emp_idsucursal = 1").Rows.Count == 0)
             {
@@ -65,6 +92,28 @@ namespace Versatil.Configuracion.Tests
             finally
             {
                 Copias(Math.Max(antes, 1));
+            }
+        }
+
+        /// <summary>
+        /// Puts back branch 1's rows of a local table as they were read: a table with an identity
+        /// column gets its row updated by that id; any other gets its rows deleted and inserted.
+        /// </summary>
+        static void Reponer(DataTable renglones, string tabla, string columnaSucursal, string identidad = null)
+        {
+            claseConexion cc = new claseConexion();
+            List<DataColumn> columnas = renglones.Columns.Cast<DataColumn>().Where(c => c.ColumnName != identidad).ToList();
+            if (identidad == null)
+            {
+                Assert.True(cc.EjecutarComandoLocal(new SqlCommand("DELETE FROM " + tabla + " WHERE " + columnaSucursal + " = 1")), tabla);
+            }
+            foreach (DataRow r in renglones.Rows)
+            {
+                SqlCommand comando = new SqlCommand(identidad != null
+                    ? "UPDATE " + tabla + " SET " + string.Join(", ", columnas.Select(c => c.ColumnName + " = @" + c.ColumnName)) + " WHERE " + identidad + " = @" + identidad
+                    : "INSERT INTO " + tabla + " (" + string.Join(", ", columnas.Select(c => c.ColumnName)) + ") VALUES (" + string.Join(", ", columnas.Select(c => "@" + c.ColumnName)) + ")");
+                foreach (DataColumn c in renglones.Columns) { comando.Parameters.AddWithValue("@" + c.ColumnName, r[c]); }
+                Assert.True(cc.EjecutarComandoLocal(comando), tabla);
             }
         }
 
