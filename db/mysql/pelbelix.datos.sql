@@ -251,16 +251,18 @@ INSERT INTO `ambientepedidosaproveedor` (`amb_idsucursal`, `amb_consecutivo`) VA
 (1, 1);
 INSERT INTO `ambientepedidosinternos` (`amb_idsucursal`, `amb_consecutivo`) VALUES
 (1, 1);
-INSERT INTO `ambientepedimentos` (`amb_idsucursal`, `amb_consecutivo`) VALUES
-(1, 1);
+INSERT INTO `ambientepedimentos` (`amb_idsucursal`, `amb_consecutivo`, `amb_anioinicial`) VALUES
+(1, 1, YEAR(CURDATE()));
 INSERT INTO `ambienterestaurant` (`amb_idsucursal`, `amb_consecutivo`) VALUES
 (1, 1);
 INSERT INTO `ambientetiempoaire` (`amb_idsucursal`, `amb_consecutivo`) VALUES
 (1, 1);
 INSERT INTO `ambienteusuarios` (`amb_idsucursal`, `amb_consecutivo`) VALUES
 (1, 1);
-INSERT INTO `ambienteventas` (`amb_idsucursal`, `amb_consecutivo`, `amb_idmonedaprecioabierto`) VALUES
-(1, 1, 1);
+INSERT INTO `ambienteventas` (`amb_idsucursal`, `amb_consecutivo`, `amb_idmonedaprecioabierto`, `amb_idformatotickets`) VALUES
+(1, 1, 1, 1);
+INSERT INTO `areasdeproduccion` (`are_consecutivo`, `are_id`, `are_nombre`, `are_mostrarencitas`, `are_status`) VALUES
+(1, 1, 'COCINA', 0, 1);
 INSERT INTO `zzambientecompras` (`amb_idsucursal`, `amb_consecutivo`, `amb_idiva`) VALUES
 (1, 1, 1);
 INSERT INTO `areasdetrabajo` (`aret_id`, `aret_consecutivo`, `aret_nombre`, `aret_agenda`, `aret_status`) VALUES

@@ -363,8 +363,8 @@ GO
 INSERT INTO zzambientepedidosinternos (amb_idsucursal, amb_consecutivo) VALUES
 (1, 1);
 GO
-INSERT INTO zzambientepedimentos (amb_idsucursal, amb_consecutivo) VALUES
-(1, 1);
+INSERT INTO zzambientepedimentos (amb_idsucursal, amb_consecutivo, amb_anioinicial) VALUES
+(1, 1, YEAR(GETDATE()));
 GO
 INSERT INTO zzambienterestaurant (amb_idsucursal, amb_consecutivo) VALUES
 (1, 1);
@@ -372,8 +372,11 @@ GO
 INSERT INTO zzambienteusuarios (amb_idsucursal, amb_consecutivo) VALUES
 (1, 1);
 GO
-INSERT INTO zzambienteventas (amb_idsucursal, amb_consecutivo, amb_idmonedaprecioabierto, amb_imprimirpreguntar) VALUES
-(1, 1, 1, 1);
+INSERT INTO zzambienteventas (amb_idsucursal, amb_consecutivo, amb_idmonedaprecioabierto, amb_imprimirpreguntar, amb_idformatotickets) VALUES
+(1, 1, 1, 1, 1);
+GO
+INSERT INTO zzareasdeproduccion (are_consecutivo, are_id, are_nombre, are_mostrarencitas, are_status) VALUES
+(1, 1, N'COCINA', 0, 1);
 GO
 INSERT INTO areasdetrabajo (aret_id, aret_consecutivo, aret_nombre, aret_agenda, aret_status) VALUES
 (1, 0, N'POR DEFECTO', 1, 1);

@@ -150,9 +150,7 @@ namespace Versatil.Configuracion.Tests
         /// <summary>
         /// Every AMBIENTE screen loads the branch's settings and saves them back unchanged: the
         /// local table it reads after the import holds the same values as before (apart from the
-        /// sync counters and dates). (PEDIMENTOS is left out: its year list cannot show the seeded
-        /// year 0 and offers the current year instead; so is PANTALLA DE PRODUCCION: the seeded
-        /// area 1 it shows is not among the branch's production areas, and is dropped on saving.)
+        /// sync counters and dates).
         /// </summary>
         [Theory]
         [InlineData(typeof(frmAmbienteArticulos), "GuardarAmbiente", "zzambientearticulos")]
@@ -168,6 +166,8 @@ namespace Versatil.Configuracion.Tests
         [InlineData(typeof(frmAmbienteCompras), "GuardarAmbiente", "zzambientecompras")]
         [InlineData(typeof(frmAmbTiempoAire), "GuardarAmbiente", "ambientetiempoaire")]
         [InlineData(typeof(frmAmbBotonesTouch), "GuardarAmbiente", "origotouch")]
+        [InlineData(typeof(frmAmbientePedimentos), "GuardarAmbiente", "zzambientepedimentos")]
+        [InlineData(typeof(frmAmbPantallaProduccion), "GuardarAmbiente", "origotouch")]
         public void CadaPantallaGuardaLoQueLeyo(Type pantalla, string guardar, string tabla)
         {
             List<string> antes = Renglones(tabla);

@@ -179,6 +179,8 @@ namespace Versatil.Configuracion.Tests
 
         public DataTable Local(string sql) => _cc.LeerTablaLocal(sql);
 
+        public void LocalEjecutar(string sql) => Assert.True(_cc.EjecutarComandoLocal(new SqlCommand(sql)), sql);
+
         /// <summary>
         /// Keeps branch 1's row of a settings table (the cloud's and the branch's copy) and writes
         /// it back when disposed, so that a test's change does not stay for the other tests.

@@ -2,6 +2,8 @@ using System;
 using System.Collections;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
+using System.Threading;
 using Telerik.Reporting;
 using Telerik.Reporting.Processing;
 using Xunit;
@@ -35,6 +37,40 @@ namespace Versatil.Configuracion.Tests
             finally
             {
                 File.Delete(archivo);
+            }
+        }
+
+        /// <summary>
+        /// The text of the newest PDF the CUPS queue "PDF" (cups-pdf, into ~/PDF) wrote since desde
+        /// with marca in it; other areas print to the same queue at the same time.
+        /// </summary>
+        public static string Impreso(DateTime desde, string marca)
+        {
+            string carpeta = Path.Combine(Environment.GetEnvironmentVariable("HOME") ?? "/root", "PDF");
+            DateTime hasta = DateTime.Now.AddSeconds(60);
+            do
+            {
+                Thread.Sleep(1000);
+                if (!Directory.Exists(carpeta)) { continue; }
+                foreach (string pdf in Directory.GetFiles(carpeta, "*.pdf").Where(f => File.GetLastWriteTime(f) >= desde).OrderByDescending(File.GetLastWriteTime))
+                {
+                    string texto = Pdftotext(pdf);
+                    if (texto.Contains(marca)) { return texto; }
+                }
+            } while (DateTime.Now < hasta);
+            Assert.True(false, "the PDF queue wrote no page with " + marca);
+            return null;
+        }
+
+        static string Pdftotext(string pdf)
+        {
+            ProcessStartInfo psi = new ProcessStartInfo("pdftotext", "-layout \"" + pdf + "\" -") { UseShellExecute = false, RedirectStandardOutput = true };
+            psi.EnvironmentVariables.Remove("LD_PRELOAD");
+            using (Process p = Process.Start(psi))
+            {
+                string salida = p.StandardOutput.ReadToEnd();
+                p.WaitForExit();
+                return salida;
             }
         }
 
