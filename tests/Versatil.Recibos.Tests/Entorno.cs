@@ -163,7 +163,7 @@ namespace Versatil.Recibos.Tests
             LocalEjecutar("INSERT INTO tickets (tic_id, tic_idsucursal, tic_idterminal, tic_tipoticket, tic_numeroarticulos, tic_idcliente, tic_iddireccion, tic_idrutaentrega, "
                 + "tic_idusuario, tic_idvendedor, tic_fecha, tic_fechaventa, tic_subtotal, tic_descuento, tic_iva, tic_impuestos, tic_retencionisr, tic_retencioniva, tic_retencioniep, "
                 + "tic_total, tic_idmoneda, tic_tipocambio, tic_idformapagoglobal, tic_formapagoglobal, tic_idcortex, tic_idcortez, tic_comentarios, tic_facturado, tic_enviado, tic_status) VALUES ("
-                + id + ", 1, 1, 'NORMAL', 1, 1, 0, 1, 1, 1, GETDATE(), GETDATE(), '" + total + "', '0', '0', '0', '0', '0', '0', '" + total + "', 1, '1', 1, '01 | EFECTIVO', "
+                + id + ", 1, 1, 'NORMAL', 1, 1, 0, 1, 1, 1, GETDATE(), GETDATE(), '" + total.ToString("0.00") + "', '0', '0', '0', '0', '0', '0', '" + total.ToString("0.00") + "', 1, '1', 1, '01 | EFECTIVO', "
                 + idcortex + ", " + idcortez + ", '', 0, 0, 1)");
             return id;
         }
