@@ -22,9 +22,8 @@ namespace System.Management
         /// </summary>
         public ManagementObjectCollection Get()
         {
-            // SELECT <properties> FROM Win32_Printer, with no WHERE: the only query answered.
-            Match m = Regex.Match(_consulta ?? string.Empty, @"^\s*SELECT\s+(.+?)\s+FROM\s+(\w+)\s*$", RegexOptions.IgnoreCase);
-            if (!m.Success || !string.Equals(m.Groups[2].Value, "Win32_Printer", StringComparison.OrdinalIgnoreCase))
+            // The printers screen's query is the only one answered.
+            if (!Regex.IsMatch(_consulta ?? string.Empty, @"^\s*SELECT\s+\*\s+FROM\s+Win32_Printer\s*$", RegexOptions.IgnoreCase))
             {
                 throw new NotImplementedException(_consulta);
             }

@@ -42,7 +42,7 @@ namespace Telerik.ReportViewer.WinForms
         private void Imprimir()
         {
             if (ReportSource == null || ReportSource.ReportDocument == null) return;
-            using (var dialog = new PrintDialog { UseEXDialog = true })
+            using (var dialog = new PrintDialog())
             {
                 if (dialog.ShowDialog(this) == DialogResult.OK)
                     new ReportProcessor().PrintReport(ReportSource, dialog.PrinterSettings);
