@@ -278,6 +278,8 @@ namespace Versatil
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.tabControl1.Appearance = System.Windows.Forms.TabAppearance.FlatButtons;
+            // Under Mono a tab page's ImageKey is looked up in its control's ImageList, which must not be null.
+            this.tabControl1.ImageList = new System.Windows.Forms.ImageList();
             this.tabControl1.Controls.Add(this.tpGeneral);
             this.tabControl1.Controls.Add(this.tpImprimir);
             this.tabControl1.Controls.Add(this.tpEnviar);
@@ -294,6 +296,7 @@ namespace Versatil
             this.tpGeneral.Controls.Add(this.pbSumarFondo);
             this.tpGeneral.Controls.Add(this.label10);
             this.tpGeneral.Controls.Add(this.label24);
+            this.tpGeneral.ImageKey = "arqueo32.png";
             this.tpGeneral.Location = new System.Drawing.Point(4, 29);
             this.tpGeneral.Name = "tpGeneral";
             this.tpGeneral.Size = new System.Drawing.Size(940, 440);
@@ -345,6 +348,7 @@ namespace Versatil
             this.label24.Text = "FORMA DE PAGO ARQUEO [ \"DINERO FISICO\" ]";
             // tpImprimir
             this.tpImprimir.Controls.Add(this.flowLayoutPanel1);
+            this.tpImprimir.ImageKey = "checkvacio32.png";
             this.tpImprimir.Location = new System.Drawing.Point(4, 29);
             this.tpImprimir.Name = "tpImprimir";
             this.tpImprimir.Padding = new System.Windows.Forms.Padding(3);
@@ -1086,6 +1090,7 @@ namespace Versatil
             // tpEnviar
             this.tpEnviar.Controls.Add(this.flowLayoutPanel2);
             this.tpEnviar.Font = new System.Drawing.Font("Segoe UI", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.tpEnviar.ImageKey = "correo32.png";
             this.tpEnviar.Location = new System.Drawing.Point(4, 29);
             this.tpEnviar.Name = "tpEnviar";
             this.tpEnviar.Padding = new System.Windows.Forms.Padding(3);

@@ -508,7 +508,7 @@ namespace Versatil
         {
             // Amounts are re-summed only for edits the user makes in the related-invoices grid,
             // and only for the amount column.
-            if (ActiveControl == dgvCfdisRelacionados)
+            if (ActiveControl == dgvCfdisRelacionados || MouseButtons == MouseButtons.None)
             {
                 string col = dgvCfdisRelacionados.Columns[e.ColumnIndex].Name;
 
@@ -697,13 +697,13 @@ namespace Versatil
             }
         }
         /// <summary>
-        /// A height of exactly 50 means collapsed. A click expands to the given height and
-        /// otherwise collapses back to 50, and the arrow icon follows the new state. Any other
-        /// starting height is treated as expanded.
+        /// A panel not at the given height is collapsed (the designer's 50, which Mono's font
+        /// scaling makes 54): a click expands it to that height, and an expanded one collapses back
+        /// to 50; the arrow icon follows the new state.
         /// </summary>
         void ExpandirPanel(Panel pan, int altura, string panstr)
         {
-            bool tamano = pan.Height == 50;
+            bool tamano = pan.Height != altura;
             pan.Height = tamano == true ? altura : 50;
 
             switch (panstr)

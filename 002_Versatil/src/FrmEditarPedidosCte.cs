@@ -28,18 +28,18 @@ namespace Versatil
         private System.Globalization.CultureInfo mexico;
 
         claseMireDor ClassOr;
-        clasePedidosClientes ClassPedCte;
-        claseAlmacenesa ClassAlma;
+        clasePedidosClientes ClassPedCte = new clasePedidosClientes();
+        claseAlmacenesa ClassAlma = new claseAlmacenesa();
         claseClientesaLocal ClassClientes;
-        claseClientesDireccionesLocal ClassClienteDireccion;
+        claseClientesDireccionesLocal ClassClienteDireccion = new claseClientesDireccionesLocal();
         claseSucursalesaLocal ClassSucursales;
-        claseArticulosaLocal ClassArticulos;
+        claseArticulosaLocal ClassArticulos = new claseArticulosaLocal();
         claseArticulosAtributosLocal ClassAtributos;
         claseAmbArtLocal ClassAmbArticulos;
         claseAlmacenesaLocal ClassAlmacenesLocal;
-        claseBasculasLocal ClassBasLoc;
-        claseImpuestosLocal ClassImpuestos;
-        claseConexion ClassCon;
+        claseBasculasLocal ClassBasLoc = new claseBasculasLocal();
+        claseImpuestosLocal ClassImpuestos = new claseImpuestosLocal();
+        claseConexion ClassCon = new claseConexion();
                 
         public frmEditarPedidosCte()
         {

@@ -35,7 +35,7 @@ namespace Versatil
         /// <summary>
         /// The period as the filter screen chose it: a month of a year, a day or a range.
         /// </summary>
-        private static string Periodo(string MesDiaRango, int Anio, string MesNombre, DateTime FechaInicio, DateTime FechaFin)
+        internal static string Periodo(string MesDiaRango, int Anio, string MesNombre, DateTime FechaInicio, DateTime FechaFin)
         {
             switch (MesDiaRango)
             {

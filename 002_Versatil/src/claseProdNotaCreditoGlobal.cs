@@ -565,6 +565,21 @@ namespace Versatil
                     fgidlocal, fgidsucursal, fgidterminal, fgserie, fgfolio, fguuid, claseSucursalesaLocal.Logotipo,
                     dtc, dt, dtTran, dtImpLocales, dtRelacionados, dtFiscEquipos);
 
+                // The credited returns are marked invoiced where they were read from, as the global
+                // invoice marks its tickets, so they are not offered again.
+                claseConexion claseConexion = new claseConexion();
+                foreach (DataRow dr in dtDevSeleccionados.Rows)
+                {
+                    int idsucursal = Convert.ToInt32(dr["tic_idsucursal"]);
+                    int idterminal = Convert.ToInt32(dr["tic_idterminal"]);
+                    string marcar = claseTicketsaLocal.UpdateTicketDevMarcarFacturado(Convert.ToInt32(dr["tic_id"]), idsucursal, idterminal, 1, 0);
+                    string nombresp = "ncgdevs" + idsucursal.ToString() + "t" + idterminal.ToString();
+                    if (claseTemporalv.FacturaGlobalVersatilActivar)
+                        claseConexion.LlamarSpFgv(nombresp, marcar);
+                    else
+                        claseConexion.LlamarSp(nombresp, marcar, claseMireDor.IdSucursal == idsucursal & claseMireDor.IdTerminal == idterminal ? "local" : "nube");
+                }
+
                 // Set only here, after the save, so callers can tell that the note really exists.
                 claseTemporalv.CFDIGenerado = true;
             }

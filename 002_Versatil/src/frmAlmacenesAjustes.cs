@@ -190,6 +190,8 @@ namespace Versatil
         private void ModificarAjuste()
         {
             if (!ClassAb.GridWhithRowsSel(dgvMaster, 0)) { return; }
+            // An inventoried adjustment is already in the stock; saving it again would add it twice.
+            if (Convert.ToString(dgvMaster.SelectedRows[0].Cells["dgvcInventariado"].Value) == "SI") { ClassAv.Alerta(TipoAlerta.Aviso, "AJUSTES", "AJUSTE INVENTARIADO", this); return; }
             claseTemporalv.NubeActualizada = ClassC.NubeActualizadaNube(true);
             if (!claseTemporalv.NubeActualizada) { return; }
             using (frmEditarAlmacenesAjustes f = new frmEditarAlmacenesAjustes())

@@ -15,7 +15,7 @@ namespace Versatil
         private string _Paginar;
         private int _LimiteInicio;
         private int _PaginaTotales;
-        private int _PaginaTamano;
+        private int _PaginaTamano = 50;
         private int _PaginaActual;
         public bool _Detalle;
         private System.Globalization.CultureInfo mexico;

@@ -1399,6 +1399,8 @@ public class frmAmbienteCortesZ : Form
                         | System.Windows.Forms.AnchorStyles.Left)
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.tabControl1.Appearance = System.Windows.Forms.TabAppearance.FlatButtons;
+            // Under Mono a tab page's ImageKey is looked up in its control's ImageList, which must not be null.
+            this.tabControl1.ImageList = new System.Windows.Forms.ImageList();
             this.tabControl1.Controls.Add(this.tpImprimir);
             this.tabControl1.Controls.Add(this.tpEnviar);
             this.tabControl1.Controls.Add(this.tpTerminal);
@@ -1412,6 +1414,7 @@ public class frmAmbienteCortesZ : Form
             // tpImprimir
             // 
             this.tpImprimir.Controls.Add(this.flowLayoutPanel1);
+            this.tpImprimir.ImageKey = "checkvacio32.png";
             this.tpImprimir.Location = new System.Drawing.Point(4, 29);
             this.tpImprimir.Name = "tpImprimir";
             this.tpImprimir.Padding = new System.Windows.Forms.Padding(3);
@@ -2282,6 +2285,7 @@ public class frmAmbienteCortesZ : Form
             // 
             this.tpEnviar.Controls.Add(this.flowLayoutPanel2);
             this.tpEnviar.Font = new System.Drawing.Font("Segoe UI", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.tpEnviar.ImageKey = "correo32.png";
             this.tpEnviar.Location = new System.Drawing.Point(4, 29);
             this.tpEnviar.Name = "tpEnviar";
             this.tpEnviar.Padding = new System.Windows.Forms.Padding(3);

@@ -672,6 +672,8 @@ public class frmAmbienteFacturas : Form
 		groupBox1.TabStop = false;
 		tabControl1.Anchor = AnchorStyles.Top | AnchorStyles.Bottom;
 		tabControl1.Appearance = TabAppearance.FlatButtons;
+		// Under Mono a tab page's ImageKey is looked up in its control's ImageList, which must not be null.
+		tabControl1.ImageList = new System.Windows.Forms.ImageList();
 		tabControl1.Controls.Add(tpValores);
 		tabControl1.Controls.Add(tpObservaciones);
 		tabControl1.Location = new Point(6, 19);
@@ -729,6 +731,7 @@ public class frmAmbienteFacturas : Form
 		tpValores.Controls.Add(label4);
 		tpValores.Controls.Add(label2);
 		tpValores.Controls.Add(pbCreditoParcialidades);
+		tpValores.ImageKey = "checkvacio32.png";
 		tpValores.Location = new Point(4, 29);
 		tpValores.Name = "tpValores";
 		tpValores.Padding = new Padding(3);
@@ -1219,6 +1222,7 @@ public class frmAmbienteFacturas : Form
 		pbCreditoParcialidades.TabStop = false;
 		pbCreditoParcialidades.Click += pbCreditoParcialidades_Click;
 		tpObservaciones.Controls.Add(groupBox2);
+		tpObservaciones.ImageKey = "comentarios32.png";
 		tpObservaciones.Location = new Point(4, 29);
 		tpObservaciones.Name = "tpObservaciones";
 		tpObservaciones.Padding = new Padding(3);

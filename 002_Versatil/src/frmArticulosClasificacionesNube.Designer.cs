@@ -416,6 +416,8 @@ namespace Versatil
             // tabControl1
             // 
             this.tabControl1.Appearance = System.Windows.Forms.TabAppearance.FlatButtons;
+            // Under Mono a tab page's ImageKey is looked up in its control's ImageList, which must not be null.
+            this.tabControl1.ImageList = new System.Windows.Forms.ImageList();
             this.tabControl1.Controls.Add(this.tpClasificacion);
             this.tabControl1.Controls.Add(this.tpCamposFijos);
             this.tabControl1.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -429,6 +431,7 @@ namespace Versatil
             // tpClasificacion
             // 
             this.tpClasificacion.Controls.Add(this.groupBox3);
+            this.tpClasificacion.ImageKey = "departamentos32.png";
             this.tpClasificacion.Location = new System.Drawing.Point(4, 29);
             this.tpClasificacion.Name = "tpClasificacion";
             this.tpClasificacion.Padding = new System.Windows.Forms.Padding(3);
@@ -519,6 +522,7 @@ namespace Versatil
             // tpCamposFijos
             // 
             this.tpCamposFijos.Controls.Add(this.groupBox1);
+            this.tpCamposFijos.ImageKey = "numero132.png";
             this.tpCamposFijos.Location = new System.Drawing.Point(4, 29);
             this.tpCamposFijos.Name = "tpCamposFijos";
             this.tpCamposFijos.Padding = new System.Windows.Forms.Padding(3);

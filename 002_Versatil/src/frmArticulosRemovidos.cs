@@ -183,7 +183,7 @@ namespace Versatil
             cbSucursales.ValueMember = "suc_id";
             cbSucursales.DataSource = ClassSucOLoc.LeerSucursalesFormateadas(ClassO.IdEmpresa, true);
             /*****************************************************/
-            cbSucursales.SelectedValue = ClassO.IdSucursal;
+            cbSucursales.SelectedValue = ClassO.IdSucursal.ToString();
             /******************************************/
             CargarTerminales(true);
             /*********************************************/
@@ -196,14 +196,14 @@ namespace Versatil
         {
             int idsucursal = Convert.ToInt32(cbSucursales.SelectedValue);
             DataTable table = ClassTerLoc.LeerTerminalesFormateadas(idsucursal, true);
-            // With cargarorigo true the startup terminal is preselected; otherwise 0, which is
-            // left unselected unless the table holds a row with that id.
+            // With cargarorigo true the startup terminal is preselected; otherwise 0 (TODAS). The
+            // list's ids are UInt32.
             int idterminal = cargarorigo ? ClassO.IdTerminal : 0;
             /*****************************************/
             cbTerminales.DisplayMember = "suct_descripcion";
             cbTerminales.ValueMember = "suct_id";
             cbTerminales.DataSource = table;
-            cbTerminales.SelectedValue = idterminal;
+            cbTerminales.SelectedValue = (uint)idterminal;
         }
         /*****************************************************/
         private void DeshabilitarMouseWheel()

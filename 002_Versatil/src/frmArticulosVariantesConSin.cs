@@ -22,6 +22,7 @@ namespace Versatil
         private claseMireDor ClassO;
         private claseArticulosVariantesConSin ClassVarCS = new claseArticulosVariantesConSin();
         private claseArticulosVariantesConSinLocal ClassVarCSLoc = new claseArticulosVariantesConSinLocal();
+        private claseArticulosa ClassArt = new claseArticulosa();
         private claseAssortedv ClassAv = new claseAssortedv();
         private claseConexion ClassC = new claseConexion();
         #endregion
@@ -112,6 +113,8 @@ namespace Versatil
             // New variants take the default touch look: white button, black regular text, name shown.
             sql += ClassVarCS.InsertVarianteStr(_IdArticuloPater.ToString(), 0, _IdArticuloPater, 0, nombre, "1", precio.ToString(CultureInfo.InvariantCulture),
                 chkCon.Checked ? 1 : 0, chkSin.Checked ? 1 : 0, chkGeneral.Checked ? 1 : 0, 1, nombre, 255, 255, 255, 255, 0, 0, 1, new byte[0], 1, posicion, 1);
+            // The import only takes articles whose consecutive number moved.
+            sql += ClassArt.ProtegerArticulos(ClassO.IdSucursal, ClassO.IdTerminal, _IdArticuloPater);
             string sp = "artvcs" + ClassO.IdSucursal.ToString() + "t" + ClassO.IdTerminal.ToString();
             if (ClassC.LlamarSp(sp, sql, "nube"))
             {
@@ -137,7 +140,7 @@ namespace Versatil
             if (!_Respuesta) { return; }
             int idvariante = Convert.ToInt32(dgvVariantes.SelectedRows[0].Cells["dgvcIdVariante"].Value);
             string sp = "artvcs" + ClassO.IdSucursal.ToString() + "t" + ClassO.IdTerminal.ToString();
-            if (ClassC.LlamarSp(sp, ClassVarCS.DeleteVarianteStr(idvariante), "nube"))
+            if (ClassC.LlamarSp(sp, ClassVarCS.DeleteVarianteStr(idvariante) + ClassArt.ProtegerArticulos(ClassO.IdSucursal, ClassO.IdTerminal, _IdArticuloPater), "nube"))
             {
                 ClassAv.SincronizarDB("importandonube", "ARTICULOS");
                 ListaVariantes();

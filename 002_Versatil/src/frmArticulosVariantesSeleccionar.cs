@@ -36,10 +36,10 @@ namespace Versatil
         // CULTURA (NUMERO CON PUNTO FLOTANTE) Y OTRAS PROPIEDADES
         private CultureInfo mexico = new CultureInfo("es-MX");  // NUMERO DE PUNTO FLOTANTE
         private claseArticulosVariantesaLocal ClassVarLoc;
-        private claseImpuestosLocal ClassImpuLoc;
+        private claseImpuestosLocal ClassImpuLoc = new claseImpuestosLocal();
 
         // CLASES EN UTILERIA
-        private claseAssortedv ClassAv;
+        private claseAssortedv ClassAv = new claseAssortedv();
 
         // CONTROLES DEL FORMULARIO
         private System.ComponentModel.IContainer components = null;

@@ -957,7 +957,7 @@ namespace Versatil
             cbTerminales.DataSource = dtTi;
             // Selects the cut's terminal after the list is rebuilt. If the value is not in the
             // list, the selection is not set to that terminal.
-            cbTerminales.SelectedValue = _IdTerminalCorte;
+            cbTerminales.SelectedValue = (uint)_IdTerminalCorte;
         }
 
         /// <summary>

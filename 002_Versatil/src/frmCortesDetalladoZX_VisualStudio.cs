@@ -333,7 +333,7 @@ namespace Versatil
                     // the bound rows.
                     cbSucursales.SelectedValue = _IdSucursalCorte;
                     CargarTerminales();
-                    cbTerminales.SelectedValue = _IdTerminalCorte;
+                    cbTerminales.SelectedValue = (uint)_IdTerminalCorte;
                     OcultarCombos();
                     break;
                 case "z":
@@ -343,7 +343,7 @@ namespace Versatil
                     cbSucursales.DataSource = ClassSucOLoc.LeerSucursales(ClassO.IdEmpresa);
                     cbSucursales.SelectedValue = _IdSucursalCorte;
                     CargarTerminales();
-                    cbTerminales.SelectedValue = _IdTerminalCorte;
+                    cbTerminales.SelectedValue = (uint)_IdTerminalCorte;
                     OcultarCombos();
                     break;
                 case "p":
@@ -359,7 +359,7 @@ namespace Versatil
                     cbSucursales.DisplayMember = "suc_nombre";
                     cbSucursales.ValueMember = "suc_id";
                     cbSucursales.DataSource = ClassSucOLoc.LeerSucursalesFormateadas(ClassO.IdEmpresa, true);
-                    cbSucursales.SelectedValue = _IdSucursalCorte;
+                    cbSucursales.SelectedValue = _IdSucursalCorte.ToString();
                     // Period mode preselects this station's terminal; the X and Z modes load the
                     // list and then select the terminal passed in.
                     CargarTerminales(true);
@@ -649,7 +649,7 @@ namespace Versatil
             cbTerminales.DisplayMember = "suct_descripcion";
             cbTerminales.ValueMember = "suct_id";
             cbTerminales.DataSource = dt_ter_todas;
-            cbTerminales.SelectedValue = ter;
+            cbTerminales.SelectedValue = (uint)ter;
         }
 
         /// <summary>

@@ -19,10 +19,10 @@ namespace Versatil
 		private Image _Img;
 
 		private ZalviVan.claseMireDor ClassO;
-		private ZalviVan.claseMireDorFolios ClassOf;
-		private ZalviVan.claseCortesXLocal ClassCxLoc;
-		private ZalviVan.claseImprimirTickets ClassImprimir;
-		private ZalviVan.ClaseAssortedDataTables ClassDt;
+		private ZalviVan.claseMireDorFolios ClassOf = new ZalviVan.claseMireDorFolios();
+		private ZalviVan.claseCortesXLocal ClassCxLoc = new ZalviVan.claseCortesXLocal();
+		private ZalviVan.claseImprimirTickets ClassImprimir = new ZalviVan.claseImprimirTickets();
+		private ZalviVan.ClaseAssortedDataTables ClassDt = new ZalviVan.ClaseAssortedDataTables();
 
 		private System.ComponentModel.IContainer components;
 		private MenuStrip menuStrip1;

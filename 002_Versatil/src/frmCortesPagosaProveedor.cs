@@ -19,10 +19,10 @@ namespace Versatil
         private Image _Img;
 
         ZalviVan.claseMireDor ClassO;
-        ZalviVan.claseMireDorFolios ClassOf;
-        ZalviVan.claseCortesXLocal ClassCxLoc;
-        ZalviVan.claseImprimirTickets ClassImprimir;
-        ZalviVan.ClaseAssortedDataTables ClassDt;
+        ZalviVan.claseMireDorFolios ClassOf = new ZalviVan.claseMireDorFolios();
+        ZalviVan.claseCortesXLocal ClassCxLoc = new ZalviVan.claseCortesXLocal();
+        ZalviVan.claseImprimirTickets ClassImprimir = new ZalviVan.claseImprimirTickets();
+        ZalviVan.ClaseAssortedDataTables ClassDt = new ZalviVan.ClaseAssortedDataTables();
 
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.MenuStrip menuStrip1;

@@ -254,7 +254,7 @@ namespace Versatil
             cbSucursales.DisplayMember = "suc_nombre";
             cbSucursales.ValueMember = "suc_id";
             cbSucursales.DataSource = ClassSucOLoc.LeerSucursalesFormateadas(ClassO.IdEmpresa, true);
-            cbSucursales.SelectedValue = _idsuco;
+            cbSucursales.SelectedValue = _idsuco.ToString();
 
             CargarTerminales(true);
             CargarPerfilUsuario();
@@ -321,7 +321,7 @@ namespace Versatil
             cbTerminales.DisplayMember = "suct_descripcion";
             cbTerminales.ValueMember = "suct_id";
             cbTerminales.DataSource = dt;
-            cbTerminales.SelectedValue = idt;
+            cbTerminales.SelectedValue = (uint)idt;
         }
 
         private void CargarPerfilUsuario()

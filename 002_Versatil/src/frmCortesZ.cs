@@ -223,7 +223,7 @@ namespace Versatil {
             cbSucursales.DisplayMember = "suc_nombre";
             cbSucursales.ValueMember = "suc_id";
             cbSucursales.DataSource = ClassSucOLoc.LeerSucursalesFormateadas(ClassO.IdEmpresa, true);
-            cbSucursales.SelectedValue = _idsuco;
+            cbSucursales.SelectedValue = _idsuco.ToString();
             CargarTerminales(true);
             CargarPerfilUsuario();
 
@@ -280,7 +280,7 @@ namespace Versatil {
             cbTerminales.DisplayMember = "suct_descripcion";
             cbTerminales.ValueMember = "suct_id";
             cbTerminales.DataSource = dtx;
-            cbTerminales.SelectedValue = idsucursalto;
+            cbTerminales.SelectedValue = (uint)idsucursalto;
         }
         private void CargarPerfilUsuario() {
             bool vertotVentas = ClassAv.Permisos(ClassO.Permisos, "vertotalesdeventa", false);

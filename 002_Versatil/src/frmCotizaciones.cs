@@ -20,10 +20,10 @@ namespace Versatil
         public bool _Seleccionar { get; set; }
         public bool _Respuesta { get; set; }
         public bool _Detalle;
-        Image _ImgBlanco;
-        Image _ImgCheck;
-        Image _ImgArriba;
-        Image _ImgAbajo;
+        Image _ImgBlanco = Properties.Resources.blanco32;
+        Image _ImgCheck = Properties.Resources.check32;
+        Image _ImgArriba = Properties.Resources.arriba25;
+        Image _ImgAbajo = Properties.Resources.abajo25;
         Image _ImgInventario;
 
         // CLASES

@@ -490,7 +490,7 @@ namespace Versatil
                     // destination. F6 changes them per row.
                     ClassSucLoc = new ZalviVan.claseSucursalesaLocal(ClassO.IdSucursal);
                     int idalmacen = ClassSucLoc.IdAlmacenVentas;
-                    string nombrealm = ClassSucLoc.NombreInterno;
+                    string nombrealm = new ZalviVan.claseAlmacenesaLocal(idalmacen).Nombre;
                     // Stock is read for the origin warehouse. If no row comes back, both stock
                     // values stay 0.
                     DataTable dt = ClassAlm.LeerExistencias(idarticulo, idalmacen);

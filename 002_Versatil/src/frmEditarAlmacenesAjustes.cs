@@ -209,7 +209,7 @@ namespace Versatil
         {
             // Handles only edits made by the user; programmatic changes while the grid does not
             // have focus are ignored.
-            if (this.ActiveControl == dgvDetalleCompleto)
+            if (this.ActiveControl == dgvDetalleCompleto || MouseButtons == MouseButtons.None)
             {
                 CapturarAjustes(e.ColumnIndex, e.RowIndex);
             }
@@ -254,8 +254,10 @@ namespace Versatil
                 _SerialBascula.Parity = ClassBasLoc.Parity;
                 _SerialBascula.StopBits = ClassBasLoc.Stopbits;
                 _SerialBascula.Handshake = ClassBasLoc.Handshaking;
-                _SerialBascula.DiscardNull = true;
-                _SerialBascula.ReceivedBytesThreshold = 1;
+                // Mono's SerialPort has no DiscardNull nor ReceivedBytesThreshold (they throw NotImplementedException); there the
+                // null bytes stay in the reading.
+                try { _SerialBascula.DiscardNull = true; } catch (NotImplementedException) { }
+                try { _SerialBascula.ReceivedBytesThreshold = 1; } catch (NotImplementedException) { }
                 // ReceivedBytesThreshold of 1 raises DataReceived on the first byte, so a reply
                 // can arrive split across events; only the first event after a request is parsed.
                 _SerialBascula.DataReceived += _Bascula_DataReceived;
@@ -718,14 +720,15 @@ namespace Versatil
             {
                 int idalmacen = Convert.ToInt32(cbAlmacen.SelectedValue);
                 DateTime fecha = DateTime.Now;
-                // 1900-01-01 serves as the no-inventory-date value, paired with inventariado = 0.
-                DateTime fechainventario = new DateTime(1900, 1, 1, 0, 0, 0);
+                // TERMINAR AJUSTE (nube) finishes the adjustment: it is inventoried now. A local one
+                // keeps 1900-01-01 as the no-inventory-date value, paired with inventariado = 0.
+                DateTime fechainventario = _Ventana == "nube" ? fecha : new DateTime(1900, 1, 1, 0, 0, 0);
                 string serie = txtDocumentoSerie.Text.Trim();
                 string folio = txtDocumentoFolio.Text.Trim();
                 DateTime fechadoc = dtpFechaDocumento.Value;
                 int idmonedadoc = Convert.ToInt32(cbMoneda.SelectedValue);
                 string comentarios = txtComentarios.Text.Trim();
-                int inventariado = 0; //0 = FALSE, 1 = TRUE
+                int inventariado = _Ventana == "nube" ? 1 : 0; //0 = FALSE, 1 = TRUE
                 using (frmLoaderCompraPre f1 = new frmLoaderCompraPre())
                 {
                     f1._IdPreCompra = _IdAjuste;
@@ -834,7 +837,7 @@ namespace Versatil
             cbMoneda.DataSource = ClassM1Loc.LeerMonedasFormateadas();
             // Defaults to the first currency; CargarAjusteLocal and CargarAjusteNube override this
             // when editing.
-            cbMoneda.SelectedValue = idm1;
+            cbMoneda.SelectedValue = idm1.ToString();
             
         }
 
@@ -931,7 +934,7 @@ namespace Versatil
             dtpFechaDocumento.Value = fecha;
             txtDocumentoSerie.Text = serie;
             txtDocumentoFolio.Text = folio;
-            cbMoneda.SelectedValue = idmonedadoc;
+            cbMoneda.SelectedValue = idmonedadoc.ToString();
             cbAlmacen.SelectedValue = idalmacen;
             txtComentarios.Text = comentarios;
             // The stored tipo has to be "sumar", "restar" or "sustituir"; any other value clears
@@ -969,7 +972,7 @@ namespace Versatil
             dtpFechaDocumento.Value = fecha;
             txtDocumentoSerie.Text = serie;
             txtDocumentoFolio.Text = folio;
-            cbMoneda.SelectedValue = idmonedadoc;
+            cbMoneda.SelectedValue = idmonedadoc.ToString();
             cbAlmacen.SelectedValue = idalmacen;
             txtComentarios.Text = comentarios;
             SeleccionarRad(tipo);

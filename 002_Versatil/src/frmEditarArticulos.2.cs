@@ -402,7 +402,7 @@ namespace Versatil {
             txtContenido.Text = contenido;
             cbUmVenta.SelectedValue = ClassALoc.IdUmV.ToString();
             cbUmVenta2.SelectedValue = ClassALoc.IdUmV2.ToString();
-            cbUmAduana.SelectedValue = ClassALoc.IdUmAduana;
+            cbUmAduana.SelectedValue = ClassALoc.IdUmAduana.ToString();
             cbMoneda.SelectedValue = ClassALoc.IdMoneda.ToString();
             // Runs after the currency id is set so it acts on the article's own currency and not
             // the default.

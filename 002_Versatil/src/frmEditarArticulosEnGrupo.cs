@@ -173,6 +173,7 @@ namespace Versatil
             InitializeComponent();
             ClassM1Loc = new claseMonedasLocal();
             ClassM2Loc = new claseMonedasLocal();
+            ClassUmLoc = new claseCatUmLocal();
             _ImgCheck = Properties.Resources.check32;
             _ImgBlanco = Properties.Resources.blanco32;
             mexico = new System.Globalization.CultureInfo("es-MX");

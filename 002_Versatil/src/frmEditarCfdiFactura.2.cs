@@ -84,9 +84,9 @@ namespace Versatil
 
         private void ExpandirPanel(Panel pan, int altura, string panstr)
         {
-            // A height of exactly 50 means collapsed. Any other height collapses the panel, so the
-            // heights passed in act only as expanded sizes.
-            bool respuesta = pan.Height == 50;
+            // A panel not at its expanded height is collapsed (the designer's 50, which Mono's font
+            // scaling makes 54); an expanded one collapses back to 50.
+            bool respuesta = pan.Height != altura;
             pan.Height = respuesta ? altura : 50;
             switch (panstr)
             {

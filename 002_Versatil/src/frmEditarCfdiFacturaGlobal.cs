@@ -391,10 +391,10 @@ namespace Versatil
 
         private void ExpandirPanel(Panel pan, int altura, string panstr)
         {
-            // A height of exactly 50 means collapsed. Clicking opens the panel to the given
-            // height; any other height collapses it to 50. The designer sizes every panel to 50,
-            // so all start collapsed.
-            bool cerrando = pan.Height == 50;
+            // A panel not at the given height is collapsed: clicking opens it to that height, and
+            // an open one collapses to 50. The designer sizes every panel to 50 (54 after Mono's
+            // font scaling), so all start collapsed.
+            bool cerrando = pan.Height != altura;
             pan.Height = cerrando ? altura : 50;
 
             switch (panstr)

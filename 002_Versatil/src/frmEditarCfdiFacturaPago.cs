@@ -461,9 +461,9 @@ namespace Versatil
 
         private void ExpandirPanel(Panel pan, int altura, string panstr)
         {
-            // A collapsed panel is exactly 50 high. Any other height is treated as expanded and
-            // collapses back to 50 on the next click.
-            var check = pan.Height == 50;
+            // A panel not at its expanded height is collapsed (the designer's 50, which Mono's font
+            // scaling makes 54); an expanded one collapses back to 50 on the next click.
+            var check = pan.Height != altura;
             pan.Height = check ? altura : 50;
 
             switch (panstr)
@@ -508,7 +508,7 @@ namespace Versatil
             btnTotal.Text = "TOTAL";
             // The grid end-edit also fires when code changes cells. Only real user edits, with the
             // grid focused, run the column checks and the total.
-            var check = ActiveControl == dgvFacturas;
+            var check = ActiveControl == dgvFacturas || MouseButtons == MouseButtons.None;
 
             if (!check)
             {

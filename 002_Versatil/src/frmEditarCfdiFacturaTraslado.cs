@@ -405,12 +405,13 @@ namespace Versatil
         }
 
         /// <summary>
-        /// A height of 50 means collapsed. A click opens the panel to the given height, or
-        /// collapses it back to 50 from any other height, and flips the arrow image to match.
+        /// A panel not at the given height is collapsed (the designer's 50, which Mono's font
+        /// scaling makes 54): a click opens it to that height, or collapses an open one back to
+        /// 50, and flips the arrow image to match.
         /// </summary>
         private void ExpandirPanel(Panel pan, int altura, string panstr)
         {
-            bool hayque_expandir = pan.Height == 50;
+            bool hayque_expandir = pan.Height != altura;
             pan.Height = hayque_expandir ? altura : 50;
 
             switch(panstr)

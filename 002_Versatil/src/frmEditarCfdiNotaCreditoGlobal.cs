@@ -366,9 +366,9 @@ namespace Versatil {
         }
 
         private void ExpandirPanel(Panel pan, int altura, string panstr) {
-            // A height of exactly 50 means collapsed; any other height is treated as expanded and
-            // goes back to 50 on the next click.
-            var mybool = (pan.Height == 50);
+            // A panel not at its expanded height is collapsed (the designer's 50, which Mono's font
+            // scaling makes 54); an expanded one goes back to 50 on the next click.
+            var mybool = (pan.Height != altura);
             pan.Height = mybool == true ? altura : 50;
             switch (panstr) {
                 case "emisor":

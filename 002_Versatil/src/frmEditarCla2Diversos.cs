@@ -37,20 +37,20 @@ namespace Versatil
         private Image _imgblanco;
 
         private ZalviVan.claseMireDor ClassO;
-        private ZalviVan.claseArticulosCla2 ClassCla2;
-        private ZalviVan.claseEscalasDePrecioa ClassEscPre;
-        private ZalviVan.claseImpuestos ClassImpu;
+        private ZalviVan.claseArticulosCla2 ClassCla2 = new ZalviVan.claseArticulosCla2();
+        private ZalviVan.claseEscalasDePrecioa ClassEscPre = new ZalviVan.claseEscalasDePrecioa();
+        private ZalviVan.claseImpuestos ClassImpu = new ZalviVan.claseImpuestos();
         private ZalviVan.claseArtFactoresLocal ClassArtFacLoc;
         private ZalviVan.claseArticulosClasificacionesLocal ClassClaLoc;
         private ZalviVan.claseArticulosCla1Local ClassCla1Loc;
         private ZalviVan.claseArticulosCla2Local ClassCla2Loc;
-        private ZalviVan.claseEscalasDePrecioaLocal ClassEscPreLoc;
-        private ZalviVan.claseImpuestosLocal ClassImpuLoc;
-        private ZalviVan.claseSucursalesaLocal ClassSucLoc;
-        private ZalviVan.claseSucursalesJalmeniaLocal ClassSucOLoc;
+        private ZalviVan.claseEscalasDePrecioaLocal ClassEscPreLoc = new ZalviVan.claseEscalasDePrecioaLocal();
+        private ZalviVan.claseImpuestosLocal ClassImpuLoc = new ZalviVan.claseImpuestosLocal();
+        private ZalviVan.claseSucursalesaLocal ClassSucLoc = new ZalviVan.claseSucursalesaLocal();
+        private ZalviVan.claseSucursalesJalmeniaLocal ClassSucOLoc = new ZalviVan.claseSucursalesJalmeniaLocal();
         private ZalviVan.claseCatObjetoImpuestoLocal ClassCatObjImpLoc;
 
-        private ZalviVan.ClaseAssortedDataTables ClassDt;
+        private ZalviVan.ClaseAssortedDataTables ClassDt = new ZalviVan.ClaseAssortedDataTables();
         #endregion
 
 

@@ -481,7 +481,7 @@ namespace Versatil
         {
             // Edits count only while the grid holds focus. The wait cursor is restored at the end
             // either way.
-            bool respuesta = ActiveControl == dgvArticulos;
+            bool respuesta = ActiveControl == dgvArticulos || MouseButtons == MouseButtons.None;
             Cursor = Cursors.WaitCursor;
             if (respuesta)
             {

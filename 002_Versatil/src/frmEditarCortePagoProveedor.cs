@@ -112,7 +112,7 @@ namespace Versatil
             ClassFormasLoc = new claseCatFormaDePagoLocal(1);
             claseMonedasLocal moneda = rbM2.Checked ? ClassM2Loc : ClassM1Loc;
             decimal tipocambio = rbM2.Checked ? ClassM2Loc.TipoCambio : 1;
-            decimal cantidadm1 = rbM2.Checked ? ClassAb.ConvertirMoneda(ClassM2Loc.Operacion, cantidad, tipocambio, 2) : cantidad;
+            decimal cantidadm1 = rbM2.Checked ? ClassAb.ConvertirMoneda(ClassM1Loc.Operacion, cantidad, tipocambio, 2) : cantidad;
             int idseleccion = Convert.ToInt32(cbSeleccion.SelectedValue);
             string seleccion = cbSeleccion.Text;
             string motivo = txtMotivo.Text.Trim().ToUpper();

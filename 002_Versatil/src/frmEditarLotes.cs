@@ -254,7 +254,7 @@ namespace Versatil
             Cursor = Cursors.WaitCursor;
             // The sum only runs when the edit comes from the grid itself, which keeps it from
             // running when EndEdit is called during save.
-            if (ActiveControl == dgvAlmacenes)
+            if (ActiveControl == dgvAlmacenes || MouseButtons == MouseButtons.None)
             {
                 string columna = dgvAlmacenes.Columns[e.ColumnIndex].Name;
                 switch (columna)

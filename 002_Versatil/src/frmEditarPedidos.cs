@@ -1532,7 +1532,7 @@ namespace Versatil
 			bool HayArticulos = ClassAb.GridWhithCellsSel(dgvArticulos, 0);
 			if (HayArticulos)
 			{
-				HayArticulos = ActiveControl == dgvArticulos;
+				HayArticulos = ActiveControl == dgvArticulos || MouseButtons == MouseButtons.None;
 			}
 
 			if (HayArticulos)

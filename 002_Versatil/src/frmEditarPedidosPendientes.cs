@@ -111,8 +111,7 @@ namespace Versatil
             ClassO = new claseMireDor(1);
             cbRutas.DisplayMember = "rut_nombre";
             cbRutas.ValueMember = "rut_id";
-            cbRutas.DataSource = ClassRutLoc.ListaRutasSeleccionar();
-            cbRutas.SelectedValue = 0;
+            cbRutas.DataSource = ClassRutLoc.ListaRutas();
             dtpFecha.Value = DateTime.Now;
             _IdVendedor = ClassO.IdUsuario;
             lblVendedor.Text = ClassO.Usuario;

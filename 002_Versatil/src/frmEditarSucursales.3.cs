@@ -528,6 +528,8 @@ namespace Versatil
             // 
             tabControl1.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             tabControl1.Appearance = TabAppearance.FlatButtons;
+            // Under Mono a tab page's ImageKey is looked up in its control's ImageList, which must not be null.
+            tabControl1.ImageList = new System.Windows.Forms.ImageList();
             tabControl1.Controls.Add(tpSucursal);
             tabControl1.Controls.Add(tpFiscal);
             tabControl1.Controls.Add(tpExpedicion);
@@ -546,6 +548,7 @@ namespace Versatil
             // tpSucursal
             // 
             tpSucursal.Controls.Add(flowLayoutPanel1);
+            tpSucursal.ImageKey = "sucursal32.png";
             tpSucursal.Location = new Point(4, 29);
             tpSucursal.Name = "tpSucursal";
             tpSucursal.Padding = new Padding(3);
@@ -970,6 +973,7 @@ namespace Versatil
             tpFiscal.Controls.Add(label23);
             tpFiscal.Controls.Add(label22);
             tpFiscal.Controls.Add(label20);
+            tpFiscal.ImageKey = "empresa32.png";
             tpFiscal.Location = new Point(4, 29);
             tpFiscal.Name = "tpFiscal";
             tpFiscal.Padding = new Padding(3);
@@ -1202,6 +1206,7 @@ namespace Versatil
             tpExpedicion.Controls.Add(label36);
             tpExpedicion.Controls.Add(txtNumIntExpedicion);
             tpExpedicion.Controls.Add(txtCalleExpedicion);
+            tpExpedicion.ImageKey = "direccion32.png";
             tpExpedicion.Location = new Point(4, 29);
             tpExpedicion.Name = "tpExpedicion";
             tpExpedicion.Size = new Size(940, 475);
@@ -1479,6 +1484,7 @@ namespace Versatil
             tpLogotipos.Controls.Add(pbDeleteLogotipoTicket);
             tpLogotipos.Controls.Add(pbDeleteLogo);
             tpLogotipos.Controls.Add(pbLogotipoTicket);
+            tpLogotipos.ImageKey = "foto32.png";
             tpLogotipos.Location = new Point(4, 29);
             tpLogotipos.Name = "tpLogotipos";
             tpLogotipos.Size = new Size(940, 475);
@@ -1590,6 +1596,7 @@ namespace Versatil
             tpCorreo.Controls.Add(txtCorreo);
             tpCorreo.Controls.Add(pbCorreoAutenticacion);
             tpCorreo.Controls.Add(pbCorreoSSL);
+            tpCorreo.ImageKey = "correo32.png";
             tpCorreo.Location = new Point(4, 29);
             tpCorreo.Name = "tpCorreo";
             tpCorreo.Size = new Size(940, 475);
@@ -2380,6 +2387,7 @@ namespace Versatil
             tpHorarios.Controls.Add(cbLunes);
             tpHorarios.Controls.Add(label7);
             tpHorarios.Controls.Add(label3);
+            tpHorarios.ImageKey = "clock32.png";
             tpHorarios.Location = new Point(4, 29);
             tpHorarios.Name = "tpHorarios";
             tpHorarios.Size = new Size(940, 475);

@@ -17,15 +17,15 @@ namespace Versatil
 
         //Vriables de clase
         private ZalviVan.claseMireDor ClassO;
-        private ZalviVan.claseHorarios ClassHor;
-        private ZalviVan.claseSucursalesaLocal ClassSucLoc;
+        private ZalviVan.claseHorarios ClassHor = new claseHorarios();
+        private ZalviVan.claseSucursalesaLocal ClassSucLoc = new claseSucursalesaLocal();
         private ZalviVan.claseSucursalesaLocal ClassSucTempLoc;
-        private ZalviVan.claseCorreosLocal ClassCorLoc;
-        private ZalviVan.claseAlmacenesaLocal ClassAlmLoc;
+        private ZalviVan.claseCorreosLocal ClassCorLoc = new claseCorreosLocal();
+        private ZalviVan.claseAlmacenesaLocal ClassAlmLoc = new claseAlmacenesaLocal();
         private ZalviVan.claseCatRegimenFiscalLocal ClassRegiLoc;
         private ZalviVan.claseCatTipoPermiso ClassPerLoc;
-        private ZalviVan.claseEmpresasLocal ClassEmpreLoc;
-        private claseAssortedv ClassAv;
+        private ZalviVan.claseEmpresasLocal ClassEmpreLoc = new claseEmpresasLocal();
+        private claseAssortedv ClassAv = new claseAssortedv();
 
         private IContainer components;
 

@@ -15,11 +15,11 @@ namespace Versatil
         #region ::::::::: FIELDS
         private int _idsubtiporemolque;
         private string _subtiporemolqueclave;
-        private claseSucursalesa ClassSuc;
+        private claseSucursalesa ClassSuc = new claseSucursalesa();
         private claseMireDor ClassOr;
-        private claseSucursalesaLocal ClassSucLoc;
+        private claseSucursalesaLocal ClassSucLoc = new claseSucursalesaLocal();
         private claseCatSubTipoRem ClassSubTipRemLoc;
-        private claseConexion ClassCon;
+        private claseConexion ClassCon = new claseConexion();
 
         #endregion ::::::::: FIELDS
 

@@ -280,7 +280,8 @@ namespace Versatil
         private void MarcarCorreo()
         {
             if (!ClassAb.GridWhithRowsSel(dgvCorreos)) { return; }
-            int r = dgvCorreos.SelectedRows[0].Index;
+            // The current row: under Mono CellClick comes before the selection moves to the clicked row.
+            int r = dgvCorreos.CurrentRow.Index;
             bool marcado = Convert.ToBoolean(dgvCorreos.Rows[r].Cells["dgvcEnviar"].Value);
             dgvCorreos.Rows[r].Cells["dgvcEnviar"].Value = !marcado;
         }

@@ -8,10 +8,10 @@ namespace Versatil
         claseAssortedBase ClassAb = new claseAssortedBase();
         // CLASES
         private claseMireDor ClassO;
-        private claseTicketsTemporal ClassTicTempLoc;
-        private claseEscalasDescuentoaLocal ClassEscDesLoc;
+        private claseTicketsTemporal ClassTicTempLoc = new claseTicketsTemporal();
+        private claseEscalasDescuentoaLocal ClassEscDesLoc = new claseEscalasDescuentoaLocal();
         private claseArticulosaLocal ClassArtLoc;
-        private claseImpuestosLocal ClassImpuLoc;
+        private claseImpuestosLocal ClassImpuLoc = new claseImpuestosLocal();
         private claseAssortedv ClassAv = new claseAssortedv();
 
         // IMAGENES

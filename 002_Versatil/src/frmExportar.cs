@@ -266,7 +266,8 @@ namespace Versatil
             ClassImprLoc = new ZalviVan.claseSucursalesImpresorasLocal(IdSucursal);
             CargarMonedas();
             // Default document. Any Mostrar key that no case assigns, such as
-            // "reporteclientescredito" or the "repventacte..." keys, shows this empty report.
+            // "reporteclientescredito" or the weekly, family and department "repventacte..." keys
+            // (no screen asks for them), shows this empty report.
             var reportSource = new Telerik.Reporting.Report();
 
             switch (Mostrar)
@@ -801,11 +802,13 @@ namespace Versatil
                 case "repventactetotales":
                     {
                         Text = NombreReporte;
+                        reportSource = new RepVentasCteTotales(DtReporteVenta, MesDiaRango, Anio, MesNombre, FechaInicio, FechaFin);
                         break;
                     }
                 case "repventactelistaarticulos":
                     {
                         Text = NombreReporte;
+                        reportSource = new RepVentasCteArts(DtReporteVenta, MesDiaRango, Anio, MesNombre, FechaInicio, FechaFin);
                         break;
                     }
                 case "repventactelistaarticulossemanal":
@@ -1372,7 +1375,17 @@ namespace Versatil
                         reportSource.ReportDocument = new ReporteArticulosEnOrdenesDeTrabajo(dt);
                         break;
                     }
-                case "cortetotales":
+                case "repcortex":
+                    {
+                        reportSource.ReportDocument = new RepCortex(DtReporte, MesDiaRango, Anio, Mes, FechaInicio, FechaFin, RestaReciboCancel, RestaReciboReem, RestaArtCancel, RestaArtReem);
+                        break;
+                    }
+                case "repcortez":
+                    {
+                        reportSource.ReportDocument = new RepCortez(DtReporte, MesDiaRango, Anio, Mes, FechaInicio, FechaFin, RestaReciboCancel, RestaReciboReem, RestaArtCancel, RestaArtReem);
+                        break;
+                    }
+                case "cortestotales":
                     {
                         reportSource.ReportDocument = new ReporteCorteTotales(DtCorte, NombreReporte, Sucursal, Corte, CorteInicio, CorteFin);
                         break;

@@ -609,6 +609,8 @@ namespace Versatil
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.tabControl1.Appearance = System.Windows.Forms.TabAppearance.FlatButtons;
+            // Under Mono a tab page's ImageKey is looked up in its control's ImageList, which must not be null.
+            this.tabControl1.ImageList = new System.Windows.Forms.ImageList();
             this.tabControl1.Controls.Add(this.tpEncabezado);
             this.tabControl1.Controls.Add(this.tpPie);
             this.tabControl1.Controls.Add(this.tpCuerpo);
@@ -624,6 +626,7 @@ namespace Versatil
             // tpEncabezado
             // 
             this.tpEncabezado.Controls.Add(this.dgvEncabezado);
+            this.tpEncabezado.ImageKey = "productos32.png";
             this.tpEncabezado.Location = new System.Drawing.Point(4, 29);
             this.tpEncabezado.Name = "tpEncabezado";
             this.tpEncabezado.Padding = new System.Windows.Forms.Padding(3);
@@ -645,6 +648,7 @@ namespace Versatil
             // tpCuerpo
             // 
             this.tpCuerpo.Controls.Add(this.dgvCuerpo);
+            this.tpCuerpo.ImageKey = "iva32.png";
             this.tpCuerpo.Location = new System.Drawing.Point(4, 29);
             this.tpCuerpo.Name = "tpCuerpo";
             this.tpCuerpo.Size = new System.Drawing.Size(946, 343);

@@ -2029,6 +2029,8 @@ namespace Versatil {
             | AnchorStyles.Left) 
             | AnchorStyles.Right)));
             this.tabControl1.Appearance = TabAppearance.FlatButtons;
+            // Under Mono a tab page's ImageKey is looked up in its control's ImageList, which must not be null.
+            this.tabControl1.ImageList = new System.Windows.Forms.ImageList();
             this.tabControl1.Controls.Add(this.tpEncabezado);
             this.tabControl1.Controls.Add(this.tpPie);
             this.tabControl1.Controls.Add(this.tpCuerpo);
@@ -2044,6 +2046,7 @@ namespace Versatil {
             // tpEncabezado
             // 
             this.tpEncabezado.Controls.Add(this.dgvEncabezado);
+            this.tpEncabezado.ImageKey = "productos32.png";
             this.tpEncabezado.Location = new Point(4, 29);
             this.tpEncabezado.Name = "tpEncabezado";
             this.tpEncabezado.Padding = new Padding(3);
@@ -2065,6 +2068,7 @@ namespace Versatil {
             // tpCuerpo
             // 
             this.tpCuerpo.Controls.Add(this.dgvCuerpo);
+            this.tpCuerpo.ImageKey = "iva32.png";
             this.tpCuerpo.Location = new Point(4, 29);
             this.tpCuerpo.Name = "tpCuerpo";
             this.tpCuerpo.Size = new Size(946, 343);

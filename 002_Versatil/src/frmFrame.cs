@@ -153,6 +153,7 @@ namespace Versatil
             CargarFrase();
             this.Text = "VERSATIL " + claseTemporalv.VersionVersatil;
             CargarNombreSucursal();
+            CargarPerfilDeEmpleado();
             GenerarLlavePrueba();
             // The cloud icon reflects the shared NubeActualizada flag. The same expression is
             // repeated in HacerNube after a manual sync.
@@ -385,6 +386,7 @@ namespace Versatil
             }
             // The title shows the user, so it is rebuilt after a user change.
             CargarNombreSucursal();
+            CargarPerfilDeEmpleado();
         }//BloquearVentana
         // metodos de punto de venta
         private void SeleccionarPuntoDeVenta()
@@ -431,6 +433,7 @@ namespace Versatil
                     else
                     {
                         frmPV f = new frmPV();
+                        f._Ventana = _Ventana;
                         f.Show();
                     }
                     break;
@@ -486,6 +489,7 @@ namespace Versatil
                     else
                     {
                         frmPVBinario fB = new frmPVBinario();
+                        fB._Ventana = _Ventana;
                         fB.Show();
                     }
                     break;

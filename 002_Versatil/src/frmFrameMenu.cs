@@ -119,6 +119,7 @@ namespace Versatil
         {
             ClassO = new claseMireDor(1);
             ClassOt = new claseMireDorTouch(1);
+            CargarPerfilDeEmpleado();
             // In the designer the button is first in the flow layout. When it is hidden, the other
             // buttons move up to fill its place.
             btnPantallaProduccion.Visible = ClassOt.PantallaProduccion;

@@ -281,6 +281,8 @@ namespace Versatil
             // 
             this.tabControl1.Anchor = ((AnchorStyles)((((AnchorStyles.Top | AnchorStyles.Bottom) | AnchorStyles.Left) | AnchorStyles.Right)));
             this.tabControl1.Appearance = TabAppearance.FlatButtons;
+            // Under Mono a tab page's ImageKey is looked up in its control's ImageList, which must not be null.
+            this.tabControl1.ImageList = new System.Windows.Forms.ImageList();
             this.tabControl1.Controls.Add(this.tpRecibos);
             this.tabControl1.Controls.Add(this.tpFacturas);
             this.tabControl1.Controls.Add(this.tpEtiquetas);
@@ -311,6 +313,7 @@ namespace Versatil
             this.tpRecibos.Controls.Add(this.cbImpresorasDeRecibos);
             this.tpRecibos.Controls.Add(this.label63);
             this.tpRecibos.Controls.Add(this.label161);
+            this.tpRecibos.ImageKey = "tickets32.png";
             this.tpRecibos.Location = new Point(4, 29);
             this.tpRecibos.Name = "tpRecibos";
             this.tpRecibos.Padding = new Padding(3);
@@ -2511,6 +2514,7 @@ namespace Versatil
             this.tpDocumentos.Controls.Add(this.pbDocApartado);
             this.tpDocumentos.Controls.Add(this.pbDocCredito);
             this.tpDocumentos.Controls.Add(this.pbDocNormal);
+            this.tpDocumentos.ImageKey = "exportar32.png";
             this.tpDocumentos.Location = new Point(4, 29);
             this.tpDocumentos.Name = "tpDocumentos";
             this.tpDocumentos.Padding = new Padding(3);

@@ -152,7 +152,7 @@ namespace Versatil
         public frmLoaderArtCambioMasivo()
         {
             InitializeComponent();
-            list = new List<string>();
+            list = new List<string> { "-", @"\", "|", "/" };
             ClassArt = new claseArticulosa();
             ClassArtTou = new claseArticulosTouch();
             ClassAtri = new claseArticulosAtributos();
@@ -263,6 +263,8 @@ namespace Versatil
         private void Inicializar()
         {
             claseTemporalv.Seleccionado = false;
+            // Every action reads the branch and terminal from ClassOr; it exists before the worker starts.
+            ClassOr = new claseMireDor(1);
             // The timer drives the message animation on the UI thread while the worker runs.
             timer1.Enabled = true;
             timer1.Start();

@@ -17,7 +17,7 @@ namespace Versatil
             InitializeComponent();
             ClassM1Loc = new claseMonedasLocal();
             ClassM2Loc = new claseMonedasLocal();
-            list = new List<string>();
+            list = new List<string> { "-", @"\", "|", "/" };
             ClassCtes = new claseClientesa();
             ClassCteDir = new claseClientesDirecciones();
             ClassPC = new clasePorCobrarc();

@@ -71,6 +71,7 @@ namespace Versatil
         List<string> list = new List<string> { "-", @"\", @"|", @"/" };
         claseInventarios ClassInv = new claseInventarios();
         claseInventariosLocal ClassInvLoc = new claseInventariosLocal();
+        claseArticulosaLocal ClassArtLoc = new claseArticulosaLocal();
         claseAssorted ClassA = new claseAssorted();
         claseConexion ClassC = new claseConexion();
         #endregion
@@ -161,7 +162,8 @@ namespace Versatil
                 // used as the call key.
                 varalm = "@almajus" + _IdSucursal.ToString() + "t" + _IdTerminal.ToString();
 
-                Sql += ClassC.VariableDeclarar(varalm, "INT");
+                // A local (SQL Server) batch declares its variable whatever the cloud is.
+                Sql += ClassC.VariableDeclararSql(varalm, "INT");
                 Sql += ClassInvLoc.SiguienteAjuste(varalm);
                 Sql += ClassInvLoc.InsertAjustes(varalm, _IdProveedor, _IdSucursal, _IdTerminal,
                     _IdAlmacen, _IdEmpleado, _Fecha, _TipoAjuste, _SerieDoc, _FolioDoc, _FechaDoc, _IdMonedaDoc, _Comentarios, _Enviado);
@@ -221,7 +223,7 @@ namespace Versatil
                 varalm = _IdPreCompra.ToString();
                 Sql += ClassInvLoc.UpdateAjustes(varalm, _IdProveedor, _IdSucursal, _IdTerminal,
                     _IdAlmacen, _IdEmpleado, _TipoAjuste, _SerieDoc, _FolioDoc, _FechaDoc, _IdMonedaDoc, _Comentarios);
-
+                Sql += ClassInv.UpdateAjusteInventario(_IdPreCompra, _FechaInventario, _Inventariado);
 
                 Sql += ClassInvLoc.DeleteAjusteDetalle(varalm);
                 Sql += ClassInvLoc.InsertAjusteDetalle(varalm, _DtArticulos);
@@ -229,6 +231,14 @@ namespace Versatil
 
             string StrConexion = "almajus" + _IdSucursal.ToString() + "t" + _IdTerminal.ToString();
             bool resp = ClassC.LlamarSp(StrConexion, Sql, "nube");
+
+            // An adjustment saved as inventoried reaches the stock (movement 18) as the warehouse
+            // entries do: pending inventory rows, then the stock update.
+            if (resp && _Inventariado == 1)
+            {
+                resp = ClassC.LlamarSp(StrConexion, ClassArtLoc.InsertArticuloInventarioPendienteEnAlmacenesAjuste(_IdSucursal, _IdTerminal, _IdEmpleado, _IdAlmacen, _FechaInventario, _TipoAjuste, _DtArticulosGroup), "local");
+                if (resp) { ClassA.RestarExistenciasBase(); }
+            }
 
             if (resp)
             {

@@ -25,6 +25,7 @@ namespace Versatil
         private claseMireDor ClassO;
         private claseArticulosCla1 ClassCla1 = new claseArticulosCla1();
         private claseArticulosTouch ClassArtTou = new claseArticulosTouch();
+        private claseArticulosa ClassArt = new claseArticulosa();
         private claseImportar ClassI = new claseImportar();
         private claseConexion ClassC = new claseConexion();
         #endregion
@@ -86,6 +87,8 @@ namespace Versatil
                         sql.Append(From == "articulos" ? ClassArtTou.UpdateArticuloPosicionStr(IdArticulos[i], i + 1)
                             : ClassArtTou.UpdateArticuloPosicionClaStr(IdArticulos[i], i + 1));
                     }
+                    // The import only takes articles whose consecutive number moved.
+                    if (sql.Length > 0) { sql.Append(ClassArt.ProtegerArticulos(ClassO.IdSucursal, ClassO.IdTerminal, IdArticulos)); }
                     string sp = "artposs" + ClassO.IdSucursal.ToString() + "t" + ClassO.IdTerminal.ToString();
                     exito = sql.Length == 0 || ClassC.LlamarSp(sp, sql.ToString(), "nube");
                     if (exito)

@@ -45,7 +45,7 @@ namespace Versatil
 
         int _idsuco, _idtero;
         decimal _cantidad, _cantidadm1, _cantidadm2;
-        string _tipocancelacion;
+        string _tipocancelacion = string.Empty;
         Image _img;
         System.Globalization.CultureInfo mexico = new System.Globalization.CultureInfo("es-MX");
 

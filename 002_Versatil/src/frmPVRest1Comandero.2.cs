@@ -1053,6 +1053,9 @@ namespace Versatil {
                                 {
                                     LeerPesoBascula();
                                     Wait(500);
+                                    // Mono's SerialPort raises no DataReceived: the reply is read once the wait is over.
+                                    _Bascula_DataReceived(_serialbascula, null);
+                                    Application.DoEvents();
                                     var pesostr = lblBascula.Text;
                                     pesostr = pesostr.Replace("Kg", string.Empty);
                                     pesostr = pesostr.Trim();

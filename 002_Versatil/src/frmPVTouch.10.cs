@@ -162,6 +162,7 @@ namespace Versatil
                     if (ok)
                     {
                         ClassA.AbrirCajonDeDinero(ClassImpreLoc.ImpresoraT1, ClassImpreLoc.CajonT1, ClassImpreLoc.PulsosCajonT1int);
+                        ClassCxLoc.InsertAperturaCajonX(_idsuco, _idtero, _idcx, _idcz, ClassO.IdUsuario, DateTime.Now, string.Empty);
                     }
                     break;
                 case "proveedores":
@@ -347,6 +348,7 @@ namespace Versatil
                     break;
                 case "abrirgaveta":
                     ClassA.AbrirCajonDeDinero(ClassImpreLoc.ImpresoraT1, ClassImpreLoc.CajonT1, ClassImpreLoc.PulsosCajonT1int);
+                    ClassCxLoc.InsertAperturaCajonX(_idsuco, _idtero, _idcx, _idcz, ClassO.IdUsuario, DateTime.Now, string.Empty);
                     FocusNumeroCodigo();
                     break;
                 case "proveedores":

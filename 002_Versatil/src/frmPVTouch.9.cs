@@ -704,6 +704,8 @@ namespace Versatil
                 ultimo = row == dgvDetalle.RowCount - 1;
                 // Limpiar datos
                 int idtemp = Convert.ToInt32(dgvDetalle.Rows[row].Cells["dgvcIdTemp"].Value);
+                // The removed line is kept for the ARTICULOS REMOVIDOS report.
+                new claseArticulosRemovidosLocal().InsertArticuloRecibo(_idsuco, _idtero, _idcz, _idcx, Convert.ToInt32(dgvDetalle.Rows[row].Cells["dgvcIdArticulo"].Value), dgvDetalle.Rows[row].Cells["dgvcDescripcion"].Value.ToString(), ClassO.IdUsuario, ClassO.Usuario, ClassAb.Dec0(dgvDetalle.Rows[row].Cells["dgvcCantidadsf"]), ClassAb.Dec0(dgvDetalle.Rows[row].Cells["dgvcPrecio"]), DateTime.Now, 0);
                 dgvDetalle.Rows.RemoveAt(row);
                 // The temp tables for the removed line are cleared by its temp id, and promotions
                 // are recalculated because removing a line can change which promotions apply.

@@ -9,18 +9,18 @@ namespace Versatil
     public partial class frmPVTouchDinamico : Form
     {
         /// <summary>
-        /// Returns true only when a Z cut exists, is still open and was started today; any failed
-        /// step skips the later ones, so the row reads below only run once the table is known to
-        /// have rows.
+        /// With the check on, returns true only when a Z cut exists, is still open and was started
+        /// today; any failed step skips the later ones, so the row reads below only run once the
+        /// table is known to have rows.
         /// </summary>
         bool ValidarFechaCorteZ()
         {
             bool resultado = true;
             DataTable dtCorteZ = new DataTable();
 
-            // This setting gates the whole check; when it is off the method returns false without
+            // This setting gates the whole check; when it is off the method returns true without
             // reading any cut.
-            resultado = ClassAmbVenLoc.ValidarFechaCorteZ;
+            if (!ClassAmbVenLoc.ValidarFechaCorteZ) return true;
 
             if (resultado)
             {
@@ -405,6 +405,7 @@ namespace Versatil
                     if (permiso)
                     {
                         ClassA.AbrirCajonDeDinero(ClassImpreLoc.ImpresoraT1, ClassImpreLoc.CajonT1, ClassImpreLoc.PulsosCajonT1int);
+                        ClassCxLoc.InsertAperturaCajonX(_idsuco, _idtero, _idcortex, _idcortez, ClassO.IdUsuario, DateTime.Now, string.Empty);
                     }
                     break;
                 case "proveedores":
@@ -580,6 +581,7 @@ namespace Versatil
                     break;
                 case "abrirgaveta":
                     ClassA.AbrirCajonDeDinero(ClassImpreLoc.ImpresoraT1, ClassImpreLoc.CajonT1, ClassImpreLoc.PulsosCajonT1int);
+                    ClassCxLoc.InsertAperturaCajonX(_idsuco, _idtero, _idcortex, _idcortez, ClassO.IdUsuario, DateTime.Now, string.Empty);
                     FocusNumeroCodigo();
                     break;
                 case "proveedores":

@@ -292,7 +292,7 @@ namespace Versatil
         // <summary>
         // Clase que contiene consecutivos BBDD Jalmenia.
         // </summary>
-        private ZalviVan.claseMireDorFolios ClassOf;
+        private ZalviVan.claseMireDorFolios ClassOf = new ZalviVan.claseMireDorFolios();
 
         // <summary>
         // Clase que contiene configuración de la sucursal local.
@@ -322,12 +322,12 @@ namespace Versatil
         // <summary>
         // Clase que contiene métodos públicos de las cuentas por cobrar.
         // </summary>
-        private ZalviVan.clasePorCobrarc ClassPorCobrar;
+        private ZalviVan.clasePorCobrarc ClassPorCobrar = new ZalviVan.clasePorCobrarc();
 
         // <summary>
         // Clase que contiene configuración del almacén local.
         // </summary>
-        private ZalviVan.claseAlmacenesa ClassAlma;
+        private ZalviVan.claseAlmacenesa ClassAlma = new ZalviVan.claseAlmacenesa();
 
         // <summary>
         // Clase que contiene configuración de los tickets.
@@ -337,12 +337,12 @@ namespace Versatil
         // <summary>
         // Clase que contiene métodos públicos de la tabla Monedas.
         // </summary>
-        private ZalviVan.claseMonedas ClassMon;
+        private ZalviVan.claseMonedas ClassMon = new ZalviVan.claseMonedas();
 
         // <summary>
         // Clase que contiene métodos públicos de la tabla ArtTallas.
         // </summary>
-        private ZalviVan.claseArtTallas ClassArtTall;
+        private ZalviVan.claseArtTallas ClassArtTall = new ZalviVan.claseArtTallas();
 
         // <summary>
         // Clase que contiene métodos públicos de la tabla ArticulosPedimentos.
@@ -362,7 +362,7 @@ namespace Versatil
         // <summary>
         // Clase que contiene métodos públicos de la tabla BasculasLocal.
         // </summary>
-        private ZalviVan.claseBasculasLocal ClassBasLoc;
+        private ZalviVan.claseBasculasLocal ClassBasLoc = new ZalviVan.claseBasculasLocal();
 
         // <summary>
         // Clase que contiene métodos públicos de la tabla Basculas_Etiquetas_Local.
@@ -377,12 +377,12 @@ namespace Versatil
         // <summary>
         // Clase que contiene métodos públicos de Corte Z.
         // </summary>
-        private ZalviVan.claseCortesZLocal ClassCzLoc;
+        private ZalviVan.claseCortesZLocal ClassCzLoc = new ZalviVan.claseCortesZLocal();
 
         // <summary>
         // Clase que contiene métodos públicos de Corte X.
         // </summary>
-        private ZalviVan.claseCortesXLocal ClassCxLoc;
+        private ZalviVan.claseCortesXLocal ClassCxLoc = new ZalviVan.claseCortesXLocal();
 
         // <summary>
         // Clase que contiene métodos públicos de Ambiente Art.
@@ -413,7 +413,7 @@ namespace Versatil
         // Clase que contiene métodos públicos para Clientes
         /// Direcciones Local.
         // </summary>
-        private ZalviVan.claseClientesDireccionesLocal ClassCteDirLoc;
+        private ZalviVan.claseClientesDireccionesLocal ClassCteDirLoc = new ZalviVan.claseClientesDireccionesLocal();
 
         // <summary>
         // Clase que contiene métodos públicos de ArticulosCla1 Local.
@@ -428,12 +428,12 @@ namespace Versatil
         // <summary>
         // Clase que contiene métodos públicos de Articulos Local.
         // </summary>
-        private ZalviVan.claseArticulosaLocal ClassArtLoc;
+        private ZalviVan.claseArticulosaLocal ClassArtLoc = new ZalviVan.claseArticulosaLocal();
 
         // <summary>
         // Clase que contiene métodos públicos de Articulos Combos Local.
         // </summary>
-        private ZalviVan.claseArticulosCombosLocal ClassArtCombLoc;
+        private ZalviVan.claseArticulosCombosLocal ClassArtCombLoc = new ZalviVan.claseArticulosCombosLocal();
 
         // <summary>
         // Clase que contiene métodos públicos de ArticulosTouch.
@@ -468,27 +468,27 @@ namespace Versatil
         // <summary>
         // Clase que contiene métodos públicos del descuento fijo.
         // </summary>
-        private ZalviVan.claseEscalasDescuentoFijaLocal ClassEscDescFijLoc;
+        private ZalviVan.claseEscalasDescuentoFijaLocal ClassEscDescFijLoc = new ZalviVan.claseEscalasDescuentoFijaLocal();
 
         // <summary>
         // Clase que contiene métodos públicos del precio fijo en escalas de precio.
         // </summary>
-        private ZalviVan.claseEscalasDePrecioFijaLocal ClassEscArtFijLoc;
+        private ZalviVan.claseEscalasDePrecioFijaLocal ClassEscArtFijLoc = new ZalviVan.claseEscalasDePrecioFijaLocal();
 
         // <summary>
         // Clase que contiene métodos públicos de Impuestos Local.
         // </summary>
-        private ZalviVan.claseImpuestosLocal ClassImpueLoc;
+        private ZalviVan.claseImpuestosLocal ClassImpueLoc = new ZalviVan.claseImpuestosLocal();
 
         // <summary>
         // Clase que contiene métodos públicos del campo Monedas Local.
         // </summary>
-        private ZalviVan.claseMonedasLocal ClassM1Loc;
+        private ZalviVan.claseMonedasLocal ClassM1Loc = new ZalviVan.claseMonedasLocal();
 
         // <summary>
         // Clase que contiene métodos públicos del campo Monedas Local.
         // </summary>
-        private ZalviVan.claseMonedasLocal ClassM2Loc;
+        private ZalviVan.claseMonedasLocal ClassM2Loc = new ZalviVan.claseMonedasLocal();
 
         // <summary>
         // Clase que contiene métodos públicos de los precios por horario Local.
@@ -503,54 +503,54 @@ namespace Versatil
         // <summary>
         // Clase que contiene métodos públicos de los tickets local.
         // </summary>
-        private ZalviVan.claseTicketsaLocal ClassTicLoc;
+        private ZalviVan.claseTicketsaLocal ClassTicLoc = new ZalviVan.claseTicketsaLocal();
 
         // <summary>
         // Clase que contiene métodos públicos de la impresión de tickets.
         // </summary>
-        private ZalviVan.claseImprimirTickets ClassImpri;
+        private ZalviVan.claseImprimirTickets ClassImpri = new ZalviVan.claseImprimirTickets();
 
         // <summary>
         // Clase que contiene métodos públicos de los tickets temporales.
         // </summary>
-        private ZalviVan.claseTicketsTemporal ClassTicTempLoc;
+        private ZalviVan.claseTicketsTemporal ClassTicTempLoc = new ZalviVan.claseTicketsTemporal();
 
         // <summary>
         // Clase que contiene consecutivos de la terminal seleccionada.
         // </summary>
-        private ZalviVan.claseConsecutivosLocal ClassConsecLoc;
+        private ZalviVan.claseConsecutivosLocal ClassConsecLoc = new ZalviVan.claseConsecutivosLocal();
 
         // <summary>
         // Clase que contiene métodos públicos para imagenes y miniatura.
         // </summary>
-        private ZalviVan.claseAssorted ClassA;
+        private ZalviVan.claseAssorted ClassA = new ZalviVan.claseAssorted();
 
         // <summary>
         // Clase que contiene métodos públicos para imagenes y miniatura.
         // </summary>
-        private ZalviVan.ClaseAssortedDataTables ClassAd;
+        private ZalviVan.ClaseAssortedDataTables ClassAd = new ZalviVan.ClaseAssortedDataTables();
 
         // <summary>
         // Clase que contiene métodos públicos para imagenes y miniatura.
         // </summary>
-        private claseAssortedv ClassAv;
+        private claseAssortedv ClassAv = new claseAssortedv();
 
         // <summary>
         // Clase que contiene métodos públicos de conexión.
         // </summary>
-        private ZalviVan.claseConexion ClassC;
+        private ZalviVan.claseConexion ClassC = new ZalviVan.claseConexion();
 
         // <summary>
         // Clase que contiene métodos públicos speculum.
         // </summary>
-        private ZalviVan.claseSpeculum ClassS;
+        private ZalviVan.claseSpeculum ClassS = new ZalviVan.claseSpeculum();
         #endregion
         #region METODOSVERSATIL
 
         // <summary>
         // Clase que contiene métodos públicos que son comunes.
         // </summary>
-        private ZalviVan.claseVersatile ClassV;
+        private ZalviVan.claseVersatile ClassV = new ZalviVan.claseVersatile();
         #endregion
         #region CONTROLES
         private System.ComponentModel.IContainer components;

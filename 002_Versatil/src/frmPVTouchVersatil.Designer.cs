@@ -934,6 +934,8 @@ namespace Versatil
             // splitContainer1
             // 
             this.splitContainer1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.splitContainer1.Location = new System.Drawing.Point(0, 56);
+            this.splitContainer1.Size = new System.Drawing.Size(872, 712);
             this.splitContainer1.Name = "splitContainer1";
             this.splitContainer1.TabIndex = 62;
             this.splitContainer1.SplitterDistance = 446;
@@ -1143,6 +1145,7 @@ namespace Versatil
             // 
             // dgvcCodigo
             // 
+            this.dgvcCodigo.DataPropertyName = "codigo";
             this.dgvcCodigo.HeaderText = "CODIGO";
             this.dgvcCodigo.Name = "dgvcCodigo";
             this.dgvcCodigo.ReadOnly = true;
@@ -1150,6 +1153,7 @@ namespace Versatil
             // 
             // dgvcCantidad
             // 
+            this.dgvcCantidad.DataPropertyName = "cantidad";
             this.dgvcCantidad.HeaderText = "CANT";
             this.dgvcCantidad.Name = "dgvcCantidad";
             this.dgvcCantidad.ReadOnly = true;
@@ -1157,6 +1161,7 @@ namespace Versatil
             // 
             // dgvcCantidad2
             // 
+            this.dgvcCantidad2.DataPropertyName = "cantidad2";
             this.dgvcCantidad2.HeaderText = "CANT 2";
             this.dgvcCantidad2.Name = "dgvcCantidad2";
             this.dgvcCantidad2.ReadOnly = true;
@@ -1165,6 +1170,7 @@ namespace Versatil
             // 
             // dgvcDescripcion
             // 
+            this.dgvcDescripcion.DataPropertyName = "descripcion";
             this.dgvcDescripcion.HeaderText = "DESCRIPCION";
             this.dgvcDescripcion.Name = "dgvcDescripcion";
             this.dgvcDescripcion.ReadOnly = true;
@@ -1172,6 +1178,7 @@ namespace Versatil
             // 
             // dgvcPrecio
             // 
+            this.dgvcPrecio.DataPropertyName = "precio";
             this.dgvcPrecio.HeaderText = "PRECIO";
             this.dgvcPrecio.Name = "dgvcPrecio";
             this.dgvcPrecio.ReadOnly = true;
@@ -1179,6 +1186,7 @@ namespace Versatil
             // 
             // dgvcDescuento
             // 
+            this.dgvcDescuento.DataPropertyName = "descuento";
             this.dgvcDescuento.HeaderText = "DESC";
             this.dgvcDescuento.Name = "dgvcDescuento";
             this.dgvcDescuento.ReadOnly = true;
@@ -1186,6 +1194,7 @@ namespace Versatil
             // 
             // dgvcSubtotal
             // 
+            this.dgvcSubtotal.DataPropertyName = "subtotal";
             this.dgvcSubtotal.HeaderText = "SUBTOTAL";
             this.dgvcSubtotal.Name = "dgvcSubtotal";
             this.dgvcSubtotal.ReadOnly = true;
@@ -1194,6 +1203,7 @@ namespace Versatil
             // 
             // dgvcImporte
             // 
+            this.dgvcImporte.DataPropertyName = "importe";
             this.dgvcImporte.HeaderText = "IMPORTE";
             this.dgvcImporte.Name = "dgvcImporte";
             this.dgvcImporte.ReadOnly = true;
@@ -1201,6 +1211,7 @@ namespace Versatil
             // 
             // dgvcEscala
             // 
+            this.dgvcEscala.DataPropertyName = "escala";
             this.dgvcEscala.HeaderText = "ESCALA";
             this.dgvcEscala.Name = "dgvcEscala";
             this.dgvcEscala.ReadOnly = true;
@@ -1209,6 +1220,7 @@ namespace Versatil
             // 
             // dgvcExistencia
             // 
+            this.dgvcExistencia.DataPropertyName = "existencia";
             this.dgvcExistencia.HeaderText = "EXIST";
             this.dgvcExistencia.Name = "dgvcExistencia";
             this.dgvcExistencia.ReadOnly = true;
@@ -1216,6 +1228,7 @@ namespace Versatil
             // 
             // dgvcCantidadsf
             // 
+            this.dgvcCantidadsf.DataPropertyName = "cantidadsf";
             this.dgvcCantidadsf.HeaderText = "";
             this.dgvcCantidadsf.Name = "dgvcCantidadsf";
             this.dgvcCantidadsf.ReadOnly = true;
@@ -1223,6 +1236,7 @@ namespace Versatil
             // 
             // dgvcCantidad2sf
             // 
+            this.dgvcCantidad2sf.DataPropertyName = "cantidad2sf";
             this.dgvcCantidad2sf.HeaderText = "";
             this.dgvcCantidad2sf.Name = "dgvcCantidad2sf";
             this.dgvcCantidad2sf.ReadOnly = true;
@@ -1230,6 +1244,7 @@ namespace Versatil
             // 
             // dgvcIdTemp
             // 
+            this.dgvcIdTemp.DataPropertyName = "idtemp";
             this.dgvcIdTemp.HeaderText = "";
             this.dgvcIdTemp.Name = "dgvcIdTemp";
             this.dgvcIdTemp.ReadOnly = true;
@@ -1237,6 +1252,7 @@ namespace Versatil
             // 
             // dgvcPosicion
             // 
+            this.dgvcPosicion.DataPropertyName = "posicion";
             this.dgvcPosicion.HeaderText = "";
             this.dgvcPosicion.Name = "dgvcPosicion";
             this.dgvcPosicion.ReadOnly = true;
@@ -1244,6 +1260,7 @@ namespace Versatil
             // 
             // dgvcSubPosicion
             // 
+            this.dgvcSubPosicion.DataPropertyName = "subposicion";
             this.dgvcSubPosicion.HeaderText = "";
             this.dgvcSubPosicion.Name = "dgvcSubPosicion";
             this.dgvcSubPosicion.ReadOnly = true;
@@ -1251,6 +1268,7 @@ namespace Versatil
             // 
             // dgvcLotesInt
             // 
+            this.dgvcLotesInt.DataPropertyName = "lotes";
             this.dgvcLotesInt.HeaderText = "";
             this.dgvcLotesInt.Name = "dgvcLotesInt";
             this.dgvcLotesInt.ReadOnly = true;
@@ -1258,6 +1276,7 @@ namespace Versatil
             // 
             // dgvcRecetaMedicaInt
             // 
+            this.dgvcRecetaMedicaInt.DataPropertyName = "recetamedica";
             this.dgvcRecetaMedicaInt.HeaderText = "";
             this.dgvcRecetaMedicaInt.Name = "dgvcRecetaMedicaInt";
             this.dgvcRecetaMedicaInt.ReadOnly = true;
@@ -1265,6 +1284,7 @@ namespace Versatil
             // 
             // dgvcIdTalla
             // 
+            this.dgvcIdTalla.DataPropertyName = "idtalla";
             this.dgvcIdTalla.HeaderText = "";
             this.dgvcIdTalla.Name = "dgvcIdTalla";
             this.dgvcIdTalla.ReadOnly = true;
@@ -1272,6 +1292,7 @@ namespace Versatil
             // 
             // dgvcIdArticulo
             // 
+            this.dgvcIdArticulo.DataPropertyName = "idarticulo";
             this.dgvcIdArticulo.HeaderText = "";
             this.dgvcIdArticulo.Name = "dgvcIdArticulo";
             this.dgvcIdArticulo.ReadOnly = true;

@@ -272,7 +272,7 @@ namespace Versatil
             // DataSource is assigned after DisplayMember and ValueMember, so the first binding
             // already uses those columns.
             cbSucursales.DataSource = ClassSucOLoc.LeerSucursalesFormateadas(ClassO.IdEmpresa, true);
-            cbSucursales.SelectedValue = ClassO.IdSucursal;
+            cbSucursales.SelectedValue = ClassO.IdSucursal.ToString();
 
             cbRutas.DisplayMember = "rut_nombre";
             cbRutas.ValueMember = "rut_id";

@@ -263,7 +263,8 @@ namespace Versatil
             // Verifico si estoy en el grid
             if (dgvPedimentos == ActiveControl)
             {
-                cargarDetallePedimento();
+                // RowEnter comes before the selection moves, so the detail is read once it has.
+                BeginInvoke((Action)cargarDetallePedimento);
             }
         }
 
@@ -321,7 +322,9 @@ namespace Versatil
         private void nuevaCaptura()
         {
             frmEditarPedimentoCaptura handler = new frmEditarPedimentoCaptura();
-            handler.Show();
+            handler.ShowDialog();
+            // The list is read again so the new capture shows in it.
+            cargarMeses(Convert.ToInt32(cbAnio.SelectedValue), Convert.ToInt32(cbMeses.SelectedValue));
         }
 
         // Método para modificar la captura

@@ -44,7 +44,7 @@ namespace Versatil
                 cbMotivo.ValueMember = "cat_id";
                 cbMotivo.DataSource = ClassMotivo.ListaCatalogo();
 
-                cbFolio.DisplayMember = "cfd_serie";
+                cbFolio.DisplayMember = "cfd_folios";
                 cbFolio.ValueMember = "cfd_id";
                 cbFolio.DataSource = ClassFolSuc.LeerFoliosDeSuc(IdSucursal, IdDoc);
                 cbMotivo.Focus();

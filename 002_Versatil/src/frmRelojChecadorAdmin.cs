@@ -18,6 +18,9 @@ namespace Versatil {
         // llamar a la clase
         private claseRelojChecador ClassChecador = null;
         private ClaseAssortedDataTables ClassDt = null;
+        private claseAssortedv ClassAv = new claseAssortedv();
+
+        public bool _Respuesta { get; set; }
 
         public frmRelojChecadorAdmin() {
             InitializeComponent();
@@ -53,11 +56,11 @@ namespace Versatil {
         }
 
         private void toolNuevo_Click(object sender, EventArgs e) {
-
+            NuevoRegistro();
         }
 
         private void toolBorrar_Click(object sender, EventArgs e) {
-
+            BorrarRegistro();
         }
 
         private void toolEmpleados_Click(object sender, EventArgs e) {
@@ -143,6 +146,7 @@ namespace Versatil {
         private void dgvEmpleados_KeyDown(object sender, KeyEventArgs e) {
             switch (e.KeyCode) {
                 case Keys.Delete:
+                    BorrarRegistro();
                     break;
                 default:
                     break;
@@ -182,6 +186,44 @@ namespace Versatil {
             } 
             txtBuscar.Focus();
             txtBuscar.SelectionStart = txtBuscar.Text.Length;
+        }
+
+        /// <summary>
+        /// A check of the employee chosen with EMPLEADOS (chosen here when there is none), now: an
+        /// entry, or after his open entry an exit with the minutes since it, as the time clock
+        /// registers it. The month of that employee is shown again.
+        /// </summary>
+        private void NuevoRegistro() {
+            if (_IdEmpleado == 0) SeleccionarEmpleado();
+            if (_IdEmpleado == 0) return;
+            DateTime ahora = DateTime.Now;
+            bool entradaAbierta = ClassChecador.LeerUltimoTipoRegistro(_IdEmpleado);
+            int minutos = 0;
+            if (entradaAbierta) {
+                DateTime entrada = Convert.ToDateTime(ClassChecador.LeerUltimoRegistro(_IdEmpleado).Rows[0]["che_fecha"]);
+                minutos = Math.Max(0, (int)(ahora - entrada).TotalMinutes);
+            }
+            if (!ClassChecador.InsertReloj(_IdEmpleado, lblNombreEmpleado.Text, ahora, entradaAbierta ? 0 : 1, minutos)) {
+                ClassAv.Alerta(TipoAlerta.Error, "RELOJ CHECADOR", "REGISTRO NO GUARDADO");
+                return;
+            }
+            CargarMeses(DateTime.Now.Month, _IdEmpleado);
+        }
+
+        /// <summary>
+        /// Deletes the check of the selected row (its employee and its time, kept in the row's Tag).
+        /// </summary>
+        private void BorrarRegistro() {
+            if (!ClassAb.GridWhithRowsSel(dgvEmpleados) || !(dgvEmpleados.SelectedRows[0].Tag is DateTime)) return;
+            DataGridViewRow row = dgvEmpleados.SelectedRows[0];
+            _Respuesta = false;
+            ClassAv.Alerta(TipoAlerta.Pregunta, "RELOJ CHECADOR", "DESEA BORRAR EL REGISTRO ?", this);
+            if (!_Respuesta) return;
+            if (ClassChecador.DeleteReloj(Convert.ToInt32(row.Cells["dgvcIdEmpleado"].Value), (DateTime)row.Tag)) {
+                dgvEmpleados.Rows.Remove(row);
+            } else {
+                ClassAv.Alerta(TipoAlerta.Error, "RELOJ CHECADOR", "REGISTRO NO BORRADO");
+            }
         }
 
         private void BuscarEmpleados() {
@@ -279,6 +321,7 @@ namespace Versatil {
                     dgvEmpleados.Rows.Add(_Img, Fecha.ToShortTimeString(), Nombre_Dia, Fecha.ToShortDateString(), row["che_idempleado"], row["che_nombreempleado"], Tipo);
                     // para el color color.fromargb(226,239,218)
                     dgvEmpleados.Rows[dgvEmpleados.RowCount - 1].Cells["dgvcHora"].Style.BackColor = colorentrada;
+                    dgvEmpleados.Rows[dgvEmpleados.RowCount - 1].Tag = Fecha;
                 }
             }
             // When the grid has rows, the leading separator from the first day is removed. The

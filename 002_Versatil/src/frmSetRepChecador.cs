@@ -18,6 +18,7 @@ namespace Versatil
         private claseMireDor ClassO;
         private claseSucursalesJalmeniaLocal ClassSucOLoc = new claseSucursalesJalmeniaLocal();
         private claseConexion ClassC = new claseConexion();
+        private claseAssortedv ClassAv = new claseAssortedv();
 
         public frmSetRepChecador()
         {
@@ -105,7 +106,7 @@ namespace Versatil
             cbSucursales.DisplayMember = "suc_nombre";
             cbSucursales.ValueMember = "suc_id";
             cbSucursales.DataSource = ClassSucOLoc.LeerSucursalesFormateadas(ClassO.IdEmpresa, true);
-            cbSucursales.SelectedValue = ClassO.IdSucursal;
+            cbSucursales.SelectedValue = ClassO.IdSucursal.ToString();
             Deshacer();
             DeshabilitarMouseWheel();
 
@@ -125,7 +126,7 @@ namespace Versatil
         {
             dgvUsuarios.Rows.Clear();
 
-            cbSucursales.SelectedValue = ClassO.IdSucursal;
+            cbSucursales.SelectedValue = ClassO.IdSucursal.ToString();
             dtpInicio.Value = DateTime.Now;
             dtpFin.Value = DateTime.Now;
             SeleccionarRadFecha("dia");
@@ -177,6 +178,7 @@ namespace Versatil
                 // the cloud is up to date and neither query came back empty.
                 nubeactualizada = (ReporteConRegistros && ReporteHrConRegistros);
                 Cursor = Cursors.Default;
+                if (!nubeactualizada) { ClassAv.Alerta(TipoAlerta.Advertencia, "REPORTES", "NO HAY INFORMACION"); }
             }
             if (nubeactualizada)
             {

@@ -290,6 +290,7 @@ namespace Versatil
                     using (var frm = new frmExportar())
                     {
                         frm.Mostrar = "repcortex";
+                        frm.IdSucursal = ClassO.IdSucursal;
                         frm.DtReporte = dt;
                         frm.NombreReporte = "CORTES X";
                         frm.MesDiaRango = _filtrofecha;
@@ -327,6 +328,7 @@ namespace Versatil
                     using (var frm = new frmExportar())
                     {
                         frm.Mostrar = "repcortez";
+                        frm.IdSucursal = ClassO.IdSucursal;
                         frm.DtReporte = dt;
                         frm.NombreReporte = "CORTES Z";
                         frm.MesDiaRango = _filtrofecha;

@@ -286,7 +286,6 @@ namespace Versatil
                 idsclientes.Add(cte.IdCliente.ToString());
             }
             string clientes = string.Join(",", idsclientes);
-            string tiporecibo = cbTipo.SelectedIndex > 0 ? "'" + cbTipo.Text + "'" : string.Empty;
             bool cancelados = pbCancelados.Image != null;
 
             Cursor = Cursors.WaitCursor;
@@ -297,15 +296,20 @@ namespace Versatil
                 && _ListRecibos.TrueForAll(r => r.IdSucursal == ClassO.IdSucursal);
             if (local)
             {
-                dt = ClassTicLoc.LeerTicketsRep(recibos, sucursalesstr, string.Empty, clientes, string.Empty, string.Empty, tiporecibo, string.Empty,
+                dt = ClassTicLoc.LeerTicketsRep(recibos, sucursalesstr, string.Empty, clientes, string.Empty, string.Empty, string.Empty, string.Empty,
                     cancelados, _filtrofecha, _anio, _mes, _fechainicio, _fechainicio, _fechafin, false, 0, 0);
             }
             else
             {
-                dt = ClassTic.LeerTicketsRep(recibos, sucursalesstr, string.Empty, clientes, string.Empty, string.Empty, tiporecibo, string.Empty,
+                dt = ClassTic.LeerTicketsRep(recibos, sucursalesstr, string.Empty, clientes, string.Empty, string.Empty, string.Empty, string.Empty,
                     cancelados, _filtrofecha, _anio, _mes, _fechainicio, _fechainicio, _fechafin, false, 0, 0);
             }
             Cursor = Cursors.Default;
+            // The receipt type chosen is kept here, out of the SQL text.
+            foreach (DataRow dr in dt.Select())
+            {
+                if (cbTipo.SelectedIndex > 0 && dr["tic_tipoticket"].ToString() != cbTipo.Text) { dt.Rows.Remove(dr); }
+            }
 
             bool correcto = ClassAb.DatatableWhithRows(dt);
             if (!correcto)

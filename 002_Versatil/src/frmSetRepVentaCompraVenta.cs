@@ -242,7 +242,9 @@ namespace Versatil
 
 		private void dgvReportes_CellClick(object sender, DataGridViewCellEventArgs e)
 		{
-			MarcarReporte();
+			// Under Mono CellClick comes before the click selects its row: the clicked row is
+			// e.RowIndex.
+			if (e.RowIndex >= 0) { SeleccionarReportes(e.RowIndex); }
 		}
 
 		private void dgvReportes_KeyDown(object sender, KeyEventArgs e)
@@ -402,13 +404,14 @@ namespace Versatil
 			switch (reporte)
 			{
 				case "repventacompraventapordia":
+				case "repventacompraventapormes":
 					Cursor = Cursors.WaitCursor;
 					// The order matters. The table is prepared first. IngresarFechas then inserts
-					// one row per day plus the 1900 summary rows. Later steps update those rows,
+					// one row per day (per month by month) plus the 1900 summary rows. Later steps update those rows,
 					// so they must already exist.
 					ClassUpdateSpec.GuardarTablaRepCompraVenta(listaCla2);
-					IngresarFechas(listaCla2);
-					IngresarCompraVenta(listaCla2, reportes);
+					IngresarFechas(listaCla2, reporte == "repventacompraventapormes");
+					IngresarCompraVenta(listaCla2, reportes, reporte == "repventacompraventapormes");
 					// The dates 1900-01-02 to 1900-01-05 are the labelled summary rows that
 					// IngresarFechas inserts: VENTAS, COMPRAS, MARGEN and "COMPRA * MARGEN".
 					IngresarTotales(listaCla2, 1900, 1, 2);
@@ -430,9 +433,6 @@ namespace Versatil
 							frmReporte.ShowDialog();
 						}
 					}
-					break;
-				case "repventacompraventapormes":
-					Cursor = Cursors.WaitCursor;
 					break;
 			}
 		}
@@ -508,9 +508,10 @@ namespace Versatil
 
 		/// <summary>
 		/// Inserts one row per calendar day in the chosen period, then the fixed 1900-01-01..06
-		/// rows that carry the headings and totals. Rows 1 and 6 are blank spacers.
+		/// rows that carry the headings and totals. Rows 1 and 6 are blank spacers. By month
+		/// (pormes) one row per month of the period, dated its first day.
 		/// </summary>
-		private void IngresarFechas(List<int> listacla2)
+		private void IngresarFechas(List<int> listacla2, bool pormes)
 		{
 			DateTime dateTime = DateTime.Now;
 			DateTime dateTime2 = DateTime.Now;
@@ -540,7 +541,8 @@ namespace Versatil
 			// pickers hold. An end date earlier than the start inserts no day rows.
 			for (DateTime date = dateTime.Date; date <= dateTime2.Date; date = date.AddDays(1.0).Date)
 			{
-				ClassSpec.InsertRepVentasCompraVenta(date, listacla2);
+				if (pormes && date.Day != 1 && date != dateTime.Date) { continue; }
+				ClassSpec.InsertRepVentasCompraVenta(pormes ? new DateTime(date.Year, date.Month, 1) : date, listacla2);
 			}
 			DateTime tiempo = new DateTime(1900, 1, 1, 0, 0, 0);
 			ClassSpec.InsertRepVentasCompraVenta(tiempo, string.Empty, listacla2);
@@ -558,9 +560,10 @@ namespace Versatil
 
 		/// <summary>
 		/// For each day and each category, looks up sales for the selected branches and purchases
-		/// for that day, then writes both into that day's row.
+		/// for that day, then writes both into that day's row; by month (pormes) the days of each
+		/// month are added up and written into its row.
 		/// </summary>
-		private void IngresarCompraVenta(List<int> listacla2, string listasucs)
+		private void IngresarCompraVenta(List<int> listacla2, string listasucs, bool pormes)
 		{
 			DateTime dateTime = DateTime.Now;
 			DateTime dateTime2 = DateTime.Now;
@@ -588,13 +591,26 @@ namespace Versatil
 			}
 			// The number of calls is days × categories. For example, a 31-day month with 20
 			// categories makes 620 sales reads, 620 purchase reads and 620 updates.
+			Dictionary<int, decimal[]> mes = new Dictionary<int, decimal[]>();
 			for (DateTime date = dateTime.Date; date <= dateTime2.Date; date = date.AddDays(1.0).Date)
 			{
 				foreach (int item in listacla2)
 				{
 					decimal ventas = ClassCx.LeerRepComVenVenta(item, listasucs, date.Year, date.Month, date.Day);
 					decimal compra = ClassCompras.LeerRepComVenVenta(item, date.Year, date.Month, date.Day);
-					ClassSpec.UpdateRepVentasComVenCyV(item, date.Year, date.Month, date.Day, compra, ventas);
+					if (!pormes)
+					{
+						ClassSpec.UpdateRepVentasComVenCyV(item, date.Year, date.Month, date.Day, compra, ventas);
+						continue;
+					}
+					decimal[] suma = (date.Day == 1 || !mes.ContainsKey(item)) ? new decimal[2] : mes[item];
+					suma[0] += compra;
+					suma[1] += ventas;
+					mes[item] = suma;
+					if (date == dateTime2.Date || date.AddDays(1.0).Day == 1)
+					{
+						ClassSpec.UpdateRepVentasComVenCyV(item, date.Year, date.Month, 1, suma[0], suma[1]);
+					}
 				}
 			}
 		}

@@ -9,8 +9,8 @@ namespace Versatil
 {
     /// <summary>
     /// Reporte de ventas por cliente (REPORTES > VENTAS CLIENTES): el reporte (totales o lista de
-    /// articulos), el periodo y las sucursales, que se pasan a frmExportar con la clave interna
-    /// del reporte escogido.
+    /// articulos), el periodo y las sucursales; lo vendido (claseCortesX.LeerRepCteArticulos) se
+    /// pasa a frmExportar con la clave interna del reporte escogido.
     /// </summary>
     public partial class frmSetRepVentaCte : Form
     {
@@ -25,6 +25,8 @@ namespace Versatil
         private claseSucursalesJalmeniaLocal ClassSucOLoc;
         private claseAssortedv ClassAv;
         private ClaseAssortedDataTables ClassDt;
+        private claseCortesX ClassCx = new claseCortesX();
+        private claseAssortedBase ClassAb = new claseAssortedBase();
 
         public frmSetRepVentaCte()
         {
@@ -185,18 +187,34 @@ namespace Versatil
             }
             SetFechas();
 
-            using (var frm = new frmExportar())
+            Cursor = Cursors.WaitCursor;
+            DataTable dt = ClassCx.LeerRepCteArticulos(_filtrofecha == "mes", _anio, _mes, _fechainicio, _fechafin, sucursales);
+            Cursor = Cursors.Default;
+            if (!ClassAb.DatatableWhithRows(dt))
             {
-                frm.Mostrar = ReporteSeleccionado();
-                frm.IdSucursal = ClassO.IdSucursal;
-                frm.NombreReporte = NombreReporteSeleccionado();
-                frm.MesDiaRango = _filtrofecha;
-                frm.Anio = _anio;
-                frm.Mes = _mes;
-                frm.MesNombre = cbMeses.Text;
-                frm.FechaInicio = _fechainicio;
-                frm.FechaFin = _fechafin;
-                frm.ShowDialog();
+                ClassAv.Alerta(TipoAlerta.Advertencia, "REPORTES", "NO HAY INFORMACION");
+                return;
+            }
+
+            switch (ReporteSeleccionado())
+            {
+                case "repventactetotales":
+                case "repventactelistaarticulos":
+                    using (var frm = new frmExportar())
+                    {
+                        frm.Mostrar = ReporteSeleccionado();
+                        frm.IdSucursal = ClassO.IdSucursal;
+                        frm.NombreReporte = NombreReporteSeleccionado();
+                        frm.DtReporteVenta = dt;
+                        frm.MesDiaRango = _filtrofecha;
+                        frm.Anio = _anio;
+                        frm.Mes = _mes;
+                        frm.MesNombre = cbMeses.Text;
+                        frm.FechaInicio = _fechainicio;
+                        frm.FechaFin = _fechafin;
+                        frm.ShowDialog();
+                    }
+                    break;
             }
         }
 

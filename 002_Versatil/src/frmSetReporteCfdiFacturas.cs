@@ -195,7 +195,7 @@ namespace Versatil
             // The list goes through LeerSucursalesFormateadas with true. The report code treats
             // suc_id 0 as "all branches".
             cbSucursales.DataSource = ClassSucOLoc.LeerSucursalesFormateadas(ClassO.IdEmpresa, true);
-            cbSucursales.SelectedValue = ClassO.IdSucursal;
+            cbSucursales.SelectedValue = ClassO.IdSucursal.ToString();
             // true selects the origin terminal instead of 0.
             CargarTerminales(true);
 
@@ -253,7 +253,7 @@ namespace Versatil
             cbTerminales.DisplayMember = "suct_descripcion";
             cbTerminales.ValueMember = "suct_id";
             cbTerminales.DataSource = dt;
-            cbTerminales.SelectedValue = idterminal;
+            cbTerminales.SelectedValue = (uint)idterminal;
         }
         /// <summary>
         /// Both currency helpers are rebuilt from the stored ids. Only M1's list fills the combo.
@@ -281,7 +281,7 @@ namespace Versatil
             // customer 0.
             dgvClientes.Rows.Clear();
 
-            cbSucursales.SelectedValue = ClassO.IdSucursal;
+            cbSucursales.SelectedValue = ClassO.IdSucursal.ToString();
             CargarTerminales(true);
             // Both dates become today, so the default range is a single day.
             dtpInicio.Value = DateTime.Now;

@@ -32,7 +32,7 @@ namespace Versatil
         claseSucursalesaLocal ClassSucLoc;
         claseArticulosaLocal ClassALoc;
         claseAmbArtLocal ClassAmbArtLoc;
-        claseArtTallas ClassArtTall;
+        claseArtTallas ClassArtTall = new claseArtTallas();
         #endregion
 
         #region INICIO

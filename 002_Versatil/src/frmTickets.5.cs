@@ -786,6 +786,9 @@ namespace Versatil
             if (!resp) { return; }
 
             //PEDIR PAGARE
+            // Cleared first so that a customer without an active note, or a cancelled editor,
+            // exports with an empty Pagare.
+            _RespuestaPagare = string.Empty;
             ClassCteLoc = new claseClientesaLocal(idcli);
             bool pagareactivo = ClassCteLoc.Pagare;
             if (pagareactivo)
@@ -811,9 +814,6 @@ namespace Versatil
                 string simm1 = idmon == ClassM1Loc.IdMoneda ? ClassM1Loc.Simbolo : ClassM2Loc.Simbolo;
                 string totaldvl = ClassAb.NumeroALetras(totaldv.ToString(), mstrm1, simm1);
 
-                // Cleared first so that a customer without an active note, or a cancelled editor,
-                // exports with an empty Pagare.
-                _RespuestaPagare = string.Empty;
                 using (frmEditarPagare frmEPg = new frmEditarPagare())
                 {
                     AddOwnedForm(frmEPg);

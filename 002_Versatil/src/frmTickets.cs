@@ -39,10 +39,10 @@ namespace Versatil
         private string _pdfruta80;
         private string _xmlruta;
 
-        private Image _imgblanco;
-        private Image _imgcheck;
-        private Image _imgarriba;
-        private Image _imgabajo;
+        private Image _imgblanco = Properties.Resources.blanco32;
+        private Image _imgcheck = Properties.Resources.check32;
+        private Image _imgarriba = Properties.Resources.arriba25;
+        private Image _imgabajo = Properties.Resources.abajo25;
         private Image _imgfacturado;
 
 

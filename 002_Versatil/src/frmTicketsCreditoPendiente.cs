@@ -42,9 +42,9 @@ namespace Versatil
 
         private CultureInfo mexico = new CultureInfo("es-MX");
 
-        private System.Drawing.Image _imgcheck;
-        private System.Drawing.Image _imgarriba;
-        private System.Drawing.Image _imgabajo;
+        private System.Drawing.Image _imgcheck = Properties.Resources.check32;
+        private System.Drawing.Image _imgarriba = Properties.Resources.arriba25;
+        private System.Drawing.Image _imgabajo = Properties.Resources.abajo25;
 
         public int _IdCliente { get; set; }
         public string _Cliente { get; set; }
@@ -68,8 +68,8 @@ namespace Versatil
         private ZalviVan.claseCortesXLocal ClassCxLoc = new ZalviVan.claseCortesXLocal();
         private ZalviVan.claseCortesZLocal ClassCzLoc = new ZalviVan.claseCortesZLocal();
         private ZalviVan.claseAmbArtLocal ClassAmbArtLoc;
-        private ZalviVan.claseMonedasLocal ClassM1Loc;
-        private ZalviVan.claseMonedasLocal ClassM2Loc;
+        private ZalviVan.claseMonedasLocal ClassM1Loc = new ZalviVan.claseMonedasLocal();
+        private ZalviVan.claseMonedasLocal ClassM2Loc = new ZalviVan.claseMonedasLocal();
         private ZalviVan.claseClientesaLocal ClassCteLoc;
         private ZalviVan.claseEmpleadosLocal ClassUserLoc;
         private ZalviVan.claseImprimirTickets ClassImprimir = new ZalviVan.claseImprimirTickets();

@@ -134,6 +134,7 @@ namespace Versatil
             dgvTickets.Rows.Clear();
             if (!ClassAb.DatatableWhithRows(dt))
             {
+                lblTotal.Text = "0 TICKETS";
                 return;
             }
             foreach (DataRow dr in dt.Rows)

@@ -209,7 +209,7 @@ namespace Versatil
             cbSucursales.DisplayMember = "suc_nombre";
             cbSucursales.ValueMember = "suc_id";
             cbSucursales.DataSource = ClassSucOLoc.LeerSucursalesFormateadas(ClassO.IdEmpresa, true);
-            cbSucursales.SelectedValue = _idsuco;
+            cbSucursales.SelectedValue = _idsuco.ToString();
             CargarTerminales(true);
             //CARGAR ANIOS Y MESES
             int aniocz = ClassCzLoc.CorteZAnioActual();
@@ -255,7 +255,7 @@ namespace Versatil
             cbTerminales.DisplayMember = "suct_descripcion";
             cbTerminales.ValueMember = "suct_id";
             cbTerminales.DataSource = newdt;
-            cbTerminales.SelectedValue = idtero;
+            cbTerminales.SelectedValue = (uint)idtero;
         }
 
         private void BuscarCortesZ()

@@ -30,6 +30,8 @@ namespace Versatil
         {
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.toolSeleccionar = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolNuevo = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolModificar = new System.Windows.Forms.ToolStripMenuItem();
             this.toolPermisos = new System.Windows.Forms.ToolStripMenuItem();
             this.toolHorario = new System.Windows.Forms.ToolStripMenuItem();
             this.toolHuella = new System.Windows.Forms.ToolStripMenuItem();
@@ -56,6 +58,8 @@ namespace Versatil
             this.menuStrip1.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.toolSeleccionar,
+            this.toolNuevo,
+            this.toolModificar,
             this.toolPermisos,
             this.toolHorario,
             this.toolHuella,
@@ -76,6 +80,24 @@ namespace Versatil
             this.toolSeleccionar.Size = new System.Drawing.Size(140, 36);
             this.toolSeleccionar.Text = "ENTER SELECCIONAR";
             this.toolSeleccionar.Click += new System.EventHandler(this.toolSeleccionar_Click);
+            // 
+            // toolNuevo
+            // 
+            this.toolNuevo.Image = global::Versatil.Properties.Resources.nuevo32;
+            this.toolNuevo.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.toolNuevo.Name = "toolNuevo";
+            this.toolNuevo.Size = new System.Drawing.Size(140, 36);
+            this.toolNuevo.Text = "F5 NUEVO";
+            this.toolNuevo.Click += new System.EventHandler(this.toolNuevo_Click);
+            // 
+            // toolModificar
+            // 
+            this.toolModificar.Image = global::Versatil.Properties.Resources.modificar32;
+            this.toolModificar.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.toolModificar.Name = "toolModificar";
+            this.toolModificar.Size = new System.Drawing.Size(140, 36);
+            this.toolModificar.Text = "F6 MODIFICAR";
+            this.toolModificar.Click += new System.EventHandler(this.toolModificar_Click);
             // 
             // toolPermisos
             // 
@@ -268,6 +290,8 @@ namespace Versatil
 
         private System.Windows.Forms.MenuStrip menuStrip1;
         private System.Windows.Forms.ToolStripMenuItem toolSeleccionar;
+        private System.Windows.Forms.ToolStripMenuItem toolNuevo;
+        private System.Windows.Forms.ToolStripMenuItem toolModificar;
         private System.Windows.Forms.ToolStripMenuItem toolPermisos;
         private System.Windows.Forms.ToolStripMenuItem toolHorario;
         private System.Windows.Forms.ToolStripMenuItem toolHuella;

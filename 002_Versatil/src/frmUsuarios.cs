@@ -6,8 +6,8 @@ using ZalviVan;
 namespace Versatil
 {
     /// <summary>
-    /// Catálogo de usuarios (empleados): busca, abre sus permisos, horario, huella y credencial, y
-    /// da de baja. Con _Seleccionar devuelve el empleado elegido en claseTemporalv.IdEmpleado y
+    /// Catálogo de usuarios (empleados): busca, da de alta y modifica (frmEditarUsuarios), abre sus
+    /// permisos, horario, huella y credencial, y da de baja. Con _Seleccionar devuelve el empleado elegido en claseTemporalv.IdEmpleado y
     /// claseTemporalv.Empleado, con claseTemporalv.Seleccionado.
     /// </summary>
     public partial class frmUsuarios : Form
@@ -55,6 +55,12 @@ namespace Versatil
                 case Keys.F4:
                     ListaUsuarios();
                     break;
+                case Keys.F5:
+                    NuevoUsuario();
+                    break;
+                case Keys.F6:
+                    ModificarUsuario();
+                    break;
                 case Keys.Escape:
                     Close();
                     break;
@@ -64,6 +70,16 @@ namespace Versatil
         private void toolSeleccionar_Click(object sender, EventArgs e)
         {
             SeleccionarUsuario();
+        }
+
+        private void toolNuevo_Click(object sender, EventArgs e)
+        {
+            NuevoUsuario();
+        }
+
+        private void toolModificar_Click(object sender, EventArgs e)
+        {
+            ModificarUsuario();
         }
 
         private void toolPermisos_Click(object sender, EventArgs e)
@@ -205,6 +221,34 @@ namespace Versatil
             claseTemporalv.Empleado = empleado;
             claseTemporalv.Seleccionado = true;
             Close();
+        }
+
+        private void NuevoUsuario()
+        {
+            claseTemporalv.NubeActualizada = ClassC.NubeActualizadaNube(true);
+            if (!claseTemporalv.NubeActualizada) { return; }
+            if (!ClassAv.Permisos(ClassO.Permisos, "ingresarempleados")) { return; }
+            using (frmEditarUsuarios f = new frmEditarUsuarios())
+            {
+                f.ShowDialog();
+            }
+            // The new user may not match the current search, so the whole list is shown.
+            ListaUsuarios();
+        }
+
+        private void ModificarUsuario()
+        {
+            if (!UsuarioActual(out int idempleado, out string empleado)) { return; }
+            claseTemporalv.NubeActualizada = ClassC.NubeActualizadaNube(true);
+            if (!claseTemporalv.NubeActualizada) { return; }
+            if (!ClassAv.Permisos(ClassO.Permisos, "modificarempleados")) { return; }
+            using (frmEditarUsuarios f = new frmEditarUsuarios())
+            {
+                f.IdUsuario = idempleado;
+                f.ShowDialog();
+            }
+            // The rows are read back from the local copy the editor's import refreshed.
+            ListaUsuarios();
         }
 
         private void PermisosUsuario()

@@ -157,11 +157,12 @@ namespace Versatil
                     );
                 }
 
-                // The cloud sync runs only after all local inserts are done, so it picks up the
-                // complete new schedule.
+                // The employee's consecutive is raised, as every employee write does, so the
+                // import that runs after all the inserts brings the complete new schedule.
+                ClassEmpl.ProtegerEmpleado(IdUsuario, ClassEmpl.SiguienteConsecutivo());
                 SincronizarDB("EMPLEADOS");
 
-                Alerta(TipoAlerta.Success, "EMPLEADOS", "EMPLEADO BORRADO");
+                Alerta(TipoAlerta.Success, "EMPLEADOS", "HORARIO MODIFICADO");
 
                 Close();
             }

@@ -1513,7 +1513,8 @@ namespace ZalviVan {
                     { "cfdd_municipiofacturar", typeof(String) },
                     { "cfdd_estadofacturar", typeof(String) },
                     { "cfdd_paisfacturar", typeof(String) },
-                    { "cfdd_cpfacturar", typeof(String) }
+                    { "cfdd_cpfacturar", typeof(String) },
+                    { "cfdd_numregidtrib", typeof(String) }
                 }
             };
             return tabla;

@@ -606,6 +606,17 @@ namespace ZalviVan
             return TablaX;
         }
         /// <summary>
+        /// Sales per client and article of several branches (frmSetRepVentaCte).
+        /// </summary>
+        public DataTable LeerRepCteArticulos(bool xmes, int anio, int mes, DateTime inicio, DateTime fin, System.Collections.Generic.List<int> sucursales)
+        {
+            if (claseTemporal.NubeAmazon)
+            {
+                return ClassCxMy.LeerRepCteArticulos(xmes, anio, mes, inicio, fin, sucursales);
+            }
+            return ClassCx.LeerRepCteArticulos(xmes, anio, mes, inicio, fin, sucursales);
+        }
+        /// <summary>
         /// Monthly read for one branch, with no terminal argument.
         /// </summary>
         public DataTable LeerCla2Reportesam(int idsucursal, int anio, int mes)

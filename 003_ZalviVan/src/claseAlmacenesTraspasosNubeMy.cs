@@ -83,10 +83,8 @@ namespace ZalviVan
         public DataTable LeerTraspaso(Int32 IdTraspaso)
         {
             //Variables
-            String strQuery = "SELECT * ";
-            strQuery = strQuery + "FROM almacenestraspasos ";
-            // IdTraspaso is an Int32, so concatenating it cannot inject SQL text.
-            strQuery = strQuery + "WHERE alm_id = " + IdTraspaso.ToString();
+            MySqlCommand strQuery = new MySqlCommand("SELECT * FROM almacenestraspasos WHERE alm_id = @alm_id");
+            strQuery.Parameters.AddWithValue("@alm_id", IdTraspaso);
             // Return data table
             return ClassConexion.LeerTablaNubeMy(strQuery);
         }
@@ -105,9 +103,8 @@ namespace ZalviVan
             }
             catch (Exception) { }
 
-            String strQuery = "SELECT * ";
-            strQuery = strQuery + "FROM almacenestraspasos ";
-            strQuery = strQuery + "WHERE alm_id = " + iNumero.ToString();
+            MySqlCommand strQuery = new MySqlCommand("SELECT * FROM almacenestraspasos WHERE alm_id = @alm_id");
+            strQuery.Parameters.AddWithValue("@alm_id", iNumero);
             // Return data table
             return ClassConexion.LeerTablaNubeMy(strQuery);
         }
@@ -117,17 +114,18 @@ namespace ZalviVan
         public DataTable LeerTraspasos(Int32 Mes)
         {
             //Variables
-            String strQuery = "SELECT * ";
-            strQuery = strQuery + "FROM almacenestraspasos ";
+            MySqlCommand strQuery = new MySqlCommand("SELECT * FROM almacenestraspasos ");
             // Only the current calendar year is searched, based on this machine's clock.
-            strQuery = strQuery + "WHERE YEAR(alm_fecha) = " + DateTime.Now.Year.ToString();
+            strQuery.CommandText += "WHERE YEAR(alm_fecha) = @anio";
+            strQuery.Parameters.AddWithValue("@anio", DateTime.Now.Year);
 
             // A month of 0 or less returns the whole current year; 3 returns only March.
             if (Mes > 0)
             {
-                strQuery = strQuery + " AND MONTH(alm_fecha) = " + Mes.ToString();
+                strQuery.CommandText += " AND MONTH(alm_fecha) = @mes";
+                strQuery.Parameters.AddWithValue("@mes", Mes);
             }
-            strQuery = strQuery + " ORDER BY alm_fecha DESC";
+            strQuery.CommandText += " ORDER BY alm_fecha DESC";
             //Resultado
             return ClassConexion.LeerTablaNubeMy(strQuery);
         }
@@ -137,14 +135,13 @@ namespace ZalviVan
         public DataTable LeerTraspasos(DateTime FechaInicio, DateTime FechaFin)
         {
             //Variables
-            String strQuery = "SELECT * ";
-            strQuery = strQuery + "FROM almacenestraspasos ";
-            strQuery = strQuery + "WHERE alm_fecha BETWEEN '" + FechaInicio.ToString("yyyy-MM-dd") + "' ";
+            MySqlCommand strQuery = new MySqlCommand("SELECT * FROM almacenestraspasos " +
+                "WHERE alm_fecha BETWEEN @inicio AND @fin ORDER BY alm_fecha DESC");
+            strQuery.Parameters.AddWithValue("@inicio", FechaInicio.Date);
             // The end date is extended to 23:59:59 so transfers made during the last day are
             // included; for example, 2024-05-01 to 2024-05-31 covers the whole of May 31 up to
             // that second.
-            strQuery = strQuery + " AND '" + FechaFin.ToString("yyyy-MM-dd") + " 23:59:59' ";
-            strQuery = strQuery + " ORDER BY alm_fecha DESC";
+            strQuery.Parameters.AddWithValue("@fin", FechaFin.Date.AddSeconds(86399));
             //Resultado
             return ClassConexion.LeerTablaNubeMy(strQuery);
         }
@@ -258,9 +255,8 @@ namespace ZalviVan
         public DataTable LeerTraspasoDetalle(Int32 IdTraspaso)
         {
             //Variables
-            String strQuery = "SELECT * ";
-            strQuery = strQuery + "FROM almacenestraspasosdetalle ";
-            strQuery = strQuery + "WHERE det_id = " + IdTraspaso.ToString();
+            MySqlCommand strQuery = new MySqlCommand("SELECT * FROM almacenestraspasosdetalle WHERE det_id = @det_id");
+            strQuery.Parameters.AddWithValue("@det_id", IdTraspaso);
             // Return data table
             return ClassConexion.LeerTablaNubeMy(strQuery);
         }

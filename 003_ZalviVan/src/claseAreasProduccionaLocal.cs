@@ -77,10 +77,9 @@ namespace ZalviVan
 
         public DataTable LeerArea(int IdAreaProd)
         {
-            string SQLQuery = "SELECT * ";
-            SQLQuery += "FROM zzareasdeproduccion ";
-            SQLQuery += "WHERE are_id = " + IdAreaProd.ToString();
-            return ClassConexion.LeerTablaLocal(SQLQuery);
+            SqlCommand CmdQuery = new SqlCommand("SELECT * FROM zzareasdeproduccion WHERE are_id = @are_id");
+            CmdQuery.Parameters.AddWithValue("@are_id", IdAreaProd);
+            return ClassConexion.LeerTablaLocal(CmdQuery);
         }
 
         /// <summary>

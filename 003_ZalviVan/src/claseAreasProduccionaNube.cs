@@ -65,11 +65,10 @@ namespace ZalviVan
             long ConsecutivoNum = 0;
             long.TryParse(Consecutivo, out ConsecutivoNum);
 
-            string Comando = "SELECT * ";
-            Comando = Comando + "FROM areasdeproduccion ";
-            Comando = Comando + "WHERE are_consecutivo > " + ConsecutivoNum.ToString();
+            SqlCommand sqlCommand = new SqlCommand("SELECT * FROM areasdeproduccion WHERE are_consecutivo > @are_consecutivo");
+            sqlCommand.Parameters.AddWithValue("@are_consecutivo", ConsecutivoNum);
 
-            return ClassC.LeerTablaNube(Comando);
+            return ClassC.LeerTablaNube(sqlCommand);
         }
     }
 }

@@ -71,10 +71,9 @@ namespace ZalviVan
 
         public DataTable LeerArea(int IdAreaSuc)
         {
-            string SQLQuery = "SELECT * ";
-            SQLQuery += "FROM zzrestareas ";
-            SQLQuery += "WHERE are_id = " + IdAreaSuc.ToString();
-            return ClassConexion.LeerTablaLocal(SQLQuery);
+            SqlCommand CmdQuery = new SqlCommand("SELECT * FROM zzrestareas WHERE are_id = @are_id");
+            CmdQuery.Parameters.AddWithValue("@are_id", IdAreaSuc);
+            return ClassConexion.LeerTablaLocal(CmdQuery);
         }
 
         /// <summary>
@@ -113,8 +112,9 @@ namespace ZalviVan
             // OFFSET/FETCH needs the ORDER BY above.
             if (limite)
             {
-                CmdQuery.CommandText += "OFFSET " + inicio.ToString() + " ROWS " +
-                    "FETCH NEXT " + tamanio.ToString() + " ROWS ONLY";
+                CmdQuery.CommandText += "OFFSET @inicio ROWS FETCH NEXT @tamanio ROWS ONLY";
+                CmdQuery.Parameters.AddWithValue("@inicio", inicio);
+                CmdQuery.Parameters.AddWithValue("@tamanio", tamanio);
             }
             CmdQuery.Parameters.AddWithValue("@letra", "%" + (Letra ?? string.Empty) + "%");
             return ClassConexion.LeerTablaLocal(CmdQuery);

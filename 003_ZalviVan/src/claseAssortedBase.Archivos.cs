@@ -419,7 +419,9 @@ namespace ZalviVan
         }
 
         /// <summary>
-        /// Ends every running process with that name (without ".exe"), except this one.
+        /// Ends every running process with that name (without ".exe"), except this one. Under Mono a
+        /// .NET program's process is "mono-sgen": there it is the one whose command line
+        /// (/proc/&lt;pid&gt;/cmdline) runs that name's .exe.
         /// </summary>
         public void CerrarExe(string nombre)
         {
@@ -435,11 +437,13 @@ namespace ZalviVan
             int propio = Process.GetCurrentProcess().Id;
             try
             {
-                foreach (Process p in Process.GetProcessesByName(nombre))
+                foreach (Process p in Process.GetProcesses())
                 {
                     try
                     {
-                        if (p.Id != propio)
+                        if (p.Id != propio && (string.Equals(p.ProcessName, nombre, StringComparison.OrdinalIgnoreCase)
+                            || Array.Exists(File.ReadAllText("/proc/" + p.Id + "/cmdline").Split('\0'),
+                                a => string.Equals(Path.GetFileName(a), nombre + ".exe", StringComparison.OrdinalIgnoreCase))))
                         {
                             p.Kill();
                         }
@@ -479,7 +483,7 @@ namespace ZalviVan
         /// <summary>
         /// Closes this program: any other copy of the same executable is ended, then this process
         /// exits. The name is taken from the executable file, not from the process, so under
-        /// Mono (where every program's process is "mono") no other program is touched.
+        /// Mono (where every program's process is "mono-sgen") no other program is touched.
         /// </summary>
         public void KillVersatilAll()
         {

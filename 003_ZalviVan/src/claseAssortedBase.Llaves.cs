@@ -10,23 +10,25 @@ namespace ZalviVan
     /// Encryption of the installation key text that claseVersatile builds (GenerarKeyAuto
     /// encrypts its SSPC XML twice) and reads back (LeerInfoFromKey decrypts twice). The
     /// cipher is AES (Rijndael with 128-bit blocks) in CBC mode with a key derived from a
-    /// passphrase of this class, a random IV in front of the cipher text and base64 output, so
-    /// what EncryptRijndael writes DecryptRijndael reads back.
+    /// passphrase of this class, an IV derived the same way and base64 output, so the same text
+    /// always gives the same cipher text (VersatileLicencia compares them) and what
+    /// EncryptRijndael writes DecryptRijndael reads back.
     /// </summary>
     public partial class claseAssortedBase
     {
         static readonly byte[] SalLlave = Encoding.UTF8.GetBytes("ZalviVan.claseAssortedBase");
 
-        static byte[] LlaveRijndael()
+        static void LlaveRijndael(RijndaelManaged rijndael)
         {
             using (Rfc2898DeriveBytes derivada = new Rfc2898DeriveBytes("claseAssortedBase|Rijndael", SalLlave, 1000))
             {
-                return derivada.GetBytes(32);
+                rijndael.Key = derivada.GetBytes(32);
+                rijndael.IV = derivada.GetBytes(16);
             }
         }
 
         /// <summary>
-        /// The text encrypted and written as base64 (IV first). Null is taken as "".
+        /// The text encrypted and written as base64. Null is taken as "".
         /// </summary>
         public string EncryptRijndael(string texto)
         {
@@ -35,11 +37,9 @@ namespace ZalviVan
                 rijndael.BlockSize = 128;
                 rijndael.Mode = CipherMode.CBC;
                 rijndael.Padding = PaddingMode.PKCS7;
-                rijndael.Key = LlaveRijndael();
-                rijndael.GenerateIV();
+                LlaveRijndael(rijndael);
                 using (MemoryStream ms = new MemoryStream())
                 {
-                    ms.Write(rijndael.IV, 0, rijndael.IV.Length);
                     using (CryptoStream cs = new CryptoStream(ms, rijndael.CreateEncryptor(), CryptoStreamMode.Write))
                     {
                         byte[] datos = Encoding.UTF8.GetBytes(texto ?? string.Empty);
@@ -62,16 +62,8 @@ namespace ZalviVan
                 rijndael.BlockSize = 128;
                 rijndael.Mode = CipherMode.CBC;
                 rijndael.Padding = PaddingMode.PKCS7;
-                rijndael.Key = LlaveRijndael();
-                int largoiv = rijndael.BlockSize / 8;
-                if (datos.Length <= largoiv)
-                {
-                    throw new CryptographicException("LLAVE NO VALIDA");
-                }
-                byte[] iv = new byte[largoiv];
-                Array.Copy(datos, iv, largoiv);
-                rijndael.IV = iv;
-                using (MemoryStream ms = new MemoryStream(datos, largoiv, datos.Length - largoiv))
+                LlaveRijndael(rijndael);
+                using (MemoryStream ms = new MemoryStream(datos))
                 using (CryptoStream cs = new CryptoStream(ms, rijndael.CreateDecryptor(), CryptoStreamMode.Read))
                 using (StreamReader sr = new StreamReader(cs, Encoding.UTF8))
                 {

@@ -2514,7 +2514,36 @@ namespace ZalviVan
         /// </summary>
         public DataTable LeerTablaLocal(SqlCommand comando)
         {
-            string coninsof = GetConnectionString("localdb");
+            return LeerTabla(comando, GetConnectionString("localdb"));
+        }
+        /// <summary>
+        /// Same read as LeerTablaNube(string), for a query whose values travel as parameters.
+        /// </summary>
+        public DataTable LeerTablaNube(SqlCommand comando)
+        {
+            return LeerTabla(comando, GetConnectionString("nubedb"));
+        }
+        /// <summary>
+        /// Same read as LeerTablaNubeMy(string), for a query whose values travel as parameters.
+        /// </summary>
+        public DataTable LeerTablaNubeMy(MySqlCommand comando)
+        {
+            DataTable dt = new DataTable();
+            try
+            {
+                using (MySqlConnection connection = new MySqlConnection(GetConnectionString("nubedb")))
+                {
+                    connection.Open();
+                    comando.Connection = connection;
+                    comando.CommandTimeout = 120;
+                    new MySqlDataAdapter(comando).Fill(dt);
+                }
+            }
+            catch (Exception) { }
+            return dt;
+        }
+        private DataTable LeerTabla(SqlCommand comando, string coninsof)
+        {
             DataTable dt = new DataTable();
             using (SqlConnection conexion = new SqlConnection(coninsof))
             {

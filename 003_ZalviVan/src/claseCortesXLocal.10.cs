@@ -80,7 +80,7 @@ namespace ZalviVan
             SQL += "esc_nombre, ";
             SQL += "SUM(cor_costo) AS cor_costo, ";
             SQL += "SUM(cor_costodescuento) AS cor_costodescuento, ";
-            SQL += "SUM(cor_ganancia) AS cor_ganancia ";
+            SQL += "SUM(cor_importe - (cor_cantidadunidades * cor_costo)) AS cor_ganancia ";
             SQL += "FROM cortes ";
             SQL += "INNER JOIN zzescalasdeprecio ";
             SQL += "ON cor_idescalaprecio = esc_id ";

@@ -196,6 +196,33 @@ namespace ZalviVan
         }
 
         /// <summary>
+        /// Sales per client and article of the listed branches in the period (sales by client,
+        /// frmSetRepVentaCte): units, cost (units by unit cost) and amount of the cut lines.
+        /// </summary>
+        public DataTable LeerRepCteArticulos(bool xmes, int anio, int mes, DateTime inicio, DateTime fin, List<int> sucursales)
+        {
+            System.Data.SqlClient.SqlCommand comando = new System.Data.SqlClient.SqlCommand();
+            string ids = "0";
+            for (int i = 0; i < sucursales.Count; i++)
+            {
+                ids += ", @suc" + i.ToString();
+                comando.Parameters.AddWithValue("@suc" + i.ToString(), sucursales[i]);
+            }
+            string QUERY = "SELECT cor_idcliente, MAX(cor_nombrecliente) AS cor_nombrecliente, cor_idarticulo, MAX(cor_nombrearticulo) AS cor_nombrearticulo, ";
+            QUERY += "MAX(cor_umimpresion) AS cor_umimpresion, SUM(cor_cantidadunidades) AS cor_cantidadunidades, ";
+            QUERY += "SUM(cor_cantidadunidades * cor_costom1) AS cor_costom1, SUM(cor_importem1) AS cor_importem1 ";
+            QUERY += "FROM cortes WHERE cor_idsucursal IN(" + ids + ") ";
+            QUERY += xmes ? "AND YEAR(cor_fecha) = @anio " + (mes > 0 ? "AND MONTH(cor_fecha) = @mes " : string.Empty) : "AND cor_fecha BETWEEN @inicio AND @fin ";
+            QUERY += "GROUP BY cor_idcliente, cor_idarticulo ORDER BY 2, 4";
+            comando.CommandText = QUERY;
+            comando.Parameters.AddWithValue("@anio", anio);
+            comando.Parameters.AddWithValue("@mes", mes);
+            comando.Parameters.AddWithValue("@inicio", inicio.Date);
+            comando.Parameters.AddWithValue("@fin", fin.Date.AddDays(1).AddSeconds(-1));
+            return ClassC.LeerTablaNube(comando);
+        }
+
+        /// <summary>
         /// Lists each distinct classification1/classification2 pair sold by a branch in a year or
         /// month, with their names.
         /// </summary>

@@ -158,6 +158,33 @@ namespace ZalviVan
         }
 
         /// <summary>
+        /// Sales per client and article of the listed branches in the period (sales by client,
+        /// frmSetRepVentaCte): units, cost (units by unit cost) and amount of the cut lines.
+        /// </summary>
+        public DataTable LeerRepCteArticulos(bool xmes, int anio, int mes, DateTime inicio, DateTime fin, System.Collections.Generic.List<int> sucursales)
+        {
+            MySql.Data.MySqlClient.MySqlCommand comando = new MySql.Data.MySqlClient.MySqlCommand();
+            string ids = "0";
+            for (int i = 0; i < sucursales.Count; i++)
+            {
+                ids += ", @suc" + i.ToString();
+                comando.Parameters.AddWithValue("@suc" + i.ToString(), sucursales[i]);
+            }
+            string st = "SELECT cor_idcliente, MAX(cor_nombrecliente) AS cor_nombrecliente, cor_idarticulo, MAX(cor_nombrearticulo) AS cor_nombrearticulo, ";
+            st += "MAX(cor_umimpresion) AS cor_umimpresion, SUM(cor_cantidadunidades) AS cor_cantidadunidades, ";
+            st += "SUM(cor_cantidadunidades * cor_costom1) AS cor_costom1, SUM(cor_importem1) AS cor_importem1 ";
+            st += "FROM cortes WHERE cor_idsucursal IN(" + ids + ") ";
+            st += xmes ? "AND YEAR(cor_fecha) = @anio " + (mes > 0 ? "AND MONTH(cor_fecha) = @mes " : string.Empty) : "AND cor_fecha BETWEEN @inicio AND @fin ";
+            st += "GROUP BY cor_idcliente, cor_idarticulo ORDER BY 2, 4";
+            comando.CommandText = st;
+            comando.Parameters.AddWithValue("@anio", anio);
+            comando.Parameters.AddWithValue("@mes", mes);
+            comando.Parameters.AddWithValue("@inicio", inicio.Date);
+            comando.Parameters.AddWithValue("@fin", fin.Date.AddDays(1).AddSeconds(-1));
+            return ClassC.LeerTablaNubeMy(comando);
+        }
+
+        /// <summary>
         /// Distinct pairs of classification ids with their names for one branch in a year, or in
         /// one month when mes &gt; 0. The INNER JOINs drop pairs whose id has no row in either
         /// classification table.

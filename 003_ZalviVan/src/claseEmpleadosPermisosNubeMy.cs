@@ -1,4 +1,5 @@
 using System.Data;
+using MySql.Data.MySqlClient;
 
 namespace ZalviVan
 {
@@ -14,9 +15,8 @@ namespace ZalviVan
         /// </summary>
         public DataTable LeerPermisos(int IdEmpleado)
         {
-            string cadena = "SELECT * ";
-            cadena += "FROM empleadospermisos ";
-            cadena += "WHERE per_idempleado = " + IdEmpleado.ToString();
+            MySqlCommand cadena = new MySqlCommand("SELECT * FROM empleadospermisos WHERE per_idempleado = @per_idempleado");
+            cadena.Parameters.AddWithValue("@per_idempleado", IdEmpleado);
 
             return ClassConexion.LeerTablaNubeMy(cadena);
         }

@@ -241,14 +241,11 @@ namespace ZalviVan
         /// </summary>
         public DataTable LeerModoProtegido(string Consecutivo)
         {
-            // Only the parsed number goes into the SQL text; text that does not parse reads as 0.
+            // Text that does not parse reads as 0.
             long ultimo;
             long.TryParse(Consecutivo, out ultimo);
-            string sentencia;
-
-            sentencia = "SELECT * ";
-            sentencia += "FROM tallervehiculos ";
-            sentencia += "WHERE talu_consecutivo > " + ultimo;
+            SqlCommand sentencia = new SqlCommand("SELECT * FROM tallervehiculos WHERE talu_consecutivo > @talu_consecutivo");
+            sentencia.Parameters.AddWithValue("@talu_consecutivo", ultimo);
 
             return ClassConexion.LeerTablaNube(sentencia);
         }

@@ -146,7 +146,7 @@ INSERT INTO `empleadospermisos` (`per_idempleado`, `per_permiso`) VALUES
 (1, 'verexistenciasentraspasos');
 INSERT INTO `monedas` (`mon_id`, `mon_consecutivo`, `mon_descripcion`, `mon_clavesat`, `mon_simbolo`, `mon_tipocambio`, `mon_decimales`, `mon_operacion`, `mon_uno`, `mon_dos`, `mon_activoencfdi`, `mon_status`) VALUES
 (1, 1, 'PESO MEXICANO', 'MXN', '$', 1, 2, 'MULTIPLICACION', 1, 0, 1, 1),
-(2, 1, 'DOLAR AMERICANO', 'USD', 'US$', 17, 2, 'MULTIPLICACION', 0, 1, 1, 1);
+(2, 1, 'DOLAR AMERICANO', 'USD', 'US$', 17, 2, 'DIVISION', 0, 1, 1, 1);
 INSERT INTO `unidadesdemedida` (`um_id`, `um_consecutivo`, `um_descripcion`, `um_impresion`, `um_clavesat`, `um_descripcionsat`, `um_favorita`, `um_status`) VALUES
 (1, 1, 'PIEZA', 'PZA', 'H87', 'Pieza', 1, 1),
 (2, 1, 'KILOGRAMO', 'KG', 'KGM', 'Kilogramo', 0, 1),
@@ -187,10 +187,11 @@ INSERT INTO `cat33metododepago` (`cat_id`, `cat_clave`, `cat_descripcion`, `cat_
 (1, 'PUE', 'Pago en una sola exhibición', 1, 0),
 (2, 'PPD', 'Pago en parcialidades o diferido', 1, 0);
 INSERT INTO `impuestos` (`imp_id`, `imp_consecutivo`, `imp_descripcion`, `imp_clavesat`, `imp_descripcionsat`, `imp_tasa`, `imp_tasaocuota`, `imp_tipofactor`, `imp_tipo`, `imp_status`) VALUES
-(1, 1, 'IVA 16%', '002', 'IVA', 16, '0.160000', 'Tasa', 1, 1),
+(1, 1, 'IVA EXENTO', '002', 'IVA', 0, '0.000000', 'Exento', 1, 1),
 (2, 1, 'IVA 0%', '002', 'IVA', 0, '0.000000', 'Tasa', 1, 1),
-(3, 1, 'IVA EXENTO', '002', 'IVA', 0, '0.000000', 'Exento', 1, 1),
-(4, 1, 'IEPS 8%', '003', 'IEPS', 8, '0.080000', 'Tasa', 2, 1);
+(3, 1, 'IVA 16%', '002', 'IVA', 16, '0.160000', 'Tasa', 1, 1),
+(4, 1, 'IEPS 8%', '003', 'IEPS', 8, '0.080000', 'Tasa', 2, 1),
+(5, 1, 'IVA 8%', '002', 'IVA', 8, '0.080000', 'Tasa', 1, 1);
 INSERT INTO `almacenes` (`alm_id`, `alm_consecutivo`, `alm_idsucursal`, `alm_nombre`, `alm_status`) VALUES
 (1, 1, 1, 'ALMACEN GENERAL', 1);
 INSERT INTO `marcas` (`mar_id`, `mar_consecutivo`, `mar_nombre`, `mar_status`) VALUES
@@ -202,7 +203,7 @@ INSERT INTO `articulosclasificacion1` (`fil_id`, `fil_consecutivo`, `fil_nombre`
 INSERT INTO `articulosclasificacion2` (`fil_id`, `fil_consecutivo`, `fil_idfiltros1`, `fil_nombre`, `fil_nombrecorto`, `fil_activoenventa`, `fil_vernombre`, `fil_idobjetoimpuesto`, `fil_status`) VALUES
 (1, 1, 1, 'GENERAL', 'GENERAL', 1, 1, 2, 1);
 INSERT INTO `articulosclasificacion2impuestos` (`fil_idfiltros2`, `fil_idsucursal`, `fil_idimpuesto`) VALUES
-(1, 1, 1);
+(1, 1, 3);
 INSERT INTO `clientes` (`cli_id`, `cli_consecutivo`, `cli_numero`, `cli_nombre`, `cli_rfc`, `cli_razon`, `cli_regimen`, `cli_cp`, `cli_idformapago`, `cli_idmetodopago`, `cli_idusocfdi`, `cli_fechaalta`, `cli_idempresa`, `cli_status`) VALUES
 (1, 1, '1', 'PUBLICO EN GENERAL', 'XAXX010101000', 'PUBLICO EN GENERAL', '616', '06000', 1, 1, 9, '2026-01-01 00:00:00', 1, 1);
 INSERT INTO `articulos` (`art_id`, `art_consecutivo`, `art_codigo`, `art_nombre`, `art_idum`, `art_idum2`, `art_factor`, `art_idpresentacioncompra`, `art_catclaveprodserv`, `art_idclavesat`, `art_idmoneda`, `art_idmarca`, `art_idfiltro1`, `art_idfiltro2`, `art_cla1`, `art_cla2`, `art_mismopreciosucursales`, `art_favorito`, `art_venderpor`, `art_consecutivofecha`, `art_numatributos`, `art_numimpuestos`, `art_numprecios`, `art_numexistencias`, `art_idtiporecurso`, `art_status`) VALUES
@@ -217,13 +218,13 @@ INSERT INTO `articulostouch` (`artt_id`, `artt_idcla1`, `artt_idcla2`, `artt_idc
 INSERT INTO `articulosatributos` (`arta_idarticulo`, `arta_idatributo`, `arta_atributo`) VALUES
 (2, 2, 'pesado');
 INSERT INTO `articulosimpuestos` (`arti_idarticulo`, `arti_idsucursal`, `arti_idimpuesto`, `arti_tipo`) VALUES
-(1, 1, 1, 1),
-(2, 1, 1, 1);
+(1, 1, 3, 1),
+(2, 1, 3, 1);
 INSERT INTO `horariosdeprecio` (`horp_consecutivo`, `horp_id`, `horp_nombre`, `horp_inicio`, `horp_fin`, `horp_domingo`, `horp_lunes`, `horp_martes`, `horp_miercoles`, `horp_jueves`, `horp_viernes`, `horp_sabado`, `horp_status`) VALUES
 (1, 1, 'GENERAL', '1900-01-01 00:00:00', '1900-01-01 23:59:00', 1, 1, 1, 1, 1, 1, 1, 1);
 INSERT INTO `sucursalespreciosarticulos` (`spre_idarticulo`, `spre_idsucursal`, `spre_idhorario`, `spre_activoventa`, `spre_tipocambio`, `spre_costopresentacion`, `spre_costounidad`, `spre_margen`, `spre_precio`, `spre_preciom1`, `spre_costounidadm1`, `spre_costopresentacionm1`, `spre_precionuevo`, `spre_precionuevom1`, `spre_descuento`) VALUES
-(1, 1, 1, 1, 1, 50, 50, 100, 100, '100', '50', '50', '100', '100', 0),
-(2, 1, 1, 1, 1, 40, 40, 100, 80, '80', '40', '40', '80', '80', 0);
+(1, 1, 1, 1, 1, 50, 50, 100, 116, '116', '50', '50', '116', '116', 0),
+(2, 1, 1, 1, 1, 40, 40, 100, 92.80, '92.80', '40', '40', '92.80', '92.80', 0);
 INSERT INTO `almacenesexistencias` (`exi_idarticulo`, `exi_idalmacen`, `exi_existencia`, `exi_consecutivo`) VALUES
 (1, 1, 100, 1),
 (2, 1, 50, 1);
@@ -234,7 +235,7 @@ INSERT INTO `ambientearticulos` (`amb_idsucursal`, `amb_consecutivo`, `amb_rengl
 INSERT INTO `ambienteclientes` (`amb_idsucursal`, `amb_consecutivo`) VALUES
 (1, 1);
 INSERT INTO `ambientecompras` (`amb_idsucursal`, `amb_consecutivo`, `amb_idiva`) VALUES
-(1, 1, 1);
+(1, 1, 3);
 INSERT INTO `ambientecortesx` (`amb_idsucursal`, `amb_consecutivo`, `amb_idformapagoarqueo`) VALUES
 (1, 1, 1);
 INSERT INTO `ambientecortesz` (`amb_idsucursal`, `amb_consecutivo`) VALUES
@@ -385,3 +386,9 @@ INSERT INTO `formatorecibo` (`for_consecutivo`, `for_id`, `for_idsucursal`, `for
 (14, 14, 1, 'Cantidad con letra', 'Arial', '8', 'Regular', 'Point', 0, 40, 'cuerpo'),
 (15, 15, 1, 'Saldos', 'Arial', '8', 'Regular', 'Point', 0, 40, 'cuerpo'),
 (16, 16, 1, 'Comentarios', 'Arial', '8', 'Regular', 'Point', 0, 40, 'cuerpo');
+INSERT INTO `sucursalesdirecciones` (`sucd_consecutivo`, `sucd_idsucursal`, `sucd_iddireccion`, `sucd_direccion`, `sucd_razonsocial`, `sucd_rfc`, `sucd_calle`, `sucd_numext`, `sucd_colonia`, `sucd_coloniaclave`, `sucd_estado`, `sucd_estadoclave`, `sucd_municipio`, `sucd_municipioclave`, `sucd_pais`, `sucd_paisclave`, `sucd_cp`, `sucd_status`) VALUES
+(1, 1, 1, 'MATRIZ', 'EMPRESA DE PRUEBA', 'EKU9003173C9', 'INSURGENTES', '100', 'CENTRO', '0001', 'CIUDAD DE MEXICO', 'CMX', 'CUAUHTEMOC', '015', 'MEXICO', 'MEX', '06000', 1);
+INSERT INTO `sucursalesvehiculos` (`sucv_consecutivo`, `sucv_idsucursal`, `sucv_idvehiculo`, `sucv_idconfiguracionvehicular`, `sucv_configuracionvehicularclave`, `sucv_modelo`, `sucv_anio`, `sucv_peso`, `sucv_placas`, `sucv_segurocivil`, `sucv_polizacivil`, `sucv_primaseguro`, `sucv_status`) VALUES
+(1, 1, 1, 2, 'C2', 'CAMION DE REPARTO', 2020, 12, 'AB123CD', 'SEGUROS PRUEBA', 'POL-1', 0, 1);
+INSERT INTO `empleadosdirecciones` (`empd_idempleado`, `empd_iddireccion`, `empd_direccion`, `empd_razonsocial`, `empd_rfc`, `empd_licencia`, `empd_idcatfigura`, `empd_catfiguraclave`, `empd_calle`, `empd_numext`, `empd_colonia`, `empd_coloniaclave`, `empd_estado`, `empd_estadoclave`, `empd_municipio`, `empd_municipioclave`, `empd_pais`, `empd_paisclave`, `empd_cp`, `empd_favorita`) VALUES
+(1, 1, 'OPERADOR', 'ADMINISTRADOR', 'CACX7605101P8', 'LIC0001', 1, '01', 'REFORMA', '10', 'CENTRO', '0001', 'CIUDAD DE MEXICO', 'CMX', 'CUAUHTEMOC', '015', 'MEXICO', 'MEX', '06000', 1);

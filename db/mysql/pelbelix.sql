@@ -5145,7 +5145,7 @@ CREATE TABLE `sucursalesimpresoras` (
     `emp_driver3` INT NULL DEFAULT 0,
     `emp_driveretiquetas` INT NULL DEFAULT 1,
     `emp_driverfacturas` INT NULL DEFAULT 0,
-    `emp_id` INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    `emp_id` INT NULL DEFAULT 0,
     `emp_impdocapartado` TINYINT(1) NULL DEFAULT 0,
     `emp_impdoccredito` TINYINT(1) NULL DEFAULT 0,
     `emp_impdocdomicilio` TINYINT(1) NULL DEFAULT 0,

@@ -156,7 +156,7 @@ INSERT INTO zzempleadospermisos (per_idempleado, per_permiso) VALUES
 GO
 INSERT INTO zzmonedas (mon_id, mon_consecutivo, mon_descripcion, mon_clavesat, mon_simbolo, mon_tipocambio, mon_decimales, mon_operacion, mon_uno, mon_dos, mon_activoencfdi, mon_status) VALUES
 (1, 1, N'PESO MEXICANO', N'MXN', N'$', 1, 2, N'MULTIPLICACION', 1, 0, 1, 1),
-(2, 1, N'DOLAR AMERICANO', N'USD', N'US$', 17, 2, N'MULTIPLICACION', 0, 1, 1, 1);
+(2, 1, N'DOLAR AMERICANO', N'USD', N'US$', 17, 2, N'DIVISION', 0, 1, 1, 1);
 GO
 INSERT INTO zzunidadesdemedida (um_id, um_consecutivo, um_descripcion, um_impresion, um_clavesat, um_descripcionsat, um_favorita, um_status) VALUES
 (1, 1, N'PIEZA', N'PZA', N'H87', N'Pieza', 1, 1),
@@ -262,10 +262,11 @@ INSERT INTO zzcat33tipocadenapago (cat_id, cat_clave, cat_descripcion, cat_statu
 (1, N'01', N'SPEI', 1);
 GO
 INSERT INTO zzimpuestos (imp_id, imp_consecutivo, imp_descripcion, imp_clavesat, imp_descripcionsat, imp_tasa, imp_tasaocuota, imp_tipofactor, imp_tipo, imp_status) VALUES
-(1, 1, N'IVA 16%', N'002', N'IVA', 16, N'0.160000', N'Tasa', 1, 1),
+(1, 1, N'IVA EXENTO', N'002', N'IVA', 0, N'0.000000', N'Exento', 1, 1),
 (2, 1, N'IVA 0%', N'002', N'IVA', 0, N'0.000000', N'Tasa', 1, 1),
-(3, 1, N'IVA EXENTO', N'002', N'IVA', 0, N'0.000000', N'Exento', 1, 1),
-(4, 1, N'IEPS 8%', N'003', N'IEPS', 8, N'0.080000', N'Tasa', 2, 1);
+(3, 1, N'IVA 16%', N'002', N'IVA', 16, N'0.160000', N'Tasa', 1, 1),
+(4, 1, N'IEPS 8%', N'003', N'IEPS', 8, N'0.080000', N'Tasa', 2, 1),
+(5, 1, N'IVA 8%', N'002', N'IVA', 8, N'0.080000', N'Tasa', 1, 1);
 GO
 INSERT INTO zzalmacenes (alm_id, alm_consecutivo, alm_idsucursal, alm_nombre, alm_status) VALUES
 (1, 1, 1, N'ALMACEN GENERAL', 1);
@@ -283,7 +284,7 @@ INSERT INTO zzarticulosclasificacion2 (fil_id, fil_consecutivo, fil_idfiltros1, 
 (1, 1, 1, N'GENERAL', N'GENERAL', 1, 1, 2, 1);
 GO
 INSERT INTO zzarticulosclasificacion2impuestos (fil_idfiltros2, fil_idsucursal, fil_idimpuesto) VALUES
-(1, 1, 1);
+(1, 1, 3);
 GO
 INSERT INTO zzclientes (cli_id, cli_consecutivo, cli_numero, cli_nombre, cli_rfc, cli_razon, cli_regimen, cli_cp, cli_idformapago, cli_idmetodopago, cli_idusocfdi, cli_fechaalta, cli_idempresa, cli_status) VALUES
 (1, 1, N'1', N'PUBLICO EN GENERAL', N'XAXX010101000', N'PUBLICO EN GENERAL', N'616', N'06000', 1, 1, 9, '2026-01-01 00:00:00', 1, 1);
@@ -304,15 +305,15 @@ INSERT INTO zzarticulosatributos (arta_idarticulo, arta_idatributo, arta_atribut
 (2, 2, N'pesado');
 GO
 INSERT INTO zzarticulosimpuestos (arti_idarticulo, arti_idsucursal, arti_idimpuesto, arti_tipo) VALUES
-(1, 1, 1, 1),
-(2, 1, 1, 1);
+(1, 1, 3, 1),
+(2, 1, 3, 1);
 GO
 INSERT INTO zzhorariosdeprecio (horp_consecutivo, horp_id, horp_nombre, horp_inicio, horp_fin, horp_domingo, horp_lunes, horp_martes, horp_miercoles, horp_jueves, horp_viernes, horp_sabado, horp_status) VALUES
 (1, 1, N'GENERAL', '1900-01-01 00:00:00', '1900-01-01 23:59:00', 1, 1, 1, 1, 1, 1, 1, 1);
 GO
 INSERT INTO zzsucursalespreciosarticulos (spre_idarticulo, spre_idsucursal, spre_idhorario, spre_activoventa, spre_tipocambio, spre_costopresentacion, spre_costounidad, spre_margen, spre_precio, spre_preciom1, spre_costounidadm1, spre_costopresentacionm1, spre_precionuevo, spre_precionuevom1, spre_descuento) VALUES
-(1, 1, 1, 1, 1, 50, 50, 100, 100, N'100', N'50', N'50', N'100', N'100', 0),
-(2, 1, 1, 1, 1, 40, 40, 100, 80, N'80', N'40', N'40', N'80', N'80', 0);
+(1, 1, 1, 1, 1, 50, 50, 100, 116, N'116', N'50', N'50', N'116', N'116', 0),
+(2, 1, 1, 1, 1, 40, 40, 100, 92.80, N'92.80', N'40', N'40', N'92.80', N'92.80', 0);
 GO
 INSERT INTO frasedeldia (fra_id, fra_frase) VALUES
 (1, N'BIENVENIDO');
@@ -337,7 +338,7 @@ INSERT INTO zzambienteclientes (amb_idsucursal, amb_consecutivo) VALUES
 (1, 1);
 GO
 INSERT INTO zzambientecompras (amb_idsucursal, amb_consecutivo, amb_idiva) VALUES
-(1, 1, 1);
+(1, 1, 3);
 GO
 INSERT INTO zzambientecortesx (amb_idsucursal, amb_consecutivo, amb_idformapagoarqueo) VALUES
 (1, 1, 1);
@@ -815,6 +816,41 @@ INSERT INTO catunidadaduana (cat_id, cat_clave, cat_descripcion, cat_status) VAL
 (22, N'22', N'CARAT', 1),
 (23, N'99', N'SERVICIO', 1);
 GO
+INSERT INTO catsubtiporem (cat_id, cat_clave, cat_descripcion, cat_status) VALUES
+(1, N'CTR001', N'Caballete', 1),
+(2, N'CTR002', N'Caja', 1),
+(3, N'CTR003', N'Caja Abierta', 1),
+(4, N'CTR004', N'Caja Cerrada', 1),
+(5, N'CTR006', N'Caja Refrigerada', 1),
+(6, N'CTR007', N'Caja Seca', 1);
+GO
+INSERT INTO catconfigautotransporte (cat_id, cat_clave, cat_descripcion, cat_status) VALUES
+(1, N'VL', N'Vehículo ligero de carga (Auto, Pick Up, Van)', 1),
+(2, N'C2', N'Camión Unitario (2 llantas en el eje delantero y 4 llantas en el eje trasero)', 1),
+(3, N'C3', N'Camión Unitario (2 llantas en el eje delantero y 6 o 8 llantas en los dos ejes traseros)', 1),
+(4, N'C2R2', N'Camión-Remolque (6 llantas en el camión y 8 llantas en remolque)', 1),
+(5, N'T3S2', N'Tractocamión Articulado (6 llantas en el tractocamión, 8 llantas en el semirremolque)', 1);
+GO
+INSERT INTO catfiguratransporte (cat_id, cat_clave, cat_descripcion, cat_status) VALUES
+(1, N'01', N'Operador', 1),
+(2, N'02', N'Propietario', 1),
+(3, N'03', N'Arrendador', 1),
+(4, N'04', N'Notificado', 1);
+GO
+INSERT INTO cattipopermiso (cat_id, cat_clave, cat_descripcion, cat_status) VALUES
+(1, N'TPAF01', N'Autotransporte Federal de carga general.', 1),
+(2, N'TPAF02', N'Transporte privado de carga.', 1),
+(3, N'TPAF03', N'Autotransporte Federal de Carga Especializada de materiales y residuos peligrosos.', 1),
+(4, N'TPXX00', N'Permiso no contemplado en el catálogo.', 1);
+GO
+INSERT INTO catpolosistmo (cat_id, cat_clave, cat_descripcion, cat_status) VALUES
+(1, N'01', N'Coatzacoalcos I', 1),
+(2, N'02', N'Coatzacoalcos II', 1),
+(3, N'03', N'Texistepec', 1),
+(4, N'04', N'San Juan Evangelista', 1),
+(5, N'05', N'Salina Cruz', 1),
+(6, N'06', N'San Blas Atempa', 1);
+GO
 INSERT INTO catvcolores (catc_id, catc_consecutivo, catc_nombre, catc_clave, catc_a, catc_r, catc_g, catc_b, catc_comentarios, catc_status) VALUES
 (1, 0, N'ROJO NARANJA', N'RJNA', 255, 255, 128, 128, N'', 1),
 (2, 0, N'AMARILLO', N'AM', 255, 255, 255, 128, N'', 1),
@@ -993,4 +1029,13 @@ INSERT INTO zzformatocomanda (for_consecutivo, for_id, for_idsucursal, for_texto
 (11, 11, 1, N'Preparacion', N'Arial', N'8', N'Regular', N'Point', 0, 40, N'cuerpo', 0),
 (12, 12, 1, N'Detalle', N'Arial', N'8', N'Regular', N'Point', 0, 40, N'cuerpo', 0),
 (13, 13, 1, N'Comentarios', N'Arial', N'8', N'Regular', N'Point', 0, 40, N'cuerpo', 0);
+GO
+INSERT INTO sucursalesdirecciones (sucd_consecutivo, sucd_idsucursal, sucd_iddireccion, sucd_direccion, sucd_razonsocial, sucd_rfc, sucd_calle, sucd_numext, sucd_colonia, sucd_coloniaclave, sucd_estado, sucd_estadoclave, sucd_municipio, sucd_municipioclave, sucd_pais, sucd_paisclave, sucd_cp, sucd_status) VALUES
+(1, 1, 1, N'MATRIZ', N'EMPRESA DE PRUEBA', N'EKU9003173C9', N'INSURGENTES', N'100', N'CENTRO', N'0001', N'CIUDAD DE MEXICO', N'CMX', N'CUAUHTEMOC', N'015', N'MEXICO', N'MEX', N'06000', 1);
+GO
+INSERT INTO sucursalesvehiculos (sucv_consecutivo, sucv_idsucursal, sucv_idvehiculo, sucv_idconfiguracionvehicular, sucv_configuracionvehicularclave, sucv_modelo, sucv_anio, sucv_peso, sucv_placas, sucv_segurocivil, sucv_polizacivil, sucv_primaseguro, sucv_status) VALUES
+(1, 1, 1, 2, N'C2', N'CAMION DE REPARTO', 2020, 12, N'AB123CD', N'SEGUROS PRUEBA', N'POL-1', 0, 1);
+GO
+INSERT INTO empleadosdirecciones (empd_idempleado, empd_iddireccion, empd_direccion, empd_razonsocial, empd_rfc, empd_licencia, empd_idcatfigura, empd_catfiguraclave, empd_calle, empd_numext, empd_colonia, empd_coloniaclave, empd_estado, empd_estadoclave, empd_municipio, empd_municipioclave, empd_pais, empd_paisclave, empd_cp, empd_favorita) VALUES
+(1, 1, N'OPERADOR', N'ADMINISTRADOR', N'CACX7605101P8', N'LIC0001', 1, N'01', N'REFORMA', N'10', N'CENTRO', N'0001', N'CIUDAD DE MEXICO', N'CMX', N'CUAUHTEMOC', N'015', N'MEXICO', N'MEX', N'06000', 1);
 GO

@@ -1,8 +1,9 @@
 #!/bin/bash
-# Starts the mail sink in the background on 127.0.0.1:2525 (MAILSINK_PORT overrides; branch 1's
-# mail accounts in the seeded databases point there), building it first when needed, and waits
-# until it accepts connections. Each message it receives is written as a .eml file to MAILSINK_DIR
-# (default /tmp/mailsink); its process id is written to MAILSINK_PID (default /tmp/mailsink.pid).
+# Starts the mail sink (the stand-in for the branch's outgoing mail server) in the background on
+# 127.0.0.1:2525 (MAILSINK_PORT overrides; branch 1's mail accounts in the seeded databases point
+# there), building it first when needed, and waits until it accepts connections. Each message it
+# receives is written as a .eml file to MAILSINK_DIR (default /tmp/mailsink); its process id is
+# written to MAILSINK_PID (default /tmp/mailsink.pid).
 set -e
 HERE=$(cd "$(dirname "$0")" && pwd)
 ROOT=$(cd "$HERE/../.." && pwd)

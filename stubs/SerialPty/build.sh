@@ -1,6 +1,6 @@
 #!/bin/bash
 # Builds libptyserial.so (the pty modem-lines stand-in, ptyserial.c) into the folder given
-# (default: this folder's .slots output, /work/main/.slots/serialpty). Prints the library's path.
+# (default: .slots/serialpty of the checkout). Prints the library's path.
 set -e
 HERE=$(cd "$(dirname "$0")" && pwd)
 ROOT=$(cd "$HERE/../.." && pwd)

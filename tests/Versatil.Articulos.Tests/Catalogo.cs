@@ -102,6 +102,9 @@ namespace Versatil.Articulos.Tests
                 _e.Nube("SELECT arti_idimpuesto FROM articulosimpuestos WHERE arti_idarticulo = " + id + " AND arti_idsucursal = 1 ORDER BY 1").Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r[0])));
             Assert.Equal("DADO DE ALTA", _e.Nube("SELECT artc_movimiento FROM articuloscardex WHERE artc_idarticulo = " + id).Rows[0][0]);
 
+            int umaduana = Convert.ToInt32(art["art_idumaduana"]);
+            Assert.NotEqual(0, umaduana);
+            string margen = null;
             List<string> catalogo = _e.Abrir(() => new frmArticulos(), f => Entorno.Campo<bool>(f, "_on"), f =>
             {
                 DataGridView grid = Entorno.Control<DataGridView>(f, "dgvArticulos");
@@ -110,6 +113,13 @@ namespace Versatil.Articulos.Tests
                 Assert.Equal(id, Convert.ToInt32(grid.Rows[0].Cells["dgvcId"].Value));
                 grid.Rows[0].Selected = true;
                 Entorno.Llamar(f, "ModificarPrecioRapido");
+
+                // F2 MODIFICAR saved as it was read: the article is still found.
+                Entorno.Llamar(f, "BuscarArticulos", codigo);
+                grid.Rows[0].Selected = true;
+                Entorno.Llamar(f, "ModificarArticulo");
+                Entorno.Llamar(f, "BuscarArticulos", codigo);
+                Assert.Equal(1, grid.RowCount);
 
                 Entorno.Llamar(f, "ClonarArticulo");
                 Entorno.Llamar(f, "BuscarArticulos", codigo + "-");
@@ -120,14 +130,61 @@ namespace Versatil.Articulos.Tests
             }, Entorno.Al<frmEditarArticulosPrecio>(p => p.ActiveControl?.Name == "txtPrecio", p =>
             {
                 Escribir(p, "txtPrecio", "95");
+                margen = Entorno.Control<TextBox>(p, "txtMargen").Text;
                 Entorno.Control<Button>(p, "btnGuardar").PerformClick();
+            }), Entorno.Al<frmEditarArticulos>(d => Entorno.Campo<bool>(d, "_on"), d =>
+            {
+                Button guardar = Entorno.Control<Button>(d, "btnGuardar");
+                guardar.Focus();
+                guardar.PerformClick();
             }));
 
+            Assert.Contains("ARTICULOS: ARTICULO MODIFICADO", catalogo);
             Assert.Contains("ARTICULOS: ARTICULO BORRADO", catalogo);
             Assert.Equal(95m, Convert.ToDecimal(Articulo(codigo)["spre_precio"]));
+            // The margin saved is the one the price screen showed (its tax taken out): 95 / 1.16 over 50.
+            Assert.Equal("63.793103", margen);
+            Assert.Equal(63.79m, Math.Round(Convert.ToDecimal(Articulo(codigo)["spre_margen"]), 2));
+            Assert.Equal(umaduana, Convert.ToInt32(Articulo(codigo)["art_idumaduana"]));
             DataRow clonado = Assert.Single(_e.Nube("SELECT art_nombre, art_status FROM articulos WHERE art_codigo LIKE '" + codigo + "-%'").Rows.Cast<DataRow>());
             Assert.Equal(0, Convert.ToInt32(clonado["art_status"]));
             Assert.Equal(1, Convert.ToInt32(Articulo(codigo)["art_status"]));
+        }
+
+        /// <summary>
+        /// Group edit: two articles marked in the catalogue, F2 opens frmEditarArticulosEnGrupo,
+        /// and its price tab gives both the same price through frmLoaderArtCambioMasivo.
+        /// </summary>
+        [Fact]
+        public void DosArticulosMarcadosTomanElMismoPrecioEnGrupo()
+        {
+            string codigo = Codigo();
+            NuevoArticulo(_e, f => Llenar(f, codigo + "A", "GRUPO A", "10", "20"));
+            NuevoArticulo(_e, f => Llenar(f, codigo + "B", "GRUPO B", "10", "25"));
+
+            List<string> mensajes = _e.Abrir(() => new frmArticulos(), f => Entorno.Campo<bool>(f, "_on"), f =>
+            {
+                DataGridView grid = Entorno.Control<DataGridView>(f, "dgvArticulos");
+                Entorno.Llamar(f, "BuscarArticulos", codigo);
+                Assert.Equal(2, grid.RowCount);
+                foreach (DataGridViewRow fila in grid.Rows)
+                {
+                    grid.ClearSelection();
+                    fila.Selected = true;
+                    Entorno.Llamar(f, "MarcarArticulo");
+                }
+                Entorno.Llamar(f, "ModificarArticulo");
+            }, Entorno.Al<frmEditarArticulosEnGrupo>(g =>
+            {
+                TabControl pestanas = Entorno.Control<TabControl>(g, "tabControl1");
+                pestanas.SelectedTab = pestanas.TabPages["tpPrecio"];
+                Entorno.Control<TextBox>(g, "txtPrecioSolo").Text = "33";
+                Entorno.Control<Button>(g, "btnGuardar").PerformClick();
+            }));
+
+            Assert.Equal(new[] { "PRECIOS: DESEA CONTINUAR ?", "PRECIOS: PRECIOS MODIFICADOS" }, mensajes);
+            Assert.Equal(33m, Convert.ToDecimal(Articulo(codigo + "A")["spre_precio"]));
+            Assert.Equal(33m, Convert.ToDecimal(Articulo(codigo + "B")["spre_precio"]));
         }
 
         /// <summary>

@@ -9,7 +9,7 @@ namespace Versatil.Articulos.Tests
 {
     /// <summary>
     /// D2: a package of an article (frmArticulosPaquetes and frmEditarArticulosPaquetes: the same
-    /// article sold by the box) and a recipe (frmArticulosCombosRecetas: the articles and
+    /// article sold by the box), a con/sin variant and a recipe (frmArticulosCombosRecetas: the articles and
     /// quantities one article is made of, picked in frmArticulos).
     /// </summary>
     [Collection("Articulos")]
@@ -59,6 +59,36 @@ namespace Versatil.Articulos.Tests
             Assert.Equal(1, Convert.ToInt32(paquete["art_paquete"]));
             Assert.Equal(idpadre, Convert.ToInt32(paquete["art_idpater"]));
             Assert.Equal(12m, Convert.ToDecimal(paquete["art_factor"]));
+        }
+
+        /// <summary>
+        /// A "con" variant of an article (frmArticulosVariantesConSin, VARIANTES CON/SIN of the
+        /// catalogue): it reaches the terminal, so the screen's own list shows it, and its delete too.
+        /// </summary>
+        [Fact]
+        public void UnaVarianteConSeVeEnSuListaYSeBorra()
+        {
+            string codigo = "V" + DateTime.Now.ToString("HHmmssfff");
+            int idarticulo = ArticuloNuevo(codigo, "HAMBURGUESA");
+            string nombre = Entorno.Unico("CON QUESO");
+            int renglones = -1;
+
+            List<string> mensajes = _e.Abrir(() => new frmArticulosVariantesConSin { _IdArticuloPater = idarticulo }, f =>
+            {
+                DataGridView lista = Entorno.Control<DataGridView>(f, "dgvVariantes");
+                Entorno.Control<TextBox>(f, "txtNombre").Text = nombre;
+                Entorno.Control<TextBox>(f, "txtPrecio").Text = "12.50";
+                Entorno.Control<Button>(f, "btnGuardar").PerformClick();
+                DataGridViewRow fila = Assert.Single(lista.Rows.Cast<DataGridViewRow>());
+                Assert.Equal("CON", Convert.ToString(fila.Cells[2].Value));
+                fila.Selected = true;
+                Entorno.Control<Button>(f, "btnBorrar").PerformClick();
+                renglones = lista.RowCount;
+            });
+
+            Assert.Equal(new[] { "VARIANTES: DESEA BORRAR LA VARIANTE ?" }, mensajes);
+            Assert.Equal(0, renglones);
+            Assert.Equal(0, Convert.ToInt32(_e.Nube("SELECT artvc_status FROM articulosvariantesconsin WHERE artvc_nombre = '" + nombre + "'").Rows[0][0]));
         }
 
         [Fact]

@@ -8,8 +8,8 @@ using Xunit;
 namespace Versatil.Articulos.Tests
 {
     /// <summary>
-    /// D8: a customs entry (pedimento) and the goods received with it, and a lot of an article,
-    /// through their editors as ARTICULOS > CAPTURAR PEDIMENTOS and > LOTES open them.
+    /// D8: a customs entry (pedimento), the goods received with it and their posting to the stock
+    /// (ARTICULOS > CAPTURAR PEDIMENTOS), and a lot of an article (> LOTES).
     /// </summary>
     [Collection("Articulos")]
     public class Pedimentos
@@ -21,38 +21,87 @@ namespace Versatil.Articulos.Tests
             _e = entorno;
         }
 
+        int Articulo(string codigo)
+        {
+            Catalogo.NuevoArticulo(_e, f =>
+            {
+                Catalogo.Escribir(f, "txtCodigo", codigo);
+                Catalogo.Escribir(f, "txtNombre", "IMPORTADO " + codigo);
+                Catalogo.Escribir(f, "txtNombreCorto", "IMPORTADO");
+                Catalogo.Escribir(f, "txtCostoCompra", "10");
+                Catalogo.Escribir(f, "txtPrecio", "15");
+            });
+            return Convert.ToInt32(_e.Nube("SELECT art_id FROM articulos WHERE art_codigo = '" + codigo + "'").Rows[0][0]);
+        }
+
+        /// <summary>The article's stock in every warehouse (the capture names its own).</summary>
+        decimal Existencia(int id) => Convert.ToDecimal(_e.Nube("SELECT SUM(exi_existencia) FROM almacenesexistencias WHERE exi_idarticulo = " + id).Rows[0][0]);
+
+        /// <summary>
+        /// CAPTURAR PEDIMENTOS (frmPedimentosCaptura): two new captures through F1 NUEVO, each
+        /// listed once saved; the user moves from the first to the second in the list and F4
+        /// INVENTARIO posts the second one's goods to the stock, and only those.
+        /// </summary>
         [Fact]
         public void UnaCapturaDePedimentoGuardaElPedimentoYSusArticulos()
         {
             string numero = "26 43 3" + DateTime.Now.ToString("HHmmssf");
+            string sufijo = DateTime.Now.ToString("HHmmssfff");
+            int primero = Articulo("PA" + sufijo), segundo = Articulo("PB" + sufijo);
+            Queue<string[]> capturas = new Queue<string[]>(new[] { new[] { "PA" + sufijo, "CONTENEDOR A" + sufijo }, new[] { "PB" + sufijo, "CONTENEDOR B" + sufijo } });
+            bool pedimentonuevo = true;
 
-            List<string> mensajes = _e.Abrir(() => new frmEditarPedimentoCaptura(), f =>
+            List<string> mensajes = _e.Abrir(() => new frmPedimentosCaptura(), f =>
             {
-                Entorno.Control<Button>(f, "btnGuardar").PerformClick();
-                Entorno.Control<Button>(f, "btnPedimento").PerformClick();
-                Entorno.Control<TextBox>(f, "txtCodigo").Text = "0001";
-                Entorno.Llamar(f, "AgregarArticulo");
-                Entorno.Control<TextBox>(f, "txtCodigo").Text = "0001";
-                Entorno.Llamar(f, "AgregarArticulo");
-                Assert.Equal("2", Entorno.Control<TextBox>(f, "txtTotalUnidades").Text);
-                Entorno.Control<TextBox>(f, "txtComentarios").Text = "CONTENEDOR 7";
-                Entorno.Control<Button>(f, "btnGuardar").PerformClick();
-            }, Entorno.Al<frmPedimentos>(p =>
+                DataGridView lista = Entorno.Control<DataGridView>(f, "dgvPedimentos");
+                Func<string, DataGridViewRow> fila = c => lista.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["dgvcComentarios"].Value) == c);
+                Entorno.Llamar(f, "nuevaCaptura");
+                Assert.NotNull(fila("CONTENEDOR A" + sufijo));
+                Entorno.Llamar(f, "nuevaCaptura");
+                // The user goes to the first capture in the list, then down to the second.
+                lista.Focus();
+                lista.CurrentCell = fila("CONTENEDOR A" + sufijo).Cells["dgvcPedimento"];
+                Application.DoEvents();
+                lista.CurrentCell = fila("CONTENEDOR B" + sufijo).Cells["dgvcPedimento"];
+                Application.DoEvents();
+                Assert.Equal("PB" + sufijo, Convert.ToString(Entorno.Control<DataGridView>(f, "dgvArticulos").Rows[0].Cells["dgvcCodigo"].Value));
+                Entorno.Llamar(f, "inventariarPedimento");
+            }, Entorno.Al<frmEditarPedimentoCaptura>(d =>
             {
-                Entorno.Control<TextBox>(p, "txtPedimento").Text = numero;
-                Entorno.Control<TextBox>(p, "txtAduana").Text = "430";
-                Entorno.Control<Button>(p, "btnGuardar").PerformClick();
+                string[] captura = capturas.Dequeue();
+                Entorno.Control<Button>(d, "btnPedimento").PerformClick();
+                Entorno.Control<TextBox>(d, "txtCodigo").Text = captura[0];
+                Entorno.Llamar(d, "AgregarArticulo");
+                Entorno.Control<TextBox>(d, "txtCodigo").Text = captura[0];
+                Entorno.Llamar(d, "AgregarArticulo");
+                Assert.Equal("2", Entorno.Control<TextBox>(d, "txtTotalUnidades").Text);
+                Entorno.Control<TextBox>(d, "txtComentarios").Text = captura[1];
+                Entorno.Control<Button>(d, "btnGuardar").PerformClick();
+            }), Entorno.Al<frmPedimentos>(p =>
+            {
+                if (pedimentonuevo)
+                {
+                    Entorno.Control<TextBox>(p, "txtPedimento").Text = numero;
+                    Entorno.Control<TextBox>(p, "txtAduana").Text = "430";
+                    Entorno.Control<Button>(p, "btnGuardar").PerformClick();
+                    pedimentonuevo = false;
+                }
                 DataGridView lista = Entorno.Control<DataGridView>(p, "dgvPedimentos");
+                lista.ClearSelection();
                 lista.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["dgvcPedimento"].Value) == numero).Selected = true;
                 Entorno.Control<Button>(p, "btnSeleccionar").PerformClick();
             }));
 
-            Assert.Equal(new[] { "PEDIMENTOS: SELECCIONAR PEDIMENTO", "PEDIMENTOS: PEDIMENTO INGRESADO", "PEDIMENTOS: DESEA CONTINUAR ?", "PEDIMENTOS: CAPTURA GUARDADA" }, mensajes);
-            DataRow captura = Assert.Single(_e.Nube("SELECT * FROM pedimentoscapturas WHERE ped_pedimento = '" + numero + "'").Rows.Cast<DataRow>());
-            Assert.Equal("CONTENEDOR 7", captura["ped_comentarios"]);
+            Assert.Equal(new[] { "PEDIMENTOS: PEDIMENTO INGRESADO", "PEDIMENTOS: DESEA CONTINUAR ?", "PEDIMENTOS: CAPTURA GUARDADA",
+                "PEDIMENTOS: DESEA CONTINUAR ?", "PEDIMENTOS: CAPTURA GUARDADA",
+                "CAPTURAS: CAPTURA YA NO PODRA SER MODIFICADA" + Environment.NewLine + "DESEA CONTINUAR ?", "CAPTURAS: CAPTURA INVENTARIADA" }, mensajes);
+            DataRow captura = Assert.Single(_e.Nube("SELECT * FROM pedimentoscapturas WHERE ped_comentarios = 'CONTENEDOR B" + sufijo + "' AND ped_pedimento = '" + numero + "'").Rows.Cast<DataRow>());
             DataRow detalle = Assert.Single(_e.Nube("SELECT * FROM pedimentoscapturasdetalle WHERE pedd_idcaptura = " + captura["ped_id"]).Rows.Cast<DataRow>());
             Assert.Equal(2m, Convert.ToDecimal(detalle["pedd_cantidad"]));
-            Assert.Equal(1, Convert.ToInt32(detalle["pedd_idarticulo"]));
+            Assert.Equal(segundo, Convert.ToInt32(detalle["pedd_idarticulo"]));
+            Assert.Equal(1, Convert.ToInt32(captura["ped_inventario"]));
+            Assert.Equal(2m, Existencia(segundo));
+            Assert.Equal(0m, Existencia(primero));
         }
 
         [Fact]

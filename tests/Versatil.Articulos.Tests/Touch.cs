@@ -36,6 +36,8 @@ namespace Versatil.Articulos.Tests
 
         int Posicion(int id) => Convert.ToInt32(_e.Nube("SELECT artt_posicion FROM articulostouch WHERE artt_id = " + id).Rows[0][0]);
 
+        int PosicionLocal(int id) => Convert.ToInt32(_e.Local("SELECT artt_posicion FROM zzarticulostouch WHERE artt_id = " + id).Rows[0][0]);
+
         [Fact]
         public void SubirUnBotonLoPoneAntesDelOtroEnLaNube()
         {
@@ -60,6 +62,8 @@ namespace Versatil.Articulos.Tests
 
             Assert.Equal(2, mensajes.Count(m => m.EndsWith("DESEA CONTINUAR ?")));
             Assert.True(Posicion(segundo) < Posicion(primero));
+            // The new order reaches the terminal's copy, which the sale window's buttons read.
+            Assert.True(PosicionLocal(segundo) < PosicionLocal(primero));
         }
     }
 }

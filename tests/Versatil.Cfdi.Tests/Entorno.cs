@@ -246,7 +246,8 @@ namespace Versatil.Cfdi.Tests
 
         /// <summary>
         /// An article of the branch like the seeded one (piece, IVA 16 %), with its own code, name
-        /// and price; returns its id.
+        /// and price before tax (cost half of it, margin 100 %; its list price with the IVA, as the
+        /// article editor stores it); returns its id.
         /// </summary>
         public int Articulo(string codigo, string nombre, decimal precio, decimal pesokg = 0)
         {
@@ -257,7 +258,7 @@ namespace Versatil.Cfdi.Tests
                 + "'2026-01-01 00:00:00', 1)");
             LocalEjecutar("UPDATE zzarticulos SET art_pesoenkg = N'" + pesokg.ToString(System.Globalization.CultureInfo.InvariantCulture) + "' WHERE art_id = " + id);
             LocalEjecutar("INSERT INTO zzarticulosimpuestos (arti_idarticulo, arti_idsucursal, arti_idimpuesto, arti_tipo) VALUES (" + id + ", 1, 1, 1)");
-            string p = precio.ToString(System.Globalization.CultureInfo.InvariantCulture);
+            string p = (precio * 1.16m).ToString(System.Globalization.CultureInfo.InvariantCulture);
             string c = (precio / 2).ToString(System.Globalization.CultureInfo.InvariantCulture);
             // Its price in schedule 1 (the one the invoice reads) and in schedule 0 (the one
             // frmArticulos searches while the branch has no price schedules).

@@ -41,6 +41,12 @@ namespace Versatil.Cfdi.Tests
             {
                 { typeof(frmClientes), f => Entorno.ElegirCliente(f, idcte, nombre) },
                 { typeof(frmArticulos), f => Entorno.ElegirArticulo(f, articulo, buscar) },
+                // MODIFICAR on the first line: the quantity goes to 3, its price stays.
+                { typeof(frmArticuloLibreCotizacion), f =>
+                    {
+                        Entorno.Control<TextBox>(f, "txtCantidad").Text = "3";
+                        Entorno.Llamar(f, "GuardarDetalle");
+                    } },
             };
 
             // FACTURACION > FACTURAS > NUEVA (frmCfdisFacturas.NuevoCfdi) opens the editor bare.
@@ -52,16 +58,18 @@ namespace Versatil.Cfdi.Tests
                 articulo = idart; buscar = codigo;
                 Entorno.Llamar(f, "SeleccionarArticulos");
                 Assert.Equal(2, Entorno.Control<DataGridView>(f, "dgvDetalle").RowCount);
+                Entorno.ElegirRenglon(Entorno.Control<DataGridView>(f, "dgvDetalle"), "dgvcIdArticulo", idart1);
+                Entorno.Llamar(f, "ModificarDetalle");
                 Entorno.Llamar(f, "GenerarCFDI");
             }, selectores);
 
             Assert.Contains(mensajes, m => m.StartsWith("TIMBRES: TIMBRES DISPONIBLES: "));
             DataRow factura = _e.Factura(idcte);
             Assert.Equal("F" + _e.Serie, factura["cfd_serie"].ToString());
-            Assert.Equal(406m, Convert.ToDecimal(factura["cfd_total"]));
+            Assert.Equal(638m, Convert.ToDecimal(factura["cfd_total"]));
             XmlDocument xml = _e.XmlTimbrado(factura, 2);
             Assert.Equal("CACX7605101P8", ((XmlElement)xml.GetElementsByTagName("cfdi:Receptor")[0]).GetAttribute("Rfc"));
-            Assert.Equal("406.00", xml.DocumentElement.GetAttribute("Total"));
+            Assert.Equal("638.00", xml.DocumentElement.GetAttribute("Total"));
             // The series moved on to the next folio.
             Assert.Equal(Convert.ToInt32(factura["cfd_folio"]) + 1,
                 Convert.ToInt32(new claseCfdiFoliosPorSuc(Convert.ToInt32(new claseCfdiFoliosPorSuc().LeerFoliosDeSuc(1, 1).Rows[0]["cfd_id"])).Folio));
@@ -99,6 +107,8 @@ namespace Versatil.Cfdi.Tests
             {
                 { typeof(frmPedirInfoCancelacion), f =>
                     {
+                        // The series box shows the branch's invoice series (PAC | method | series folio).
+                        Assert.Contains("|F" + _e.Serie + " ", Entorno.Control<ComboBox>(f, "cbFolio").Text);
                         Entorno.Control<ComboBox>(f, "cbMotivo").SelectedValue = 2;
                         Entorno.Control<TextBox>(f, "txtComentarios").Text = "SIN RELACION";
                         Entorno.Llamar(f, "Aceptar");

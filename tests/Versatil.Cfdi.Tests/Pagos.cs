@@ -11,7 +11,7 @@ namespace Versatil.Cfdi.Tests
 {
     /// <summary>
     /// Payment complement (job F3): a credit (PPD) invoice is picked in frmEditarCfdiFacturaPago,
-    /// a part of its balance is paid and the complement is stamped.
+    /// a part of its balance is typed in its payment cell and the complement is stamped for it.
     /// </summary>
     [Collection("Cfdi")]
     public class Pagos
@@ -40,16 +40,21 @@ namespace Versatil.Cfdi.Tests
             Assert.Equal(232m, Convert.ToDecimal(factura["cfd_saldo"]));
 
             // FACTURACION > COMPLEMENTOS DE PAGO > NUEVO: the invoice is picked from the list of
-            // invoices with a balance and 100.00 of it is paid by transfer.
+            // invoices with a balance, its section opened with one click and 200.00 of it typed in
+            // the payment cell, paid by transfer.
             List<string> mensajes = _e.Abrir(() => new frmEditarCfdiFacturaPago(), f =>
             {
                 Entorno.Llamar(f, "SeleccionarFactura");
                 DataGridView facturas = Entorno.Control<DataGridView>(f, "dgvFacturas");
                 Assert.Equal(1, facturas.RowCount);
+                Entorno.Control<Button>(f, "btnFacturas").PerformClick();
+                Assert.Equal(400, Entorno.Control<Panel>(f, "panFacturas").Height);
                 Entorno.Control<ComboBox>(f, "cbFormaPago").SelectedValue = 3;
-                facturas.Rows[0].Cells["dgvcPago"].Value = "100.00";
-                Entorno.Llamar(f, "SetPago", 0);
-                Entorno.Llamar(f, "SumarPagos");
+                facturas.Focus();
+                facturas.CurrentCell = facturas.Rows[0].Cells["dgvcPago"];
+                facturas.BeginEdit(true);
+                facturas.EditingControl.Text = "200.00";
+                facturas.EndEdit();
                 Entorno.Llamar(f, "GenerarCfdiPago");
             }, new Dictionary<Type, Action<Form>>
             {
@@ -70,11 +75,14 @@ namespace Versatil.Cfdi.Tests
             XmlElement docto = (XmlElement)xml.GetElementsByTagName("pago20:DoctoRelacionado")[0];
             Assert.Equal(factura["cfd_uuidnumero"].ToString(), docto.GetAttribute("IdDocumento"));
             Assert.Equal("232.00", docto.GetAttribute("ImpSaldoAnt"));
-            Assert.Equal("100.00", docto.GetAttribute("ImpPagado"));
-            Assert.Equal("132.00", docto.GetAttribute("ImpSaldoInsoluto"));
-            Assert.Equal("03", ((XmlElement)xml.GetElementsByTagName("pago20:Pago")[0]).GetAttribute("FormaDePagoP"));
+            Assert.Equal("200.00", docto.GetAttribute("ImpPagado"));
+            Assert.Equal("32.00", docto.GetAttribute("ImpSaldoInsoluto"));
+            XmlElement pago = (XmlElement)xml.GetElementsByTagName("pago20:Pago")[0];
+            Assert.Equal("03", pago.GetAttribute("FormaDePagoP"));
+            Assert.Equal(200m, decimal.Parse(pago.GetAttribute("Monto"), System.Globalization.CultureInfo.InvariantCulture));
+            Assert.Equal(200m, decimal.Parse(((XmlElement)xml.GetElementsByTagName("pago20:Totales")[0]).GetAttribute("MontoTotalPagos"), System.Globalization.CultureInfo.InvariantCulture));
             // The invoice owes the rest.
-            Assert.Equal(132m, Convert.ToDecimal(_e.Nube("SELECT cfd_saldo FROM cfdisfacturas WHERE cfd_idlocal = " + idlocal
+            Assert.Equal(32m, Convert.ToDecimal(_e.Nube("SELECT cfd_saldo FROM cfdisfacturas WHERE cfd_idlocal = " + idlocal
                 + " AND cfd_idsucursal = 1 AND cfd_idterminal = 1").Rows[0]["cfd_saldo"]));
         }
     }

@@ -88,7 +88,7 @@ namespace Versatil.Cfdi.Tests
 
             Assert.Contains(mensajes, m => m.StartsWith("TIMBRES: TIMBRES DISPONIBLES: "));
             // The transfer invoice of this run's series.
-            DataTable traslados = _e.Local("SELECT * FROM cfdistraslados WHERE cfd_serie = N'T" + _e.Serie + "'");
+            DataTable traslados = _e.Local("SELECT * FROM cfdistraslados WHERE cfd_serie = N'T" + _e.Serie + "' ORDER BY cfd_folio");
             Assert.True(traslados.Rows.Count > 0, string.Join(" / ", mensajes));
             DataRow t = traslados.Rows[0];
             string[] xmls = Directory.GetFiles(Entorno.Carpeta, "*" + t["cfd_serie"] + t["cfd_folio"] + "s1t1.xml", SearchOption.AllDirectories);
@@ -102,6 +102,16 @@ namespace Versatil.Cfdi.Tests
             Assert.Equal(2.5m, decimal.Parse(((XmlElement)xml.GetElementsByTagName("cartaporte31:Mercancia")[0]).GetAttribute("PesoEnKg"), System.Globalization.CultureInfo.InvariantCulture));
             Assert.Equal("C2", ((XmlElement)xml.GetElementsByTagName("cartaporte31:IdentificacionVehicular")[0]).GetAttribute("ConfigVehicular"));
             Assert.Equal("LIC" + n, ((XmlElement)xml.GetElementsByTagName("cartaporte31:TiposFigura")[0]).GetAttribute("NumLicencia"));
+
+            // Without a Carta Porte the transfer's PDF is the plain transfer report.
+            _e.Abrir(() => new frmEditarCfdiFacturaTraslado(), f =>
+            {
+                Entorno.Llamar(f, "SeleccionarArticulos");
+                Entorno.Llamar(f, "GenerarCFDI");
+            }, new Dictionary<Type, Action<Form>> { { typeof(frmArticulos), f => Entorno.ElegirArticulo(f, idart, codigo) } });
+            DataRow sola = _e.Local("SELECT * FROM cfdistraslados WHERE cfd_serie = N'T" + _e.Serie + "' ORDER BY cfd_folio DESC").Rows[0];
+            Assert.NotEqual(t["cfd_folio"].ToString(), sola["cfd_folio"].ToString());
+            Assert.StartsWith("%PDF", File.ReadAllText(Path.Combine(Entorno.Carpeta, "FACTURAST", "ft_" + sola["cfd_serie"] + sola["cfd_folio"] + "s1t1.pdf")).Substring(0, 4));
         }
     }
 }

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 using ZalviVan;
@@ -46,7 +47,17 @@ namespace Versatil.Clientes.Tests
                 Entorno.Llamar(f, "BuscarClientes", marca);
                 DataGridView dgv = Entorno.Control<DataGridView>(f, "dgvCorreos");
                 Assert.Equal(2, dgv.RowCount);
-                foreach (DataGridViewRow r in dgv.Rows) { r.Cells["dgvcEnviar"].Value = true; }
+                // Both rows ticked with a click on their ENVIAR cell, as the mouse does it.
+                foreach (DataGridViewRow r in dgv.Rows)
+                {
+                    System.Drawing.Rectangle celda = dgv.GetCellDisplayRectangle(0, r.Index, false);
+                    MouseEventArgs clic = new MouseEventArgs(MouseButtons.Left, 1, celda.X + celda.Width / 2, celda.Y + celda.Height / 2, 0);
+                    foreach (string evento in new[] { "OnMouseDown", "OnMouseUp" })
+                    {
+                        typeof(DataGridView).GetMethod(evento, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dgv, new object[] { clic });
+                    }
+                }
+                Assert.All(dgv.Rows.Cast<DataGridViewRow>(), r => Assert.True(Convert.ToBoolean(r.Cells["dgvcEnviar"].Value)));
                 Entorno.Control<TextBox>(f, "txtMensaje").Text = "ESTADO DE CUENTA " + marca;
                 Entorno.Llamar(f, "EnviarCorreo");
             });

@@ -135,6 +135,20 @@ namespace Versatil.Compras.Tests
             renglon.Selected = true;
         }
 
+        /// <summary>
+        /// Types texto into a cell as a user does: the grid takes the focus, the cell's edit begins,
+        /// the text goes into its editing box and the edit ends, so the grid's end-of-edit handler
+        /// runs with the window's own ActiveControl.
+        /// </summary>
+        public static void Teclear(DataGridView dgv, int renglon, string columna, string texto)
+        {
+            dgv.Focus();
+            dgv.CurrentCell = dgv.Rows[renglon].Cells[columna];
+            Assert.True(dgv.BeginEdit(true));
+            dgv.EditingControl.Text = texto;
+            Assert.True(dgv.EndEdit());
+        }
+
         public static T Control<T>(Form f, string nombre) where T : Control => (T)f.Controls.Find(nombre, true)[0];
 
         /// <summary>

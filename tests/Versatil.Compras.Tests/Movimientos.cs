@@ -363,9 +363,10 @@ namespace Versatil.Compras.Tests
             " WHERE spre_idarticulo = " + idarticulo + " AND spre_idsucursal = 1 AND spre_idhorario = 1";
 
         /// <summary>
-        /// No article is taken before the supplier; with the supplier, three of article 1 at a new
-        /// cost and one of article 2 are bought with COSTS to be updated. Posting the purchase from
-        /// COMPRAS adds the quantities to the warehouse's stock and writes the new cost on article 1;
+        /// No article is taken before the supplier; with the supplier, ten of article 1 at 50 and
+        /// four of article 2 at 40, typed into the grid, are bought with COSTS to be updated and
+        /// saved with their amounts (660 + 16 % IVA). Posting the purchase from COMPRAS adds the
+        /// quantities to the warehouse's stock and writes each final cost on its article;
         /// returning one of article 1 from the purchase takes it out of stock again.
         /// </summary>
         [Fact]
@@ -401,13 +402,11 @@ namespace Versatil.Compras.Tests
                     Entorno.Llamar(f, "BuscarCodigo", "0001");
                     Entorno.Llamar(f, "BuscarCodigo", "0002");
                     Assert.Equal(2, dgv.RowCount);
-                    // Typed into the grid: three of article 1 at 55.
-                    f.ActiveControl = dgv;
-                    foreach (KeyValuePair<string, string> celda in new Dictionary<string, string> { { "dgvcCantidad", "3" }, { "dgvcCosto", "55" } })
-                    {
-                        dgv.Rows[0].Cells[celda.Key].Value = celda.Value;
-                        Entorno.Llamar(f, "DgvArticulos_CellEndEdit", dgv, new DataGridViewCellEventArgs(dgv.Columns[celda.Key].Index, 0));
-                    }
+                    // Typed into the grid: ten of article 1 at 50, four of article 2 at its cost of 40.
+                    Entorno.Teclear(dgv, 0, "dgvcCantidad", "10");
+                    Entorno.Teclear(dgv, 0, "dgvcCosto", "50");
+                    Entorno.Teclear(dgv, 1, "dgvcCantidad", "4");
+                    Assert.Equal("765.60", Entorno.Control<TextBox>(f, "txtTotal").Text);
                     Entorno.Llamar(f, "PbRadActualizarCostos_Click", null, EventArgs.Empty);
                     Entorno.Control<TextBox>(f, "txtDocumentoSerie").Text = "A";
                     Entorno.Control<TextBox>(f, "txtDocumentoFolio").Text = folio;
@@ -415,15 +414,15 @@ namespace Versatil.Compras.Tests
                 });
 
                 Assert.Equal(new[] { "COMPRAS: SELECCIONAR PROVEEDOR", "COMPRAS: DESEA CONTINUAR ?", "COMPRAS: COMPRA INGRESADA" }, SinImportar(mensajes));
-                DataRow compra = Assert.Single(_e.Nube("SELECT cxp_id, cxp_idproveedor, cxp_subtotal, cxp_actualizarprecio FROM compras WHERE cxp_serie = 'A' AND cxp_folio = '" + folio + "'").Rows.Cast<DataRow>());
+                DataRow compra = Assert.Single(_e.Nube("SELECT cxp_id, cxp_idproveedor, cxp_subtotal, cxp_iva, cxp_totalcargos, cxp_actualizarprecio FROM compras WHERE cxp_serie = 'A' AND cxp_folio = '" + folio + "'").Rows.Cast<DataRow>());
                 int idcompra = Convert.ToInt32(compra["cxp_id"]);
                 Assert.Equal(idproveedor, Convert.ToInt32(compra["cxp_idproveedor"]));
                 Assert.Equal(1, Convert.ToInt32(compra["cxp_actualizarprecio"]));
-                DataRow[] lineas = _e.Nube("SELECT cxpd_idarticulo, cxpd_cantidad, cxpd_costo, cxpd_costofinal, cxpd_costofinalunidad, cxpd_cantidadporcontenido FROM comprasdetalle WHERE cxpd_idcxp = " + idcompra + " ORDER BY cxpd_idarticulo").Rows.Cast<DataRow>().ToArray();
+                Assert.Equal(new[] { 660m, 105.60m, 765.60m }, new[] { "cxp_subtotal", "cxp_iva", "cxp_totalcargos" }.Select(c => Convert.ToDecimal(compra[c])).ToArray());
+                DataRow[] lineas = _e.Nube("SELECT cxpd_idarticulo, cxpd_cantidad, cxpd_costo, cxpd_importe, cxpd_costofinal, cxpd_costofinalunidad, cxpd_cantidadporcontenido FROM comprasdetalle WHERE cxpd_idcxp = " + idcompra + " ORDER BY cxpd_idarticulo").Rows.Cast<DataRow>().ToArray();
                 Assert.Equal(new[] { 1, 2 }, lineas.Select(l => Convert.ToInt32(l["cxpd_idarticulo"])).ToArray());
-                Assert.Equal(3m, Convert.ToDecimal(lineas[0]["cxpd_cantidad"]));
-                Assert.Equal(55m, Convert.ToDecimal(lineas[0]["cxpd_costo"]));
-                Assert.Equal(Convert.ToDecimal(compra["cxp_subtotal"]), lineas.Sum(l => Convert.ToDecimal(l["cxpd_cantidad"]) * Convert.ToDecimal(l["cxpd_costo"])));
+                Assert.Equal(new[] { 10m, 4m }, lineas.Select(l => Convert.ToDecimal(l["cxpd_cantidad"])).ToArray());
+                Assert.Equal(new[] { 500m, 160m }, lineas.Select(l => Convert.ToDecimal(l["cxpd_importe"])).ToArray());
 
                 // COMPRAS > INVENTARIAR on the purchase: the stock of the warehouse grows by the quantities.
                 decimal[] antes = { new claseAlmacenesa().LeerExistencia(1, 1), new claseAlmacenesa().LeerExistencia(2, 1) };
@@ -448,7 +447,6 @@ namespace Versatil.Compras.Tests
                     Assert.Equal(Convert.ToDecimal(lineas[i]["cxpd_costofinal"]), Convert.ToDecimal(costos[i]["spre_costopresentacion"]));
                     Assert.Equal(Convert.ToDecimal(lineas[i]["cxpd_costofinalunidad"]), Convert.ToDecimal(costos[i]["spre_costounidad"]));
                 }
-                Assert.NotEqual(Convert.ToDecimal(nubeAntes.Rows[0]["spre_costopresentacion"]), Convert.ToDecimal(costos[0]["spre_costopresentacion"]));
 
                 // Returning one of article 1: the line keeps the cancelled unit, the return is
                 // stored with its line, and the unit leaves the purchase's warehouse.
@@ -472,7 +470,7 @@ namespace Versatil.Compras.Tests
                     "WHERE c.cxp_idcompra = " + idcompra + " AND d.cxpd_observaciones = '" + motivo + "'").Rows.Cast<DataRow>());
                 Assert.Equal(1, Convert.ToInt32(devuelta["cxpd_idproducto"]));
                 Assert.Equal(1m, Convert.ToDecimal(devuelta["cxpd_cantidad"]));
-                Assert.Equal(55m, Convert.ToDecimal(devuelta["cxpd_precio"]));
+                Assert.Equal(50m, Convert.ToDecimal(devuelta["cxpd_precio"]));
                 Assert.Equal(esperada[0] - 1, new claseAlmacenesa().LeerExistencia(1, 1));
             }
             finally

@@ -286,6 +286,37 @@ namespace Versatil.Compras.Tests
             Assert.Equal(antes, new claseRelojChecador().LeerUltimoRegistro().Rows.Count);
         }
 
+        /// <summary>
+        /// CHECADOR ADMIN: NUEVO asks for the employee and checks him in, NUEVO again checks him
+        /// out; BORRAR on the exit's row deletes it.
+        /// </summary>
+        [Fact]
+        public void ElAdministradorDelChecadorRegistraYBorraChecadas()
+        {
+            EmpleadoDePrueba(84, "8484");
+            new claseConexion().EjecutarComandoServer(new System.Data.SqlClient.SqlCommand("DELETE FROM relojchecador WHERE che_idempleado = 84"));
+            Func<int[]> tipos = () => new claseRelojChecador().LeerUltimoRegistro(84).Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["che_tipo"])).ToArray();
+
+            List<string> mensajes = _e.Abrir(() => new frmRelojChecadorAdmin(), f =>
+            {
+                _e.AlAbrir<frmUsuarios>(u =>
+                {
+                    Entorno.ElegirRenglon(Entorno.Control<DataGridView>(u, "dgvUsuarios"), "dgvcIdUsuario", 84);
+                    Entorno.Llamar(u, "SeleccionarUsuario");
+                });
+                Entorno.Llamar(f, "NuevoRegistro");
+                Assert.Equal(new[] { 1 }, tipos());
+                Entorno.Llamar(f, "NuevoRegistro");
+                Assert.Equal(new[] { 0, 1 }, tipos());
+                Entorno.ElegirRenglon(Entorno.Control<DataGridView>(f, "dgvEmpleados"), "dgvcTipo", "SALIDA");
+                Entorno.Llamar(f, "BorrarRegistro");
+            });
+
+            Assert.Equal(new[] { "RELOJ CHECADOR: DESEA BORRAR EL REGISTRO ?" }, mensajes);
+            Assert.Equal(new[] { 1 }, tipos());
+            Assert.Equal("EMPLEADO PRUEBA 84", new claseRelojChecador().LeerUltimoRegistro(84).Rows[0]["che_nombreempleado"].ToString());
+        }
+
         static string TextoDelPdf(Report reporte)
         {
             RenderingResult resultado = new ReportProcessor().RenderReport("PDF", new InstanceReportSource { ReportDocument = reporte }, new Hashtable());

@@ -84,7 +84,32 @@ namespace Versatil.Configuracion.Tests
             Assert.Equal(new[] { "1A", "2B", "3C", "4D", "5E" }, Terminales(idsucursal).Select(r => r["suct_numero"] + r["suct_letra"].ToString()));
             Assert.Equal(_e.Nube("SELECT amb_renglonesdefault FROM ambientearticulos WHERE amb_idsucursal = 1").Rows[0][0].ToString(),
                 _e.Nube("SELECT amb_renglonesdefault FROM ambientearticulos WHERE amb_idsucursal = " + idsucursal).Rows[0][0].ToString());
+            // Its printers row is branch 1's.
+            Assert.Equal(_e.Nube("SELECT emp_impresora1 FROM sucursalesimpresoras WHERE emp_idsucursal = 1").Rows[0][0].ToString(),
+                Assert.Single(_e.Nube("SELECT emp_impresora1 FROM sucursalesimpresoras WHERE emp_idsucursal = " + idsucursal).Rows.Cast<DataRow>())[0].ToString());
             Assert.Equal(new[] { "SUCURSALES: NOMBRE YA EXISTE" }, NuevaSucursal(sucursal, idempresa));
+
+            // MODIFICAR opens the branch's data (frmEditarSucursales), which are saved.
+            string telefono = "55" + DateTime.Now.ToString("HHmmssff");
+            List<string> modificada = _e.Abrir(() => new frmSucursales(), f =>
+            {
+                DataGridView dgv = Entorno.Control<DataGridView>(f, "dgvSucursales");
+                DataGridViewRow renglon = dgv.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt32(r.Cells["dgvcIdSucursal"].Value) == idsucursal);
+                dgv.CurrentCell = renglon.Cells["dgvcNombre"];
+                Entorno.Llamar(f, "ModificarSucursal");
+            }, new Dictionary<Type, Action<Form>>
+            {
+                [typeof(frmEditarSucursales)] = d =>
+                {
+                    Entorno.Control<TextBox>(d, "txtTelefono").Text = telefono;
+                    Entorno.Control<TextBox>(d, "txtCP").Text = "06000";
+                    Entorno.Control<TextBox>(d, "txtCPExpedicion").Text = "06000";
+                    Entorno.Llamar(d, "GuardarSucursal");
+                    if (!d.IsDisposed && d.Visible) { d.Close(); }
+                },
+            });
+            Assert.Contains("SUCURSALES: SUCURSAL MODIFICADA", modificada);
+            Assert.Equal(telefono, new claseSucursalesaLocal(idsucursal).Telefonos);
 
             // TERMINALES: the new branch chosen in the list gets its sixth terminal.
             string observaciones = Entorno.Unico("CAJA");

@@ -9,8 +9,9 @@ namespace Versatil.Recibos.Tests
     /// <summary>
     /// COTIZACIONES (job C6): a quotation of two lines typed by code in frmEditarCotizaciones (the
     /// second with quantity and price, "3*0001*150") is written to the cloud with its lines, and
-    /// its total is the sum of their amounts; an empty quotation is refused; from frmCotizaciones
-    /// it goes out as PDF (EXPORTAR) and by mail (ENVIAR), and the sale window takes it in.
+    /// its total is the sum of their amounts; an empty quotation is refused; frmCotizaciones lists
+    /// it by date and by month, and from there it goes out as PDF (EXPORTAR) and by mail
+    /// (ENVIAR), and the sale window takes it in.
     /// </summary>
     [Collection("Recibos")]
     public class Cotizaciones
@@ -127,8 +128,14 @@ namespace Versatil.Recibos.Tests
         public void UnaCotizacionSeImprimeEnPdf()
         {
             int folio = CotizacionNueva("0001");
+            bool enelrango = false, enelmes = false;
             _e.Abrir(() => new frmCotizaciones(), f =>
             {
+                // The window opens on today's quotations of every currency; the month list too.
+                DataGridView generadas = Entorno.Control<DataGridView>(f, "dgvGeneradas");
+                enelrango = generadas.Rows.Cast<DataGridViewRow>().Any(r => Convert.ToInt32(r.Cells["dgvcFolio"].Value) == folio);
+                Entorno.Llamar(f, "CargarMeses", DateTime.Now.Month);
+                enelmes = generadas.Rows.Cast<DataGridViewRow>().Any(r => Convert.ToInt32(r.Cells["dgvcFolio"].Value) == folio);
                 Entorno.Control<TextBox>(f, "txtBuscar").Text = folio.ToString();
                 Entorno.Llamar(f, "BuscarTodasLasCoincidencias");
                 DataGridView dgv = Entorno.Control<DataGridView>(f, "dgvGeneradas");
@@ -139,6 +146,8 @@ namespace Versatil.Recibos.Tests
             Entorno.Al<frmPedirInfoTicketExportar>(p => Entorno.Llamar(p, "GuardarInfo")),
             Entorno.Al<frmExportar>(x => { }));
 
+            Assert.True(enelrango, "today's list lacks the quotation");
+            Assert.True(enelmes, "the month's list lacks the quotation");
             // The branch's local folder (ori_carpetalocal), as frmExportar.GuardarCotizacion joins it.
             string pdf = new ZalviVan.claseMireDor(1).CarpetaLocal + "/COTIZACIONES/Cotizacion_" + folio + ".pdf";
             Assert.StartsWith("%PDF", System.IO.File.ReadAllText(pdf));

@@ -9,9 +9,10 @@ namespace Versatil.Recibos.Tests
     /// <summary>
     /// RECIBOS (job C1), RECIBOS CANCELADOS (job C2) and RECIBOS PENDIENTES (job C3): a receipt sold
     /// at this terminal is found in frmTickets, is reprinted to the ticket printer (the PDF queue),
-    /// takes a comment, another client and another seller through the dialogs frmTickets opens;
-    /// its cancellation record shows in frmTicketsCancelados; a parked ticket of the branch server
-    /// shows in frmTicketsPendientes.
+    /// takes a comment, another client and another seller through the dialogs frmTickets opens,
+    /// and is exported to the report window; its cancellation record shows in
+    /// frmTicketsCancelados; a parked ticket of the branch server shows in frmTicketsPendientes,
+    /// and its counter follows the list.
     /// </summary>
     [Collection("Recibos")]
     public class Recibos
@@ -64,6 +65,7 @@ namespace Versatil.Recibos.Tests
             }
 
             string[] reimpreso = null;
+            object exportado = null;
             var mensajes = _e.Abrir(() => new frmTickets { _Ventana = "frmFrame" }, f =>
             {
                 Listo(f);
@@ -75,7 +77,17 @@ namespace Versatil.Recibos.Tests
                 Entorno.Llamar(f, "Comentarios");
                 Entorno.Llamar(f, "CambiarClientes");
                 Entorno.Llamar(f, "CambiarVendedor");
+                // F4 EXPORTAR: the options window's GUARDAR, then the report window with the
+                // receipt (the seeded client has no promissory note).
+                Buscar(f, id, total.ToString("0.00"));
+                Entorno.Llamar(f, "ExportarTicket");
             },
+            Entorno.Al<frmPedirInfoTicketExportar>(p => Entorno.Llamar(p, "GuardarInfo")),
+            Entorno.Al<frmExportar>(x =>
+            {
+                var visor = Entorno.Campo<Telerik.ReportViewer.WinForms.ReportViewer>(x, "reportViewer1");
+                exportado = visor.ReportSource.ReportDocument;
+            }),
             Entorno.Al<frmCambiarCliente>(c =>
             {
                 Entorno.Llamar(c, "SeleccionarCliente");
@@ -110,6 +122,7 @@ namespace Versatil.Recibos.Tests
             }));
 
             Assert.Single(reimpreso);
+            Assert.IsType<ZalviVan.ReporteTicket>(exportado);
             Assert.Contains("COMENTARIOS: COMENTARIOS MODIFICADOS", mensajes);
             Assert.Contains("CLIENTES: CLIENTE CAMBIADO", mensajes);
             Assert.Contains("VENDEDORES: VENDEDOR CAMBIADO", mensajes);
@@ -153,17 +166,28 @@ namespace Versatil.Recibos.Tests
             string nombre = Entorno.Unico("MESA");
             _e.ServidorEjecutar("INSERT INTO ticketspendientes (ticp_id, ticp_idterminal, ticp_terminal, ticp_nombreticket, ticp_fecha, ticp_fechaorigo, ticp_idcliente, ticp_nombrecliente, "
                 + "ticp_iddireccion, ticp_idusuario, ticp_nombreusuario, ticp_idvendedor, ticp_nombrevendedor, ticp_idmoneda, ticp_moneda, ticp_total, ticp_comentarios, ticp_enviado, ticp_cobrado) VALUES ("
-                + id + ", 1, '1A', '" + nombre + "', GETDATE(), GETDATE(), 1, 'PUBLICO EN GENERAL', 0, 1, 'ADMIN', 1, 'ADMIN', 1, 'PESOS', 87.50, '', 0, 0)");
+                + id + ", 1, '1A', '" + nombre + "', GETDATE(), GETDATE(), 1, 'PUBLICO EN GENERAL', 0, 1, 'ADMIN', 1, 'ADMIN', 1, 'PESOS', 87.50, '', 0, 1)");
 
             string[] filas = null;
+            string contador = null, contadornocobrados = null;
+            int nocobrados = -1;
             _e.Abrir(() => new frmTicketsPendientes { _Seleccionar = false }, f =>
             {
                 Entorno.Control<TextBox>(f, "txtBuscar").Text = nombre;
                 Entorno.Llamar(f, "Buscar");
                 filas = Entorno.Control<DataGridView>(f, "dgvTickets").Rows.Cast<DataGridViewRow>()
                     .Select(r => r.Cells["dgvcId"].Value + " " + r.Cells["dgvcReferencia"].Value + " " + r.Cells["dgvcTotal"].Value).ToArray();
+                contador = Entorno.Control<Label>(f, "lblTotal").Text;
+                // SOLO NO COBRADOS hides the charged ticket, and the counter follows the list.
+                Entorno.Control<CheckBox>(f, "chkNoCobrados").Checked = true;
+                Entorno.Llamar(f, "Buscar");
+                nocobrados = Entorno.Control<DataGridView>(f, "dgvTickets").RowCount;
+                contadornocobrados = Entorno.Control<Label>(f, "lblTotal").Text;
             });
             Assert.Equal(new[] { id + " " + nombre + " $ 87.50" }, filas);
+            Assert.Equal("1 TICKETS", contador);
+            Assert.Equal(0, nocobrados);
+            Assert.Equal("0 TICKETS", contadornocobrados);
         }
     }
 }

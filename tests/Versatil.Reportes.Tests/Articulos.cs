@@ -9,7 +9,8 @@ namespace Versatil.Reportes.Tests
     /// <summary>
     /// Article reports: the families and departments report (frmSetReporteArticulosClasificacion)
     /// with the departments chosen in frmArticulosClaSelMultiple, and the search of sold articles
-    /// (frmArticulosVendidos). The report window prints and exports it.
+    /// (frmArticulosVendidos). The report window prints and exports it. ARTICULOS REMOVIDOS
+    /// (frmArticulosRemovidos) opens on this branch and terminal with today's removed lines.
     /// </summary>
     [Collection("Reportes")]
     public class Articulos
@@ -65,6 +66,28 @@ namespace Versatil.Reportes.Tests
             Assert.Contains("ARTICULOS: 2", impreso);
             // The viewer's export writes it to the PDF file named in the save dialog.
             Assert.Contains("ARTICULOS: 2", _e.Exportado());
+        }
+
+        [Fact]
+        public void UnArticuloRemovidoDeUnReciboSeVeEnArticulosRemovidos()
+        {
+            string articulo = "REMOVIDO " + Entorno.IdUnico();
+            // The line as the sale window records it when it removes it from the receipt.
+            Assert.True(new ZalviVan.claseArticulosRemovidosLocal().InsertArticuloRecibo(1, 1, 0, 0, 1, articulo, 1, "ADMINISTRADOR", 2m, 116m, DateTime.Now, 0));
+
+            string[] lineas = null;
+            object sucursal = null, terminal = null;
+            _e.Abrir(() => new frmArticulosRemovidos(), f =>
+            {
+                sucursal = Entorno.Control<ComboBox>(f, "cbSucursales").SelectedValue;
+                terminal = Entorno.Control<ComboBox>(f, "cbTerminales").SelectedValue;
+                lineas = Entorno.Control<DataGridView>(f, "dgvDetalle").Rows.Cast<DataGridViewRow>()
+                    .Select(x => x.Cells["dgvcDescripcion"].Value + " " + x.Cells["dgvcCantidad"].Value + " " + x.Cells["dgvcPrecio"].Value).ToArray();
+            });
+
+            Assert.Equal("1", sucursal);
+            Assert.Equal(1u, terminal);
+            Assert.Contains(articulo + " 2 116.00", lineas);
         }
     }
 }

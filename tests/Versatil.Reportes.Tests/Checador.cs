@@ -7,8 +7,9 @@ namespace Versatil.Reportes.Tests
 {
     /// <summary>
     /// Time-clock report (REPORTES > CHECADOR, frmSetRepChecador): an employee's entries of a day,
-    /// as the clock leaves them in the server database, with the minutes of the day added up;
-    /// printed and exported from the report window.
+    /// as the clock leaves them in the server database, with the minutes of the day added up, under
+    /// the branch the list opens on; printed and exported from the report window; a day without
+    /// entries gives the empty-report message.
     /// </summary>
     [Collection("Reportes")]
     public class Checador
@@ -43,12 +44,17 @@ namespace Versatil.Reportes.Tests
                 usuarios.Rows[0].Selected = true;
                 Entorno.Control<DateTimePicker>(f, "dtpInicio").Value = dia;
                 Entorno.Llamar(f, "ExportarReporte");
+                // The day before has no entries.
+                Entorno.Control<DateTimePicker>(f, "dtpInicio").Value = dia.AddDays(-1);
+                Entorno.Llamar(f, "ExportarReporte");
             }, imprimir: "boton", exportar: true);
 
-            Assert.Empty(r.Mensajes);
+            Assert.Equal(new[] { "REPORTES: NO HAY INFORMACION" }, r.Mensajes);
             Assert.Equal("CHECADOR", Assert.Single(r.Titulos));
             string texto = Assert.Single(r.Reportes);
             Assert.Contains(nombre, texto);
+            // The branch list opens on this branch.
+            Assert.Contains("SUCURSAL MATRIZ", texto);
             Assert.Contains("ENTRADA", texto);
             Assert.Contains("4:00", texto);
             // 240 and 225 minutes.

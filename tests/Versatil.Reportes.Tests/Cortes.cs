@@ -7,7 +7,7 @@ namespace Versatil.Reportes.Tests
 {
     /// <summary>
     /// Cut reports (REPORTES > VENTAS CORTES DE CAJA, frmSetRepCortes): the X cuts of a day of this
-    /// branch, with the net the subtraction options leave; printed and exported from the report window.
+    /// branch, with the net the subtraction options leave; printed (Enter) and exported from the report window.
     /// </summary>
     [Collection("Reportes")]
     public class Cortes
@@ -37,7 +37,7 @@ namespace Versatil.Reportes.Tests
                 Entorno.Llamar(f, "SeleccionarRadFecha", "dia");
                 Entorno.Control<DateTimePicker>(f, "dtpInicio").Value = dia;
                 Entorno.Llamar(f, "ExportarReporte");
-            }, imprimir: "boton", exportar: true);
+            }, imprimir: "enter", exportar: true);
 
             string texto = Assert.Single(r.Reportes);
             Assert.Equal("CORTES X", Assert.Single(r.Titulos));
@@ -45,8 +45,9 @@ namespace Versatil.Reportes.Tests
             Assert.Contains("1,500.00", texto);
             // All four subtraction options start checked: 1,500 less 200 cancelled and 50 returned.
             Assert.Contains("1,250.00", texto);
-            // The viewer's print button prints it on the queue chosen in the print dialog (the
-            // CUPS queue PDF); its export button writes it to the PDF file named in the save dialog.
+            // Enter in the report window prints it on the branch's document printer (the CUPS
+            // queue PDF); the viewer's export button writes it to the PDF file named in the save
+            // dialog.
             Assert.Contains("1,250.00", Entorno.Impreso(desde, id.ToString()));
             Assert.Contains("1,250.00", _e.Exportado());
         }

@@ -75,10 +75,17 @@ namespace Versatil.Ventas.Tests
                 _TipoCambio = Convert.ToDecimal(t["tic_tipocambio"])
             }, f =>
             {
+                // The amount paid shown in the second currency too: pesos into dollars at the
+                // ticket's rate with the dollar's operation (the seed's 17 pesos a dollar).
+                decimal total = Convert.ToDecimal(t["tic_total"]);
+                Assert.Equal((total / Convert.ToDecimal(t["tic_tipocambio"])).ToString("$ ###,##0.00") + " US$", Entorno.Control<Label>(f, "lblTotalM2importe").Text);
+                // GUARDAR with no option chosen is refused; then the refund of the receipt.
+                Entorno.Llamar(f, "btnGuardar_Click", null, EventArgs.Empty);
                 Entorno.Llamar(f, "SeleccionarCancelacion", "REEMBOLSORECIBO");
                 Entorno.Llamar(f, "CancelarTicket");
             });
 
+            Assert.Equal("RECIBOS: SELECCIONAR UNA OPCION DE CANCELACION", mensajes.First());
             Assert.Contains("TICKETS: TICKET CANCELADO", mensajes);
             DataTable cancelado = _e.Local("SELECT * FROM ticketscancelados WHERE tic_idsucursal = 1 AND tic_idterminal = 1 AND tic_idticket = " + idticket + " AND tic_fecha >= '" + desde.ToString("yyyy-MM-dd HH:mm:ss") + "'");
             Assert.Single(cancelado.Rows);

@@ -140,14 +140,21 @@ namespace Versatil.Ventas.Tests
         }
     }
 
-    /// <summary>The CUPS queue "PDF" (cups-pdf) writes each job as a PDF in ~/PDF.</summary>
+    /// <summary>
+    /// The CUPS queue "PDF", the branch's ticket printer: cups-pdf writes each page job as a PDF in
+    /// ~/PDF; the stand-in backend (stubs/TicketPrinter) keeps each raw job's bytes in /var/spool/tickets.
+    /// </summary>
     public static class Impresora
     {
-        static string Carpeta => Path.Combine(Environment.GetEnvironmentVariable("HOME") ?? "/root", "PDF");
+        static readonly string[] Carpetas = { Path.Combine(Environment.GetEnvironmentVariable("HOME") ?? "/root", "PDF"), "/var/spool/tickets" };
 
         public static DateTime Ahora() => DateTime.Now.AddSeconds(-1);
 
-        /// <summary>The text of the PDFs the queue wrote since desde, waiting for the first.</summary>
+        static string[] Trabajos(DateTime desde) =>
+            Carpetas.Where(Directory.Exists).SelectMany(c => Directory.GetFiles(c)).Where(f => (f.EndsWith(".pdf") || f.EndsWith(".prn")) && File.GetLastWriteTime(f) >= desde)
+                .OrderBy(File.GetLastWriteTime).ToArray();
+
+        /// <summary>The text of the jobs the queue printed since desde, waiting for the first.</summary>
         public static string[] Textos(DateTime desde, int cuantos = 1)
         {
             DateTime hasta = DateTime.Now.AddSeconds(60);
@@ -155,17 +162,30 @@ namespace Versatil.Ventas.Tests
             do
             {
                 Thread.Sleep(500);
-                nuevos = Directory.Exists(Carpeta)
-                    ? Directory.GetFiles(Carpeta, "*.pdf").Where(f => File.GetLastWriteTime(f) >= desde).OrderBy(File.GetLastWriteTime).ToArray()
-                    : new string[0];
+                nuevos = Trabajos(desde);
             } while (nuevos.Length < cuantos && DateTime.Now < hasta);
-            Assert.True(nuevos.Length >= cuantos, "the PDF queue wrote " + nuevos.Length + " of " + cuantos + " jobs");
+            Assert.True(nuevos.Length >= cuantos, "the ticket printer printed " + nuevos.Length + " of " + cuantos + " jobs");
             Thread.Sleep(1000);
             return nuevos.Select(Texto).ToArray();
         }
 
+        /// <summary>The text of the job printed since desde with marca in it (other tests print at the same time).</summary>
+        public static string Impreso(DateTime desde, string marca)
+        {
+            DateTime hasta = DateTime.Now.AddSeconds(60);
+            do
+            {
+                Thread.Sleep(500);
+                string texto = Trabajos(desde).Select(Texto).FirstOrDefault(t => t.Contains(marca));
+                if (texto != null) { return texto; }
+            } while (DateTime.Now < hasta);
+            Assert.True(false, "the ticket printer printed nothing with " + marca);
+            return null;
+        }
+
         static string Texto(string pdf)
         {
+            if (pdf.EndsWith(".prn")) { return Encoding.GetEncoding(28591).GetString(File.ReadAllBytes(pdf)); }
             ProcessStartInfo psi = new ProcessStartInfo("pdftotext", "-layout \"" + pdf + "\" -") { UseShellExecute = false, RedirectStandardOutput = true };
             psi.EnvironmentVariables.Remove("LD_PRELOAD");
             using (Process p = Process.Start(psi))

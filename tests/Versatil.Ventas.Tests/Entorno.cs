@@ -167,11 +167,17 @@ namespace Versatil.Ventas.Tests
         }
 
         public static object Llamar(object o, string metodo, params object[] args) =>
-            o.GetType().GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
-                .Single(m => m.Name == metodo && m.GetParameters().Length == args.Length).Invoke(o, args);
+            Tipos(o).SelectMany(t => t.GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly))
+                .First(m => m.Name == metodo && m.GetParameters().Length == args.Length).Invoke(o, args);
 
         public static T Campo<T>(object o, string nombre) =>
-            (T)o.GetType().GetField(nombre, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
+            (T)Tipos(o).Select(t => t.GetField(nombre, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)).First(f => f != null).GetValue(o);
+
+        /// <summary>The object's type and its bases (a window may extend another: frmPV extends frmPVTouch).</summary>
+        static IEnumerable<Type> Tipos(object o)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType) { yield return t; }
+        }
 
         public static T Control<T>(Form f, string nombre) where T : Control => (T)f.Controls.Find(nombre, true)[0];
 

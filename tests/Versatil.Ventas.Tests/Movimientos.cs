@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 using ZalviVan;
@@ -7,8 +8,9 @@ using ZalviVan;
 namespace Versatil.Ventas.Tests
 {
     /// <summary>
-    /// Cash movements of the open shift (job B5): the POS "RETIROS" menu opens the movement editor
-    /// with the kind of movement; saving records it in the open X cut of the terminal.
+    /// Cash movements of the open shift (job B5): the POS "RETIROS" menu opens the screen of each
+    /// kind, whose NUEVO opens the movement editor; saving records the movement in the open X cut of
+    /// the terminal and prints its slip raw on the ticket printer.
     /// </summary>
     [Collection("Ventas")]
     public class Movimientos
@@ -21,50 +23,82 @@ namespace Versatil.Ventas.Tests
             return new claseCortesXLocal().CorteXIdAbierto(new claseMireDorFolios().ActualCorteZ(1));
         }
 
-        DataRow Registrar(string movimiento, string tabla, decimal cantidad, string motivo, bool segundamoneda = false)
+        static void Capturar(Form f, decimal cantidad, string motivo, bool segundamoneda)
         {
-            _e.Abrir(() => new frmEditarCorteEntradasSalidas { _Movimiento = movimiento }, f =>
+            Entorno.Control<RadioButton>(f, segundamoneda ? "rbM2" : "rbM1").Checked = true;
+            Entorno.Control<TextBox>(f, "txtCantidad").Text = cantidad.ToString();
+            Entorno.Control<TextBox>(f, "txtMotivo").Text = motivo;
+            Entorno.Llamar(f, "btnGuardar_Click", null, EventArgs.Empty);
+        }
+
+        /// <summary>The movement saved through the screen's NUEVO, and the text of its printed slip.</summary>
+        DataRow Registrar(Func<Form> pantalla, string tabla, decimal cantidad, string motivo, out string impreso, bool segundamoneda = false)
+        {
+            DateTime desde = Impresora.Ahora();
+            var mensajes = _e.Abrir(pantalla, f =>
             {
-                Entorno.Control<RadioButton>(f, segundamoneda ? "rbM2" : "rbM1").Checked = true;
-                Entorno.Control<TextBox>(f, "txtCantidad").Text = cantidad.ToString();
-                Entorno.Control<TextBox>(f, "txtMotivo").Text = motivo;
-                Entorno.Llamar(f, "btnGuardar_Click", null, EventArgs.Empty);
-            });
+                // The open shift picked in the month's list of shifts.
+                DataGridView cortes = Entorno.Control<DataGridView>(f, "dgvCortesX");
+                cortes.ClearSelection();
+                cortes.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt32(r.Cells["dgvcCorteX"].Value) == CorteXAbierto()).Selected = true;
+                Entorno.Llamar(f, "toolNuevo_Click", null, EventArgs.Empty);
+            },
+                Entorno.Al<frmEditarCorteEntradasSalidas>(f => Capturar(f, cantidad, motivo, segundamoneda), listo: f => Entorno.Control<Label>(f, "lblMovimiento").Text.Length > 0),
+                Entorno.Al<frmEditarCortePagoProveedor>(f => Capturar(f, cantidad, motivo, segundamoneda), listo: f => Entorno.Control<ComboBox>(f, "cbSeleccion").SelectedIndex >= 0));
             DataTable dt = _e.Local("SELECT * FROM " + tabla + " WHERE esd_motivo = '" + motivo + "'");
-            Assert.Single(dt.Rows);
+            Assert.True(dt.Rows.Count == 1, tabla + ": " + dt.Rows.Count + "; messages: " + string.Join(" | ", mensajes) + "; errors: " + string.Join(" || ", Entorno.Errores));
+            impreso = Impresora.Impreso(desde, motivo);
             return dt.Rows[0];
         }
 
         [Fact]
-        public void RetiroYEntradaQuedanEnElCorteXAbierto()
+        public void EntradaRetiroYPagoQuedanEnElCorteXAbiertoEImpresos()
         {
             int idcx = CorteXAbierto();
             Assert.True(idcx > 0);
+            string impreso;
 
-            DataRow retiro = Registrar("RETIRO", "cortesxretirosdedinero", 150.50m, Entorno.Unico("RETIRO PRUEBA"));
+            DataRow retiro = Registrar(() => new frmCortesRetiros(), "cortesxretirosdedinero", 150.50m, Entorno.Unico("RETIRO PRUEBA"), out impreso);
             Assert.Equal(150.50m, Convert.ToDecimal(retiro["esd_cantidad"]));
             Assert.Equal(150.50m, Convert.ToDecimal(retiro["esd_cantidadm1"]));
             Assert.Equal(idcx, Convert.ToInt32(retiro["esd_idcortex"]));
 
-            DataRow entrada = Registrar("ENTRADA", "cortesxentradasdedinero", 80m, Entorno.Unico("ENTRADA PRUEBA"));
+            DataRow entrada = Registrar(() => new frmCortesEntradas(), "cortesxentradasdedinero", 80m, Entorno.Unico("ENTRADA PRUEBA"), out impreso);
             Assert.Equal(80m, Convert.ToDecimal(entrada["esd_cantidad"]));
             Assert.Equal(idcx, Convert.ToInt32(entrada["esd_idcortex"]));
             // Each kind numbers its own folios inside the cut.
             Assert.True(Convert.ToInt32(entrada["esd_folio"]) >= 1);
+            Assert.Contains("*** ENTRADA ***", impreso);
+            Assert.Contains("80.00", impreso);
+
+            // Paid to a supplier of the terminal's list (none is seeded).
+            if (_e.Local("SELECT prov_id FROM zzproveedores WHERE prov_status = 1").Rows.Count == 0)
+            {
+                int idprov = Convert.ToInt32(_e.Local("SELECT COALESCE(MAX(prov_id), 0) + 1 AS id FROM zzproveedores").Rows[0]["id"]);
+                Assert.True(_e.EjecutarLocal("INSERT INTO zzproveedores (prov_id, prov_consecutivo, prov_nombre, prov_status) VALUES (" + idprov + ", 1, 'PROVEEDOR DE PRUEBA', 1)"));
+            }
+            DataRow pago = Registrar(() => new frmCortesPagosaProveedor(), "cortesxpagosaproveedores", 45.25m, Entorno.Unico("PAGO PRUEBA"), out impreso);
+            Assert.Equal(45.25m, Convert.ToDecimal(pago["esd_cantidad"]));
+            Assert.Equal(idcx, Convert.ToInt32(pago["esd_idcortex"]));
+            Assert.Contains("45.25", impreso);
         }
 
         /// <summary>
         /// Cash of the second currency goes into the cut at its amount and, in first currency,
-        /// converted with the currency's rate and operation (seed: US dollar, 17, multiplication).
+        /// converted as the charge window converts it (the first currency's operation with the
+        /// second's rate: the seeded US dollar at 17 pesos).
         /// </summary>
         [Fact]
-        public void RetiroEnSegundaMonedaSeConvierteConSuTipoDeCambio()
+        public void RetiroABovedaEnSegundaMonedaSeConvierteConSuTipoDeCambio()
         {
+            claseMonedasLocal m1 = new claseMonedasLocal(new claseMonedasLocal().LeerMonedaUnoId());
             claseMonedasLocal m2 = new claseMonedasLocal(new claseMonedasLocal().LeerMonedaDosId());
-            DataRow retiro = Registrar("RETIROS A BOVEDA", "cortesxretirosdedineroboveda", 10m, Entorno.Unico("BOVEDA PRUEBA"), true);
+            string impreso;
+            DataRow retiro = Registrar(() => new frmCortesRetirosBoveda(), "cortesxretirosdedineroboveda", 10m, Entorno.Unico("BOVEDA PRUEBA"), out impreso, true);
             Assert.Equal(m2.IdMoneda, Convert.ToInt32(retiro["esd_idmoneda"]));
             Assert.Equal(10m, Convert.ToDecimal(retiro["esd_cantidad"]));
             Assert.Equal(Math.Round(10m * m2.TipoCambio, 2), Convert.ToDecimal(retiro["esd_cantidadm1"]));
+            Assert.Contains("10.00 " + m2.Simbolo + " (" + (10m * m2.TipoCambio).ToString("###,##0.00") + " " + m1.Simbolo + ")", impreso);
         }
 
         /// <summary>

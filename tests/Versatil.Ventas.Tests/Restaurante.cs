@@ -30,8 +30,11 @@ namespace Versatil.Ventas.Tests
         {
             string mesa = Entorno.Unico("MESA");
 
-            // VENTA RAPIDA: the table (its name on the keypad), then the order: two articles.
-            var mensajes = _e.Abrir(() => new frmPVRest1(), rest => Entorno.Llamar(rest, "VentaRapida"),
+            // VENTA RAPIDA: the table (its name on the keypad), then the order: two articles, the
+            // second (0002) weighed on the scale.
+            System.Collections.Generic.List<string> mensajes;
+            using (new Bascula(1.25m))
+            mensajes = _e.Abrir(() => new frmPVRest1(), rest => Entorno.Llamar(rest, "VentaRapida"),
                 Entorno.Al<frmTeclado>(teclado =>
                 {
                     Entorno.Control<TextBox>(teclado, "txtDisplay").Text = mesa;
@@ -43,7 +46,7 @@ namespace Versatil.Ventas.Tests
                     TextBox codigo = Entorno.Control<TextBox>(comandero, "txtCodigo");
                     codigo.Text = "0001";
                     Entorno.Llamar(comandero, "AccionCodigo");
-                    codigo.Text = "0001";
+                    codigo.Text = "0002";
                     Entorno.Llamar(comandero, "AccionCodigo");
                     Assert.Equal(2, Entorno.Control<DataGridView>(comandero, "dgvArticulos").Rows.Count);
                     Entorno.Llamar(comandero, "GuardarComanda");
@@ -53,8 +56,9 @@ namespace Versatil.Ventas.Tests
             DataTable cuenta = Cuenta(mesa);
             Assert.Single(cuenta.Rows);
             long idcuenta = Convert.ToInt64(cuenta.Rows[0]["cue_id"]);
-            DataTable lineas = _e.Servidor("SELECT cued_posicion, cued_idarticulo, cued_importe FROM restcuentasdetalle WHERE cued_idcuenta = " + idcuenta);
+            DataTable lineas = _e.Servidor("SELECT cued_posicion, cued_idarticulo, cued_cantidad, cued_importe FROM restcuentasdetalle WHERE cued_idcuenta = " + idcuenta + " ORDER BY cued_posicion");
             Assert.Equal(2, lineas.Rows.Count);
+            Assert.Equal(1.25m, decimal.Parse(lineas.Rows[1]["cued_cantidad"].ToString(), System.Globalization.CultureInfo.InvariantCulture));
 
             // The production screen lists the order's lines of the areas the terminal watches: the
             // article's production area (as the article editor links it) in the terminal's

@@ -158,6 +158,36 @@ namespace ZalviVan.Tests
         }
 
         [Fact]
+        public void LlaveCifrada_MismoTextoDaMismaLlave_YSeLeeDeVuelta()
+        {
+            // claseVersatile.VersatileLicencia rebuilds the stored key (encrypted twice, as
+            // GenerarKeyAuto does) and compares the two texts, so they must come out equal.
+            string xml = ab.GetXmlPlantillaKey();
+            string llave = ab.EncryptRijndael(ab.EncryptRijndael(xml));
+            Assert.Equal(llave, ab.EncryptRijndael(ab.EncryptRijndael(xml)));
+            Assert.Equal(xml, ab.DecryptRijndael(ab.DecryptRijndael(llave)));
+        }
+
+        [Fact]
+        public void CerrarExe_CierraElSincronizadorQueCorreBajoMono()
+        {
+            // KillExesAll and the SINCRONIZADOR button close "PelbeLix<instance>" this way; under
+            // Mono its process is mono-sgen running PelbeLix<instance>.exe.
+            string nombre = "PelbeLix" + System.Diagnostics.Process.GetCurrentProcess().Id;
+            string exe = System.IO.Path.Combine(System.IO.Path.GetTempPath(), nombre + ".exe");
+            new Microsoft.CSharp.CSharpCodeProvider().CompileAssemblyFromSource(new System.CodeDom.Compiler.CompilerParameters { GenerateExecutable = true, OutputAssembly = exe },
+                "class P { static void Main() { System.Threading.Thread.Sleep(60000); } }");
+            using (System.Diagnostics.Process p = System.Diagnostics.Process.Start("mono", "\"" + exe + "\""))
+            {
+                System.Threading.Thread.Sleep(1000);
+                Assert.False(p.HasExited);
+                ab.CerrarExe(nombre + ".exe");
+                Assert.True(p.WaitForExit(5000));
+            }
+            System.IO.File.Delete(exe);
+        }
+
+        [Fact]
         public void CantidadEspecial_UsaPrimeroElAlmacenEspecial()
         {
             decimal venta = 0, especial = 0;

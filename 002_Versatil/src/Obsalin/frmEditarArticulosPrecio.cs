@@ -879,6 +879,7 @@ namespace Versatil
                     //-------------
                     fl._IdArticulo = IdArticulo;
                     fl._ArtConsecutivo = artconsecutivo;
+                    fl._IdCla2 = ClassArtLoc.IdCla2;
                     //--------------
                     fl._IdUmCompra = idumc;
                     fl._Contenido = contenido;

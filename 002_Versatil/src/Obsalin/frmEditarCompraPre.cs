@@ -57,6 +57,10 @@ namespace Versatil
             ClassAlm = new ZalviVan.claseAlmacenesa();
             ClassInvLoc = new ZalviVan.claseInventariosLocal();
             ClassTicTempLoc = new ZalviVan.claseTicketsTemporal();
+            ClassBasLoc = new ZalviVan.claseBasculasLocal();
+            ClassBasEtiLoc = new ZalviVan.claseBasculasEtiquetasLocal();
+            ClassArtLoc = new ZalviVan.claseArticulosaLocal();
+            _ListaProveedoresInt = new List<int>();
             ClassAv = new claseAssortedv();
             ClassM1Loc = new ZalviVan.claseMonedasLocal();
             ClassM2Loc = new ZalviVan.claseMonedasLocal();
@@ -187,7 +191,7 @@ namespace Versatil
         private void dgvDetalleCompleto_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
             // Only edits made while the grid has focus are validated, not values set in code.
-            if (ActiveControl == dgvDetalleCompleto)
+            if (ActiveControl == dgvDetalleCompleto || MouseButtons == MouseButtons.None)
             {
                 CapturarAjustes(e.ColumnIndex, e.RowIndex);
             }
@@ -233,9 +237,11 @@ namespace Versatil
                 Parity = ClassBasLoc.Parity,
                 StopBits = ClassBasLoc.Stopbits,
                 Handshake = ClassBasLoc.Handshaking,
-                DiscardNull = true,
-                ReceivedBytesThreshold = 1,
             };
+            // Mono's SerialPort has no DiscardNull nor ReceivedBytesThreshold (they throw NotImplementedException); there the
+            // null bytes stay in the reading.
+            try { _puertoserial.DiscardNull = true; } catch (NotImplementedException) { }
+            try { _puertoserial.ReceivedBytesThreshold = 1; } catch (NotImplementedException) { }
             _puertoserial.DataReceived += _Bascula_DataReceived;
         }
 
@@ -840,7 +846,7 @@ namespace Versatil
             cbMoneda.DisplayMember = "mon_descripcion";
             cbMoneda.ValueMember = "mon_id";
             cbMoneda.DataSource = ClassM1Loc.LeerMonedasFormateadas();
-            cbMoneda.SelectedValue = mondo;
+            cbMoneda.SelectedValue = mondo.ToString();
         }
 
         void CargarAlmacenes(int idsucursal)
@@ -940,7 +946,7 @@ namespace Versatil
             dtpFechaDocumento.Value = fecha;
             txtDocumentoSerie.Text = serie;
             txtDocumentoFolio.Text = folio;
-            cbMoneda.SelectedValue = monedadoc;
+            cbMoneda.SelectedValue = monedadoc.ToString();
             cbAlmacen.SelectedValue = idalmacen;
             txtComentarios.Text = comentarios;
             // The stored adjustment type is applied through SeleccionarRad so the check image and
@@ -983,7 +989,7 @@ namespace Versatil
             dtpFechaDocumento.Value = fecha;
             txtDocumentoSerie.Text = serie;
             txtDocumentoFolio.Text = folio;
-            cbMoneda.SelectedValue = monedadoc;
+            cbMoneda.SelectedValue = monedadoc.ToString();
             cbAlmacen.SelectedValue = idalmacen;
             txtComentarios.Text = comentarios;
             SeleccionarRad(tipoajuste);

@@ -13,9 +13,9 @@ namespace Versatil
         //CLASES
         private claseMireDor ClassO;
         private claseArticulosaLocal ClassArtLoc;
-        private claseEscalasDePrecioaLocal ClassEscPreLoc;
-        private claseImpuestosLocal ClassImpuLoc;
-        private claseAssortedv ClassAv;
+        private claseEscalasDePrecioaLocal ClassEscPreLoc = new claseEscalasDePrecioaLocal();
+        private claseImpuestosLocal ClassImpuLoc = new claseImpuestosLocal();
+        private claseAssortedv ClassAv = new claseAssortedv();
 
         public int _IdArticulo { get; set; }
         public string _Articulo { get; set; }

@@ -484,6 +484,9 @@ namespace Versatil
         private void BorrarArticulo(int idtemp)
         {
             int posicion = ClassTicTempLoc.LeerCTicketDetPosicion(idtemp);
+            // The removed line is kept for the ARTICULOS REMOVIDOS report.
+            DataRow rem = ClassTicTempLoc.LeerCTicketDet(idtemp).Rows[0];
+            new ZalviVan.claseArticulosRemovidosLocal().InsertArticuloRecibo(_idsuco, _idtero, _idcortez, _idcortex, Convert.ToInt32(rem["ctd_idarticulo"]), rem["ctd_descripcion"].ToString(), ClassO.IdUsuario, ClassO.Usuario, Convert.ToDecimal(rem["ctd_cantidad"]), Convert.ToDecimal(rem["ctd_precio"]), DateTime.Now, 0);
             bool exec = ClassTicTempLoc.DeleteCTicketDetPosicion(posicion);
             if (!exec)
             {

@@ -620,6 +620,8 @@ namespace Versatil
                 // to the right neighbour.
                 vacio = idx == dgvDetalle.RowCount - 1;
                 int posicion_ = Convert.ToInt32(dgvDetalle.Rows[idx].Cells["dgvcIdTemp"].Value);
+                // The removed line is kept for the ARTICULOS REMOVIDOS report.
+                new claseArticulosRemovidosLocal().InsertArticuloRecibo(_idsuco, _idtero, _idcz, _idcx, Convert.ToInt32(dgvDetalle.Rows[idx].Cells["dgvcIdArticulo"].Value), dgvDetalle.Rows[idx].Cells["dgvcDescripcion"].Value.ToString(), ClassO.IdUsuario, ClassO.Usuario, ClassAb.Dec0(dgvDetalle.Rows[idx].Cells["dgvcCantidadsf"]), ClassAb.Dec0(dgvDetalle.Rows[idx].Cells["dgvcPrecio"]), DateTime.Now, 0);
                 dgvDetalle.Rows.RemoveAt(idx);
 
                 // Temporary detail, tax, withholding and order rows for that temp id are cleared
@@ -911,6 +913,7 @@ namespace Versatil
                     {
                         ClassA.AbrirCajonDeDinero(ClassImpreLoc.ImpresoraT1,
                         ClassImpreLoc.CajonT1, ClassImpreLoc.PulsosCajonT1int);
+                        ClassCxLoc.InsertAperturaCajonX(_idsuco, _idtero, _idcx, _idcz, ClassO.IdUsuario, DateTime.Now, string.Empty);
                     }
                     break;
 
@@ -1133,6 +1136,7 @@ namespace Versatil
                     {
                         ClassA.AbrirCajonDeDinero(ClassImpreLoc.ImpresoraT1,
                             ClassImpreLoc.CajonT1, ClassImpreLoc.PulsosCajonT1int);
+                        ClassCxLoc.InsertAperturaCajonX(_idsuco, _idtero, _idcx, _idcz, ClassO.IdUsuario, DateTime.Now, string.Empty);
                     }
                     FocusNumeroCodigo();
                     break;

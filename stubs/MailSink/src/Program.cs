@@ -1,12 +1,14 @@
 // Stand-in for the branch's outgoing mail server (the SMTP host, port and account of the branch
-// row that frmEnviarCorreos and frmLoaderEnviarCorreo send through): a plain SMTP receiver with no
-// TLS and no authentication that writes each message it accepts, as received, to a .eml file.
+// row that frmEnviarCorreos and frmLoaderEnviarCorreo send through): an SMTP receiver (the
+// SmtpServer package) on loopback, with no TLS and no authentication, that writes each message it
+// accepts, as received, to a .eml file.
 // Usage: MailSink [--puerto 2525] [--carpeta <folder>]
 using System;
 using System.IO;
 using System.Net;
-using System.Net.Sockets;
 using System.Threading;
+using SmtpServer;
+using SmtpServer.ComponentModel;
 
 namespace MailSink
 {
@@ -25,17 +27,15 @@ namespace MailSink
                 }
             }
             Directory.CreateDirectory(carpeta);
-            Buzon buzon = new Buzon(carpeta);
-            TcpListener escucha = new TcpListener(IPAddress.Loopback, puerto);
-            escucha.Start();
+            ServiceProvider servicios = new ServiceProvider();
+            servicios.Add(new Buzon(carpeta));
+            ISmtpServerOptions opciones = new SmtpServerOptionsBuilder()
+                .ServerName("127.0.0.1")
+                .Endpoint(e => e.Endpoint(new IPEndPoint(IPAddress.Loopback, puerto)))
+                .Build();
             Console.WriteLine("MailSink listening on 127.0.0.1:" + puerto + ", messages in " + carpeta);
-            while (true)
-            {
-                TcpClient cliente = escucha.AcceptTcpClient();
-                Thread hilo = new Thread(() => new Sesion(cliente, buzon).Atender());
-                hilo.IsBackground = true;
-                hilo.Start();
-            }
+            new SmtpServer.SmtpServer(opciones, servicios).StartAsync(CancellationToken.None).Wait();
+            return 0;
         }
     }
 }

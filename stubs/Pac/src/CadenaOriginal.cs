@@ -1,3 +1,4 @@
+// Stand-in for the PAC's Timbrado40 SOAP service: the original chain it checks the seal against.
 // Original chain of a CFDI 4.0 (and of its TimbreFiscalDigital), built from the XML with the
 // order the SAT's rules give: '||', the value of each attribute present, element by element in
 // document order and attribute by attribute in the order of the table below (the schema's order),

@@ -1,6 +1,7 @@
-// SOAP 1.1 envelope handling for the Timbrado40 operations the program calls: timbrado, cancelar,
-// consultarEstatusComprobante and acuseCancelacion (wrapped document/literal, namespace
-// timbrado.ws.pade.mx, unqualified parts). Any other operation answers with a SOAP fault.
+// Stand-in for the PAC's Timbrado40 SOAP service: SOAP 1.1 envelope handling for the operations
+// the program calls: timbrado, cancelar, consultarEstatusComprobante and acuseCancelacion (wrapped
+// document/literal, namespace timbrado.ws.pade.mx, unqualified parts). Any other operation answers
+// with a SOAP fault.
 using System;
 using System.Collections.Generic;
 using System.Security;

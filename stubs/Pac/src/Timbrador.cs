@@ -1,5 +1,6 @@
-// The stamping work of the PAC stand-in: accounts with a stamp balance, checks of the CFDI
-// received, the TimbreFiscalDigital, cancellation by UUID with its receipt, and status queries.
+// Stand-in for the PAC's Timbrado40 SOAP service, its stamping work: accounts with a stamp
+// balance, checks of the CFDI received, the TimbreFiscalDigital, cancellation by UUID with its
+// receipt, and status queries.
 // Replies are the XML documents the program reads (claseAssortedBase.ObtenerRespuestaProdigia):
 // servicioTimbrado, servicioCancel, servicioConsulta and servicioConsultaComprobante.
 using System;

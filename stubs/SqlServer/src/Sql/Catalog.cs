@@ -41,19 +41,6 @@ namespace SqlServerStandIn.Sql
                         return "SELECT CONSTRAINT_SCHEMA AS CONSTRAINT_CATALOG, 'dbo' AS CONSTRAINT_SCHEMA, " + ConstraintNameExpr + " AS CONSTRAINT_NAME, " +
                                "TABLE_SCHEMA AS TABLE_CATALOG, 'dbo' AS TABLE_SCHEMA, TABLE_NAME, CONSTRAINT_TYPE, 'NO' AS IS_DEFERRABLE, 'NO' AS INITIALLY_DEFERRED " +
                                "FROM information_schema.TABLE_CONSTRAINTS WHERE CONSTRAINT_SCHEMA = " + db;
-                    case "key_column_usage":
-                        return "SELECT CONSTRAINT_SCHEMA AS CONSTRAINT_CATALOG, 'dbo' AS CONSTRAINT_SCHEMA, " + ConstraintNameExpr + " AS CONSTRAINT_NAME, " +
-                               "TABLE_SCHEMA AS TABLE_CATALOG, 'dbo' AS TABLE_SCHEMA, TABLE_NAME, COLUMN_NAME, ORDINAL_POSITION " +
-                               "FROM information_schema.KEY_COLUMN_USAGE WHERE CONSTRAINT_SCHEMA = " + db;
-                    case "routines":
-                        return "SELECT name AS SPECIFIC_NAME, db AS ROUTINE_CATALOG, 'dbo' AS ROUTINE_SCHEMA, name AS ROUTINE_NAME, " +
-                               "'PROCEDURE' AS ROUTINE_TYPE, body AS ROUTINE_DEFINITION, created AS CREATED, created AS LAST_ALTERED " +
-                               "FROM `tds_meta`.`procs` WHERE db = " + db;
-                    case "views":
-                        return "SELECT TABLE_SCHEMA AS TABLE_CATALOG, 'dbo' AS TABLE_SCHEMA, TABLE_NAME, VIEW_DEFINITION " +
-                               "FROM information_schema.VIEWS WHERE TABLE_SCHEMA = " + db;
-                    case "schemata":
-                        return "SELECT SCHEMA_NAME AS CATALOG_NAME, 'dbo' AS SCHEMA_NAME, 'dbo' AS SCHEMA_OWNER FROM information_schema.SCHEMATA WHERE SCHEMA_NAME = " + db;
                 }
                 return null;
             }
@@ -62,33 +49,13 @@ namespace SqlServerStandIn.Sql
                 switch (name)
                 {
                     case "objects":
-                    case "all_objects":
                         return Objects(db);
-                    case "tables":
-                        return "SELECT name, object_id, schema_id, parent_object_id, type, type_desc, create_date, modify_date, is_ms_shipped FROM (" + Objects(db) + ") o WHERE type = 'U'";
-                    case "procedures":
-                        return "SELECT name, object_id, schema_id, parent_object_id, type, type_desc, create_date, modify_date, is_ms_shipped FROM (" + Objects(db) + ") o WHERE type = 'P'";
                     case "sequences":
                         return "SELECT name, object_id, schema_id, parent_object_id, type, type_desc, create_date, modify_date, is_ms_shipped FROM (" + Objects(db) + ") o WHERE type = 'SO'";
-                    case "default_constraints":
-                        return "SELECT CONCAT('DF__', TABLE_NAME, '__', COLUMN_NAME) AS name, CONCAT('DF__', TABLE_NAME, '__', COLUMN_NAME) AS object_id, " +
-                               "TABLE_NAME AS parent_object_id, ORDINAL_POSITION AS parent_column_id, 'D' AS type, 'DEFAULT_CONSTRAINT' AS type_desc, " +
-                               "COLUMN_DEFAULT AS definition FROM information_schema.COLUMNS WHERE TABLE_SCHEMA = " + db + " AND " + HasDefault;
-                    case "columns":
-                        return "SELECT TABLE_NAME AS object_id, COLUMN_NAME AS name, ORDINAL_POSITION AS column_id, " +
-                               "IS_NULLABLE = 'YES' AS is_nullable, EXTRA LIKE '%auto_increment%' AS is_identity, " +
-                               "CASE WHEN DATA_TYPE IN ('varchar','char') THEN CHARACTER_MAXIMUM_LENGTH * 2 WHEN DATA_TYPE IN ('longtext','longblob','text','blob') THEN -1 ELSE CHARACTER_OCTET_LENGTH END AS max_length, " +
-                               "NUMERIC_PRECISION AS precision, NUMERIC_SCALE AS scale " +
-                               "FROM information_schema.COLUMNS WHERE TABLE_SCHEMA = " + db;
                     case "indexes":
                         return "SELECT TABLE_NAME AS object_id, CASE INDEX_NAME WHEN 'PRIMARY' THEN CONCAT('PK_', TABLE_NAME) ELSE INDEX_NAME END AS name, " +
                                "CASE INDEX_NAME WHEN 'PRIMARY' THEN 1 ELSE 2 END AS type, NON_UNIQUE = 0 AS is_unique, INDEX_NAME = 'PRIMARY' AS is_primary_key " +
                                "FROM information_schema.STATISTICS WHERE TABLE_SCHEMA = " + db + " AND SEQ_IN_INDEX = 1";
-                    case "schemas":
-                        return "SELECT 'dbo' AS name, 1 AS schema_id, 1 AS principal_id";
-                    case "databases":
-                        return "SELECT SCHEMA_NAME AS name, SCHEMA_NAME AS database_id FROM information_schema.SCHEMATA " +
-                               "WHERE SCHEMA_NAME NOT IN ('mysql','information_schema','performance_schema','sys','tds_meta')";
                 }
                 return null;
             }

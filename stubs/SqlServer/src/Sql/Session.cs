@@ -48,7 +48,6 @@ namespace SqlServerStandIn.Sql
         public IResultSink Sink;
         public string Db;
         public readonly string LoginDb;
-        public readonly int Spid;
         bool _noCount, _xactAbort;
         string _isolation = "READ COMMITTED";
         int _tranCount;
@@ -59,12 +58,11 @@ namespace SqlServerStandIn.Sql
         bool _dryRun;
         int _depth;
 
-        public Session(MySqlConnection my, string db, int spid)
+        public Session(MySqlConnection my, string db)
         {
             _my = my;
             Db = db;
             LoginDb = db;
-            Spid = spid;
         }
 
         // ---------------------------------------------------------------- ITranslateContext
@@ -85,16 +83,6 @@ namespace SqlServerStandIn.Sql
             switch (name.ToUpperInvariant())
             {
                 case "@@ERROR": return _lastError;
-                case "@@ROWCOUNT": return (int)Math.Min(int.MaxValue, _rowCount);
-                case "@@TRANCOUNT": return _tranCount;
-                case "@@SPID": type = TType.SmallInt; return (short)Spid;
-                case "@@DATEFIRST": type = TType.TinyInt; return (byte)7;
-                case "@@FETCH_STATUS": return -1;
-                case "@@NESTLEVEL": return _depth;
-                case "@@VERSION": type = TType.NVarChar(300); return "Microsoft SQL Server 2016 (SQL Server stand-in on MariaDB)";
-                case "@@SERVERNAME": type = TType.NVarChar(128); return Environment.MachineName;
-                case "@@SERVICENAME": type = TType.NVarChar(128); return "MSSQLSERVER";
-                case "@@LANGUAGE": type = TType.NVarChar(128); return "us_english";
             }
             throw new TranslateException("the global variable " + name.ToUpperInvariant());
         }
@@ -495,7 +483,6 @@ namespace SqlServerStandIn.Sql
                 case BreakStatement _:
                 case ContinueStatement _:
                 case PrintStatement _:
-                case RaiseErrorStatement _:
                 case ThrowStatement _:
                 case UseStatement _:
                 case CreateTableStatement _:
@@ -602,7 +589,6 @@ namespace SqlServerStandIn.Sql
                         Sink.Info(0, v is DBNull ? "" : (string)v);
                         return;
                     }
-                case RaiseErrorStatement re: ExecRaiseError(re); return;
                 case ThrowStatement th: ExecThrow(th); return;
                 case UseStatement u: Use(u.DatabaseName.Value); return;
                 case CreateProcedureStatement cp: SaveProcedure(cp.ProcedureReference.Name, cp, text, false, false); return;
@@ -879,42 +865,6 @@ namespace SqlServerStandIn.Sql
         {
             _rowCount = NonQuery(m.Sql, m.Params);
             Sink.Done(_frame.InProc, curCmd, !_noCount, _rowCount, false);
-        }
-
-        void ExecRaiseError(RaiseErrorStatement re)
-        {
-            object msg = Eval(re.FirstParameter, null);
-            int severity = Convert.ToInt32(Eval(re.SecondParameter, TType.Int), CultureInfo.InvariantCulture);
-            int state = Convert.ToInt32(Eval(re.ThirdParameter, TType.Int), CultureInfo.InvariantCulture);
-            int number = 50000;
-            string text;
-            if (msg is string fmt)
-            {
-                var args = re.OptionalParameters.Select(p => Eval(p, null)).ToList();
-                int ai = 0;
-                var sb = new StringBuilder();
-                for (int i = 0; i < fmt.Length; i++)
-                {
-                    if (fmt[i] == '%' && i + 1 < fmt.Length)
-                    {
-                        int j = i + 1;
-                        while (j < fmt.Length && "-+ #0123456789.lhI".IndexOf(fmt[j]) >= 0) j++;
-                        if (j < fmt.Length && "sdiuxXo".IndexOf(fmt[j]) >= 0)
-                        {
-                            sb.Append(ai < args.Count ? (args[ai] is DBNull ? "(null)" : TType.StringOf(args[ai])) : "");
-                            ai++;
-                            i = j;
-                            continue;
-                        }
-                        if (fmt[i + 1] == '%') { sb.Append('%'); i++; continue; }
-                    }
-                    sb.Append(fmt[i]);
-                }
-                text = sb.ToString();
-            }
-            else throw new TranslateException("RAISERROR with a message number");
-            if (severity <= 10) { Sink.Info(number, text); return; }
-            throw new SqlError(number, text) { Class = (byte)Math.Min(severity, 18), State = (byte)state };
         }
 
         void ExecThrow(ThrowStatement th)

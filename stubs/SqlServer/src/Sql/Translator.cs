@@ -180,7 +180,6 @@ namespace SqlServerStandIn.Sql
                 case VariableReference v: return _ctx.GetVariable(v.Name)?.Type;
                 case GlobalVariableExpression g:
                     {
-                        if (g.Name.Equals("@@IDENTITY", StringComparison.OrdinalIgnoreCase)) return TType.Decimal(38, 0);
                         _ctx.GlobalVariable(g.Name, out var gt);
                         return gt;
                     }
@@ -353,7 +352,6 @@ namespace SqlServerStandIn.Sql
                 case "STR":
                 case "SPACE":
                 case "OBJECT_NAME":
-                case "DB_NAME":
                 case "ERROR_MESSAGE":
                 case "ERROR_PROCEDURE":
                     return TType.NVarChar(4000);
@@ -464,10 +462,6 @@ namespace SqlServerStandIn.Sql
 
         string GlobalVar(string name)
         {
-            switch (name.ToUpperInvariant())
-            {
-                case "@@IDENTITY": return "NULLIF(LAST_INSERT_ID(), 0)";
-            }
             var v = _ctx.GlobalVariable(name, out _);
             return Param(v);
         }
@@ -882,13 +876,6 @@ namespace SqlServerStandIn.Sql
                         return Catalog.ObjectId(nameExpr, a.Count > 1 ? A(1) : null, db);
                     }
                 case "OBJECT_NAME": Args(1, 2); return "(" + A(0) + ")";
-                case "DB_NAME": Args(0, 1); if (a.Count == 1) return "(" + A(0) + ")"; return "DATABASE()";
-                case "SCHEMA_NAME": return "'dbo'";
-                case "USER_NAME":
-                case "SUSER_SNAME":
-                case "SUSER_NAME": return "'dbo'";
-                case "HOST_NAME": return Quote(Environment.MachineName);
-                case "APP_NAME": return "''";
                 case "SCOPE_IDENTITY": Args(0, 0); return "NULLIF(LAST_INSERT_ID(), 0)";
                 case "ERROR_MESSAGE":
                 case "ERROR_NUMBER":

@@ -131,7 +131,7 @@ namespace SqlServerStandIn.Tds
                 _w.EndMessage();
                 return false;
             }
-            _session = new Session(_my, db, _spid);
+            _session = new Session(_my, db);
             _session.Sink = new TdsSink(_w, _cfg.ServerName, () => _session.TranCount > 0);
             if (_cfg.Verbose) _session.Log = Log;
 

@@ -1,0 +1,61 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows.Forms;
+using Xunit;
+using ZalviVan;
+
+namespace Versatil.Clientes.Tests
+{
+    /// <summary>
+    /// PEDIDOS (job E3, the full customer order): CLIENTES > PEDIDOS > NUEVO opens
+    /// frmEditarPedidosCte, where the client is picked, an article is entered by its code and its
+    /// quantity typed in the grid; the order and its line go to the cloud.
+    /// </summary>
+    [Collection("Clientes")]
+    public class Pedidos
+    {
+        readonly Entorno _e;
+
+        public Pedidos(Entorno e)
+        {
+            _e = e;
+        }
+
+        [Fact]
+        public void UnPedidoNuevoSeGuardaConSuRenglon()
+        {
+            string nombre = Entorno.Unico("PEDIDO");
+            int id = _e.ClienteNuevo(nombre, "ALLENDE");
+
+            _e.AlAbrir<frmEditarPedidosCte>(p =>
+            {
+                _e.AlAbrir<frmClientes>(c =>
+                {
+                    Entorno.Control<TextBox>(c, "txtBuscar").Text = nombre;
+                    Entorno.Llamar(c, "BuscarClientes");
+                    Entorno.Control<DataGridView>(c, "dgvClientes").Rows[0].Selected = true;
+                    Entorno.Llamar(c, "SeleccionarCliente");
+                });
+                Entorno.Llamar(p, "SeleccionarCliente");
+                Entorno.Llamar(p, "BuscarCodigo", "0001");
+                DataGridView dgv = Entorno.Control<DataGridView>(p, "dgvDetalle");
+                Assert.Equal(1, dgv.RowCount);
+                dgv.Rows[0].Cells["dgvcCantidad"].Value = "4";
+                Entorno.Llamar(p, "ModificarLocal", 0, dgv.Columns["dgvcCantidad"].Index);
+                Entorno.Llamar(p, "GuardarPedido");
+            });
+            List<string> mensajes = _e.Abrir(() => new frmPedidosDeClientes(), f => Entorno.Llamar(f, "NuevoPedido"));
+
+            Assert.Equal(new[] { "PEDIDOS: DESEA CONTINUAR ?", "PEDIDOS: PEDIDO INGRESADO" }, mensajes);
+            DataTable pedido = _e.Nube("SELECT ped_id, ped_idsucursal, ped_total FROM pedidosdectes WHERE ped_idcliente = " + id);
+            Assert.Equal(1, pedido.Rows.Count);
+            Assert.Equal(1, Convert.ToInt32(pedido.Rows[0]["ped_idsucursal"]));
+            DataTable renglon = _e.Nube("SELECT pedd_idarticulo, pedd_cantidad, pedd_importe FROM pedidosdectesdetalle WHERE pedd_idpedido = " + pedido.Rows[0]["ped_id"]);
+            Assert.Equal(1, renglon.Rows.Count);
+            Assert.Equal(1, Convert.ToInt32(renglon.Rows[0]["pedd_idarticulo"]));
+            Assert.Equal(4m, Convert.ToDecimal(renglon.Rows[0]["pedd_cantidad"]));
+            Assert.Equal(Convert.ToDecimal(pedido.Rows[0]["ped_total"]), Convert.ToDecimal(renglon.Rows[0]["pedd_importe"]));
+        }
+    }
+}

@@ -1,0 +1,98 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+using ZalviVan;
+
+namespace Versatil.Ventas.Tests
+{
+    /// <summary>
+    /// The other sale windows (job B1): the main menu's MostrarVentas opens the one the terminal's
+    /// window setting names (once PUNTO DE VENTA's licence check has passed); codes 0001 and 0002
+    /// (weighed) are rung up and charged in cash behind the charge window's own check; the ticket
+    /// is kept in pesos, at the rung-up total, in the open shift.
+    /// </summary>
+    [Collection("Ventas")]
+    public class VentanasDeVenta
+    {
+        readonly Entorno _e;
+        public VentanasDeVenta(Entorno e) { _e = e; }
+
+        [Theory]
+        [InlineData("NORMAL", "frmPV")]
+        [InlineData("EXISTENCIA BINARIA", "frmPVBinario")]
+        [InlineData("TOUCH VERSATIL", "frmPVTouchVersatil")]
+        [InlineData("TOUCH DINAMICO", "frmPVTouchDinamico")]
+        public void VentanaDeLaTerminalCobraDosArticulos(string ventana, string nombre)
+        {
+            decimal total = 0;
+            int idticket = 0;
+            DateTime desde = DateTime.Now;
+            System.Collections.Generic.List<string> mensajes;
+            _e.Terminal("ori_ventanaventa", ventana);
+            try
+            {
+                using (new Bascula(1.25m))
+                {
+                    mensajes = _e.Abrir(() => new frmFrame { _Ventana = "frmFrameRadix" }, frame =>
+                    {
+                        Entorno.Llamar(frame, "MostrarVentas");
+                        using (Form pv = Application.OpenForms.Cast<Form>().Single(f => f.Name == nombre))
+                        {
+                            Entorno.Esperar(() => Entorno.Campo<int>(pv, "_idsuco") > 0 && !Entorno.Campo<System.ComponentModel.BackgroundWorker>(pv, "backgroundWorker1").IsBusy, "the sale window's start");
+                            TextBox codigo = Entorno.Control<TextBox>(pv, "txtCodigo");
+                            foreach (string c in new[] { "0001", "0002", "0001", "" })
+                            {
+                                if (c == "") { Quitar(pv); total = Entorno.Campo<decimal>(pv, "_totalm1"); }
+                                codigo.Text = c;
+                                // Enter with an empty code box charges: the charge window opens.
+                                Entorno.Llamar(pv, "AccionCodigo");
+                            }
+                            // ABRIR GAVETA of the side menu opens the drawer outside a sale.
+                            Entorno.Llamar(pv, "SeleccionarMenuDiversos");
+                        }
+                    },
+                    Entorno.Al<frmMenuDiversosPV>(menu => Entorno.Llamar(menu, "SeleccionarMenu", "abrirgaveta")),
+                    Entorno.Al<frmPVCobrar>(cobrar =>
+                    {
+                        Entorno.Esperar(() => Entorno.Campo<System.Collections.Generic.List<int>>(cobrar, "_listaformaspinpad") != null, "the charge window's start");
+                        Entorno.Control<TextBox>(cobrar, "txtDisplay").Text = "1000.00";
+                        Entorno.Llamar(cobrar, "CobrarVenta", "NORMAL", true);
+                        idticket = Entorno.Campo<int>(cobrar, "_idrecibo");
+                    }));
+                }
+            }
+            finally { _e.Terminal("ori_ventanaventa", "TOUCH"); }
+
+            // Price 100 + 16% VAT for the piece, 1.25 kg at 80 + 16% VAT for the weighed one.
+            Assert.Equal(Math.Round(100m * 1.16m + 1.25m * 80m * 1.16m, 2), Math.Round(total, 2));
+            DataTable tic = _e.Local("SELECT tic_total, tic_idmoneda, tic_idcortex FROM tickets WHERE tic_idsucursal = 1 AND tic_idterminal = 1 AND tic_id = " + idticket);
+            Assert.True(tic.Rows.Count == 1, "ticket " + idticket + "; messages: " + string.Join(" | ", mensajes) + "; errors: " + string.Join(" || ", Entorno.Errores));
+            Assert.Equal(Math.Round(total, 2), Convert.ToDecimal(tic.Rows[0]["tic_total"]));
+            Assert.Equal(new claseMonedasLocal().LeerMonedaUnoId(), Convert.ToInt32(tic.Rows[0]["tic_idmoneda"]));
+            Assert.Equal(new claseMireDorFolios().ActualCorteX(1), Convert.ToInt32(tic.Rows[0]["tic_idcortex"]));
+            // The line taken off (the second 0001) and the drawer opening are recorded.
+            DataTable quitado = _e.Local("SELECT artr_idarticulo, artr_cantidad FROM articulosremovidosrecibos WHERE artr_idsucursal = 1 AND artr_idterminal = 1 AND artr_fecha >= '" + desde.ToString("yyyy-MM-dd HH:mm:ss.fff") + "'");
+            Assert.Equal(new claseArticulosaLocal().LeerIdArticuloPorCodigo("0001"), Convert.ToInt32(quitado.Rows.Cast<DataRow>().Single()["artr_idarticulo"]));
+            Assert.Equal(1m, Convert.ToDecimal(quitado.Rows[0]["artr_cantidad"]));
+            Assert.Single(_e.Local("SELECT ape_idcortex FROM cortesxaperturadecajon WHERE ape_idsucursal = 1 AND ape_idterminal = 1 AND ape_idcortex = " + Convert.ToInt32(tic.Rows[0]["tic_idcortex"]) + " AND ape_fecha >= '" + desde.ToString("yyyy-MM-dd HH:mm:ss.fff") + "'").Rows);
+            // The main menu's own start asks for a trial key and finds no trial database.
+            Assert.Equal(new[] { "VERSATIL DATABASE: NO HAY CONEXION" }, mensajes);
+        }
+
+        /// <summary>Takes the last line off, as its delete button (touch dynamic) or the Delete key does.</summary>
+        static void Quitar(Form pv)
+        {
+            if (pv is frmPVTouchDinamico)
+            {
+                Control linea = Entorno.Control<FlowLayoutPanel>(pv, "flowArticulos").Controls.Cast<Control>().Last();
+                Entorno.Llamar(pv, "pbBorrar_Click", linea.Controls.Cast<Control>().Single(c => c.Name.StartsWith("pbBorrar")), EventArgs.Empty);
+                return;
+            }
+            DataGridView detalle = Entorno.Control<DataGridView>(pv, "dgvDetalle");
+            detalle.CurrentCell = detalle.Rows[detalle.Rows.Count - 1].Cells["dgvcCodigo"];
+            Entorno.Llamar(pv, "BorrarDetalle");
+        }
+    }
+}
