@@ -2351,6 +2351,8 @@ namespace Versatil
             // 
             this.tabEfectivo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)));
             this.tabEfectivo.Appearance = System.Windows.Forms.TabAppearance.FlatButtons;
+            // Under Mono a tab page's ImageKey is looked up in its control's ImageList, which must not be null.
+            this.tabEfectivo.ImageList = new System.Windows.Forms.ImageList();
             this.tabEfectivo.Controls.Add(this.tpPesos);
             this.tabEfectivo.Controls.Add(this.tpDolar);
             this.tabEfectivo.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -3029,6 +3031,8 @@ namespace Versatil
             // 
             this.tabOtros.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)));
             this.tabOtros.Appearance = System.Windows.Forms.TabAppearance.FlatButtons;
+            // Under Mono a tab page's ImageKey is looked up in its control's ImageList, which must not be null.
+            this.tabOtros.ImageList = new System.Windows.Forms.ImageList();
             this.tabOtros.Controls.Add(this.tpOtrosPesos);
             this.tabOtros.Controls.Add(this.tpOtrosDolar);
             this.tabOtros.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));

@@ -40,6 +40,8 @@ namespace Versatil
             // The next key is proposed on opening. Entering an existing key and pressing Enter
             // loads that record instead.
             txtClaveAccidente.Text = ClassProt.LeerSiguienteAccidente().ToString();
+            // A client left in claseTemporalv by another screen is not this report's.
+            claseTemporalv.ClaveCliente = 0;
             // Index 0 is "Afectado".
             cboResponsabilidad.SelectedIndex = 0;
             txtClaveCliente.Focus();

@@ -101,6 +101,29 @@ namespace Versatil
         public frmEditarCfdiFacturaTEN()
         {
             InitializeComponent(); //iniciliza 
+            mexico = CultureInfo.CreateSpecificCulture("es-mx");
+            ClassFoliosSuc = new claseCfdiFoliosPorSuc();
+            ClassCfdi = new claseCfdiFacturaa();
+            ClassArtPedim = new claseArticulosPedimentos();
+            ClassS = new claseSpeculum();
+            ClassTaller = new claseNorriDor();
+            ClassCfdiLoc = new claseCfdiFacturaaLocal();
+            ClassImpueLoc = new claseImpuestosLocal();
+            ClassRetLoc = new claseImpuestosRetencionesLocal();
+            ClassObjImpueLoc = new claseCatObjetoImpuestoLocal();
+            ClassCteDirLoc = new claseClientesDireccionesLocal();
+            ClassFormas = new claseCatFormaDePagoLocal();
+            ClassMetodos = new claseCatMetodoDePagoLocal();
+            ClassUsos = new claseCatUsoCfdiLocal();
+            ClassExportacion = new claseCatExportacionLocal();
+            ClassM1Loc = new claseMonedasLocal();
+            ClassM2Loc = new claseMonedasLocal();
+            ClassAv = new claseAssortedv();
+            ClassAd = new ClaseAssortedDataTables();
+            ClassC = new claseConexion();
+            _ImgCheck = Properties.Resources.check32;
+            _ImgAbajo = Properties.Resources.abajo32;
+            _ImgArriba = Properties.Resources.arriba32;
             // The shared events and properties are attached right after InitializeComponent, so
             // the designer's controls already exist when the handlers are wired.
             claseFormaPadrev.AsignarEventosYPropiedades(this); //asgina de manera genera, eventos de form, botones, combos, checkbox

@@ -292,10 +292,8 @@ namespace Versatil
                 case Keys.Return:
                     if (txtNumeroCliente.Text.Trim().Length == 0)
                     {
-                        // An empty box opens the client picker. A typed number is not looked up:
-                        // the saved client is always _IdClienteMaster, which only
-                        // SeleccionarCliente and CargarOrden set. ValidarCliente only checks that
-                        // the box holds a number above zero.
+                        // An empty box opens the client picker. A typed number is looked up by
+                        // ValidarCliente when the order is saved.
                         SeleccionarCliente();
                     }
                     else
@@ -453,6 +451,7 @@ namespace Versatil
             claseTemporalv.IdCliente = 0;
             claseTemporalv.Cliente = string.Empty;
             claseTemporalv.SucursalCliente = string.Empty;
+            dtpEntregado.Value = Convert.ToDateTime("1900-01-01");
             // Callers set _IdOrden before showing the form to open an existing order. Zero opens a
             // blank one showing the next number.
             if (_IdOrden > 0)
@@ -495,7 +494,7 @@ namespace Versatil
             {
                 DateTime Recibido = dtpRecibido.Value.Date;
                 // Read even while the picker is hidden. For an undelivered order it holds
-                // 1900-01-01 from Limpiar or CargarOrden, so an update sends that marker back.
+                // 1900-01-01 from Inicializar, Limpiar or CargarOrden, so an update sends that marker back.
                 DateTime Entregado = dtpEntregado.Value.Date;
                 string SerieDeOrden = txtSerieDeOrden.Text.Trim();
                 string Marca = txtMarca.Text.Trim();
@@ -779,7 +778,17 @@ namespace Versatil
             try
             {
                 int xnumero = Convert.ToInt32(txtNumeroCliente.Text);
-                Respuesta = (xnumero > 0);
+                // A number typed rather than picked is looked up as the client's id; one not
+                // found is refused as a zero would be.
+                if (xnumero != _IdClienteMaster)
+                {
+                    claseClientesaLocal cliente = new claseClientesaLocal(xnumero);
+                    _IdClienteMaster = cliente.IdCliente;
+                    _NombreClienteMaster = cliente.Nombre;
+                    claseTemporalv.SucursalCliente = string.Empty;
+                    lblNombreCliente.Text = _NombreClienteMaster;
+                }
+                Respuesta = (xnumero > 0 && _IdClienteMaster > 0);
                 if (!Respuesta)
                 {
                     ClassAv.Alerta(TipoAlerta.Advertencia, "ORDENES", "Cliente debe ser Mayor que Cero");

@@ -19,8 +19,8 @@ namespace Versatil
         public string Buscar = string.Empty;
         public bool PorPeriodo = false;
         /// <summary>
-        /// Must match a case label exactly. An unknown key, "catalogoclientes" or
-        /// "catalogovendedores" leaves the empty Report created at the start of Load.
+        /// Must match a case label exactly. An unknown key leaves the empty Report created at the
+        /// start of Load.
         /// </summary>
         public string mostrar = string.Empty;
         public int NumeroContrato = 0;
@@ -60,8 +60,14 @@ namespace Versatil
                     reporte = new ReporteContratoPROT(dtReporte);
                     break;
                 case "catalogoclientes":
+                    Text = "Catálogo de Clientes";
+                    dtReporte = clsP.BuscarClientesPorNombreTarjeta(Buscar);
+                    reporte = new ReporteCatalogoClientesPROT(suc.NombreComercial, dtReporte);
                     break;
                 case "catalogovendedores":
+                    Text = "Catálogo de Vendedores";
+                    dtReporte = clsP.LeerReporteCatalogo(Buscar, Status);
+                    reporte = new ReporteCatalogoVendedoresPROT(suc.NombreComercial, dtReporte);
                     break;
                 case "catalogocontratos":
                     Text = "Catálogo de Contratos";

@@ -81,9 +81,17 @@ namespace Versatil
         }
         private void toolRepClientes_Click(object sender, EventArgs e)
         {                        
+            frmMostrarReportesPROT rp = new frmMostrarReportesPROT();
+            rp.mostrar = "catalogoclientes";
+            rp.ShowDialog();
         }
         private void toolRepVendedores_Click(object sender, EventArgs e)
         {                       
+            // "1" lists only the active vendors.
+            frmMostrarReportesPROT rp = new frmMostrarReportesPROT();
+            rp.mostrar = "catalogovendedores";
+            rp.Status = "1";
+            rp.ShowDialog();
         }        
         private void toolRepContratos_Click(object sender, EventArgs e)
         {            

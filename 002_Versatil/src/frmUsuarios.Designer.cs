@@ -69,7 +69,7 @@ namespace Versatil
             this.toolSalir});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
-            this.menuStrip1.Size = new System.Drawing.Size(960, 40);
+            this.menuStrip1.Size = new System.Drawing.Size(1080, 40);
             this.menuStrip1.TabIndex = 0;
             // 
             // toolSeleccionar
@@ -178,7 +178,7 @@ namespace Versatil
             this.txtBuscar.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtBuscar.Location = new System.Drawing.Point(80, 50);
             this.txtBuscar.Name = "txtBuscar";
-            this.txtBuscar.Size = new System.Drawing.Size(868, 25);
+            this.txtBuscar.Size = new System.Drawing.Size(988, 25);
             this.txtBuscar.TabIndex = 2;
             this.txtBuscar.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtBuscar_KeyDown);
             // 
@@ -205,7 +205,7 @@ namespace Versatil
             this.dgvUsuarios.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dgvUsuarios.Location = new System.Drawing.Point(12, 84);
             this.dgvUsuarios.Name = "dgvUsuarios";
-            this.dgvUsuarios.Size = new System.Drawing.Size(936, 464);
+            this.dgvUsuarios.Size = new System.Drawing.Size(1056, 464);
             this.dgvUsuarios.TabIndex = 3;
             this.dgvUsuarios.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvUsuarios_CellDoubleClick);
             this.dgvUsuarios.KeyDown += new System.Windows.Forms.KeyEventHandler(this.dgvUsuarios_KeyDown);
@@ -263,7 +263,7 @@ namespace Versatil
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(960, 560);
+            this.ClientSize = new System.Drawing.Size(1080, 560);
             this.Controls.Add(this.dgvUsuarios);
             this.Controls.Add(this.txtBuscar);
             this.Controls.Add(this.lblBuscar);

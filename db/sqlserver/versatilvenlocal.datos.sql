@@ -821,15 +821,15 @@ INSERT INTO catsubtiporem (cat_id, cat_clave, cat_descripcion, cat_status) VALUE
 (2, N'CTR002', N'Caja', 1),
 (3, N'CTR003', N'Caja Abierta', 1),
 (4, N'CTR004', N'Caja Cerrada', 1),
-(5, N'CTR006', N'Caja Refrigerada', 1),
-(6, N'CTR007', N'Caja Seca', 1);
+(5, N'CTR005', N'Caja De Recolección Con Cargador Frontal', 1),
+(6, N'CTR006', N'Caja Refrigerada', 1),
+(7, N'CTR007', N'Caja Seca', 1);
 GO
 INSERT INTO catconfigautotransporte (cat_id, cat_clave, cat_descripcion, cat_status) VALUES
-(1, N'VL', N'Vehículo ligero de carga (Auto, Pick Up, Van)', 1),
-(2, N'C2', N'Camión Unitario (2 llantas en el eje delantero y 4 llantas en el eje trasero)', 1),
-(3, N'C3', N'Camión Unitario (2 llantas en el eje delantero y 6 o 8 llantas en los dos ejes traseros)', 1),
-(4, N'C2R2', N'Camión-Remolque (6 llantas en el camión y 8 llantas en remolque)', 1),
-(5, N'T3S2', N'Tractocamión Articulado (6 llantas en el tractocamión, 8 llantas en el semirremolque)', 1);
+(1, N'C2', N'Camión Unitario (2 llantas en el eje delantero y 4 llantas en el eje trasero)', 1),
+(2, N'C3', N'Camión Unitario (2 llantas en el eje delantero y 6 o 8 llantas en los dos ejes traseros)', 1),
+(3, N'C2R2', N'Camión-Remolque (6 llantas en el camión y 8 llantas en remolque)', 1),
+(11, N'T3S2', N'Tractocamión Articulado (6 llantas en el tractocamión, 8 llantas en el semirremolque)', 1);
 GO
 INSERT INTO catfiguratransporte (cat_id, cat_clave, cat_descripcion, cat_status) VALUES
 (1, N'01', N'Operador', 1),
@@ -841,7 +841,7 @@ INSERT INTO cattipopermiso (cat_id, cat_clave, cat_descripcion, cat_status) VALU
 (1, N'TPAF01', N'Autotransporte Federal de carga general.', 1),
 (2, N'TPAF02', N'Transporte privado de carga.', 1),
 (3, N'TPAF03', N'Autotransporte Federal de Carga Especializada de materiales y residuos peligrosos.', 1),
-(4, N'TPXX00', N'Permiso no contemplado en el catálogo.', 1);
+(26, N'TPXX00', N'Permiso no contemplado en el catálogo.', 1);
 GO
 INSERT INTO catpolosistmo (cat_id, cat_clave, cat_descripcion, cat_status) VALUES
 (1, N'01', N'Coatzacoalcos I', 1),
@@ -1034,7 +1034,7 @@ INSERT INTO sucursalesdirecciones (sucd_consecutivo, sucd_idsucursal, sucd_iddir
 (1, 1, 1, N'MATRIZ', N'EMPRESA DE PRUEBA', N'EKU9003173C9', N'INSURGENTES', N'100', N'CENTRO', N'0001', N'CIUDAD DE MEXICO', N'CMX', N'CUAUHTEMOC', N'015', N'MEXICO', N'MEX', N'06000', 1);
 GO
 INSERT INTO sucursalesvehiculos (sucv_consecutivo, sucv_idsucursal, sucv_idvehiculo, sucv_idconfiguracionvehicular, sucv_configuracionvehicularclave, sucv_modelo, sucv_anio, sucv_peso, sucv_placas, sucv_segurocivil, sucv_polizacivil, sucv_primaseguro, sucv_status) VALUES
-(1, 1, 1, 2, N'C2', N'CAMION DE REPARTO', 2020, 12, N'AB123CD', N'SEGUROS PRUEBA', N'POL-1', 0, 1);
+(1, 1, 1, 1, N'C2', N'CAMION DE REPARTO', 2020, 12, N'AB123CD', N'SEGUROS PRUEBA', N'POL-1', 0, 1);
 GO
 INSERT INTO empleadosdirecciones (empd_idempleado, empd_iddireccion, empd_direccion, empd_razonsocial, empd_rfc, empd_licencia, empd_idcatfigura, empd_catfiguraclave, empd_calle, empd_numext, empd_colonia, empd_coloniaclave, empd_estado, empd_estadoclave, empd_municipio, empd_municipioclave, empd_pais, empd_paisclave, empd_cp, empd_favorita) VALUES
 (1, 1, N'OPERADOR', N'ADMINISTRADOR', N'CACX7605101P8', N'LIC0001', 1, N'01', N'REFORMA', N'10', N'CENTRO', N'0001', N'CIUDAD DE MEXICO', N'CMX', N'CUAUHTEMOC', N'015', N'MEXICO', N'MEX', N'06000', 1);

@@ -3284,7 +3284,7 @@ CREATE TABLE detallefoliosasignacion (
     dasi_id INT IDENTITY(1,1) PRIMARY KEY,
     dasi_inicial DECIMAL(18,4) NULL DEFAULT 0,
     dasi_nombrecliente NVARCHAR(MAX) NULL DEFAULT '',
-    dasi_status INT NULL DEFAULT 0
+    dasi_status INT NULL DEFAULT 1
 );
 GO
 CREATE TABLE detallefoliosliquidacion (

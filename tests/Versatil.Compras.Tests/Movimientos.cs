@@ -93,6 +93,43 @@ namespace Versatil.Compras.Tests
             Assert.Matches("^PEDIDOS INTERNOS: PEDIDO [0-9,]+ INGRESADO$", mensajes[2]);
         }
 
+        /// <summary>
+        /// PEDIDOS PENDIENTES > NUEVO: an order for a client, saved with the editor's own route, is
+        /// listed with the branch of the terminal chosen in the list.
+        /// </summary>
+        [Fact]
+        public void UnPedidoPendienteNuevoQuedaEnLaLista()
+        {
+            string nota = Unico("PEDIDO PENDIENTE");
+            _e.AlAbrir<frmEditarPedidosPendientes>(p =>
+            {
+                _e.AlAbrir<frmClientes>(c =>
+                {
+                    Entorno.Control<TextBox>(c, "txtBuscar").Text = "PUBLICO EN GENERAL";
+                    Entorno.Llamar(c, "BuscarClientes");
+                    Entorno.Control<DataGridView>(c, "dgvClientes").Rows[0].Selected = true;
+                    Entorno.Llamar(c, "SeleccionarCliente");
+                });
+                Entorno.Llamar(p, "SeleccionarCliente");
+                Entorno.Control<TextBox>(p, "txtCodigo").Text = "0001";
+                Entorno.Control<TextBox>(p, "txtCantidad").Text = "2";
+                Entorno.Llamar(p, "AgregarArticulo");
+                Entorno.Control<TextBox>(p, "txtObservaciones").Text = nota;
+                Entorno.Llamar(p, "GuardarPedido");
+            });
+
+            List<string> mensajes = _e.Abrir(() => new frmPedidosPendientes(), f =>
+            {
+                Assert.Equal("1", Entorno.Control<ComboBox>(f, "cbSucursales").SelectedValue);
+                Entorno.Llamar(f, "NuevoPedido");
+                Entorno.Llamar(f, "BuscarSucursalRuta");
+                DataGridViewRow fila = Assert.Single(Entorno.Control<DataGridView>(f, "dgvPedidos").Rows.Cast<DataGridViewRow>(), r => Convert.ToString(r.Cells["dgvcObservaciones"].Value) == nota);
+                Assert.Equal("PUBLICO EN GENERAL", fila.Cells["dgvcCliente"].Value);
+            });
+
+            Assert.Equal(new[] { "PEDIDOS: DESEA CONTINUAR ?", "PEDIDOS: PEDIDO GUARDADO" }, SinImportar(mensajes));
+        }
+
         // ----------------------------------------------------------------- H1 permissions
 
         /// <summary>
@@ -271,6 +308,41 @@ namespace Versatil.Compras.Tests
             Assert.Equal(8m, new claseAlmacenesa().LeerExistencia(1, origen));
         }
 
+        /// <summary>
+        /// SALIDA RAPIDA > NUEVA: article 1 taken from the catalogue leaves the branch's sales
+        /// warehouse, and its line is stored with that warehouse's name as origin and destination.
+        /// </summary>
+        [Fact]
+        public void UnaSalidaRapidaGuardaElNombreDeSuAlmacen()
+        {
+            string nota = Unico("SALIDA RAPIDA");
+            string almacen = new claseAlmacenesaLocal(new claseSucursalesaLocal(1).IdAlmacenVentas).Nombre;
+            _e.AlAbrir<frmEditarAlmacenSalidasRapida>(f =>
+            {
+                _e.AlAbrir<frmArticulos>(a =>
+                {
+                    // The catalogue loads in the background; it hands back nothing until it has.
+                    while (!(bool)typeof(frmArticulos).GetField("_on", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(a)) { Application.DoEvents(); }
+                    Entorno.Llamar(a, "BuscarArticulos", "ARTICULO DE PRUEBA");
+                    Entorno.ElegirRenglon(Entorno.Control<DataGridView>(a, "dgvArticulos"), "dgvcId", 1);
+                    Entorno.Llamar(a, "SeleccionarArticulo");
+                });
+                Entorno.Llamar(f, "SeleccionarArticulos");
+                DataGridViewRow fila = Assert.Single(Entorno.Control<DataGridView>(f, "dgvArticulos").Rows.Cast<DataGridViewRow>());
+                Assert.Equal(almacen, fila.Cells["dgvcOrigen"].Value);
+                Entorno.Control<RichTextBox>(f, "rtxtComentarios").Text = nota;
+                Entorno.Llamar(f, "GuardarSalida");
+            });
+
+            List<string> mensajes = _e.Abrir(() => new frmAlmacenesSalidasRapida(), f => Entorno.Llamar(f, "NuevaSalida"));
+
+            Assert.Equal(new[] { "SALIDA RAPIDA: DESEA CONTINUAR ?", "ALMACENES SALIDAS: SALIDA INGRESADA" }, SinImportar(mensajes));
+            DataRow linea = Assert.Single(_e.Nube("SELECT det_idarticulo, det_nombrealmacenorigen, det_nombrealmacendestino FROM almacenessalidasmultidetalle JOIN almacenessalidasmulti ON det_idsalida = alm_id " +
+                "WHERE alm_comentarios = '" + nota + "'").Rows.Cast<DataRow>());
+            Assert.Equal(1, Convert.ToInt32(linea["det_idarticulo"]));
+            Assert.Equal(new[] { almacen, almacen }, new[] { linea["det_nombrealmacenorigen"].ToString(), linea["det_nombrealmacendestino"].ToString() });
+        }
+
         // ----------------------------------------------------------------- G4 purchase orders
 
         /// <summary>
@@ -306,9 +378,7 @@ namespace Versatil.Compras.Tests
                 Entorno.Llamar(f, "LlenarGridDirecto", new List<int> { 1 });
                 DataGridView dgv = Entorno.Control<DataGridView>(f, "dgvArticulos");
                 Assert.Equal(1, dgv.RowCount);
-                dgv.Rows[0].Cells["dgvcCantidad"].Value = "5";
-                // As the end of the cell's edit does for the supplier of the row.
-                Entorno.Llamar(f, "CalcularTotales", idproveedor);
+                Entorno.Teclear(dgv, 0, "dgvcCantidad", "5");
                 Entorno.Control<TextBox>(f, "txtObservaciones").Text = nota;
                 Entorno.Llamar(f, "GuardarPedido");
             });

@@ -70,7 +70,7 @@ namespace Versatil.Configuracion.Tests
                 });
                 Assert.Contains("MONEDAS: MONEDA MODIFICADA", mensajes);
                 Assert.Equal(18.25m, decimal.Parse(new claseMonedas().LeerTipoCambio(usd), CultureInfo.InvariantCulture));
-                Assert.Equal("MULTIPLICACION", new claseMonedasLocal(usd).Operacion);
+                Assert.Equal("DIVISION", new claseMonedasLocal(usd).Operacion);
             }
             finally
             {

@@ -9,11 +9,12 @@ using ZalviVan;
 namespace Versatil.Configuracion.Tests
 {
     /// <summary>
-    /// PROTECCION DE AUTOMOVILES (job K1): a seller is registered; a contract he signs is entered
-    /// with the contract editor and printed from it, paid in part through the payments window and
-    /// printed with its receipt; the seller's production of the period lists it. An accident of
-    /// a contract is entered with the accident editor, taking the vehicle from the contract, and
-    /// printed.
+    /// PROTECCION DE AUTOMOVILES (job K1): a seller is registered, printed on his credential and
+    /// listed in REPORTES > Vendedores, and given folios that wait to be settled; a contract he
+    /// signs is entered with the contract editor and printed from it, paid in part through the
+    /// payments window and printed with its receipt; the seller's production of the period lists
+    /// it. An accident of a contract is entered with the accident editor, taking the vehicle from
+    /// the contract, and printed.
     /// </summary>
     [Collection("Configuracion")]
     public class ProteccionDeAutomoviles
@@ -82,6 +83,30 @@ namespace Versatil.Configuracion.Tests
             Assert.Contains("VENDEDORES: VENDEDOR " + clave + " INGRESADO", alta);
             Assert.Equal(new[] { "VENDEDORES: INGRESAR NOMBRE" }, NuevoVendedor(" "));
 
+            // His credential (from the seller editor) and REPORTES > Vendedores of the menu.
+            List<string> credencial = _e.Abrir(() => new frmEditarVendedoresPROT(), f =>
+            {
+                Entorno.Control<TextBox>(f, "txtBuscar").Text = vendedor;
+                Entorno.Control<DataGridView>(f, "dgvVendedores").Rows[0].Selected = true;
+                Entorno.Llamar(f, "CargarVendedor");
+                Entorno.Llamar(f, "ImprimirCredencial");
+            });
+            Assert.Equal(new[] { "REPORTE: Credencial Vendedor" }, credencial);
+            Impresos.Contiene(Assert.Single(_e.Impresos), vendedor, "Puesto: ASESOR");
+            Assert.Equal(new[] { "REPORTE: Catálogo de Vendedores" },
+                _e.Abrir(() => new frmProteccionDeAutomoviles(), f => Entorno.Llamar(f, "toolRepVendedores_Click", null, EventArgs.Empty)));
+            Impresos.Contiene(Assert.Single(_e.Impresos), "CATALOGO DE VENDEDORES", vendedor);
+
+            // Folios 501 to 503 assigned to him wait in the settle window.
+            Assert.Contains("FOLIOS: FOLIOS ASIGNADOS", _e.Abrir(() => new frmAgregarFoliosVendedorPROT { ClaveVendedor = clave, NombreVendedor = vendedor }, f =>
+            {
+                Entorno.Control<TextBox>(f, "txtFolioInicial").Text = "501";
+                Entorno.Control<TextBox>(f, "txtCantidad").Text = "3";
+                Entorno.Llamar(f, "Guardar");
+            }));
+            _e.Abrir(() => new frmDetalleLiquidarFoliosPROT { ClaveVendedor = clave, NombreVendedor = vendedor }, f =>
+                Assert.Equal(new[] { "503", "502", "501" }, Entorno.Control<DataGridView>(f, "dgvSolicitudes").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["dgvcSolicitudAsig"].Value.ToString())));
+
             string folio = Entorno.Unico("F");
             Assert.Equal(new[] { "CONTRATOS: INGRESAR CLIENTE" }, NuevoContrato("", clave, folio, false));
             Assert.Equal(new[] { "CONTRATOS: INGRESAR FOLIO" }, NuevoContrato("1", clave, "", false));
@@ -128,11 +153,10 @@ namespace Versatil.Configuracion.Tests
             string lugar = Entorno.Unico("AV. CONSTITUCION Y ZARAGOZA");
             int accidente = 0;
 
+            // The contract screen left its client in the shared state; the accident has none.
+            Entorno.Temporal("ClaveCliente", 1);
             List<string> sinCliente = _e.Abrir(() => new frmEditarAccidentesPROT(), f =>
-            {
-                Entorno.Temporal("ClaveCliente", 0);
-                Entorno.Llamar(f, "toolGuardar_Click", null, EventArgs.Empty);
-            });
+                Entorno.Llamar(f, "toolGuardar_Click", null, EventArgs.Empty));
             Assert.Equal(new[] { "Accidentes: Seleccionar Cliente" }, sinCliente);
 
             List<string> mensajes = _e.Abrir(() => new frmEditarAccidentesPROT(), f =>

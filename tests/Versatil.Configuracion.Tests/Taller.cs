@@ -39,11 +39,12 @@ namespace Versatil.Configuracion.Tests
 
         /// <summary>
         /// TALLER MECANICO > NUEVA ORDEN: the order editor saves the order for the client picked
-        /// in the client window; its DETALLE adds a service line, edited with the article editor
-        /// as extra work (2 at 500) and saved with the order's totals; the material request window
-        /// stores a material for the order (its material picker is empty in the code: the line
-        /// is put in its grid); the order's materials and extra work windows list them, and
-        /// IMPRIMIR ORDEN prints it with its lines.
+        /// in the client window, and saved again it stays undelivered; its DETALLE adds a service
+        /// line, edited with the article editor as extra work (2 at 500) and saved with the
+        /// order's totals; FACTURAR opens the invoice with the order's line; the material request
+        /// window takes its bodyworker from the user picker and a material from the article
+        /// picker with its quantity, and stores them for the order; the order's materials and
+        /// extra work windows list them, and IMPRIMIR ORDEN prints it with its lines.
         /// </summary>
         [Fact]
         public void UnaOrdenConMaterialesYTrabajoExtraSeImprime()
@@ -87,7 +88,19 @@ namespace Versatil.Configuracion.Tests
                     Entorno.Control<CheckBox>(a, "chkTrabajoExtra").Checked = true;
                     Entorno.Llamar(a, "Aceptar");
                 }),
+                [typeof(frmEditarCfdiFacturaTEN)] = Seguro(c =>
+                {
+                    DataGridViewRow r = Entorno.Control<DataGridView>(c, "dgvDetalle").Rows.Cast<DataGridViewRow>().Single();
+                    Assert.Equal("ENDEREZADO DE SALPICADERA", r.Cells["dgvcDescripcion"].Value);
+                    Assert.Equal("FORD", Entorno.Control<TextBox>(c, "txtMarca").Text);
+                    Assert.Equal("1,160.00", Entorno.Control<TextBox>(c, "txtTotal").Text);
+                }),
             };
+            // FACTURAR needs an invoice series of the branch (CONFIGURACION > CFDI FOLIOS).
+            if (new claseCfdiFoliosPorSuc().LeerFoliosDeSuc(1, 1).Rows.Count == 0)
+            {
+                _e.NubeEjecutar("INSERT INTO cfdisfoliossucs (cfd_idsucursal, cfd_iddoc, cfd_doc, cfd_idmetodopago, cfd_serie, cfd_folio) VALUES (1, 1, 'FACTURA', 1, 'FT', 1)");
+            }
             List<string> mensajes = _e.Abrir(() => new frmEditarOrdenesDeTrabajoTEN(), f =>
             {
                 Entorno.Llamar(f, "SeleccionarCliente");
@@ -99,11 +112,15 @@ namespace Versatil.Configuracion.Tests
                 Entorno.Control<TextBox>(f, "txtKilometraje").Text = "45000";
                 Entorno.Llamar(f, "GuardarOrden");
                 orden = ((frmEditarOrdenesDeTrabajoTEN)f)._IdOrden;
+                Entorno.Llamar(f, "GuardarOrden");
                 Entorno.Llamar(f, "toolDetalle_Click", null, EventArgs.Empty);
+                Entorno.Llamar(f, "toolFacturar_Click", null, EventArgs.Empty);
             }, dialogos);
             if (errores.Count > 0) { throw new AggregateException(errores); }
             Assert.Contains("ORDENES: ORDEN INGRESADA", mensajes);
+            Assert.Contains("ORDENES: ORDEN MODIFICADA", mensajes);
             Assert.Contains("ORDENES: DETALLE INGRESADO", mensajes);
+            Assert.Equal(1900, Convert.ToDateTime(_taller.LeerOrden(orden).Rows[0]["ord_entregado"]).Year);
             DataRow linea = _taller.LeerDetalleOrden(orden).Rows.Cast<DataRow>().Single();
             Assert.Equal(2m, Convert.ToDecimal(linea["det_cantidad"]));
             Assert.Equal(1000m, Convert.ToDecimal(linea["det_importe"]));
@@ -112,25 +129,57 @@ namespace Versatil.Configuracion.Tests
             decimal margen = new claseAssortedBase().GetMargen(500m, Convert.ToDecimal(linea["det_costom1"]), new claseImpuestosLocal().LeerArticulosImpuestos(1, 1));
             Assert.Equal(Math.Round(margen, 6), Convert.ToDecimal(linea["det_margen"]));
 
-            // SOLICITAR MATERIALES for the order, by bodyworker 1. The window tells its result in a
-            // plain MessageBox, closed like the other windows named to Abrir (it comes back under
-            // its title).
+            // SOLICITAR MATERIALES for the order, by the bodyworker picked among the users
+            // (ADMINISTRADOR, 1), of 3 of the seeded article 0001 (cost 50, price 116). The window
+            // tells its result in a plain MessageBox, closed like the other windows named to Abrir
+            // (it comes back under its title).
             Type mensaje = typeof(MessageBox).GetNestedType("MessageBoxForm", System.Reflection.BindingFlags.NonPublic);
+            int numero = _taller.SiguienteSolicitud();
+            Dictionary<Type, Action<Form>> pickers = new Dictionary<Type, Action<Form>>
+            {
+                [typeof(frmUsuarios)] = Seguro(u =>
+                {
+                    DataGridView dgv = Entorno.Control<DataGridView>(u, "dgvUsuarios");
+                    dgv.ClearSelection();
+                    dgv.Rows.Cast<DataGridViewRow>().First(r => Convert.ToInt32(r.Cells["dgvcIdUsuario"].Value) == 1).Selected = true;
+                    Entorno.Llamar(u, "SeleccionarUsuario");
+                }),
+                [typeof(frmArticulos)] = Seguro(a =>
+                {
+                    Entorno.Llamar(a, "BuscarArticulos", "0001");
+                    DataGridView dgv = Entorno.Control<DataGridView>(a, "dgvArticulos");
+                    DataGridViewRow r = dgv.Rows.Cast<DataGridViewRow>().First(x => Convert.ToInt32(x.Cells["dgvcId"].Value) == 1);
+                    dgv.ClearSelection();
+                    dgv.CurrentCell = r.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                    r.Selected = true;
+                    Entorno.Llamar(a, "SeleccionarArticulo");
+                }),
+                [typeof(frmPedirCantidadCombo)] = Seguro(q =>
+                {
+                    Entorno.Control<TextBox>(q, "txtCantidad").Text = "3";
+                    Entorno.Llamar(q, "Aceptar");
+                }),
+            };
             List<string> solicitud = _e.Abrir(() => new frmSolicitarMaterialesTEN { IdOrden = orden }, f =>
             {
-                Entorno.Control<TextBox>(f, "txtNumeroCorrocero").Text = "1";
-                Entorno.Control<DataGridView>(f, "dgvMateriales").Rows.Add(3m, "MAT-01", "PRIMER GRIS", "LT", "$ 80.00", "$ 120.00", 80m, 120m, 0);
-                Entorno.Llamar(f, "CalcularTotales");
+                Entorno.Llamar(f, "toolCarroceros_Click", null, EventArgs.Empty);
+                Assert.Equal("1", Entorno.Control<TextBox>(f, "txtNumeroCorrocero").Text);
+                Entorno.Llamar(f, "toolMateriales_Click", null, EventArgs.Empty);
+                Assert.Equal("$ 150.00", Entorno.Control<TextBox>(f, "txtTotalCompra").Text);
                 Entorno.Llamar(f, "GuardarSolicitud");
-            }, mensaje);
+            }, pickers, mensaje);
+            if (errores.Count > 0) { throw new AggregateException(errores); }
             Assert.Equal(new[] { "REPORTE: Solicitudes" }, solicitud);
+            DataRow pedida = _taller.LeerSolicitud(numero).Rows[0];
+            Assert.Equal(1, Convert.ToInt32(pedida["sol_idcarrocero"]));
+            Assert.Equal(orden, Convert.ToInt32(pedida["sol_idorden"]));
 
             _e.Abrir(() => new frmMaterialesDeLaOrdenTEN { IdOrden = orden }, f =>
             {
                 DataGridViewRow r = Entorno.Control<DataGridView>(f, "dgvMateriales").Rows.Cast<DataGridViewRow>().Single();
-                Assert.Equal("PRIMER GRIS", r.Cells["dgvcDescripcion"].Value);
-                Assert.Equal("$ 240.00", Entorno.Control<TextBox>(f, "txtTotalCompra").Text);
-                Assert.Equal("$ 360.00", Entorno.Control<TextBox>(f, "txtTotalVenta").Text);
+                Assert.Equal("ARTICULO DE PRUEBA", r.Cells["dgvcDescripcion"].Value);
+                Assert.Equal("$ 150.00", Entorno.Control<TextBox>(f, "txtTotalCompra").Text);
+                Assert.Equal("$ 348.00", Entorno.Control<TextBox>(f, "txtTotalVenta").Text);
             });
             _e.Abrir(() => new frmTrabajoExtraDeOrdenTEN { IdOrden = orden }, f =>
             {
@@ -146,6 +195,31 @@ namespace Versatil.Configuracion.Tests
             // The series and the number are one HTML box; the stand-in's PDF may close up the space.
             Assert.Matches(@"\bA\s*" + orden + @"\b", impreso);
             Impresos.Contiene(impreso, "ORDEN DE TRABAJO", "PUBLICO EN GENERAL", "FORD", "XYZ987", trabajo, "ENDEREZADO DE SALPICADERA", "$ 1,160.00");
+        }
+
+        /// <summary>
+        /// A client number typed in the order editor, not picked, is looked up when the order is
+        /// saved; a number of no client is refused.
+        /// </summary>
+        [Fact]
+        public void UnNumeroDeClienteEscritoSeBuscaAlGuardarLaOrden()
+        {
+            int orden = 0;
+            List<string> mensajes = _e.Abrir(() => new frmEditarOrdenesDeTrabajoTEN(), f =>
+            {
+                TextBox cliente = Entorno.Control<TextBox>(f, "txtNumeroCliente");
+                cliente.Text = "99999999";
+                Entorno.Llamar(f, "GuardarOrden");
+                Assert.Equal(0, ((frmEditarOrdenesDeTrabajoTEN)f)._IdOrden);
+                cliente.Text = "1";
+                Entorno.Llamar(f, "GuardarOrden");
+                orden = ((frmEditarOrdenesDeTrabajoTEN)f)._IdOrden;
+            });
+            Assert.Equal("ORDENES: Cliente debe ser Mayor que Cero", mensajes[0]);
+            Assert.Contains("ORDENES: ORDEN INGRESADA", mensajes);
+            DataRow leida = _taller.LeerOrden(orden).Rows[0];
+            Assert.Equal(1, Convert.ToInt32(leida["ord_idcliente"]));
+            Assert.Equal("PUBLICO EN GENERAL", leida["ord_nombrecliente"].ToString());
         }
 
         [Fact]

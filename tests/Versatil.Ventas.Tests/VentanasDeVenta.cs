@@ -41,6 +41,8 @@ namespace Versatil.Ventas.Tests
                         using (Form pv = Application.OpenForms.Cast<Form>().Single(f => f.Name == nombre))
                         {
                             Entorno.Esperar(() => Entorno.Campo<int>(pv, "_idsuco") > 0 && !Entorno.Campo<System.ComponentModel.BackgroundWorker>(pv, "backgroundWorker1").IsBusy, "the sale window's start");
+                            Control totales = Entorno.Control<Control>(pv, "gbTotal");
+                            Assert.True(totales.RectangleToScreen(totales.ClientRectangle).Bottom <= pv.Bounds.Bottom, "the totals box lies below the window");
                             TextBox codigo = Entorno.Control<TextBox>(pv, "txtCodigo");
                             foreach (string c in new[] { "0001", "0002", "0001", "" })
                             {

@@ -168,7 +168,11 @@ namespace Versatil
             catch (Exception) { }
             if (num > 0)
             {
-                
+                // The typed number is looked up as the employee's id.
+                claseEmpleadosLocal carrocero = new claseEmpleadosLocal(num);
+                claseTemporalv.IdEmpleado = carrocero.IdUsuario;
+                claseTemporalv.Empleado = carrocero.Nombre;
+                lblNombreCarrocero.Text = carrocero.Nombre;
             }
         }
         private void dgvMateriales_KeyDown(object sender, KeyEventArgs e)
@@ -402,6 +406,17 @@ namespace Versatil
         }
         private void SeleccionarCarrocero()
         {
+            using (frmUsuarios frm = new frmUsuarios())
+            {
+                frm._Seleccionar = true;
+                frm.ShowDialog();
+            }
+            if (claseTemporalv.Seleccionado)
+            {
+                txtNumeroCorrocero.Text = claseTemporalv.IdEmpleado.ToString();
+                lblNombreCarrocero.Text = claseTemporalv.Empleado;
+                claseTemporalv.Seleccionado = false;
+            }
         }
         /// <summary>
         /// The shared id is cleared before the dialog opens, so closing it without a pick clears
@@ -423,8 +438,35 @@ namespace Versatil
                 txtIdOrden.Clear();
             }
         }
+        /// <summary>
+        /// The materials are picked among the branch's articles, as the other documents pick
+        /// them, and each asks its quantity. The stock taken on saving is that of the workshop
+        /// material of the same code (none when there is no such material).
+        /// </summary>
         private void SeleccionarMaterial()
         {
+            using (frmArticulos frm = new frmArticulos())
+            {
+                frm._Seleccionar = true;
+                frm.ShowDialog();
+            }
+            if (claseTemporalv.Seleccionado)
+            {
+                foreach (int idarticulo in claseTemporalv.ListaIdsArticulos)
+                {
+                    claseArticulosaLocal art = new claseArticulosaLocal(idarticulo, new claseMireDor(1).IdSucursal, 1);
+                    using (frmPedirCantidadCombo frm = new frmPedirCantidadCombo())
+                    {
+                        frm.ShowDialog();
+                    }
+                    if (claseTemporalv.CantidadDevolucion > 0)
+                    {
+                        dgvMateriales.Rows.Add(claseTemporalv.CantidadDevolucion, art.Codigo, art.Nombre, art.UmVimpre, art.CostoUnidadM1.ToString("$ ###,##0.00"),
+                            art.PrecioM1.ToString("$ ###,##0.00"), art.CostoUnidadM1, art.PrecioM1, ClassTaller.ExisteMaterial(art.Codigo));
+                    }
+                }
+                CalcularTotales();
+            }
         }
         private void InitializeComponent()
         {
