@@ -47,7 +47,7 @@ namespace Versatil
         claseCortesX ClassCx = new claseCortesX();
         claseMonedasLocal ClassM1Loc = new claseMonedasLocal();
         claseMonedasLocal ClassM2Loc = new claseMonedasLocal();
-        claseCatFormaDePagoLocal ClassFormasLoc;
+        claseCatFormaDePagoLocal ClassFormasLoc = new claseCatFormaDePagoLocal();
         claseCorreosMonitoresLocal ClassCorrMonLoc = new claseCorreosMonitoresLocal();
         claseImprimirCortes ClassImprimir = new claseImprimirCortes();
         claseImprimir80mmCortes ClassImprimir80mm = new claseImprimir80mmCortes();

@@ -76,6 +76,8 @@ namespace Versatil
             }
             AgregarColumna("rep_totalcompra", "TOTAL COMPRA", true);
             dgvReporte.DataSource = DtReporte;
+            // The columns size to their text once the rows are bound.
+            dgvReporte.AutoResizeColumns();
         }
 
         private void AgregarColumna(string campo, string encabezado, bool importe)

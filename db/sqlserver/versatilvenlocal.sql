@@ -8628,3 +8628,10 @@ CREATE SEQUENCE cfdispagosid AS INT START WITH 10000 INCREMENT BY 1;
 GO
 CREATE SEQUENCE cfdisglobalid AS INT START WITH 10000 INCREMENT BY 1;
 GO
+CREATE INDEX ix_catunidadaduana_id ON catunidadaduana (cat_id);
+CREATE INDEX ix_zzunidadesdemedida_id ON zzunidadesdemedida (um_id);
+CREATE INDEX ix_zzmonedas_id ON zzmonedas (mon_id);
+CREATE INDEX ix_zzmarcas_id ON zzmarcas (mar_id);
+CREATE INDEX ix_zzarticulosclasificacion1_id ON zzarticulosclasificacion1 (fil_id);
+CREATE INDEX ix_zzarticulosclasificacion2_id ON zzarticulosclasificacion2 (fil_id);
+GO

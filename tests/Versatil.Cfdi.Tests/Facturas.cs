@@ -12,8 +12,8 @@ namespace Versatil.Cfdi.Tests
 {
     /// <summary>
     /// Invoices (job F1): frmEditarCfdiFactura builds the CFDI from the concepts the user picks or
-    /// the tickets it is given, stamps it through the stand-in and stores the stamped XML and the
-    /// PDF; frmCfdisFacturas cancels it.
+    /// the tickets it is given, with a carta porte when its section is shown, stamps it through the
+    /// stand-in and stores the stamped XML and the PDF; frmCfdisFacturas cancels it.
     /// </summary>
     [Collection("Cfdi")]
     public class Facturas
@@ -163,6 +163,62 @@ namespace Versatil.Cfdi.Tests
             claseCfdiFoliosPorSuc despues = new claseCfdiFoliosPorSuc(serie.IdF);
             Assert.Equal(serie.Folio, despues.Folio);
             Assert.Equal(0, Convert.ToInt32(new claseCfdiFoliosPorSuc().LeerFacturando(serie.IdF).Rows[0]["cfd_facturando"]));
+        }
+
+        [Fact]
+        public void UnaFacturaConCartaPorteLlevaLosDatosDeLaSucursal()
+        {
+            string nombre = Entorno.Unico("CLIENTE PORTE ");
+            int idcte = _e.ClienteFiscal(nombre, "CACX7605101P8");
+            _e.LocalEjecutar("UPDATE zzclientesdirecciones SET clid_coloniaclave = N'0001', clid_municipioclave = N'015', clid_distancia = N'30' WHERE clid_idcliente = " + idcte);
+            string codigo = Entorno.Unico("P");
+            int idart = _e.Articulo(codigo, "ARTICULO PORTE", 60m, 3m);
+
+            // FACTURACION > FACTURAS > NUEVA with its CARTA PORTE section: the branch's seeded
+            // origin, the client's address as destination, the article, and the branch's seeded
+            // vehicle and driver.
+            List<string> mensajes = _e.Abrir(() => new frmEditarCfdiFactura(), f =>
+            {
+                Entorno.Llamar(f, "SeleccionarCliente");
+                Entorno.Llamar(f, "SeleccionarArticulos");
+                Entorno.Llamar(f, "MostrarOcultarCartaPorte");
+                Entorno.Llamar(f, "NuevaCartaPorte");
+                Entorno.Llamar(f, "GenerarCFDI");
+            }, new Dictionary<Type, Action<Form>>
+            {
+                { typeof(frmClientes), f => Entorno.ElegirCliente(f, idcte, nombre) },
+                { typeof(frmArticulos), f => Entorno.ElegirArticulo(f, idart, codigo) },
+                { typeof(frmEditarCfdiCartaPorte), f =>
+                    {
+                        Assert.Equal(1, Entorno.Control<DataGridView>(f, "dgvDestino").RowCount);
+                        Entorno.Llamar(f, "NuevaMercancia");
+                        Entorno.Llamar(f, "NuevoAutotransporte");
+                        Entorno.Llamar(f, "NuevaFigura");
+                        Entorno.Llamar(f, "Guardar");
+                    } },
+                { typeof(frmSucursalesVehiculos), f =>
+                    {
+                        Entorno.ElegirRenglon(Entorno.Control<DataGridView>(f, "dgvVehiculos"), "dgvcId", 1);
+                        Entorno.Llamar(f, "SeleccionarMarcados");
+                    } },
+                { typeof(frmUsuariosSeleccionarDirecc), f =>
+                    {
+                        Entorno.ElegirRenglon(Entorno.Control<DataGridView>(f, "dgvUsuarios"), "dgvcIdEmpleado", 1);
+                        Entorno.Llamar(f, "CargarDirecciones");
+                        Entorno.ElegirRenglon(Entorno.Control<DataGridView>(f, "dgvDirecciones"), "dgvcIdDireccion", 1);
+                        Entorno.Llamar(f, "Seleccionar");
+                    } },
+            });
+
+            Assert.Contains(mensajes, m => m.StartsWith("TIMBRES: TIMBRES DISPONIBLES: "));
+            XmlDocument xml = _e.XmlTimbrado(_e.Factura(idcte), 1);
+            XmlElement cp = (XmlElement)xml.GetElementsByTagName("cartaporte31:CartaPorte")[0];
+            Assert.Equal("30", Convert.ToDecimal(cp.GetAttribute("TotalDistRec")).ToString("0"));
+            Assert.Equal("INSURGENTES", ((XmlElement)xml.GetElementsByTagName("cartaporte31:Domicilio")[0]).GetAttribute("Calle"));
+            XmlElement auto = (XmlElement)xml.GetElementsByTagName("cartaporte31:Autotransporte")[0];
+            Assert.Equal("TPXX00", auto.GetAttribute("PermSCT"));
+            Assert.Equal("C2", ((XmlElement)xml.GetElementsByTagName("cartaporte31:IdentificacionVehicular")[0]).GetAttribute("ConfigVehicular"));
+            Assert.Equal("LIC0001", ((XmlElement)xml.GetElementsByTagName("cartaporte31:TiposFigura")[0]).GetAttribute("NumLicencia"));
         }
     }
 }

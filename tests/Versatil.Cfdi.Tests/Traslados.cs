@@ -13,7 +13,7 @@ namespace Versatil.Cfdi.Tests
     /// <summary>
     /// Transfer invoice (job F5): frmEditarCfdiFacturaTraslado moves goods to a client's address
     /// with a Carta Porte captured in frmEditarCfdiCartaPorte (origin, destination, goods,
-    /// vehicle, driver) and stamps it.
+    /// vehicle, a trailer given a NUEVO in the branch's trailer list, driver) and stamps it.
     /// </summary>
     [Collection("Cfdi")]
     public class Traslados
@@ -63,6 +63,7 @@ namespace Versatil.Cfdi.Tests
                         Entorno.Llamar(f, "NuevoDestino");
                         Entorno.Llamar(f, "MercanciasDeTraslado");
                         Entorno.Llamar(f, "NuevoAutotransporte");
+                        Entorno.Llamar(f, "NuevoRemolque");
                         Entorno.Llamar(f, "NuevaFigura");
                         Entorno.Llamar(f, "Guardar");
                     } },
@@ -77,6 +78,24 @@ namespace Versatil.Cfdi.Tests
                         Entorno.ElegirRenglon(Entorno.Control<DataGridView>(f, "dgvVehiculos"), "dgvcId", n);
                         Entorno.Llamar(f, "SeleccionarMarcados");
                     } },
+                { typeof(frmSucursalesRemolques), f =>
+                    {
+                        Entorno.Llamar(f, "NuevoRemolque");
+                        Entorno.ElegirRenglon(Entorno.Control<DataGridView>(f, "dgvRemolques"), "dgvcModeloR", "REMOLQUE " + n);
+                        Entorno.Llamar(f, "SeleccionarRemolque");
+                    } },
+                { typeof(frmEditarSucursalesRemolques), f =>
+                    {
+                        Entorno.Llamar(f, "SeleccionarSubtipoRemolque");
+                        Entorno.Control<TextBox>(f, "txtModelo").Text = "REMOLQUE " + n;
+                        Entorno.Control<TextBox>(f, "txtPlacas").Text = "RM" + (n % 10000);
+                        Entorno.Llamar(f, "GuardarRemolque");
+                    } },
+                { typeof(frmCatCfdis), f =>
+                    {
+                        Entorno.ElegirRenglon(Entorno.Control<DataGridView>(f, "dgvCatalogo"), "dgvcClave", "CTR004");
+                        Entorno.Llamar(f, "SeleccionarCatalogo");
+                    } },
                 { typeof(frmUsuariosSeleccionarDirecc), f =>
                     {
                         Entorno.ElegirRenglon(Entorno.Control<DataGridView>(f, "dgvUsuarios"), "dgvcIdEmpleado", 1);
@@ -87,6 +106,7 @@ namespace Versatil.Cfdi.Tests
             });
 
             Assert.Contains(mensajes, m => m.StartsWith("TIMBRES: TIMBRES DISPONIBLES: "));
+            Assert.Contains("SUCURSALES: REMOLQUE INGRESADO", mensajes);
             // The transfer invoice of this run's series.
             DataTable traslados = _e.Local("SELECT * FROM cfdistraslados WHERE cfd_serie = N'T" + _e.Serie + "' ORDER BY cfd_folio");
             Assert.True(traslados.Rows.Count > 0, string.Join(" / ", mensajes));
@@ -101,6 +121,9 @@ namespace Versatil.Cfdi.Tests
             Assert.Equal(2, xml.GetElementsByTagName("cartaporte31:Ubicacion").Count);
             Assert.Equal(2.5m, decimal.Parse(((XmlElement)xml.GetElementsByTagName("cartaporte31:Mercancia")[0]).GetAttribute("PesoEnKg"), System.Globalization.CultureInfo.InvariantCulture));
             Assert.Equal("C2", ((XmlElement)xml.GetElementsByTagName("cartaporte31:IdentificacionVehicular")[0]).GetAttribute("ConfigVehicular"));
+            XmlElement remolque = (XmlElement)xml.GetElementsByTagName("cartaporte31:Remolque")[0];
+            Assert.Equal("CTR004", remolque.GetAttribute("SubTipoRem"));
+            Assert.Equal("RM" + (n % 10000), remolque.GetAttribute("Placa"));
             Assert.Equal("LIC" + n, ((XmlElement)xml.GetElementsByTagName("cartaporte31:TiposFigura")[0]).GetAttribute("NumLicencia"));
 
             // Without a Carta Porte the transfer's PDF is the plain transfer report.

@@ -38,6 +38,9 @@ namespace Versatil.Compras.Tests
             File.Copy(xml, Path.Combine(Application.StartupPath, "DataBase Management.xml"), true);
             Assert.True(_cc.SetParametrosJalmeniaLocalRadix());
             Assert.True(_cc.SetParametrosJalmeniaNube());
+            // As the start does for the branch it works in: no import or upload flag left by an
+            // earlier run that ended mid-way (a stock recount holds one) keeps this run's from running.
+            new claseSucursalesJalmeniaLocal().UpdateSucIniTrabajando(1, 1);
             Assert.True(_cc.SetParametrosNSLE(1));
             // The session of the terminal: the seeded administrator with his permissions.
             UsuarioDeLaTerminal(1, "ADMINISTRADOR", PermisosDe(1));

@@ -495,6 +495,8 @@ namespace Versatil.Compras.Tests
                 Assert.Equal(new[] { 500m, 160m }, lineas.Select(l => Convert.ToDecimal(l["cxpd_importe"])).ToArray());
 
                 // COMPRAS > INVENTARIAR on the purchase: the stock of the warehouse grows by the quantities.
+                // Stock moves other runs left queued are posted first, so only the purchase's move below.
+                new claseAssorted().RestarExistenciasBase();
                 decimal[] antes = { new claseAlmacenesa().LeerExistencia(1, 1), new claseAlmacenesa().LeerExistencia(2, 1) };
                 List<string> inventario = _e.Abrir(() => new frmCompras(), f =>
                 {

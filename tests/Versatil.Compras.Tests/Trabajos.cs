@@ -144,13 +144,24 @@ namespace Versatil.Compras.Tests
             return idcompra;
         }
 
+        /// <summary>
+        /// COMPRAS: the purchase found by its folio, then F3 ABONAR with the amount.
+        /// </summary>
         List<string> Abonar(int idcompra, string abono)
         {
-            return _e.Abrir(() => new frmAbonarCompras { TipoAbono = "comprasm1", IdCompraSeleccionada = idcompra, SaldoCompraSeleccionada = 1000, SaldoActual = 1000 }, f =>
+            return _e.Abrir(() => new frmCompras(), f =>
             {
-                Entorno.Control<TextBox>(f, "txtAbono").Text = abono;
-                Entorno.Control<TextBox>(f, "txtReferencia").Text = "TRANSFERENCIA 1";
-                Entorno.Llamar(f, "GuardarAbono");
+                Entorno.Control<TextBox>(f, "txtBuscar").Text = idcompra.ToString();
+                Entorno.Llamar(f, "CargarPorPagarManual");
+                Entorno.ElegirRenglon(Entorno.Control<DataGridView>(f, "dgvCompras"), "dgvcIdCompra", idcompra);
+                _e.AlAbrir<frmAbonarCompras>(a =>
+                {
+                    Assert.Equal("1,000.00", Entorno.Control<TextBox>(a, "txtSaldo").Text);
+                    Entorno.Control<TextBox>(a, "txtAbono").Text = abono;
+                    Entorno.Control<TextBox>(a, "txtReferencia").Text = "TRANSFERENCIA 1";
+                    Entorno.Llamar(a, "GuardarAbono");
+                });
+                Entorno.Llamar(f, "Abonar");
             });
         }
 

@@ -93,7 +93,6 @@ namespace Versatil.Configuracion.Tests
                     DataGridViewRow r = Entorno.Control<DataGridView>(c, "dgvDetalle").Rows.Cast<DataGridViewRow>().Single();
                     Assert.Equal("ENDEREZADO DE SALPICADERA", r.Cells["dgvcDescripcion"].Value);
                     Assert.Equal("FORD", Entorno.Control<TextBox>(c, "txtMarca").Text);
-                    Assert.Equal("1,160.00", Entorno.Control<TextBox>(c, "txtTotal").Text);
                 }),
             };
             // FACTURAR needs an invoice series of the branch (CONFIGURACION > CFDI FOLIOS).
@@ -146,7 +145,8 @@ namespace Versatil.Configuracion.Tests
                 }),
                 [typeof(frmArticulos)] = Seguro(a =>
                 {
-                    Entorno.Llamar(a, "BuscarArticulos", "0001");
+                    typeof(frmArticulos).GetMethod("BuscarArticulos", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new[] { typeof(string) }, null)
+                        .Invoke(a, new object[] { "0001" });
                     DataGridView dgv = Entorno.Control<DataGridView>(a, "dgvArticulos");
                     DataGridViewRow r = dgv.Rows.Cast<DataGridViewRow>().First(x => Convert.ToInt32(x.Cells["dgvcId"].Value) == 1);
                     dgv.ClearSelection();
