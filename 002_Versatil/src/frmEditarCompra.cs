@@ -479,7 +479,8 @@ namespace Versatil
 
         private void DgvArticulos_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
-            // Edits count only while the grid holds focus. The wait cursor is restored at the end
+            // Edits count only while the grid holds focus, or when they end without a click (under
+            // Mono the focus is not back on the grid yet). The wait cursor is restored at the end
             // either way.
             bool respuesta = ActiveControl == dgvArticulos || MouseButtons == MouseButtons.None;
             Cursor = Cursors.WaitCursor;

@@ -1524,8 +1524,9 @@ namespace Versatil
 		}
 
 		/// <summary>
-		/// Runs after a cell edit, only while the grid has focus, so that programmatic value
-		/// changes elsewhere do not total here.
+		/// Runs after a cell edit, only while the grid has focus or the edit ended without a click
+		/// (under Mono the focus is not back on the grid yet), so that programmatic value changes
+		/// elsewhere do not total here.
 		/// </summary>
 		private void TerminarEditar()
 		{

@@ -242,8 +242,8 @@ namespace Versatil
 
 		private void dgvReportes_CellClick(object sender, DataGridViewCellEventArgs e)
 		{
-			// Under Mono CellClick comes before the click selects its row: the clicked row is
-			// e.RowIndex.
+			// The clicked row is e.RowIndex; under Mono SelectedRows still holds the row selected
+			// before the click.
 			if (e.RowIndex >= 0) { SeleccionarReportes(e.RowIndex); }
 		}
 
@@ -691,7 +691,7 @@ namespace Versatil
 		}
 
 		/// <summary>
-		/// With FullRowSelect and MultiSelect off, SelectedRows[0] is the clicked row. If no row is
+		/// With FullRowSelect and MultiSelect off, SelectedRows[0] is the current row. If no row is
 		/// selected it throws.
 		/// </summary>
 		private void MarcarReporte()

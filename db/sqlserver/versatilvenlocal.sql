@@ -8564,7 +8564,7 @@ CREATE TABLE zzsucursalespreciosarticulos (
     spre_costopresentacion DECIMAL(18,4) NULL DEFAULT 0,
     spre_costounidad DECIMAL(18,4) NULL DEFAULT 0,
     spre_margen DECIMAL(18,4) NULL DEFAULT 0,
-    spre_precio DECIMAL(18,4) NULL DEFAULT 0,
+    spre_precio DECIMAL(18,2) NULL DEFAULT 0,
     spre_descuento DECIMAL(18,4) NULL DEFAULT 0,
     spre_count NVARCHAR(MAX) NULL DEFAULT ''
 );
