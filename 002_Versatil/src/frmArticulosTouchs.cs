@@ -261,7 +261,8 @@ namespace Versatil
                     }
 
                     // The selection is restored on the original column so that repeated presses
-                    // keep moving the same article.
+                    // keep moving the same article (the refilled grid selects its first row).
+                    dgvArticulos.ClearSelection();
                     dgvArticulos.Rows[iMovmentx].Cells[iColumna].Selected = true;
                 }
             }

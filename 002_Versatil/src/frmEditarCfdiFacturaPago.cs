@@ -506,9 +506,9 @@ namespace Versatil
         private void FacturasGridEndEdit(DataGridViewCellEventArgs e)
         {
             btnTotal.Text = "TOTAL";
-            // The grid end-edit also fires when code changes cells. Only real user edits, with the
-            // grid focused, run the column checks and the total.
-            var check = ActiveControl == dgvFacturas || MouseButtons == MouseButtons.None;
+            // Only an edit of the grid's current cell runs the column checks and the total (under
+            // Mono the form's ActiveControl is no longer the grid when its edit ends).
+            var check = ActiveControl == dgvFacturas || dgvFacturas.CurrentCellAddress.X == e.ColumnIndex;
 
             if (!check)
             {

@@ -710,6 +710,8 @@ namespace Versatil
             {
                 // Id grid actual
                 indice = dgvPedimentos.SelectedRows[0].Index;
+                // The detail grid is read again for this capture: RowEnter only reloads it from the grid.
+                cargarDetallePedimento();
 
                 // Datos del pedimento
                 int idCaptura = Convert.ToInt32(dgvPedimentos.Rows[indice].Cells["dgvcIdCaptura"].Value);

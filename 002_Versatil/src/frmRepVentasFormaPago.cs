@@ -203,15 +203,18 @@ namespace Versatil
 
             Cursor = Cursors.WaitCursor;
             DataTable dt;
+            DataTable dtTotal;
             if (_filtrofecha == "mes")
             {
                 if (local)
                 {
                     dt = agrupado ? ClassCxLoc.LeerFormaPagoXFPGroupCteNumero(_anio, _mes, idfp) : ClassCxLoc.LeerFormaPagoXFP(_anio, _mes, idfp);
+                    dtTotal = ClassCxLoc.LeerFormaPagoXFPtotal(_anio, _mes, idfp);
                 }
                 else
                 {
                     dt = agrupado ? ClassCx.LeerFormaPagoXFPGroupCteNumero(idsucursal, idterminal, _anio, _mes, idfp) : ClassCx.LeerFormaPagoXFP(idsucursal, idterminal, _anio, _mes, idfp);
+                    dtTotal = ClassCx.LeerFormaPagoXFPtotal(idsucursal, idterminal, _anio, _mes, idfp);
                 }
             }
             else
@@ -219,10 +222,12 @@ namespace Versatil
                 if (local)
                 {
                     dt = agrupado ? ClassCxLoc.LeerFormaPagoXFPGroupCteNumero(_fechainicio, _fechafin, idfp) : ClassCxLoc.LeerFormaPagoXFP(_fechainicio, _fechafin, idfp);
+                    dtTotal = ClassCxLoc.LeerFormaPagoXFPtotal(_fechainicio, _fechafin, idfp);
                 }
                 else
                 {
                     dt = agrupado ? ClassCx.LeerFormaPagoXFPGroupCteNumero(idsucursal, idterminal, _fechainicio, _fechafin, idfp) : ClassCx.LeerFormaPagoXFP(idsucursal, idterminal, _fechainicio, _fechafin, idfp);
+                    dtTotal = ClassCx.LeerFormaPagoXFPtotal(idsucursal, idterminal, _fechainicio, _fechafin, idfp);
                 }
             }
             Cursor = Cursors.Default;
@@ -234,16 +239,14 @@ namespace Versatil
                 return;
             }
 
-            // The footer adds up the payments listed (tickets with tic_status 1); the
-            // LeerFormaPagoXFPtotal reads count every ticket status.
-            decimal conteo = 0;
-            decimal total = 0;
-            foreach (DataRow dr in dt.Rows)
+            string totales = string.Empty;
+            if (ClassAb.DatatableWhithRows(dtTotal))
             {
-                conteo += Convert.ToDecimal(dr["corf_conteo"]);
-                total += Convert.ToDecimal(dr["corf_cantidadm1"]);
+                DataRow dr = dtTotal.Rows[0];
+                decimal conteo = dr["corf_conteo"] == DBNull.Value ? 0 : Convert.ToDecimal(dr["corf_conteo"]);
+                decimal total = dr["corf_cantidadm1"] == DBNull.Value ? 0 : Convert.ToDecimal(dr["corf_cantidadm1"]);
+                totales = "PAGOS: " + conteo.ToString("###,##0") + "   TOTAL: " + total.ToString("###,##0.00");
             }
-            string totales = "PAGOS: " + conteo.ToString("###,##0") + "   TOTAL: " + total.ToString("###,##0.00");
 
             using (var frm = new frmExportar())
             {

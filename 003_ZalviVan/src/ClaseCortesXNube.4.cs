@@ -295,9 +295,7 @@ namespace ZalviVan
         public DataTable LeerFormaPagoXFPtotal(int idsucursal, int idterminal, int Anio, int Mes, int idfp)
         {
             string sSql = "SELECT ";
-            // This total does not filter on tic_status, while the detail and grouped queries keep
-            // only tic_status = 1. The count and sum can therefore include tickets the detail list
-            // leaves out.
+            // Like the detail and grouped queries, this total keeps only tic_status = 1.
             sSql += "COUNT(corf_cantidadm1) AS corf_conteo, "; //0
             sSql += "SUM(corf_cantidadm1) AS corf_cantidadm1 "; //1
             sSql += "FROM cortesformapago ";
@@ -306,6 +304,7 @@ namespace ZalviVan
             sSql += "INNER JOIN clientes ";
             sSql += "ON tic_idcliente = cli_id ";
             sSql += "WHERE corf_cantidadm1 > 0 ";
+            sSql += " AND tic_status = 1 ";
             sSql += " AND corf_idformapago = " + idfp.ToString();
             sSql += " AND YEAR(corf_fecha) = " + Anio.ToString();
             if (idsucursal > 0)
@@ -370,6 +369,7 @@ namespace ZalviVan
             sSql += "INNER JOIN clientes ";
             sSql += "ON tic_idcliente = cli_id ";
             sSql += "WHERE corf_cantidadm1 > 0 ";
+            sSql += " AND tic_status = 1 ";
             sSql += " AND corf_idformapago = " + idfp.ToString();
             sSql += " AND corf_fecha BETWEEN '" + Inicio.ToString("yyyy-MM-dd") + "' ";
             sSql += " AND '" + Fin.ToString("yyyy-MM-dd") + " 23:59:59' ";

@@ -294,8 +294,8 @@ namespace ZalviVan
         public DataTable LeerFormaPagoXFPtotal(int Anio, int Mes, int idfp)
         {
             string sql = "SELECT ";
-            // This total has no tic_status filter and no terminal join. It counts positive rows of
-            // every ticket status, unlike LeerFormaPagoXFP.
+            // This total has no terminal join. Like LeerFormaPagoXFP it counts positive rows of
+            // tickets with tic_status 1 only.
             sql += "COUNT(corf_cantidadm1) AS corf_conteo, ";
             sql += "SUM(corf_cantidadm1) AS corf_cantidadm1 ";
             sql += "FROM cortesformapago ";
@@ -304,6 +304,7 @@ namespace ZalviVan
             sql += "INNER JOIN zzclientes ";
             sql += "ON tic_idcliente = cli_id ";
             sql += "WHERE corf_cantidadm1 > 0 ";
+            sql += " AND tic_status = 1 ";
             sql += " AND corf_idformapago = " + idfp.ToString();
             sql += " AND YEAR(corf_fecha) = " + Anio.ToString();
 
@@ -343,7 +344,7 @@ namespace ZalviVan
         public DataTable LeerFormaPagoXFPtotal(DateTime Inicio, DateTime Fin, int idfp)
         {
             string sql = "SELECT ";
-            // Same rules as the year/month total: any tic_status counts and no terminal join is
+            // Same rules as the year/month total: only tic_status 1 counts and no terminal join is
             // made.
             sql += "COUNT(corf_cantidadm1) AS corf_conteo, ";
             sql += "SUM(corf_cantidadm1) AS corf_cantidadm1 ";
@@ -353,6 +354,7 @@ namespace ZalviVan
             sql += "INNER JOIN zzclientes ";
             sql += "ON tic_idcliente = cli_id ";
             sql += "WHERE corf_cantidadm1 > 0 ";            
+            sql += " AND tic_status = 1 ";
             sql += " AND corf_idformapago = " + idfp.ToString();
             sql += " AND corf_fecha BETWEEN '" + Inicio.ToString("yyyy-MM-dd") + "' ";
             sql += " AND '" + Fin.ToString("yyyy-MM-dd") + " 23:59:59' ";

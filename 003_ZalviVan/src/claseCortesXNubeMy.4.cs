@@ -343,8 +343,8 @@ namespace ZalviVan
         {
             string Consulta = "SELECT ";
             // COUNT and SUM run over the same joined and filtered rows as the detail, giving the
-            // count and total in a single row. This query has no tic_status or terminal-table
-            // join, so its rows can differ from the detail listing in LeerFormaPagoXFP.
+            // count and total in a single row. Like the detail it keeps tic_status = 1; it has no
+            // terminal-table join.
             Consulta += "COUNT(corf_cantidadm1) AS corf_conteo, ";
             Consulta += "SUM(corf_cantidadm1) AS corf_cantidadm1 ";
             Consulta += "FROM cortesformapago ";
@@ -353,6 +353,7 @@ namespace ZalviVan
             Consulta += "INNER JOIN clientes ";
             Consulta += "ON tic_idcliente = cli_id ";
             Consulta += "WHERE corf_cantidadm1 > 0 ";
+            Consulta += " AND tic_status = 1 ";
             Consulta += " AND corf_idformapago = " + idfp.ToString();
             Consulta += " AND YEAR(corf_fecha) = " + Anio.ToString();
             if (idsucursal > 0)
@@ -430,6 +431,7 @@ namespace ZalviVan
             Consulta += "INNER JOIN clientes ";
             Consulta += "ON tic_idcliente = cli_id ";
             Consulta += "WHERE corf_cantidadm1 > 0 ";
+            Consulta += " AND tic_status = 1 ";
             Consulta += " AND corf_idformapago = " + idfp.ToString();
             Consulta += " AND DATE(corf_fecha) >= '" + inicio.ToString("yyyy-MM-dd") + "' ";
             Consulta += " AND DATE(corf_fecha) <= '" + fin.ToString("yyyy-MM-dd") + "' ";

@@ -45,12 +45,11 @@ namespace ZalviVan
         }
 
         /// <summary>
-        /// Removes one entry, found by its employee and its time as read back (to the 1/300 s a
-        /// DATETIME keeps, so a time read and sent again still finds it).
+        /// Removes one entry, found by its employee and its time as read back.
         /// </summary>
         public bool DeleteReloj(int IdEmpleado, DateTime Fecha)
         {
-            var cmd = new SqlCommand("DELETE FROM relojchecador WHERE che_idempleado = @che_idempleado AND ABS(DATEDIFF(millisecond, che_fecha, @che_fecha)) < 4");
+            var cmd = new SqlCommand("DELETE FROM relojchecador WHERE che_idempleado = @che_idempleado AND che_fecha = @che_fecha");
             cmd.Parameters.AddWithValue("@che_idempleado", IdEmpleado);
             cmd.Parameters.AddWithValue("@che_fecha", Fecha);
             return ClassConexion.EjecutarComandoServer(cmd);

@@ -222,6 +222,8 @@ INSERT INTO `articulosimpuestos` (`arti_idarticulo`, `arti_idsucursal`, `arti_id
 (2, 1, 3, 1);
 INSERT INTO `horariosdeprecio` (`horp_consecutivo`, `horp_id`, `horp_nombre`, `horp_inicio`, `horp_fin`, `horp_domingo`, `horp_lunes`, `horp_martes`, `horp_miercoles`, `horp_jueves`, `horp_viernes`, `horp_sabado`, `horp_status`) VALUES
 (1, 1, 'GENERAL', '1900-01-01 00:00:00', '1900-01-01 23:59:00', 1, 1, 1, 1, 1, 1, 1, 1);
+INSERT INTO `horarios` (`hor_consecutivo`, `hor_id`, `hor_nombre`, `hor_inicio`, `hor_fin`, `hor_status`) VALUES
+(1, 1, 'GENERAL', '1900-01-01 08:00:00', '1900-01-01 18:00:00', 1);
 INSERT INTO `sucursalespreciosarticulos` (`spre_idarticulo`, `spre_idsucursal`, `spre_idhorario`, `spre_activoventa`, `spre_tipocambio`, `spre_costopresentacion`, `spre_costounidad`, `spre_margen`, `spre_precio`, `spre_preciom1`, `spre_costounidadm1`, `spre_costopresentacionm1`, `spre_precionuevo`, `spre_precionuevom1`, `spre_descuento`) VALUES
 (1, 1, 1, 1, 1, 50, 50, 100, 116, '116', '50', '50', '116', '116', 0),
 (2, 1, 1, 1, 1, 40, 40, 100, 92.80, '92.80', '40', '40', '92.80', '92.80', 0);
@@ -265,7 +267,7 @@ INSERT INTO `ambienteventas` (`amb_idsucursal`, `amb_consecutivo`, `amb_idmoneda
 INSERT INTO `areasdeproduccion` (`are_consecutivo`, `are_id`, `are_nombre`, `are_mostrarencitas`, `are_status`) VALUES
 (1, 1, 'COCINA', 0, 1);
 INSERT INTO `zzambientecompras` (`amb_idsucursal`, `amb_consecutivo`, `amb_idiva`) VALUES
-(1, 1, 1);
+(1, 1, 3);
 INSERT INTO `areasdetrabajo` (`aret_id`, `aret_consecutivo`, `aret_nombre`, `aret_agenda`, `aret_status`) VALUES
 (1, 0, 'POR DEFECTO', 1, 1);
 INSERT INTO `articulosfactores` (`artf_id`, `artf_consecutivo`, `artf_nombre`) VALUES

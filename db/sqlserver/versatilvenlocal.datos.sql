@@ -311,6 +311,9 @@ GO
 INSERT INTO zzhorariosdeprecio (horp_consecutivo, horp_id, horp_nombre, horp_inicio, horp_fin, horp_domingo, horp_lunes, horp_martes, horp_miercoles, horp_jueves, horp_viernes, horp_sabado, horp_status) VALUES
 (1, 1, N'GENERAL', '1900-01-01 00:00:00', '1900-01-01 23:59:00', 1, 1, 1, 1, 1, 1, 1, 1);
 GO
+INSERT INTO zzhorarios (hor_consecutivo, hor_id, hor_nombre, hor_inicio, hor_fin, hor_status) VALUES
+(1, 1, N'GENERAL', '1900-01-01 08:00:00', '1900-01-01 18:00:00', 1);
+GO
 INSERT INTO zzsucursalespreciosarticulos (spre_idarticulo, spre_idsucursal, spre_idhorario, spre_activoventa, spre_tipocambio, spre_costopresentacion, spre_costounidad, spre_margen, spre_precio, spre_preciom1, spre_costounidadm1, spre_costopresentacionm1, spre_precionuevo, spre_precionuevom1, spre_descuento) VALUES
 (1, 1, 1, 1, 1, 50, 50, 100, 116, N'116', N'50', N'50', N'116', N'116', 0),
 (2, 1, 1, 1, 1, 40, 40, 100, 92.80, N'92.80', N'40', N'40', N'92.80', N'92.80', 0);

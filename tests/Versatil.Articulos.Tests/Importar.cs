@@ -71,5 +71,34 @@ namespace Versatil.Articulos.Tests
                 Assert.Equal(5m + i, Convert.ToDecimal(_e.Nube("SELECT exi_existencia FROM almacenesexistencias WHERE exi_idalmacen = 1 AND exi_idarticulo = " + id).Rows[0][0]));
             }
         }
+            /// <summary>
+        /// Customers from a workbook (CLIENTES > EXCEL, frmExcelClientes): frmLoaderCargarVersatilCtes
+        /// reads the sheet (title row, then one customer a row) and writes them to the cloud.
+        /// </summary>
+        [Fact]
+        public void UnClienteDeUnExcelQuedaEnLaNube()
+        {
+            string nombre = Entorno.Unico("CLIENTE EXCEL");
+            string ruta = Path.Combine(Path.GetTempPath(), "clientes-" + Guid.NewGuid().ToString("N") + ".xlsx");
+            using (XLWorkbook libro = new XLWorkbook())
+            {
+                IXLWorksheet hoja = libro.AddWorksheet("CLIENTES");
+                object[][] filas = { new object[] { "NUMERO", "NOMBRE", "RAZON", "RFC", "REGIMEN", "CALLE", "NUMEXT", "NUMINT", "COLONIA", "CP", "MUNICIPIO",
+                    "LOCALIDAD", "ESTADO", "PAIS", "TELEFONO", "CELULAR", "EMAIL", "CREDITO", "LIMITE", "DIAS", "SALDO" },
+                    new object[] { "", nombre, nombre, "XAXX010101000", "616", "REFORMA", "1", "", "CENTRO", "06000", "CUAUHTEMOC",
+                    "CDMX", "CIUDAD DE MEXICO", "MEXICO", "5555555555", "", "cliente@example.com", "0", "0", "0", "0" } };
+                for (int f = 0; f < filas.Length; f++) { for (int c = 0; c < filas[f].Length; c++) { hoja.Cell(f + 1, c + 1).Value = XLCellValue.FromObject(filas[f][c]); } }
+                libro.SaveAs(ruta);
+            }
+
+            List<string> mensajes = _e.Abrir(() => new frmExcelClientes(), f =>
+            {
+                f.GetType().GetField("_RutaExcel", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(f, ruta);
+                Entorno.Control<Button>(f, "btnClientes").PerformClick();
+            });
+
+            Assert.Equal(new[] { "EXCEL: CLIENTES CARGADOS" }, mensajes);
+            Assert.Single(_e.Nube("SELECT cli_id FROM clientes WHERE cli_nombre = '" + nombre + "'").Rows.Cast<DataRow>());
+        }
     }
 }

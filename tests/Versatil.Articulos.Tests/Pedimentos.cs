@@ -40,7 +40,8 @@ namespace Versatil.Articulos.Tests
         /// <summary>
         /// CAPTURAR PEDIMENTOS (frmPedimentosCaptura): two new captures through F1 NUEVO, each
         /// listed once saved; the user moves from the first to the second in the list and F4
-        /// INVENTARIO posts the second one's goods to the stock, and only those.
+        /// INVENTARIO posts the second one's goods to the stock, and only those, whatever the
+        /// detail grid showed.
         /// </summary>
         [Fact]
         public void UnaCapturaDePedimentoGuardaElPedimentoYSusArticulos()
@@ -58,13 +59,15 @@ namespace Versatil.Articulos.Tests
                 Entorno.Llamar(f, "nuevaCaptura");
                 Assert.NotNull(fila("CONTENEDOR A" + sufijo));
                 Entorno.Llamar(f, "nuevaCaptura");
-                // The user goes to the first capture in the list, then down to the second.
+                // The user goes to the first capture in the list (its detail shows), then picks the
+                // second while the focus is still in the search box (as a click under Mono does).
                 lista.Focus();
                 lista.CurrentCell = fila("CONTENEDOR A" + sufijo).Cells["dgvcPedimento"];
                 Application.DoEvents();
+                Assert.Equal("PA" + sufijo, Convert.ToString(Entorno.Control<DataGridView>(f, "dgvArticulos").Rows[0].Cells["dgvcCodigo"].Value));
+                Entorno.Control<TextBox>(f, "txtBuscar").Focus();
                 lista.CurrentCell = fila("CONTENEDOR B" + sufijo).Cells["dgvcPedimento"];
                 Application.DoEvents();
-                Assert.Equal("PB" + sufijo, Convert.ToString(Entorno.Control<DataGridView>(f, "dgvArticulos").Rows[0].Cells["dgvcCodigo"].Value));
                 Entorno.Llamar(f, "inventariarPedimento");
             }, Entorno.Al<frmEditarPedimentoCaptura>(d =>
             {

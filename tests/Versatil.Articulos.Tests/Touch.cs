@@ -53,10 +53,12 @@ namespace Versatil.Articulos.Tests
                 Func<int, int> renglon = id => botones.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt32(r.Cells["dgvcIdArticulo"].Value) == id).Index;
                 botones.ClearSelection();
                 botones.Rows[renglon(segundo)].Cells[0].Selected = true;
-                while (renglon(segundo) > renglon(primero))
+                // The up arrow, pressed until the button is first in the list.
+                for (int i = botones.RowCount; i > 0 && renglon(segundo) > 0; i--)
                 {
-                    Entorno.Llamar(f, "MoverRenglon", "arriba");
+                    Entorno.Llamar(f, "pbMoverArriba_Click", null, EventArgs.Empty);
                 }
+                Assert.Equal(0, renglon(segundo));
                 Entorno.Llamar(f, "ReOrdenarArticulosMaster");
             });
 

@@ -257,7 +257,7 @@ namespace Versatil.Cfdi.Tests
                 + "art_status) VALUES (" + id + ", 0, N'" + codigo + "', N'" + nombre + "', 1, 1, 1, 1, N'01010101', 1, 1, 1, 1, 1, N'GENERAL', N'GENERAL', 1, 1, N'PIEZA', "
                 + "'2026-01-01 00:00:00', 1)");
             LocalEjecutar("UPDATE zzarticulos SET art_pesoenkg = N'" + pesokg.ToString(System.Globalization.CultureInfo.InvariantCulture) + "' WHERE art_id = " + id);
-            LocalEjecutar("INSERT INTO zzarticulosimpuestos (arti_idarticulo, arti_idsucursal, arti_idimpuesto, arti_tipo) VALUES (" + id + ", 1, 1, 1)");
+            LocalEjecutar("INSERT INTO zzarticulosimpuestos (arti_idarticulo, arti_idsucursal, arti_idimpuesto, arti_tipo) VALUES (" + id + ", 1, 3, 1)");
             string p = (precio * 1.16m).ToString(System.Globalization.CultureInfo.InvariantCulture);
             string c = (precio / 2).ToString(System.Globalization.CultureInfo.InvariantCulture);
             // Its price in schedule 1 (the one the invoice reads) and in schedule 0 (the one

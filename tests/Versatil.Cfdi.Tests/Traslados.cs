@@ -93,6 +93,8 @@ namespace Versatil.Cfdi.Tests
                     } },
                 { typeof(frmCatCfdis), f =>
                     {
+                        // LISTA shows the seeded SAT subtypes.
+                        Entorno.Llamar(f, "ListaCatalogo");
                         Entorno.ElegirRenglon(Entorno.Control<DataGridView>(f, "dgvCatalogo"), "dgvcClave", "CTR004");
                         Entorno.Llamar(f, "SeleccionarCatalogo");
                     } },

@@ -93,6 +93,27 @@ namespace Versatil.Compras.Tests
         }
 
         /// <summary>
+        /// AREAS DE TRABAJO (H3): a new area shown in the agenda reaches the terminal's list and the
+        /// employee editor's; the same name is refused.
+        /// </summary>
+        [Fact]
+        public void UnAreaDeTrabajoNuevaLlegaALaTerminal()
+        {
+            string area = Unico("AREA");
+            Func<List<string>> nueva = () => _e.Abrir(() => new frmAreasDeTrabajo(), f =>
+            {
+                Entorno.Control<TextBox>(f, "txtNombre").Text = area;
+                Entorno.Control<CheckBox>(f, "chAgenda").Checked = true;
+                Entorno.Llamar(f, "NuevaArea");
+            });
+
+            Assert.Equal(new[] { "AREAS DE TRABAJO: DESEA CONTINUAR ?", "AREAS DE TRABAJO: AREA INGRESADA" }, nueva());
+            DataRow fila = Assert.Single(new claseAreaTrabajo().ListaAreas().Rows.Cast<DataRow>(), r => r["aret_nombre"].ToString() == area);
+            Assert.True(new claseAreaTrabajo(Convert.ToInt32(fila["aret_id"])).Agenda);
+            Assert.Equal(new[] { "AREAS DE TRABAJO: EL AREA YA EXISTE" }, nueva());
+        }
+
+        /// <summary>
         /// USUARIOS > F2 HORARIO: Monday's entry moved to 8:00 am is saved in the cloud and reaches
         /// the terminal's copy, which the window reads.
         /// </summary>
