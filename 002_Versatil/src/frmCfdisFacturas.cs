@@ -379,7 +379,7 @@ namespace Versatil
             cbSucursales.DisplayMember = "suc_nombre";
             cbSucursales.ValueMember = "suc_id";
             cbSucursales.DataSource = ClassSucOLoc.LeerSucursalesFormateadas(ClassO.IdEmpresa, true);
-            cbSucursales.SelectedValue = ClassO.IdSucursal;
+            cbSucursales.SelectedValue = ClassO.IdSucursal.ToString();
 
             CargarTerminales(true);
 
@@ -408,7 +408,7 @@ namespace Versatil
             cbTerminales.DataSource = dtTerminales;
             // With cargarorigo false the value is set to 0, so this only selects something if the
             // terminal list has an entry with id 0.
-            cbTerminales.SelectedValue = _TerminalASelccionar;
+            cbTerminales.SelectedValue = (uint)_TerminalASelccionar;
         }
         private void DeshabilitarMouseWheel()
         {

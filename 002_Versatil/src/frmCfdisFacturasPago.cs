@@ -398,7 +398,7 @@ namespace Versatil
          cbSucursales.DisplayMember = "suc_nombre";
          cbSucursales.ValueMember = "suc_id";
          cbSucursales.DataSource = ClassSucOLoc.LeerSucursalesFormateadas(ClassO.IdEmpresa, true);
-         cbSucursales.SelectedValue = ClassO.IdSucursal;
+         cbSucursales.SelectedValue = ClassO.IdSucursal.ToString();
          CargarTerminales(true);
 
          // When the session locks the terminal, the user cannot change either sucursal or
@@ -428,7 +428,7 @@ namespace Versatil
          cbTerminales.DataSource = dtaux;
          // Only on first load is the session terminal preselected. Changing sucursal selects
          // terminal 0.
-         cbTerminales.SelectedValue = idterminal;
+         cbTerminales.SelectedValue = (uint)idterminal;
       }
 
       private void DeshabilitarMouseWheel()

@@ -491,7 +491,7 @@ namespace Versatil
             cbSucursales.DisplayMember = "suc_nombre";
             cbSucursales.ValueMember = "suc_id";
             cbSucursales.DataSource = ClassSucOLoc.LeerSucursalesFormateadas(ClassO.IdEmpresa, true);
-            cbSucursales.SelectedValue = ClassO.IdSucursal;
+            cbSucursales.SelectedValue = ClassO.IdSucursal.ToString();
 
             CargarTerminales(true);
 
@@ -523,7 +523,7 @@ namespace Versatil
             cbTerminales.DisplayMember = "suct_descripcion";
             cbTerminales.ValueMember = "suct_id";
             cbTerminales.DataSource = dtTerminales;
-            cbTerminales.SelectedValue = pSeleccionarTerminal;
+            cbTerminales.SelectedValue = (uint)pSeleccionarTerminal;
         }
 
         private void DeshabilitarMouseWheel()

@@ -417,7 +417,7 @@ namespace Versatil
             cbSucursales.DisplayMember = "suc_nombre";
             cbSucursales.ValueMember = "suc_id";
             cbSucursales.DataSource = ClassSucOLoc.LeerSucursalesFormateadas(ClassO.IdEmpresa, true);
-            cbSucursales.SelectedValue = ClassO.IdSucursal;
+            cbSucursales.SelectedValue = ClassO.IdSucursal.ToString();
             // Passing true selects the terminal of the origin setup. User branch changes pass
             // false, which selects value 0.
             CargarTerminales(true);
@@ -445,7 +445,7 @@ namespace Versatil
             cbTerminales.DisplayMember = "suct_descripcion";
             cbTerminales.ValueMember = "suct_id";
             cbTerminales.DataSource = dtTerminales;
-            cbTerminales.SelectedValue = terminal;
+            cbTerminales.SelectedValue = (uint)terminal;
         }
 
         private void DeshabilitarMouseWheel()

@@ -203,7 +203,7 @@ public class frmSeleccionarTerminalesArtCardex : Form
                 // The branch combo is bound before CargarTerminales, because that method reads
                 // cbSucursales.SelectedValue to choose which terminals to load.
                 cbSucursales.DataSource = ClassSucOLoc.LeerSucursalesFormateadas(ClassO.IdEmpresa, true);
-                cbSucursales.SelectedValue = ClassO.IdSucursal;
+                cbSucursales.SelectedValue = ClassO.IdSucursal.ToString();
                 CargarTerminales();
                 break;
             case "columnas":
