@@ -506,9 +506,10 @@ namespace Versatil
         private void FacturasGridEndEdit(DataGridViewCellEventArgs e)
         {
             btnTotal.Text = "TOTAL";
-            // Only an edit of the grid's current cell runs the column checks and the total (under
-            // Mono the form's ActiveControl is no longer the grid when its edit ends).
-            var check = ActiveControl == dgvFacturas || dgvFacturas.CurrentCellAddress.X == e.ColumnIndex;
+            // The grid end-edit also fires when code changes cells. Only real user edits, with the
+            // grid focused (under Mono an edit ended by a key leaves no mouse button down), run the
+            // column checks and the total.
+            var check = ActiveControl == dgvFacturas || MouseButtons == MouseButtons.None;
 
             if (!check)
             {

@@ -56,8 +56,8 @@ namespace Versatil.Cfdi.Tests
             });
 
             Assert.Contains(mensajes, m => m.StartsWith("TIMBRES: TIMBRES DISPONIBLES: "));
-            // The global invoice of this run's series.
-            DataTable global = _e.Local("SELECT * FROM cfdisglobal WHERE cfd_serie = N'G" + _e.Serie + "'");
+            // The last global invoice of this run's series.
+            DataTable global = _e.Local("SELECT * FROM cfdisglobal WHERE cfd_serie = N'G" + _e.Serie + "' ORDER BY cfd_idlocal DESC");
             Assert.True(global.Rows.Count > 0, string.Join(" / ", mensajes));
             DataRow g = global.Rows[0];
             Assert.Equal(162.4m, Convert.ToDecimal(g["cfd_total"]));

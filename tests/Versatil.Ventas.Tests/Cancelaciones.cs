@@ -3,6 +3,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
+using ZalviVan;
 
 namespace Versatil.Ventas.Tests
 {
@@ -13,10 +14,14 @@ namespace Versatil.Ventas.Tests
     /// waiting for the cloud sync.
     /// </summary>
     [Collection("Ventas")]
-    public class Cancelaciones
+    public class Cancelaciones : IDisposable
     {
         readonly Entorno _e;
-        public Cancelaciones(Entorno e) { _e = e; }
+        // The returned goods are read in the terminal's pending stock before the background
+        // upload (claseAssorted.RestarExistenciasBase) takes them to the cloud: the branch's
+        // upload lock is held during each test, as a running upload holds it.
+        public Cancelaciones(Entorno e) { _e = e; new claseSucursalesJalmeniaLocal().UpdateSucIniSubirArticulos(1, 1); }
+        public void Dispose() { new claseSucursalesJalmeniaLocal().UpdateSucIniSubirArticulos(1, 0); }
 
         /// <summary>A cash sale of the codes at the touch window; the ticket's id.</summary>
         int VentaEnEfectivo(params string[] codigos)
