@@ -484,7 +484,7 @@ namespace Versatil
             cbTerminales.DisplayMember = "suct_descripcion";
             cbTerminales.ValueMember = "suct_id";
             cbTerminales.DataSource = dtTerminales;
-            cbTerminales.SelectedValue = idterminal;
+            cbTerminales.SelectedValue = (uint)idterminal;
         }
         private void DeshabilitarMouseWheel()
         {

@@ -123,7 +123,9 @@ namespace Versatil
 
         private void dgvReportes_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            MarcarReporte();
+            // The clicked row is e.RowIndex; under Mono SelectedRows still holds the row selected
+            // before the click.
+            if (e.RowIndex >= 0) { SeleccionarReportes(e.RowIndex); }
         }
 
         private void dgvReportes_KeyDown(object sender, KeyEventArgs e)

@@ -180,7 +180,8 @@ namespace Versatil.Reportes.Tests
                 Entorno.Llamar(f, "SeleccionarRadFecha", "dia");
                 Entorno.Control<DateTimePicker>(f, "dtpInicio").Value = dia;
                 Entorno.Llamar(f, "ExportarReporte");
-                Entorno.Llamar(f, "SeleccionarReportes", 1);
+                // LISTA ARTICULOS chosen by a click on its row, as the user does.
+                Entorno.Llamar(f, "dgvReportes_CellClick", null, new DataGridViewCellEventArgs(1, 1));
                 Entorno.Llamar(f, "ExportarReporte");
                 Entorno.Control<DateTimePicker>(f, "dtpInicio").Value = dia.AddDays(1);
                 Entorno.Llamar(f, "ExportarReporte");
