@@ -45,11 +45,12 @@ namespace ZalviVan
         }
 
         /// <summary>
-        /// Removes one entry, found by its employee and its time as read back.
+        /// Removes one entry, found by its employee and its time as read back (to the 1/300 s a
+        /// DATETIME keeps, so a time read and sent again still finds it).
         /// </summary>
         public bool DeleteReloj(int IdEmpleado, DateTime Fecha)
         {
-            var cmd = new SqlCommand("DELETE FROM relojchecador WHERE che_idempleado = @che_idempleado AND che_fecha = @che_fecha");
+            var cmd = new SqlCommand("DELETE FROM relojchecador WHERE che_idempleado = @che_idempleado AND ABS(DATEDIFF(millisecond, che_fecha, @che_fecha)) < 4");
             cmd.Parameters.AddWithValue("@che_idempleado", IdEmpleado);
             cmd.Parameters.AddWithValue("@che_fecha", Fecha);
             return ClassConexion.EjecutarComandoServer(cmd);
