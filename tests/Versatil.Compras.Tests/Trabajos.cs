@@ -317,6 +317,8 @@ namespace Versatil.Compras.Tests
                 });
                 Entorno.Llamar(f, "NuevoRegistro");
                 Assert.Equal(new[] { 1 }, tipos());
+                // The exit a moment after the entry: a DATETIME keeps its time to 1/300 s.
+                System.Threading.Thread.Sleep(20);
                 Entorno.Llamar(f, "NuevoRegistro");
                 Assert.Equal(new[] { 0, 1 }, tipos());
                 Entorno.ElegirRenglon(Entorno.Control<DataGridView>(f, "dgvEmpleados"), "dgvcTipo", "SALIDA");
