@@ -211,7 +211,7 @@ namespace Versatil
             cbMetodo.ValueMember = "cat_id";
             cbMetodo.DataSource = classMetPagoLoc.LeerMetodoDePagoFormateadosSeleccion();
             // 0 is the unfiltered choice passed to the queries.
-            cbMetodo.SelectedValue = 0;
+            cbMetodo.SelectedValue = "0";
 
             //Saldos
             cbSaldo.DisplayMember = "sal_nombre";
@@ -269,7 +269,7 @@ namespace Versatil
             cbMoneda.DataSource = ClassM1Loc.LeerMonedasFormateadasSeleccion();//Se lee la NACIONAL
             // 0 is the unfiltered currency; ExportarReporte passes this combo's text to the export
             // window.
-            cbMoneda.SelectedValue = 0;
+            cbMoneda.SelectedValue = "0";
         }
         /// <summary>
         /// Resets every filter to its start state and clears the chosen customers. Both Inicializar
@@ -286,9 +286,9 @@ namespace Versatil
             // Both dates become today, so the default range is a single day.
             dtpInicio.Value = DateTime.Now;
             dtpFin.Value = DateTime.Now;
-            cbMoneda.SelectedValue = 0;
+            cbMoneda.SelectedValue = "0";
             cbDocumento.SelectedValue = 1;
-            cbMetodo.SelectedValue = 0;
+            cbMetodo.SelectedValue = "0";
             cbSaldo.SelectedValue = 0;
 
             pbVigentes.Image = _img;

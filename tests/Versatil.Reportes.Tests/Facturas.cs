@@ -7,7 +7,7 @@ namespace Versatil.Reportes.Tests
 {
     /// <summary>
     /// Invoices report (REPORTES > FACTURAS, frmSetReporteCfdiFacturas): it opens on this branch and
-    /// terminal; an invoice of the day with IVA at 16 % (the tax of the seeded article) and at 8 %
+    /// terminal, every payment method and every currency (the report's MONEDA heading); an invoice of the day with IVA at 16 % (the tax of the seeded article) and at 8 %
     /// (the catalogue's IVA 8 %) shows each in its column.
     /// </summary>
     [Collection("Reportes")]
@@ -35,11 +35,12 @@ namespace Versatil.Reportes.Tests
             _e.NubeEjecutar(traslado + "1, " + iva16 + ", 1000, 160)");
             _e.NubeEjecutar(traslado + "2, " + iva8 + ", 500, 40)");
 
-            object sucursal = null, terminal = null;
+            object sucursal = null, terminal = null, metodo = null;
             Entorno.Resultado r = _e.Abrir(() => new frmSetReporteCfdiFacturas(), f =>
             {
                 sucursal = Entorno.Control<ComboBox>(f, "cbSucursales").SelectedValue;
                 terminal = Entorno.Control<ComboBox>(f, "cbTerminales").SelectedValue;
+                metodo = Entorno.Control<ComboBox>(f, "cbMetodo").Text;
                 Entorno.Control<DateTimePicker>(f, "dtpInicio").Value = dia;
                 Entorno.Control<DateTimePicker>(f, "dtpFin").Value = dia;
                 Entorno.Llamar(f, "ExportarReporte");
@@ -47,7 +48,10 @@ namespace Versatil.Reportes.Tests
 
             Assert.Equal("1", sucursal);
             Assert.Equal(1u, terminal);
-            string linea = Assert.Single(r.Reportes).Split('\n').Single(l => l.Contains(folio));
+            Assert.Equal("TODOS", metodo);
+            string reporte = Assert.Single(r.Reportes);
+            Assert.Matches(@"MONEDA\s+0 \| TODAS", reporte);
+            string linea = reporte.Split('\n').Single(l => l.Contains(folio));
             Assert.Matches(@"40\.00\s+160\.00", linea);
         }
     }
