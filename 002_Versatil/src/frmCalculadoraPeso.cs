@@ -269,7 +269,7 @@ namespace Versatil
         /// </summary>
         private void ExpandirPanel(Panel pan, int altura, string panstr)
         {
-            bool expandir = pan.Height == 50 ? true : false;
+            bool expandir = pan.Height != altura ? true : false;
             pan.Height = expandir == true ? altura : 50;
 
             switch (panstr)

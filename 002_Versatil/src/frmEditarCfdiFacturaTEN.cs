@@ -658,9 +658,9 @@ namespace Versatil
 
         private void ExpandirPanel(Panel pan, int altura, string panstr)
         {
-            // A height of exactly 50 marks a collapsed panel. Any other height counts as expanded
-            // and collapses back to 50, so a click always toggles.
-            bool chiquito = pan.Height == 50;
+            // A panel not at its expanded height is collapsed (the designer's 50, which Mono's font
+            // scaling makes 54); an expanded one collapses back to 50, so a click always toggles.
+            bool chiquito = pan.Height != altura;
             pan.Height = chiquito ? altura : 50;
             // The header button shows the up arrow while the panel is open and the down arrow
             // while it is closed. The image is set in the same step as the height so the two never

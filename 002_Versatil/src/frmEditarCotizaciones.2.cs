@@ -118,14 +118,14 @@ namespace Versatil
         }
         /// <summary>
         /// Toggles the panel between its collapsed height of 50 and the given expanded height. A
-        /// panel counts as collapsed only when its height is exactly 50, so any other height
-        /// collapses it on the next call.
+        /// panel not at its expanded height counts as collapsed (the designer's 50, which Mono's
+        /// font scaling makes 54), so it expands on the next call.
         /// </summary>
         private void ExpandirPanel(Panel pan, int altura, string panstr)
         {
             // The arrow image follows the new state: an up arrow once the panel is expanded, a
             // down arrow once it is collapsed.
-            bool notexpandido = pan.Height == 50;
+            bool notexpandido = pan.Height != altura;
             pan.Height = notexpandido ? altura : 50;
             switch (panstr)
             {

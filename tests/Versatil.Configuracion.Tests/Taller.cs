@@ -41,10 +41,11 @@ namespace Versatil.Configuracion.Tests
         /// TALLER MECANICO > NUEVA ORDEN: the order editor saves the order for the client picked
         /// in the client window, and saved again it stays undelivered; its DETALLE adds a service
         /// line, edited with the article editor as extra work (2 at 500) and saved with the
-        /// order's totals; FACTURAR opens the invoice with the order's line; the material request
-        /// window takes its bodyworker from the user picker and a material from the article
-        /// picker with its quantity, and stores them for the order; the order's materials and
-        /// extra work windows list them, and IMPRIMIR ORDEN prints it with its lines.
+        /// order's totals; FACTURAR opens the invoice with the order's line, whose sections open on
+        /// one click; the material request window takes its bodyworker from the user picker and a
+        /// material from the article picker with its quantity, and stores them for the order; the
+        /// order's materials and extra work windows list them, and IMPRIMIR ORDEN prints it with
+        /// its lines.
         /// </summary>
         [Fact]
         public void UnaOrdenConMaterialesYTrabajoExtraSeImprime()
@@ -93,6 +94,9 @@ namespace Versatil.Configuracion.Tests
                     DataGridViewRow r = Entorno.Control<DataGridView>(c, "dgvDetalle").Rows.Cast<DataGridViewRow>().Single();
                     Assert.Equal("ENDEREZADO DE SALPICADERA", r.Cells["dgvcDescripcion"].Value);
                     Assert.Equal("FORD", Entorno.Control<TextBox>(c, "txtMarca").Text);
+                    // One click on a section's header opens it.
+                    Entorno.Llamar(c, "btnReceptor_Click", null, EventArgs.Empty);
+                    Assert.Equal(350, Entorno.Control<Panel>(c, "panReceptor").Height);
                 }),
             };
             // FACTURAR needs an invoice series of the branch (CONFIGURACION > CFDI FOLIOS).
