@@ -41,7 +41,7 @@ namespace SqlServer.Tests
             Ejecutar(Base,
                 "CREATE TABLE zzhorarios (hor_consecutivo BIGINT NULL DEFAULT 0, hor_id INT NULL DEFAULT 0, hor_nombre NVARCHAR(MAX) NULL DEFAULT '', " +
                 "hor_inicio DATETIME NULL DEFAULT '1900-01-01 00:00:00', hor_fin DATETIME NULL DEFAULT '1900-01-01 00:00:00', hor_status INT NULL DEFAULT 0);");
-            Ejecutar(Base, "CREATE TABLE versatile (ver_id INT NOT NULL PRIMARY KEY, ver_db NVARCHAR(50) NULL DEFAULT ''); INSERT versatile (ver_id, ver_db) VALUES (1, '');");
+            Ejecutar(Base, "CREATE TABLE versatile (ver_id INT NULL DEFAULT 0, ver_db NVARCHAR(50) NULL DEFAULT ''); INSERT versatile (ver_id, ver_db) VALUES (1, '');");
             claseTemporal.ConLocal = Conexion(Base);
         }
 

@@ -87,23 +87,6 @@ namespace SqlServerStandIn.Sql
             throw new TranslateException("the global variable " + name.ToUpperInvariant());
         }
 
-        public object ErrorFunction(string name)
-        {
-            SqlError e = null;
-            for (var f = _frame; f != null && e == null; f = f.CatchParent) e = f.CatchError;
-            if (e == null) return DBNull.Value;
-            switch (name)
-            {
-                case "ERROR_MESSAGE": return e.Message;
-                case "ERROR_NUMBER": return e.Number;
-                case "ERROR_SEVERITY": return (int)e.Class;
-                case "ERROR_STATE": return (int)e.State;
-                case "ERROR_LINE": return e.Line;
-                case "ERROR_PROCEDURE": return (object)_frame.ProcName ?? DBNull.Value;
-            }
-            return DBNull.Value;
-        }
-
         public Dictionary<string, ColumnMeta> Columns(string db, string table)
         {
             if (_dryRun) return null;

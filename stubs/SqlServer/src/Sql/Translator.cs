@@ -52,9 +52,7 @@ namespace SqlServerStandIn.Sql
         bool DryRun { get; }
         Variable GetVariable(string name);
         object GlobalVariable(string name, out TType type);
-        object ErrorFunction(string name);
         Dictionary<string, ColumnMeta> Columns(string db, string table);
-        int TranCount { get; }
     }
 
     public sealed class Translator
@@ -204,9 +202,6 @@ namespace SqlServerStandIn.Sql
                     }
                 case CastCall cc: return CastTarget(cc.DataType);
                 case ConvertCall cv: return CastTarget(cv.DataType);
-                case TryCastCall tc: return CastTarget(tc.DataType);
-                case TryConvertCall tv: return CastTarget(tv.DataType);
-                case IIfCall ii: return TType.Higher(TypeOf(ii.ThenExpression), TypeOf(ii.ElseExpression));
                 case SearchedCaseExpression sc:
                     {
                         TType t = sc.ElseExpression != null ? TypeOf(sc.ElseExpression) : TType.Null;
@@ -225,7 +220,6 @@ namespace SqlServerStandIn.Sql
                         foreach (var x in ce.Expressions) { var xt = TypeOf(x); if (xt == null) return null; t = TType.Higher(t, xt); }
                         return t;
                     }
-                case NullIfExpression ni: return TypeOf(ni.FirstExpression);
                 case ScalarSubquery sq:
                     {
                         var qs = FirstSpec(sq.QueryExpression);
@@ -238,9 +232,6 @@ namespace SqlServerStandIn.Sql
                         }
                         finally { Pop(); }
                     }
-                case LeftFunctionCall _:
-                case RightFunctionCall _: return TType.NVarChar(4000);
-                case ParameterlessCall pc: return pc.ParameterlessCallType == ParameterlessCallType.CurrentTimestamp ? TType.DateTime : TType.NVarChar(128);
                 case NextValueForExpression _: return TType.BigInt;
                 case FunctionCall f: return FunctionType(f);
             }
@@ -276,16 +267,14 @@ namespace SqlServerStandIn.Sql
             switch (n)
             {
                 case "COUNT": return TType.Int;
-                case "COUNT_BIG": return TType.BigInt;
                 case "SUM":
-                case "AVG":
                     {
                         var a = Arg(0);
                         if (a == null) return null;
-                        if (a.Kind == TK.Bit && n == "SUM") return null;
-                        if (a.Kind == TK.TinyInt || a.Kind == TK.SmallInt || a.Kind == TK.Int || a.Kind == TK.Bit) return TType.Int;
+                        if (a.Kind == TK.Bit) return null;
+                        if (a.Kind == TK.TinyInt || a.Kind == TK.SmallInt || a.Kind == TK.Int) return TType.Int;
                         if (a.Kind == TK.BigInt) return TType.BigInt;
-                        if (a.Kind == TK.Decimal) return TType.Decimal(38, n == "AVG" ? Math.Max((int)a.Scale, 6) : a.Scale);
+                        if (a.Kind == TK.Decimal) return TType.Decimal(38, a.Scale);
                         if (a.Kind == TK.Money || a.Kind == TK.SmallMoney) return TType.Money;
                         if (a.Kind == TK.Float || a.Kind == TK.Real) return TType.Float;
                         return null;
@@ -293,74 +282,29 @@ namespace SqlServerStandIn.Sql
                 case "MIN":
                 case "MAX": return Arg(0);
                 case "ISNULL": return Arg(0) is TType t0 && t0.Kind != TK.Null ? t0 : Arg(1);
-                case "LEN":
-                case "DATALENGTH":
-                case "CHARINDEX":
-                case "PATINDEX":
                 case "DATEDIFF":
                 case "DATEPART":
                 case "YEAR":
                 case "MONTH":
                 case "DAY":
-                case "ISNUMERIC":
-                case "SIGN" when Arg(0)?.Kind == TK.Int:
                     return TType.Int;
-                case "DATEDIFF_BIG": return TType.BigInt;
-                case "GETDATE":
-                case "GETUTCDATE":
-                case "CURRENT_TIMESTAMP": return TType.DateTime;
-                case "SYSDATETIME":
-                case "SYSUTCDATETIME": return new TType(TK.DateTime2, 0, 0, 7);
+                case "GETDATE": return TType.DateTime;
                 case "DATEADD":
                     {
                         var a = Arg(2);
                         return a == null || a.Kind == TK.String || a.Kind == TK.Null ? TType.DateTime : a;
                     }
-                case "EOMONTH": return TType.Date;
                 case "ABS":
-                case "ROUND":
-                case "FLOOR":
-                case "CEILING":
                     {
                         var a = Arg(0);
                         if (a != null && (a.Kind == TK.TinyInt || a.Kind == TK.SmallInt || a.Kind == TK.Bit)) return TType.Int;
-                        if (a != null && a.Kind == TK.Decimal && (n == "FLOOR" || n == "CEILING")) return TType.Decimal(a.Precision, 0);
                         return a != null && a.Kind != TK.String ? a : null;
                     }
-                case "POWER":
-                case "SQRT":
-                case "EXP":
-                case "LOG":
-                case "LOG10":
-                case "PI":
-                case "RAND": return TType.Float;
-                case "NEWID": return TType.Guid;
-                case "SCOPE_IDENTITY":
-                case "IDENT_CURRENT": return TType.Decimal(38, 0);
-                case "UPPER":
-                case "LOWER":
-                case "LTRIM":
-                case "RTRIM":
-                case "TRIM":
-                case "SUBSTRING":
                 case "REPLACE":
-                case "REPLICATE":
-                case "REVERSE":
-                case "STUFF":
                 case "CONCAT":
                 case "DATENAME":
-                case "STR":
-                case "SPACE":
                 case "OBJECT_NAME":
-                case "ERROR_MESSAGE":
-                case "ERROR_PROCEDURE":
                     return TType.NVarChar(4000);
-                case "ERROR_NUMBER":
-                case "ERROR_SEVERITY":
-                case "ERROR_STATE":
-                case "ERROR_LINE":
-                case "XACT_STATE":
-                    return TType.Int;
             }
             return null;
         }
@@ -420,9 +364,6 @@ namespace SqlServerStandIn.Sql
                 case BinaryExpression b: return Binary(b);
                 case CastCall cc: return Cast(cc.Parameter, cc.DataType, null);
                 case ConvertCall cv: return Cast(cv.Parameter, cv.DataType, cv.Style);
-                case TryCastCall tc: return Cast(tc.Parameter, tc.DataType, null);
-                case TryConvertCall tv: return Cast(tv.Parameter, tv.DataType, tv.Style);
-                case IIfCall ii: return "IF(" + Bool(ii.Predicate) + ", " + Expr(ii.ThenExpression) + ", " + Expr(ii.ElseExpression) + ")";
                 case SearchedCaseExpression sc:
                     {
                         var sb = new StringBuilder("CASE");
@@ -438,20 +379,7 @@ namespace SqlServerStandIn.Sql
                         return sb.Append(" END").ToString();
                     }
                 case CoalesceExpression ce: return "COALESCE(" + string.Join(", ", ce.Expressions.Select(Expr)) + ")";
-                case NullIfExpression ni: return "NULLIF(" + Expr(ni.FirstExpression) + ", " + Expr(ni.SecondExpression) + ")";
                 case ScalarSubquery sq: return "(" + Query(sq.QueryExpression, null) + ")";
-                case LeftFunctionCall lf:
-                    if (lf.Parameters.Count != 2) throw new TranslateException("LEFT with " + lf.Parameters.Count + " arguments");
-                    return "LEFT(" + Expr(lf.Parameters[0]) + ", " + Expr(lf.Parameters[1]) + ")";
-                case RightFunctionCall rf:
-                    if (rf.Parameters.Count != 2) throw new TranslateException("RIGHT with " + rf.Parameters.Count + " arguments");
-                    return "RIGHT(" + Expr(rf.Parameters[0]) + ", " + Expr(rf.Parameters[1]) + ")";
-                case ParameterlessCall pc:
-                    switch (pc.ParameterlessCallType)
-                    {
-                        case ParameterlessCallType.CurrentTimestamp: return "NOW(3)";
-                        default: return "'dbo'";
-                    }
                 case NextValueForExpression nv:
                     if (nv.OverClause != null) throw new TranslateException("NEXT VALUE FOR ... OVER");
                     return "NEXT VALUE FOR " + TableName(nv.SequenceName);
@@ -646,18 +574,11 @@ namespace SqlServerStandIn.Sql
             if (p == null) throw new TranslateException("a date part that is not a name");
             switch (p.ToLowerInvariant())
             {
-                case "year": case "yy": case "yyyy": return "YEAR";
-                case "quarter": case "qq": case "q": return "QUARTER";
-                case "month": case "mm": case "m": return "MONTH";
-                case "dayofyear": case "dy": case "y": return "DAYOFYEAR";
                 case "day": case "dd": case "d": return "DAY";
-                case "week": case "wk": case "ww": return "WEEK";
                 case "weekday": case "dw": case "w": return "WEEKDAY";
                 case "hour": case "hh": return "HOUR";
                 case "minute": case "mi": case "n": return "MINUTE";
-                case "second": case "ss": case "s": return "SECOND";
                 case "millisecond": case "ms": return "MILLISECOND";
-                case "microsecond": case "mcs": return "MICROSECOND";
             }
             throw new TranslateException("the date part " + p);
         }
@@ -670,42 +591,23 @@ namespace SqlServerStandIn.Sql
             var a = f.Parameters;
             string A(int i) => Expr(a[i]);
             void Args(int min, int max) { if (a.Count < min || a.Count > max) throw new TranslateException(n + " with " + a.Count + " arguments"); }
-            string over = f.OverClause != null ? " " + Over(f.OverClause) : "";
+            if (f.OverClause != null) throw new TranslateException(n + " with OVER");
             switch (n)
             {
                 case "COUNT":
-                case "COUNT_BIG":
                 case "SUM":
-                case "AVG":
                 case "MIN":
                 case "MAX":
                     {
                         Args(1, 1);
                         string distinct = f.UniqueRowFilter == UniqueRowFilter.Distinct ? "DISTINCT " : "";
                         string inner = A(0);
-                        if ((n == "SUM" || n == "AVG") && TypeOf(a[0]) is TType bt && bt.Kind == TK.Bit)
+                        if (n == "SUM" && TypeOf(a[0]) is TType bt && bt.Kind == TK.Bit)
                             throw new TranslateException(n + " of a bit value");
-                        return (n == "COUNT_BIG" ? "COUNT" : n) + "(" + distinct + inner + ")" + over;
+                        return n + "(" + distinct + inner + ")";
                     }
-                case "STDEV": Args(1, 1); return "STDDEV_SAMP(" + A(0) + ")" + over;
-                case "STDEVP": Args(1, 1); return "STDDEV_POP(" + A(0) + ")" + over;
-                case "VAR": Args(1, 1); return "VAR_SAMP(" + A(0) + ")" + over;
-                case "VARP": Args(1, 1); return "VAR_POP(" + A(0) + ")" + over;
-                case "ROW_NUMBER":
-                case "RANK":
-                case "DENSE_RANK":
-                    if (f.OverClause == null) throw new TranslateException(n + " without OVER");
-                    return n + "()" + over;
-            }
-            if (f.OverClause != null) throw new TranslateException(n + " with OVER");
-            switch (n)
-            {
                 case "ISNULL": Args(2, 2); return "IFNULL(" + A(0) + ", " + A(1) + ")";
-                case "GETDATE":
-                case "CURRENT_TIMESTAMP": Args(0, 0); return "NOW(3)";
-                case "SYSDATETIME": Args(0, 0); return "NOW(6)";
-                case "GETUTCDATE": Args(0, 0); return "UTC_TIMESTAMP(3)";
-                case "SYSUTCDATETIME": Args(0, 0); return "UTC_TIMESTAMP(6)";
+                case "GETDATE": Args(0, 0); return "NOW(3)";
                 case "DATEADD":
                     {
                         Args(3, 3);
@@ -719,13 +621,11 @@ namespace SqlServerStandIn.Sql
                         else if (dtType == null || dtType.Kind == TK.String) d = "CAST(" + d + " AS DATETIME(3))";
                         switch (part)
                         {
-                            case "DAYOFYEAR": case "WEEKDAY": part = "DAY"; break;
-                            case "MILLISECOND": return "TIMESTAMPADD(MICROSECOND, (" + num + ") * 1000, " + d + ")";
+                            case "DAY": case "HOUR": case "MINUTE": return "TIMESTAMPADD(" + part + ", " + num + ", " + d + ")";
                         }
-                        return "TIMESTAMPADD(" + part + ", " + num + ", " + d + ")";
+                        break;
                     }
                 case "DATEDIFF":
-                case "DATEDIFF_BIG":
                     {
                         Args(3, 3);
                         string part = DatePart(a[0]);
@@ -735,18 +635,8 @@ namespace SqlServerStandIn.Sql
                         if (et != null && et.IsInteger) e = "TIMESTAMPADD(DAY, " + e + ", '1900-01-01')";
                         switch (part)
                         {
-                            case "YEAR": return "(YEAR(" + e + ") - YEAR(" + s + "))";
-                            case "QUARTER": return "((YEAR(" + e + ") * 4 + QUARTER(" + e + ")) - (YEAR(" + s + ") * 4 + QUARTER(" + s + ")))";
-                            case "MONTH": return "((YEAR(" + e + ") * 12 + MONTH(" + e + ")) - (YEAR(" + s + ") * 12 + MONTH(" + s + ")))";
-                            case "DAY":
-                            case "DAYOFYEAR":
-                            case "WEEKDAY": return "DATEDIFF(" + e + ", " + s + ")";
-                            case "WEEK": return "(((TO_DAYS(" + e + ") - DAYOFWEEK(" + e + ")) - (TO_DAYS(" + s + ") - DAYOFWEEK(" + s + "))) DIV 7)";
-                            case "HOUR": return "TIMESTAMPDIFF(HOUR, DATE_FORMAT(" + s + ", '%Y-%m-%d %H:00:00'), DATE_FORMAT(" + e + ", '%Y-%m-%d %H:00:00'))";
-                            case "MINUTE": return "TIMESTAMPDIFF(MINUTE, DATE_FORMAT(" + s + ", '%Y-%m-%d %H:%i:00'), DATE_FORMAT(" + e + ", '%Y-%m-%d %H:%i:00'))";
-                            case "SECOND": return "TIMESTAMPDIFF(SECOND, DATE_FORMAT(" + s + ", '%Y-%m-%d %H:%i:%s'), DATE_FORMAT(" + e + ", '%Y-%m-%d %H:%i:%s'))";
+                            case "DAY": return "DATEDIFF(" + e + ", " + s + ")";
                             case "MILLISECOND": return "(TIMESTAMPDIFF(MICROSECOND, " + s + ", " + e + ") DIV 1000)";
-                            case "MICROSECOND": return "TIMESTAMPDIFF(MICROSECOND, " + s + ", " + e + ")";
                         }
                         break;
                     }
@@ -757,18 +647,7 @@ namespace SqlServerStandIn.Sql
                         string d = A(1);
                         switch (part)
                         {
-                            case "YEAR": return "YEAR(" + d + ")";
-                            case "QUARTER": return "QUARTER(" + d + ")";
-                            case "MONTH": return "MONTH(" + d + ")";
-                            case "DAYOFYEAR": return "DAYOFYEAR(" + d + ")";
-                            case "DAY": return "DAY(" + d + ")";
-                            case "WEEK": return "((DAYOFYEAR(" + d + ") + DAYOFWEEK(MAKEDATE(YEAR(" + d + "), 1)) - 2) DIV 7 + 1)";
                             case "WEEKDAY": return "DAYOFWEEK(" + d + ")";
-                            case "HOUR": return "HOUR(" + d + ")";
-                            case "MINUTE": return "MINUTE(" + d + ")";
-                            case "SECOND": return "SECOND(" + d + ")";
-                            case "MILLISECOND": return "(MICROSECOND(" + d + ") DIV 1000)";
-                            case "MICROSECOND": return "MICROSECOND(" + d + ")";
                         }
                         break;
                     }
@@ -779,89 +658,16 @@ namespace SqlServerStandIn.Sql
                         string d = A(1);
                         switch (part)
                         {
-                            case "MONTH": return "MONTHNAME(" + d + ")";
                             case "WEEKDAY": return "DAYNAME(" + d + ")";
-                            case "YEAR": return "CAST(YEAR(" + d + ") AS CHAR)";
-                            case "DAY": return "CAST(DAY(" + d + ") AS CHAR)";
-                            case "QUARTER": return "CAST(QUARTER(" + d + ") AS CHAR)";
-                            case "DAYOFYEAR": return "CAST(DAYOFYEAR(" + d + ") AS CHAR)";
-                            case "HOUR": return "CAST(HOUR(" + d + ") AS CHAR)";
-                            case "MINUTE": return "CAST(MINUTE(" + d + ") AS CHAR)";
-                            case "SECOND": return "CAST(SECOND(" + d + ") AS CHAR)";
                         }
                         break;
                     }
                 case "YEAR": Args(1, 1); return "YEAR(" + A(0) + ")";
                 case "MONTH": Args(1, 1); return "MONTH(" + A(0) + ")";
                 case "DAY": Args(1, 1); return "DAY(" + A(0) + ")";
-                case "EOMONTH":
-                    Args(1, 2);
-                    return a.Count == 1 ? "LAST_DAY(" + A(0) + ")" : "LAST_DAY(TIMESTAMPADD(MONTH, " + A(1) + ", " + A(0) + "))";
-                case "LEN": Args(1, 1); return "CHAR_LENGTH(RTRIM(" + A(0) + "))";
-                case "DATALENGTH":
-                    {
-                        Args(1, 1);
-                        var t = TypeOf(a[0]);
-                        if (t != null && t.Kind == TK.String && t.Unicode) return "(CHAR_LENGTH(" + A(0) + ") * 2)";
-                        if (t != null && t.Kind == TK.Binary) return "OCTET_LENGTH(" + A(0) + ")";
-                        throw new TranslateException("DATALENGTH of a value of unknown type");
-                    }
-                case "SUBSTRING":
-                    {
-                        Args(3, 3);
-                        string s = A(0);
-                        if (a[1] is IntegerLiteral il && int.Parse(il.Value, CultureInfo.InvariantCulture) >= 1)
-                            return "SUBSTRING(" + s + ", " + A(1) + ", GREATEST(" + A(2) + ", 0))";
-                        string st = A(1), ln = A(2);
-                        return "SUBSTRING(" + s + ", GREATEST(" + st + ", 1), GREATEST((" + ln + ") + LEAST(" + st + ", 1) - 1, 0))";
-                    }
-                case "UPPER": Args(1, 1); return "UPPER(" + A(0) + ")";
-                case "LOWER": Args(1, 1); return "LOWER(" + A(0) + ")";
-                case "LTRIM": Args(1, 1); return "LTRIM(" + A(0) + ")";
-                case "RTRIM": Args(1, 1); return "RTRIM(" + A(0) + ")";
-                case "TRIM": Args(1, 1); return "TRIM(" + A(0) + ")";
                 case "REPLACE": Args(3, 3); return "REPLACE(" + A(0) + ", " + A(1) + ", " + A(2) + ")";
-                case "CHARINDEX":
-                    Args(2, 3);
-                    return a.Count == 2 ? "LOCATE(" + A(0) + ", " + A(1) + ")" : "LOCATE(" + A(0) + ", " + A(1) + ", GREATEST(" + A(2) + ", 1))";
-                case "REPLICATE": Args(2, 2); return "REPEAT(" + A(0) + ", " + A(1) + ")";
-                case "SPACE": Args(1, 1); return "SPACE(" + A(0) + ")";
-                case "REVERSE": Args(1, 1); return "REVERSE(" + A(0) + ")";
-                case "STUFF": Args(4, 4); return "INSERT(" + A(0) + ", " + A(1) + ", " + A(2) + ", " + A(3) + ")";
                 case "CONCAT": return "CONCAT_WS(''" + string.Concat(a.Select(x => ", " + Expr(x))) + ")";
-                case "STR":
-                    {
-                        Args(1, 3);
-                        string len = a.Count > 1 ? A(1) : "10";
-                        string dec = a.Count > 2 ? A(2) : "0";
-                        string val = "CAST(ROUND(" + A(0) + ", " + dec + ") AS DECIMAL(38, " + (a.Count > 2 && a[2] is IntegerLiteral dl ? dl.Value : "0") + "))";
-                        if (a.Count > 2 && !(a[2] is IntegerLiteral)) throw new TranslateException("STR with a non-literal decimal count");
-                        return "IF(CHAR_LENGTH(CAST(" + val + " AS CHAR)) > " + len + ", REPEAT('*', " + len + "), LPAD(CAST(" + val + " AS CHAR), " + len + ", ' '))";
-                    }
                 case "ABS": Args(1, 1); return "ABS(" + A(0) + ")";
-                case "CEILING": Args(1, 1); return "CEILING(" + A(0) + ")";
-                case "FLOOR": Args(1, 1); return "FLOOR(" + A(0) + ")";
-                case "SIGN": Args(1, 1); return "SIGN(" + A(0) + ")";
-                case "SQRT": Args(1, 1); return "SQRT(" + A(0) + ")";
-                case "POWER": Args(2, 2); return "POWER(" + A(0) + ", " + A(1) + ")";
-                case "EXP": Args(1, 1); return "EXP(" + A(0) + ")";
-                case "LOG": Args(1, 2); return a.Count == 1 ? "LN(" + A(0) + ")" : "LOG(" + A(1) + ", " + A(0) + ")";
-                case "LOG10": Args(1, 1); return "LOG10(" + A(0) + ")";
-                case "PI": Args(0, 0); return "PI()";
-                case "RAND": Args(0, 1); return "RAND(" + (a.Count == 1 ? A(0) : "") + ")";
-                case "ROUND":
-                    Args(2, 3);
-                    if (a.Count == 3)
-                    {
-                        if (!(a[2] is IntegerLiteral fl)) throw new TranslateException("ROUND with a non-literal function argument");
-                        if (fl.Value != "0") return "TRUNCATE(" + A(0) + ", " + A(1) + ")";
-                    }
-                    return "ROUND(" + A(0) + ", " + A(1) + ")";
-                case "NEWID": Args(0, 0); return "UPPER(UUID())";
-                case "CHOOSE": return "ELT(" + string.Join(", ", a.Select(Expr)) + ")";
-                case "ISNUMERIC":
-                    Args(1, 1);
-                    return "(CAST(" + A(0) + " AS CHAR) REGEXP '^[[:space:]]*[-+]?[$]?([0-9]+[.]?[0-9]*|[.][0-9]+)([eEdD][-+]?[0-9]+)?[[:space:]]*$')";
                 case "OBJECT_ID":
                     {
                         Args(1, 2);
@@ -876,31 +682,8 @@ namespace SqlServerStandIn.Sql
                         return Catalog.ObjectId(nameExpr, a.Count > 1 ? A(1) : null, db);
                     }
                 case "OBJECT_NAME": Args(1, 2); return "(" + A(0) + ")";
-                case "SCOPE_IDENTITY": Args(0, 0); return "NULLIF(LAST_INSERT_ID(), 0)";
-                case "ERROR_MESSAGE":
-                case "ERROR_NUMBER":
-                case "ERROR_SEVERITY":
-                case "ERROR_STATE":
-                case "ERROR_LINE":
-                case "ERROR_PROCEDURE":
-                    return Param(_ctx.ErrorFunction(n));
-                case "XACT_STATE": return _ctx.TranCount > 0 ? "1" : "0";
-                case "SQUARE": Args(1, 1); return "POWER(" + A(0) + ", 2)";
-                case "ASCII": Args(1, 1); return "ASCII(" + A(0) + ")";
-                case "CHAR": Args(1, 1); return "CHAR(" + A(0) + " USING latin1)";
-                case "NCHAR": Args(1, 1); return "CHAR(" + A(0) + " USING ucs2)";
-                case "UNICODE": Args(1, 1); return "ORD(CONVERT(LEFT(" + A(0) + ", 1) USING ucs2))";
             }
             throw new TranslateException("the function " + f.FunctionName.Value.ToUpperInvariant() + (a.Count > 0 ? "(...)" : "()"));
-        }
-
-        string Over(OverClause o)
-        {
-            if (o.WindowFrameClause != null || o.WindowName != null) throw new TranslateException("a window frame");
-            var parts = new List<string>();
-            if (o.Partitions.Count > 0) parts.Add("PARTITION BY " + string.Join(", ", o.Partitions.Select(Expr)));
-            if (o.OrderByClause != null) parts.Add(OrderBy(o.OrderByClause));
-            return "OVER (" + string.Join(" ", parts) + ")";
         }
 
         /// <summary>Splits 'db.dbo.[t]' style object names given as text.</summary>
@@ -1485,10 +1268,6 @@ namespace SqlServerStandIn.Sql
         {
             var inner = e;
             while (inner is ParenthesisExpression p) inner = p.Expression;
-            if (inner is FunctionCall f && (f.FunctionName.Value.Equals("GETDATE", StringComparison.OrdinalIgnoreCase) || f.FunctionName.Value.Equals("SYSDATETIME", StringComparison.OrdinalIgnoreCase)))
-                return t.Kind == TK.DateTime2 ? "CURRENT_TIMESTAMP(6)" : t.Kind == TK.SmallDateTime ? "CURRENT_TIMESTAMP" : "CURRENT_TIMESTAMP(3)";
-            if (inner is ParameterlessCall pc && pc.ParameterlessCallType == ParameterlessCallType.CurrentTimestamp)
-                return "CURRENT_TIMESTAMP(3)";
             if (inner is Literal || (inner is UnaryExpression u && u.Expression is Literal))
             {
                 string x = Expr(inner);
