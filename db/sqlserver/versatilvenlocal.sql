@@ -2057,12 +2057,6 @@ CREATE TABLE consecutivos (
     con_cuentatemporal INT NULL DEFAULT 0
 );
 GO
-CREATE TABLE contratos (
-    con_clavecliente INT NULL DEFAULT 0,
-    con_contrato INT NULL DEFAULT 0,
-    con_nombrecliente NVARCHAR(MAX) NULL DEFAULT ''
-);
-GO
 CREATE TABLE cortes (
     cor_importeplano DECIMAL(12,2) NULL DEFAULT 0,
     cor_precio DECIMAL(12,2) NULL DEFAULT 0,
@@ -3747,6 +3741,8 @@ CREATE TABLE protcontratos (
     con_fechabaja DATETIME NULL DEFAULT '1900-01-01 00:00:00',
     con_recibido NVARCHAR(MAX) NULL DEFAULT ''
 );
+GO
+CREATE VIEW contratos AS SELECT con_clavecliente, con_contrato, con_nombrecliente FROM protcontratos;
 GO
 CREATE TABLE protcontratosinfo (
     adi_nombrecompaniaseguro NVARCHAR(MAX) NULL DEFAULT '',

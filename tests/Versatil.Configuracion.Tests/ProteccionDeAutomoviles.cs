@@ -196,6 +196,24 @@ namespace Versatil.Configuracion.Tests
             Assert.Equal("JUAN PEREZ", leido["acc_conductor"].ToString());
         }
 
+        [Fact]
+        public void ElNumeroDeUnContratoEncuentraLaTarjetaDeSuCliente()
+        {
+            int contrato = _prot.LeerSiguienteContrato();
+            Assert.Contains("CONTRATOS: CONTRATO " + contrato + " GUARDADO", NuevoContrato("1", ClaveDeUnVendedor(), Entorno.Unico("F"), false));
+
+            // REPORTES > Tarjeta de Registro para el Cliente: the number typed in the search box.
+            List<string> tarjeta = _e.Abrir(() => new frmTarjetasClientePROT(), f =>
+            {
+                Entorno.Control<TextBox>(f, "txtBuscar").Text = contrato.ToString();
+                DataGridViewRow cliente = Assert.Single(Entorno.Control<DataGridView>(f, "dgvClientes").Rows.Cast<DataGridViewRow>());
+                Assert.Equal("PUBLICO EN GENERAL", cliente.Cells["dgvcNombreCliente"].Value.ToString());
+                Entorno.Llamar(f, "toolTarjeta_Click", null, EventArgs.Empty);
+            });
+            Assert.Equal(new[] { "REPORTE: Tarjeta de Registro" }, tarjeta);
+            Impresos.Contiene(Assert.Single(_e.Impresos), contrato.ToString(), "PUBLICO EN GENERAL", "LIC-998877");
+        }
+
         int ClaveDeUnVendedor()
         {
             string vendedor = Entorno.Unico("VENDEDOR");
