@@ -178,6 +178,7 @@ namespace Versatil
             if (_ImprimirComanda)
             {
                 _ImprimirComanda = false;
+                ClassRestC.CalcularTotalesV(_IdCuenta, _idsuco, _idtero, true, ClassM2Loc.TipoCambio, ClassM2Loc.Operacion, _idsuco, _idtero);
                 ClassRestC.UpdateIdArticulo(_IdCuenta, _idsuco, _idtero);
                 DataTable dt = ClassRestC.LeerComandaDetC(_IdCuenta, _IdComanda);
                 if (ClassAb.DatatableWhithRows(dt))
@@ -263,7 +264,7 @@ namespace Versatil
                 {
                     ClassTicTempLoc.InsertCTicketDetImpuesto(idtemp, Convert.ToInt32(di["imp_id"]));
                 }
-                ClassTicTempLoc.IngresarDetalleTemp(idtemp, posicion, 1, 0, 0, 0, 0, 0, 1, ClassArtLoc.Codigo, ClassArtLoc.CodigoAlterno, ClassArtLoc.Codigo, dr["cued_descripcion"].ToString(), 1, cantidad, idarticulo, precio, ClassArtLoc.UmVimpre, ClassArtLoc.UmVimpre2, ClassArtLoc.UmVclave, ClassArtLoc.CatClaveProdServ, ClassArtLoc.IdMarca, ClassArtLoc.Marca, ClassArtLoc.IdCla1, ClassArtLoc.Cla1, ClassArtLoc.IdCla2, ClassArtLoc.Cla2, ClassArtLoc.IdCla3, costo, margen, ClassArtLoc.VenderEnM2Int, ClassArtLoc.TipoCambio, ClassM2Loc.Operacion, 0, 0, Convert.ToInt32(dr["cued_idescalaprecio"]), ClassEscPreLoc.Nombre, 0, ClassArtLoc.EnvaseInt, 0, 0, 0, 0, 0, 0, ClassArtLoc.IdObjetoImpuesto, ClassSucLoc.IdAlmacenVentas, ClassSucLoc.IdAlmacenEspecial, 1, 1, 0);
+                ClassTicTempLoc.IngresarDetalleTemp(idtemp, posicion, 1, 0, 0, 0, 0, 0, 1, ClassArtLoc.Codigo, ClassArtLoc.CodigoAlterno, ClassArtLoc.Codigo, dr["cued_descripcion"].ToString(), cantidad, 0, idarticulo, precio, ClassArtLoc.UmVimpre, ClassArtLoc.UmVimpre2, ClassArtLoc.UmVclave, ClassArtLoc.CatClaveProdServ, ClassArtLoc.IdMarca, ClassArtLoc.Marca, ClassArtLoc.IdCla1, ClassArtLoc.Cla1, ClassArtLoc.IdCla2, ClassArtLoc.Cla2, ClassArtLoc.IdCla3, costo, margen, ClassArtLoc.VenderEnM2Int, ClassArtLoc.VenderEnM2 ? ClassArtLoc.TipoCambio : ClassM2Loc.TipoCambio, ClassM2Loc.Operacion, 0, 0, Convert.ToInt32(dr["cued_idescalaprecio"]), ClassEscPreLoc.Nombre, 0, ClassArtLoc.EnvaseInt, 0, 0, 0, 0, 0, 0, ClassArtLoc.IdObjetoImpuesto, ClassSucLoc.IdAlmacenVentas, ClassSucLoc.IdAlmacenEspecial, 1, 1, 0);
                 ClassTicTempLoc.CalcularTotalRenglon(idtemp, _idsuco, _idtero, false, ClassM2Loc.Operacion);
             }
             return true;

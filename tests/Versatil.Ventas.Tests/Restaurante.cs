@@ -10,8 +10,8 @@ namespace Versatil.Ventas.Tests
     /// The restaurant (jobs B7, B8, B9): the sale window of a RESTAURANTE terminal (frmPVRest1)
     /// opens a table at the counter and takes its order (the bill and its lines go to the branch
     /// server), the production screen lists what was ordered, the waiters' board splits the bill
-    /// and the sale window charges one of the two bills; the configuration menu restarts the
-    /// restaurant folios.
+    /// and the sale window charges one of the two bills and a bill as the order saved it; the
+    /// configuration menu restarts the restaurant folios.
     /// </summary>
     [Collection("Ventas")]
     public class Restaurante
@@ -23,24 +23,25 @@ namespace Versatil.Ventas.Tests
         const int AreaProduccion = 9;
 
         DataTable Cuenta(string referencia) =>
-            _e.Servidor("SELECT * FROM restcuentas WHERE cue_referencia = '" + referencia + "' ORDER BY cue_id");
+            _e.Servidor("SELECT * FROM restcuentas WHERE cue_referencia LIKE '" + referencia + "%' ORDER BY cue_id");
 
         [Fact]
         public void MesaOrdenadaEnPantallaDivididaYCobrada()
         {
             string mesa = Entorno.Unico("MESA");
 
-            // VENTA RAPIDA: the table (its name on the keypad), then the order: two articles, the
-            // second (0002) weighed on the scale.
+            // VENTA RAPIDA, twice: the table (its name on the keypad), then the order: two articles,
+            // the second (0002) weighed on the scale.
             System.Collections.Generic.List<string> mensajes;
-            using (new Bascula(1.25m))
-            mensajes = _e.Abrir(() => new frmPVRest1(), rest => Entorno.Llamar(rest, "VentaRapida"),
+            int mesas = 0;
+            using (new Bascula(1.5m))
+            mensajes = _e.Abrir(() => new frmPVRest1(), rest => { Entorno.Llamar(rest, "VentaRapida"); Entorno.Llamar(rest, "VentaRapida"); },
                 Entorno.Al<frmTeclado>(teclado =>
                 {
-                    Entorno.Control<TextBox>(teclado, "txtDisplay").Text = mesa;
+                    Entorno.Control<TextBox>(teclado, "txtDisplay").Text = mesa + " " + ++mesas;
                     Entorno.Llamar(teclado, "TerminarEscrito");
                 }),
-                Entorno.Al<frmPVRest1AbrirMesa>(abrir => Entorno.Llamar(abrir, "GuardarMesaMaster"), listo: abrir => Entorno.Control<Label>(abrir, "lblMesa").Text == mesa),
+                Entorno.Al<frmPVRest1AbrirMesa>(abrir => Entorno.Llamar(abrir, "GuardarMesaMaster"), listo: abrir => Entorno.Control<Label>(abrir, "lblMesa").Text == mesa + " " + mesas),
                 Entorno.Al<frmPVRest1Comandero>(comandero =>
                 {
                     TextBox codigo = Entorno.Control<TextBox>(comandero, "txtCodigo");
@@ -54,11 +55,11 @@ namespace Versatil.Ventas.Tests
             Assert.Empty(mensajes);
 
             DataTable cuenta = Cuenta(mesa);
-            Assert.Single(cuenta.Rows);
-            long idcuenta = Convert.ToInt64(cuenta.Rows[0]["cue_id"]);
+            Assert.Equal(2, cuenta.Rows.Count);
+            long idcuenta = Convert.ToInt64(cuenta.Rows[0]["cue_id"]), idorden = Convert.ToInt64(cuenta.Rows[1]["cue_id"]);
             DataTable lineas = _e.Servidor("SELECT cued_posicion, cued_idarticulo, cued_cantidad, cued_importe FROM restcuentasdetalle WHERE cued_idcuenta = " + idcuenta + " ORDER BY cued_posicion");
             Assert.Equal(2, lineas.Rows.Count);
-            Assert.Equal(1.25m, decimal.Parse(lineas.Rows[1]["cued_cantidad"].ToString(), System.Globalization.CultureInfo.InvariantCulture));
+            Assert.Equal(1.5m, decimal.Parse(lineas.Rows[1]["cued_cantidad"].ToString(), System.Globalization.CultureInfo.InvariantCulture));
 
             // The production screen lists the order's lines of the areas the terminal watches: the
             // article's production area (as the article editor links it) in the terminal's
@@ -88,35 +89,43 @@ namespace Versatil.Ventas.Tests
                 Entorno.Llamar(dividir, "Dividir");
             }));
             cuenta = Cuenta(mesa);
-            Assert.Equal(2, cuenta.Rows.Count);
-            long idnueva = Convert.ToInt64(cuenta.Rows[1]["cue_id"]);
+            Assert.Equal(3, cuenta.Rows.Count);
+            long idnueva = Convert.ToInt64(cuenta.Rows[2]["cue_id"]);
             Assert.Single(_e.Servidor("SELECT cued_posicion FROM restcuentasdetalle WHERE cued_idcuenta = " + idcuenta).Rows);
             Assert.Single(_e.Servidor("SELECT cued_posicion FROM restcuentasdetalle WHERE cued_idcuenta = " + idnueva).Rows);
 
-            // The sale window charges the new bill in cash: the bill is marked charged and its
-            // ticket carries the bill's total; the other bill stays open.
-            int idticket = 0;
+            // The sale window charges in cash the new bill and the second bill as its order saved
+            // it (0001 and 1.5 kg of 0002): each is marked charged and its ticket carries the
+            // bill's total in currency 1 (MXN); the first bill stays open.
+            System.Collections.Generic.List<int> tickets = new System.Collections.Generic.List<int>();
             mensajes = _e.Abrir(() => new frmPVRest1(), rest =>
             {
-                DataGridView cuentas = Entorno.Control<DataGridView>(rest, "dgvCuentas");
-                cuentas.ClearSelection();
-                cuentas.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt64(r.Cells["dgvcId"].Value) == idnueva).Selected = true;
-                Entorno.Llamar(rest, "Cobrar");
+                foreach (long id in new[] { idnueva, idorden })
+                {
+                    DataGridView cuentas = Entorno.Control<DataGridView>(rest, "dgvCuentas");
+                    cuentas.ClearSelection();
+                    cuentas.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt64(r.Cells["dgvcId"].Value) == id).Selected = true;
+                    Entorno.Llamar(rest, "Cobrar");
+                }
             },
             Entorno.Al<frmPVCobrar>(cobrar =>
             {
                 Entorno.Esperar(() => Entorno.Campo<System.Collections.Generic.List<int>>(cobrar, "_listaformaspinpad") != null, "the charge window's start");
                 Entorno.Control<TextBox>(cobrar, "txtDisplay").Text = "1000.00";
                 Entorno.Llamar(cobrar, "CobrarVenta", "NORMAL", true);
-                idticket = Entorno.Campo<int>(cobrar, "_idrecibo");
+                tickets.Add(Entorno.Campo<int>(cobrar, "_idrecibo"));
             }));
 
             cuenta = Cuenta(mesa);
             Assert.Equal(0, Convert.ToInt32(cuenta.Rows[0]["cue_cobrada"]));
-            Assert.True(Convert.ToInt32(cuenta.Rows[1]["cue_cobrada"]) == 1, "ticket " + idticket + "; messages: " + string.Join(" | ", mensajes));
-            DataTable ticket = _e.Local("SELECT tic_total FROM tickets WHERE tic_idsucursal = 1 AND tic_idterminal = 1 AND tic_id = " + idticket + " AND tic_idcortez = " + new ZalviVan.claseMireDorFolios().ActualCorteZ(1));
-            Assert.Single(ticket.Rows);
-            Assert.Equal(Convert.ToDecimal(cuenta.Rows[1]["cue_grantotal"]), Convert.ToDecimal(ticket.Rows[0]["tic_total"]));
+            Assert.True(tickets.Count == 2 && Convert.ToInt32(cuenta.Rows[1]["cue_cobrada"]) == 1 && Convert.ToInt32(cuenta.Rows[2]["cue_cobrada"]) == 1, "tickets " + string.Join(", ", tickets) + "; messages: " + string.Join(" | ", mensajes));
+            for (int i = 0; i < 2; i++)
+            {
+                DataTable ticket = _e.Local("SELECT tic_total, tic_idmoneda FROM tickets WHERE tic_idsucursal = 1 AND tic_idterminal = 1 AND tic_id = " + tickets[i] + " AND tic_idcortez = " + new ZalviVan.claseMireDorFolios().ActualCorteZ(1));
+                Assert.Single(ticket.Rows);
+                Assert.Equal(Convert.ToDecimal(cuenta.Rows[2 - i]["cue_grantotal"]), Convert.ToDecimal(ticket.Rows[0]["tic_total"]));
+                Assert.Equal(1, Convert.ToInt32(ticket.Rows[0]["tic_idmoneda"]));
+            }
         }
 
         /// <summary>
