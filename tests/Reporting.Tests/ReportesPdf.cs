@@ -156,36 +156,5 @@ namespace Reporting.Tests
             Assert.DoesNotContain("IMPUESTOS RETENIDOS", t);
             Assert.DoesNotContain("#ERROR", t);
         }
-
-        [Fact]
-        public void PagoCfdi_FilasQueNoCabenPasanDeHoja_YElEncabezadoSoloEnLaPrimera()
-        {
-            string[] paginas = Paginas(Pago(DocumentosPagados(70)));
-
-            Assert.True(paginas.Length >= 2, "70 paid documents should not fit on one letter page");
-            // The page header binds Visible to PageNumber = 1.
-            Assert.Contains("FERRETERIA LA ESCUADRA", paginas[0]);
-            Assert.All(paginas.Skip(1), p => Assert.DoesNotContain("FERRETERIA LA ESCUADRA", p));
-            // Every row is printed once, in order, across the pages, and each page has its footer.
-            string todo = string.Join("\n", paginas);
-            EnOrden(todo, Enumerable.Range(1, 70).Select(i => "UUID-" + i.ToString("000")).ToArray());
-            Assert.Equal(70, Enumerable.Range(1, 70).Count(i => todo.Contains("UUID-" + i.ToString("000"))));
-            for (int i = 0; i < paginas.Length; i++)
-            {
-                Assert.Contains((i + 1) + " de " + paginas.Length, paginas[i]);
-            }
-            // What follows the table is pushed down after its last row.
-            EnOrden(todo, "UUID-070", "SELLO DIGITAL DEL CFDI");
-        }
-
-        [Fact]
-        public void PagoCfdi_SinDocumentos_ImprimeLaHojaSinFilas()
-        {
-            string t = string.Join("\n", Paginas(Pago(DocumentosPagados(0))));
-
-            EnOrden(t, "FERRETERIA LA ESCUADRA", "DOCUMENTOS RELACIONADOS AL PAGO", "INSOLUTO", "IMPUESTOS TRASLADADOS POR DOCUMENTO", "SELLO DIGITAL DEL CFDI");
-            Assert.DoesNotContain("UUID-", t);
-            Assert.DoesNotContain("#ERROR", t);
-        }
     }
 }

@@ -482,6 +482,7 @@ namespace SqlServerStandIn.Sql
                 case CreateDatabaseStatement _:
                 case DropDatabaseStatement _:
                 case DropProcedureStatement _:
+                case CreateViewStatement _:
                     return true;
             }
             return false;
@@ -595,6 +596,12 @@ namespace SqlServerStandIn.Sql
                     }
                     return;
                 case CreateTableStatement ct: Ddl.CreateTable(this, ct); return;
+                case CreateViewStatement cv:
+                    {
+                        var tr = new Translator(this);
+                        RunDdl("CREATE VIEW " + tr.TableName(cv.SchemaObjectName) + " AS " + tr.Select(cv.SelectStatement).Sql);
+                        return;
+                    }
                 case AlterTableAddTableElementStatement at: Ddl.AlterAdd(this, at); return;
                 case AlterTableAlterColumnStatement ac: Ddl.AlterColumn(this, ac); return;
                 case AlterTableDropTableElementStatement ad: Ddl.AlterDrop(this, ad); return;

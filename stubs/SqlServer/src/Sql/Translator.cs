@@ -202,6 +202,7 @@ namespace SqlServerStandIn.Sql
                     }
                 case CastCall cc: return CastTarget(cc.DataType);
                 case ConvertCall cv: return CastTarget(cv.DataType);
+                case IIfCall ii: return TType.Higher(TypeOf(ii.ThenExpression), TypeOf(ii.ElseExpression));
                 case SearchedCaseExpression sc:
                     {
                         TType t = sc.ElseExpression != null ? TypeOf(sc.ElseExpression) : TType.Null;
@@ -364,6 +365,7 @@ namespace SqlServerStandIn.Sql
                 case BinaryExpression b: return Binary(b);
                 case CastCall cc: return Cast(cc.Parameter, cc.DataType, null);
                 case ConvertCall cv: return Cast(cv.Parameter, cv.DataType, cv.Style);
+                case IIfCall ii: return "IF(" + Bool(ii.Predicate) + ", " + Expr(ii.ThenExpression) + ", " + Expr(ii.ElseExpression) + ")";
                 case SearchedCaseExpression sc:
                     {
                         var sb = new StringBuilder("CASE");
