@@ -7,8 +7,9 @@ namespace Versatil.Reportes.Tests
 {
     /// <summary>
     /// Invoices report (REPORTES > FACTURAS, frmSetReporteCfdiFacturas): it opens on this branch and
-    /// terminal, every payment method and every currency (the report's MONEDA heading); an invoice of the day with IVA at 16 % (the tax of the seeded article) and at 8 %
-    /// (the catalogue's IVA 8 %) shows each in its column.
+    /// terminal, every payment method and every currency (the report's MONEDA heading); an
+    /// invoice of the day with IVA at 16 % (the tax of the seeded article) and at 8 % (the
+    /// catalogue's IVA 8 %) shows each in its column.
     /// </summary>
     [Collection("Reportes")]
     public class Facturas

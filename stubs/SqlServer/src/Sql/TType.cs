@@ -163,16 +163,6 @@ namespace SqlServerStandIn.Sql
             throw new TranslateException("the data type " + (dt?.Name?.BaseIdentifier?.Value ?? "?"));
         }
 
-        /// <summary>A T-SQL type spelled as text ("nvarchar(4000)", "int"), as in sp_executesql parameter lists.</summary>
-        public static TType Parse(string text)
-        {
-            var parser = new TSql160Parser(true);
-            var frag = parser.Parse(new System.IO.StringReader("DECLARE @x " + text + ";"), out var errors);
-            if (errors.Count > 0) throw new TranslateException("the data type " + text);
-            var decl = (DeclareVariableStatement)((TSqlScript)frag).Batches[0].Statements[0];
-            return FromReference(decl.Declarations[0].DataType);
-        }
-
         /// <summary>The MariaDB column type used for this type in CREATE/ALTER TABLE.</summary>
         public string ToMariaDdl(int textAbove = 2000)
         {
