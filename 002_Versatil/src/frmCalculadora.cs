@@ -29,13 +29,13 @@ namespace Versatil
         CultureInfo mexico;
 
         ZalviVan.claseMireDor ClassO = null;
-        ZalviVan.claseMonedas ClassM = null;
-        ZalviVan.claseCortesZLocal ClassCzLoc = null;
-        ZalviVan.claseCortesXLocal ClassCxLoc = null;
-        ZalviVan.claseMonedasLocal ClassM1Loc = null;
-        ZalviVan.claseMonedasLocal ClassM2Loc = null;
-        ZalviVan.claseTicketsTemporal ClassTicTempLoc = null;
-        claseAssortedv ClassAv = null;
+        ZalviVan.claseMonedas ClassM = new ZalviVan.claseMonedas();
+        ZalviVan.claseCortesZLocal ClassCzLoc = new ZalviVan.claseCortesZLocal();
+        ZalviVan.claseCortesXLocal ClassCxLoc = new ZalviVan.claseCortesXLocal();
+        ZalviVan.claseMonedasLocal ClassM1Loc = new ZalviVan.claseMonedasLocal();
+        ZalviVan.claseMonedasLocal ClassM2Loc = new ZalviVan.claseMonedasLocal();
+        ZalviVan.claseTicketsTemporal ClassTicTempLoc = new ZalviVan.claseTicketsTemporal();
+        claseAssortedv ClassAv = new claseAssortedv();
         #endregion CLASES
         public frmCalculadora()
         {

@@ -1707,12 +1707,15 @@ namespace Versatil
                 bool esarticulopesado = ClassArtAtriLoc.Atributos.Contains("pesado");
                 if (esarticulopesado)
                 {
+                    claseAmbVenLocal ambven = new claseAmbVenLocal(_idsucursal);
                     using (frmCalculadoraPeso f3 = new frmCalculadoraPeso())
                     {
                         f3._IdArticulo = idarticulo;
                         f3._Articulo = ClassArtLoc.Nombre;
                         f3._Cantidad = cantidad;
                         f3._Precio = ClassArtLoc.PrecioM1;
+                        f3._LecturaManual = ambven.BasculaModoManual;
+                        f3._LecturaContinua = ambven.BasculaLecturaContinua;
                         f3.ShowDialog();
                     }
                     if (claseTemporalv.Seleccionado)

@@ -341,6 +341,8 @@ namespace Versatil
                         fcp._IdM2 = ClassM2Loc.IdMoneda;
                         fcp._M2operacion = ClassM2Loc.Operacion;
                         fcp._M2simbolo = ClassM2Loc.Simbolo;
+                        fcp._LecturaManual = ClassAmbVenLoc.BasculaModoManual;
+                        fcp._LecturaContinua = ClassAmbVenLoc.BasculaLecturaContinua;
                         fcp.ShowDialog();
                         RemoveOwnedForm(fcp);
                     }

@@ -167,8 +167,7 @@ namespace Versatil
 
         if (!pesado)
         {
-            // Uses ClassAtriLoc as it is already loaded; it is not reloaded for this article here,
-            // unlike in ModificarPrecioDirecto.
+            ClassAtriLoc = new claseArticulosAtributosLocal(idarticulo);
             var ispesado = ClassAtriLoc.Atributos.Contains("pesado");
             if (ispesado)
             {
@@ -193,6 +192,8 @@ namespace Versatil
                     frm._M2operacion = ClassM2Loc.Operacion;
                     frm._M2simbolo = ClassM2Loc.Simbolo;
 
+                    frm._LecturaManual = ClassAmbVenLoc.BasculaModoManual;
+                    frm._LecturaContinua = ClassAmbVenLoc.BasculaLecturaContinua;
                     frm.ShowDialog();
 
                     RemoveOwnedForm(frm);

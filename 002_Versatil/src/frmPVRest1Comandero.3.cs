@@ -560,12 +560,14 @@ namespace Versatil
                         {
                             fp._Articulo = nombreart;
                             fp._Precio = System.Convert.ToDecimal(preciostr);
+                            fp._LecturaManual = ClassAmbVenLoc.BasculaModoManual;
+                            fp._LecturaContinua = ClassAmbVenLoc.BasculaLecturaContinua;
                             fp.ShowDialog();
                         }
 
                         if (claseTemporalv.Seleccionado)
                         {
-                            decimal cantidadpeso = System.Convert.ToDecimal(claseTemporalv.Teclado[0], mexico);
+                            decimal cantidadpeso = System.Convert.ToDecimal(claseTemporalv.Teclado[0].Split('|')[0], mexico);
                             dgvArticulos.Rows[renglon].Cells["dgvcCantidadShow"].Value = cantidadpeso.ToString("###,##0.###");
                             dgvArticulos.Rows[renglon].Cells["dgvcCantidad"].Value = cantidadpeso;
                         }

@@ -571,6 +571,8 @@ namespace Versatil {
 					{
 						f._Articulo = desc;
 						f._Precio = costo;
+						f._LecturaManual = ClassAmbVenLoc.BasculaModoManual;
+						f._LecturaContinua = ClassAmbVenLoc.BasculaLecturaContinua;
 						f.ShowDialog();
 					}
 				}
@@ -587,7 +589,7 @@ namespace Versatil {
 			huboRenglones = claseTemporalv.Seleccionado;
 			if (huboRenglones)
 			{
-				decimal cant = Convert.ToDecimal(claseTemporalv.Teclado[0], mexico);
+				decimal cant = Convert.ToDecimal(claseTemporalv.Teclado[0].Split('|')[0], mexico);
 				huboRenglones = cant > 0 & cant < can;
 				if (!huboRenglones) { ClassAv.Alerta(TipoAlerta.Amarilla, "COMANDAS", "CANTIDAD NO PUEDE SER MAYOR"); }
 				if (huboRenglones)

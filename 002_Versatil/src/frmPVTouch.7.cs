@@ -115,6 +115,8 @@ namespace Versatil
                                 precio._IdMonedaPrecioAbierto = ClassAmbVenLoc.IdMonedaPrecioAbierto;
                                 precio._IdM1 = ClassM1Loc.IdMoneda; precio._M1operacion = ClassM1Loc.Operacion; precio._M1simbolo = ClassM1Loc.Simbolo;
                                 precio._IdM2 = ClassM2Loc.IdMoneda; precio._M2operacion = ClassM2Loc.Operacion; precio._M2simbolo = ClassM2Loc.Simbolo;
+                                precio._LecturaManual = ClassAmbVenLoc.BasculaModoManual;
+                                precio._LecturaContinua = ClassAmbVenLoc.BasculaLecturaContinua;
                                 precio.ShowDialog();
                             }
 

@@ -474,6 +474,8 @@ namespace Versatil
                     f._IdM2 = ClassM2Loc.IdMoneda;
                     f._M2operacion = ClassM2Loc.Operacion;
                     f._M2simbolo = ClassM2Loc.Simbolo;
+                    f._LecturaManual = ClassAmbVenLoc.BasculaModoManual;
+                    f._LecturaContinua = ClassAmbVenLoc.BasculaLecturaContinua;
                     f.ShowDialog();
                 }
                 rx = claseTemporalv.Seleccionado;

@@ -119,6 +119,8 @@ namespace Versatil
                         f._M2operacion = ClassM2Loc.Operacion;
                         f._M2simbolo = ClassM2Loc.Simbolo;
 
+                        f._LecturaManual = ClassAmbVenLoc.BasculaModoManual;
+                        f._LecturaContinua = ClassAmbVenLoc.BasculaLecturaContinua;
                         f.ShowDialog();
                     }
 
@@ -689,6 +691,8 @@ namespace Versatil
                         f._M2operacion = ClassM2Loc.Operacion;
                         f._M2simbolo = ClassM2Loc.Simbolo;
 
+                        f._LecturaManual = ClassAmbVenLoc.BasculaModoManual;
+                        f._LecturaContinua = ClassAmbVenLoc.BasculaLecturaContinua;
                         f.ShowDialog();
                     }
 

@@ -46,7 +46,8 @@ namespace ZalviVan
         /// <summary>
         /// Lines of the order being captured in the waiter screen. Amounts stay as text, as the
         /// grid shows them; position, sub-position and temporary id are Int32 for filtering and
-        /// ordering. The last column holds the status (1 marks a duplicated line).
+        /// ordering, and the printed, charge, combo, monitor and status flags Int32 as the databases'
+        /// TINYINT columns. The last column holds the status (1 marks a duplicated line).
         /// </summary>
         public DataTable ResetTablaRestDetTemp()
         {
@@ -68,11 +69,11 @@ namespace ZalviVan
             tabla.Columns.Add("cued_subposicion", typeof(Int32));
             tabla.Columns.Add("cued_idtemporal", typeof(Int32));
             tabla.Columns.Add("cued_idareaproduccion", typeof(String));
-            tabla.Columns.Add("cued_impresa", typeof(String));
-            tabla.Columns.Add("cued_cobrar", typeof(String));
-            tabla.Columns.Add("cued_combo", typeof(String));
-            tabla.Columns.Add("cued_statusmonitor", typeof(String));
-            tabla.Columns.Add("cued_status", typeof(String));
+            tabla.Columns.Add("cued_impresa", typeof(Int32));
+            tabla.Columns.Add("cued_cobrar", typeof(Int32));
+            tabla.Columns.Add("cued_combo", typeof(Int32));
+            tabla.Columns.Add("cued_statusmonitor", typeof(Int32));
+            tabla.Columns.Add("cued_status", typeof(Int32));
             return tabla;
         }
 

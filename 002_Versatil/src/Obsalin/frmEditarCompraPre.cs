@@ -1826,12 +1826,15 @@ namespace Versatil
                 bool pesado = (ClassArtAtriLoc.Atributos.Contains("pesado"));
                 if (pesado)
                 {
+                    ZalviVan.claseAmbVenLocal ambven = new ZalviVan.claseAmbVenLocal(_idsucursal);
                     using (var msg = new frmCalculadoraPeso())
                     {
                         msg._IdArticulo = idarticulo;
                         msg._Articulo = ClassArtLoc.Nombre;
                         msg._Cantidad = pedircantidad;
                         msg._Precio = ClassArtLoc.PrecioM1;
+                        msg._LecturaManual = ambven.BasculaModoManual;
+                        msg._LecturaContinua = ambven.BasculaLecturaContinua;
                         msg.ShowDialog();
                     }
 
