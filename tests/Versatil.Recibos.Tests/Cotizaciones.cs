@@ -68,6 +68,50 @@ namespace Versatil.Recibos.Tests
         }
 
         /// <summary>
+        /// The quotation's keypads: a weighed article (0002, 92.80 a kilo) takes the weight typed
+        /// in frmCalculadoraPeso, then the plain line's PRECIO and CANTIDAD are typed on the number
+        /// keypad frmCalculadora (a quantity of 0 is refused), as clicks on those cells open them.
+        /// </summary>
+        [Fact]
+        public void UnaCotizacionTomaPesoPrecioYCantidadDeSusTeclados()
+        {
+            int folio = 0;
+            var mensajes = _e.Abrir(() => new frmEditarCotizaciones(), f =>
+            {
+                Listo(f);
+                folio = Convert.ToInt32(Entorno.Control<TextBox>(f, "txtFolio").Text);
+                Codigo(f, "0001");
+                Codigo(f, "0002");
+                DataGridView dgv = Entorno.Control<DataGridView>(f, "dgvDetalle");
+                foreach (string columna in new[] { "dgvcPrecio", "dgvcCantidad" })
+                {
+                    dgv.ClearSelection();
+                    dgv.Rows[0].Cells[columna].Selected = true;
+                    Entorno.Llamar(f, "dgvDetalle_CellClick", dgv, new DataGridViewCellEventArgs(dgv.Columns[columna].Index, 0));
+                }
+                Entorno.Llamar(f, "GuardarCotizacion");
+            },
+            Entorno.Al<frmCalculadoraPeso>(p =>
+            {
+                TextBox peso = Entorno.Control<TextBox>(p, "txtCantidad");
+                p.ActiveControl = peso;
+                peso.Text = "1.5";
+                Entorno.Control<Button>(p, "btnGuardar").PerformClick();
+            }),
+            Entorno.Al<frmCalculadora>(c =>
+            {
+                string teclas = c._Titulo == "PRECIO" ? "btn1 btn5 btn0 btnEnter" : "btn0 btnEnter btn3 btnEnter";
+                foreach (string tecla in teclas.Split(' ')) { Entorno.Control<Button>(c, tecla).PerformClick(); }
+            }));
+
+            Assert.Contains("CANTIDAD: CANTIDAD NO PERMITIDA", mensajes);
+            Assert.Contains("COTIZACIONES: COTIZACION INGRESADA", mensajes);
+            DataTable det = _e.Nube("SELECT cotd_idarticulo, cotd_cantidad, cotd_precio, cotd_importe FROM cotizacionesdetalle WHERE cotd_idsucursal = 1 AND cotd_idcotizacion = " + folio + " ORDER BY cotd_posicion");
+            Assert.Equal(new[] { "1 3 150.00 450.00", "2 1.5 92.80 139.20" }, det.Rows.Cast<DataRow>().Select(r => r["cotd_idarticulo"] + " " + Convert.ToDecimal(r["cotd_cantidad"]).ToString("0.##") + " " + Convert.ToDecimal(r["cotd_precio"]).ToString("0.00") + " " + Convert.ToDecimal(r["cotd_importe"]).ToString("0.00")));
+            Assert.Equal(589.20m, Convert.ToDecimal(_e.Nube("SELECT cot_total FROM cotizaciones WHERE cot_idsucursal = 1 AND cot_id = " + folio).Rows[0][0]));
+        }
+
+        /// <summary>
         /// A quotation with no lines is not saved; a client number that no client has leaves the
         /// quotation with the client it had.
         /// </summary>
