@@ -33,10 +33,11 @@ namespace Versatil.Articulos.Tests
             return Convert.ToInt32(_e.Nube("SELECT prov_id FROM proveedores WHERE prov_nombre = '" + nombre + "'").Rows[0][0]);
         }
 
-        int Articulo(string codigo)
+        int Articulo(string codigo, bool pesado = false)
         {
             Catalogo.NuevoArticulo(_e, f =>
             {
+                if (pesado) { Entorno.Llamar(f, "pbPesado_Click", null, EventArgs.Empty); }
                 Catalogo.Escribir(f, "txtCodigo", codigo);
                 Catalogo.Escribir(f, "txtNombre", "AJUSTADO " + codigo);
                 Catalogo.Escribir(f, "txtNombreCorto", "AJUSTADO");
@@ -56,13 +57,18 @@ namespace Versatil.Articulos.Tests
             Entorno.Llamar(p, "SeleccionarProveedor");
         });
 
-        /// <summary>TERMINAR AJUSTE > NUEVO: the adjustment is saved inventoried and its pieces reach the stock.</summary>
+        /// <summary>
+        /// TERMINAR AJUSTE > NUEVO: the adjustment is saved inventoried and its pieces reach the
+        /// stock; a weighed article takes the weight typed in the weight calculator (MANUAL, as
+        /// the terminal reads its scale).
+        /// </summary>
         [Fact]
         public void UnAjusteDeTresPiezasQuedaConSuProveedorYSuDetalle()
         {
             int idproveedor = Proveedor(Entorno.Unico("PROVEEDOR AJUSTE"));
             string codigo = "J" + DateTime.Now.ToString("HHmmssfff");
             int id = Articulo(codigo);
+            int idpesado = Articulo(codigo + "P", true);
 
             List<string> mensajes = _e.Abrir(() => new frmAlmacenesAjustes(), f =>
             {
@@ -71,19 +77,28 @@ namespace Versatil.Articulos.Tests
             {
                 Entorno.Control<TextBox>(d, "txtBuscar").Text = "3*" + codigo;
                 Entorno.Llamar(d, "BuscarCodigo");
+                Entorno.Control<TextBox>(d, "txtBuscar").Text = codigo + "P";
+                Entorno.Llamar(d, "BuscarCodigo");
                 Entorno.Control<Button>(d, "btnGuardar").PerformClick();
                 Entorno.Control<Button>(d, "btnProveedores").PerformClick();
                 Entorno.Control<Button>(d, "btnGuardar").PerformClick();
+            }), Entorno.Al<frmCalculadoraPeso>(p =>
+            {
+                TextBox peso = Entorno.Control<TextBox>(p, "txtCantidad");
+                p.ActiveControl = peso;
+                peso.Text = "2.5";
+                Entorno.Control<Button>(p, "btnGuardar").PerformClick();
             }), ElegirProveedor(idproveedor));
 
             Assert.Equal(new[] { "AJUSTES: SELECCIONAR PROVEEDOR", "AJUSTES: DESEA CONTINUAR ?", "AJUSTE: AJUSTE INGRESADO" }, mensajes);
             DataRow ajuste = Assert.Single(_e.Nube("SELECT * FROM almacenesajustes WHERE almaju_idproveedor = " + idproveedor).Rows.Cast<DataRow>());
             Assert.Equal("sumar", Convert.ToString(ajuste["almaju_tipoajuste"]));
             Assert.Equal(1, Convert.ToInt32(ajuste["almaju_inventariado"]));
-            DataRow detalle = Assert.Single(_e.Nube("SELECT * FROM almacenesajustesdetalle WHERE det_idajuste = " + ajuste["almaju_id"]).Rows.Cast<DataRow>());
-            Assert.Equal(id, Convert.ToInt32(detalle["det_idarticulo"]));
-            Assert.Equal(3m, Convert.ToDecimal(detalle["det_cantidad"]));
+            DataRow[] detalle = _e.Nube("SELECT * FROM almacenesajustesdetalle WHERE det_idajuste = " + ajuste["almaju_id"] + " ORDER BY det_idarticulo").Rows.Cast<DataRow>().ToArray();
+            Assert.Equal(new[] { id, idpesado }, detalle.Select(r => Convert.ToInt32(r["det_idarticulo"])).ToArray());
+            Assert.Equal(new[] { 3m, 2.5m }, detalle.Select(r => Convert.ToDecimal(r["det_cantidad"])).ToArray());
             Assert.Equal(3m, Existencia(id));
+            Assert.Equal(2.5m, Existencia(idpesado));
         }
 
         /// <summary>

@@ -434,8 +434,9 @@ namespace Versatil.Compras.Tests
 
         /// <summary>
         /// No article is taken before the supplier; with the supplier, ten of article 1 at 50 and
-        /// four of article 2 at 40, typed into the grid, are bought with COSTS to be updated and
-        /// saved with their amounts (660 + 16 % IVA). Posting the purchase from COMPRAS adds the
+        /// four of article 2 at 40, typed into the grid, are bought with COSTS to be updated, a 1 %
+        /// discount and RESTAR 5 taken on the number keypad, and saved with their amounts (660 + 16 %
+        /// IVA, 765.60 less 1 % and 5: 752.94). Posting the purchase from COMPRAS adds the
         /// quantities to the warehouse's stock and writes each final cost on its article;
         /// returning one of article 1 from the purchase takes it out of stock again.
         /// </summary>
@@ -477,6 +478,12 @@ namespace Versatil.Compras.Tests
                     Entorno.Teclear(dgv, 0, "dgvcCosto", "50");
                     Entorno.Teclear(dgv, 1, "dgvcCantidad", "4");
                     Assert.Equal("765.60", Entorno.Control<TextBox>(f, "txtTotal").Text);
+                    _e.AlAbrir<frmCalculadora>(c => { Entorno.Control<Button>(c, "btn1").PerformClick(); Entorno.Control<Button>(c, "btnEnter").PerformClick(); });
+                    Entorno.Llamar(f, "txtDesc1_Click", null, EventArgs.Empty);
+                    Assert.Equal("757.94", Entorno.Control<TextBox>(f, "txtTotalaPagar").Text);
+                    _e.AlAbrir<frmCalculadora>(c => { Entorno.Control<Button>(c, "btn5").PerformClick(); Entorno.Control<Button>(c, "btnEnter").PerformClick(); });
+                    Entorno.Llamar(f, "btnRestar_Click", null, EventArgs.Empty);
+                    Assert.Equal("752.94", Entorno.Control<TextBox>(f, "txtTotalaPagar").Text);
                     Entorno.Llamar(f, "PbRadActualizarCostos_Click", null, EventArgs.Empty);
                     Entorno.Control<TextBox>(f, "txtDocumentoSerie").Text = "A";
                     Entorno.Control<TextBox>(f, "txtDocumentoFolio").Text = folio;
@@ -484,11 +491,11 @@ namespace Versatil.Compras.Tests
                 });
 
                 Assert.Equal(new[] { "COMPRAS: SELECCIONAR PROVEEDOR", "COMPRAS: DESEA CONTINUAR ?", "COMPRAS: COMPRA INGRESADA" }, SinImportar(mensajes));
-                DataRow compra = Assert.Single(_e.Nube("SELECT cxp_id, cxp_idproveedor, cxp_subtotal, cxp_iva, cxp_totalcargos, cxp_actualizarprecio FROM compras WHERE cxp_serie = 'A' AND cxp_folio = '" + folio + "'").Rows.Cast<DataRow>());
+                DataRow compra = Assert.Single(_e.Nube("SELECT cxp_id, cxp_idproveedor, cxp_subtotal, cxp_iva, cxp_totalcargos, cxp_descuento1, cxp_descuentoatotal, cxp_actualizarprecio FROM compras WHERE cxp_serie = 'A' AND cxp_folio = '" + folio + "'").Rows.Cast<DataRow>());
                 int idcompra = Convert.ToInt32(compra["cxp_id"]);
                 Assert.Equal(idproveedor, Convert.ToInt32(compra["cxp_idproveedor"]));
                 Assert.Equal(1, Convert.ToInt32(compra["cxp_actualizarprecio"]));
-                Assert.Equal(new[] { 660m, 105.60m, 765.60m }, new[] { "cxp_subtotal", "cxp_iva", "cxp_totalcargos" }.Select(c => Convert.ToDecimal(compra[c])).ToArray());
+                Assert.Equal(new[] { 660m, 105.60m, 752.94m, 1m, -5m }, new[] { "cxp_subtotal", "cxp_iva", "cxp_totalcargos", "cxp_descuento1", "cxp_descuentoatotal" }.Select(c => Convert.ToDecimal(compra[c])).ToArray());
                 DataRow[] lineas = _e.Nube("SELECT cxpd_idarticulo, cxpd_cantidad, cxpd_costo, cxpd_importe, cxpd_costofinal, cxpd_costofinalunidad, cxpd_cantidadporcontenido FROM comprasdetalle WHERE cxpd_idcxp = " + idcompra + " ORDER BY cxpd_idarticulo").Rows.Cast<DataRow>().ToArray();
                 Assert.Equal(new[] { 1, 2 }, lineas.Select(l => Convert.ToInt32(l["cxpd_idarticulo"])).ToArray());
                 Assert.Equal(new[] { 10m, 4m }, lineas.Select(l => Convert.ToDecimal(l["cxpd_cantidad"])).ToArray());
