@@ -232,7 +232,7 @@ namespace Versatil
             else if (_LecturaContinua)
             {
                 panBascula.Visible = true;
-                Expandir("mascula");
+                Expandir("bascula");
                 panManual.Visible = _LecturaContinua;
             }
         }
