@@ -83,6 +83,53 @@ namespace Versatil.Ventas.Tests
             Assert.Equal(new[] { "VERSATIL DATABASE: NO HAY CONEXION" }, mensajes);
         }
 
+        /// <summary>
+        /// The terminal's own window (TOUCH): CANTIDAD of a line through the number keypad (0 refused
+        /// with its message, 3 taken); the weighed code with the scale at 0 opens the weighed-article
+        /// calculator, where the terminal reads by hand, and the typed weight is taken.
+        /// </summary>
+        [Fact]
+        public void TecladoYCalculadoraDePeso()
+        {
+            decimal total = 0;
+            System.Collections.Generic.List<string> mensajes;
+            using (new Bascula(0m))
+            {
+                mensajes = _e.Abrir(() => new frmFrame { _Ventana = "frmFrameRadix" }, frame =>
+                {
+                    Entorno.Llamar(frame, "MostrarVentas");
+                    using (Form pv = Application.OpenForms.Cast<Form>().Single(f => f.Name == "frmPVTouch"))
+                    {
+                        Entorno.Esperar(() => Entorno.Campo<int>(pv, "_idsuco") > 0 && !Entorno.Campo<System.ComponentModel.BackgroundWorker>(pv, "backgroundWorker1").IsBusy, "the sale window's start");
+                        TextBox codigo = Entorno.Control<TextBox>(pv, "txtCodigo");
+                        codigo.Text = "0001";
+                        Entorno.Llamar(pv, "AccionCodigo");
+                        Entorno.Control<Button>(pv, "btnCantidad").PerformClick();
+                        codigo.Text = "0002";
+                        Entorno.Llamar(pv, "AccionCodigo");
+                        total = Entorno.Campo<decimal>(pv, "_totalm1");
+                    }
+                },
+                Entorno.Al<frmCalculadora>(teclado =>
+                {
+                    foreach (string tecla in new[] { "btn0", "btnEnter", "btn3", "btnEnter" })
+                    {
+                        Entorno.Control<Button>(teclado, tecla).PerformClick();
+                    }
+                }, 1, t => Entorno.Control<Label>(t, "lblTitulo").Text == "CANTIDAD"),
+                Entorno.Al<frmCalculadoraPeso>(peso =>
+                {
+                    TextBox cantidad = Entorno.Control<TextBox>(peso, "txtCantidad");
+                    peso.ActiveControl = cantidad;
+                    cantidad.Text = "1.25";
+                    Entorno.Control<Button>(peso, "btnGuardar").PerformClick();
+                }, 1, p => Entorno.Control<Label>(p, "lblTitulo").Text.StartsWith("KILO")));
+            }
+
+            Assert.Equal(Math.Round(3 * 100m * 1.16m + 1.25m * 80m * 1.16m, 2), Math.Round(total, 2));
+            Assert.Equal(new[] { "VERSATIL DATABASE: NO HAY CONEXION", "CANTIDAD: CANTIDAD NO PERMITIDA" }, mensajes);
+        }
+
         /// <summary>Takes the last line off, as its delete button (touch dynamic) or the Delete key does.</summary>
         static void Quitar(Form pv)
         {
