@@ -818,6 +818,8 @@ namespace Versatil {
 			string importeshowM1 = cImpoM1 > 0 ? cImpoM1.ToString("###,##0.00") : string.Empty;
 			row.Cells["dgvcPrecioShow"].Value = precioshowM1;
 			row.Cells["dgvcImporteShow"].Value = importeshowM1;
+			row.Cells["dgvcPrecio"].Value = cIvaM1.ToString("##0.00");
+			row.Cells["dgvcImporte"].Value = cImpoM1.ToString("##0.00");
 		}
 
 		/// <summary>

@@ -31,7 +31,8 @@ namespace Versatil.Ventas.Tests
             string mesa = Entorno.Unico("MESA");
 
             // VENTA RAPIDA, twice: the table (its name on the keypad), then the order: two articles,
-            // the second (0002) weighed on the scale.
+            // the second (0002) weighed on the scale; 0001 takes MAS, MAS, MENOS and CANTIDAD on the
+            // number keypad (0 refused, 3 taken), 0002 its weight typed by hand (1.250 kg).
             System.Collections.Generic.List<string> mensajes;
             int mesas = 0;
             using (new Bascula(1.5m))
@@ -49,9 +50,35 @@ namespace Versatil.Ventas.Tests
                     Entorno.Llamar(comandero, "AccionCodigo");
                     codigo.Text = "0002";
                     Entorno.Llamar(comandero, "AccionCodigo");
-                    Assert.Equal(2, Entorno.Control<DataGridView>(comandero, "dgvArticulos").Rows.Count);
+                    DataGridView articulos = Entorno.Control<DataGridView>(comandero, "dgvArticulos");
+                    Assert.Equal(2, articulos.Rows.Count);
+                    System.Collections.Generic.List<decimal> cantidades = new System.Collections.Generic.List<decimal>();
+                    foreach (var (renglon, boton) in new[] { (0, "btnMas"), (0, "btnMas"), (0, "btnMenos"), (0, "btnCantidad"), (1, "btnCantidad") })
+                    {
+                        articulos.ClearSelection();
+                        articulos.Rows[renglon].Cells["dgvcDescripcion"].Selected = true;
+                        Entorno.Control<Button>(comandero, boton).PerformClick();
+                        cantidades.Add(Convert.ToDecimal(articulos.Rows[renglon].Cells["dgvcCantidad"].Value));
+                    }
+                    Assert.Equal(new[] { 2m, 3m, 2m, 3m, 1.25m }, cantidades);
                     Entorno.Llamar(comandero, "GuardarComanda");
-                }, listo: comandero => Entorno.Campo<DataTable>(comandero, "_dtdettemp") != null));
+                }, listo: comandero => Entorno.Campo<DataTable>(comandero, "_dtdettemp") != null),
+                Entorno.Al<frmCalculadora>(teclado =>
+                {
+                    foreach (string cantidad in new[] { "0", "3" })
+                    {
+                        Entorno.Control<TextBox>(teclado, "txtDisplay").Text = cantidad;
+                        Entorno.Control<Button>(teclado, "btnEnter").PerformClick();
+                        Assert.True(teclado.Visible == (cantidad == "0"), "keypad after " + cantidad);
+                    }
+                }),
+                Entorno.Al<frmCalculadoraPeso>(peso =>
+                {
+                    TextBox kilos = Entorno.Control<TextBox>(peso, "txtCantidad");
+                    kilos.Focus();
+                    kilos.Text = "1.250";
+                    Entorno.Control<Button>(peso, "btnGuardar").PerformClick();
+                }));
             Assert.Empty(mensajes);
 
             DataTable cuenta = Cuenta(mesa);
@@ -59,7 +86,7 @@ namespace Versatil.Ventas.Tests
             long idcuenta = Convert.ToInt64(cuenta.Rows[0]["cue_id"]), idorden = Convert.ToInt64(cuenta.Rows[1]["cue_id"]);
             DataTable lineas = _e.Servidor("SELECT cued_posicion, cued_idarticulo, cued_cantidad, cued_importe FROM restcuentasdetalle WHERE cued_idcuenta = " + idcuenta + " ORDER BY cued_posicion");
             Assert.Equal(2, lineas.Rows.Count);
-            Assert.Equal(1.5m, decimal.Parse(lineas.Rows[1]["cued_cantidad"].ToString(), System.Globalization.CultureInfo.InvariantCulture));
+            Assert.Equal(new[] { 3m, 1.25m }, lineas.Rows.Cast<DataRow>().Select(r => decimal.Parse(r["cued_cantidad"].ToString(), System.Globalization.CultureInfo.InvariantCulture)).ToArray());
 
             // The production screen lists the order's lines of the areas the terminal watches: the
             // article's production area (as the article editor links it) in the terminal's
@@ -95,8 +122,8 @@ namespace Versatil.Ventas.Tests
             Assert.Single(_e.Servidor("SELECT cued_posicion FROM restcuentasdetalle WHERE cued_idcuenta = " + idnueva).Rows);
 
             // The sale window charges in cash the new bill and the second bill as its order saved
-            // it (0001 and 1.5 kg of 0002): each is marked charged and its ticket carries the
-            // bill's total in currency 1 (MXN); the first bill stays open.
+            // it (3 of 0001 and 1.25 kg of 0002): each is marked charged and its ticket carries the
+            // bill's total in currency 1 (MXN) and its quantities; the first bill stays open.
             System.Collections.Generic.List<int> tickets = new System.Collections.Generic.List<int>();
             mensajes = _e.Abrir(() => new frmPVRest1(), rest =>
             {
@@ -125,6 +152,7 @@ namespace Versatil.Ventas.Tests
                 Assert.Single(ticket.Rows);
                 Assert.Equal(Convert.ToDecimal(cuenta.Rows[2 - i]["cue_grantotal"]), Convert.ToDecimal(ticket.Rows[0]["tic_total"]));
                 Assert.Equal(1, Convert.ToInt32(ticket.Rows[0]["tic_idmoneda"]));
+                Assert.Equal(i == 0 ? new[] { 3m } : new[] { 3m, 1.25m }, _e.Local("SELECT det_cantidad FROM ticketsdetalle WHERE det_idsucursal = 1 AND det_idterminal = 1 AND det_idticket = " + tickets[i] + " ORDER BY det_posicion").Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r[0])).ToArray());
             }
         }
 
