@@ -29,10 +29,23 @@ namespace Versatil.Ventas.Tests
         public void MesaOrdenadaEnPantallaDivididaYCobrada()
         {
             string mesa = Entorno.Unico("MESA");
+            // The variant LECHE (8.50) of 0001, as the catalogue's variant editor makes it.
+            string leche = "SELECT artv_id FROM zzarticulosvariantes WHERE artv_idarticulopater = 1 AND artv_nombre = 'LECHE' AND artv_status = 1 AND artv_activa = 1";
+            if (_e.Local(leche).Rows.Count == 0)
+            {
+                _e.Abrir(() => new frmEditarArticulosVariantes { _IdArticuloPater = 1 }, v =>
+                {
+                    Entorno.Control<TextBox>(v, "txtNombre").Text = "LECHE";
+                    Entorno.Control<TextBox>(v, "txtPrecioNeto").Text = "8.50";
+                    Entorno.Control<Button>(v, "btnGuardar").PerformClick();
+                });
+            }
+            int idleche = Convert.ToInt32(_e.Local(leche).Rows[0][0]);
 
             // VENTA RAPIDA, twice: the table (its name on the keypad), then the order: two articles,
             // the second (0002) weighed on the scale; 0001 takes MAS, MAS, MENOS and CANTIDAD on the
-            // number keypad (0 refused, 3 taken), 0002 its weight typed by hand (1.250 kg).
+            // number keypad (0 refused, 3 taken), 0002 its weight typed by hand (1.250 kg); then
+            // VARIANTES on 0001 picks LECHE and its CANTIDAD on the keypad (0 refused, 3 taken).
             System.Collections.Generic.List<string> mensajes;
             int mesas = 0;
             using (new Bascula(1.5m))
@@ -61,6 +74,10 @@ namespace Versatil.Ventas.Tests
                         cantidades.Add(Convert.ToDecimal(articulos.Rows[renglon].Cells["dgvcCantidad"].Value));
                     }
                     Assert.Equal(new[] { 2m, 3m, 2m, 3m, 1.25m }, cantidades);
+                    articulos.ClearSelection();
+                    articulos.Rows[0].Cells["dgvcDescripcion"].Selected = true;
+                    Entorno.Control<Button>(comandero, "btnVariantess").PerformClick();
+                    Assert.Equal(3, articulos.Rows.Count);
                     Entorno.Llamar(comandero, "GuardarComanda");
                 }, listo: comandero => Entorno.Campo<DataTable>(comandero, "_dtdettemp") != null),
                 Entorno.Al<frmCalculadora>(teclado =>
@@ -71,6 +88,13 @@ namespace Versatil.Ventas.Tests
                         Entorno.Control<Button>(teclado, "btnEnter").PerformClick();
                         Assert.True(teclado.Visible == (cantidad == "0"), "keypad after " + cantidad);
                     }
+                }),
+                Entorno.Al<frmArticulosVariantesSeleccionar>(variantes =>
+                {
+                    Entorno.Esperar(() => variantes.Controls.Find("btnVar" + idleche, true).Length > 0, "the variant buttons");
+                    Entorno.Control<Button>(variantes, "btnVar" + idleche).PerformClick();
+                    Entorno.Control<Button>(variantes, "btnCantidad").PerformClick();
+                    Entorno.Control<Button>(variantes, "btnGuardar").PerformClick();
                 }),
                 Entorno.Al<frmCalculadoraPeso>(peso =>
                 {
@@ -84,9 +108,10 @@ namespace Versatil.Ventas.Tests
             DataTable cuenta = Cuenta(mesa);
             Assert.Equal(2, cuenta.Rows.Count);
             long idcuenta = Convert.ToInt64(cuenta.Rows[0]["cue_id"]), idorden = Convert.ToInt64(cuenta.Rows[1]["cue_id"]);
-            DataTable lineas = _e.Servidor("SELECT cued_posicion, cued_idarticulo, cued_cantidad, cued_importe FROM restcuentasdetalle WHERE cued_idcuenta = " + idcuenta + " ORDER BY cued_posicion");
-            Assert.Equal(2, lineas.Rows.Count);
-            Assert.Equal(new[] { 3m, 1.25m }, lineas.Rows.Cast<DataRow>().Select(r => decimal.Parse(r["cued_cantidad"].ToString(), System.Globalization.CultureInfo.InvariantCulture)).ToArray());
+            DataTable lineas = _e.Servidor("SELECT cued_posicion, cued_idarticulo, cued_idvariante, cued_cantidad, cued_precio, cued_importe FROM restcuentasdetalle WHERE cued_idcuenta = " + idcuenta + " ORDER BY cued_posicion, cued_subposicion");
+            Assert.Equal(3, lineas.Rows.Count);
+            Assert.Equal(new[] { 3m, 3m, 1.25m }, lineas.Rows.Cast<DataRow>().Select(r => decimal.Parse(r["cued_cantidad"].ToString(), System.Globalization.CultureInfo.InvariantCulture)).ToArray());
+            Assert.Equal(new object[] { idleche, 8.50m, 25.50m }, new object[] { Convert.ToInt32(lineas.Rows[1]["cued_idvariante"]), Convert.ToDecimal(lineas.Rows[1]["cued_precio"]), Convert.ToDecimal(lineas.Rows[1]["cued_importe"]) });
 
             // The production screen lists the order's lines of the areas the terminal watches: the
             // article's production area (as the article editor links it) in the terminal's
@@ -111,7 +136,7 @@ namespace Versatil.Ventas.Tests
             Entorno.Al<frmPVRestDividirCuentas>(dividir =>
             {
                 DataGridView detalle = Entorno.Control<DataGridView>(dividir, "dgvDetalle");
-                Assert.Equal(2, detalle.Rows.Count);
+                Assert.Equal(3, detalle.Rows.Count);
                 detalle.Rows[0].Cells["dgvcMover"].Value = "X";
                 Entorno.Llamar(dividir, "Dividir");
             }));
@@ -119,11 +144,12 @@ namespace Versatil.Ventas.Tests
             Assert.Equal(3, cuenta.Rows.Count);
             long idnueva = Convert.ToInt64(cuenta.Rows[2]["cue_id"]);
             Assert.Single(_e.Servidor("SELECT cued_posicion FROM restcuentasdetalle WHERE cued_idcuenta = " + idcuenta).Rows);
-            Assert.Single(_e.Servidor("SELECT cued_posicion FROM restcuentasdetalle WHERE cued_idcuenta = " + idnueva).Rows);
+            Assert.Equal(2, _e.Servidor("SELECT cued_posicion FROM restcuentasdetalle WHERE cued_idcuenta = " + idnueva).Rows.Count);
 
             // The sale window charges in cash the new bill and the second bill as its order saved
-            // it (3 of 0001 and 1.25 kg of 0002): each is marked charged and its ticket carries the
-            // bill's total in currency 1 (MXN) and its quantities; the first bill stays open.
+            // it (3 of 0001, 3 of its LECHE and 1.25 kg of 0002): each is marked charged and its
+            // ticket carries the bill's total in currency 1 (MXN) and its quantities; the first
+            // bill stays open.
             System.Collections.Generic.List<int> tickets = new System.Collections.Generic.List<int>();
             mensajes = _e.Abrir(() => new frmPVRest1(), rest =>
             {
@@ -152,7 +178,7 @@ namespace Versatil.Ventas.Tests
                 Assert.Single(ticket.Rows);
                 Assert.Equal(Convert.ToDecimal(cuenta.Rows[2 - i]["cue_grantotal"]), Convert.ToDecimal(ticket.Rows[0]["tic_total"]));
                 Assert.Equal(1, Convert.ToInt32(ticket.Rows[0]["tic_idmoneda"]));
-                Assert.Equal(i == 0 ? new[] { 3m } : new[] { 3m, 1.25m }, _e.Local("SELECT det_cantidad FROM ticketsdetalle WHERE det_idsucursal = 1 AND det_idterminal = 1 AND det_idticket = " + tickets[i] + " ORDER BY det_posicion").Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r[0])).ToArray());
+                Assert.Equal(i == 0 ? new[] { 3m, 3m } : new[] { 3m, 3m, 1.25m }, _e.Local("SELECT det_cantidad FROM ticketsdetalle WHERE det_idsucursal = 1 AND det_idterminal = 1 AND det_idticket = " + tickets[i] + " ORDER BY det_posicion").Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r[0])).ToArray());
             }
         }
 
