@@ -69,7 +69,9 @@ namespace Versatil.Configuracion.Tests
             using (Process p = Process.Start(psi))
             {
                 string salida = p.StandardOutput.ReadToEnd();
-                p.WaitForExit();
+                // Bounded: the output is whole once it ends, and an exit Mono does not notice
+                // would hold the test for good.
+                p.WaitForExit(10000);
                 return salida;
             }
         }
