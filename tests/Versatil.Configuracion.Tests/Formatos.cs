@@ -81,15 +81,14 @@ namespace Versatil.Configuracion.Tests
 
                 claseTicketsaLocal tickets = new claseTicketsaLocal();
                 DateTime desde = DateTime.Now.AddSeconds(-1);
-                // On the windows' thread, as the POS prints (text drawing is not shared between threads).
-                _e.EnHiloUI(() => new claseImprimirTickets().ImprimirTicketVentaCopia(origen.IdSucursal, origen.IdTerminal, idticket, "imprimirrecibo",
+                new claseImprimirTickets().ImprimirTicketVentaCopia(origen.IdSucursal, origen.IdTerminal, idticket, "imprimirrecibo",
                     tickets.LeerRecibo(origen.IdSucursal, origen.IdTerminal, idticket, origen.IdSucursal, origen.IdTerminal),
                     tickets.LeerReciboDetalle(origen.IdSucursal, origen.IdTerminal, idticket, origen.IdSucursal, origen.IdTerminal),
                     tickets.LeerReciboPagosMostrar(origen.IdSucursal, origen.IdTerminal, idticket, origen.IdSucursal, origen.IdTerminal),
                     tickets.LeerReciboFormasCambio(origen.IdSucursal, origen.IdTerminal, idticket, origen.IdSucursal, origen.IdTerminal),
                     tickets.LeerReciboIvasImpPrint(origen.IdSucursal, origen.IdTerminal, idticket, origen.IdSucursal, origen.IdTerminal),
                     tickets.LeerFormatoTicket(origen.IdSucursal),
-                    new claseCortesXLocal().LeerCortesServicioRecibo(origen.IdSucursal, origen.IdTerminal, idticket, new claseAssortedBase().Clocal)), "ImprimirTicketVentaCopia");
+                    new claseCortesXLocal().LeerCortesServicioRecibo(origen.IdSucursal, origen.IdTerminal, idticket, new claseAssortedBase().Clocal));
                 string impreso = Impresos.Impreso(desde, texto);
                 Impresos.Contiene(impreso, idticket.ToString());
             }

@@ -69,9 +69,7 @@ namespace Versatil.Configuracion.Tests
             using (Process p = Process.Start(psi))
             {
                 string salida = p.StandardOutput.ReadToEnd();
-                // Bounded: the output is whole once it ends, and an exit Mono does not notice
-                // would hold the test for good.
-                p.WaitForExit(10000);
+                p.WaitForExit();
                 return salida;
             }
         }
