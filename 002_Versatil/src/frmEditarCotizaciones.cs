@@ -553,6 +553,9 @@ namespace Versatil
             _proceder = e.RowIndex > -1;
             if (!_proceder)
                 return;
+            // Under Mono the grid raises CellClick before it moves the selection, and the editors
+            // read the row from SelectedCells[0].
+            this.dgvDetalle.CurrentCell = this.dgvDetalle[e.ColumnIndex, e.RowIndex];
 
             string _colname = this.dgvDetalle.Columns[e.ColumnIndex].Name;
             // Contains is used instead of equality so dgvcCantidad, dgvcCantidad2 and the sf

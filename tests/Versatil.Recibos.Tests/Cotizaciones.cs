@@ -70,7 +70,8 @@ namespace Versatil.Recibos.Tests
         /// <summary>
         /// The quotation's keypads: a weighed article (0002, 92.80 a kilo) takes the weight typed
         /// in frmCalculadoraPeso, then the plain line's PRECIO and CANTIDAD are typed on the number
-        /// keypad frmCalculadora (a quantity of 0 is refused), as clicks on those cells open them.
+        /// keypad frmCalculadora (a quantity of 0 is refused), as clicks on those cells open them, each
+        /// click straight from the weighed line.
         /// </summary>
         [Fact]
         public void UnaCotizacionTomaPesoPrecioYCantidadDeSusTeclados()
@@ -85,8 +86,9 @@ namespace Versatil.Recibos.Tests
                 DataGridView dgv = Entorno.Control<DataGridView>(f, "dgvDetalle");
                 foreach (string columna in new[] { "dgvcPrecio", "dgvcCantidad" })
                 {
+                    // As Mono's grid clicks: CellClick comes while the other line is still selected.
                     dgv.ClearSelection();
-                    dgv.Rows[0].Cells[columna].Selected = true;
+                    dgv.Rows[1].Cells[columna].Selected = true;
                     Entorno.Llamar(f, "dgvDetalle_CellClick", dgv, new DataGridViewCellEventArgs(dgv.Columns[columna].Index, 0));
                 }
                 Entorno.Llamar(f, "GuardarCotizacion");
