@@ -393,6 +393,9 @@ namespace Versatil
                 frmPVRest1AbrirMesa._IdCuenta = idcuenta;
                 frmPVRest1AbrirMesa._Ventana = "frmPVRest1TableroMesas";
                 frmPVRest1AbrirMesa._Tarea = "modificarc";
+                frmPVRest1AbrirMesa._ModificarComandas = ClassAv.Permisos(ClassO.Permisos, "restcuentasmodificarcomandas", false);
+                frmPVRest1AbrirMesa._BorrarComandas = ClassAv.Permisos(ClassO.Permisos, "restcuentasmodificarcomandas", false);
+                frmPVRest1AbrirMesa._CancelarCuenta = ClassAv.Permisos(ClassO.Permisos, "restcuentascancelar", false);
                 frmPVRest1AbrirMesa.ShowDialog();
                 RemoveOwnedForm(frmPVRest1AbrirMesa);
             }

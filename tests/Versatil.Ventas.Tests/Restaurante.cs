@@ -9,9 +9,9 @@ namespace Versatil.Ventas.Tests
     /// <summary>
     /// The restaurant (jobs B7, B8, B9): the sale window of a RESTAURANTE terminal (frmPVRest1)
     /// opens a table at the counter and takes its order (the bill and its lines go to the branch
-    /// server), the production screen lists what was ordered, the waiters' board splits the bill
-    /// and the sale window charges one of the two bills and a bill as the order saved it; the
-    /// configuration menu restarts the restaurant folios.
+    /// server), the production screen lists what was ordered, the waiters' board splits the bill,
+    /// changes and deletes a bill's lines and cancels a bill, and the sale window charges one of
+    /// the two bills and the edited bill; the configuration menu restarts the restaurant folios.
     /// </summary>
     [Collection("Ventas")]
     public class Restaurante
@@ -146,13 +146,68 @@ namespace Versatil.Ventas.Tests
             Assert.Single(_e.Servidor("SELECT cued_posicion FROM restcuentasdetalle WHERE cued_idcuenta = " + idcuenta).Rows);
             Assert.Equal(2, _e.Servidor("SELECT cued_posicion FROM restcuentasdetalle WHERE cued_idcuenta = " + idnueva).Rows.Count);
 
-            // The sale window charges in cash the new bill and the second bill as its order saved
-            // it (3 of 0001, 3 of its LECHE and 1.25 kg of 0002): each is marked charged and its
-            // ticket carries the bill's total in currency 1 (MXN) and its quantities; the first
-            // bill stays open.
+            // The board's dialog of an existing bill (its tile's pencil): on the second bill
+            // MODIFICAR COMANDAS takes 0001 from 3 to 2 on the keypad and saves, BORRAR COMANDAS
+            // deletes the line of 0002, and the bill's total follows (489.50, 373.50, 257.50);
+            // CANCELAR CUENTA cancels the first bill with its reason typed on the keypad.
+            Func<long, decimal> total = id => Convert.ToDecimal(_e.Servidor("SELECT cue_grantotal FROM restcuentas WHERE cue_id = " + id).Rows[0][0]);
+            System.Collections.Generic.List<decimal> totales = new System.Collections.Generic.List<decimal> { total(idorden) };
+            mensajes.Clear();
+            foreach (var (id, boton, editar) in new (long, string, Action<frmPVRest1EditarCuenta>)[]
+            {
+                (idorden, "btnModificar", editor =>
+                {
+                    DataGridView articulos = Entorno.Control<DataGridView>(editor, "dgvArticulos");
+                    articulos.ClearSelection();
+                    articulos.Rows[0].Cells["dgvcDescripcion"].Selected = true;
+                    Entorno.Control<Button>(editor, "btnCantidad").PerformClick();
+                    Entorno.Control<Button>(editor, "btnGuardar").PerformClick();
+                }),
+                (idorden, "btnBorrarComanda", editor =>
+                {
+                    DataGridView articulos = Entorno.Control<DataGridView>(editor, "dgvArticulos");
+                    articulos.ClearSelection();
+                    articulos.Rows[2].Cells["dgvcDescripcion"].Selected = true;
+                    Entorno.Control<Button>(editor, "btnBorrarr").PerformClick();
+                }),
+                (idcuenta, "btnCancelar", null),
+            })
+            {
+                string referencia = mesa + (id == idcuenta ? " 1" : " 2");
+                mensajes.AddRange(_e.Abrir(() => new frmPVRest1TableroMesas(), tablero => Entorno.Llamar(tablero, "ModificarMesa", id),
+                    Entorno.Al<frmPVRest1AbrirMesa>(abrir =>
+                    {
+                        Button b = Entorno.Control<Button>(abrir, boton);
+                        Assert.True(b.Visible, boton + " shown");
+                        b.PerformClick();
+                    }, listo: abrir => Entorno.Control<Label>(abrir, "lblMesa").Text == referencia),
+                    Entorno.Al(editar, listo: editor => Entorno.Control<DataGridView>(editor, "dgvArticulos").Rows.Count == 3),
+                    Entorno.Al<frmCalculadora>(teclado =>
+                    {
+                        Entorno.Control<TextBox>(teclado, "txtDisplay").Text = "2";
+                        Entorno.Control<Button>(teclado, "btnEnter").PerformClick();
+                    }),
+                    Entorno.Al<frmTeclado>(teclado =>
+                    {
+                        Entorno.Control<TextBox>(teclado, "txtDisplay").Text = "CLIENTE SE RETIRO";
+                        Entorno.Llamar(teclado, "TerminarEscrito");
+                    })));
+                if (editar != null) { totales.Add(total(idorden)); }
+            }
+            Assert.Equal(new[] { 489.50m, 373.50m, 257.50m }, totales);
+            Assert.Equal(new[] { 2m, 3m }, _e.Servidor("SELECT cued_cantidad FROM restcuentasdetalle WHERE cued_idcuenta = " + idorden + " ORDER BY cued_posicion, cued_subposicion").Rows.Cast<DataRow>().Select(r => decimal.Parse(r[0].ToString(), System.Globalization.CultureInfo.InvariantCulture)).ToArray());
+            Assert.Equal(new[] { "COMANDAS: DESEA CONTINUAR ?", "CANCELAR CUENTA: DESEA CONTINUAR ?", "CANCELAR CUENTA: CUENTA CANCELADA" }, mensajes);
+            cuenta = Cuenta(mesa);
+            Assert.Equal(new object[] { 1, "CLIENTE SE RETIRO" }, new object[] { Convert.ToInt32(cuenta.Rows[0]["cue_cancelada"]), cuenta.Rows[0]["cue_motivocancelacion"].ToString() });
+
+            // The sale window no longer lists the cancelled bill, and charges in cash the new bill
+            // and the second bill as the editor left it (2 of 0001 and 3 of its LECHE): each is
+            // marked charged and its ticket carries the bill's total in currency 1 (MXN) and its
+            // quantities.
             System.Collections.Generic.List<int> tickets = new System.Collections.Generic.List<int>();
             mensajes = _e.Abrir(() => new frmPVRest1(), rest =>
             {
+                Assert.DoesNotContain(idcuenta, Entorno.Control<DataGridView>(rest, "dgvCuentas").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToInt64(r.Cells["dgvcId"].Value)));
                 foreach (long id in new[] { idnueva, idorden })
                 {
                     DataGridView cuentas = Entorno.Control<DataGridView>(rest, "dgvCuentas");
@@ -178,7 +233,7 @@ namespace Versatil.Ventas.Tests
                 Assert.Single(ticket.Rows);
                 Assert.Equal(Convert.ToDecimal(cuenta.Rows[2 - i]["cue_grantotal"]), Convert.ToDecimal(ticket.Rows[0]["tic_total"]));
                 Assert.Equal(1, Convert.ToInt32(ticket.Rows[0]["tic_idmoneda"]));
-                Assert.Equal(i == 0 ? new[] { 3m, 3m } : new[] { 3m, 3m, 1.25m }, _e.Local("SELECT det_cantidad FROM ticketsdetalle WHERE det_idsucursal = 1 AND det_idterminal = 1 AND det_idticket = " + tickets[i] + " ORDER BY det_posicion").Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r[0])).ToArray());
+                Assert.Equal(i == 0 ? new[] { 3m, 3m } : new[] { 2m, 3m }, _e.Local("SELECT det_cantidad FROM ticketsdetalle WHERE det_idsucursal = 1 AND det_idterminal = 1 AND det_idticket = " + tickets[i] + " ORDER BY det_posicion").Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r[0])).ToArray());
             }
         }
 
