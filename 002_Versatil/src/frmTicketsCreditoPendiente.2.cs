@@ -62,7 +62,7 @@ namespace Versatil
                 // changed between the earlier check and here, the row read is whatever is selected
                 // now.
                 _idticketremoto = Convert.ToInt32(dgvHistorial.Rows[_renglon].Cells["dgvcIdTempHis"].Value);
-                _idhistorial = Convert.ToInt32(dgvHistorial.Rows[_renglon].Cells["dgvcIdAbonoHis"].Value);
+                _idhistorial = Convert.ToInt32(dgvHistorial.Rows[_renglon].Cells["dgvcIdAbonoHist"].Value);
                 // The amount is parsed with the mexico culture, so it must be in that culture's
                 // number format. The value is read back from the grid cell.
                 _abono = Convert.ToDecimal(dgvHistorial.Rows[_renglon].Cells["dgvcAbonoHis"].Value, mexico);
@@ -143,6 +143,8 @@ namespace Versatil
             // The next receipt number is read before any check. The counter is advanced only by
             // the UpdateRecibo statement that is sent in the same batch as the insert.
             int nextticket = ClassOf.SiguienteRecibo(1);
+            _IdCortez = ClassOf.ActualCorteZ(1);
+            _IdCortex = ClassCxLoc.CorteXIdAbierto(_IdCortez);
             claseTemporalv.NubeActualizada = ClassC.NubeActualizadaNube(true);
             bool _continuar = claseTemporalv.NubeActualizada;
             if (_continuar == false)
@@ -226,6 +228,9 @@ namespace Versatil
             DataTable _dtretenciones = new DataTable();
             DataTable _dthistorial = new DataTable();
             string[] _delimitador = new string[] { "|" };
+            int nextticket = ClassOf.SiguienteRecibo(1);
+            _IdCortez = ClassOf.ActualCorteZ(1);
+            _IdCortex = ClassCxLoc.CorteXIdAbierto(_IdCortez);
             string _guardatyal = string.Empty;
             string _guardatyloc = string.Empty;
             foreach (string temp in ticketspagados)
@@ -260,6 +265,11 @@ namespace Versatil
                     _guardatyal = string.Empty;
                     break;
                 }
+                // Each paid ticket becomes a receipt under its own next number, as CobrarRecibo
+                // does for one.
+                _guardatyloc += InsertTicketMM(nextticket, _dttickets, _dtdet, _dtdetiva, _dtivaimp, _dtretenciones, _dthistorial);
+                _guardatyloc += ClassOf.UpdateRecibo(1);
+                nextticket++;
             }
             if (_continuar)
             {

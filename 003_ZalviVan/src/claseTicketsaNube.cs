@@ -1502,6 +1502,7 @@ namespace ZalviVan
                 "tic_abonos, " +
                 "tic_saldo, " +
                 "tic_status, " +
+                "tic_cuentatemporal, " +
                 "cli_nombre AS tic_cliente, " +
                 "empl_nombre AS tic_usuario, " +
                 "(SELECT empl_nombre FROM empleados WHERE empl_id = tic_idvendedor) AS tic_vendedor, " +
@@ -1683,6 +1684,22 @@ namespace ZalviVan
             LeerSQL = LeerSQL + "det_compraespecial, ";
             LeerSQL = LeerSQL + "det_idalmacen, ";
             LeerSQL = LeerSQL + "det_status, ";
+            LeerSQL = LeerSQL + "det_subposicion, ";
+            LeerSQL = LeerSQL + "det_idvariante, ";
+            LeerSQL = LeerSQL + "det_idvarianteconsin, ";
+            LeerSQL = LeerSQL + "det_varidarticulopater, ";
+            LeerSQL = LeerSQL + "det_varidarticuloinv, ";
+            LeerSQL = LeerSQL + "det_varidarticuloimpuestos, ";
+            LeerSQL = LeerSQL + "det_cobrar, ";
+            LeerSQL = LeerSQL + "det_lotes, ";
+            LeerSQL = LeerSQL + "det_recetamedica, ";
+            LeerSQL = LeerSQL + "det_idtalla, ";
+            LeerSQL = LeerSQL + "det_idobjetoimpuesto, ";
+            LeerSQL = LeerSQL + "det_idalmacenventa, ";
+            LeerSQL = LeerSQL + "det_idalmacenespecial, ";
+            LeerSQL = LeerSQL + "det_cantidadventa, ";
+            LeerSQL = LeerSQL + "det_cantidadespecial, ";
+            LeerSQL = LeerSQL + "det_tipopreciomayoreo, ";
             LeerSQL = LeerSQL + "art_idfiltro1 AS det_idcla1, ";
             LeerSQL = LeerSQL + "art_idfiltro2 AS det_idcla2, ";
             LeerSQL = LeerSQL + "cla1.fil_nombre AS det_cla1, ";

@@ -1355,6 +1355,7 @@ namespace ZalviVan
             "tic_abonos, " +
             "tic_saldo, " +
             "tic_status, " +
+            "tic_cuentatemporal, " +
             "cli_nombre AS tic_cliente, " +
             "empl_nombre AS tic_usuario, " +
             "(SELECT empl_nombre FROM empleados WHERE empl_id = tic_idvendedor) AS tic_vendedor, " +
@@ -1519,6 +1520,22 @@ namespace ZalviVan
             cadena += "det_compraespecial, ";
             cadena += "det_idalmacen, ";
             cadena += "det_status, ";
+            cadena += "det_subposicion, ";
+            cadena += "det_idvariante, ";
+            cadena += "det_idvarianteconsin, ";
+            cadena += "det_varidarticulopater, ";
+            cadena += "det_varidarticuloinv, ";
+            cadena += "det_varidarticuloimpuestos, ";
+            cadena += "det_cobrar, ";
+            cadena += "det_lotes, ";
+            cadena += "det_recetamedica, ";
+            cadena += "det_idtalla, ";
+            cadena += "det_idobjetoimpuesto, ";
+            cadena += "det_idalmacenventa, ";
+            cadena += "det_idalmacenespecial, ";
+            cadena += "det_cantidadventa, ";
+            cadena += "det_cantidadespecial, ";
+            cadena += "det_tipopreciomayoreo, ";
             cadena += "art_idfiltro1 AS det_idcla1, ";
             cadena += "art_idfiltro2 AS det_idcla2, ";
             cadena += "cla1.fil_nombre AS det_cla1, ";

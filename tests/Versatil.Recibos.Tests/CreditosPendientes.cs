@@ -8,9 +8,10 @@ using ZalviVan;
 namespace Versatil.Recibos.Tests
 {
     /// <summary>
-    /// CREDITOS PENDIENTES (job C4): a credit ticket found in frmTicketsCreditoPendiente takes a
-    /// payment in the frmAbonarPorCobrarCp it opens, its balance drops in the list and the payment
-    /// is in its history; a payment above the balance is refused.
+    /// CREDITOS PENDIENTES (job C4): a client's credit tickets found in frmTicketsCreditoPendiente
+    /// take payments in the frmAbonarPorCobrarCp (PD ABONAR) and frmAbonarPorCobrarCuentaCp (PD
+    /// ABONAR CUENTA) it opens, BORRAR ABONO takes a payment back, and a ticket paid off becomes a
+    /// receipt of the terminal in the open cut; a payment above the balance is refused.
     /// </summary>
     [Collection("Recibos")]
     public class CreditosPendientes
@@ -44,36 +45,128 @@ namespace Versatil.Recibos.Tests
                 Entorno.Llamar(f, "GuardarAbono");
             });
 
-        [Fact]
-        public void UnAbonoBajaElSaldoDelRecibo()
+        /// <summary>
+        /// A client of its own with credit (10,000.00 in the first currency), registered in the
+        /// cloud and brought to the branch by the program's import of clients; its id, which is
+        /// also its number.
+        /// </summary>
+        int ClienteACredito(string nombre)
         {
-            int id = ReciboACredito(500m);
+            int id = new Random().Next(13000000, 14000000);
+            object con = _e.Local("SELECT ISNULL(MAX(cli_consecutivo), 0) AS con FROM zzclientes").Rows[0]["con"];
+            _e.NubeEjecutar("INSERT INTO clientes (cli_id, cli_consecutivo, cli_numero, cli_nombre, cli_credito, cli_limitecreditom1, cli_fechaalta, cli_idempresa, cli_status) "
+                + "SELECT " + id + ", GREATEST(MAX(cli_consecutivo), " + con + ") + 1, '" + id + "', '" + nombre + "', 1, 10000, NOW(), 1, 1 FROM clientes");
+            _e.NubeEjecutar("INSERT INTO clientesdirecciones (clid_idcliente, clid_nombredireccion, clid_razonsocial, clid_rfc, clid_cp, clid_facturar, clid_favorita, clid_status) "
+                + "VALUES (" + id + ", 'PRINCIPAL', '" + nombre + "', 'XEXX010101000', '64000', 1, 1, 1)");
+            _e.Abrir(() => new frmLoader { _Mensaje = "IMPORTANDO NUBE", _Trabajo = "importandonube", _InfoPorImportar = "CLIENTES", _MostrarAlerta = true }, null);
+            return id;
+        }
 
-            string saldo = null;
+        /// <summary>
+        /// A sale of the codes to the client at the touch sale window, charged as F10 CREDITO
+        /// PENDIENTE of the charge window charges it once its licence check has passed; the
+        /// credit ticket's id.
+        /// </summary>
+        int VenderACredito(int idcliente, params string[] codigos)
+        {
+            _e.Abrir(() => new frmPVTouch { _Ventana = "frmFrameRadix" }, pv =>
+            {
+                Entorno.Esperar(() => Entorno.Campo<int>(pv, "_idsuco") > 0 && !Entorno.Campo<System.ComponentModel.BackgroundWorker>(pv, "backgroundWorker1").IsBusy, "the sale window's start");
+                Entorno.Control<TextBox>(pv, "txtNumero").Text = idcliente.ToString();
+                Entorno.Llamar(pv, "SeleccionarClienteNumero");
+                foreach (string c in codigos)
+                {
+                    Entorno.Control<TextBox>(pv, "txtCodigo").Text = c;
+                    Entorno.Llamar(pv, "AccionCodigo");
+                }
+                Entorno.Control<TextBox>(pv, "txtCodigo").Clear();
+                Entorno.Llamar(pv, "AccionCodigo");
+            },
+            Entorno.Al<frmPVCobrar>(cobrar =>
+            {
+                Entorno.Esperar(() => Entorno.Campo<List<int>>(cobrar, "_listaformaspinpad") != null, "the charge window's start");
+                Entorno.Llamar(cobrar, "AplicarCreditoPendiente");
+            }));
+            return Entorno.Entero(_e.Nube("SELECT MAX(tic_id) FROM ticketscp WHERE tic_idsucursal = 1 AND tic_idterminal = 1 AND tic_idcliente = " + idcliente));
+        }
+
+        static DataGridViewRow Fila(DataGridView dgv, int id) =>
+            dgv.Rows.Cast<DataGridViewRow>().SingleOrDefault(r => Convert.ToInt32(r.Cells["dgvcIdTicket"].Value) == id);
+
+        static void Seleccionar(DataGridView dgv, DataGridViewRow fila)
+        {
+            dgv.ClearSelection();
+            fila.Selected = true;
+        }
+
+        /// <summary>
+        /// Two credit sales of one client, 116.00 and 348.00: PD ABONAR CUENTA of 200.00 pays the
+        /// first off and leaves 264.00 on the second; PD ABONAR of 50.00 lowers the second, BORRAR
+        /// ABONO takes it back, and PD ABONAR of the rest settles it. Each ticket paid off is a
+        /// receipt of the terminal under the next receipt number, with its lines and its payments
+        /// in the open X and Z cuts; the settled one leaves the list.
+        /// </summary>
+        [Fact]
+        public void LosAbonosLiquidanLosRecibosEnElCorteAbierto()
+        {
+            string cliente = Entorno.Unico("CLIENTE A CREDITO");
+            int idcliente = ClienteACredito(cliente);
+            VenderACredito(idcliente, "0001");
+            int grande = VenderACredito(idcliente, "0001", "0001", "0001");
+            int idcortex = _e.CorteAbierto();
+            int idcortez = new claseMireDorFolios().ActualCorteZ(1);
+            int recibo = new claseMireDorFolios().SiguienteRecibo(1);
+
+            string abono = null, saldo = null, saldoBorrado = null;
+            bool listado = true;
             var mensajes = _e.Abrir(() => new frmTicketsCreditoPendiente(), f =>
             {
                 Entorno.Esperar(() => Entorno.Control<ComboBox>(f, "cbTerminales").DataSource != null, "the credits window's start");
-                Entorno.Control<TextBox>(f, "txtBuscar").Text = id.ToString();
+                Entorno.Control<TextBox>(f, "txtBuscar").Text = cliente;
                 Entorno.Llamar(f, "BuscarTodasLasCoincidencias");
                 DataGridView dgv = Entorno.Control<DataGridView>(f, "dgvTickets");
-                DataGridViewRow fila = dgv.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt32(r.Cells["dgvcIdTicket"].Value) == id);
-                dgv.ClearSelection();
-                fila.Selected = true;
+                Entorno.Llamar(f, "AbonarReciboCuenta");
+
+                Entorno.Control<Button>(f, "btnDetalle").PerformClick();
+                Seleccionar(dgv, Fila(dgv, grande));
+                abono = "50.00";
                 Entorno.Llamar(f, "AbonarRecibo");
-                saldo = fila.Cells["dgvcSaldo"].Value.ToString();
+                saldo = Fila(dgv, grande).Cells["dgvcSaldo"].Value.ToString();
+
+                DataGridView hist = Entorno.Control<DataGridView>(f, "dgvHistorial");
+                Seleccionar(hist, hist.Rows[1]);
+                Entorno.Llamar(f, "BorrarAbono");
+                saldoBorrado = Fila(dgv, grande).Cells["dgvcSaldo"].Value.ToString();
+
+                abono = "264.00";
+                Entorno.Llamar(f, "AbonarRecibo");
+                listado = Fila(dgv, grande) != null;
             },
+            Entorno.Al<frmAbonarPorCobrarCuentaCp>(a =>
+            {
+                Entorno.Esperar(() => Entorno.Control<DataGridView>(a, "dgvRecibos").RowCount == 2, "the account's tickets");
+                Entorno.Control<TextBox>(a, "txtAbono").Text = "200.00";
+                Entorno.Llamar(a, "GuardarAbono");
+            }),
             Entorno.Al<frmAbonarPorCobrarCp>(a =>
             {
-                Entorno.Control<TextBox>(a, "txtAbono").Text = "200.00";
+                Entorno.Control<TextBox>(a, "txtAbono").Text = abono;
                 Entorno.Llamar(a, "GuardarAbono");
             }));
 
             Assert.Contains("CREDITOS: ABONO APLICADO", mensajes);
-            Assert.Equal("300.00", saldo);
-            Assert.Equal(300m, _tic.LeerSaldocp(1, 1, id));
-            System.Data.DataTable hist = _tic.LeerAbonosHistcp(id, 1, 1);
-            Assert.Equal(200m, Convert.ToDecimal(hist.Rows[0]["acph_abono"]));
-            Assert.Equal(300m, Convert.ToDecimal(hist.Rows[0]["acph_saldo"]));
+            Assert.Equal("214.00", saldo);
+            Assert.Equal("264.00", saldoBorrado);
+            Assert.False(listado);
+            // The account's paid-off ticket is the terminal's next receipt, the settled one the one after.
+            foreach (var pagado in new[] { new { Recibo = recibo, Cantidad = 1m, Pagos = new[] { 116m } }, new { Recibo = recibo + 1, Cantidad = 3m, Pagos = new[] { 84m, 264m } } })
+            {
+                System.Data.DataTable tic = _e.Local("SELECT tic_total, tic_idcortex, tic_idcortez FROM tickets WHERE tic_idsucursal = 1 AND tic_idterminal = 1 AND tic_id = " + pagado.Recibo);
+                Assert.Equal(new[] { pagado.Cantidad * 116m, idcortex, idcortez }, new[] { Convert.ToDecimal(tic.Rows[0]["tic_total"]), Convert.ToDecimal(tic.Rows[0]["tic_idcortex"]), Convert.ToDecimal(tic.Rows[0]["tic_idcortez"]) });
+                Assert.Equal(pagado.Cantidad, Convert.ToDecimal(_e.Local("SELECT SUM(CAST(det_cantidad AS DECIMAL(18,4))) FROM ticketsdetalle WHERE det_idsucursal = 1 AND det_idterminal = 1 AND det_idticket = " + pagado.Recibo).Rows[0][0]));
+                System.Data.DataTable pagos = _e.Local("SELECT corf_cantidad FROM cortesformapago WHERE corf_idsucursal = 1 AND corf_idterminal = 1 AND corf_idcortex = " + idcortex + " AND corf_idcortez = " + idcortez + " AND corf_idticket = " + pagado.Recibo + " ORDER BY corf_idtemp");
+                Assert.Equal(pagado.Pagos, pagos.Rows.Cast<System.Data.DataRow>().Select(r => Convert.ToDecimal(r["corf_cantidad"])));
+            }
         }
 
         [Fact]
