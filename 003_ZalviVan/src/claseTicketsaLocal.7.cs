@@ -131,7 +131,7 @@ namespace ZalviVan
 
             foreach (DataRow row in dtHistorialcp.Rows)
             {
-                if (Convert.ToInt32(row["acph_idtemp"]) > 1)
+                if (Convert.ToInt32(row["acph_idtemp"]) > 0)
                 {
                     int idformapago = Convert.ToInt32(row["acph_idformapago"]);
                     decimal cantidad = Convert.ToDecimal(row["acph_abono"]);

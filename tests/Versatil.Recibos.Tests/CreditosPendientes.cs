@@ -103,7 +103,7 @@ namespace Versatil.Recibos.Tests
         /// Two credit sales of one client, 116.00 and 348.00: PD ABONAR CUENTA of 200.00 pays the
         /// first off and leaves 264.00 on the second; PD ABONAR of 50.00 lowers the second, BORRAR
         /// ABONO takes it back, and PD ABONAR of the rest settles it. Each ticket paid off is a
-        /// receipt of the terminal under the next receipt number, with its lines and its payments
+        /// receipt of the terminal under the next receipt number, with its lines and all its payments,
         /// in the open X and Z cuts; the settled one leaves the list.
         /// </summary>
         [Fact]
@@ -166,6 +166,7 @@ namespace Versatil.Recibos.Tests
                 Assert.Equal(pagado.Cantidad, Convert.ToDecimal(_e.Local("SELECT SUM(CAST(det_cantidad AS DECIMAL(18,4))) FROM ticketsdetalle WHERE det_idsucursal = 1 AND det_idterminal = 1 AND det_idticket = " + pagado.Recibo).Rows[0][0]));
                 System.Data.DataTable pagos = _e.Local("SELECT corf_cantidad FROM cortesformapago WHERE corf_idsucursal = 1 AND corf_idterminal = 1 AND corf_idcortex = " + idcortex + " AND corf_idcortez = " + idcortez + " AND corf_idticket = " + pagado.Recibo + " ORDER BY corf_idtemp");
                 Assert.Equal(pagado.Pagos, pagos.Rows.Cast<System.Data.DataRow>().Select(r => Convert.ToDecimal(r["corf_cantidad"])));
+                Assert.Equal(pagado.Pagos.Sum(), Convert.ToDecimal(_e.Local("SELECT ISNULL(SUM(ticf_cantidad), 0) FROM ticketsformasdepago WHERE ticf_idsucursal = 1 AND ticf_idterminal = 1 AND ticf_idticket = " + pagado.Recibo).Rows[0][0]));
             }
         }
 
