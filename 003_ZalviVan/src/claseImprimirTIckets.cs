@@ -331,9 +331,8 @@ namespace ZalviVan
             // never checks ImprimirT1.
             int Copias = ClassImpreLoc.CopiasCreditoT1int;
             bool Nube = false;
-            // The 80mm drivers receive Nube = false and the 58mm drivers and the direct path
-            // receive true. The two printer families are therefore called with opposite flags for
-            // the same receipt.
+            // The 80mm drivers receive Nube = false and the 58mm drivers receive true. The two
+            // printer families are therefore called with opposite flags for the same receipt.
             bool NubeSimple = true;
             switch (ClassImpreLoc.DriverT1)
             {
@@ -349,40 +348,8 @@ namespace ZalviVan
                 case 4:
                     Class58mm.ImprimirTicketVersatil(ClassImpreLoc.ImpresoraT1, ClassImpreLoc.CortarT1, idsucursal, idterminal, idrecibo, Copias, NubeSimple);
                     break;
-                // Only the ids and the cloud flag are set here. The table fields read by the
-                // PrintPage handler keep whatever they held before this call.
-                case 5:                    
-                    _idsucursal = idsucursal;
-                    _idterminal = idterminal;
-                    _idticket = idrecibo;
-                    _nube = NubeSimple;
-                    if (ClassImpreLoc.ImpresoraT1.Trim().Length > 0)
-                    {
-                        using (PrintDocument pd = new PrintDocument())
-                        {
-                            pd.PrinterSettings.PrinterName = ClassImpreLoc.ImpresoraT1;
-                            pd.DocumentName = "Versatil";
-                            pd.DefaultPageSettings.PaperSize = new PaperSize("MyPaper", 314, 8000);
-                            pd.DefaultPageSettings.Margins.Bottom = 0;
-                            pd.DefaultPageSettings.Margins.Top = 0;
-                            pd.DefaultPageSettings.Margins.Left = 0;
-                            pd.DefaultPageSettings.Margins.Right = 0;
-                            pd.PrintPage += new PrintPageEventHandler(pd_PrintPageReciboVenta);
-                            for (int i = 0; i < Copias; i++)
-                            {
-                                try
-                                {
-                                    pd.Print();
-                                    CortarTicket(ClassImpreLoc.ImpresoraT1, ClassImpreLoc.CortarT1);
-                                }
-                                catch (Exception)
-                                {
-
-                                }
-                            }
-
-                        }
-                    }
+                case 5:
+                    Class80mm.ImprimirTicketVersatilcp(ClassImpreLoc.ImpresoraT1, ClassImpreLoc.CortarT1, idsucursal, idterminal, idrecibo, Copias, Nube, tipoimpresion);
                     break;
                 case 6:
                     Class58mm.ImprimirTicketVersatil(ClassImpreLoc.ImpresoraT1, ClassImpreLoc.CortarT1, idsucursal, idterminal, idrecibo, Copias, NubeSimple);
