@@ -32,9 +32,9 @@ namespace Versatil.Recibos.Tests
             _e.CorteAbierto();
             int id = new Random().Next(100000, 900000);
             _e.NubeEjecutar("INSERT INTO ticketscp (tic_id, tic_idsucursal, tic_idterminal, tic_tipoticket, tic_idcliente, tic_iddireccion, tic_idrutaentrega, tic_idusuario, tic_idvendedor, "
-                + "tic_fecha, tic_fechaventa, tic_subtotal, tic_descuento, tic_iva, tic_impuestos, tic_retencionisr, tic_retencioniva, tic_retencioniep, tic_total, tic_idmoneda, tic_tipocambio, "
+                + "tic_fecha, tic_fechaventa, tic_subtotal, tic_descuento, tic_iva, tic_impuestos, tic_retencionisr, tic_retencioniva, tic_retencioniep, tic_total, tic_saldoanterior, tic_cargo, tic_idmoneda, tic_tipocambio, "
                 + "tic_abonos, tic_saldo, tic_status) VALUES ("
-                + id + ", 1, 1, 'CREDITO', 1, 1, 1, 1, 1, NOW(), NOW(), '" + total + "', '0', '0', '0', '0', '0', '0', '" + total + "', 1, '1', 0, " + total + ", 1)");
+                + id + ", 1, 1, 'CREDITO', 1, 1, 1, 1, 1, NOW(), NOW(), '" + total + "', '0', '0', '0', '0', '0', '0', '" + total + "', '0', '" + total + "', 1, '1', 0, " + total + ", 1)");
             return id;
         }
 
@@ -168,6 +168,37 @@ namespace Versatil.Recibos.Tests
                 Assert.Equal(pagado.Pagos, pagos.Rows.Cast<System.Data.DataRow>().Select(r => Convert.ToDecimal(r["corf_cantidad"])));
                 Assert.Equal(pagado.Pagos.Sum(), Convert.ToDecimal(_e.Local("SELECT ISNULL(SUM(ticf_cantidad), 0) FROM ticketsformasdepago WHERE ticf_idsucursal = 1 AND ticf_idterminal = 1 AND ticf_idticket = " + pagado.Recibo).Rows[0][0]));
             }
+        }
+
+        /// <summary>
+        /// F5 IMPRIMIR of a listed credit ticket sends it, with its lines and the client's credit
+        /// balance, to the ticket printer (the PDF queue, driver 5; stubs/TicketPrinter keeps the
+        /// raw jobs in /var/spool/tickets).
+        /// </summary>
+        [Fact]
+        public void UnCreditoSeImprime()
+        {
+            int id = ReciboACredito(232m);
+            _e.NubeEjecutar("INSERT INTO ticketsdetallecp (det_idticket, det_idsucursal, det_idterminal, det_idarticulo, det_cantidad, det_cantidad2, det_descripcion, det_idtemp, det_posicion, "
+                + "det_status, det_descuentoporciento, det_precioplanom1, det_preciom1, det_importem1) VALUES (" + id + ", 1, 1, 1, '2', '0', 'ARTICULO A CREDITO', 1, 1, 1, '0', '116.00', '116.00', '232.00')");
+
+            string impreso = null;
+            var mensajes = _e.Abrir(() => new frmTicketsCreditoPendiente(), f =>
+            {
+                Entorno.Esperar(() => Entorno.Control<ComboBox>(f, "cbTerminales").DataSource != null, "the credits window's start");
+                Entorno.Control<TextBox>(f, "txtBuscar").Text = id.ToString();
+                Entorno.Llamar(f, "BuscarTodasLasCoincidencias");
+                DataGridView dgv = Entorno.Control<DataGridView>(f, "dgvTickets");
+                Seleccionar(dgv, Fila(dgv, id));
+                DateTime desde = DateTime.Now.AddSeconds(-1);
+                Entorno.Llamar(f, "ImprimirTicketMaster");
+                Entorno.Esperar(() => System.IO.Directory.Exists("/var/spool/tickets") && (impreso = System.IO.Directory.GetFiles("/var/spool/tickets", "*.prn").Where(p => System.IO.File.GetLastWriteTime(p) >= desde)
+                    .Select(p => System.Text.Encoding.GetEncoding(28591).GetString(System.IO.File.ReadAllBytes(p))).FirstOrDefault(t => t.Contains("1A " + id))) != null, "the credit ticket's print");
+            });
+
+            Assert.Empty(mensajes);
+            Assert.Contains("2PZA x116.00", impreso);
+            Assert.Contains("CARGO         232.00", impreso);
         }
 
         [Fact]
