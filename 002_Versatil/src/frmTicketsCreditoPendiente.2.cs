@@ -376,6 +376,8 @@ namespace Versatil
             _guardaty.AppendLine(ClassTicLoc.InsertTicketRetencionesCobrado(idticket, _id2, _idseleccionado, dtRetencionescp));
             _guardaty.AppendLine(ClassTicLoc.InsertTicketFormasCobrado(idticket, _id2, _idseleccionado, ClassM2Loc.IdMoneda, ClassM1Loc.Operacion, dtHistorialcp));
             _guardaty.AppendLine(ClassTicLoc.InsertTicketFormasCantRecibidaCobrado(idticket, _id2, _idseleccionado, ClassM2Loc.IdMoneda, ClassM1Loc.Operacion, dtHistorialcp));
+            // No change is given on a settled credit; the receipt keeps its change row of 0, as a sale's does.
+            _guardaty.AppendLine(ClassTicLoc.InsertTicketFormasCambioBase(idticket, _id2, _idseleccionado, new ZalviVan.claseAmbCorXLocal(_id2).IdFormaPagoArqueo, 0, ClassM1Loc.IdMoneda, 1));
             // These cut entries use the active X and Z cut ids of this form, not the cut ids of
             // the original ticket.
             _guardaty.AppendLine(ClassCxLoc.InsertCortesDeCajaCobrado(_id2, _idseleccionado, idticket, _ididclitemp, _nombrecliente, _ididusuariotemp, _nombreusuario, _ididvendedortemp, _nombrevendedor, this._IdCortex, this._IdCortez, _fechapago, dtDetcp));

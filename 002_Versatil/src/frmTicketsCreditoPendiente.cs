@@ -545,6 +545,7 @@ namespace Versatil
             ClassSucLoc = new ZalviVan.claseSucursalesaLocal(_idsuco);
             ClassSucOLoc = new ZalviVan.claseSucursalesJalmeniaLocal(_idsuco);
             ClassAmbArtLoc = new ZalviVan.claseAmbArtLocal(_idsuco);
+            ClassAmbVenLoc = new ZalviVan.claseAmbVenLocal(_idsuco);
             ClassTerLoc = new ZalviVan.claseSucursalesTerminalesLocal(_idtero);
             CargarAmbiente();
             CargarMonedas();

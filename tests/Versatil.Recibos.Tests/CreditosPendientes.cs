@@ -104,7 +104,7 @@ namespace Versatil.Recibos.Tests
         /// first off and leaves 264.00 on the second; PD ABONAR of 50.00 lowers the second, BORRAR
         /// ABONO takes it back, and PD ABONAR of the rest settles it. Each ticket paid off is a
         /// receipt of the terminal under the next receipt number, with its lines and all its payments,
-        /// in the open X and Z cuts; the settled one leaves the list.
+        /// in the open X and Z cuts; the settled one is printed and leaves the list.
         /// </summary>
         [Fact]
         public void LosAbonosLiquidanLosRecibosEnElCorteAbierto()
@@ -116,6 +116,7 @@ namespace Versatil.Recibos.Tests
             int idcortex = _e.CorteAbierto();
             int idcortez = new claseMireDorFolios().ActualCorteZ(1);
             int recibo = new claseMireDorFolios().SiguienteRecibo(1);
+            DateTime desde = DateTime.Now;
 
             string abono = null, saldo = null, saldoBorrado = null;
             bool listado = true;
@@ -158,6 +159,7 @@ namespace Versatil.Recibos.Tests
             Assert.Equal("214.00", saldo);
             Assert.Equal("264.00", saldoBorrado);
             Assert.False(listado);
+            Entorno.Impresos(desde, "1A" + (recibo + 1));
             // The account's paid-off ticket is the terminal's next receipt, the settled one the one after.
             foreach (var pagado in new[] { new { Recibo = recibo, Cantidad = 1m, Pagos = new[] { 116m } }, new { Recibo = recibo + 1, Cantidad = 3m, Pagos = new[] { 84m, 264m } } })
             {
