@@ -478,6 +478,7 @@ namespace Versatil
 
         private void dgvIvas_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex > -1 && e.ColumnIndex > -1) this.dgvIvas.CurrentCell = this.dgvIvas[e.ColumnIndex, e.RowIndex];
             MarcarIvas();
         }
 

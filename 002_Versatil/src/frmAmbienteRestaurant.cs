@@ -208,6 +208,7 @@ namespace Versatil
 
         private void dgvAreasProduccion_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex > -1 && e.ColumnIndex > -1) this.dgvAreasProduccion.CurrentCell = this.dgvAreasProduccion[e.ColumnIndex, e.RowIndex];
             // Only a click on the image column toggles an area, and the action applies to the
             // selected row.
             if (e.ColumnIndex == 0)

@@ -71,6 +71,7 @@ namespace Versatil
 
         private void dgvCla2_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex > -1 && e.ColumnIndex > -1) this.dgvCla2.CurrentCell = this.dgvCla2[e.ColumnIndex, e.RowIndex];
             MarcarCla2();
         }
 

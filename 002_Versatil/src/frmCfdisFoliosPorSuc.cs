@@ -85,6 +85,7 @@ namespace Versatil
 
         private void dgvFolios_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex > -1 && e.ColumnIndex > -1) this.dgvFolios.CurrentCell = this.dgvFolios[e.ColumnIndex, e.RowIndex];
             Modificar();
         }
 

@@ -58,6 +58,7 @@ namespace Versatil
 
         private void dgvPacs_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex > -1 && e.ColumnIndex > -1) this.dgvPacs.CurrentCell = this.dgvPacs[e.ColumnIndex, e.RowIndex];
             Modificar();
         }
 

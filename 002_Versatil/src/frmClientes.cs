@@ -369,6 +369,7 @@ public class frmClientes : Form
 
   private void dgvClientes_CellClick(object sender, DataGridViewCellEventArgs e)
   {
+    if (e.RowIndex > -1 && e.ColumnIndex > -1) this.dgvClientes.CurrentCell = this.dgvClientes[e.ColumnIndex, e.RowIndex];
     if (e.ColumnIndex == 0)
     {
       MarcarCliente();

@@ -108,6 +108,7 @@ namespace Versatil
         #region Seleccion y sincronizacion de checkboxeas de Horarios por sucursal
         private void dgvSucursales_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex > -1 && e.ColumnIndex > -1) this.dgvSucursales.CurrentCell = this.dgvSucursales[e.ColumnIndex, e.RowIndex];
             MarcarSucursalesPrecios();
         }
         #endregion
@@ -115,6 +116,7 @@ namespace Versatil
         #region Seleccion y sincronizacion de checkboxeas de Comisiones por sucursal
         private void dgvSucursalesComision_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex > -1 && e.ColumnIndex > -1) this.dgvSucursalesComision.CurrentCell = this.dgvSucursalesComision[e.ColumnIndex, e.RowIndex];
             MarcarSucursalesComi();
 
         }
@@ -123,6 +125,7 @@ namespace Versatil
         #region Seleccion y sincronizacion de checkboxeas de Factores por sucursal
         private void dgvSucursalesF2_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex > -1 && e.ColumnIndex > -1) this.dgvSucursalesF2.CurrentCell = this.dgvSucursalesF2[e.ColumnIndex, e.RowIndex];
             MarcarSucursalesF2();
         }
 
@@ -138,11 +141,13 @@ namespace Versatil
 
         private void dgvSucursalesPE_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex > -1 && e.ColumnIndex > -1) this.dgvSucursalesPE.CurrentCell = this.dgvSucursalesPE[e.ColumnIndex, e.RowIndex];
             MarcarSucursalesPE();
         }
 
         private void dgvAreasProduccion_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex > -1 && e.ColumnIndex > -1) this.dgvAreasProduccion.CurrentCell = this.dgvAreasProduccion[e.ColumnIndex, e.RowIndex];
             MarcarAreasProduccion();
         }
 

@@ -258,10 +258,12 @@ namespace Versatil
         }
         private void dgvSucursales_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex > -1 && e.ColumnIndex > -1) this.dgvSucursales.CurrentCell = this.dgvSucursales[e.ColumnIndex, e.RowIndex];
             MarcarSucursales();
         }
         private void dgvRetenciones_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex > -1 && e.ColumnIndex > -1) this.dgvRetenciones.CurrentCell = this.dgvRetenciones[e.ColumnIndex, e.RowIndex];
             MarcarRetenciones();
         }
         private void pbMismoPrecioSubir_Click(object sender, EventArgs e)
@@ -270,6 +272,7 @@ namespace Versatil
         }
         private void dgvSucursalesSubir_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex > -1 && e.ColumnIndex > -1) this.dgvSucursalesSubir.CurrentCell = this.dgvSucursalesSubir[e.ColumnIndex, e.RowIndex];
             MarcarSucursalesSubir();
         }
         private void radSubirPrecio_Click(object sender, EventArgs e)

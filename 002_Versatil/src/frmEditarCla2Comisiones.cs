@@ -334,6 +334,7 @@ namespace Versatil
         }
         private void dgvSucursalesCom_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex > -1 && e.ColumnIndex > -1) this.dgvSucursalesCom.CurrentCell = this.dgvSucursalesCom[e.ColumnIndex, e.RowIndex];
             MarcarSucursalesCom();
         }
         private void pbMismoPorciento_Click(object sender, EventArgs e)
@@ -353,6 +354,7 @@ namespace Versatil
         }
         private void dgvSucursalesPE_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex > -1 && e.ColumnIndex > -1) this.dgvSucursalesPE.CurrentCell = this.dgvSucursalesPE[e.ColumnIndex, e.RowIndex];
             MarcarSucursalesPE();
         }
         private void txtF2_Click(object sender, EventArgs e)
@@ -396,6 +398,7 @@ namespace Versatil
         }
         private void dgvSucursalesF2_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex > -1 && e.ColumnIndex > -1) this.dgvSucursalesF2.CurrentCell = this.dgvSucursalesF2[e.ColumnIndex, e.RowIndex];
             MarcarSucursalesF2();
         }
         private void pbMismoF3_Click(object sender, EventArgs e)
@@ -415,6 +418,7 @@ namespace Versatil
         }
         private void dgvSucursalesF3_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex > -1 && e.ColumnIndex > -1) this.dgvSucursalesF3.CurrentCell = this.dgvSucursalesF3[e.ColumnIndex, e.RowIndex];
             MarcarSucursalesF3();
         }
         private void pbMismoF4_Click(object sender, EventArgs e)
@@ -444,6 +448,7 @@ namespace Versatil
         }
         private void dgvSucursalesF4_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex > -1 && e.ColumnIndex > -1) this.dgvSucursalesF4.CurrentCell = this.dgvSucursalesF4[e.ColumnIndex, e.RowIndex];
             MarcarSucursalesF4();
         }
         private void pbRecalcularPrecio_Click(object sender, EventArgs e)

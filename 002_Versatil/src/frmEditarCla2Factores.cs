@@ -331,12 +331,14 @@ namespace Versatil
         //Ivas
         private void dgvIvas_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex > -1 && e.ColumnIndex > -1) this.dgvIvas.CurrentCell = this.dgvIvas[e.ColumnIndex, e.RowIndex];
             MarcarIvas();
         }
 
         //Impuestos
         private void dgvImpuestos_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex > -1 && e.ColumnIndex > -1) this.dgvImpuestos.CurrentCell = this.dgvImpuestos[e.ColumnIndex, e.RowIndex];
             MarcarImpuestos();
         }
 
@@ -364,6 +366,7 @@ namespace Versatil
 
         private void dgvSucursalesIvas_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex > -1 && e.ColumnIndex > -1) this.dgvSucursalesIvas.CurrentCell = this.dgvSucursalesIvas[e.ColumnIndex, e.RowIndex];
             //Marcamos las sucursales
             MarcarSucursalesIvas();
         }
@@ -389,6 +392,7 @@ namespace Versatil
 
         private void dgvSucursalesCom_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex > -1 && e.ColumnIndex > -1) this.dgvSucursalesCom.CurrentCell = this.dgvSucursalesCom[e.ColumnIndex, e.RowIndex];
             //Marcamos las sucursales
             MarcarSucursalesCom();
         }
@@ -414,6 +418,7 @@ namespace Versatil
 
         private void dgvSucursalesPE_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex > -1 && e.ColumnIndex > -1) this.dgvSucursalesPE.CurrentCell = this.dgvSucursalesPE[e.ColumnIndex, e.RowIndex];
             MarcarSucursalesPE();
         }
 
@@ -469,6 +474,7 @@ namespace Versatil
 
         private void dgvSucursalesF2_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex > -1 && e.ColumnIndex > -1) this.dgvSucursalesF2.CurrentCell = this.dgvSucursalesF2[e.ColumnIndex, e.RowIndex];
             MarcarSucursalesF2();
         }
 
@@ -493,6 +499,7 @@ namespace Versatil
 
         private void dgvSucursalesF3_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex > -1 && e.ColumnIndex > -1) this.dgvSucursalesF3.CurrentCell = this.dgvSucursalesF3[e.ColumnIndex, e.RowIndex];
             MarcarSucursalesF3();
         }
         
@@ -534,6 +541,7 @@ namespace Versatil
 
         private void dgvSucursalesF4_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex > -1 && e.ColumnIndex > -1) this.dgvSucursalesF4.CurrentCell = this.dgvSucursalesF4[e.ColumnIndex, e.RowIndex];
             MarcarSucursalesF4();
         }
 

@@ -278,6 +278,7 @@ namespace Versatil
 
         private void dgvIvas_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex > -1 && e.ColumnIndex > -1) this.dgvIvas.CurrentCell = this.dgvIvas[e.ColumnIndex, e.RowIndex];
             MarcarIvas();
         }
 
@@ -434,6 +435,7 @@ namespace Versatil
 
         private void dgvSucursalesCosto_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex > -1 && e.ColumnIndex > -1) this.dgvSucursalesCosto.CurrentCell = this.dgvSucursalesCosto[e.ColumnIndex, e.RowIndex];
             MarcarSucursalesCosto();
         }
         private void dgvSucursalesCosto_KeyDown(object sender, KeyEventArgs e)
@@ -453,6 +455,7 @@ namespace Versatil
 
         private void dgvSucursales_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex > -1 && e.ColumnIndex > -1) this.dgvSucursales.CurrentCell = this.dgvSucursales[e.ColumnIndex, e.RowIndex];
             MarcarSucursales();
         }
 

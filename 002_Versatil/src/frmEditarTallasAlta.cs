@@ -108,6 +108,7 @@ namespace Versatil
         }
         private void dgvCatColores_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex > -1 && e.ColumnIndex > -1) this.dgvCatColores.CurrentCell = this.dgvCatColores[e.ColumnIndex, e.RowIndex];
             MarcarColores();
         }
         /// <summary>
@@ -125,6 +126,7 @@ namespace Versatil
         }
         private void dgvCatTallas_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex > -1 && e.ColumnIndex > -1) this.dgvCatTallas.CurrentCell = this.dgvCatTallas[e.ColumnIndex, e.RowIndex];
             MarcarTallas();
         }
         private void dgvCatTallas_KeyDown(object sender, KeyEventArgs e)
@@ -138,6 +140,7 @@ namespace Versatil
         }
         private void dgvCatMateriales_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex > -1 && e.ColumnIndex > -1) this.dgvCatMateriales.CurrentCell = this.dgvCatMateriales[e.ColumnIndex, e.RowIndex];
             MarcarMateriales();
         }
         private void dgvCatMateriales_KeyDown(object sender, KeyEventArgs e)

@@ -58,6 +58,7 @@ namespace Versatil
 
         private void dgvFormas_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex > -1 && e.ColumnIndex > -1) this.dgvFormas.CurrentCell = this.dgvFormas[e.ColumnIndex, e.RowIndex];
             Marcar();
         }
 

@@ -180,16 +180,19 @@ namespace Versatil
 
         private void dgvEncabezado_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex > -1 && e.ColumnIndex > -1) this.dgvEncabezado.CurrentCell = this.dgvEncabezado[e.ColumnIndex, e.RowIndex];
             SetColumna();
         }
 
         private void dgvCuerpo_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex > -1 && e.ColumnIndex > -1) this.dgvCuerpo.CurrentCell = this.dgvCuerpo[e.ColumnIndex, e.RowIndex];
             SetColumna();
         }
 
         private void dgvPie_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex > -1 && e.ColumnIndex > -1) this.dgvPie.CurrentCell = this.dgvPie[e.ColumnIndex, e.RowIndex];
             SetColumna();
         }
 

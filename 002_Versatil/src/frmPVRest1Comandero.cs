@@ -570,6 +570,7 @@ namespace Versatil
             var _Resp = dgvArticulos.RowCount > 0 & e.RowIndex > -1;
             if (_Resp)
             {
+                this.dgvArticulos.CurrentCell = this.dgvArticulos[e.ColumnIndex, e.RowIndex];
                 string _cn = dgvArticulos.Columns[e.ColumnIndex].Name;
                 switch (_cn)
                 {

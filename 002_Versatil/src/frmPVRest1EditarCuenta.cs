@@ -167,6 +167,7 @@ namespace Versatil {
 			bool huboRenglones = ((dgvArticulos.RowCount > 0) & (e.RowIndex > -1));
 			if(huboRenglones)
 			{
+				this.dgvArticulos.CurrentCell = this.dgvArticulos[e.ColumnIndex, e.RowIndex];
 				string nombreColumna = dgvArticulos.Columns[e.ColumnIndex].Name;
 
 				switch(nombreColumna)

@@ -146,6 +146,7 @@ namespace Versatil
 
         private void dgvArticulos_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex > -1 && e.ColumnIndex > -1) this.dgvArticulos.CurrentCell = this.dgvArticulos[e.ColumnIndex, e.RowIndex];
             // Only the image column in position 0 toggles a mark. Clicks on other columns only
             // move the selection.
             if (e.ColumnIndex != 0) { return; }

@@ -167,6 +167,7 @@ public class frmSeleccionarTerminalesArtCardex : Form
     /// </summary>
     private void dgvArticulos_CellClick(object sender, DataGridViewCellEventArgs e)
     {
+        if (e.RowIndex > -1 && e.ColumnIndex > -1) this.dgvArticulos.CurrentCell = this.dgvArticulos[e.ColumnIndex, e.RowIndex];
         if (e.ColumnIndex == 0)
         {
             MarcarArticulo();

@@ -117,6 +117,7 @@ namespace Versatil
 
         private void dgvSucursales_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex > -1 && e.ColumnIndex > -1) this.dgvSucursales.CurrentCell = this.dgvSucursales[e.ColumnIndex, e.RowIndex];
             MarcarSucursales();
         }
 

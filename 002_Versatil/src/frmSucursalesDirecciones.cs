@@ -58,6 +58,7 @@ namespace Versatil
 
         private void dgvDirecciones_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex > -1 && e.ColumnIndex > -1) this.dgvDirecciones.CurrentCell = this.dgvDirecciones[e.ColumnIndex, e.RowIndex];
             if (e.ColumnIndex == 0)
             {
                 Marcar();

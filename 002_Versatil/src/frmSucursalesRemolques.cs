@@ -69,6 +69,7 @@ namespace Versatil
 
         private void dgvRemolques_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex > -1 && e.ColumnIndex > -1) this.dgvRemolques.CurrentCell = this.dgvRemolques[e.ColumnIndex, e.RowIndex];
             // Column 0 is the tick image column, so only a click there toggles the mark.
             if (e.ColumnIndex == 0)
             {

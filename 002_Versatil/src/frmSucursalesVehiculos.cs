@@ -58,6 +58,7 @@ namespace Versatil
 
         private void dgvVehiculos_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex > -1 && e.ColumnIndex > -1) this.dgvVehiculos.CurrentCell = this.dgvVehiculos[e.ColumnIndex, e.RowIndex];
             if (e.ColumnIndex == 0)
             {
                 Marcar();

@@ -541,6 +541,7 @@ namespace Versatil
 
         private void dgvTickets_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex > -1 && e.ColumnIndex > -1) this.dgvTickets.CurrentCell = this.dgvTickets[e.ColumnIndex, e.RowIndex];
             // Column 0 is the mark image column. A click on any other column only selects the row.
             if (e.ColumnIndex == 0)
             {

@@ -89,6 +89,7 @@ namespace Versatil
 
         private void dgvCortesZ_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex > -1 && e.ColumnIndex > -1) this.dgvCortesZ.CurrentCell = this.dgvCortesZ[e.ColumnIndex, e.RowIndex];
             // Clicking a Z row makes it the current pick and reloads its X closings below.
             SetTipoCorte("z");
             CargarCortesX();
@@ -96,6 +97,7 @@ namespace Versatil
 
         private void dgvCortesX_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex > -1 && e.ColumnIndex > -1) this.dgvCortesX.CurrentCell = this.dgvCortesX[e.ColumnIndex, e.RowIndex];
             SetTipoCorte("x");
         }
 

@@ -380,6 +380,7 @@ namespace Versatil
 
         private void dgvSucursales_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex > -1 && e.ColumnIndex > -1) this.dgvSucursales.CurrentCell = this.dgvSucursales[e.ColumnIndex, e.RowIndex];
             // Any cell click toggles the row's selection, because the grid is read-only.
             MarcarSucursalesPrecios();
         }
