@@ -8,8 +8,8 @@ namespace Versatil.Clientes.Tests
 {
     /// <summary>
     /// CLIENTES (job E1) and VEHICULOS (job E2): a client created with its address and e-mail in
-    /// frmEditarCliente, found in frmClientes, edited, and given a vehicle through frmClientesVehiculos,
-    /// whose editor takes the client from the client picker.
+    /// frmEditarCliente, found in frmClientes and marked there in the list's M column, edited, and given a
+    /// vehicle through frmClientesVehiculos, whose editor takes the client from the client picker.
     /// </summary>
     [Collection("Clientes")]
     public class Catalogo
@@ -69,7 +69,16 @@ namespace Versatil.Clientes.Tests
             _e.Abrir(() => new frmClientes(), f =>
             {
                 Buscar(f, nombre);
-                Assert.Equal(id, Convert.ToInt32(Entorno.Control<DataGridView>(f, "dgvClientes").Rows[0].Cells["dgvcIdCliente"].Value));
+                DataGridView dgv = Entorno.Control<DataGridView>(f, "dgvClientes");
+                Assert.Equal(id, Convert.ToInt32(dgv.Rows[0].Cells["dgvcIdCliente"].Value));
+                // The whole list (the seeded client and this one); the second row's M cell marks that row,
+                // clicked as Mono's grid does: CellClick comes while the first row is still selected.
+                Entorno.Llamar(f, "ListaClientes");
+                dgv.ClearSelection();
+                dgv.Rows[0].Selected = true;
+                Entorno.Llamar(f, "dgvClientes_CellClick", dgv, new DataGridViewCellEventArgs(0, 1));
+                Assert.Equal(1, Convert.ToInt32(dgv.Rows[1].Cells["dgvcSeleccionInt"].Value));
+                Assert.Equal(0, Convert.ToInt32(dgv.Rows[0].Cells["dgvcSeleccionInt"].Value));
             });
 
             List<string> cambio = _e.Abrir(() => new frmEditarCliente { _IdCliente = id, _Cliente = nombre }, f =>
