@@ -147,7 +147,8 @@ namespace Versatil.Ventas.Tests
             Assert.Equal(2, _e.Servidor("SELECT cued_posicion FROM restcuentasdetalle WHERE cued_idcuenta = " + idnueva).Rows.Count);
 
             // The board's dialog of an existing bill (its tile's pencil): on the second bill
-            // MODIFICAR COMANDAS takes 0001 from 3 to 2 on the keypad and saves, BORRAR COMANDAS
+            // MODIFICAR COMANDAS takes 0001 from 3 to 2 on the keypad of a click on its CANTIDAD
+            // cell, made from the LECHE line, and saves, BORRAR COMANDAS
             // deletes the line of 0002, and the bill's total follows (489.50, 373.50, 257.50);
             // CANCELAR CUENTA cancels the first bill with its reason typed on the keypad.
             Func<long, decimal> total = id => Convert.ToDecimal(_e.Servidor("SELECT cue_grantotal FROM restcuentas WHERE cue_id = " + id).Rows[0][0]);
@@ -158,9 +159,10 @@ namespace Versatil.Ventas.Tests
                 (idorden, "btnModificar", editor =>
                 {
                     DataGridView articulos = Entorno.Control<DataGridView>(editor, "dgvArticulos");
+                    // As Mono's grid clicks: CellClick comes while the other line is still selected.
                     articulos.ClearSelection();
-                    articulos.Rows[0].Cells["dgvcDescripcion"].Selected = true;
-                    Entorno.Control<Button>(editor, "btnCantidad").PerformClick();
+                    articulos.Rows[1].Cells["dgvcDescripcion"].Selected = true;
+                    Entorno.Llamar(editor, "dgvArticulos_CellClick", articulos, new DataGridViewCellEventArgs(articulos.Columns["dgvcCantidadShow"].Index, 0));
                     Entorno.Control<Button>(editor, "btnGuardar").PerformClick();
                 }),
                 (idorden, "btnBorrarComanda", editor =>
