@@ -468,6 +468,7 @@ namespace Versatil
             // selection simply stays as it was.
             try
             {
+                dgvArticulos.ClearSelection();
                 dgvArticulos.Rows[Renglon].Cells["dgvcDescripcion"].Selected = true;
                 dgvArticulos.FirstDisplayedScrollingColumnIndex = 0;
                 dgvArticulos.FirstDisplayedScrollingRowIndex = Renglon;

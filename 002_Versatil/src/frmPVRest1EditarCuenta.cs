@@ -520,6 +520,7 @@ namespace Versatil {
 		{
 			try
 			{
+				dgvArticulos.ClearSelection();
 				dgvArticulos.Rows[renglon].Cells["dgvcDescripcion"].Selected = true;
 				dgvArticulos.FirstDisplayedScrollingColumnIndex = 0;
 				dgvArticulos.FirstDisplayedScrollingRowIndex = renglon;

@@ -444,6 +444,7 @@ namespace Versatil
         }
         private void dgvDetalle_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex > -1 && e.ColumnIndex > -1) this.dgvDetalle.CurrentCell = this.dgvDetalle[e.ColumnIndex, e.RowIndex];
             // RowIndex -1 is the header row. Clicks there, or on an empty grid, must not start an
             // edit.
             if (ClassAb.GridWhithRows(dgvDetalle, 0) && e.RowIndex > -1)

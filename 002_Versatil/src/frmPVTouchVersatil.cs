@@ -371,6 +371,7 @@ namespace Versatil
 
         private void dgvDetalle_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex > -1 && e.ColumnIndex > -1) this.dgvDetalle.CurrentCell = this.dgvDetalle[e.ColumnIndex, e.RowIndex];
             bool filas = ClassAb.GridWhithRows(dgvDetalle);
             // A RowIndex of -1 is the column header row. Header clicks are ignored so they never
             // open the quantity, description or price editors.

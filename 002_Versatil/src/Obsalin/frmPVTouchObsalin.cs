@@ -662,6 +662,7 @@ namespace Versatil
             try
             {
                 dgvDetalle.FirstDisplayedScrollingRowIndex = renglon;
+                dgvDetalle.ClearSelection();
                 dgvDetalle.Rows[renglon].Cells["dgvcDescripcion"].Selected = true;
             }
             catch (Exception)
@@ -674,6 +675,7 @@ namespace Versatil
             {
                 int renglon = dgvDetalle.RowCount - 1;
                 dgvDetalle.FirstDisplayedScrollingRowIndex = renglon;
+                dgvDetalle.ClearSelection();
                 dgvDetalle.Rows[renglon].Cells["dgvcDescripcion"].Selected = true;
             }
             catch (Exception)
