@@ -86,13 +86,15 @@ namespace Versatil.Ventas.Tests
         /// <summary>
         /// The terminal's own window (TOUCH): CANTIDAD of a line through the number keypad (0 refused
         /// with its message, 3 taken); the weighed code with the scale at 0 opens the weighed-article
-        /// calculator, where the terminal reads by hand, and the typed weight is taken.
+        /// calculator, where the terminal reads by hand, and the typed weight is taken. CANTIDAD then,
+        /// with no click on a line, changes the line just rung up: the weighed one, in its calculator.
         /// </summary>
         [Fact]
         public void TecladoYCalculadoraDePeso()
         {
             decimal total = 0;
             System.Collections.Generic.List<string> mensajes;
+            System.Collections.Generic.List<string> calculadoras = new System.Collections.Generic.List<string>();
             using (new Bascula(0m))
             {
                 mensajes = _e.Abrir(() => new frmFrame { _Ventana = "frmFrameRadix" }, frame =>
@@ -107,26 +109,30 @@ namespace Versatil.Ventas.Tests
                         Entorno.Control<Button>(pv, "btnCantidad").PerformClick();
                         codigo.Text = "0002";
                         Entorno.Llamar(pv, "AccionCodigo");
+                        Entorno.Control<Button>(pv, "btnCantidad").PerformClick();
                         total = Entorno.Campo<decimal>(pv, "_totalm1");
                     }
                 },
                 Entorno.Al<frmCalculadora>(teclado =>
                 {
+                    calculadoras.Add("CANTIDAD");
                     foreach (string tecla in new[] { "btn0", "btnEnter", "btn3", "btnEnter" })
                     {
                         Entorno.Control<Button>(teclado, tecla).PerformClick();
                     }
-                }, 1, t => Entorno.Control<Label>(t, "lblTitulo").Text == "CANTIDAD"),
+                }, 2, t => Entorno.Control<Label>(t, "lblTitulo").Text == "CANTIDAD"),
                 Entorno.Al<frmCalculadoraPeso>(peso =>
                 {
+                    calculadoras.Add("PESO " + peso._Cantidad.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
                     TextBox cantidad = Entorno.Control<TextBox>(peso, "txtCantidad");
                     peso.ActiveControl = cantidad;
-                    cantidad.Text = "1.25";
+                    cantidad.Text = calculadoras.Count(c => c.StartsWith("PESO")) == 1 ? "1.25" : "2";
                     Entorno.Control<Button>(peso, "btnGuardar").PerformClick();
-                }, 1, p => Entorno.Control<Label>(p, "lblTitulo").Text.StartsWith("KILO")));
+                }, 2, p => Entorno.Control<Label>(p, "lblTitulo").Text.StartsWith("KILO")));
             }
 
-            Assert.Equal(Math.Round(3 * 100m * 1.16m + 1.25m * 80m * 1.16m, 2), Math.Round(total, 2));
+            Assert.Equal(new[] { "CANTIDAD", "PESO 1.00", "PESO 1.25" }, calculadoras);
+            Assert.Equal(Math.Round(3 * 100m * 1.16m + 2m * 80m * 1.16m, 2), Math.Round(total, 2));
             Assert.Equal(new[] { "VERSATIL DATABASE: NO HAY CONEXION", "CANTIDAD: CANTIDAD NO PERMITIDA" }, mensajes);
         }
 
