@@ -139,6 +139,7 @@ namespace Versatil
             // reloads while the grid is being filled or rewritten from code.
             if (ActiveControl == dgvMaster)
             {
+                this.dgvMaster.Rows[e.RowIndex].Selected = true;
                 CargarDetallePie();
                 CargarDetalle();
             }

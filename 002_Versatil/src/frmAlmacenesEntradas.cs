@@ -285,6 +285,7 @@ namespace Versatil
             // moves to.
             if (ActiveControl == dgvEntradas)
             {
+                this.dgvEntradas.Rows[e.RowIndex].Selected = true;
                 CargarDetalleEntrada();
                 CargarDetallePie();
             }

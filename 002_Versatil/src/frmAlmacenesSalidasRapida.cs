@@ -237,6 +237,7 @@ namespace Versatil
             // BorrarSalida reload it themselves.
             if (ActiveControl == dgvSalidas)
             {                
+                this.dgvSalidas.Rows[e.RowIndex].Selected = true;
                 CargarDetalleSalida();
                 CargarDetallePie();
             }

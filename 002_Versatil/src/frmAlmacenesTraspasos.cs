@@ -164,6 +164,7 @@ namespace Versatil
             // for every added row, and LlenarGrid loads the detail once at the end instead.
             if (ActiveControl == dgvTraspasos)
             {
+                this.dgvTraspasos.Rows[e.RowIndex].Selected = true;
                 CargarDetalleTraspaso();
                 CargarDetallePie();
             }

@@ -497,6 +497,7 @@ namespace Versatil
         /// </summary>
         private void DgvArticulos_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex > -1 && e.ColumnIndex > -1) this.dgvArticulos.CurrentCell = this.dgvArticulos[e.ColumnIndex, e.RowIndex];
             if (e.ColumnIndex != 0)
                 return;
 
@@ -582,6 +583,7 @@ namespace Versatil
             if (this.ActiveControl != dgvArticulos)
                 return;
 
+            this.dgvArticulos.Rows[e.RowIndex].Selected = true;
             CargarDetalle();
             // Focus is taken back after CargarDetalle so keyboard navigation continues in the
             // grid.

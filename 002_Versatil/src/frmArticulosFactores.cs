@@ -90,6 +90,7 @@ namespace Versatil
             // when the user is moving through the factors grid.
             if (ActiveControl == dgvFactores)
             {
+                this.dgvFactores.Rows[e.RowIndex].Selected = true;
                 ListaValores();
             }
         }

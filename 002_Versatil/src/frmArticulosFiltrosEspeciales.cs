@@ -193,6 +193,7 @@ namespace Versatil
             // code while focus is elsewhere do not trigger a detail reload.
             if (this.ActiveControl == dgvFiltros)
             {
+                this.dgvFiltros.Rows[e.RowIndex].Selected = true;
                 CargarDetalle();
                 CargarDetallePie();
             }

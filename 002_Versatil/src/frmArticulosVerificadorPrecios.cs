@@ -200,6 +200,7 @@ namespace Versatil {
                 return;
             }
 
+            this.dgvArticulos.Rows[e.RowIndex].Selected = true;
             CargarEscalas();
             CargarExistencias();
             CargarPromociones();

@@ -322,6 +322,7 @@ namespace Versatil
         {
             if (ActiveControl == dgvGeneradas)
             {
+                this.dgvGeneradas.Rows[e.RowIndex].Selected = true;
                 CargarDetalle();
                 CargarDetallePie();
             }

@@ -408,6 +408,7 @@ namespace Versatil
             // the side panel.
             if (ActiveControl == dgvGeneradas)
             {
+                this.dgvGeneradas.Rows[e.RowIndex].Selected = true;
                 CargarInfo();
             }
         }

@@ -423,6 +423,7 @@ namespace Versatil
         {
             if (this.ActiveControl == dgvGeneradas)
             {
+                this.dgvGeneradas.Rows[e.RowIndex].Selected = true;
                 CargarDetalle();
                 CargarDetallePie();
             }

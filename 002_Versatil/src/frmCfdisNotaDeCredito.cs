@@ -360,6 +360,7 @@ namespace Versatil
             // avoids detail queries while the grid is being rebuilt or focused programmatically.
             if (ActiveControl == dgvGeneradas)
             {
+                this.dgvGeneradas.Rows[e.RowIndex].Selected = true;
                 CargarDetalle();
                 CargarDetallePie();
             }

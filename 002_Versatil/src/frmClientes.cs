@@ -347,6 +347,7 @@ public class frmClientes : Form
     {
       return;
     }
+    this.dgvClientes.Rows[e.RowIndex].Selected = true;
     CargarDetalle();
   }
 

@@ -197,6 +197,7 @@ namespace Versatil
             // elsewhere do not trigger database reads.
             if (this.ActiveControl == dgvCompras)
             {
+                this.dgvCompras.Rows[e.RowIndex].Selected = true;
                 CargarDetalle(_detalle);
                 CargarHistorial(_detalle);
                 CargarDetallePie();

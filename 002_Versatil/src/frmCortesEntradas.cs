@@ -172,6 +172,7 @@ namespace Versatil
 			// CargarEntradas once after the loop instead.
 			if (this.ActiveControl == dgvCortesX)
 			{
+				this.dgvCortesX.Rows[e.RowIndex].Selected = true;
 				CargarEntradas();
 			}
 		}

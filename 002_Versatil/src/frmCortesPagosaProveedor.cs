@@ -180,6 +180,7 @@ namespace Versatil
             // after filling the grid.
             if (ActiveControl == dgvCortesX)
             {
+                this.dgvCortesX.Rows[e.RowIndex].Selected = true;
                 CargarPagos();
             }
         }

@@ -174,6 +174,7 @@ namespace Versatil
             // the grid is filled.
             if (this.ActiveControl == dgvCortesX)
             {
+                this.dgvCortesX.Rows[e.RowIndex].Selected = true;
                 this.CargarRetiros();
             }
         }

@@ -119,6 +119,7 @@ namespace Versatil
             // CargarCortesX loads the withdrawals once when it finishes.
             if (ActiveControl == dgvCortesX)
             {
+                this.dgvCortesX.Rows[e.RowIndex].Selected = true;
                 CargarRetiros();
             }
         }

@@ -132,6 +132,7 @@ namespace Versatil
             if (ActiveControl != dgvCortesX)
                 return;
 
+            this.dgvCortesX.Rows[e.RowIndex].Selected = true;
             CargarServicios();
         }
 

@@ -128,6 +128,7 @@ public partial class frmCortesValesaEmpleados : Form
 		// rows the user moves to.
 		if (ActiveControl == dgvCortesX)
 		{
+			this.dgvCortesX.Rows[e.RowIndex].Selected = true;
 			CargarValesaEmpleados();
 		}
 	}

@@ -349,6 +349,7 @@ namespace Versatil
         {
             if (this.ActiveControl == dgvGeneradas)
             {
+                this.dgvGeneradas.Rows[e.RowIndex].Selected = true;
                 CargarDetalleCotizacionPie();
                 CargarDetalleCotizacion();
             }

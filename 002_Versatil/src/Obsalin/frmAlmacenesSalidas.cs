@@ -305,6 +305,7 @@ namespace Versatil
             // made in code are handled by the methods that make them.
             if (ActiveControl == dgvSalidas)
             {
+                this.dgvSalidas.Rows[e.RowIndex].Selected = true;
                 CargarDetalleSalida();
                 CargarDetallePie();
             }

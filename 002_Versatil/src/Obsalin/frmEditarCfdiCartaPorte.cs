@@ -312,6 +312,7 @@ namespace Versatil
             // Runs only while the grid has focus. This keeps programmatic refills of the grid from
             // triggering the name display.
             if (ActiveControl != dgvMercancias) return;
+            this.dgvMercancias.Rows[e.RowIndex].Selected = true;
             MostrarNombreMercancia();
         }
         private void tabMercancias_SelectedIndexChanged(object sender, EventArgs e)
