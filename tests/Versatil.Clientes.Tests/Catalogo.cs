@@ -79,6 +79,14 @@ namespace Versatil.Clientes.Tests
                 Entorno.Llamar(f, "dgvClientes_CellClick", dgv, new DataGridViewCellEventArgs(0, 1));
                 Assert.Equal(1, Convert.ToInt32(dgv.Rows[1].Cells["dgvcSeleccionInt"].Value));
                 Assert.Equal(0, Convert.ToInt32(dgv.Rows[0].Cells["dgvcSeleccionInt"].Value));
+                // Moving to the second row in the list (a click or the Down key): Mono raises RowEnter with the
+                // current cell on that row and the first row still selected; the detail and counter show the second.
+                dgv.ClearSelection();
+                dgv.Rows[0].Selected = true;
+                f.ActiveControl = dgv;
+                Entorno.Llamar(f, "dgvClientes_RowEnter", dgv, new DataGridViewCellEventArgs(0, 1));
+                Assert.Equal(dgv.Rows[1].Cells["dgvcNombre"].Value, Entorno.Control<TextBox>(f, "txtCliente").Text);
+                Assert.Equal("2 / " + dgv.RowCount, Entorno.Control<TextBox>(f, "txtContador").Text);
             });
 
             List<string> cambio = _e.Abrir(() => new frmEditarCliente { _IdCliente = id, _Cliente = nombre }, f =>
