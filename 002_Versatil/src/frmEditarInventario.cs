@@ -285,6 +285,7 @@ namespace Versatil
                         if (result)
                         {
                             dgvArticulos.Focus();
+                            dgvArticulos.ClearSelection();
                             dgvArticulos.Rows[0].Cells["dgvcAjuste"].Selected = true;
                         }
 
@@ -383,6 +384,7 @@ namespace Versatil
             // entered by code do not refresh them.
             if (ActiveControl == dgvArticulos)
             {
+                this.dgvArticulos.ClearSelection(); this.dgvArticulos[e.ColumnIndex, e.RowIndex].Selected = true;
                 CargarDetalle();
                 CargarDetallePie();
             }

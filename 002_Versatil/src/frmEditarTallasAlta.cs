@@ -104,6 +104,7 @@ namespace Versatil
         }
         private void dgvTallas_CellEnter(object sender, DataGridViewCellEventArgs e)
         {
+            this.dgvTallas.ClearSelection(); this.dgvTallas[e.ColumnIndex, e.RowIndex].Selected = true;
             TallasCellEnter();
         }
         private void dgvCatColores_CellClick(object sender, DataGridViewCellEventArgs e)

@@ -93,6 +93,7 @@ namespace Versatil
             // SI LAS FUNCIONES SE LLAMAN EN AUTOMATICO CUANDO EL CONTROL NO ESTA "ACTIVO", OCURREN ERRORES
             if (ActiveControl == dgvEscalas)
             {
+                this.dgvEscalas.ClearSelection(); this.dgvEscalas[e.ColumnIndex, e.RowIndex].Selected = true;
                 MostrarPrecioSugerido();
             }
         }

@@ -113,6 +113,7 @@ namespace Versatil
 
         private void dgvEscalas_RowEnter(object sender, System.Windows.Forms.DataGridViewCellEventArgs e)
         {
+            this.dgvEscalas.Rows[e.RowIndex].Selected = true;
             MarcarEscala();
         }   
 

@@ -344,6 +344,7 @@ namespace Versatil
             if (ActiveControl == dgvEncabezado)
             {
 
+                this.dgvEncabezado.ClearSelection(); this.dgvEncabezado[e.ColumnIndex, e.RowIndex].Selected = true;
                 SetColumna();
 
             }
@@ -356,6 +357,7 @@ namespace Versatil
             if (ActiveControl == dgvCuerpo)
             {
 
+                this.dgvCuerpo.ClearSelection(); this.dgvCuerpo[e.ColumnIndex, e.RowIndex].Selected = true;
                 SetColumna();
 
             }
@@ -368,6 +370,7 @@ namespace Versatil
             if (ActiveControl == dgvPie)
             {
 
+                this.dgvPie.ClearSelection(); this.dgvPie[e.ColumnIndex, e.RowIndex].Selected = true;
                 SetColumna();
 
             }
@@ -651,6 +654,7 @@ namespace Versatil
 
             // The first area cell is selected so that F2 and F6/F7 always have a body row to act
             // on.
+            dgvCuerpo.ClearSelection();
             dgvCuerpo.Rows[0].Cells["dgvcAreaRC"].Selected = true;
 
         }
@@ -726,6 +730,7 @@ namespace Versatil
             // Focus moves to the header grid so its key handlers and CellEnter updates are active
             // after a load.
             dgvEncabezado.Focus();
+            dgvEncabezado.ClearSelection();
             dgvEncabezado.Rows[0].Cells["dgvcTextoEnc"].Selected = true;
 
         }
@@ -790,6 +795,7 @@ namespace Versatil
 
             }
 
+            dgvCuerpo.ClearSelection();
             dgvCuerpo.Rows[0].Cells["dgvcAreaRC"].Selected = true;
 
         }
@@ -832,6 +838,7 @@ namespace Versatil
 
             }
 
+            dgvPie.ClearSelection();
             dgvPie.Rows[0].Cells["dgvcTextoPie"].Selected = true;
 
         }

@@ -201,19 +201,28 @@ namespace Versatil
             // CellEnter also fires while rows are loaded from code. The check limits label updates
             // to times when the grid has focus.
             if (this.ActiveControl == dgvEncabezado)
+            {
+                this.dgvEncabezado.ClearSelection(); this.dgvEncabezado[e.ColumnIndex, e.RowIndex].Selected = true;
                 SetColumna();
+            }
         }
 
         private void dgvCuerpo_CellEnter(object sender, DataGridViewCellEventArgs e)
         {
             if (this.ActiveControl == dgvCuerpo)
+            {
+                this.dgvCuerpo.ClearSelection(); this.dgvCuerpo[e.ColumnIndex, e.RowIndex].Selected = true;
                 SetColumna();
+            }
         }
 
         private void dgvPie_CellEnter(object sender, DataGridViewCellEventArgs e)
         {
             if (this.ActiveControl == dgvPie)
+            {
+                this.dgvPie.ClearSelection(); this.dgvPie[e.ColumnIndex, e.RowIndex].Selected = true;
                 SetColumna();
+            }
         }
 
         private void pbLogotipo_Click(object sender, EventArgs e)
@@ -594,6 +603,7 @@ namespace Versatil
 
             // Row 0 is selected without a count check, so this relies on FormatoReciboFacturacionv
             // returning at least one row.
+            dgvCuerpo.ClearSelection();
             dgvCuerpo.Rows[0].Cells["dgvcAreaRC"].Selected = true;
         }
 
@@ -671,6 +681,7 @@ namespace Versatil
 
                 // Rows[0] exists here because hasRows was true and a row was added for each data
                 // row.
+                dgvEncabezado.ClearSelection();
                 dgvEncabezado.Rows[0].Cells["dgvcTextoEnc"].Selected = true;
             }
         }
@@ -737,6 +748,7 @@ namespace Versatil
                     RefreshTextoSingle(tpCuerpo.Name, nRow);
                 }
 
+                dgvCuerpo.ClearSelection();
                 dgvCuerpo.Rows[0].Cells["dgvcAreaRC"].Selected = true;
             }
         }
@@ -789,6 +801,7 @@ namespace Versatil
                     RefreshTextoSingle(tpPie.Name, nRow);
                 }
 
+                dgvPie.ClearSelection();
                 dgvPie.Rows[0].Cells["dgvcTextoPie"].Selected = true;
             }
         }

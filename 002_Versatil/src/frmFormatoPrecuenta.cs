@@ -237,6 +237,7 @@ namespace Versatil
             // limits the label refresh to real user navigation.
             if (this.ActiveControl == dgvEncabezado)
             {
+                this.dgvEncabezado.ClearSelection(); this.dgvEncabezado[e.ColumnIndex, e.RowIndex].Selected = true;
                 SetColumna();
             }
         }
@@ -245,6 +246,7 @@ namespace Versatil
         {
             if (this.ActiveControl == dgvCuerpo)
             {
+                this.dgvCuerpo.ClearSelection(); this.dgvCuerpo[e.ColumnIndex, e.RowIndex].Selected = true;
                 SetColumna();
             }
         }
@@ -253,6 +255,7 @@ namespace Versatil
         {
             if (this.ActiveControl == dgvPie)
             {
+                this.dgvPie.ClearSelection(); this.dgvPie[e.ColumnIndex, e.RowIndex].Selected = true;
                 SetColumna();
             }
         }
@@ -516,6 +519,7 @@ namespace Versatil
                 dgvCuerpo.Rows[i].Cells["dgvcTextoRC"].Value = texto;
             }
             // Leaves the first area cell selected.
+            dgvCuerpo.ClearSelection();
             dgvCuerpo.Rows[0].Cells["dgvcAreaRC"].Selected = true;
         }
 
@@ -567,6 +571,7 @@ namespace Versatil
                 dgvEncabezado.Focus();
                 // Selecting row 0 is safe here because this branch runs only when rows were
                 // loaded.
+                dgvEncabezado.ClearSelection();
                 dgvEncabezado.Rows[0].Cells["dgvcTextoEnc"].Selected = true;
             }
         }
@@ -613,6 +618,7 @@ namespace Versatil
                     dgvCuerpo.Rows[rowidx].Cells["dgvcColumnasRC"].Value = columnas;
                     RefreshTextoSingle("tpCuerpo", rowidx);
                 }
+                dgvCuerpo.ClearSelection();
                 dgvCuerpo.Rows[0].Cells["dgvcAreaRC"].Selected = true;
             }
         }
@@ -647,6 +653,7 @@ namespace Versatil
                     dgvPie.Rows[i].Cells["dgvcColumnasPie"].Value = columnas;
                     RefreshTextoSingle("tpPie", i);
                 }
+                dgvPie.ClearSelection();
                 dgvPie.Rows[0].Cells["dgvcTextoPie"].Selected = true;
             }
         }

@@ -223,18 +223,21 @@ namespace Versatil {
         /// </summary>
         private void dgvEncabezado_CellEnter(object sender, DataGridViewCellEventArgs e) {
             if ((this.ActiveControl == dgvEncabezado)) {
+                this.dgvEncabezado.ClearSelection(); this.dgvEncabezado[e.ColumnIndex, e.RowIndex].Selected = true;
                 SetColumna();
             }
         }
         
         private void dgvCuerpo_CellEnter(object sender, DataGridViewCellEventArgs e) {
             if ((this.ActiveControl == dgvCuerpo)) {
+                this.dgvCuerpo.ClearSelection(); this.dgvCuerpo[e.ColumnIndex, e.RowIndex].Selected = true;
                 SetColumna();
             }
         }
         
         private void dgvPie_CellEnter(object sender, DataGridViewCellEventArgs e) {
             if ((this.ActiveControl == dgvPie)) {
+                this.dgvPie.ClearSelection(); this.dgvPie[e.ColumnIndex, e.RowIndex].Selected = true;
                 SetColumna();
             }
         }
@@ -536,6 +539,7 @@ namespace Versatil {
                 dgvCuerpo.Rows[renglon].Cells["dgvcColumnasRC"].Value = columnas;
                 dgvCuerpo.Rows[renglon].Cells["dgvcTextoRC"].Value = texto;
             }
+            dgvCuerpo.ClearSelection();
             dgvCuerpo.Rows[0].Cells["dgvcAreaRC"].Selected = true;
         }
         
@@ -585,6 +589,7 @@ namespace Versatil {
                 dgvEncabezado.Focus();
                 // Selection is set only when rows exist. The other handlers check for a selected
                 // cell before indexing SelectedCells[0].
+                dgvEncabezado.ClearSelection();
                 dgvEncabezado.Rows[0].Cells["dgvcTextoEnc"].Selected = true;
             }
         }
@@ -628,6 +633,7 @@ namespace Versatil {
                     dgvCuerpo.Rows[renglon].Cells["dgvcColumnasRC"].Value = columnas;
                     RefreshTextoSingle("tpCuerpo", renglon);
                 }
+                dgvCuerpo.ClearSelection();
                 dgvCuerpo.Rows[0].Cells["dgvcAreaRC"].Selected = true;
             }
         }
@@ -657,6 +663,7 @@ namespace Versatil {
                     dgvPie.Rows[renglon].Cells["dgvcColumnasPie"].Value = columnas;
                     RefreshTextoSingle("tpPie", renglon);
                 }
+                dgvPie.ClearSelection();
                 dgvPie.Rows[0].Cells["dgvcTextoPie"].Selected = true;
             }
         }

@@ -212,6 +212,7 @@ namespace Versatil
             // have focus then.
             if (ActiveControl == dgvPedidos)
             {
+                this.dgvPedidos.Rows[e.RowIndex].Selected = true;
                 CargarDetalle();
                 CargarDetallePie();
             }

@@ -219,6 +219,7 @@ namespace Versatil
             // CargarPedido loads the detail once at the end instead.
             if (this.ActiveControl == dgvPedidos)
             {
+                this.dgvPedidos.Rows[e.RowIndex].Selected = true;
                 CargarDetalle();
                 CargarDetallePie();
             }

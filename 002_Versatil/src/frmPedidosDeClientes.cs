@@ -237,6 +237,7 @@ namespace Versatil
             // once at the end.
             if(ActiveControl==dgvPedidos)
             {
+                this.dgvPedidos.Rows[e.RowIndex].Selected = true;
                 CargarDetalle();
                 CargarDetallePie();
             }

@@ -222,6 +222,7 @@ namespace Versatil
             // grid.
             if (ActiveControl == dgvPedidos)
             {
+                this.dgvPedidos.Rows[e.RowIndex].Selected = true;
                 CargarDetalle();
                 CargarDetallePie();
             }

@@ -145,6 +145,7 @@ namespace Versatil
             // reloads to navigation inside the grid itself.
             if (this.ActiveControl == dgvClientes)
             {
+                this.dgvClientes.Rows[e.RowIndex].Selected = true;
                 CargarContratos();
                 CargarInformacionContrato();
             }
@@ -154,6 +155,7 @@ namespace Versatil
         {
             if (this.ActiveControl == dgvContratos)
             {
+                this.dgvContratos.Rows[e.RowIndex].Selected = true;
                 CargarInformacionContrato();
             }
         }

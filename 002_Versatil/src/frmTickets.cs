@@ -505,6 +505,7 @@ namespace Versatil
             // Row changes made by code, such as a reload or sorting, do not reload the detail
             // grids. They load only while the user moves through the grid.
             if (this.ActiveControl != dgvTickets) { return; }
+            this.dgvTickets.Rows[e.RowIndex].Selected = true;
             CargarDetallePie();
             CargarDetalle();
             CargarPagos();

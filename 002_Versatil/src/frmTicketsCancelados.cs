@@ -189,6 +189,7 @@ namespace Versatil
             // end.
             if (ActiveControl == dgvTickets)
             {
+                this.dgvTickets.Rows[e.RowIndex].Selected = true;
                 CargarDetallePie();
                 CargarDetalle();
                 CargarPagos();

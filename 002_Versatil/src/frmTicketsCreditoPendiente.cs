@@ -453,6 +453,7 @@ namespace Versatil
         {
             if (ActiveControl == dgvTickets)
             {
+                this.dgvTickets.Rows[e.RowIndex].Selected = true;
                 CargarDetallePie();
                 CargarDetalle();
                 CargarHistorial();

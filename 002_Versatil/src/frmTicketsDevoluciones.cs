@@ -150,6 +150,7 @@ namespace Versatil
             // limited to rows the user moves to in the grid.
             if (ActiveControl != dgvTickets)
                 return;
+            this.dgvTickets.Rows[e.RowIndex].Selected = true;
             CargarDetallePie();
             CargarDetalle();
             CargarPagos();

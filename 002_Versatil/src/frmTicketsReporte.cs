@@ -111,6 +111,7 @@ namespace Versatil
 			// RowEnter, and this check keeps those adds from triggering the detail loads.
 			if (ActiveControl == dgvTickets)
 			{
+				this.dgvTickets.Rows[e.RowIndex].Selected = true;
 				CargarDetallePie();
 				CargarDetalle();
 				CargarPagos();

@@ -108,6 +108,7 @@ namespace Versatil
 
         private void dgvEscalas_RowEnter(object sender, DataGridViewCellEventArgs e)
         {
+            this.dgvEscalas.Rows[e.RowIndex].Selected = true;
             MarcarEscala();
         }
 
