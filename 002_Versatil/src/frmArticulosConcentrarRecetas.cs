@@ -96,6 +96,7 @@ namespace Versatil
 
         private void DgvArticulos_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex > -1 && e.ColumnIndex > -1) this.dgvArticulos.CurrentCell = this.dgvArticulos[e.ColumnIndex, e.RowIndex];
             // Only a click on the image column (index 0) toggles the mark, so editing the quantity
             // does not change it.
             if (e.ColumnIndex == 0)// columna select

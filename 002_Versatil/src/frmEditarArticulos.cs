@@ -131,11 +131,13 @@ namespace Versatil
 
         private void dgvSucursalesF3_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex > -1 && e.ColumnIndex > -1) this.dgvSucursalesF3.CurrentCell = this.dgvSucursalesF3[e.ColumnIndex, e.RowIndex];
             MarcarSucursalesF3();
         }
 
         private void dgvSucursalesF4_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex > -1 && e.ColumnIndex > -1) this.dgvSucursalesF4.CurrentCell = this.dgvSucursalesF4[e.ColumnIndex, e.RowIndex];
             MarcarSucursalesF4();
         }
 

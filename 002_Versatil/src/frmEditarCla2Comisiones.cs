@@ -292,10 +292,12 @@ namespace Versatil
         }
         private void dgvIvas_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex > -1 && e.ColumnIndex > -1) this.dgvIvas.CurrentCell = this.dgvIvas[e.ColumnIndex, e.RowIndex];
             MarcarIvas();
         }
         private void dgvImpuestos_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex > -1 && e.ColumnIndex > -1) this.dgvImpuestos.CurrentCell = this.dgvImpuestos[e.ColumnIndex, e.RowIndex];
             MarcarImpuestos();
         }
         private void PbMismoImpuesto_Click(object sender, EventArgs e)
@@ -315,6 +317,7 @@ namespace Versatil
         }
         private void dgvSucursalesIvas_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex > -1 && e.ColumnIndex > -1) this.dgvSucursalesIvas.CurrentCell = this.dgvSucursalesIvas[e.ColumnIndex, e.RowIndex];
             MarcarSucursalesIvas();
         }
         private void pbMismaComision_Click(object sender, EventArgs e)

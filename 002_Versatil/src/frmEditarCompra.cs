@@ -586,6 +586,7 @@ namespace Versatil
 
         private void dgvArticulos_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex > -1 && e.ColumnIndex > -1) this.dgvArticulos.CurrentCell = this.dgvArticulos[e.ColumnIndex, e.RowIndex];
             ArticulosCellClick(e);
         }
     }
