@@ -923,6 +923,7 @@ namespace Versatil
                 // This runs only inside the row check, so it never indexes an empty grid.
                 int visibleRow = dgvDetalle.RowCount - 1;
                 dgvDetalle.FirstDisplayedScrollingRowIndex = visibleRow;
+                dgvDetalle.ClearSelection();
                 dgvDetalle.Rows[visibleRow].Selected = true;
             }
         }
@@ -1037,6 +1038,7 @@ namespace Versatil
                 // up visible.
                 int visibleRow = dgvDetalle.RowCount - 1;
                 dgvDetalle.FirstDisplayedScrollingRowIndex = visibleRow;
+                dgvDetalle.ClearSelection();
                 dgvDetalle.Rows[visibleRow].Selected = true;
             }
         }
@@ -1277,6 +1279,7 @@ namespace Versatil
                              AuxiliarGrid.Rows[i].Cells["dgvcIdArticulo"].Value.ToString());
                     }
 
+                    dgvDetalle.ClearSelection();
                     dgvDetalle.Rows[Agregar].Cells[IndexColumnaSelected].Selected = true;
                 }
             }
@@ -1453,6 +1456,7 @@ namespace Versatil
                 dgvDetalle.Focus();
                 int LastRow = (dgvDetalle.RowCount - 1);
                 dgvDetalle.FirstDisplayedScrollingRowIndex = LastRow;
+                dgvDetalle.ClearSelection();
                 dgvDetalle.Rows[LastRow].Cells["dgvcCantidad"].Selected = true;
             }
             else

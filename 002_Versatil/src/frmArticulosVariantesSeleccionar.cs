@@ -531,6 +531,7 @@ namespace Versatil
             // exception is ignored and selection stays as it was.
             try
             {
+                dgvArticulos.ClearSelection();
                 dgvArticulos.Rows[Renglon].Cells["dgvcDescripcion"].Selected = true;
                 // Scrolling to the selected row keeps the latest line visible as the list grows.
                 dgvArticulos.FirstDisplayedScrollingColumnIndex = 0;

@@ -612,6 +612,7 @@ namespace Versatil
             {
                 int renglon = dgvArticulos.RowCount - 1;
                 dgvArticulos.FirstDisplayedScrollingRowIndex = renglon;
+                dgvArticulos.ClearSelection();
                 dgvArticulos.Rows[renglon].Selected = true;
             }
             catch (Exception)
@@ -792,6 +793,7 @@ namespace Versatil
                     });
                 }
                 // Selection follows the moved row to its new index and keeps the same column.
+                dgvArticulos.ClearSelection();
                 dgvArticulos.Rows[SeleccionRenglon].Cells[ColumnaSeleccionada].Selected = true;
             }
         }

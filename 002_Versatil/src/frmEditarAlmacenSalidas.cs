@@ -353,6 +353,7 @@ namespace Versatil
                     if (b1)
                     {
                         int renglon = dgvArticulos.SelectedCells[0].RowIndex;
+                        dgvArticulos.ClearSelection();
                         dgvArticulos.Rows[renglon].Cells["dgvcCantidad"].Selected = true;
                         dgvArticulos.Focus();
                     }
@@ -1000,6 +1001,7 @@ namespace Versatil
             {
                 int ultimo = dgvArticulos.RowCount - 1;
                 dgvArticulos.FirstDisplayedScrollingRowIndex = ultimo;
+                dgvArticulos.ClearSelection();
                 dgvArticulos.Rows[ultimo].Cells["dgvcCantidad"].Selected = true;
             }
             catch(Exception)
@@ -1183,6 +1185,7 @@ namespace Versatil
             }
 
             int renglon = dgvArticulos.RowCount - 1;
+            dgvArticulos.ClearSelection();
             dgvArticulos.Rows[renglon].Cells["dgvcCantidad"].Selected = true;
             dgvArticulos.Focus();
         }
@@ -1438,6 +1441,7 @@ namespace Versatil
                         dgvArticulos.Rows.Add(new string[] { localdatagrid.Rows[z].Cells["dgvcExistencia"].Value.ToString(), localdatagrid.Rows[z].Cells["dgvcCantidad"].Value.ToString(), localdatagrid.Rows[z].Cells["dgvcCodigo"].Value.ToString(), localdatagrid.Rows[z].Cells["dgvcUmCompra"].Value.ToString(), localdatagrid.Rows[z].Cells["dgvcDescripcion"].Value.ToString(), localdatagrid.Rows[z].Cells["dgvcCosto"].Value.ToString(), localdatagrid.Rows[z].Cells["dgvcImporte"].Value.ToString(), localdatagrid.Rows[z].Cells["dgvcIdArticulo"].Value.ToString() });
                     }
 
+                    dgvArticulos.ClearSelection();
                     dgvArticulos.Rows[direc].Cells[celda].Selected = true;
                 }
             }

@@ -543,6 +543,7 @@ namespace Versatil
                 // nothing is scrolled or selected.
                 int uFilaVisible = dgvArticulos.RowCount - 1;
                 dgvArticulos.FirstDisplayedScrollingRowIndex = uFilaVisible;
+                dgvArticulos.ClearSelection();
                 dgvArticulos.Rows[uFilaVisible].Cells["dgvcCantidad"].Selected = true;
             }
             catch (Exception)
@@ -718,6 +719,7 @@ namespace Versatil
                             dgvaux.Rows[i].Cells["dgvcIdArticulo"].Value.ToString());
                     }
                     // Selection follows the moved row to its new index, keeping the same column.
+                    dgvArticulos.ClearSelection();
                     dgvArticulos.Rows[rindex3].Cells[colindex].Selected = true;
                 }
             }

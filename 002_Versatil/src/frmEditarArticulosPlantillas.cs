@@ -315,6 +315,7 @@ namespace Versatil
                     dgvDetalle.Rows.Add(0, ClassArticulos.UmV, ClassArticulos.Nombre, ClassArticulos.PrecioUnitarioM1.ToString("$ ###,##0.00"), ClassArticulos.CostoUnidadM1, ClassArticulos.Margen, ClassArticulos.PrecioUnitarioM1, _IdArticulo);
                     int r = dgvDetalle.RowCount - 1;
                     dgvDetalle.FirstDisplayedScrollingRowIndex = r;
+                    dgvDetalle.ClearSelection();
                     dgvDetalle.Rows[r].Selected = true;
                 }
             }
@@ -355,6 +356,7 @@ namespace Versatil
                 {
                     int r = dgvDetalle.RowCount - 1;
                     dgvDetalle.FirstDisplayedScrollingRowIndex = r;
+                    dgvDetalle.ClearSelection();
                     dgvDetalle.Rows[r].Selected = true;
                 }
             }
@@ -540,7 +542,7 @@ namespace Versatil
                     }
                     // The row at _Selected is the moved row in its new position. The same column
                     // is selected again so repeated clicks keep moving it.
-                    dgvDetalle.Rows[_Selected].Cells[CurrentColumn].Selected = true;
+                    dgvDetalle.CurrentCell = dgvDetalle.Rows[_Selected].Cells[CurrentColumn];
                 }
             }
         }

@@ -1023,6 +1023,7 @@ namespace Versatil
             {
                 int num = this.dgvInventarios.RowCount - 1;
                 this.dgvInventarios.FirstDisplayedScrollingRowIndex = num;
+                this.dgvInventarios.ClearSelection();
                 this.dgvInventarios.Rows[num].Selected = true;
             }
         }

@@ -730,6 +730,7 @@ namespace Versatil
                     }
                     // posicion is the moved row's new index, so the selection follows the moved
                     // row.
+                    dgvArticulos.ClearSelection();
                     dgvArticulos.Rows[posicion].Cells[icol].Selected = true;
                 }
             }
@@ -822,6 +823,7 @@ namespace Versatil
             try
             {
                 dgvArticulos.FirstDisplayedScrollingRowIndex = renglon;
+                dgvArticulos.ClearSelection();
                 dgvArticulos.Rows[renglon].Cells["dgvcCantidad"].Selected = true;
             }
             catch (Exception)
@@ -836,6 +838,7 @@ namespace Versatil
                 // into "select nothing".
                 int ireng = dgvArticulos.RowCount - 1;
                 dgvArticulos.FirstDisplayedScrollingRowIndex = ireng;
+                dgvArticulos.ClearSelection();
                 dgvArticulos.Rows[ireng].Cells["dgvcCantidad"].Selected = true;
             }
             catch (Exception)

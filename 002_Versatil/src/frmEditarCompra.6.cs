@@ -141,6 +141,7 @@ namespace Versatil
 			dgvArticulos.Rows[row].Cells["dgvcCla2"].Value = ClassArtLoc.Cla2;
 			dgvArticulos.Rows[row].Cells["dgvcLoteInt"].Value = conlotes;
 			dgvArticulos.FirstDisplayedScrollingRowIndex = row;
+			dgvArticulos.ClearSelection();
 			dgvArticulos.Rows[row].Cells["dgvcCantidad"].Selected = true;
             //============================================
             int idtemp = SiguienteDetIdTemp();
@@ -296,6 +297,7 @@ namespace Versatil
 				dgvArticulos.Focus();
 				int row = dgvArticulos.RowCount - 1;
 				dgvArticulos.FirstDisplayedScrollingRowIndex = row;
+				dgvArticulos.ClearSelection();
 				dgvArticulos.Rows[row].Cells["dgvcCantidad"].Selected = true;
 			}
 

@@ -105,6 +105,7 @@ namespace Versatil
                 // is -1.
                 int u = dgvDetalle.RowCount - 1;
                 dgvDetalle.FirstDisplayedScrollingRowIndex = u;
+                dgvDetalle.ClearSelection();
                 dgvDetalle.Rows[u].Selected = true;
                 CalcularTotales();
                 MostrarCaptura();
@@ -518,6 +519,7 @@ namespace Versatil
             try
             {
                 dgvDetalle.FirstDisplayedScrollingRowIndex = renglon;
+                dgvDetalle.ClearSelection();
                 dgvDetalle.Rows[renglon].Cells["dgvcDescripcion"].Selected = true;
             }
             catch (Exception)
@@ -531,6 +533,7 @@ namespace Versatil
             {
                 int renglon = dgvDetalle.RowCount - 1;
                 dgvDetalle.FirstDisplayedScrollingRowIndex = renglon;
+                dgvDetalle.ClearSelection();
                 dgvDetalle.Rows[renglon].Cells["dgvcDescripcion"].Selected = true;
             }
             catch (Exception)

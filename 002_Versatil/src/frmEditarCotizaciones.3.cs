@@ -666,6 +666,7 @@ namespace Versatil
             try
             {
                 dgvDetalle.FirstDisplayedScrollingRowIndex = r;
+                dgvDetalle.ClearSelection();
                 dgvDetalle.Rows[r].Cells[dgvcDescripcion.Name].Selected = true;
             }
             catch (Exception)

@@ -815,6 +815,7 @@ namespace Versatil
 			}
 
 			//iniciar
+			dgvArticulos.ClearSelection();
 			dgvArticulos.Rows[renglonseleccionado].Cells["dgvcExistencia"].Selected = true;
 			CargarArticuloMuerto(renglonseleccionado);
 			MarcarMismoProveedor(renglonseleccionado);
@@ -1078,6 +1079,7 @@ namespace Versatil
 				}
 
 				//iniciar
+				dgvArticulos.ClearSelection();
 				dgvArticulos.Rows[renglonseleccionado].Cells["dgvcExistencia"].Selected = true;
 				CargarArticuloMuerto(renglonseleccionado);
 				// Shows one folio per distinct supplier loaded, before totals are calculated for
@@ -1314,6 +1316,7 @@ namespace Versatil
 				}
 
 				//iniciar
+				dgvArticulos.ClearSelection();
 				dgvArticulos.Rows[renglonseleccionado].Cells["dgvcExistencia"].Selected = true;
 				CargarArticuloMuerto(renglonseleccionado);
 				MarcarMismoProveedor(renglonseleccionado);
@@ -2377,6 +2380,7 @@ namespace Versatil
 					}
 
 					//resetear seleccion
+					dgvArticulos.ClearSelection();
 					dgvArticulos.Rows[renglonAAgregar].Cells[IdColumnaSel].Selected = true;
 				}
 			}

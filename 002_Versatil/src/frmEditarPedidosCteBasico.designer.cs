@@ -1466,6 +1466,7 @@ namespace Versatil
 
                 Renglon = dgvDetalle.RowCount - 1;
                 dgvDetalle.FirstDisplayedScrollingRowIndex = Renglon;
+                dgvDetalle.ClearSelection();
                 dgvDetalle.Rows[Renglon].Selected = true;
             }
         }
@@ -1545,6 +1546,7 @@ namespace Versatil
 
                 Renglon = dgvDetalle.RowCount - 1;
                 dgvDetalle.FirstDisplayedScrollingRowIndex = Renglon;
+                dgvDetalle.ClearSelection();
                 dgvDetalle.Rows[Renglon].Selected = true;
             }
         }
@@ -1728,6 +1730,7 @@ namespace Versatil
                             dtv.Rows[i].Cells["dgvcImporte"].Value.ToString(),
                             dtv.Rows[i].Cells["dgvcIdArticulo"].Value.ToString());
                     }
+                    dgvDetalle.ClearSelection();
                     dgvDetalle.Rows[Renglon2].Cells[Columna].Selected = true;
                 }
             }
@@ -1878,6 +1881,7 @@ namespace Versatil
                 dgvDetalle.Focus();
                 int Renglon = dgvDetalle.RowCount - 1;
                 dgvDetalle.FirstDisplayedScrollingRowIndex = Renglon;
+                dgvDetalle.ClearSelection();
                 dgvDetalle.Rows[Renglon].Cells["dgvcCantidad"].Selected = true;
             }
             else
