@@ -101,6 +101,8 @@ namespace Versatil.Cfdi.Tests
             int idlocal = Convert.ToInt32(factura["cfd_idlocal"]);
             List<string> cancelar = _e.Abrir(() => new frmCfdisFacturas(), f =>
             {
+                Entorno.Control<DateTimePicker>(f, "dtpFechaInicio").Value = Convert.ToDateTime(factura["cfd_fechaemision"]);
+                Entorno.Llamar(f, "CargarRango");
                 Entorno.ElegirRenglon(Entorno.Control<DataGridView>(f, "dgvGeneradas"), "dgvcIdCfdi", idlocal);
                 Entorno.Llamar(f, "CancelarCFDI");
             }, new Dictionary<Type, Action<Form>>

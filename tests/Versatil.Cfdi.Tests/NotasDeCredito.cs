@@ -54,6 +54,8 @@ namespace Versatil.Cfdi.Tests
                 { typeof(frmArticulos), f => Entorno.ElegirArticulo(f, idart, codigo) },
                 { typeof(frmCfdisFacturas), f =>
                     {
+                        Entorno.Control<DateTimePicker>(f, "dtpFechaInicio").Value = Convert.ToDateTime(factura["cfd_fechaemision"]);
+                        Entorno.Llamar(f, "CargarRango");
                         Entorno.ElegirRenglon(Entorno.Control<DataGridView>(f, "dgvGeneradas"), "dgvcIdCfdi", idlocal);
                         Entorno.Llamar(f, "SeleccionarCFDI");
                     } },
@@ -108,7 +110,8 @@ namespace Versatil.Cfdi.Tests
                         Entorno.Llamar(f, "SeleccionarCortes");
                     } },
             });
-            int idglobal = Convert.ToInt32(_e.Local("SELECT cfd_idlocal FROM cfdisglobal WHERE cfd_serie = N'G" + _e.Serie + "' ORDER BY cfd_idlocal DESC").Rows[0]["cfd_idlocal"]);
+            DataRow fg = _e.Local("SELECT cfd_idlocal, cfd_fechaemision FROM cfdisglobal WHERE cfd_serie = N'G" + _e.Serie + "' ORDER BY cfd_idlocal DESC").Rows[0];
+            int idglobal = Convert.ToInt32(fg["cfd_idlocal"]);
             int iddev = _e.Siguiente("tickets3dev", "tic_id");
             _e.LocalEjecutar("INSERT INTO tickets3dev (tic_id, tic_idsucursal, tic_idterminal, tic_idcliente, tic_idusuario, tic_idvendedor, tic_fecha, tic_numeroarticulos, tic_subtotal, "
                 + "tic_iva, tic_total, tic_impuestos, tic_idmoneda, tic_tipocambio, tic_idcortez, tic_idformapagoglobal, tic_formapagoglobal, tic_facturado, tic_enviado) VALUES (" + iddev + ", 1, 1, 1, 1, 1, GETDATE(), 1, 20, 3.2, 23.2, N'0', 1, 1, " + idz + ", 1, N'01 | EFECTIVO', 0, 0)");
@@ -120,6 +123,7 @@ namespace Versatil.Cfdi.Tests
             {
                 { typeof(frmCfdisFacturasGlobal), f =>
                     {
+                        Entorno.Control<DateTimePicker>(f, "dtpFechaInicio").Value = Convert.ToDateTime(fg["cfd_fechaemision"]);
                         Entorno.Llamar(f, "CargarRango");
                         Entorno.ElegirRenglon(Entorno.Control<DataGridView>(f, "dgvGeneradas"), "dgvcIdCfdi", idglobal);
                         Entorno.Llamar(f, "SeleccionarCFDI");

@@ -60,6 +60,8 @@ namespace Versatil.Cfdi.Tests
             {
                 { typeof(frmCfdisFacturas), f =>
                     {
+                        Entorno.Control<DateTimePicker>(f, "dtpFechaInicio").Value = Convert.ToDateTime(factura["cfd_fechaemision"]);
+                        Entorno.Llamar(f, "CargarRango");
                         Entorno.ElegirRenglon(Entorno.Control<DataGridView>(f, "dgvGeneradas"), "dgvcIdCfdi", idlocal);
                         Entorno.Llamar(f, "SeleccionarCFDI");
                     } },
