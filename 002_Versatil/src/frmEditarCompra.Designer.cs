@@ -1128,7 +1128,9 @@ namespace Versatil
             this.tpArticulos.Controls.Add(this.lblArticulo);
             this.tpArticulos.Controls.Add(this.txtCodigo);
             this.tpArticulos.Controls.Add(this.label22);
+            this.tpArticulos.Location = new System.Drawing.Point(4, 22);
             this.tpArticulos.Name = "tpArticulos";
+            this.tpArticulos.Size = new System.Drawing.Size(1168, 552);
             this.tpArticulos.TabIndex = 78;
             this.tpArticulos.Text = "ARTICULOS";
             this.tpArticulos.UseVisualStyleBackColor = true;
@@ -1257,7 +1259,7 @@ namespace Versatil
             this.dgvArticulos.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dgvArticulos.Location = new System.Drawing.Point(8, 44);
             this.dgvArticulos.Name = "dgvArticulos";
-            this.dgvArticulos.Size = new System.Drawing.Size(1150, 420);
+            this.dgvArticulos.Size = new System.Drawing.Size(1150, 408);
             this.dgvArticulos.TabIndex = 85;
             this.dgvArticulos.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.DgvArticulos_CellEndEdit);
             this.dgvArticulos.KeyDown += new System.Windows.Forms.KeyEventHandler(this.DgvArticulos_KeyDown);
@@ -1611,7 +1613,7 @@ namespace Versatil
             this.txtUltimaCompra.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtUltimaCompra.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtUltimaCompra.ReadOnly = true;
-            this.txtUltimaCompra.Location = new System.Drawing.Point(8, 474);
+            this.txtUltimaCompra.Location = new System.Drawing.Point(8, 462);
             this.txtUltimaCompra.Name = "txtUltimaCompra";
             this.txtUltimaCompra.Size = new System.Drawing.Size(140, 25);
             this.txtUltimaCompra.TabIndex = 86;
@@ -1621,7 +1623,7 @@ namespace Versatil
             // 
             this.lblUltimaCompra.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left));
             this.lblUltimaCompra.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblUltimaCompra.Location = new System.Drawing.Point(154, 478);
+            this.lblUltimaCompra.Location = new System.Drawing.Point(154, 466);
             this.lblUltimaCompra.Name = "lblUltimaCompra";
             this.lblUltimaCompra.Size = new System.Drawing.Size(420, 20);
             this.lblUltimaCompra.TabIndex = 87;
@@ -1632,7 +1634,7 @@ namespace Versatil
             this.txtUltimaVenta.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtUltimaVenta.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtUltimaVenta.ReadOnly = true;
-            this.txtUltimaVenta.Location = new System.Drawing.Point(8, 504);
+            this.txtUltimaVenta.Location = new System.Drawing.Point(8, 492);
             this.txtUltimaVenta.Name = "txtUltimaVenta";
             this.txtUltimaVenta.Size = new System.Drawing.Size(140, 25);
             this.txtUltimaVenta.TabIndex = 88;
@@ -1642,16 +1644,17 @@ namespace Versatil
             // 
             this.lblUltimaVenta.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left));
             this.lblUltimaVenta.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblUltimaVenta.Location = new System.Drawing.Point(154, 508);
+            this.lblUltimaVenta.Location = new System.Drawing.Point(154, 496);
             this.lblUltimaVenta.Name = "lblUltimaVenta";
             this.lblUltimaVenta.Size = new System.Drawing.Size(420, 20);
             this.lblUltimaVenta.TabIndex = 89;
             // 
             // label6
             // 
+            this.label6.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right));
             this.label6.AutoSize = true;
             this.label6.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label6.Location = new System.Drawing.Point(760, 478);
+            this.label6.Location = new System.Drawing.Point(760, 466);
             this.label6.Name = "label6";
             this.label6.TabIndex = 90;
             this.label6.Text = "SUBTOTAL";
@@ -1663,16 +1666,17 @@ namespace Versatil
             this.txtSubtotal.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtSubtotal.ReadOnly = true;
             this.txtSubtotal.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtSubtotal.Location = new System.Drawing.Point(860, 474);
+            this.txtSubtotal.Location = new System.Drawing.Point(860, 462);
             this.txtSubtotal.Name = "txtSubtotal";
             this.txtSubtotal.Size = new System.Drawing.Size(140, 25);
             this.txtSubtotal.TabIndex = 91;
             // 
             // label16
             // 
+            this.label16.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right));
             this.label16.AutoSize = true;
             this.label16.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label16.Location = new System.Drawing.Point(760, 508);
+            this.label16.Location = new System.Drawing.Point(760, 496);
             this.label16.Name = "label16";
             this.label16.TabIndex = 92;
             this.label16.Text = "IVA";
@@ -1684,16 +1688,17 @@ namespace Versatil
             this.txtIva.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtIva.ReadOnly = true;
             this.txtIva.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtIva.Location = new System.Drawing.Point(860, 504);
+            this.txtIva.Location = new System.Drawing.Point(860, 492);
             this.txtIva.Name = "txtIva";
             this.txtIva.Size = new System.Drawing.Size(140, 25);
             this.txtIva.TabIndex = 93;
             // 
             // label4
             // 
+            this.label4.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right));
             this.label4.AutoSize = true;
             this.label4.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label4.Location = new System.Drawing.Point(1010, 478);
+            this.label4.Location = new System.Drawing.Point(1010, 466);
             this.label4.Name = "label4";
             this.label4.TabIndex = 94;
             this.label4.Text = "IMPUESTOS";
@@ -1705,16 +1710,17 @@ namespace Versatil
             this.txtImpuestos.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtImpuestos.ReadOnly = true;
             this.txtImpuestos.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtImpuestos.Location = new System.Drawing.Point(1010, 504);
+            this.txtImpuestos.Location = new System.Drawing.Point(1010, 492);
             this.txtImpuestos.Name = "txtImpuestos";
             this.txtImpuestos.Size = new System.Drawing.Size(140, 25);
             this.txtImpuestos.TabIndex = 95;
             // 
             // lblTotal
             // 
+            this.lblTotal.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right));
             this.lblTotal.AutoSize = true;
             this.lblTotal.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblTotal.Location = new System.Drawing.Point(760, 538);
+            this.lblTotal.Location = new System.Drawing.Point(760, 526);
             this.lblTotal.Name = "lblTotal";
             this.lblTotal.TabIndex = 96;
             this.lblTotal.Text = "TOTAL";
@@ -1726,7 +1732,7 @@ namespace Versatil
             this.txtTotal.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtTotal.ReadOnly = true;
             this.txtTotal.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtTotal.Location = new System.Drawing.Point(860, 534);
+            this.txtTotal.Location = new System.Drawing.Point(860, 522);
             this.txtTotal.Name = "txtTotal";
             this.txtTotal.Size = new System.Drawing.Size(140, 25);
             this.txtTotal.TabIndex = 97;
