@@ -219,18 +219,19 @@ namespace Versatil.Articulos.Tests
         }
 
         /// <summary>
-        /// A schedule in the small hours (3 to 4), so that the catalogue searches of the other
-        /// tests stay on the base schedule.
+        /// A one-hour schedule some eleven hours away from now, so that the catalogue searches of
+        /// the other tests (which take the schedule that covers the time) stay on the base schedule.
         /// </summary>
         [Fact]
         public void UnHorarioDePrecioNuevoLlegaALaTerminalYElFinDebeSerMayorAlInicio()
         {
             string nombre = Entorno.Unico("HORARIO");
+            int inicio = (DateTime.Now.Hour + 12) % 23;
 
-            Assert.Equal(new[] { "HORARIOS: LA HORA FINAL DEBE SER MAYOR A LA INICIAL" }, Catalogos.NuevoHorario(_e, nombre, 4, 3));
+            Assert.Equal(new[] { "HORARIOS: LA HORA FINAL DEBE SER MAYOR A LA INICIAL" }, Catalogos.NuevoHorario(_e, nombre, inicio + 1, inicio));
             Assert.Empty(_e.Nube("SELECT horp_id FROM horariosdeprecio WHERE horp_nombre = '" + nombre + "'").Rows);
 
-            Assert.Equal(new[] { "HORARIOS: HORARIO INGRESADO" }, Catalogos.NuevoHorario(_e, nombre, 3, 4));
+            Assert.Equal(new[] { "HORARIOS: HORARIO INGRESADO" }, Catalogos.NuevoHorario(_e, nombre, inicio, inicio + 1));
             DataRow fila = Assert.Single(_e.Nube("SELECT * FROM horariosdeprecio WHERE horp_nombre = '" + nombre + "'").Rows.Cast<DataRow>());
             Assert.Equal(1, Convert.ToInt32(fila["horp_lunes"]));
             Assert.Equal(0, Convert.ToInt32(fila["horp_martes"]));
