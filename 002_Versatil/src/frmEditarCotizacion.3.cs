@@ -152,7 +152,6 @@ namespace Versatil
 
                     int indexRowAdd = dgvDetalle.RowCount - 1;
                     dgvDetalle.FirstDisplayedScrollingRowIndex = indexRowAdd;
-                    dgvDetalle.ClearSelection();
                     dgvDetalle.Rows[indexRowAdd].Selected = true;
 
                     // Line and grand totals are recomputed after every imported row, not once at

@@ -110,7 +110,6 @@ namespace Versatil
                 // selection below throw.
                 int num2 = dgvDetalle.RowCount - 1;
                 dgvDetalle.FirstDisplayedScrollingRowIndex = num2;
-                dgvDetalle.ClearSelection();
                 dgvDetalle.Rows[num2].Selected = true;
                 CalcularTotales();
                 MostrarCaptura();
@@ -491,7 +490,6 @@ namespace Versatil
             try
             {
                 dgvDetalle.FirstDisplayedScrollingRowIndex = renglon;
-                dgvDetalle.ClearSelection();
                 dgvDetalle.Rows[renglon].Cells["dgvcDescripcion"].Selected = true;
             }
             catch (Exception)
@@ -505,7 +503,6 @@ namespace Versatil
             {
                 int num = dgvDetalle.RowCount - 1;
                 dgvDetalle.FirstDisplayedScrollingRowIndex = num;
-                dgvDetalle.ClearSelection();
                 dgvDetalle.Rows[num].Cells["dgvcDescripcion"].Selected = true;
             }
             catch (Exception)

@@ -478,7 +478,6 @@ namespace Versatil
                         dgvDetalle.Rows.Add(tablatmp.Rows[i].Cells["dgvcExistencia"].Value.ToString(), tablatmp.Rows[i].Cells["dgvcCantidad"].Value.ToString(), tablatmp.Rows[i].Cells["dgvcUM"].Value.ToString(), tablatmp.Rows[i].Cells["dgvcExistencia2"].Value.ToString(), tablatmp.Rows[i].Cells["dgvcCantidad2"].Value.ToString(), tablatmp.Rows[i].Cells["dgvcUM2"].Value.ToString(), tablatmp.Rows[i].Cells["dgvcCodigoMostrar"].Value.ToString(), tablatmp.Rows[i].Cells["dgvcClaveProdSer"].Value.ToString(), tablatmp.Rows[i].Cells["dgvcDescripcion"].Value.ToString(), tablatmp.Rows[i].Cells["dgvcPrecioUnitario"].Value.ToString(), tablatmp.Rows[i].Cells["dgvcDescuento"].Value.ToString(), tablatmp.Rows[i].Cells["dgvcImporteUnitario"].Value.ToString(), tablatmp.Rows[i].Cells["dgvcIdArticulo"].Value.ToString(), tablatmp.Rows[i].Cells["dgvcIdTemp"].Value.ToString());
                     }
 
-                    dgvDetalle.ClearSelection();
                     dgvDetalle.Rows[rng].Cells[columna].Selected = true;
                 }
             }

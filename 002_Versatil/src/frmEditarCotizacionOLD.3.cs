@@ -174,7 +174,6 @@ namespace Versatil
 
                     int iRow = dgvDetalle.RowCount - 1;
                     dgvDetalle.FirstDisplayedScrollingRowIndex = iRow;
-                    dgvDetalle.ClearSelection();
                     dgvDetalle.Rows[iRow].Selected = true;
 
                     // Row totals are computed before the document totals, because CalcularTotales

@@ -105,7 +105,6 @@ namespace Versatil
                 // is -1.
                 int u = dgvDetalle.RowCount - 1;
                 dgvDetalle.FirstDisplayedScrollingRowIndex = u;
-                dgvDetalle.ClearSelection();
                 dgvDetalle.Rows[u].Selected = true;
                 CalcularTotales();
                 MostrarCaptura();
@@ -519,7 +518,6 @@ namespace Versatil
             try
             {
                 dgvDetalle.FirstDisplayedScrollingRowIndex = renglon;
-                dgvDetalle.ClearSelection();
                 dgvDetalle.Rows[renglon].Cells["dgvcDescripcion"].Selected = true;
             }
             catch (Exception)
@@ -533,7 +531,6 @@ namespace Versatil
             {
                 int renglon = dgvDetalle.RowCount - 1;
                 dgvDetalle.FirstDisplayedScrollingRowIndex = renglon;
-                dgvDetalle.ClearSelection();
                 dgvDetalle.Rows[renglon].Cells["dgvcDescripcion"].Selected = true;
             }
             catch (Exception)

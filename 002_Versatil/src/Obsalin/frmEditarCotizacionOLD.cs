@@ -434,7 +434,6 @@ namespace Versatil
 						dgvDetalle.Rows.Add(gridCopia.Rows[i].Cells["dgvcExistencia"].Value.ToString(), gridCopia.Rows[i].Cells["dgvcCantidad"].Value.ToString(), gridCopia.Rows[i].Cells["dgvcUM"].Value.ToString(), gridCopia.Rows[i].Cells["dgvcExistencia2"].Value.ToString(), gridCopia.Rows[i].Cells["dgvcCantidad2"].Value.ToString(), gridCopia.Rows[i].Cells["dgvcUM2"].Value.ToString(), gridCopia.Rows[i].Cells["dgvcCodigoMostrar"].Value.ToString(), gridCopia.Rows[i].Cells["dgvcClaveProdSer"].Value.ToString(), gridCopia.Rows[i].Cells["dgvcDescripcion"].Value.ToString(), gridCopia.Rows[i].Cells["dgvcPrecioUnitario"].Value.ToString(), gridCopia.Rows[i].Cells["dgvcDescuento"].Value.ToString(), gridCopia.Rows[i].Cells["dgvcImporteUnitario"].Value.ToString(), gridCopia.Rows[i].Cells["dgvcIdArticulo"].Value.ToString(), gridCopia.Rows[i].Cells["dgvcIdTemp"].Value.ToString());
 					}
 					// Keeps the same column selected on the moved row.
-					dgvDetalle.ClearSelection();
 					dgvDetalle.Rows[filaSeleccion].Cells[columnIndex].Selected = true;
 				}
 			}

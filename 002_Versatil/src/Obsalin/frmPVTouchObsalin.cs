@@ -662,7 +662,6 @@ namespace Versatil
             try
             {
                 dgvDetalle.FirstDisplayedScrollingRowIndex = renglon;
-                dgvDetalle.ClearSelection();
                 dgvDetalle.Rows[renglon].Cells["dgvcDescripcion"].Selected = true;
             }
             catch (Exception)
@@ -675,7 +674,6 @@ namespace Versatil
             {
                 int renglon = dgvDetalle.RowCount - 1;
                 dgvDetalle.FirstDisplayedScrollingRowIndex = renglon;
-                dgvDetalle.ClearSelection();
                 dgvDetalle.Rows[renglon].Cells["dgvcDescripcion"].Selected = true;
             }
             catch (Exception)
