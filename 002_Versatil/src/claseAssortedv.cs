@@ -19,8 +19,17 @@ namespace Versatil
             ClassAb = new claseAssortedBase();
         }
 
+        private delegate void AlertaCallback(TipoAlerta tipo, string titulo, string mensaje);
+
         public void Alerta(TipoAlerta tipo, string titulo, string mensaje)
         {
+            // Under Mono, windows shown from two threads at once corrupt each other: an alert called from a
+            // loader's background worker is shown on the windows' thread with Invoke, which waits for it.
+            if (Application.OpenForms.Count > 0 && Application.OpenForms[0].InvokeRequired)
+            {
+                Application.OpenForms[0].Invoke(new AlertaCallback(Alerta), new object[] { tipo, titulo, mensaje });
+                return;
+            }
             using (frmMessageBox frmMB = new frmMessageBox())
             {
                 frmMB._Tipo = tipo;
