@@ -271,9 +271,8 @@ namespace PelbeLix
            return Resultado;
        }
        /// <summary>
-       /// Sends all changed second-level categories in one procedure call. If the batch is empty,
-       /// either because nothing changed or because a category had no tax rows, the call is skipped
-       /// and the method returns true.
+       /// Sends all changed second-level categories in one procedure call. If the batch is empty
+       /// because nothing changed, the call is skipped and the method returns true.
        /// </summary>
        private bool ImportandoCla2NubeAll()
        {
@@ -369,19 +368,17 @@ namespace PelbeLix
                    }
 
                    // At this point okok holds the tax-row check for the current category, not the
-                   // outer table check. The category's statements join the batch only when that
-                   // check passed.
+                   // outer table check. The category's statements join the batch either way; its
+                   // local tax links are replaced only when that check passed.
                    if (okok == true)
                    {
                        resultado += insexe;
                    }
                    else
                    {
-                       // A category with no tax rows in the cloud empties everything gathered so
-                       // far and stops the loop. The caller then gets an empty string, and no
-                       // procedure call is made for any category in this run.
-                       resultado = string.Empty;
-                       break;
+                       // A category with no tax rows in the cloud still joins the batch, and its
+                       // local tax links are left as they are.
+                       resultado += insexe;
                    }
                }
            }
