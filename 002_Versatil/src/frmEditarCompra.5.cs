@@ -627,10 +627,10 @@ namespace Versatil
                             dgvArticulos.Rows[i].Cells["dgvcCantidad"].Value.ToString(),
                             dgvArticulos.Rows[i].Cells["dgvcCosto"].Value.ToString(),
                             dgvArticulos.Rows[i].Cells["dgvcCostoFinal"].Value.ToString(),
-                            dgvArticulos.Rows[i].Cells["dgvcMargen"].Value.ToString(),
                             dgvArticulos.Rows[i].Cells["dgvcImporte"].Value.ToString(),
                             dgvArticulos.Rows[i].Cells["dgvcIVA"].Value.ToString(),
                             dgvArticulos.Rows[i].Cells["dgvcImpuesto"].Value.ToString(),
+                            dgvArticulos.Rows[i].Cells["dgvcMargen"].Value.ToString(),
                             dgvArticulos.Rows[i].Cells["dgvcPrecioPublico"].Value.ToString(),
                             dgvArticulos.Rows[i].Cells["dgvcUmCompra"].Value.ToString(),
                             dgvArticulos.Rows[i].Cells["dgvcContenido"].Value.ToString(),
@@ -643,8 +643,8 @@ namespace Versatil
                             dgvArticulos.Rows[i].Cells["dgvcDesc5"].Value.ToString(),
                             dgvArticulos.Rows[i].Cells["dgvcDesc6"].Value.ToString(),
                             dgvArticulos.Rows[i].Cells["dgvcImporteDescuento"].Value.ToString(),
-                            dgvArticulos.Rows[i].Cells["dgvcIdUmVenta"].Value.ToString(),
                             dgvArticulos.Rows[i].Cells["dgvcIdUmCompra"].Value.ToString(),
+                            dgvArticulos.Rows[i].Cells["dgvcIdUmVenta"].Value.ToString(),
                             dgvArticulos.Rows[i].Cells["dgvcCodigo"].Value.ToString(),
                             dgvArticulos.Rows[i].Cells["dgvcCodigoAlterno"].Value.ToString(),
                             dgvArticulos.Rows[i].Cells["dgvcIvaSf"].Value.ToString(),
@@ -653,12 +653,17 @@ namespace Versatil
                         });
                     }
                     // From here on, only the two swapped rows are the original DataGridViewRow
-                    // objects. Every other row is rebuilt from strings, so anything not stored in
-                    // these named cells is lost.
+                    // objects. Every other row is rebuilt from strings and then given the cell
+                    // values of its original row.
+                    DataGridViewRow[] originales = new DataGridViewRow[nrow];
+                    for (int i = 0; i < nrow; i++)
+                    {
+                        originales[i] = dgvArticulos.Rows[i];
+                    }
                     dgvArticulos.Rows.Clear();
                     for (int i = 0; i < desde; i++)
                     {
-                        dgvArticulos.Rows.Add(new object[]
+                        int nuevo = dgvArticulos.Rows.Add(new object[]
                         {
                              dt.Rows[i].Cells["dgvcCodigos"].Value.ToString(),
                              dt.Rows[i].Cells["dgvcExistencia"].Value.ToString(),
@@ -689,6 +694,10 @@ namespace Versatil
                              dt.Rows[i].Cells["dgvcImpuestoSf"].Value.ToString(),
                              dt.Rows[i].Cells["dgvcIdArticulo"].Value.ToString()
                         });
+                        for (int c = 0; c < dgvArticulos.ColumnCount; c++)
+                        {
+                            dgvArticulos.Rows[nuevo].Cells[c].Value = originales[i].Cells[c].Value;
+                        }
                     }
                     // row1 goes first. For "arriba" it is the selected row, and for "abajo" it is
                     // the row below, so the pair is inserted in swapped order.
@@ -696,7 +705,7 @@ namespace Versatil
                     dgvArticulos.Rows.Add(row2);
                     for (int i = hasta; i < nrow; i++)
                     {
-                        dgvArticulos.Rows.Add(new object[]
+                        int nuevo = dgvArticulos.Rows.Add(new object[]
                         {
                              dt.Rows[i].Cells["dgvcCodigos"].Value.ToString(),
                              dt.Rows[i].Cells["dgvcExistencia"].Value.ToString(),
@@ -727,6 +736,10 @@ namespace Versatil
                              dt.Rows[i].Cells["dgvcImpuestoSf"].Value.ToString(),
                              dt.Rows[i].Cells["dgvcIdArticulo"].Value.ToString()
                         });
+                        for (int c = 0; c < dgvArticulos.ColumnCount; c++)
+                        {
+                            dgvArticulos.Rows[nuevo].Cells[c].Value = originales[i].Cells[c].Value;
+                        }
                     }
                     // posicion is the moved row's new index, so the selection follows the moved
                     // row.
