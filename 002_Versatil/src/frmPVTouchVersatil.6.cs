@@ -156,9 +156,9 @@ namespace Versatil
             bool existedescuento = ClassCteLoc.IdEscalaDescuento > 1;
             bool existe = ClassCteLoc.IdEscala > 1;
 
-            // A customer with none of the three discount or fixed schemes returns here and leaves
+            // A customer with none of the four pricing schemes returns here and leaves
             // the lines unchanged.
-            response = existefija || existedescuentafija || existedescuento;
+            response = existefija || existedescuentafija || existedescuento || existe;
             if (!response) { return; }
 
             DataTable dt = ClassTicTempLoc.LeerCTicketDet();
