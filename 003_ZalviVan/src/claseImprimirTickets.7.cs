@@ -17,7 +17,7 @@ namespace ZalviVan
         /// <summary>
         /// Prints one ticket per production area that has at least one non-combo item on this
         /// order, on every printer of that area and as many copies as each printer is set for. It
-        /// returns false only when no areas are listed; print failures do not change the result.
+        /// returns false when no areas are listed or when any copy fails to print or cut.
         /// </summary>
         public bool ImprimirTicketComanda(int idsucursal, long idcuenta, int foliocomanda, DataTable dtdettemp, bool reimpresion)
         {
@@ -44,6 +44,7 @@ namespace ZalviVan
             // article ordered several times appears once, so each area is looked up only once per
             // article.
             List<int> lstIdsArticulos = ListaIdArtsComanda(dtdettemp);
+            bool impreso = true;
 
             foreach (DataRow dr2 in dtAreasProd.Rows)
             {
@@ -110,14 +111,14 @@ namespace ZalviVan
                                 CortarTicket(impresora, cortar);
                                 ClassAb.WaitNoEvents(3000);
                             }
-                            catch (Exception) { }
+                            catch (Exception) { impreso = false; }
                         }
                     }
                 }
                 
             }
             
-            return true;
+            return impreso;
         }
 
         /// <summary>
