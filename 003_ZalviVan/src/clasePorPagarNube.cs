@@ -377,8 +377,8 @@ namespace ZalviVan
 
 
         /// <summary>
-        /// Lists purchases for a year, optionally narrowed to a month and a search text. The cxpd_
-        /// columns are selected but comprasdetalle is not joined here.
+        /// Lists purchases for a year, optionally narrowed to a month and a search text, one row
+        /// per detail line of comprasdetalle.
         /// </summary>
         public DataTable LeerCompra(int Anio, int Mes, string letra)
         {
@@ -406,6 +406,8 @@ namespace ZalviVan
             Consulta += "FROM compras ";
             Consulta += "INNER JOIN proveedores ";
             Consulta += "ON cxp_idproveedor = prov_id ";
+            Consulta += "LEFT JOIN comprasdetalle ";
+            Consulta += "ON cxp_id = cxpd_idcxp ";
             Consulta += "WHERE YEAR(cxp_fecha) = " + Anio.ToString();
             if (Mes > 0)
             {
@@ -413,10 +415,8 @@ namespace ZalviVan
             }
             if (letra.Length > 0)
             {
-                // cxp_id is compared to a quoted string, so SQL Server converts the text to the
-                // id's type. Non-numeric search text can then raise a conversion error instead of
-                // just not matching.
-                Consulta += " AND (cxp_id = '" + EscaparTexto(letra) + "' ";
+                // cxp_id is compared as text, so non-numeric search text just does not match it.
+                Consulta += " AND (CAST(cxp_id AS VARCHAR(20)) = '" + EscaparTexto(letra) + "' ";
                 Consulta += " OR cxp_folio LIKE '%" + EscaparTexto(letra) + "%' ";
                 Consulta += " OR prov_nombre LIKE '%" + EscaparTexto(letra) + "%') ";
             }
@@ -455,8 +455,10 @@ namespace ZalviVan
             Consulta += "FROM compras ";
             Consulta += "INNER JOIN proveedores ";
             Consulta += "ON cxp_idproveedor = prov_id ";
+            Consulta += "LEFT JOIN comprasdetalle ";
+            Consulta += "ON cxp_id = cxpd_idcxp ";
             Consulta += "WHERE ";
-            Consulta += "(cxp_id = '" + EscaparTexto(Letra) + "' ";
+            Consulta += "(CAST(cxp_id AS VARCHAR(20)) = '" + EscaparTexto(Letra) + "' ";
             Consulta += " OR cxp_folio LIKE '%" + EscaparTexto(Letra) + "%' ";
             Consulta += " OR prov_nombre LIKE '%" + EscaparTexto(Letra) + "%') ";
             Consulta += " ORDER BY cxp_id DESC ";
@@ -498,11 +500,13 @@ namespace ZalviVan
             Consulta += "FROM compras ";
             Consulta += "INNER JOIN proveedores ";
             Consulta += "ON cxp_idproveedor = prov_id ";
+            Consulta += "LEFT JOIN comprasdetalle ";
+            Consulta += "ON cxp_id = cxpd_idcxp ";
             Consulta += "WHERE cxp_fecha BETWEEN '" + FechaInicio.ToString("yyyy-MM-dd") + "' ";
             Consulta += " AND '" + FechaFin.ToString("yyyy-MM-dd") + " 23:59:59' ";
             if (letra.Length > 0)
             {
-                Consulta += " AND (cxp_id = '" + EscaparTexto(letra) + "' ";
+                Consulta += " AND (CAST(cxp_id AS VARCHAR(20)) = '" + EscaparTexto(letra) + "' ";
                 Consulta += " OR cxp_folio LIKE '%" + EscaparTexto(letra) + "%' ";
                 Consulta += " OR prov_nombre LIKE '%" + EscaparTexto(letra) + "%') ";
             }
@@ -678,8 +682,8 @@ namespace ZalviVan
             Consulta += " AND cxp_idsucursal = {3} ";
             Consulta += " AND cxp_idalmacen = {4} ";
             Consulta += " AND cxp_idusuario = {5} ";
-            // DATE() is a function call in this text, not a conversion.
-            Consulta += " AND DATE(cxp_fecha) = '{6}';";
+            // CONVERT to DATE drops the time part, so any time on that day matches.
+            Consulta += " AND CONVERT(DATE, cxp_fecha) = '{6}';";
             Consulta = String.Format(Consulta, EscaparTexto(serie), EscaparTexto(folio), idproveedor, idsucursal, idalmacen, idusuario, fecha.ToString("yyyy-MM-dd"));
             return ClassC.LeerIntNube(Consulta);
         }

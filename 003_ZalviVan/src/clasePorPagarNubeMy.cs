@@ -362,6 +362,8 @@ namespace ZalviVan
             consulta += "FROM compras ";
             consulta += "INNER JOIN proveedores ";
             consulta += "ON cxp_idproveedor = prov_id ";
+            consulta += "LEFT JOIN comprasdetalle ";
+            consulta += "ON cxp_id = cxpd_idcxp ";
             consulta += "WHERE YEAR(cxp_fecha) = " + Anio.ToString();
 
             // A Mes of 0 or less keeps the whole year.
@@ -411,6 +413,8 @@ namespace ZalviVan
             consulta += "FROM compras ";
             consulta += "INNER JOIN proveedores ";
             consulta += "ON cxp_idproveedor = prov_id ";
+            consulta += "LEFT JOIN comprasdetalle ";
+            consulta += "ON cxp_id = cxpd_idcxp ";
             consulta += "WHERE ";
             consulta += "(cxp_id = '" + Escapar(Letra) + "' ";
             consulta += " OR cxp_folio LIKE '%" + Escapar(Letra) + "%' ";
@@ -452,6 +456,8 @@ namespace ZalviVan
             consulta += "FROM compras ";
             consulta += "INNER JOIN proveedores ";
             consulta += "ON cxp_idproveedor = prov_id ";
+            consulta += "LEFT JOIN comprasdetalle ";
+            consulta += "ON cxp_id = cxpd_idcxp ";
             consulta += "WHERE DATE(cxp_fecha) >= '" + FechaInicio.ToString("yyyy-MM-dd") + "' ";
             consulta += " AND DATE(cxp_fecha) <= '" + FechaFin.ToString("yyyy-MM-dd") + "' ";
 
