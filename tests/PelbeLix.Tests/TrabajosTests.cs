@@ -184,6 +184,7 @@ VALUES (7, N'PESO 20', N'20', 3, 5, 8, 5, 3, N'PESO', 1);");
             E.Nube(Nube, @"
 INSERT INTO almacenes (alm_id, alm_consecutivo, alm_nombre, alm_idsucursal, alm_status) VALUES (2, 10, 'ALMACEN DOS', 1, 1);
 INSERT INTO marcas (mar_id, mar_consecutivo, mar_nombre, mar_status) VALUES (7, 10, 'MARCA SIETE', 1);
+INSERT INTO articulosclasificacion2 (fil_id, fil_consecutivo, fil_idfiltros1, fil_nombre, fil_nombrecorto, fil_activoenventa, fil_vernombre, fil_idobjetoimpuesto, fil_status) VALUES (7, 10, 1, 'FAMILIA SIETE', 'FAMILIA SIETE', 1, 1, 2, 1);
 UPDATE cat33formadepago SET cat_consecutivo = 10, cat_descripcioninterna = 'EFECTIVO EN CAJA' WHERE cat_id = 1;");
 
             Correr("ImpNube");
@@ -191,6 +192,8 @@ UPDATE cat33formadepago SET cat_consecutivo = 10, cat_descripcioninterna = 'EFEC
             Assert.Equal("ALMACEN DOS", E.LeerLocal(Local, "SELECT alm_nombre FROM zzalmacenes WHERE alm_id = 2"));
             // A warehouse new to the branch starts with the stock rows of the articles.
             Assert.NotEqual("0", E.LeerLocal(Local, "SELECT COUNT(*) FROM zzalmacenesexistencias WHERE exi_idalmacen = 2"));
+            // A family with no tax rows in the cloud comes down all the same.
+            Assert.Equal("FAMILIA SIETE", E.LeerLocal(Local, "SELECT fil_nombre FROM zzarticulosclasificacion2 WHERE fil_id = 7"));
             Assert.Equal("MARCA SIETE", E.LeerLocal(Local, "SELECT mar_nombre FROM zzmarcas WHERE mar_id = 7"));
             // Payment forms come after the fixed discount scales, which had nothing new.
             Assert.Equal("EFECTIVO EN CAJA", E.LeerLocal(Local, "SELECT cat_descripcioninterna FROM zzcat33formadepago WHERE cat_id = 1"));

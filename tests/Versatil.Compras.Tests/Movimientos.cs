@@ -564,5 +564,46 @@ namespace Versatil.Compras.Tests
                 }
             }
         }
+
+        /// <summary>
+        /// Moving the third line of a purchase up a place swaps it with the second, and every
+        /// line keeps all its cells: the line rebuilt above the pair too, with its amounts, its
+        /// units and the line id that deleting it uses.
+        /// </summary>
+        [Fact]
+        public void UnRenglonMovidoDeLaCompraConservaTodosLosRenglones()
+        {
+            string proveedor = Unico("PROVEEDOR MOVER");
+            _e.Abrir(() => new frmEditarProveedores(), p =>
+            {
+                Entorno.Control<TextBox>(p, "txtNombre").Text = proveedor;
+                Entorno.Llamar(p, "GuardarProveedor");
+            });
+            _e.Abrir(() => new frmEditarCompra(), f =>
+            {
+                _e.AlAbrir<frmProveedores>(p =>
+                {
+                    Entorno.Control<TextBox>(p, "txtBuscar").Text = proveedor;
+                    Entorno.Llamar(p, "BuscarProveedores");
+                    Entorno.Control<DataGridView>(p, "dgvProveedores").Rows[0].Selected = true;
+                    Entorno.Llamar(p, "SeleccionarProveedor");
+                });
+                Entorno.Llamar(f, "SeleccionarProveedor");
+                DataGridView dgv = Entorno.Control<DataGridView>(f, "dgvArticulos");
+                foreach (string codigo in new[] { "0001", "0002", "0001" }) { Entorno.Llamar(f, "BuscarCodigo", codigo); }
+                Assert.Equal(3, dgv.RowCount);
+                Entorno.Teclear(dgv, 0, "dgvcCantidad", "10");
+                Entorno.Teclear(dgv, 0, "dgvcCosto", "50");
+                Entorno.Teclear(dgv, 1, "dgvcCantidad", "4");
+                Entorno.Teclear(dgv, 2, "dgvcCantidad", "3");
+                Func<int, string[]> celdas = i => dgv.Rows[i].Cells.Cast<DataGridViewCell>().Select(c => c.OwningColumn.Name + "=" + Convert.ToString(c.Value)).ToArray();
+                string[][] antes = Enumerable.Range(0, 3).Select(celdas).ToArray();
+                Entorno.ElegirRenglon(dgv, "dgvcIdTemp", dgv.Rows[2].Cells["dgvcIdTemp"].Value);
+                Entorno.Llamar(f, "pbMoverArriba_Click", null, EventArgs.Empty);
+                Assert.Equal(antes[0], celdas(0));
+                Assert.Equal(antes[2], celdas(1));
+                Assert.Equal(antes[1], celdas(2));
+            });
+        }
     }
 }
