@@ -19,7 +19,7 @@ namespace PelbeLix
             // The first report hides the progress bar and starts the elapsed label. The percentage
             // value is never read by the handler.
             bgSubirFacturasGlobales.ReportProgress(1);
-            bool abort = false;
+            bool iniciado = false;
             bool continuar = NubeActualizadaNube();
             // === Ver si ya se está preparando todo por esta terminal o por otra
             if (continuar == true)
@@ -28,11 +28,11 @@ namespace PelbeLix
             if (continuar == true)
             {
                 continuar = ClassSucOLoc.UpdateSucIniSubirFacturasGlobales(_idsucursal, 1);
-                // abort becomes true only when this run itself set the flag to 1. It then tells
+                // iniciado becomes true only when this run itself set the flag to 1. It then tells
                 // the end of the method to clear the flag, whatever the uploads did. If the read
-                // at the step above found the flag already set, abort stays false, so the flag
+                // at the step above found the flag already set, iniciado stays false, so the flag
                 // belongs to the other terminal and is left alone.
-                abort = continuar;
+                iniciado = continuar;
             }
             // === Si continuar, ya puede comenzar a armar los datos para importar a la nube
             if (continuar == true)
@@ -49,7 +49,7 @@ namespace PelbeLix
                 bgSubirFacturasGlobales.ReportProgress(1);
             }
             // === Ver si hubo algún error para indicarle que se ha finalizado la preparación
-            if (abort == true)
+            if (iniciado == true)
             {
                 // This runs after all five uploads, even if some of them stopped early. Those
                 // methods return nothing, so a failed upload never skips the ones after it or
@@ -259,7 +259,7 @@ namespace PelbeLix
             claseBasculasLocal ClassBasL = new claseBasculasLocal();
             claseBasculasEtiquetasServer ClassEtiN = new claseBasculasEtiquetasServer();
             claseBasculasEtiquetasLocal ClassEtiL = new claseBasculasEtiquetasLocal();
-            bool abort = false;
+            bool iniciado = false;
             // Scale and label data come from the server database, so the version check compares
             // the server with local rather than with the cloud.
             bool continuar = NubeActualizadaServidor();
@@ -272,7 +272,7 @@ namespace PelbeLix
             if (continuar == true)
             {
                 continuar = ClassSucOLoc.UpdateSucIniImpoServidor(_idsucursal, 1);
-                abort = continuar;
+                iniciado = continuar;
             }
             #endregion
             // === Si continuar, ya puede comenzar a armar los datos para importar a la basculas protegido ===
@@ -361,7 +361,7 @@ namespace PelbeLix
                 #endregion
             }
             // === Ver si hubo algún error para indicarle que se ha finalizado la preparación
-            if (abort == true)
+            if (iniciado == true)
             {
                 ClassSucOLoc.UpdateSucIniImpoServidor(_idsucursal, 0);
             }
@@ -390,7 +390,7 @@ namespace PelbeLix
         {
             _FechaImpJalmenia = DateTime.Now;
             bgImpJalmenia.ReportProgress(1);
-            bool abort = false;
+            bool iniciado = false;
             bool continuar = NubeActualizadaNube();
             #region Ver si ya se está preparando todo por esta terminal o por otra
             if (continuar == true)
@@ -401,7 +401,7 @@ namespace PelbeLix
             if (continuar == true)
             {
                 continuar = ClassSucOLoc.UpdateSucIniImpoJalmenia(_idsucursal, 1);
-                abort = continuar;
+                iniciado = continuar;
             }
             #endregion
             // === Si continuar, ya puede comenzar a armar los datos para importar a la nube             
@@ -417,7 +417,7 @@ namespace PelbeLix
                 bgImpJalmenia.ReportProgress(1);
             }
             // === Ver si hubo algún error para indicarle que se ha finalizado la preparación
-            if (abort == true)
+            if (iniciado == true)
             {
                 ClassSucOLoc.UpdateSucIniImpoJalmenia(_idsucursal, 0);
             }

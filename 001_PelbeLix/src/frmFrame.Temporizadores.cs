@@ -120,7 +120,7 @@ namespace PelbeLix
         {
             _FechaImpArticulos = DateTime.Now;
             bgImpArticulos.ReportProgress(1);
-            bool abort = false;
+            bool iniciado = false;
             bool continuar = NubeActualizadaNube();
             // === Ver si ya se está preparando todo por esta terminal o por otra
             if (continuar == true)
@@ -130,7 +130,7 @@ namespace PelbeLix
             if (continuar == true)
             {
                 continuar = ClassSucOLoc.UpdateSucIniImpoArticulos(_idsucursal, 1);
-                abort = continuar;
+                iniciado = continuar;
             }
             if (continuar == true)
             {
@@ -142,7 +142,7 @@ namespace PelbeLix
                 ClassA.LlamarSp(sp, sql, "local");
                 bgImpArticulos.ReportProgress(1);
             }
-            if (abort == true)
+            if (iniciado == true)
             {
                 ClassSucOLoc.UpdateSucIniImpoArticulos(_idsucursal, 0);
             }
@@ -172,7 +172,7 @@ namespace PelbeLix
         {
             _FechaImpClientes = DateTime.Now;
             bgImpClientes.ReportProgress(1);
-            bool abort = false;
+            bool iniciado = false;
             bool continuar = NubeActualizadaNube();
             if (continuar == true)
             {
@@ -181,13 +181,13 @@ namespace PelbeLix
             if (continuar == true)
             {
                 continuar = ClassSucOLoc.UpdateSucIniImpoClientes(_idsucursal, 1);
-                abort = continuar;
+                iniciado = continuar;
             }
             if (continuar == true)
             {
                 ImportandoCliente();
             }
-            if (abort == true)
+            if (iniciado == true)
             {
                 ClassSucOLoc.UpdateSucIniImpoClientes(_idsucursal, 0);
             }
@@ -217,7 +217,7 @@ namespace PelbeLix
         {
             _FechaImpNube = DateTime.Now;
             bgImpNube.ReportProgress(1);
-            bool abort = false;
+            bool iniciado = false;
             bool continuar = NubeActualizadaNube();
             if (continuar == true)
             {
@@ -226,13 +226,13 @@ namespace PelbeLix
             if (continuar == true)
             {
                 continuar = ClassSucOLoc.UpdateSucIniImpoNube(_idsucursal, 1);
-                abort = continuar;
+                iniciado = continuar;
             }
             if (continuar == true)
             {
                 ImportandoNubeAll();
             }
-            if (abort == true)
+            if (iniciado == true)
             {
                 ClassSucOLoc.UpdateSucIniImpoNube(_idsucursal, 0);
             }

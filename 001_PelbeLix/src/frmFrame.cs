@@ -22,10 +22,10 @@ namespace PelbeLix
             // A new instance is created for every run. Its SincronizarVentasEnNube property is the
             // first gate below.
             ClassO = new claseMireDor(1);
-            // Q becomes true only when this run itself sets the branch's in-progress mark, and
-            // only Q decides whether the mark is cleared at the end. A run that stops at an
+            // Iniciado becomes true only when this run itself sets the branch's in-progress mark, and
+            // only Iniciado decides whether the mark is cleared at the end. A run that stops at an
             // earlier gate leaves a mark set by another run untouched.
-            Boolean Q = false;
+            Boolean Iniciado = false;
             // The gates run in order: uploading enabled, NubeActualizadaNube returns true, the
             // branch mark not already set, and setting the mark succeeds. Each step runs only if
             // every step before it passed.
@@ -34,7 +34,7 @@ namespace PelbeLix
             // The mark is set to 1 just below and back to 0 at the end. While one run holds it,
             // another run for the same branch skips every upload.
             if (Flag) { Flag = !ClassSucOLoc.LeerSucIniSubirVentas(_idsucursal); }
-            if (Flag) { Flag = ClassSucOLoc.UpdateSucIniSubirVentas(_idsucursal, 1); Q = Flag; }
+            if (Flag) { Flag = ClassSucOLoc.UpdateSucIniSubirVentas(_idsucursal, 1); Iniciado = Flag; }
 
             // From here on Flag is reused as the per-record success value inside each section. Its
             // value after this block says nothing about the gates.
@@ -645,7 +645,7 @@ namespace PelbeLix
 
             // The mark is cleared only if this run set it. This line runs whether or not any
             // section failed, so a single failing record does not hold the mark for later runs.
-            if (Q) { ClassSucOLoc.UpdateSucIniSubirVentas(_idsucursal, 0); }
+            if (Iniciado) { ClassSucOLoc.UpdateSucIniSubirVentas(_idsucursal, 0); }
             // This is a final refresh of the elapsed time. RunWorkerCompleted then shows the bar
             // again and resets the label.
             bgSubirVentas.ReportProgress(100);
@@ -717,14 +717,14 @@ namespace PelbeLix
             bgSubirFacturas.ReportProgress(1);
 
             // This uses the same gating as bgSubirVentas_DoWork with its own branch mark, but
-            // without the SincronizarVentasEnNube setting check. Q limits the reset to a run that
+            // without the SincronizarVentasEnNube setting check. Iniciado limits the reset to a run that
             // set the mark itself.
-            Boolean Q = false;
+            Boolean Iniciado = false;
             Boolean Flag = NubeActualizadaNube();
             if (Flag) { Flag = !ClassSucOLoc.LeerSucIniSubirFacturas(_idsucursal); }
-            if (Flag) { Flag = ClassSucOLoc.UpdateSucIniSubirFacturas(_idsucursal, 1); Q = Flag; }
+            if (Flag) { Flag = ClassSucOLoc.UpdateSucIniSubirFacturas(_idsucursal, 1); Iniciado = Flag; }
 
-            if (Q) { ClassSucOLoc.UpdateSucIniSubirFacturas(_idsucursal, 0); }
+            if (Iniciado) { ClassSucOLoc.UpdateSucIniSubirFacturas(_idsucursal, 0); }
             bgSubirFacturas.ReportProgress(100);
         }
 
