@@ -18,7 +18,6 @@ namespace VersatilChecadorDp5300
         /// the local copy picks them up.
         /// </summary>
         private EnrollmentControl _enrollmentControl;
-        private ReaderCollection _readers;
         public Reader _reader;
         /// <summary>
         /// Keyed by finger position. The enroll handler adds and the delete handler removes.
