@@ -916,9 +916,9 @@ namespace Versatil
 
         #region "Delegados"
 
-        private void SetPeso(string _PeSoLeiDoStr)
+        private void SetPeso(string peso)
         {
-            lblBascula.Text = _PeSoLeiDoStr + " Kg";
+            lblBascula.Text = peso + " Kg";
         }
         #endregion
 
