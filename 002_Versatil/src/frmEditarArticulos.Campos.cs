@@ -37,7 +37,7 @@ namespace Versatil
         private string _catembalaje = string.Empty;
         private string _catfraccionarancelaria = string.Empty;
         /// <summary>
-        /// Static so frmEditarArticulos.6.cs can read it through its frmPrincipal alias.
+        /// Static so frmEditarArticulos.Sucursales.cs can read it through its frmPrincipal alias.
         /// </summary>
         internal static readonly Image _imgcheck = Properties.Resources.check32;
         private Image _imgblanco = Properties.Resources.blanco32;
