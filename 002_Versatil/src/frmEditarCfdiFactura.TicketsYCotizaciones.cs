@@ -218,10 +218,10 @@ namespace Versatil
                             det_descuentomp, det_iepsporcentaje, det_partidaNo, det_partidaPequeno);
                         // det_idtemp is the receipt's own line id. Taxes and customs entries are
                         // matched to the line through this id, not through the new temporary id.
-                        int idtttt = Convert.ToInt32(dr2["det_idtemp"]);
+                        int idtemprecibo = Convert.ToInt32(dr2["det_idtemp"]);
                         if (bi)
                         {
-                            SetImpuestosPosicionRecibo(_iddettfacturar, idtttt, dtImpuestos);
+                            SetImpuestosPosicionRecibo(_iddettfacturar, idtemprecibo, dtImpuestos);
                         }
                         else
                         {
@@ -229,7 +229,7 @@ namespace Versatil
                         }
                         // The customs entries of this receipt line are copied under the new
                         // temporary id. A line without entries adds none.
-                        DataRow[] drr = dtPedimentos.Select(string.Concat("ped_idtemp = ", idtttt.ToString()));
+                        DataRow[] drr = dtPedimentos.Select(string.Concat("ped_idtemp = ", idtemprecibo.ToString()));
                         bool bbb = drr != null && drr.Length != 0;
                         if (bbb)
                         {
@@ -430,8 +430,8 @@ namespace Versatil
                          det_descuentomp, det_iepsporcentaje, det_partidaNo, det_partidaPequeno);
                     if (blcotid)
                     {
-                        int mdettt = Convert.ToInt32(drd["det_idtemp"]);
-                        SetImpuestosPosicionFactura(_detid, mdettt, dt3);
+                        int idtempfactura = Convert.ToInt32(drd["det_idtemp"]);
+                        SetImpuestosPosicionFactura(_detid, idtempfactura, dt3);
                     }
                     else
                     {
@@ -600,8 +600,8 @@ namespace Versatil
                      det_descuentomp, det_iepsporcentaje, det_partidaNo, det_partidaPequeno);
                 if (blcotid)
                 {
-                    int mdettt = Convert.ToInt32(drd["cotd_idtemp"]);
-                    SetImpuestosPosicionCoti(_detid, mdettt, dt2);
+                    int idtempcoti = Convert.ToInt32(drd["cotd_idtemp"]);
+                    SetImpuestosPosicionCoti(_detid, idtempcoti, dt2);
                 }
                 else
                 {

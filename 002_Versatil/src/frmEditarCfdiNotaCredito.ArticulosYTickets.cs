@@ -734,9 +734,9 @@ namespace Versatil
 
                 // This alert runs once per receipt that returned no detail rows. The other
                 // receipts are still loaded.
-                bool _bTd5 = ClassAb.DatatableWhithRows(DtaTicdet);
+                bool hayDetalle = ClassAb.DatatableWhithRows(DtaTicdet);
 
-                if (!_bTd5)
+                if (!hayDetalle)
                 {
                     string _alerta = "RECIBO " + _id3.ToString("###,##0") + "  NO ENCONTRADO";
                     ClassAv.Alerta(TipoAlerta.Informativo, "RECIBOS", _alerta);
