@@ -113,7 +113,7 @@ namespace Versatil
                 string Cantidad = CantidadCompra.ToString();
                 decimal Cantidad2 = System.Convert.ToDecimal(row.Cells["dgvcCantidad2"].Value, mexico);
                 string Cantidad2str = Cantidad2.ToString();
-                decimal CosoFinal = System.Convert.ToDecimal(row.Cells["dgvcCostoFinal"].Value, mexico);
+                decimal CostoFinal = System.Convert.ToDecimal(row.Cells["dgvcCostoFinal"].Value, mexico);
                 int IdumCompra = System.Convert.ToInt32(row.Cells["dgvcIdUmCompra"].Value);
                 string Ultima_UM = row.Cells["dgvcUmCompra"].Value.ToString();
                 // This conversion, unlike the others, does not pass the mexico format provider, so
@@ -123,7 +123,7 @@ namespace Versatil
                 int IdUmVenta = System.Convert.ToInt32(row.Cells["dgvcIdUmVenta"].Value);
                 string UM_Venta = row.Cells["dgvcUmVenta"].Value.ToString();
                 string UmAlterna = row.Cells["dgvcUmCompra2"].Value.ToString();
-                string CosoFinalstr = CosoFinal.ToString("##0.000000");
+                string CostoFinalstr = CostoFinal.ToString("##0.000000");
 
                 ClassArtLoc = new ZalviVan.claseArticulosaLocal(Idarticulo, IdSucursal, 1);
                 string Actual_Costo = ClassArtLoc.CostoCompraM1str;
@@ -134,7 +134,7 @@ namespace Versatil
                 // The next temporary id has to be assigned before each insert, because the insert
                 // uses the variable.
                 str.AppendLine(ClassArtLoc.SiguienteIdTempInventarioPendienteNew(varidtempinv));
-                str.AppendLine(ClassArtLoc.InsertArticuloInventarioPendiente(varidtempinv, _idsuco, _idtero, ClassO.IdUsuario, fechainventario, Empresa, Sucursal, Almacen, Clav_Sat, Tipo_Movimiento, idcompra, Num_Factura, Tipo_Catalogo, Tipo_Compra, Ultima_UM, Contenido, UM_Venta, Documento, CosoFinalstr, Actual_Costo, Talla_Nc, Lote_Pie, Num_Serie, Num_Pedimento, Tipo_Prov, Tipo_Doc, Idarticulo, ArticuloNombre, IdAlmacen, Cantidadstr, Cantidad2str, UmAlterna, Num_Postura));
+                str.AppendLine(ClassArtLoc.InsertArticuloInventarioPendiente(varidtempinv, _idsuco, _idtero, ClassO.IdUsuario, fechainventario, Empresa, Sucursal, Almacen, Clav_Sat, Tipo_Movimiento, idcompra, Num_Factura, Tipo_Catalogo, Tipo_Compra, Ultima_UM, Contenido, UM_Venta, Documento, CostoFinalstr, Actual_Costo, Talla_Nc, Lote_Pie, Num_Serie, Num_Pedimento, Tipo_Prov, Tipo_Doc, Idarticulo, ArticuloNombre, IdAlmacen, Cantidadstr, Cantidad2str, UmAlterna, Num_Postura));
             }
 
             return str.ToString();

@@ -47,7 +47,7 @@ namespace Versatil
             // The cash drawer check runs before the currencies load. That way the cut ids in
             // _idcortez and _idcortex are set before any totals are worked out.
             this.PedirAperturaDeCaja();
-            this.CargarMonedass();
+            this.CargarMonedas();
             this.MonedaDeTrabajo();
             this.CasarMonedaPrincipal();
             this.CalcularTotales();

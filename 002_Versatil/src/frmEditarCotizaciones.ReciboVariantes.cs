@@ -300,7 +300,7 @@ namespace Versatil
 
         #region MONEDAS 
 
-        private void CargarMonedass()
+        private void CargarMonedas()
         {
             int _idmoneda1 = ClassM1Loc.LeerMonedaUnoId();
             ClassM1Loc = new claseMonedasLocal(_idmoneda1);
@@ -359,7 +359,7 @@ namespace Versatil
             // The origin is reloaded first because MonedaDeTrabajo reads SoloM1 from it, and the
             // currencies must be loaded before the rate label is built.
             ClassO = new claseMireDor(1);
-            CargarMonedass();
+            CargarMonedas();
             MonedaDeTrabajo();
             ClassTicTempLoc.CalcularTotalRenglonAll(_idsuco, _idtero, ClassCteLoc.RetenerImpuestos, ClassM2Loc.Operacion);
   

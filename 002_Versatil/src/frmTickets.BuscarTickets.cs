@@ -310,7 +310,7 @@ namespace Versatil
             bool ok = ClassAb.DatatableWhithRows(rsh);
             if (ok)
             {
-                RefresgGridRow(rsh, renglon);
+                RefreshGridRow(rsh, renglon);
             }
         }
         private bool Comentarios()

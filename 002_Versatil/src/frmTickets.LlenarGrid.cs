@@ -212,7 +212,7 @@ namespace Versatil
                         break;
                 }
 
-                // A receipt with a false status gets a red ticket cell. RefresgGridRow restores
+                // A receipt with a false status gets a red ticket cell. RefreshGridRow restores
                 // white when the status becomes true.
                 if (!statusBool)
                     dgvTickets.Rows[n].Cells["dgvcTicket"].Style.BackColor = Color.Red;
@@ -431,7 +431,7 @@ namespace Versatil
         /// rewritten. Amounts, currency and the summary rows are left as they were, so the bottom
         /// totals are not recalculated.
         /// </summary>
-        private void RefresgGridRow(DataTable dtTickets, int renglon)
+        private void RefreshGridRow(DataTable dtTickets, int renglon)
         {
             int facturado = Convert.ToInt32(dtTickets.Rows[0]["tic_facturado"]);
             bool facturadoBool = Convert.ToBoolean(dtTickets.Rows[0]["tic_facturado"]);
