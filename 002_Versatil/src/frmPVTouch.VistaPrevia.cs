@@ -63,7 +63,7 @@ namespace Versatil
         private void Inicializar()
         {
             claseTemporalv.ComentariosDeTicket = String.Empty;
-            ClassO = new claseMireDor((int)1);
+            ClassO = new claseMireDor(1);
             _idsuco = ClassO.IdSucursal;
             _idtero = ClassO.IdTerminal;
             ClassEmpreLoc = new claseEmpresasLocal(ClassO.IdEmpresa);
