@@ -76,13 +76,13 @@ namespace ZalviVan
             tor += this.ClassC.FinMy("4-15072022");
 
             // Saving and calling are separate. A failed save skips the call and returns false.
-            bool mytuyo = this.ClassC.GuardarSpNubeMy(tor);
+            bool exito = this.ClassC.GuardarSpNubeMy(tor);
 
-            if (mytuyo)
+            if (exito)
             {
-                mytuyo = this.ClassC.LlamarSpNubeMy("upmy");
+                exito = this.ClassC.LlamarSpNubeMy("upmy");
             }
-            return mytuyo;
+            return exito;
         }
         /// <summary>
         /// The SQL Server procedure is dropped first because the saved text creates upsql fresh. If
@@ -90,8 +90,8 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarSql4_16072022()
         {
-            bool mytuyo = this.ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
-            if (mytuyo)
+            bool exito = this.ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
+            if (exito)
             {
                 string tor = this.ClassC.InicioSql("upsql");
                 // The stock inserts and deletes are built from rows read now, while the C# runs.
@@ -118,22 +118,22 @@ namespace ZalviVan
 
                 tor += this.ClassC.FinSql("4-16072022");
 
-                mytuyo = this.ClassC.GuardarSpNube(tor);
+                exito = this.ClassC.GuardarSpNube(tor);
 
-                if (mytuyo)
+                if (exito)
                 {
-                    mytuyo = this.ClassC.LlamarSpNube("upsql");
+                    exito = this.ClassC.LlamarSpNube("upsql");
                 }
             }
-            return mytuyo;
+            return exito;
         }
         /// <summary>
         /// The Jalmenia database only gets suc_idsuchereda. The procedure ends with an empty step tag.
         /// </summary>
         public bool GuardarJalmenia4_16072022()
         {
-            bool mytuyo = this.ClassC.BorrarSpJalmeniaNube("DROP PROCEDURE IF EXISTS upsql;");
-            if (mytuyo)
+            bool exito = this.ClassC.BorrarSpJalmeniaNube("DROP PROCEDURE IF EXISTS upsql;");
+            if (exito)
             {
                 string tor = this.ClassC.InicioSql("upsql");
 
@@ -154,14 +154,14 @@ namespace ZalviVan
 
                 tor += this.ClassC.FinSql("");
 
-                mytuyo = this.ClassC.GuardarSpJalmeniaNube(tor);
+                exito = this.ClassC.GuardarSpJalmeniaNube(tor);
 
-                if (mytuyo)
+                if (exito)
                 {
-                    mytuyo = this.ClassC.LlamarSpJalmeniaNube("upsql");
+                    exito = this.ClassC.LlamarSpJalmeniaNube("upsql");
                 }
             }
-            return mytuyo;
+            return exito;
         }
         /// <summary>
         /// Builds SQL Server statements that make every warehouse hold a stock row for every
@@ -308,13 +308,13 @@ namespace ZalviVan
 
             tor += this.ClassC.FinMy("4-16072022");
 
-            bool mytuyo = this.ClassC.GuardarSpNubeMy(tor);
+            bool exito = this.ClassC.GuardarSpNubeMy(tor);
 
-            if (mytuyo)
+            if (exito)
             {
-                mytuyo = this.ClassC.LlamarSpNubeMy("upmy");
+                exito = this.ClassC.LlamarSpNubeMy("upmy");
             }
-            return mytuyo;
+            return exito;
         }
 
         public bool GuardarJalmeniaMy4_16072022()
@@ -332,13 +332,13 @@ namespace ZalviVan
 
             tor += this.ClassC.FinMy("");
 
-            bool mytuyo = this.ClassC.GuardarSpJalmeniaNubeMy(tor);
+            bool exito = this.ClassC.GuardarSpJalmeniaNubeMy(tor);
 
-            if (mytuyo)
+            if (exito)
             {
-                mytuyo = this.ClassC.LlamarSpJalmeniaNubeMy("upmy");
+                exito = this.ClassC.LlamarSpJalmeniaNubeMy("upmy");
             }
-            return mytuyo;
+            return exito;
         }
         /// <summary>
         /// This is the MySQL twin of AlmacenesExistenciasSql. It reads through the MySQL connection
@@ -452,8 +452,8 @@ namespace ZalviVan
         }
         public bool GuardarSql4_21082022()
         {
-            bool mytuyo = this.ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
-            if (mytuyo)
+            bool exito = this.ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
+            if (exito)
             {
                 string tor = this.ClassC.InicioSql("upsql");
 
@@ -501,14 +501,14 @@ namespace ZalviVan
 
                 tor += this.ClassC.FinSql("4-21082022");
 
-                mytuyo = this.ClassC.GuardarSpNube(tor);
+                exito = this.ClassC.GuardarSpNube(tor);
 
-                if (mytuyo)
+                if (exito)
                 {
-                    mytuyo = this.ClassC.LlamarSpNube("upsql");
+                    exito = this.ClassC.LlamarSpNube("upsql");
                 }
             }
-            return mytuyo;
+            return exito;
         }
 
 
@@ -546,19 +546,19 @@ namespace ZalviVan
 
             tor += this.ClassC.FinMy("4-21082022");
 
-            bool mytuyo = this.ClassC.GuardarSpNubeMy(tor);
+            bool exito = this.ClassC.GuardarSpNubeMy(tor);
 
-            if (mytuyo)
+            if (exito)
             {
-                mytuyo = this.ClassC.LlamarSpNubeMy("upmy");
+                exito = this.ClassC.LlamarSpNubeMy("upmy");
             }
-            return mytuyo;
+            return exito;
         }
 
         public bool GuardarSql4_29082022()
         {
-            bool mytuyo = this.ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
-            if (mytuyo)
+            bool exito = this.ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
+            if (exito)
             {
                 string tor = this.ClassC.InicioSql("upsql");
 
@@ -597,14 +597,14 @@ namespace ZalviVan
 
                 tor += this.ClassC.FinSql("4-29082022");
 
-                mytuyo = this.ClassC.GuardarSpNube(tor);
+                exito = this.ClassC.GuardarSpNube(tor);
 
-                if (mytuyo)
+                if (exito)
                 {
-                    mytuyo = this.ClassC.LlamarSpNube("upsql");
+                    exito = this.ClassC.LlamarSpNube("upsql");
                 }
             }
-            return mytuyo;
+            return exito;
         }
         public bool GuardarMy4_29082022()
         {
@@ -629,13 +629,13 @@ namespace ZalviVan
 
             tor += this.ClassC.FinMy("4-29082022");
 
-            bool mytuyo = this.ClassC.GuardarSpNubeMy(tor);
+            bool exito = this.ClassC.GuardarSpNubeMy(tor);
 
-            if (mytuyo)
+            if (exito)
             {
-                mytuyo = this.ClassC.LlamarSpNubeMy("upmy");
+                exito = this.ClassC.LlamarSpNubeMy("upmy");
             }
-            return mytuyo;
+            return exito;
         }
         
 
