@@ -25,8 +25,8 @@ namespace ZalviVan
             // with an earlier copy. If this step returns false, nothing else runs and false is
             // returned unchanged. DROP PROCEDURE IF EXISTS, like DROP COLUMN IF EXISTS further
             // down, is only accepted by SQL Server 2016 and later.
-            bool vBool = ClassC.BorrarSpServer("DROP PROCEDURE IF EXISTS upsql;");
-            if (vBool)
+            bool Guardado = ClassC.BorrarSpServer("DROP PROCEDURE IF EXISTS upsql;");
+            if (Guardado)
             {
                 // The procedure name given here must match the name dropped above and the name
                 // called at the end. If the three differ, a stale procedure could be executed or
@@ -406,19 +406,19 @@ namespace ZalviVan
                 // paired around the body.
                 strg += ClassC.FinSql("7-01012025");
                 // The full procedure text is stored on the server first and only executed when
-                // storing reports true. A failed store leaves vBool false and skips the call.
-                vBool = ClassC.GuardarSpServer(strg);
-                if (vBool == true)
+                // storing reports true. A failed store leaves Guardado false and skips the call.
+                Guardado = ClassC.GuardarSpServer(strg);
+                if (Guardado == true)
                 {
                     // The result of running upsql becomes the return value, so true means the
                     // drop, the store and the run each reported success.
-                    vBool = ClassC.LlamarSpServer("upsql");
+                    Guardado = ClassC.LlamarSpServer("upsql");
                 }
             }
             // This returns false when the old procedure could not be dropped, when the new one
             // could not be stored, or when running it reported failure. It returns true only when
             // every step succeeded.
-            return vBool;
+            return Guardado;
         }
     }
 }
