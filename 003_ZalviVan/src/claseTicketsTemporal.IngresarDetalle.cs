@@ -62,7 +62,7 @@ namespace ZalviVan
             // when its SAT key matches no case.
             foreach (DataRow dr in dtImpuestosTraslados.Rows)
             {
-                const decimal Cien = (decimal)100.0;
+                const decimal Cien = 100m;
 
                 int imp_id              = Convert.ToInt32(dr["imp_id"]);
                 string imp_nombre       = dr["imp_tasa"].ToString();
