@@ -799,7 +799,7 @@ namespace Versatil
 
             if (!validarcodigo)
             {   
-                ClassAv.Alerta((TipoAlerta)1, "ARTICULOS", "INGRESAR CODIGO");
+                ClassAv.Alerta(TipoAlerta.Advertencia, "ARTICULOS", "INGRESAR CODIGO");
                 txtCodigo.Focus();
             }
 
@@ -814,7 +814,7 @@ namespace Versatil
                 {
                     string aleretaspr = "CODIGO YA EXISTE" + Environment.NewLine + "DESEA CONTINUAR ?";
                     _Respuesta = false;
-                    ClassAv.Alerta((TipoAlerta)2, "ARTICULOS", aleretaspr, this);
+                    ClassAv.Alerta(TipoAlerta.Pregunta, "ARTICULOS", aleretaspr, this);
                     validarcodigo = _Respuesta;
                     // Accepting a duplicate switches this form to the existing item's id, so the
                     // save becomes a change to that item.
@@ -841,7 +841,7 @@ namespace Versatil
                 {
                     string aleretaspr = "CODIGO ALTERNO YA EXISTE" + Environment.NewLine + "DESEA CONTINUAR ?";
                     _Respuesta = false;
-                    ClassAv.Alerta((TipoAlerta)2, "ARTICULOS", aleretaspr, this);
+                    ClassAv.Alerta(TipoAlerta.Pregunta, "ARTICULOS", aleretaspr, this);
                     validarcodigoalternotxt = _Respuesta;
                     _IdArticulo = (validarcodigoalternotxt) ? existearticulo : _IdArticulo;
                     if (validarcodigoalternotxt)
@@ -857,7 +857,7 @@ namespace Versatil
             string nombretxt = txtNombre.Text.Trim().ToUpper().Replace("'", string.Empty);
             if (nombretxt.Length == 0)
             {
-                ClassAv.Alerta((TipoAlerta)1, "ARTICULOS", "INGRESAR NOMBRE");
+                ClassAv.Alerta(TipoAlerta.Advertencia, "ARTICULOS", "INGRESAR NOMBRE");
                 validarnombre = false;
                 txtNombre.Focus();
             }
@@ -871,7 +871,7 @@ namespace Versatil
             if (!validarstipoacc)
             {
                 ClassClaLoc = new claseArticulosClasificacionesLocal(2);
-                ClassAv.Alerta((TipoAlerta)1, "ARTICULOS", ClassClaLoc.Nombre + " NO PERMITIDO");
+                ClassAv.Alerta(TipoAlerta.Advertencia, "ARTICULOS", ClassClaLoc.Nombre + " NO PERMITIDO");
                 cbCla2.Focus();
             }
 
@@ -880,10 +880,10 @@ namespace Versatil
         /// <summary>
         /// Content and exchange rate must be at least 1; the purchase costs must be greater than 0.
         /// </summary>
-        private bool ValidarContenido(bool mostraralerta) { bool r = ClassAb.DecimalGreaterEqual(txtContenido.Text, 1); if (!r & mostraralerta) { ClassAv.Alerta((TipoAlerta)1, "CONTENIDO", "VALOR NO PERMITIDO"); txtContenido.Focus(); } return r; }
-        private bool ValidarTipoCambio(bool mostraralerta) { bool r = ClassAb.DecimalGreaterEqual(txtTipoCambio.Text, 1); if (!r & mostraralerta) { ClassAv.Alerta((TipoAlerta)1, "TIPO DE CAMBIO", "VALOR NO PERMITIDO"); txtTipoCambio.Focus(); } return r; }
-        private bool ValidarCostoPresentacion(bool mostraralerta) { bool r = ClassAb.DecimalGreaterThan(txtCostoCompra.Text, 0); if (!r & mostraralerta) { string a = "COSTO UNITARIO " + cbUmCompra.Text; ClassAv.Alerta((TipoAlerta)1, a, "VALOR NO PERMITIDO"); txtCostoCompra.Focus(); } return r; }
-        private bool ValidarCostoPresentacionM1(bool mostraralerta) { bool r = ClassAb.DecimalGreaterThan(txtCostoCompraM1.Text, 0); if (!r & mostraralerta) { string a = "COSTO UNITARIO " + cbUmCompra.Text; ClassAv.Alerta((TipoAlerta)1, a, "VALOR NO PERMITIDO"); txtCostoCompraM1.Focus(); } return r; }
-        private bool ValidarCostoUnidadM1() { bool r = ClassAb.DecimalGreaterThan(txtCostoUnidadM1.Text, 0); if (!r) { string a = "COSTO UNITARIO " + cbUmVenta.Text; ClassAv.Alerta((TipoAlerta)1, a, "INGRESAR SOLO NUMEROS"); txtCostoUnidadM1.Focus(); } return r; }
+        private bool ValidarContenido(bool mostraralerta) { bool r = ClassAb.DecimalGreaterEqual(txtContenido.Text, 1); if (!r & mostraralerta) { ClassAv.Alerta(TipoAlerta.Advertencia, "CONTENIDO", "VALOR NO PERMITIDO"); txtContenido.Focus(); } return r; }
+        private bool ValidarTipoCambio(bool mostraralerta) { bool r = ClassAb.DecimalGreaterEqual(txtTipoCambio.Text, 1); if (!r & mostraralerta) { ClassAv.Alerta(TipoAlerta.Advertencia, "TIPO DE CAMBIO", "VALOR NO PERMITIDO"); txtTipoCambio.Focus(); } return r; }
+        private bool ValidarCostoPresentacion(bool mostraralerta) { bool r = ClassAb.DecimalGreaterThan(txtCostoCompra.Text, 0); if (!r & mostraralerta) { string a = "COSTO UNITARIO " + cbUmCompra.Text; ClassAv.Alerta(TipoAlerta.Advertencia, a, "VALOR NO PERMITIDO"); txtCostoCompra.Focus(); } return r; }
+        private bool ValidarCostoPresentacionM1(bool mostraralerta) { bool r = ClassAb.DecimalGreaterThan(txtCostoCompraM1.Text, 0); if (!r & mostraralerta) { string a = "COSTO UNITARIO " + cbUmCompra.Text; ClassAv.Alerta(TipoAlerta.Advertencia, a, "VALOR NO PERMITIDO"); txtCostoCompraM1.Focus(); } return r; }
+        private bool ValidarCostoUnidadM1() { bool r = ClassAb.DecimalGreaterThan(txtCostoUnidadM1.Text, 0); if (!r) { string a = "COSTO UNITARIO " + cbUmVenta.Text; ClassAv.Alerta(TipoAlerta.Advertencia, a, "INGRESAR SOLO NUMEROS"); txtCostoUnidadM1.Focus(); } return r; }
     }
 }

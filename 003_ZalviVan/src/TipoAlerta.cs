@@ -1,9 +1,8 @@
 namespace ZalviVan
 {
     // Kind of message shown by frmMessageBox (Alerta/AlertaTimer in claseAssortedv and the forms).
-    // The five kinds come first; (TipoAlerta)1 and (TipoAlerta)2 are cast in frmEditarArticulos.3.cs
-    // for a validation warning and a yes/no question. Every other spelling the callers use is a
-    // member too and names one of these kinds (by its name, or else by what its callers ask).
+    // The five kinds come first. Every other spelling the callers use is a member too and names
+    // one of these kinds (by its name, or else by what its callers ask).
     public enum TipoAlerta
     {
         Error = 0,
