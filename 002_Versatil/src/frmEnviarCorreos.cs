@@ -440,7 +440,7 @@ namespace Versatil
 
         /// <summary>
         /// The documents that the caller hands over only by id (quotes, warehouse entries and
-        /// outflows, cut tables) are rendered to PDF in frmEnviarCorreos.2.cs and attached.
+        /// outflows, cut tables) are rendered to PDF in frmEnviarCorreos.AdjuntarReporte.cs and attached.
         /// </summary>
         partial void AdjuntarReporte();
 

@@ -59,7 +59,7 @@ namespace Versatil.Configuracion.Tests
                 Assert.Equal("TRANSFERENCIA " + clave, nueva["cat_descripcioninterna"].ToString());
                 Assert.Equal(1, Convert.ToInt32(nueva["cat_status"]));
                 // The FORMAS DE PAGO import only updates the branch's rows (UpdateFormaDePago, as
-                // claseImportar.7.cs says): a method new to the cloud is not added to the branch.
+                // claseImportar.Empleados.cs says): a method new to the cloud is not added to the branch.
             }
             finally
             {
