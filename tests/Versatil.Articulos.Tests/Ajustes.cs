@@ -8,7 +8,7 @@ using Xunit;
 namespace Versatil.Articulos.Tests
 {
     /// <summary>
-    /// D16: a stock adjustment captured in the cloud (ARTICULOS > TERMINAR AJUSTE: frmAlmacenesAjustes,
+    /// A stock adjustment captured in the cloud (ARTICULOS > TERMINAR AJUSTE: frmAlmacenesAjustes,
     /// its editor frmEditarAlmacenesAjustes and frmLoaderCompraPre), with its supplier picked in
     /// frmProveedores and the article scanned as "quantity*code".
     /// </summary>

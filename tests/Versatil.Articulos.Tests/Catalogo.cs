@@ -9,7 +9,7 @@ using ZalviVan;
 namespace Versatil.Articulos.Tests
 {
     /// <summary>
-    /// D1: the catalogue's own editor (frmEditarArticulos) as frmArticulos opens it.
+    /// The catalogue's own editor (frmEditarArticulos) as frmArticulos opens it.
     /// </summary>
     [Collection("Articulos")]
     public class Catalogo
@@ -70,7 +70,7 @@ namespace Versatil.Articulos.Tests
             "WHERE a.art_codigo = '" + codigo + "'").Rows.Cast<DataRow>());
 
         /// <summary>
-        /// D1 end to end: a new article (code, name, family 1/1 with its tax, cost, price and a
+        /// End to end: a new article (code, name, family 1/1 with its tax, cost, price and a
         /// picture), found in the catalogue, its price changed with the quick price editor,
         /// cloned and the clone deleted.
         /// </summary>

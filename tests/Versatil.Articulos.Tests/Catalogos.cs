@@ -9,7 +9,7 @@ using ZalviVan;
 namespace Versatil.Articulos.Tests
 {
     /// <summary>
-    /// D8/D12/D13/D14: the small catalogues an article points at (production areas, sizes,
+    /// The small catalogues an article points at (production areas, sizes,
     /// colours, materials, brands, units, price schedules), each through its own editor.
     /// </summary>
     [Collection("Articulos")]

@@ -8,7 +8,7 @@ using Xunit;
 namespace Versatil.Articulos.Tests
 {
     /// <summary>
-    /// D2: a package of an article (frmArticulosPaquetes and frmEditarArticulosPaquetes: the same
+    /// A package of an article (frmArticulosPaquetes and frmEditarArticulosPaquetes: the same
     /// article sold by the box), a con/sin variant and a recipe (frmArticulosCombosRecetas: the articles and
     /// quantities one article is made of, picked in frmArticulos).
     /// </summary>

@@ -7,7 +7,7 @@ using Xunit;
 namespace Versatil.Articulos.Tests
 {
     /// <summary>
-    /// D1 labels: frmArtEtiquetas, as frmArticulos opens it for the highlighted article, prints
+    /// Labels: frmArtEtiquetas, as frmArticulos opens it for the highlighted article, prints
     /// the barcode label on the branch's label printer (the Bixolon stand-in; BXLLAPI_ARCHIVO
     /// names the file it writes when no print queue is set).
     /// </summary>

@@ -9,7 +9,7 @@ using ZalviVan;
 namespace Versatil.Articulos.Tests
 {
     /// <summary>
-    /// D15 and D11: a physical count of a new article in the main warehouse through
+    /// A physical count of a new article in the main warehouse through
     /// frmEditarInventario, as frmInventarios opens it after frmPedirInfoInventario, and the
     /// stock card (kardex, frmArticulosCardex) that reads it back.
     /// </summary>

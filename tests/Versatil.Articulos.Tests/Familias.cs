@@ -8,7 +8,7 @@ using Xunit;
 namespace Versatil.Articulos.Tests
 {
     /// <summary>
-    /// D5: a family (classification 1) made from ARTICULOS > FAMILIAS Y DEPARTAMENTOS
+    /// A family (classification 1) made from ARTICULOS > FAMILIAS Y DEPARTAMENTOS
     /// (frmArticulosCla1 and its editor frmEditarArticulosCla1) and a department
     /// (classification 2) in it, from the family's F5 list (frmArticulosCla2 and
     /// frmEditarCla2Comisiones).

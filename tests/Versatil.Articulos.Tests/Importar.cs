@@ -10,7 +10,7 @@ using Xunit;
 namespace Versatil.Articulos.Tests
 {
     /// <summary>
-    /// D7: articles from a workbook (ARTICULOS > EXCEL): frmExcel reads the sheet through the
+    /// Articles from a workbook (ARTICULOS > EXCEL): frmExcel reads the sheet through the
     /// Excel stand-in and frmLoaderCargarVersatil writes them to the cloud.
     /// </summary>
     [Collection("Articulos")]

@@ -8,7 +8,7 @@ using Xunit;
 namespace Versatil.Articulos.Tests
 {
     /// <summary>
-    /// D4: an article matrix (special filter, ARTICULOS > ARTICULOS EN MATRICES): frmEditarArticulosFiltrosEspeciales
+    /// An article matrix (special filter, ARTICULOS > ARTICULOS EN MATRICES): frmEditarArticulosFiltrosEspeciales
     /// as frmArticulosFiltrosEspeciales opens it, its articles picked in frmArticulos.
     /// </summary>
     [Collection("Articulos")]

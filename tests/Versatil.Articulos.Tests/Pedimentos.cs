@@ -8,7 +8,7 @@ using Xunit;
 namespace Versatil.Articulos.Tests
 {
     /// <summary>
-    /// D8: a customs entry (pedimento), the goods received with it and their posting to the stock
+    /// A customs entry (pedimento), the goods received with it and their posting to the stock
     /// (ARTICULOS > CAPTURAR PEDIMENTOS), and a lot of an article (> LOTES).
     /// </summary>
     [Collection("Articulos")]

@@ -8,7 +8,7 @@ using Xunit;
 namespace Versatil.Articulos.Tests
 {
     /// <summary>
-    /// D10: a promotion by schedule (ARTICULOS > PROMOCIONES, frmArticulosPromocionesHorarios).
+    /// A promotion by schedule (ARTICULOS > PROMOCIONES, frmArticulosPromocionesHorarios).
     /// </summary>
     [Collection("Articulos")]
     public class Promociones

@@ -8,7 +8,7 @@ using Xunit;
 namespace Versatil.Articulos.Tests
 {
     /// <summary>
-    /// D1 suppliers: a supplier made with frmEditarProveedores and given to an article from the
+    /// Suppliers: a supplier made with frmEditarProveedores and given to an article from the
     /// article's supplier list (frmArticulosProveedores: pick it in frmProveedores, then the
     /// supplier's own code, name and cost in frmEditarArticulosProveedores).
     /// </summary>

@@ -8,7 +8,7 @@ using Xunit;
 namespace Versatil.Articulos.Tests
 {
     /// <summary>
-    /// D6: the order of the articles' touch buttons (ARTICULOS > POSICIONES TOUCH, frmArticulosTouchs,
+    /// The order of the articles' touch buttons (ARTICULOS > POSICIONES TOUCH, frmArticulosTouchs,
     /// saved by frmLoaderPosiciones).
     /// </summary>
     [Collection("Articulos")]

@@ -8,7 +8,7 @@ using ZalviVan;
 namespace Versatil.Cfdi.Tests
 {
     /// <summary>
-    /// CFDI settings (job J6): the branch's certificate, its stamping account and its series.
+    /// CFDI settings: the branch's certificate, its stamping account and its series.
     /// </summary>
     [Collection("Cfdi")]
     public class Configuracion

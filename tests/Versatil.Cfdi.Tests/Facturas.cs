@@ -11,7 +11,7 @@ using ZalviVan;
 namespace Versatil.Cfdi.Tests
 {
     /// <summary>
-    /// Invoices (job F1): frmEditarCfdiFactura builds the CFDI from the concepts the user picks or
+    /// Invoices: frmEditarCfdiFactura builds the CFDI from the concepts the user picks or
     /// the tickets it is given, with a carta porte when its section is shown, stamps it through the
     /// stand-in and stores the stamped XML and the PDF; frmCfdisFacturas cancels it.
     /// </summary>

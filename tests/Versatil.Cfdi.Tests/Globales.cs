@@ -10,7 +10,7 @@ using ZalviVan;
 namespace Versatil.Cfdi.Tests
 {
     /// <summary>
-    /// Global invoice (job F2): frmEditarCfdiFacturaGlobal takes the tickets of the Z cuts picked
+    /// Global invoice: frmEditarCfdiFacturaGlobal takes the tickets of the Z cuts picked
     /// in frmSeleccionarCortesZ and stamps one CFDI to the general public.
     /// </summary>
     [Collection("Cfdi")]

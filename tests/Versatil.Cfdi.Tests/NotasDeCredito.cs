@@ -11,7 +11,7 @@ using ZalviVan;
 namespace Versatil.Cfdi.Tests
 {
     /// <summary>
-    /// Credit note (job F4): frmEditarCfdiNotaCredito issues an egress CFDI for a returned article,
+    /// Credit note: frmEditarCfdiNotaCredito issues an egress CFDI for a returned article,
     /// related to the client's invoice with relation type 01.
     /// </summary>
     [Collection("Cfdi")]

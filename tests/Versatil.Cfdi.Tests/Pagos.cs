@@ -10,7 +10,7 @@ using ZalviVan;
 namespace Versatil.Cfdi.Tests
 {
     /// <summary>
-    /// Payment complement (job F3): a credit (PPD) invoice is picked in frmEditarCfdiFacturaPago,
+    /// Payment complement: a credit (PPD) invoice is picked in frmEditarCfdiFacturaPago,
     /// a part of its balance is typed in its payment cell and the complement is stamped for it.
     /// </summary>
     [Collection("Cfdi")]

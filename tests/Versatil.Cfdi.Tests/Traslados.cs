@@ -11,7 +11,7 @@ using ZalviVan;
 namespace Versatil.Cfdi.Tests
 {
     /// <summary>
-    /// Transfer invoice (job F5): frmEditarCfdiFacturaTraslado moves goods to a client's address
+    /// Transfer invoice: frmEditarCfdiFacturaTraslado moves goods to a client's address
     /// with a Carta Porte captured in frmEditarCfdiCartaPorte (origin, destination, goods,
     /// vehicle, a trailer given a NUEVO in the branch's trailer list, driver) and stamps it.
     /// </summary>

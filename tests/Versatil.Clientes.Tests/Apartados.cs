@@ -7,7 +7,7 @@ using ZalviVan;
 namespace Versatil.Clientes.Tests
 {
     /// <summary>
-    /// APARTADOS (layaways, job E5): a layaway paid in part, charged and settled through the
+    /// APARTADOS (layaways): a layaway paid in part, charged and settled through the
     /// windows frmApartados opens, with the balance read at each step.
     /// </summary>
     [Collection("Clientes")]

@@ -7,7 +7,7 @@ using Xunit;
 namespace Versatil.Clientes.Tests
 {
     /// <summary>
-    /// CLIENTES (job E1) and VEHICULOS (job E2): a client created with its address and e-mail in
+    /// CLIENTES and VEHICULOS: a client created with its address and e-mail in
     /// frmEditarCliente, found in frmClientes and marked there in the list's M column, edited, and given a
     /// vehicle through frmClientesVehiculos, whose editor takes the client from the client picker.
     /// </summary>

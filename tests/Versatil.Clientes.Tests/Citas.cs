@@ -8,7 +8,7 @@ using ZalviVan;
 namespace Versatil.Clientes.Tests
 {
     /// <summary>
-    /// CITAS (appointments, job E8): an appointment booked for a client in a free half hour of
+    /// CITAS (appointments): an appointment booked for a client in a free half hour of
     /// an agenda employee's day; the same half hour is then refused.
     /// </summary>
     [Collection("Clientes")]

@@ -10,7 +10,7 @@ using ZalviVan;
 namespace Versatil.Clientes.Tests
 {
     /// <summary>
-    /// ENVIAR CORREOS (job E7): the e-mails of two clients, written with the client's e-mail
+    /// ENVIAR CORREOS: the e-mails of two clients, written with the client's e-mail
     /// window, found by name in frmEnviarCorreos and sent through the branch's mail account to
     /// the mail sink on loopback.
     /// </summary>

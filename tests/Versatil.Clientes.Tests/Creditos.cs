@@ -7,7 +7,7 @@ using ZalviVan;
 namespace Versatil.Clientes.Tests
 {
     /// <summary>
-    /// CREDITOS (accounts receivable, job E4): a credit sale's account paid in part, charged and
+    /// CREDITOS (accounts receivable): a credit sale's account paid in part, charged and
     /// settled through the windows frmPorCobrar opens; the payment, charge and overdue rules.
     /// </summary>
     [Collection("Clientes")]

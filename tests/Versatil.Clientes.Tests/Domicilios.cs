@@ -7,7 +7,7 @@ using ZalviVan;
 namespace Versatil.Clientes.Tests
 {
     /// <summary>
-    /// A DOMICILIO (home deliveries, job E6): a home-delivery account paid in part, charged and settled through the
+    /// A DOMICILIO (home deliveries): a home-delivery account paid in part, charged and settled through the
     /// windows frmAdomicilios opens, with the balance read at each step.
     /// </summary>
     [Collection("Clientes")]

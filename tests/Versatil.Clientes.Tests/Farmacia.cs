@@ -7,7 +7,7 @@ using Xunit;
 namespace Versatil.Clientes.Tests
 {
     /// <summary>
-    /// FARMACIA SERVICIO (job E11): an injection service with its patient, reason and symptom,
+    /// FARMACIA SERVICIO: an injection service with its patient, reason and symptom,
     /// saved by frmEditarFarmaciaInyeccion in the branch server.
     /// </summary>
     [Collection("Clientes")]

@@ -15,8 +15,8 @@ namespace Versatil.Clientes.Tests
 {
     /// <summary>
     /// The client area's documents as frmExportar hands them to the report stand-in: the
-    /// client's card (CLIENTES, job E1) and the production list of the basic customer orders
-    /// (job E3), rendered to PDF and read back with pdftotext.
+    /// client's card (CLIENTES) and the production list of the basic customer orders,
+    /// rendered to PDF and read back with pdftotext.
     /// </summary>
     [Collection("Clientes")]
     public class Impresos

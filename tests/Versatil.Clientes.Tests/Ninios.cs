@@ -7,7 +7,7 @@ using Xunit;
 namespace Versatil.Clientes.Tests
 {
     /// <summary>
-    /// NIÑOS (child-care records, job E10): a child saved in frmEditarNinio, whose address window
+    /// NIÑOS (child-care records): a child saved in frmEditarNinio, whose address window
     /// opens only once the child is saved and then stores the address under the child's id.
     /// </summary>
     [Collection("Clientes")]

@@ -8,7 +8,7 @@ using ZalviVan;
 namespace Versatil.Clientes.Tests
 {
     /// <summary>
-    /// PEDIDOS (job E3, the full customer order): CLIENTES > PEDIDOS > NUEVO opens
+    /// PEDIDOS (the full customer order): CLIENTES > PEDIDOS > NUEVO opens
     /// frmEditarPedidosCte, where the client is picked, an article is entered by its code and its
     /// quantity typed in the grid; the order and its line go to the cloud.
     /// </summary>

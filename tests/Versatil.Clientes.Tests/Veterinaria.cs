@@ -8,7 +8,7 @@ using ZalviVan;
 namespace Versatil.Clientes.Tests
 {
     /// <summary>
-    /// VETERINARIA (job E9): a client's pet registered in the client's pet window, its
+    /// VETERINARIA: a client's pet registered in the client's pet window, its
     /// consultation recorded in the window frmVeterinaria opens for NUEVO, and the consultation
     /// listed by frmVeterinaria for the day.
     /// </summary>

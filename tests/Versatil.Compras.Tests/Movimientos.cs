@@ -9,8 +9,8 @@ using ZalviVan;
 namespace Versatil.Compras.Tests
 {
     /// <summary>
-    /// The supplier catalogue (G1), registering a purchase (G3), purchase orders (G4), internal
-    /// orders (G5), warehouse transfers (G6) and employee permissions (H1), each through the
+    /// The supplier catalogue, registering a purchase, purchase orders, internal
+    /// orders, warehouse transfers and employee permissions, each through the
     /// window the menu opens and the editors and pickers that window opens itself.
     /// </summary>
     [Collection("Compras")]
@@ -31,7 +31,7 @@ namespace Versatil.Compras.Tests
         /// </summary>
         static string[] SinImportar(List<string> mensajes) => mensajes.Where(m => !m.StartsWith("IMPORT") && !m.Contains(": IMPORTANDO ")).ToArray();
 
-        // ----------------------------------------------------------------- G1 suppliers
+        // ----------------------------------------------------------------- suppliers
 
         [Fact]
         public void UnProveedorNuevoSeEncuentraEnElCatalogo()
@@ -63,7 +63,7 @@ namespace Versatil.Compras.Tests
             Assert.Equal("XAXX010101000", nube["prov_rfc"]);
         }
 
-        // ----------------------------------------------------------------- G5 internal orders
+        // ----------------------------------------------------------------- internal orders
 
         [Fact]
         public void UnPedidoInternoQuedaEnLaListaConSuDetalle()
@@ -130,7 +130,7 @@ namespace Versatil.Compras.Tests
             Assert.Equal(new[] { "PEDIDOS: DESEA CONTINUAR ?", "PEDIDOS: PEDIDO GUARDADO" }, SinImportar(mensajes));
         }
 
-        // ----------------------------------------------------------------- H1 permissions
+        // ----------------------------------------------------------------- permissions
 
         /// <summary>
         /// A new profile with the right to charge (PERMISOS of the profile), a new user of that
@@ -208,7 +208,7 @@ namespace Versatil.Compras.Tests
             }
         }
 
-        // ----------------------------------------------------------------- G6 transfers
+        // ----------------------------------------------------------------- transfers
 
         int NuevoAlmacen(string nombre)
         {
@@ -343,7 +343,7 @@ namespace Versatil.Compras.Tests
             Assert.Equal(new[] { almacen, almacen }, new[] { linea["det_nombrealmacenorigen"].ToString(), linea["det_nombrealmacendestino"].ToString() });
         }
 
-        // ----------------------------------------------------------------- G4 purchase orders
+        // ----------------------------------------------------------------- purchase orders
 
         /// <summary>
         /// An order of five of article 1 to a new supplier, picked from the supplier catalogue, is
@@ -420,7 +420,7 @@ namespace Versatil.Compras.Tests
             Assert.Equal(5m, Convert.ToDecimal(comprada["cxpd_cantidad"]));
         }
 
-        // ----------------------------------------------------------------- G3 purchases: registering
+        // ----------------------------------------------------------------- purchases: registering
 
         /// <summary>
         /// The cost columns of an article in the cloud and in the terminal's copy, to be put back

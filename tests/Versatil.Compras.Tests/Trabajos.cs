@@ -17,7 +17,7 @@ using ZalviVan;
 namespace Versatil.Compras.Tests
 {
     /// <summary>
-    /// One test per job of issue 14 whose forms are in the program, through the forms' own code,
+    /// One test per job whose forms are in the program, through the forms' own code,
     /// and the rules those jobs rest on.
     /// </summary>
     [Collection("Compras")]
@@ -32,7 +32,7 @@ namespace Versatil.Compras.Tests
 
         static string Unico(string prefijo) => prefijo + " " + DateTime.Now.ToString("HHmmssfff");
 
-        // ----------------------------------------------------------------- G2 warehouses
+        // ----------------------------------------------------------------- warehouses
 
         [Fact]
         public void UnAlmacenNuevoNaceConExistenciaDeCadaArticuloYLlegaALaTerminal()
@@ -126,7 +126,7 @@ namespace Versatil.Compras.Tests
             }
         }
 
-        // ----------------------------------------------------------------- G3 purchases: paying
+        // ----------------------------------------------------------------- purchases: paying
 
         /// <summary>
         /// A purchase on credit of 1,000 to a supplier, as frmEditarCompra leaves it in the cloud.
@@ -194,7 +194,7 @@ namespace Versatil.Compras.Tests
             Assert.Empty(new clasePorPagar().LeerCompraHistorial(idcompra).Rows);
         }
 
-        // ----------------------------------------------------------------- H2 profiles
+        // ----------------------------------------------------------------- profiles
 
         [Fact]
         public void UnPerfilNuevoLlegaALaTerminal()
@@ -239,7 +239,7 @@ namespace Versatil.Compras.Tests
             }
         }
 
-        // ----------------------------------------------------------------- H3 time clock
+        // ----------------------------------------------------------------- time clock
 
         /// <summary>
         /// An employee of the branch with a quick password, in the cloud and in the terminal's copy
@@ -347,7 +347,7 @@ namespace Versatil.Compras.Tests
             finally { File.Delete(pdf); }
         }
 
-        // ----------------------------------------------------------------- H3 fingerprint enrolment
+        // ----------------------------------------------------------------- fingerprint enrolment
 
         [Fact]
         public void EnrolarUnDedoDelUsuarioGuardaSuPlantillaEnLaNube()

@@ -9,7 +9,7 @@ using ZalviVan;
 namespace Versatil.Compras.Tests
 {
     /// <summary>
-    /// USUARIOS (jobs H1 and H3): a user made with NUEVO of the users list, who then logs in with
+    /// USUARIOS: a user made with NUEVO of the users list, who then logs in with
     /// his password, and his schedule saved with HORARIO.
     /// </summary>
     [Collection("Compras")]
@@ -93,7 +93,7 @@ namespace Versatil.Compras.Tests
         }
 
         /// <summary>
-        /// AREAS DE TRABAJO (H3): a new area shown in the agenda reaches the terminal's list and the
+        /// AREAS DE TRABAJO: a new area shown in the agenda reaches the terminal's list and the
         /// employee editor's; the same name is refused.
         /// </summary>
         [Fact]

@@ -9,7 +9,7 @@ using ZalviVan;
 namespace Versatil.Configuracion.Tests
 {
     /// <summary>
-    /// AMBIENTE (job J1): a setting changed on a settings screen is written to the cloud, comes
+    /// AMBIENTE: a setting changed on a settings screen is written to the cloud, comes
     /// back to the branch's local table with the AMBIENTES import and is what the class the other
     /// windows read returns.
     /// </summary>

@@ -7,7 +7,7 @@ using ZalviVan;
 namespace Versatil.Configuracion.Tests
 {
     /// <summary>
-    /// CONCEPTOS (job J9): the name and visibility of a classification of the articles (1 is the
+    /// CONCEPTOS: the name and visibility of a classification of the articles (1 is the
     /// families) are changed in the cloud and imported, and are what the windows that title their
     /// lists with it read.
     /// </summary>

@@ -9,7 +9,7 @@ using ZalviVan;
 namespace Versatil.Configuracion.Tests
 {
     /// <summary>
-    /// ASUNTOS DE CORREOS and CORREOS PARA REPORTAR CORTES (job J10): the subject of an area of
+    /// ASUNTOS DE CORREOS and CORREOS PARA REPORTAR CORTES: the subject of an area of
     /// the branch is changed and is the one frmEnviarCorreos reads; an account added to the cuts
     /// monitor is among the ones the cuts send their report to, a malformed one is refused.
     /// </summary>

@@ -9,7 +9,7 @@ using ZalviVan;
 namespace Versatil.Configuracion.Tests
 {
     /// <summary>
-    /// FORMAS DE PAGO (job J4): a payment method is registered in the cloud with the editor; one of
+    /// FORMAS DE PAGO: a payment method is registered in the cloud with the editor; one of
     /// the branch's methods is modified from the list and the FORMAS DE PAGO import brings the
     /// change to the branch. A method without key is refused, and so is a charge without its
     /// article.

@@ -9,7 +9,7 @@ using ZalviVan;
 namespace Versatil.Configuracion.Tests
 {
     /// <summary>
-    /// FORMATO DE RECIBOS (job J5): a header line added to the receipt layout with the row editor
+    /// FORMATO DE RECIBOS: a header line added to the receipt layout with the row editor
     /// is saved centred in the cloud, imported, and is printed at the head of the branch's next
     /// ticket.
     /// </summary>

@@ -10,7 +10,7 @@ using ZalviVan;
 namespace Versatil.Configuracion.Tests
 {
     /// <summary>
-    /// IMPUESTOS and MONEDAS (job J7): a tax is registered in the cloud with its rate as the
+    /// IMPUESTOS and MONEDAS: a tax is registered in the cloud with its rate as the
     /// fraction the invoices use and imported; a currency's exchange rate is changed in the cloud,
     /// where the terminals that take it from the cloud read it (the local rate is the terminal's
     /// own, set at the cash opening).

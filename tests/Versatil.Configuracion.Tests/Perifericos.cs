@@ -10,7 +10,7 @@ using ZalviVan;
 namespace Versatil.Configuracion.Tests
 {
     /// <summary>
-    /// PERIFERICOS (job J3): the branch's ticket printer is chosen among this machine's printers
+    /// PERIFERICOS: the branch's ticket printer is chosen among this machine's printers
     /// (the CUPS queue "PDF") and the number of copies of a receipt is set; a scale is registered
     /// and made the active one the sale windows open, and a scale label is registered on the
     /// server and imported.

@@ -9,7 +9,7 @@ using ZalviVan;
 namespace Versatil.Configuracion.Tests
 {
     /// <summary>
-    /// PROTECCION DE AUTOMOVILES (job K1): a seller is registered, printed on his credential and
+    /// PROTECCION DE AUTOMOVILES: a seller is registered, printed on his credential and
     /// listed in REPORTES > Vendedores, and given folios that wait to be settled; a contract he
     /// signs is entered with the contract editor and printed from it, paid in part through the
     /// payments window and printed with its receipt; the seller's production of the period lists

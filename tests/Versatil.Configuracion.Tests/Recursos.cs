@@ -9,7 +9,7 @@ using ZalviVan;
 namespace Versatil.Configuracion.Tests
 {
     /// <summary>
-    /// HORARIOS, TIPOS DE RECURSOS and RECURSOS (job J8): a schedule is registered from the list with
+    /// HORARIOS, TIPOS DE RECURSOS and RECURSOS: a schedule is registered from the list with
     /// its editor, imported and listed with its hours, then deleted; a resource type and a resource
     /// of that type are registered in the cloud and imported; a resource or a schedule without
     /// name, or a resource with the name of another, is refused.

@@ -9,7 +9,7 @@ using ZalviVan;
 namespace Versatil.Configuracion.Tests
 {
     /// <summary>
-    /// EMPRESAS, SUCURSALES, TERMINALES, AREAS DE SUCURSAL (job J2): a company is registered from
+    /// EMPRESAS, SUCURSALES, TERMINALES, AREAS DE SUCURSAL: a company is registered from
     /// the companies list in jalmenia and imported; a branch of it is registered from the branches
     /// window and the NUBE import creates it in the cloud from the branch it inherits; a terminal
     /// is added to that branch with the next number and letter; an area of the branch is

@@ -10,7 +10,7 @@ using ZalviVan;
 namespace Versatil.Configuracion.Tests
 {
     /// <summary>
-    /// TALLER MECANICO (job K2): a work order is opened with the order editor, given a line of
+    /// TALLER MECANICO: a work order is opened with the order editor, given a line of
     /// extra work and a material request, listed in its materials and extra work windows and
     /// printed; the article editor refuses a bad quantity; the photos of an order are kept and
     /// prepared in pairs for printing.

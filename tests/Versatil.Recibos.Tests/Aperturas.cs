@@ -7,7 +7,7 @@ using ZalviVan;
 namespace Versatil.Recibos.Tests
 {
     /// <summary>
-    /// APERTURAS DE CAJON (job C9): an opening of the drawer, written as the sale writes it,
+    /// APERTURAS DE CAJON: an opening of the drawer, written as the sale writes it,
     /// shows in frmAperturasCajon for this terminal and month.
     /// </summary>
     [Collection("Recibos")]

@@ -7,7 +7,7 @@ using Xunit;
 namespace Versatil.Recibos.Tests
 {
     /// <summary>
-    /// COTIZACIONES (job C6): a quotation of two lines typed by code in frmEditarCotizaciones (the
+    /// COTIZACIONES: a quotation of two lines typed by code in frmEditarCotizaciones (the
     /// second with quantity and price, "3*0001*150") is written to the cloud with its lines, and
     /// its total is the sum of their amounts; an empty quotation is refused; frmCotizaciones lists
     /// it by date and by month, and from there it goes out as PDF (EXPORTAR) and by mail

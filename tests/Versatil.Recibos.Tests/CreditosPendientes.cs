@@ -8,7 +8,7 @@ using ZalviVan;
 namespace Versatil.Recibos.Tests
 {
     /// <summary>
-    /// CREDITOS PENDIENTES (job C4): a client's credit tickets found in frmTicketsCreditoPendiente
+    /// CREDITOS PENDIENTES: a client's credit tickets found in frmTicketsCreditoPendiente
     /// take payments in the frmAbonarPorCobrarCp (PD ABONAR) and frmAbonarPorCobrarCuentaCp (PD
     /// ABONAR CUENTA) it opens, BORRAR ABONO takes a payment back, and a ticket paid off becomes a
     /// receipt of the terminal in the open cut; a payment above the balance is refused.

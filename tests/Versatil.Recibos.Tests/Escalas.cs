@@ -8,7 +8,7 @@ using ZalviVan;
 namespace Versatil.Recibos.Tests
 {
     /// <summary>
-    /// ESCALAS DE PRECIO and ESCALAS DE DESCUENTO (job C5): scales written in their screens go to
+    /// ESCALAS DE PRECIO and ESCALAS DE DESCUENTO: scales written in their screens go to
     /// the cloud and come down with the import; a name is not repeated and a discount is a
     /// percentage up to 100; a fixed price scale and a fixed discount scale given to an article
     /// set the price the sale window charges a client of that scale.

@@ -6,7 +6,7 @@ using Xunit;
 namespace Versatil.Recibos.Tests
 {
     /// <summary>
-    /// GARANTIAS (job C7): an article of a live quotation is found in frmArticulosCotizados by
+    /// GARANTIAS: an article of a live quotation is found in frmArticulosCotizados by
     /// the client's name, by the article and by two terms joined with "++".
     /// </summary>
     [Collection("Recibos")]

@@ -7,7 +7,7 @@ using Xunit;
 namespace Versatil.Recibos.Tests
 {
     /// <summary>
-    /// RECIBOS (job C1), RECIBOS CANCELADOS (job C2) and RECIBOS PENDIENTES (job C3): a receipt sold
+    /// RECIBOS, RECIBOS CANCELADOS and RECIBOS PENDIENTES: a receipt sold
     /// at this terminal is found in frmTickets, is reprinted to the ticket printer (the PDF queue),
     /// takes a comment, another client and another seller through the dialogs frmTickets opens,
     /// and is exported to the report window; its cancellation record shows in

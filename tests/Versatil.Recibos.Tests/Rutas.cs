@@ -5,7 +5,7 @@ using Xunit;
 namespace Versatil.Recibos.Tests
 {
     /// <summary>
-    /// RUTAS DE ENTREGA (job C8): a route written in frmEditarRutasDeEntrega goes to the cloud,
+    /// RUTAS DE ENTREGA: a route written in frmEditarRutasDeEntrega goes to the cloud,
     /// comes down with the import and shows in frmRutasDeEntrega's list.
     /// </summary>
     [Collection("Recibos")]

@@ -8,7 +8,7 @@ using ZalviVan;
 namespace Versatil.Ventas.Tests
 {
     /// <summary>
-    /// Cancelling a charged ticket and returning an item (job B3): the receipts list hands the
+    /// Cancelling a charged ticket and returning an item: the receipts list hands the
     /// ticket to the cancellation window (as frmTickets does), the sale window hands it the item
     /// on screen (Devolución); both record the movement and put the goods back in the stock
     /// waiting for the cloud sync.

@@ -8,7 +8,7 @@ using ZalviVan;
 namespace Versatil.Ventas.Tests
 {
     /// <summary>
-    /// Cash movements of the open shift (job B5): the POS "RETIROS" menu opens the screen of each
+    /// Cash movements of the open shift: the POS "RETIROS" menu opens the screen of each
     /// kind, whose NUEVO opens the movement editor; saving records the movement in the open X cut of
     /// the terminal and prints its slip raw on the ticket printer.
     /// </summary>
@@ -102,7 +102,7 @@ namespace Versatil.Ventas.Tests
         }
 
         /// <summary>
-        /// The opening float (job B4, POS diversos > APERTURA DE CAJA): saved on the opening record
+        /// The opening float (POS diversos > APERTURA DE CAJA): saved on the opening record
         /// of the open X cut.
         /// </summary>
         [Fact]

@@ -7,7 +7,7 @@ using Xunit;
 namespace Versatil.Ventas.Tests
 {
     /// <summary>
-    /// Parking a ticket and recalling it at the touch sale window (job B2): the ticket is kept in
+    /// Parking a ticket and recalling it at the touch sale window: the ticket is kept in
     /// the terminal and sent to the branch server; the list of pending tickets reads it from the
     /// server and the window takes its lines back.
     /// </summary>

@@ -7,7 +7,7 @@ using Xunit;
 namespace Versatil.Ventas.Tests
 {
     /// <summary>
-    /// The restaurant (jobs B7, B8, B9): the sale window of a RESTAURANTE terminal (frmPVRest1)
+    /// The restaurant: the sale window of a RESTAURANTE terminal (frmPVRest1)
     /// opens a table at the counter and takes its order (the bill and its lines go to the branch
     /// server), the production screen lists what was ordered, the waiters' board splits the bill,
     /// changes and deletes a bill's lines and cancels a bill, and the sale window charges one of
@@ -240,7 +240,7 @@ namespace Versatil.Ventas.Tests
         }
 
         /// <summary>
-        /// CONFIGURACION > REINICIAR FOLIOS RESTAURANTE (job B9): once the user says yes, the
+        /// CONFIGURACION > REINICIAR FOLIOS RESTAURANTE: once the user says yes, the
         /// branch server's bill and order folios start again at 1.
         /// </summary>
         [Fact]

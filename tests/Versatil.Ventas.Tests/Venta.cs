@@ -8,7 +8,7 @@ using ZalviVan;
 namespace Versatil.Ventas.Tests
 {
     /// <summary>
-    /// Ringing up and charging a sale at the touch sale window (job B1), opened as the main menu's
+    /// Ringing up and charging a sale at the touch sale window, opened as the main menu's
     /// PUNTO DE VENTA opens it for the terminal's window (TOUCH) once its licence check has passed.
     /// The charge window's own licence check refuses every charge without a key, so the charge
     /// starts behind it: at the steps CobrarVentaMaster takes once the check passes.

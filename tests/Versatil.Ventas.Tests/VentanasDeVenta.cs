@@ -8,7 +8,7 @@ using ZalviVan;
 namespace Versatil.Ventas.Tests
 {
     /// <summary>
-    /// The other sale windows (job B1): the main menu's MostrarVentas opens the one the terminal's
+    /// The other sale windows: the main menu's MostrarVentas opens the one the terminal's
     /// window setting names (once PUNTO DE VENTA's licence check has passed); codes 0001 and 0002
     /// (weighed) are rung up and charged in cash behind the charge window's own check; the ticket
     /// is kept in pesos, at the rung-up total, in the open shift.

@@ -6,7 +6,7 @@ using Xunit;
 namespace Versatil.Ventas.Tests
 {
     /// <summary>
-    /// The price checker (job B10): a scanned code finds the article in the branch's list.
+    /// The price checker: a scanned code finds the article in the branch's list.
     /// </summary>
     [Collection("Ventas")]
     public class Verificador
