@@ -1,6 +1,6 @@
 #!/bin/bash
 # Starts the PAC stand-in in the background on 127.0.0.1:3985 (PAC_PORT overrides; the endpoint in
-# 002_Versatil/App.config points there), building it first when needed, and waits until it
+# Versatil/App.config points there), building it first when needed, and waits until it
 # accepts connections. Its accounts, stamped CFDIs and receipts live in PAC_DATOS
 # (default /tmp/pac-standin); its process id is written to PAC_PID (default /tmp/pac-standin.pid).
 set -e

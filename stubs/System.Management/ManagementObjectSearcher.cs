@@ -1,5 +1,5 @@
 // Stand-in for WMI's System.Management (a part of the Windows host that Mono does not implement):
-// only what 002's printers screen calls. The Win32_Printer query is answered with the printers
+// only what Versatil's printers screen calls. The Win32_Printer query is answered with the printers
 // installed on this machine (PrinterSettings.InstalledPrinters, the CUPS queues under Mono), each
 // with its "Name"; any other query throws NotImplementedException, as Mono's System.Management does.
 using System.Collections.Generic;

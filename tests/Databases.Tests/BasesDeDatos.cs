@@ -45,7 +45,7 @@ namespace Databases.Tests
     [Collection("Bases")]
     public class BasesDeDatos
     {
-        /// <summary>The start chain of PelbeLix's InicializarMaster and the program's start, in 003's classes.</summary>
+        /// <summary>The start chain of PelbeLix's InicializarMaster and the program's start, in ZalviVan's classes.</summary>
         static void Arrancar()
         {
             claseConexion cc = new claseConexion();

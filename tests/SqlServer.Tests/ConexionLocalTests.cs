@@ -7,7 +7,7 @@ using ZalviVan;
 namespace SqlServer.Tests
 {
     /// <summary>
-    /// 003's own data path (claseConexion and the *Local classes) against the SQL Server stand-in:
+    /// ZalviVan's own data path (claseConexion and the *Local classes) against the SQL Server stand-in:
     /// T-SQL as the code sends it, through Mono's System.Data.SqlClient.
     /// </summary>
     [Collection("ServidorSql")]
