@@ -58,10 +58,10 @@ namespace Versatil
         #region FUNCIONES
         private void Inicializar()
         {
-            CargarMonedass();
+            CargarMonedas();
             CargarCambioMaster();
         }
-        private void CargarMonedass()
+        private void CargarMonedas()
         {
 
             int IdMX = ClassM1Loc.LeerMonedaUnoId();
