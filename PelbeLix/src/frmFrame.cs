@@ -112,12 +112,12 @@ namespace PelbeLix
 
 
                 #region Entradas
-                Boolean QQ = NubeActualizadaNube();
-                if (QQ)
+                Boolean NubeActualizada = NubeActualizadaNube();
+                if (NubeActualizada)
                 {
                     //Entradas
-                    DataTable rs = ClassCxLoc.LeerEntradaXNoEnviadosANube(); Boolean ZZ = ClassA.DatatableWhithRows(rs);
-                    if (ZZ)
+                    DataTable rs = ClassCxLoc.LeerEntradaXNoEnviadosANube(); Boolean HayPendientes = ClassA.DatatableWhithRows(rs);
+                    if (HayPendientes)
                     {
                         foreach (DataRow row in rs.Rows)
                         {
@@ -170,16 +170,16 @@ namespace PelbeLix
                 #endregion
 
                 #region Retiros
-                if (QQ)
+                if (NubeActualizada)
                 {
-                    // QQ is reassigned only inside this check, so a false result from an earlier
+                    // NubeActualizada is reassigned only inside this check, so a false result from an earlier
                     // check carries forward to every section below.
-                    QQ = NubeActualizadaNube();
-                    if (QQ)
+                    NubeActualizada = NubeActualizadaNube();
+                    if (NubeActualizada)
                     {
                         //Retiros
-                        DataTable rs = ClassCxLoc.LeerRetiroXNoEnviadosANube(); Boolean ZZ = ClassA.DatatableWhithRows(rs);
-                        if (ZZ)
+                        DataTable rs = ClassCxLoc.LeerRetiroXNoEnviadosANube(); Boolean HayPendientes = ClassA.DatatableWhithRows(rs);
+                        if (HayPendientes)
                         {
                             foreach (DataRow row in rs.Rows)
                             {
@@ -222,14 +222,14 @@ namespace PelbeLix
                 #endregion
 
                 #region RetiroBoveda
-                if (QQ)
+                if (NubeActualizada)
                 {
-                    QQ = NubeActualizadaNube();
-                    if (QQ)
+                    NubeActualizada = NubeActualizadaNube();
+                    if (NubeActualizada)
                     {
                         //Retiros de Boveda
-                        DataTable rs = ClassCxLoc.LeerRetiroBovedaXNoEnviadosANube(); Boolean ZZ = ClassA.DatatableWhithRows(rs);
-                        if (ZZ)
+                        DataTable rs = ClassCxLoc.LeerRetiroBovedaXNoEnviadosANube(); Boolean HayPendientes = ClassA.DatatableWhithRows(rs);
+                        if (HayPendientes)
                         {
                             foreach (DataRow row in rs.Rows)
                             {
@@ -272,14 +272,14 @@ namespace PelbeLix
                 #endregion
 
                 #region Pagos a Proveedores
-                if (QQ)
+                if (NubeActualizada)
                 {
-                    QQ = NubeActualizadaNube();
-                    if (QQ)
+                    NubeActualizada = NubeActualizadaNube();
+                    if (NubeActualizada)
                     {
                         //Pagos a Proveedores
-                        DataTable rs = ClassCxLoc.LeerPagosaProveedoXNoEnviadosANube(); Boolean ZZ = ClassA.DatatableWhithRows(rs);
-                        if (ZZ)
+                        DataTable rs = ClassCxLoc.LeerPagosaProveedoXNoEnviadosANube(); Boolean HayPendientes = ClassA.DatatableWhithRows(rs);
+                        if (HayPendientes)
                         {
                             foreach (DataRow row in rs.Rows)
                             {
@@ -323,14 +323,14 @@ namespace PelbeLix
                 #endregion
 
                 #region Vales Empleado
-                if (QQ)
+                if (NubeActualizada)
                 {
-                    QQ = NubeActualizadaNube();
-                    if (QQ)
+                    NubeActualizada = NubeActualizadaNube();
+                    if (NubeActualizada)
                     {
                         //Vales Empleado
-                        DataTable rs = ClassCxLoc.LeerValesEmpleadoXNoEnviadosANube(); Boolean ZZ = ClassA.DatatableWhithRows(rs);
-                        if (ZZ)
+                        DataTable rs = ClassCxLoc.LeerValesEmpleadoXNoEnviadosANube(); Boolean HayPendientes = ClassA.DatatableWhithRows(rs);
+                        if (HayPendientes)
                         {
                             foreach (DataRow row in rs.Rows)
                             {
@@ -374,14 +374,14 @@ namespace PelbeLix
                 #endregion
 
                 #region Envases
-                if (QQ)
+                if (NubeActualizada)
                 {
-                    QQ = NubeActualizadaNube();
-                    if (QQ)
+                    NubeActualizada = NubeActualizadaNube();
+                    if (NubeActualizada)
                     {
                         //Envases
-                        DataTable rs = ClassCxLoc.LeerEnvasesXNoEnviadosANube(); Boolean ZZ = ClassA.DatatableWhithRows(rs);
-                        if (ZZ)
+                        DataTable rs = ClassCxLoc.LeerEnvasesXNoEnviadosANube(); Boolean HayPendientes = ClassA.DatatableWhithRows(rs);
+                        if (HayPendientes)
                         {
                             foreach (DataRow row in rs.Rows)
                             {
@@ -460,10 +460,10 @@ namespace PelbeLix
                 #endregion
 
                 #region AbonoCredito
-                if (QQ)
+                if (NubeActualizada)
                 {
-                    QQ = NubeActualizadaNube();
-                    if (QQ)
+                    NubeActualizada = NubeActualizadaNube();
+                    if (NubeActualizada)
                     {
                         //Pagos de Cliente a Cuenta de Credito
                         DataTable rs1 = ClassCxLoc.LeerAbonoCreditoXNoEnviadosANube(); Boolean ZZ1 = ClassA.DatatableWhithRows(rs1);
@@ -507,10 +507,10 @@ namespace PelbeLix
                 #endregion
 
                 #region AbonoApartado
-                if (QQ)
+                if (NubeActualizada)
                 {
-                    QQ = NubeActualizadaNube();
-                    if (QQ)
+                    NubeActualizada = NubeActualizadaNube();
+                    if (NubeActualizada)
                     {
                         //AbonoApartado
                         DataTable rs1 = ClassCxLoc.LeerAbonoApartadoXNoEnviadosANube(); Boolean ZZ1 = ClassA.DatatableWhithRows(rs1);
@@ -551,10 +551,10 @@ namespace PelbeLix
                 #endregion
 
                 #region AbonoDomicilio
-                if (QQ)
+                if (NubeActualizada)
                 {
-                    QQ = NubeActualizadaNube();
-                    if (QQ)
+                    NubeActualizada = NubeActualizadaNube();
+                    if (NubeActualizada)
                     {
                         //AbonoDomicilio
                         DataTable rs1 = ClassCxLoc.LeerAbonoDomicilioXNoEnviadosANube(); Boolean ZZ1 = ClassA.DatatableWhithRows(rs1);
@@ -595,10 +595,10 @@ namespace PelbeLix
                 #endregion
 
                 #region AbonoFactura
-                if (QQ)
+                if (NubeActualizada)
                 {
-                    QQ = NubeActualizadaNube();
-                    if (QQ)
+                    NubeActualizada = NubeActualizadaNube();
+                    if (NubeActualizada)
                     {
                         //AbonoFactura
                         DataTable rs1 = ClassCxLoc.LeerAbonoFacturaXNoEnviadosANube(); Boolean ZZ1 = ClassA.DatatableWhithRows(rs1);
