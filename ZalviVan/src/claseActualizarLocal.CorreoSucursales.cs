@@ -11,16 +11,16 @@ namespace ZalviVan
         /// Each step follows the same protocol: drop the temporary procedure upsql, build a new
         /// body, save it, then call it. The bool is true on success and each call runs only when
         /// the one before it succeeded, so a failure at any stage stops the step and is returned as
-        /// false. The variable is named error, but true means the step went through.
+        /// false.
         /// </summary>
         public bool GuardarSql6_07032024v21()
         {
             string sql = string.Empty;
             // The drop has to come before the save because every step reuses the name upsql.
             // Without it the save would collide with the procedure left by the previous step.
-            bool error = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
+            bool exito = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
 
-            if (error == true)
+            if (exito == true)
             {
                 // The body runs between InicioSql and FinSql. FinSql receives the version tag that
                 // this step records, so the tag passed at the end must be unique and in order
@@ -76,16 +76,16 @@ namespace ZalviVan
                 // The save and call below decide whether that happens.
                 sql += ClassC.FinSql("6-07032024v21");
 
-                error = ClassC.GuardarSpLocal(sql);
-                if (error == true)
+                exito = ClassC.GuardarSpLocal(sql);
+                if (exito == true)
                 {
                     // The procedure is only created above. The schema changes and the version
                     // record take effect here when it is invoked.
-                    error = ClassC.LlamarSpLocal("upsql");
+                    exito = ClassC.LlamarSpLocal("upsql");
                 }
             }
 
-            return error;
+            return exito;
         }
         /// <summary>
         /// This is a drop-and-recreate of ticketsdevformasdepago with the same pattern as the
@@ -94,9 +94,9 @@ namespace ZalviVan
         public bool GuardarSql6_07032024v22()
         {
             string sql = string.Empty;
-            bool error = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
+            bool exito = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
 
-            if (error == true)
+            if (exito == true)
             {
                 sql = ClassC.InicioSql("upsql");
                 sql += "IF EXISTS ";
@@ -126,14 +126,14 @@ namespace ZalviVan
 
                 sql += ClassC.FinSql("6-07032024v22");
 
-                error = ClassC.GuardarSpLocal(sql);
-                if (error == true)
+                exito = ClassC.GuardarSpLocal(sql);
+                if (exito == true)
                 {
-                    error = ClassC.LlamarSpLocal("upsql");
+                    exito = ClassC.LlamarSpLocal("upsql");
                 }
 
             }
-            return error;
+            return exito;
         }
         /// <summary>
         /// This is a drop-and-recreate of ticketsdevpedimentos, and any stored rows are discarded.
@@ -141,9 +141,9 @@ namespace ZalviVan
         public bool GuardarSql6_07032024v23()
         {
             string sql = string.Empty;
-            bool error = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
+            bool exito = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
 
-            if (error == true)
+            if (exito == true)
             {
                 sql = ClassC.InicioSql("upsql");
                 sql += "IF EXISTS ";
@@ -172,14 +172,14 @@ namespace ZalviVan
 
                 sql += ClassC.FinSql("6-07032024v23");
 
-                error = ClassC.GuardarSpLocal(sql);
-                if (error == true)
+                exito = ClassC.GuardarSpLocal(sql);
+                if (exito == true)
                 {
-                    error = ClassC.LlamarSpLocal("upsql");
+                    exito = ClassC.LlamarSpLocal("upsql");
                 }
 
             }
-            return error;
+            return exito;
         }
         /// <summary>
         /// From here on most steps are additive. They are guarded by an INFORMATION_SCHEMA.COLUMNS
@@ -189,9 +189,9 @@ namespace ZalviVan
         public bool GuardarSql6_06042024()
         {
             string sql = string.Empty;
-            bool error = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
+            bool exito = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
 
-            if (error == true)
+            if (exito == true)
             {
                 sql = ClassC.InicioSql("upsql");
                 sql += "IF NOT EXISTS ";
@@ -206,21 +206,21 @@ namespace ZalviVan
                 sql += "END " + Environment.NewLine;
                 sql += ClassC.FinSql("6-06042024");
 
-                error = ClassC.GuardarSpLocal(sql);
-                if (error == true)
+                exito = ClassC.GuardarSpLocal(sql);
+                if (exito == true)
                 {
-                    error = ClassC.LlamarSpLocal("upsql");
+                    exito = ClassC.LlamarSpLocal("upsql");
                 }
 
             }
-            return error;
+            return exito;
         }
         public bool GuardarSql6_06042024v1()
         {
             string sql = string.Empty;
-            bool error = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
+            bool exito = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
 
-            if (error == true)
+            if (exito == true)
             {
                 sql = ClassC.InicioSql("upsql");
                 sql += "IF NOT EXISTS ";
@@ -235,21 +235,21 @@ namespace ZalviVan
                 sql += "END " + Environment.NewLine;
                 sql += ClassC.FinSql("6-06042024v1");
 
-                error = ClassC.GuardarSpLocal(sql);
-                if (error == true)
+                exito = ClassC.GuardarSpLocal(sql);
+                if (exito == true)
                 {
-                    error = ClassC.LlamarSpLocal("upsql");
+                    exito = ClassC.LlamarSpLocal("upsql");
                 }
 
             }
-            return error;
+            return exito;
         }
         public bool GuardarSql6_06042024v2()
         {
             string sql = string.Empty;
-            bool error = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
+            bool exito = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
 
-            if (error == true)
+            if (exito == true)
             {
                 sql = ClassC.InicioSql("upsql");
                 sql += "IF NOT EXISTS ";
@@ -265,21 +265,21 @@ namespace ZalviVan
                 sql += "END " + Environment.NewLine;
                 sql += ClassC.FinSql("6-06042024v2");
 
-                error = ClassC.GuardarSpLocal(sql);
-                if (error == true)
+                exito = ClassC.GuardarSpLocal(sql);
+                if (exito == true)
                 {
-                    error = ClassC.LlamarSpLocal("upsql");
+                    exito = ClassC.LlamarSpLocal("upsql");
                 }
 
             }
-            return error;
+            return exito;
         }
         public bool GuardarSql6_06042024v3()
         {
             string sql = string.Empty;
-            bool error = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
+            bool exito = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
 
-            if (error == true)
+            if (exito == true)
             {
                 sql = ClassC.InicioSql("upsql");
                 sql += "IF NOT EXISTS ";
@@ -292,22 +292,22 @@ namespace ZalviVan
                 sql += "END " + Environment.NewLine;
                 sql += ClassC.FinSql("6-06042024v3");
 
-                error = ClassC.GuardarSpLocal(sql);
-                if (error == true)
+                exito = ClassC.GuardarSpLocal(sql);
+                if (exito == true)
                 {
-                    error = ClassC.LlamarSpLocal("upsql");
+                    exito = ClassC.LlamarSpLocal("upsql");
                 }
 
             }
-            return error;
+            return exito;
 
         }
         public bool GuardarSql6_06042024v4()
         {
             string sql = string.Empty;
-            bool error = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
+            bool exito = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
 
-            if (error == true)
+            if (exito == true)
             {
                 sql = ClassC.InicioSql("upsql");
                 sql += "IF NOT EXISTS ";
@@ -322,21 +322,21 @@ namespace ZalviVan
                 sql += "END " + Environment.NewLine;
                 sql += ClassC.FinSql("6-06042024v4");
 
-                error = ClassC.GuardarSpLocal(sql);
-                if (error == true)
+                exito = ClassC.GuardarSpLocal(sql);
+                if (exito == true)
                 {
-                    error = ClassC.LlamarSpLocal("upsql");
+                    exito = ClassC.LlamarSpLocal("upsql");
                 }
 
             }
-            return error;
+            return exito;
         }
         public bool GuardarSql6_06042024v5()
         {
             string sql = string.Empty;
-            bool error = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
+            bool exito = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
 
-            if (error == true)
+            if (exito == true)
             {
                 sql = ClassC.InicioSql("upsql");
                 sql += "IF NOT EXISTS ";
@@ -349,22 +349,22 @@ namespace ZalviVan
                 sql += "END " + Environment.NewLine;
                 sql += ClassC.FinSql("6-06042024v5");
 
-                error = ClassC.GuardarSpLocal(sql);
-                if (error == true)
+                exito = ClassC.GuardarSpLocal(sql);
+                if (exito == true)
                 {
-                    error = ClassC.LlamarSpLocal("upsql");
+                    exito = ClassC.LlamarSpLocal("upsql");
                 }
 
             }
-            return error;
+            return exito;
         }
         public bool GuardarSql6_30042024()
         {
             // This method declares sql inside the if block instead of at the top, but its
             // behaviour matches the other steps.
-            bool error = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
+            bool exito = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
 
-            if (error == true)
+            if (exito == true)
             {
                 string sql = ClassC.InicioSql("upsql");
                 sql += "IF NOT EXISTS ";
@@ -377,22 +377,22 @@ namespace ZalviVan
                 sql += "END " + Environment.NewLine;
                 sql += ClassC.FinSql("6-30042024");
 
-                error = ClassC.GuardarSpLocal(sql);
-                if (error == true)
+                exito = ClassC.GuardarSpLocal(sql);
+                if (exito == true)
                 {
-                    error = ClassC.LlamarSpLocal("upsql");
+                    exito = ClassC.LlamarSpLocal("upsql");
                 }
 
             }
 
-            return error;
+            return exito;
         }
         public bool GuardarSql6_02052024()
         {
             string sql = string.Empty;
-            bool error = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
+            bool exito = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
 
-            if (error == true)
+            if (exito == true)
             {
                 sql = ClassC.InicioSql("upsql");
                 sql += "IF NOT EXISTS ";
@@ -410,13 +410,13 @@ namespace ZalviVan
                 sql += "UPDATE versatile SET ver_apprestcomandero = '6-06042024' WHERE ver_id = 1;" + Environment.NewLine;
                 sql += ClassC.FinSql("6-02052024");
 
-                error = ClassC.GuardarSpLocal(sql);
-                if (error == true)
+                exito = ClassC.GuardarSpLocal(sql);
+                if (exito == true)
                 {
-                    error = ClassC.LlamarSpLocal("upsql");
+                    exito = ClassC.LlamarSpLocal("upsql");
                 }
             }
-            return error; 
+            return exito; 
         }
         /// <summary>
         /// The body holds nothing between InicioSql and FinSql, so this step only records the
@@ -425,20 +425,20 @@ namespace ZalviVan
         public bool GuardarSql6_20052024()
         {
             string sql = string.Empty;
-            bool error = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
+            bool exito = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
 
-            if (error == true)
+            if (exito == true)
             {
                 sql = ClassC.InicioSql("upsql");
                 sql += ClassC.FinSql("6-20052024");
 
-                error = ClassC.GuardarSpLocal(sql);
-                if (error == true)
+                exito = ClassC.GuardarSpLocal(sql);
+                if (exito == true)
                 {
-                    error = ClassC.LlamarSpLocal("upsql");
+                    exito = ClassC.LlamarSpLocal("upsql");
                 }
             }
-            return error;
+            return exito;
         }
         /// <summary>
         /// This is another empty step: it only records the version "6-06062024".
@@ -446,27 +446,27 @@ namespace ZalviVan
         public bool GuardarSql6_06062024()
         {
             string sql = string.Empty;
-            bool error = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
+            bool exito = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
 
-            if (error == true)
+            if (exito == true)
             {
                 sql = ClassC.InicioSql("upsql");
                 sql += ClassC.FinSql("6-06062024");
 
-                error = ClassC.GuardarSpLocal(sql);
-                if (error == true)
+                exito = ClassC.GuardarSpLocal(sql);
+                if (exito == true)
                 {
-                    error = ClassC.LlamarSpLocal("upsql");
+                    exito = ClassC.LlamarSpLocal("upsql");
                 }
             }
-            return error;
+            return exito;
         }
         public bool GuardarSql6_06062024v1()
         {
             string sql = string.Empty;
-            bool error = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
+            bool exito = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
 
-            if (error == true)
+            if (exito == true)
             {
                 // This begins a series of branch settings columns on zzsucursales, one step each:
                 // a server, port, account, password, SSL flag and authentication flag for the cfdi
@@ -482,20 +482,20 @@ namespace ZalviVan
                 sql += "END " + Environment.NewLine;
                 sql += ClassC.FinSql("6-06062024v1");
 
-                error = ClassC.GuardarSpLocal(sql);
-                if (error == true)
+                exito = ClassC.GuardarSpLocal(sql);
+                if (exito == true)
                 {
-                    error = ClassC.LlamarSpLocal("upsql");
+                    exito = ClassC.LlamarSpLocal("upsql");
                 }
             }
-            return error;
+            return exito;
         }
         public bool GuardarSql6_06062024v2()
         {
             string sql = string.Empty;
-            bool error = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
+            bool exito = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
 
-            if (error == true)
+            if (exito == true)
             {
                 sql = ClassC.InicioSql("upsql");
                 sql += "IF NOT EXISTS ";
@@ -510,20 +510,20 @@ namespace ZalviVan
                 sql += "END " + Environment.NewLine;
                 sql += ClassC.FinSql("6-06062024v2");
 
-                error = ClassC.GuardarSpLocal(sql);
-                if (error == true)
+                exito = ClassC.GuardarSpLocal(sql);
+                if (exito == true)
                 {
-                    error = ClassC.LlamarSpLocal("upsql");
+                    exito = ClassC.LlamarSpLocal("upsql");
                 }
             }
-            return error;
+            return exito;
         }
         public bool GuardarSql6_06062024v3()
         {
             string sql = string.Empty;
-            bool error = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
+            bool exito = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
 
-            if (error == true)
+            if (exito == true)
             {
                 sql = ClassC.InicioSql("upsql");
                 sql += "IF NOT EXISTS ";
@@ -536,20 +536,20 @@ namespace ZalviVan
                 sql += "END " + Environment.NewLine;
                 sql += ClassC.FinSql("6-06062024v3");
 
-                error = ClassC.GuardarSpLocal(sql);
-                if (error == true)
+                exito = ClassC.GuardarSpLocal(sql);
+                if (exito == true)
                 {
-                    error = ClassC.LlamarSpLocal("upsql");
+                    exito = ClassC.LlamarSpLocal("upsql");
                 }
             }
-            return error;
+            return exito;
         }
         public bool GuardarSql6_06062024v4()
         {
             string sql = string.Empty;
-            bool error = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
+            bool exito = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
 
-            if (error == true)
+            if (exito == true)
             {
                 sql = ClassC.InicioSql("upsql");
                 sql += "IF NOT EXISTS ";
@@ -564,20 +564,20 @@ namespace ZalviVan
                 sql += "END " + Environment.NewLine;
                 sql += ClassC.FinSql("6-06062024v4");
 
-                error = ClassC.GuardarSpLocal(sql);
-                if (error == true)
+                exito = ClassC.GuardarSpLocal(sql);
+                if (exito == true)
                 {
-                    error = ClassC.LlamarSpLocal("upsql");
+                    exito = ClassC.LlamarSpLocal("upsql");
                 }
             }
-            return error;
+            return exito;
         }
         public bool GuardarSql6_06062024v5()
         {
             string sql = string.Empty;
-            bool error = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
+            bool exito = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
 
-            if (error == true)
+            if (exito == true)
             {
                 sql = ClassC.InicioSql("upsql");
                 sql += "IF NOT EXISTS ";
@@ -592,20 +592,20 @@ namespace ZalviVan
                 sql += "END " + Environment.NewLine;
                 sql += ClassC.FinSql("6-06062024v5");
 
-                error = ClassC.GuardarSpLocal(sql);
-                if (error == true)
+                exito = ClassC.GuardarSpLocal(sql);
+                if (exito == true)
                 {
-                    error = ClassC.LlamarSpLocal("upsql");
+                    exito = ClassC.LlamarSpLocal("upsql");
                 }
             }
-            return error;
+            return exito;
         }
         public bool GuardarSql6_06062024v6()
         {
             string sql = string.Empty;
-            bool error = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
+            bool exito = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
 
-            if (error == true)
+            if (exito == true)
             {
                 sql = ClassC.InicioSql("upsql");
                 sql += "IF NOT EXISTS ";
@@ -618,20 +618,20 @@ namespace ZalviVan
                 sql += "END " + Environment.NewLine;
                 sql += ClassC.FinSql("6-06062024v6");
 
-                error = ClassC.GuardarSpLocal(sql);
-                if (error == true)
+                exito = ClassC.GuardarSpLocal(sql);
+                if (exito == true)
                 {
-                    error = ClassC.LlamarSpLocal("upsql");
+                    exito = ClassC.LlamarSpLocal("upsql");
                 }
             }
-            return error;
+            return exito;
         }
         public bool GuardarSql6_06062024v7()
         {
             string sql = string.Empty;
-            bool error = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
+            bool exito = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
 
-            if (error == true)
+            if (exito == true)
             {
                 sql = ClassC.InicioSql("upsql");
                 sql += "IF NOT EXISTS ";
@@ -644,20 +644,20 @@ namespace ZalviVan
                 sql += "END " + Environment.NewLine;
                 sql += ClassC.FinSql("6-06062024v7");
 
-                error = ClassC.GuardarSpLocal(sql);
-                if (error == true)
+                exito = ClassC.GuardarSpLocal(sql);
+                if (exito == true)
                 {
-                    error = ClassC.LlamarSpLocal("upsql");
+                    exito = ClassC.LlamarSpLocal("upsql");
                 }
             }
-            return error;
+            return exito;
         }
         public bool GuardarSql6_06062024v8()
         {
             string sql = string.Empty;
-            bool error = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
+            bool exito = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
 
-            if (error == true)
+            if (exito == true)
             {
                 sql = ClassC.InicioSql("upsql");
                 sql += "IF NOT EXISTS ";
@@ -670,20 +670,20 @@ namespace ZalviVan
                 sql += "END " + Environment.NewLine;
                 sql += ClassC.FinSql("6-06062024v8");
 
-                error = ClassC.GuardarSpLocal(sql);
-                if (error == true)
+                exito = ClassC.GuardarSpLocal(sql);
+                if (exito == true)
                 {
-                    error = ClassC.LlamarSpLocal("upsql");
+                    exito = ClassC.LlamarSpLocal("upsql");
                 }
             }
-            return error;
+            return exito;
         }
         public bool GuardarSql6_06062024v9()
         {
             string sql = string.Empty;
-            bool error = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
+            bool exito = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
 
-            if (error == true)
+            if (exito == true)
             {
                 sql = ClassC.InicioSql("upsql");
                 sql += "IF NOT EXISTS ";
@@ -696,20 +696,20 @@ namespace ZalviVan
                 sql += "END " + Environment.NewLine;
                 sql += ClassC.FinSql("6-06062024v9");
 
-                error = ClassC.GuardarSpLocal(sql);
-                if (error == true)
+                exito = ClassC.GuardarSpLocal(sql);
+                if (exito == true)
                 {
-                    error = ClassC.LlamarSpLocal("upsql");
+                    exito = ClassC.LlamarSpLocal("upsql");
                 }
             }
-            return error;
+            return exito;
         }
         public bool GuardarSql6_06062024v10()
         {
             string sql = string.Empty;
-            bool error = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
+            bool exito = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
 
-            if (error == true)
+            if (exito == true)
             {
                 sql = ClassC.InicioSql("upsql");
                 sql += "IF NOT EXISTS ";
@@ -722,20 +722,20 @@ namespace ZalviVan
                 sql += "END " + Environment.NewLine;
                 sql += ClassC.FinSql("6-06062024v10");
 
-                error = ClassC.GuardarSpLocal(sql);
-                if (error == true)
+                exito = ClassC.GuardarSpLocal(sql);
+                if (exito == true)
                 {
-                    error = ClassC.LlamarSpLocal("upsql");
+                    exito = ClassC.LlamarSpLocal("upsql");
                 }
             }
-            return error;
+            return exito;
         }
         public bool GuardarSql6_06062024v11()
         {
             string sql = string.Empty;
-            bool error = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
+            bool exito = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
 
-            if (error == true)
+            if (exito == true)
             {
                 sql = ClassC.InicioSql("upsql");
                 sql += "IF NOT EXISTS ";
@@ -748,20 +748,20 @@ namespace ZalviVan
                 sql += "END " + Environment.NewLine;
                 sql += ClassC.FinSql("6-06062024v11");
 
-                error = ClassC.GuardarSpLocal(sql);
-                if (error == true)
+                exito = ClassC.GuardarSpLocal(sql);
+                if (exito == true)
                 {
-                    error = ClassC.LlamarSpLocal("upsql");
+                    exito = ClassC.LlamarSpLocal("upsql");
                 }
             }
-            return error;
+            return exito;
         }
         public bool GuardarSql6_09062024()
         {
             string sql = string.Empty;
-            bool error = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
+            bool exito = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
 
-            if (error == true)
+            if (exito == true)
             {
                 sql = ClassC.InicioSql("upsql");
                 sql += "IF NOT EXISTS ";
@@ -774,13 +774,13 @@ namespace ZalviVan
                 sql += "END " + Environment.NewLine;
                 sql += ClassC.FinSql("6-09062024");
 
-                error = ClassC.GuardarSpLocal(sql);
-                if (error == true)
+                exito = ClassC.GuardarSpLocal(sql);
+                if (exito == true)
                 {
-                    error = ClassC.LlamarSpLocal("upsql");
+                    exito = ClassC.LlamarSpLocal("upsql");
                 }
             }
-            return error;
+            return exito;
         }
         /// <summary>
         /// This rebuilds zzambienteespecial and seeds one row per branch. Any values edited earlier
@@ -789,9 +789,9 @@ namespace ZalviVan
         public bool GuardarSql6_09062024v1()
         {
             string sql = string.Empty;
-            bool error = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
+            bool exito = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
 
-            if (error == true)
+            if (exito == true)
             {
                 sql = ClassC.InicioSql("upsql");
                 sql += "IF EXISTS ";
@@ -842,20 +842,20 @@ namespace ZalviVan
                 // body longer, and one bad insert fails the entire step.
                 sql += ClassC.FinSql("6-09062024v1");
 
-                error = ClassC.GuardarSpLocal(sql);
-                if (error == true)
+                exito = ClassC.GuardarSpLocal(sql);
+                if (exito == true)
                 {
-                    error = ClassC.LlamarSpLocal("upsql");
+                    exito = ClassC.LlamarSpLocal("upsql");
                 }
             }
-            return error;
+            return exito;
         }
         public bool GuardarSql6_09062024v2()
         {
             string sql = string.Empty;
-            bool error = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
+            bool exito = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
 
-            if (error == true)
+            if (exito == true)
             {
                 sql = ClassC.InicioSql("upsql");
                 sql += "IF NOT EXISTS ";
@@ -870,20 +870,20 @@ namespace ZalviVan
                 sql += "END " + Environment.NewLine;
                 sql += ClassC.FinSql("6-09062024v2");
 
-                error = ClassC.GuardarSpLocal(sql);
-                if (error == true)
+                exito = ClassC.GuardarSpLocal(sql);
+                if (exito == true)
                 {
-                    error = ClassC.LlamarSpLocal("upsql");
+                    exito = ClassC.LlamarSpLocal("upsql");
                 }
             }
-            return error;
+            return exito;
         }
         public bool GuardarSql6_09062024v3()
         {
             string sql = string.Empty;
-            bool error = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
+            bool exito = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
 
-            if (error == true)
+            if (exito == true)
             {
                 sql = ClassC.InicioSql("upsql");
                 sql += "IF NOT EXISTS ";
@@ -896,20 +896,20 @@ namespace ZalviVan
                 sql += "END " + Environment.NewLine;
                 sql += ClassC.FinSql("6-09062024v3");
 
-                error = ClassC.GuardarSpLocal(sql);
-                if (error == true)
+                exito = ClassC.GuardarSpLocal(sql);
+                if (exito == true)
                 {
-                    error = ClassC.LlamarSpLocal("upsql");
+                    exito = ClassC.LlamarSpLocal("upsql");
                 }
             }
-            return error;
+            return exito;
         }
         public bool GuardarSql6_09062024v4()
         {
             string sql = string.Empty;
-            bool error = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
+            bool exito = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
 
-            if (error == true)
+            if (exito == true)
             {
                 sql = ClassC.InicioSql("upsql");
                 sql += "IF NOT EXISTS ";
@@ -922,13 +922,13 @@ namespace ZalviVan
                 sql += "END " + Environment.NewLine;
                 sql += ClassC.FinSql("6-09062024v4");
 
-                error = ClassC.GuardarSpLocal(sql);
-                if (error == true)
+                exito = ClassC.GuardarSpLocal(sql);
+                if (exito == true)
                 {
-                    error = ClassC.LlamarSpLocal("upsql");
+                    exito = ClassC.LlamarSpLocal("upsql");
                 }
             }
-            return error;
+            return exito;
         }
         #endregion
     }
