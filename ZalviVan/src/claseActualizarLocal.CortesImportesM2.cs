@@ -19,7 +19,7 @@ namespace ZalviVan
         {
             // Holds the procedure text. It is built as InicioSql, then the step body, then FinSql,
             // and the order cannot change.
-            string mysqlSql = string.Empty;
+            string Sql = string.Empty;
 
             //1
             bool blnFinalizoQuery = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
@@ -32,28 +32,28 @@ namespace ZalviVan
                 // Statements are appended after this opening. Parts joined with + "" get no
                 // separator, so each fragment carries its own trailing space to keep the words
                 // apart.
-                mysqlSql = ClassC.InicioSql("upsql");
+                Sql = ClassC.InicioSql("upsql");
 
-                mysqlSql += "IF NOT EXISTS " + "";
-                mysqlSql += "( " + "";
-                mysqlSql += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS " + "";
-                mysqlSql += "    WHERE [TABLE_NAME] = 'cortes' AND [COLUMN_NAME] = 'cor_precioplanom2' " + "";
-                mysqlSql += ") " + "";
-                mysqlSql += "BEGIN " + "";
+                Sql += "IF NOT EXISTS " + "";
+                Sql += "( " + "";
+                Sql += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS " + "";
+                Sql += "    WHERE [TABLE_NAME] = 'cortes' AND [COLUMN_NAME] = 'cor_precioplanom2' " + "";
+                Sql += ") " + "";
+                Sql += "BEGIN " + "";
                 // WITH VALUES writes the default into rows that already exist, so old closings
                 // read 1 here instead of NULL.
-                mysqlSql += "    ALTER TABLE cortes ADD cor_precioplanom2 DECIMAL(12,2) NULL DEFAULT 1 WITH VALUES; " + "";
+                Sql += "    ALTER TABLE cortes ADD cor_precioplanom2 DECIMAL(12,2) NULL DEFAULT 1 WITH VALUES; " + "";
                 // The newline ends the conditional block, so anything appended afterwards starts
                 // on its own line.
-                mysqlSql += "END " + System.Environment.NewLine;
+                Sql += "END " + System.Environment.NewLine;
 
                 // The tag passed to FinSql matches the method name with a dash ("6-09012024v36"
                 // for GuardarSql6_09012024v36). Keep the two in step when adding or renaming a
                 // step.
-                mysqlSql += ClassC.FinSql("6-09012024v36");
+                Sql += ClassC.FinSql("6-09012024v36");
 
                 // A false result here means upsql is never called and the step reports failure.
-                blnFinalizoQuery = ClassC.GuardarSpLocal(mysqlSql);
+                blnFinalizoQuery = ClassC.GuardarSpLocal(Sql);
 
                 if (blnFinalizoQuery)
                 {
@@ -73,27 +73,27 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarSql6_09012024v37()
         {
-            string mysqlSql = string.Empty;
+            string Sql = string.Empty;
 
             //1
             bool blnFinalizoQuery = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
 
             if (blnFinalizoQuery)
             {
-                mysqlSql = ClassC.InicioSql("upsql");
+                Sql = ClassC.InicioSql("upsql");
 
-                mysqlSql += "IF NOT EXISTS " + "";
-                mysqlSql += "( " + "";
-                mysqlSql += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS " + "";
-                mysqlSql += "    WHERE [TABLE_NAME] = 'cortes' AND [COLUMN_NAME] = 'cor_importeplanom2' " + "";
-                mysqlSql += ") " + "";
-                mysqlSql += "BEGIN " + "";
-                mysqlSql += "    ALTER TABLE cortes ADD cor_importeplanom2 DECIMAL(12,2) NULL DEFAULT 1 WITH VALUES; " + "";
-                mysqlSql += "END " + System.Environment.NewLine;
+                Sql += "IF NOT EXISTS " + "";
+                Sql += "( " + "";
+                Sql += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS " + "";
+                Sql += "    WHERE [TABLE_NAME] = 'cortes' AND [COLUMN_NAME] = 'cor_importeplanom2' " + "";
+                Sql += ") " + "";
+                Sql += "BEGIN " + "";
+                Sql += "    ALTER TABLE cortes ADD cor_importeplanom2 DECIMAL(12,2) NULL DEFAULT 1 WITH VALUES; " + "";
+                Sql += "END " + System.Environment.NewLine;
 
-                mysqlSql += ClassC.FinSql("6-09012024v37");
+                Sql += ClassC.FinSql("6-09012024v37");
 
-                blnFinalizoQuery = ClassC.GuardarSpLocal(mysqlSql);
+                blnFinalizoQuery = ClassC.GuardarSpLocal(Sql);
 
                 if (blnFinalizoQuery)
                 {
@@ -109,27 +109,27 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarSql6_09012024v38()
         {
-            string mysqlSql = string.Empty;
+            string Sql = string.Empty;
 
             //1
             bool blnFinalizoQuery = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
 
             if (blnFinalizoQuery)
             {
-                mysqlSql = ClassC.InicioSql("upsql");
+                Sql = ClassC.InicioSql("upsql");
 
-                mysqlSql += "IF NOT EXISTS " + "";
-                mysqlSql += "( " + "";
-                mysqlSql += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS " + "";
-                mysqlSql += "    WHERE [TABLE_NAME] = 'cortes' AND [COLUMN_NAME] = 'cor_costom2' " + "";
-                mysqlSql += ") " + "";
-                mysqlSql += "BEGIN " + "";
-                mysqlSql += "    ALTER TABLE cortes ADD cor_costom2 DECIMAL(16,6) NULL DEFAULT 1 WITH VALUES; " + "";
-                mysqlSql += "END " + System.Environment.NewLine;
+                Sql += "IF NOT EXISTS " + "";
+                Sql += "( " + "";
+                Sql += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS " + "";
+                Sql += "    WHERE [TABLE_NAME] = 'cortes' AND [COLUMN_NAME] = 'cor_costom2' " + "";
+                Sql += ") " + "";
+                Sql += "BEGIN " + "";
+                Sql += "    ALTER TABLE cortes ADD cor_costom2 DECIMAL(16,6) NULL DEFAULT 1 WITH VALUES; " + "";
+                Sql += "END " + System.Environment.NewLine;
 
-                mysqlSql += ClassC.FinSql("6-09012024v38");
+                Sql += ClassC.FinSql("6-09012024v38");
 
-                blnFinalizoQuery = ClassC.GuardarSpLocal(mysqlSql);
+                blnFinalizoQuery = ClassC.GuardarSpLocal(Sql);
 
                 if (blnFinalizoQuery)
                 {
@@ -144,27 +144,27 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarSql6_09012024v39()
         {
-            string mysqlSql = string.Empty;
+            string Sql = string.Empty;
 
             //1
             bool blnFinalizoQuery = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
 
             if (blnFinalizoQuery)
             {
-                mysqlSql = ClassC.InicioSql("upsql");
+                Sql = ClassC.InicioSql("upsql");
 
-                mysqlSql += "IF NOT EXISTS " + "";
-                mysqlSql += "( " + "";
-                mysqlSql += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS " + "";
-                mysqlSql += "    WHERE [TABLE_NAME] = 'cortes' AND [COLUMN_NAME] = 'cor_preciom2' " + "";
-                mysqlSql += ") " + "";
-                mysqlSql += "BEGIN " + "";
-                mysqlSql += "    ALTER TABLE cortes ADD cor_preciom2 DECIMAL(12,2) NULL DEFAULT 1 WITH VALUES; " + "";
-                mysqlSql += "END " + System.Environment.NewLine;
+                Sql += "IF NOT EXISTS " + "";
+                Sql += "( " + "";
+                Sql += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS " + "";
+                Sql += "    WHERE [TABLE_NAME] = 'cortes' AND [COLUMN_NAME] = 'cor_preciom2' " + "";
+                Sql += ") " + "";
+                Sql += "BEGIN " + "";
+                Sql += "    ALTER TABLE cortes ADD cor_preciom2 DECIMAL(12,2) NULL DEFAULT 1 WITH VALUES; " + "";
+                Sql += "END " + System.Environment.NewLine;
 
-                mysqlSql += ClassC.FinSql("6-09012024v39");
+                Sql += ClassC.FinSql("6-09012024v39");
 
-                blnFinalizoQuery = ClassC.GuardarSpLocal(mysqlSql);
+                blnFinalizoQuery = ClassC.GuardarSpLocal(Sql);
 
                 if (blnFinalizoQuery)
                 {
@@ -179,27 +179,27 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarSql6_09012024v40()
         {
-            string mysqlSql = string.Empty;
+            string Sql = string.Empty;
 
             //1
             bool blnFinalizoQuery = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
 
             if (blnFinalizoQuery)
             {
-                mysqlSql = ClassC.InicioSql("upsql");
+                Sql = ClassC.InicioSql("upsql");
 
-                mysqlSql += "IF NOT EXISTS " + "";
-                mysqlSql += "( " + "";
-                mysqlSql += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS " + "";
-                mysqlSql += "    WHERE [TABLE_NAME] = 'cortes' AND [COLUMN_NAME] = 'cor_preciounitariom2' " + "";
-                mysqlSql += ") " + "";
-                mysqlSql += "BEGIN " + "";
-                mysqlSql += "    ALTER TABLE cortes ADD cor_preciounitariom2 DECIMAL(12,2) NULL DEFAULT 1 WITH VALUES; " + "";
-                mysqlSql += "END " + System.Environment.NewLine;
+                Sql += "IF NOT EXISTS " + "";
+                Sql += "( " + "";
+                Sql += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS " + "";
+                Sql += "    WHERE [TABLE_NAME] = 'cortes' AND [COLUMN_NAME] = 'cor_preciounitariom2' " + "";
+                Sql += ") " + "";
+                Sql += "BEGIN " + "";
+                Sql += "    ALTER TABLE cortes ADD cor_preciounitariom2 DECIMAL(12,2) NULL DEFAULT 1 WITH VALUES; " + "";
+                Sql += "END " + System.Environment.NewLine;
 
-                mysqlSql += ClassC.FinSql("6-09012024v40");
+                Sql += ClassC.FinSql("6-09012024v40");
 
-                blnFinalizoQuery = ClassC.GuardarSpLocal(mysqlSql);
+                blnFinalizoQuery = ClassC.GuardarSpLocal(Sql);
 
                 if (blnFinalizoQuery)
                 {
@@ -214,27 +214,27 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarSql6_09012024v41()
         {
-            string mysqlSql = string.Empty;
+            string Sql = string.Empty;
 
             //1
             bool blnFinalizoQuery = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
 
             if (blnFinalizoQuery)
             {
-                mysqlSql = ClassC.InicioSql("upsql");
+                Sql = ClassC.InicioSql("upsql");
 
-                mysqlSql += "IF NOT EXISTS " + "";
-                mysqlSql += "( " + "";
-                mysqlSql += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS " + "";
-                mysqlSql += "    WHERE [TABLE_NAME] = 'cortes' AND [COLUMN_NAME] = 'cor_importem2' " + "";
-                mysqlSql += ") " + "";
-                mysqlSql += "BEGIN " + "";
-                mysqlSql += "    ALTER TABLE cortes ADD cor_importem2 DECIMAL(12,2) NULL DEFAULT 1 WITH VALUES; " + "";
-                mysqlSql += "END " + System.Environment.NewLine;
+                Sql += "IF NOT EXISTS " + "";
+                Sql += "( " + "";
+                Sql += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS " + "";
+                Sql += "    WHERE [TABLE_NAME] = 'cortes' AND [COLUMN_NAME] = 'cor_importem2' " + "";
+                Sql += ") " + "";
+                Sql += "BEGIN " + "";
+                Sql += "    ALTER TABLE cortes ADD cor_importem2 DECIMAL(12,2) NULL DEFAULT 1 WITH VALUES; " + "";
+                Sql += "END " + System.Environment.NewLine;
 
-                mysqlSql += ClassC.FinSql("6-09012024v41");
+                Sql += ClassC.FinSql("6-09012024v41");
 
-                blnFinalizoQuery = ClassC.GuardarSpLocal(mysqlSql);
+                blnFinalizoQuery = ClassC.GuardarSpLocal(Sql);
 
                 if (blnFinalizoQuery)
                 {
@@ -249,27 +249,27 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarSql6_09012024v42()
         {
-            string mysqlSql = string.Empty;
+            string Sql = string.Empty;
 
             //1
             bool blnFinalizoQuery = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
 
             if (blnFinalizoQuery)
             {
-                mysqlSql = ClassC.InicioSql("upsql");
+                Sql = ClassC.InicioSql("upsql");
 
-                mysqlSql += "IF NOT EXISTS " + "";
-                mysqlSql += "( " + "";
-                mysqlSql += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS " + "";
-                mysqlSql += "    WHERE [TABLE_NAME] = 'cortes' AND [COLUMN_NAME] = 'cor_importeunitariom2' " + "";
-                mysqlSql += ") " + "";
-                mysqlSql += "BEGIN " + "";
-                mysqlSql += "    ALTER TABLE cortes ADD cor_importeunitariom2 DECIMAL(12,2) NULL DEFAULT 1 WITH VALUES; " + "";
-                mysqlSql += "END " + System.Environment.NewLine;
+                Sql += "IF NOT EXISTS " + "";
+                Sql += "( " + "";
+                Sql += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS " + "";
+                Sql += "    WHERE [TABLE_NAME] = 'cortes' AND [COLUMN_NAME] = 'cor_importeunitariom2' " + "";
+                Sql += ") " + "";
+                Sql += "BEGIN " + "";
+                Sql += "    ALTER TABLE cortes ADD cor_importeunitariom2 DECIMAL(12,2) NULL DEFAULT 1 WITH VALUES; " + "";
+                Sql += "END " + System.Environment.NewLine;
 
-                mysqlSql += ClassC.FinSql("6-09012024v42");
+                Sql += ClassC.FinSql("6-09012024v42");
 
-                blnFinalizoQuery = ClassC.GuardarSpLocal(mysqlSql);
+                blnFinalizoQuery = ClassC.GuardarSpLocal(Sql);
 
                 if (blnFinalizoQuery)
                 {
@@ -284,27 +284,27 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarSql6_09012024v43()
         {
-            string mysqlSql = string.Empty;
+            string Sql = string.Empty;
 
             //1
             bool blnFinalizoQuery = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
 
             if (blnFinalizoQuery)
             {
-                mysqlSql = ClassC.InicioSql("upsql");
+                Sql = ClassC.InicioSql("upsql");
 
-                mysqlSql += "IF NOT EXISTS " + "";
-                mysqlSql += "( " + "";
-                mysqlSql += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS " + "";
-                mysqlSql += "    WHERE [TABLE_NAME] = 'cortes' AND [COLUMN_NAME] = 'cor_descuentom2' " + "";
-                mysqlSql += ") " + "";
-                mysqlSql += "BEGIN " + "";
-                mysqlSql += "    ALTER TABLE cortes ADD cor_descuentom2 DECIMAL(12,2) NULL DEFAULT 1 WITH VALUES; " + "";
-                mysqlSql += "END " + System.Environment.NewLine;
+                Sql += "IF NOT EXISTS " + "";
+                Sql += "( " + "";
+                Sql += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS " + "";
+                Sql += "    WHERE [TABLE_NAME] = 'cortes' AND [COLUMN_NAME] = 'cor_descuentom2' " + "";
+                Sql += ") " + "";
+                Sql += "BEGIN " + "";
+                Sql += "    ALTER TABLE cortes ADD cor_descuentom2 DECIMAL(12,2) NULL DEFAULT 1 WITH VALUES; " + "";
+                Sql += "END " + System.Environment.NewLine;
 
-                mysqlSql += ClassC.FinSql("6-09012024v43");
+                Sql += ClassC.FinSql("6-09012024v43");
 
-                blnFinalizoQuery = ClassC.GuardarSpLocal(mysqlSql);
+                blnFinalizoQuery = ClassC.GuardarSpLocal(Sql);
 
                 if (blnFinalizoQuery)
                 {
@@ -319,27 +319,27 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarSql6_09012024v44()
         {
-            string mysqlSql = string.Empty;
+            string Sql = string.Empty;
 
             //1
             bool blnFinalizoQuery = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
 
             if (blnFinalizoQuery)
             {
-                mysqlSql = ClassC.InicioSql("upsql");
+                Sql = ClassC.InicioSql("upsql");
 
-                mysqlSql += "IF NOT EXISTS " + "";
-                mysqlSql += "( " + "";
-                mysqlSql += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS " + "";
-                mysqlSql += "    WHERE [TABLE_NAME] = 'cortes' AND [COLUMN_NAME] = 'cor_descuentounitariom2' " + "";
-                mysqlSql += ") " + "";
-                mysqlSql += "BEGIN " + "";
-                mysqlSql += "    ALTER TABLE cortes ADD cor_descuentounitariom2 DECIMAL(12,2) NULL DEFAULT 1 WITH VALUES; " + "";
-                mysqlSql += "END " + System.Environment.NewLine;
+                Sql += "IF NOT EXISTS " + "";
+                Sql += "( " + "";
+                Sql += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS " + "";
+                Sql += "    WHERE [TABLE_NAME] = 'cortes' AND [COLUMN_NAME] = 'cor_descuentounitariom2' " + "";
+                Sql += ") " + "";
+                Sql += "BEGIN " + "";
+                Sql += "    ALTER TABLE cortes ADD cor_descuentounitariom2 DECIMAL(12,2) NULL DEFAULT 1 WITH VALUES; " + "";
+                Sql += "END " + System.Environment.NewLine;
 
-                mysqlSql += ClassC.FinSql("6-09012024v44");
+                Sql += ClassC.FinSql("6-09012024v44");
 
-                blnFinalizoQuery = ClassC.GuardarSpLocal(mysqlSql);
+                blnFinalizoQuery = ClassC.GuardarSpLocal(Sql);
 
                 if (blnFinalizoQuery)
                 {
@@ -354,27 +354,27 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarSql6_09012024v45()
         {
-            string mysqlSql = string.Empty;
+            string Sql = string.Empty;
 
             //1
             bool blnFinalizoQuery = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
 
             if (blnFinalizoQuery)
             {
-                mysqlSql = ClassC.InicioSql("upsql");
+                Sql = ClassC.InicioSql("upsql");
 
-                mysqlSql += "IF NOT EXISTS " + "";
-                mysqlSql += "( " + "";
-                mysqlSql += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS " + "";
-                mysqlSql += "    WHERE [TABLE_NAME] = 'cortes' AND [COLUMN_NAME] = 'cor_descuentoimportem2' " + "";
-                mysqlSql += ") " + "";
-                mysqlSql += "BEGIN " + "";
-                mysqlSql += "    ALTER TABLE cortes ADD cor_descuentoimportem2 DECIMAL(12,2) NULL DEFAULT 1 WITH VALUES; " + "";
-                mysqlSql += "END " + System.Environment.NewLine;
+                Sql += "IF NOT EXISTS " + "";
+                Sql += "( " + "";
+                Sql += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS " + "";
+                Sql += "    WHERE [TABLE_NAME] = 'cortes' AND [COLUMN_NAME] = 'cor_descuentoimportem2' " + "";
+                Sql += ") " + "";
+                Sql += "BEGIN " + "";
+                Sql += "    ALTER TABLE cortes ADD cor_descuentoimportem2 DECIMAL(12,2) NULL DEFAULT 1 WITH VALUES; " + "";
+                Sql += "END " + System.Environment.NewLine;
 
-                mysqlSql += ClassC.FinSql("6-09012024v45");
+                Sql += ClassC.FinSql("6-09012024v45");
 
-                blnFinalizoQuery = ClassC.GuardarSpLocal(mysqlSql);
+                blnFinalizoQuery = ClassC.GuardarSpLocal(Sql);
 
                 if (blnFinalizoQuery)
                 {
@@ -389,27 +389,27 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarSql6_09012024v46()
         {
-            string mysqlSql = string.Empty;
+            string Sql = string.Empty;
 
             //1
             bool blnFinalizoQuery = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
 
             if (blnFinalizoQuery)
             {
-                mysqlSql = ClassC.InicioSql("upsql");
+                Sql = ClassC.InicioSql("upsql");
 
-                mysqlSql += "IF NOT EXISTS " + "";
-                mysqlSql += "( " + "";
-                mysqlSql += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS " + "";
-                mysqlSql += "    WHERE [TABLE_NAME] = 'cortes' AND [COLUMN_NAME] = 'cor_descuentoimporteunitariom2' " + "";
-                mysqlSql += ") " + "";
-                mysqlSql += "BEGIN " + "";
-                mysqlSql += "    ALTER TABLE cortes ADD cor_descuentoimporteunitariom2 DECIMAL(12,2) NULL DEFAULT 1 WITH VALUES; " + "";
-                mysqlSql += "END " + System.Environment.NewLine;
+                Sql += "IF NOT EXISTS " + "";
+                Sql += "( " + "";
+                Sql += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS " + "";
+                Sql += "    WHERE [TABLE_NAME] = 'cortes' AND [COLUMN_NAME] = 'cor_descuentoimporteunitariom2' " + "";
+                Sql += ") " + "";
+                Sql += "BEGIN " + "";
+                Sql += "    ALTER TABLE cortes ADD cor_descuentoimporteunitariom2 DECIMAL(12,2) NULL DEFAULT 1 WITH VALUES; " + "";
+                Sql += "END " + System.Environment.NewLine;
 
-                mysqlSql += ClassC.FinSql("6-09012024v46");
+                Sql += ClassC.FinSql("6-09012024v46");
 
-                blnFinalizoQuery = ClassC.GuardarSpLocal(mysqlSql);
+                blnFinalizoQuery = ClassC.GuardarSpLocal(Sql);
 
                 if (blnFinalizoQuery)
                 {
@@ -424,27 +424,27 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarSql6_09012024v47()
         {
-            string mysqlSql = string.Empty;
+            string Sql = string.Empty;
 
             //1
             bool blnFinalizoQuery = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
 
             if (blnFinalizoQuery)
             {
-                mysqlSql = ClassC.InicioSql("upsql");
+                Sql = ClassC.InicioSql("upsql");
 
-                mysqlSql += "IF NOT EXISTS " + "";
-                mysqlSql += "( " + "";
-                mysqlSql += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS " + "";
-                mysqlSql += "    WHERE [TABLE_NAME] = 'cortes' AND [COLUMN_NAME] = 'cor_ivasm2' " + "";
-                mysqlSql += ") " + "";
-                mysqlSql += "BEGIN " + "";
-                mysqlSql += "    ALTER TABLE cortes ADD cor_ivasm2 DECIMAL(12,2) NULL DEFAULT 1 WITH VALUES; " + "";
-                mysqlSql += "END " + System.Environment.NewLine;
+                Sql += "IF NOT EXISTS " + "";
+                Sql += "( " + "";
+                Sql += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS " + "";
+                Sql += "    WHERE [TABLE_NAME] = 'cortes' AND [COLUMN_NAME] = 'cor_ivasm2' " + "";
+                Sql += ") " + "";
+                Sql += "BEGIN " + "";
+                Sql += "    ALTER TABLE cortes ADD cor_ivasm2 DECIMAL(12,2) NULL DEFAULT 1 WITH VALUES; " + "";
+                Sql += "END " + System.Environment.NewLine;
 
-                mysqlSql += ClassC.FinSql("6-09012024v47");
+                Sql += ClassC.FinSql("6-09012024v47");
 
-                blnFinalizoQuery = ClassC.GuardarSpLocal(mysqlSql);
+                blnFinalizoQuery = ClassC.GuardarSpLocal(Sql);
 
                 if (blnFinalizoQuery)
                 {
@@ -459,27 +459,27 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarSql6_09012024v48()
         {
-            string mysqlSql = string.Empty;
+            string Sql = string.Empty;
 
             //1
             bool blnFinalizoQuery = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
 
             if (blnFinalizoQuery)
             {
-                mysqlSql = ClassC.InicioSql("upsql");
+                Sql = ClassC.InicioSql("upsql");
 
-                mysqlSql += "IF NOT EXISTS " + "";
-                mysqlSql += "( " + "";
-                mysqlSql += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS " + "";
-                mysqlSql += "    WHERE [TABLE_NAME] = 'cortes' AND [COLUMN_NAME] = 'cor_iepsm2' " + "";
-                mysqlSql += ") " + "";
-                mysqlSql += "BEGIN " + "";
-                mysqlSql += "    ALTER TABLE cortes ADD cor_iepsm2 DECIMAL(12,2) NULL DEFAULT 1 WITH VALUES; " + "";
-                mysqlSql += "END " + System.Environment.NewLine;
+                Sql += "IF NOT EXISTS " + "";
+                Sql += "( " + "";
+                Sql += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS " + "";
+                Sql += "    WHERE [TABLE_NAME] = 'cortes' AND [COLUMN_NAME] = 'cor_iepsm2' " + "";
+                Sql += ") " + "";
+                Sql += "BEGIN " + "";
+                Sql += "    ALTER TABLE cortes ADD cor_iepsm2 DECIMAL(12,2) NULL DEFAULT 1 WITH VALUES; " + "";
+                Sql += "END " + System.Environment.NewLine;
 
-                mysqlSql += ClassC.FinSql("6-09012024v48");
+                Sql += ClassC.FinSql("6-09012024v48");
 
-                blnFinalizoQuery = ClassC.GuardarSpLocal(mysqlSql);
+                blnFinalizoQuery = ClassC.GuardarSpLocal(Sql);
 
                 if (blnFinalizoQuery)
                 {
@@ -494,27 +494,27 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarSql6_09012024v49()
         {
-            string mysqlSql = string.Empty;
+            string Sql = string.Empty;
 
             //1
             bool blnFinalizoQuery = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
 
             if (blnFinalizoQuery)
             {
-                mysqlSql = ClassC.InicioSql("upsql");
+                Sql = ClassC.InicioSql("upsql");
 
-                mysqlSql += "IF NOT EXISTS " + "";
-                mysqlSql += "( " + "";
-                mysqlSql += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS " + "";
-                mysqlSql += "    WHERE [TABLE_NAME] = 'cortes' AND [COLUMN_NAME] = 'cor_retisrm2' " + "";
-                mysqlSql += ") " + "";
-                mysqlSql += "BEGIN " + "";
-                mysqlSql += "    ALTER TABLE cortes ADD cor_retisrm2 DECIMAL(12,2) NULL DEFAULT 1 WITH VALUES; " + "";
-                mysqlSql += "END " + System.Environment.NewLine;
+                Sql += "IF NOT EXISTS " + "";
+                Sql += "( " + "";
+                Sql += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS " + "";
+                Sql += "    WHERE [TABLE_NAME] = 'cortes' AND [COLUMN_NAME] = 'cor_retisrm2' " + "";
+                Sql += ") " + "";
+                Sql += "BEGIN " + "";
+                Sql += "    ALTER TABLE cortes ADD cor_retisrm2 DECIMAL(12,2) NULL DEFAULT 1 WITH VALUES; " + "";
+                Sql += "END " + System.Environment.NewLine;
 
-                mysqlSql += ClassC.FinSql("6-09012024v49");
+                Sql += ClassC.FinSql("6-09012024v49");
 
-                blnFinalizoQuery = ClassC.GuardarSpLocal(mysqlSql);
+                blnFinalizoQuery = ClassC.GuardarSpLocal(Sql);
 
                 if (blnFinalizoQuery)
                 {
@@ -529,27 +529,27 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarSql6_09012024v50()
         {
-            string mysqlSql = string.Empty;
+            string Sql = string.Empty;
 
             //1
             bool blnFinalizoQuery = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
 
             if (blnFinalizoQuery)
             {
-                mysqlSql = ClassC.InicioSql("upsql");
+                Sql = ClassC.InicioSql("upsql");
 
-                mysqlSql += "IF NOT EXISTS " + "";
-                mysqlSql += "( " + "";
-                mysqlSql += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS " + "";
-                mysqlSql += "    WHERE [TABLE_NAME] = 'cortes' AND [COLUMN_NAME] = 'cor_retivam2' " + "";
-                mysqlSql += ") " + "";
-                mysqlSql += "BEGIN " + "";
-                mysqlSql += "    ALTER TABLE cortes ADD cor_retivam2 DECIMAL(12,2) NULL DEFAULT 1 WITH VALUES; " + "";
-                mysqlSql += "END " + System.Environment.NewLine;
+                Sql += "IF NOT EXISTS " + "";
+                Sql += "( " + "";
+                Sql += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS " + "";
+                Sql += "    WHERE [TABLE_NAME] = 'cortes' AND [COLUMN_NAME] = 'cor_retivam2' " + "";
+                Sql += ") " + "";
+                Sql += "BEGIN " + "";
+                Sql += "    ALTER TABLE cortes ADD cor_retivam2 DECIMAL(12,2) NULL DEFAULT 1 WITH VALUES; " + "";
+                Sql += "END " + System.Environment.NewLine;
 
-                mysqlSql += ClassC.FinSql("6-09012024v50");
+                Sql += ClassC.FinSql("6-09012024v50");
 
-                blnFinalizoQuery = ClassC.GuardarSpLocal(mysqlSql);
+                blnFinalizoQuery = ClassC.GuardarSpLocal(Sql);
 
                 if (blnFinalizoQuery)
                 {
@@ -564,27 +564,27 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarSql6_09012024v51()
         {
-            string mysqlSql = string.Empty;
+            string Sql = string.Empty;
 
             //1
             bool blnFinalizoQuery = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
 
             if (blnFinalizoQuery)
             {
-                mysqlSql = ClassC.InicioSql("upsql");
+                Sql = ClassC.InicioSql("upsql");
 
-                mysqlSql += "IF NOT EXISTS " + "";
-                mysqlSql += "( " + "";
-                mysqlSql += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS " + "";
-                mysqlSql += "    WHERE [TABLE_NAME] = 'cortes' AND [COLUMN_NAME] = 'cor_retiepm2' " + "";
-                mysqlSql += ") " + "";
-                mysqlSql += "BEGIN " + "";
-                mysqlSql += "    ALTER TABLE cortes ADD cor_retiepm2 DECIMAL(12,2) NULL DEFAULT 1 WITH VALUES; " + "";
-                mysqlSql += "END " + System.Environment.NewLine;
+                Sql += "IF NOT EXISTS " + "";
+                Sql += "( " + "";
+                Sql += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS " + "";
+                Sql += "    WHERE [TABLE_NAME] = 'cortes' AND [COLUMN_NAME] = 'cor_retiepm2' " + "";
+                Sql += ") " + "";
+                Sql += "BEGIN " + "";
+                Sql += "    ALTER TABLE cortes ADD cor_retiepm2 DECIMAL(12,2) NULL DEFAULT 1 WITH VALUES; " + "";
+                Sql += "END " + System.Environment.NewLine;
 
-                mysqlSql += ClassC.FinSql("6-09012024v51");
+                Sql += ClassC.FinSql("6-09012024v51");
 
-                blnFinalizoQuery = ClassC.GuardarSpLocal(mysqlSql);
+                blnFinalizoQuery = ClassC.GuardarSpLocal(Sql);
 
                 if (blnFinalizoQuery)
                 {
@@ -601,28 +601,28 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarSql6_09012024v52()
         {
-            string mysqlSql = string.Empty;
+            string Sql = string.Empty;
 
             //1
             bool blnFinalizoQuery = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
 
             if (blnFinalizoQuery)
             {
-                mysqlSql = ClassC.InicioSql("upsql");
+                Sql = ClassC.InicioSql("upsql");
 
                 // IF EXISTS lets the drop pass when the column is already gone, for example on a
                 // second run.
-                mysqlSql += "ALTER TABLE cortesformapago DROP COLUMN IF EXISTS corf_cargo; " + System.Environment.NewLine;
+                Sql += "ALTER TABLE cortesformapago DROP COLUMN IF EXISTS corf_cargo; " + System.Environment.NewLine;
 
-                mysqlSql += "ALTER TABLE cortesformapago DROP COLUMN IF EXISTS corf_cargom1; " + System.Environment.NewLine;
+                Sql += "ALTER TABLE cortesformapago DROP COLUMN IF EXISTS corf_cargom1; " + System.Environment.NewLine;
 
                 // This sets corf_tipocambio to four decimal places, the same precision used by the
                 // tipocambio columns in the closing tables created below.
-                mysqlSql += "ALTER TABLE cortesformapago ALTER COLUMN corf_tipocambio DECIMAL(14,4) NULL; " + System.Environment.NewLine;
+                Sql += "ALTER TABLE cortesformapago ALTER COLUMN corf_tipocambio DECIMAL(14,4) NULL; " + System.Environment.NewLine;
 
-                mysqlSql += ClassC.FinSql("6-09012024v52");
+                Sql += ClassC.FinSql("6-09012024v52");
 
-                blnFinalizoQuery = ClassC.GuardarSpLocal(mysqlSql);
+                blnFinalizoQuery = ClassC.GuardarSpLocal(Sql);
 
                 if (blnFinalizoQuery)
                 {
@@ -638,74 +638,74 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarSql6_09012024v53()
         {
-            string mysqlSql = string.Empty;
+            string Sql = string.Empty;
 
             //1
             bool blnFinalizoQuery = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
 
             if (blnFinalizoQuery)
             {
-                mysqlSql = ClassC.InicioSql("upsql");
+                Sql = ClassC.InicioSql("upsql");
 
                 //esquema de la tabla
-                mysqlSql += "IF EXISTS " + "";
+                Sql += "IF EXISTS " + "";
                 // The table is dropped only when it exists, so a first install without the table
                 // still reaches CREATE TABLE.
-                mysqlSql += "( " + "";
-                mysqlSql += "    SELECT TOP 1 1 " + "";
-                mysqlSql += "    FROM INFORMATION_SCHEMA.TABLES " + "";
-                mysqlSql += "    WHERE[TABLE_NAME] = 'cortesivasimpuestos' " + "";
-                mysqlSql += ") " + "";
-                mysqlSql += "BEGIN " + "";
-                mysqlSql += "DROP TABLE cortesivasimpuestos; " + "";
-                mysqlSql += "END " + System.Environment.NewLine;
+                Sql += "( " + "";
+                Sql += "    SELECT TOP 1 1 " + "";
+                Sql += "    FROM INFORMATION_SCHEMA.TABLES " + "";
+                Sql += "    WHERE[TABLE_NAME] = 'cortesivasimpuestos' " + "";
+                Sql += ") " + "";
+                Sql += "BEGIN " + "";
+                Sql += "DROP TABLE cortesivasimpuestos; " + "";
+                Sql += "END " + System.Environment.NewLine;
 
                 // The columns come in three groups of base, traslado and total: unsuffixed, m1 and
                 // m2. cori_tipocambio and cori_m2 sit beside them for the row's currency data.
-                mysqlSql += "CREATE TABLE cortesivasimpuestos " + "";
-                mysqlSql += "( " + "";
-                mysqlSql += "    cori_idsucursal INT, " + "";
-                mysqlSql += "    cori_idterminal INT, " + "";
-                mysqlSql += "    cori_idticket INT, " + "";
-                mysqlSql += "    cori_idtemp INT, " + "";
-                mysqlSql += "    cori_fecha DATETIME, " + "";
-                mysqlSql += "    cori_idimpuesto INT, " + "";
-                mysqlSql += "    cori_impuesto NVARCHAR(50), " + "";
-                mysqlSql += "    cori_m2 INT, " + "";
-                mysqlSql += "    cori_tipocambio DECIMAL(14,4), " + "";
-                mysqlSql += "    cori_base DECIMAL(12,2), " + "";
-                mysqlSql += "    cori_traslado DECIMAL(12,2), " + "";
-                mysqlSql += "    cori_total DECIMAL(12,2), " + "";
-                mysqlSql += "    cori_basem1 DECIMAL(12,2), " + "";
-                mysqlSql += "    cori_trasladom1 DECIMAL(12,2), " + "";
-                mysqlSql += "    cori_totalm1 DECIMAL(12,2), " + "";
-                mysqlSql += "    cori_basem2 DECIMAL(12,2), " + "";
-                mysqlSql += "    cori_trasladom2 DECIMAL(12,2), " + "";
-                mysqlSql += "    cori_totalm2 DECIMAL(12,2), " + "";
-                mysqlSql += "    cori_idarticulo INT, " + "";
-                mysqlSql += "    cori_idcliente INT, " + "";
-                mysqlSql += "    cori_idusuario INT, " + "";
-                mysqlSql += "    cori_idvendedor INT, " + "";
-                mysqlSql += "    cori_idmarca INT, " + "";
-                mysqlSql += "    cori_idcla1 INT, " + "";
-                mysqlSql += "    cori_idcla2 INT, " + "";
+                Sql += "CREATE TABLE cortesivasimpuestos " + "";
+                Sql += "( " + "";
+                Sql += "    cori_idsucursal INT, " + "";
+                Sql += "    cori_idterminal INT, " + "";
+                Sql += "    cori_idticket INT, " + "";
+                Sql += "    cori_idtemp INT, " + "";
+                Sql += "    cori_fecha DATETIME, " + "";
+                Sql += "    cori_idimpuesto INT, " + "";
+                Sql += "    cori_impuesto NVARCHAR(50), " + "";
+                Sql += "    cori_m2 INT, " + "";
+                Sql += "    cori_tipocambio DECIMAL(14,4), " + "";
+                Sql += "    cori_base DECIMAL(12,2), " + "";
+                Sql += "    cori_traslado DECIMAL(12,2), " + "";
+                Sql += "    cori_total DECIMAL(12,2), " + "";
+                Sql += "    cori_basem1 DECIMAL(12,2), " + "";
+                Sql += "    cori_trasladom1 DECIMAL(12,2), " + "";
+                Sql += "    cori_totalm1 DECIMAL(12,2), " + "";
+                Sql += "    cori_basem2 DECIMAL(12,2), " + "";
+                Sql += "    cori_trasladom2 DECIMAL(12,2), " + "";
+                Sql += "    cori_totalm2 DECIMAL(12,2), " + "";
+                Sql += "    cori_idarticulo INT, " + "";
+                Sql += "    cori_idcliente INT, " + "";
+                Sql += "    cori_idusuario INT, " + "";
+                Sql += "    cori_idvendedor INT, " + "";
+                Sql += "    cori_idmarca INT, " + "";
+                Sql += "    cori_idcla1 INT, " + "";
+                Sql += "    cori_idcla2 INT, " + "";
                 // cori_idcortex and cori_idcortez each hold a closing id. Each one has its own
                 // index below.
-                mysqlSql += "    cori_idcortex INT, " + "";
-                mysqlSql += "    cori_idcortez INT, " + "";
-                mysqlSql += "    cori_enviado TINYINT " + "";
-                mysqlSql += "); " + System.Environment.NewLine;
+                Sql += "    cori_idcortex INT, " + "";
+                Sql += "    cori_idcortez INT, " + "";
+                Sql += "    cori_enviado TINYINT " + "";
+                Sql += "); " + System.Environment.NewLine;
 
                 // Both indexes begin with sucursal and terminal, so lookups filtered by branch,
                 // terminal and either closing id can use an index.
-                mysqlSql += "CREATE NONCLUSTERED INDEX cori_idsucursalx ON cortesivasimpuestos(cori_idsucursal,cori_idterminal,cori_idcortex); " + System.Environment.NewLine;
-                mysqlSql += "CREATE NONCLUSTERED INDEX cori_idsucursalz ON cortesivasimpuestos(cori_idsucursal,cori_idterminal,cori_idcortez); " + System.Environment.NewLine;
+                Sql += "CREATE NONCLUSTERED INDEX cori_idsucursalx ON cortesivasimpuestos(cori_idsucursal,cori_idterminal,cori_idcortex); " + System.Environment.NewLine;
+                Sql += "CREATE NONCLUSTERED INDEX cori_idsucursalz ON cortesivasimpuestos(cori_idsucursal,cori_idterminal,cori_idcortez); " + System.Environment.NewLine;
 
                 // The index statements must stay before FinSql so they run inside the same
                 // procedure as the CREATE TABLE.
-                mysqlSql += ClassC.FinSql("6-09012024v53");
+                Sql += ClassC.FinSql("6-09012024v53");
 
-                blnFinalizoQuery = ClassC.GuardarSpLocal(mysqlSql);
+                blnFinalizoQuery = ClassC.GuardarSpLocal(Sql);
 
                 if (blnFinalizoQuery)
                 {
@@ -721,69 +721,69 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarSql6_09012024v54()
         {
-            string mysqlSql = string.Empty;
+            string Sql = string.Empty;
 
             //1
             bool blnFinalizoQuery = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
 
             if (blnFinalizoQuery)
             {
-                mysqlSql = ClassC.InicioSql("upsql");
+                Sql = ClassC.InicioSql("upsql");
 
                 //esquema de la tabla
-                mysqlSql += "IF EXISTS " + "";
+                Sql += "IF EXISTS " + "";
                 // The existence check keeps the DROP from running against a missing table.
-                mysqlSql += "( " + "";
-                mysqlSql += "    SELECT TOP 1 1 " + "";
-                mysqlSql += "    FROM INFORMATION_SCHEMA.TABLES " + "";
-                mysqlSql += "    WHERE[TABLE_NAME] = 'cortesretenciones' " + "";
-                mysqlSql += ") " + "";
-                mysqlSql += "BEGIN " + "";
-                mysqlSql += "DROP TABLE cortesretenciones; " + "";
-                mysqlSql += "END " + System.Environment.NewLine;
+                Sql += "( " + "";
+                Sql += "    SELECT TOP 1 1 " + "";
+                Sql += "    FROM INFORMATION_SCHEMA.TABLES " + "";
+                Sql += "    WHERE[TABLE_NAME] = 'cortesretenciones' " + "";
+                Sql += ") " + "";
+                Sql += "BEGIN " + "";
+                Sql += "DROP TABLE cortesretenciones; " + "";
+                Sql += "END " + System.Environment.NewLine;
 
                 // Column names use the corr_ prefix, and the index names below depend on that
                 // prefix staying unique among the closing tables.
-                mysqlSql += "CREATE TABLE cortesretenciones " + "";
-                mysqlSql += "( " + "";
-                mysqlSql += "    corr_idsucursal INT, " + "";
-                mysqlSql += "    corr_idterminal INT," + "";
-                mysqlSql += "    corr_idticket INT, " + "";
-                mysqlSql += "    corr_idtemp INT, " + "";
-                mysqlSql += "    corr_fecha DATETIME, " + "";
-                mysqlSql += "    corr_idimpuesto INT, " + "";
-                mysqlSql += "    corr_impuesto NVARCHAR(50), " + "";
-                mysqlSql += "    corr_m2 INT, " + "";
-                mysqlSql += "    corr_tipocambio DECIMAL(14,4), " + "";
-                mysqlSql += "    corr_base DECIMAL(12,2), " + "";
-                mysqlSql += "    corr_retencion DECIMAL(12,2), " + "";
-                mysqlSql += "    corr_total DECIMAL(12,2), " + "";
-                mysqlSql += "    corr_basem1 DECIMAL(12,2), " + "";
-                mysqlSql += "    corr_retencionm1 DECIMAL(12,2), " + "";
-                mysqlSql += "    corr_totalm1 DECIMAL(12,2), " + "";
-                mysqlSql += "    corr_basem2 DECIMAL(12,2), " + "";
-                mysqlSql += "    corr_retencionm2 DECIMAL(12,2), " + "";
-                mysqlSql += "    corr_totalm2 DECIMAL(12,2), " + "";
-                mysqlSql += "    corr_idarticulo INT, " + "";
-                mysqlSql += "    corr_idcliente INT, " + "";
-                mysqlSql += "    corr_idusuario INT, " + "";
-                mysqlSql += "    corr_idvendedor INT, " + "";
-                mysqlSql += "    corr_idmarca INT, " + "";
-                mysqlSql += "    corr_idcla1 INT, " + "";
-                mysqlSql += "    corr_idcla2 INT, " + "";
-                mysqlSql += "    corr_idcortex INT, " + "";
-                mysqlSql += "    corr_idcortez INT, " + "";
-                mysqlSql += "    corr_enviado TINYINT " + "";
-                mysqlSql += "); " + System.Environment.NewLine;
+                Sql += "CREATE TABLE cortesretenciones " + "";
+                Sql += "( " + "";
+                Sql += "    corr_idsucursal INT, " + "";
+                Sql += "    corr_idterminal INT," + "";
+                Sql += "    corr_idticket INT, " + "";
+                Sql += "    corr_idtemp INT, " + "";
+                Sql += "    corr_fecha DATETIME, " + "";
+                Sql += "    corr_idimpuesto INT, " + "";
+                Sql += "    corr_impuesto NVARCHAR(50), " + "";
+                Sql += "    corr_m2 INT, " + "";
+                Sql += "    corr_tipocambio DECIMAL(14,4), " + "";
+                Sql += "    corr_base DECIMAL(12,2), " + "";
+                Sql += "    corr_retencion DECIMAL(12,2), " + "";
+                Sql += "    corr_total DECIMAL(12,2), " + "";
+                Sql += "    corr_basem1 DECIMAL(12,2), " + "";
+                Sql += "    corr_retencionm1 DECIMAL(12,2), " + "";
+                Sql += "    corr_totalm1 DECIMAL(12,2), " + "";
+                Sql += "    corr_basem2 DECIMAL(12,2), " + "";
+                Sql += "    corr_retencionm2 DECIMAL(12,2), " + "";
+                Sql += "    corr_totalm2 DECIMAL(12,2), " + "";
+                Sql += "    corr_idarticulo INT, " + "";
+                Sql += "    corr_idcliente INT, " + "";
+                Sql += "    corr_idusuario INT, " + "";
+                Sql += "    corr_idvendedor INT, " + "";
+                Sql += "    corr_idmarca INT, " + "";
+                Sql += "    corr_idcla1 INT, " + "";
+                Sql += "    corr_idcla2 INT, " + "";
+                Sql += "    corr_idcortex INT, " + "";
+                Sql += "    corr_idcortez INT, " + "";
+                Sql += "    corr_enviado TINYINT " + "";
+                Sql += "); " + System.Environment.NewLine;
 
                 // These mirror the index pair on cortesivasimpuestos: branch, terminal, then one
                 // closing id each.
-                mysqlSql += "CREATE NONCLUSTERED INDEX corr_idsucursalx ON cortesretenciones(corr_idsucursal,corr_idterminal,corr_idcortex); " + System.Environment.NewLine;
-                mysqlSql += "CREATE NONCLUSTERED INDEX corr_idsucursalz ON cortesretenciones(corr_idsucursal,corr_idterminal,corr_idcortez); " + System.Environment.NewLine;
+                Sql += "CREATE NONCLUSTERED INDEX corr_idsucursalx ON cortesretenciones(corr_idsucursal,corr_idterminal,corr_idcortex); " + System.Environment.NewLine;
+                Sql += "CREATE NONCLUSTERED INDEX corr_idsucursalz ON cortesretenciones(corr_idsucursal,corr_idterminal,corr_idcortez); " + System.Environment.NewLine;
 
-                mysqlSql += ClassC.FinSql("6-09012024v54");
+                Sql += ClassC.FinSql("6-09012024v54");
 
-                blnFinalizoQuery = ClassC.GuardarSpLocal(mysqlSql);
+                blnFinalizoQuery = ClassC.GuardarSpLocal(Sql);
 
                 if (blnFinalizoQuery)
                 {
@@ -798,55 +798,55 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarSql6_09012024v55()
         {
-            string mysqlSql = string.Empty;
+            string Sql = string.Empty;
 
             //1
             bool blnFinalizoQuery = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
 
             if (blnFinalizoQuery)
             {
-                mysqlSql = ClassC.InicioSql("upsql");
+                Sql = ClassC.InicioSql("upsql");
 
                 //esquema de la tabla
-                mysqlSql += "IF EXISTS " + "";
+                Sql += "IF EXISTS " + "";
                 // The table is dropped only when it exists, so the CREATE below always starts from
                 // an empty table.
-                mysqlSql += "( " + "";
-                mysqlSql += "    SELECT TOP 1 1 " + "";
-                mysqlSql += "    FROM INFORMATION_SCHEMA.TABLES " + "";
-                mysqlSql += "    WHERE[TABLE_NAME] = 'cortesservicios' " + "";
-                mysqlSql += ") " + "";
-                mysqlSql += "BEGIN " + "";
-                mysqlSql += "DROP TABLE cortesservicios; " + "";
-                mysqlSql += "END " + System.Environment.NewLine;
+                Sql += "( " + "";
+                Sql += "    SELECT TOP 1 1 " + "";
+                Sql += "    FROM INFORMATION_SCHEMA.TABLES " + "";
+                Sql += "    WHERE[TABLE_NAME] = 'cortesservicios' " + "";
+                Sql += ") " + "";
+                Sql += "BEGIN " + "";
+                Sql += "DROP TABLE cortesservicios; " + "";
+                Sql += "END " + System.Environment.NewLine;
 
                 // cors_tipocambio and cors_porciento are NVARCHAR(14) here, so readers receive
                 // text rather than decimals from these two columns.
-                mysqlSql += "CREATE TABLE cortesservicios " + "";
-                mysqlSql += "( " + "";
-                mysqlSql += "    cors_idsucursal INT, " + "";
-                mysqlSql += "    cors_idterminal INT," + "";
-                mysqlSql += "    cors_idticket INT, " + "";
-                mysqlSql += "    cors_idtemp INT, " + "";
-                mysqlSql += "    cors_fecha DATETIME, " + "";
-                mysqlSql += "    cors_idmoneda INT, " + "";
-                mysqlSql += "    cors_tipocambio NVARCHAR(14), " + "";
-                mysqlSql += "    cors_porciento NVARCHAR(14), " + "";
-                mysqlSql += "    cors_importe DECIMAL(12,2), " + "";
-                mysqlSql += "    cors_importem1 DECIMAL(12,2), " + "";
-                mysqlSql += "    cors_idcortex INT, " + "";
-                mysqlSql += "    cors_idcortez INT, " + "";
-                mysqlSql += "    cors_enviado TINYINT " + "";
-                mysqlSql += "); " + System.Environment.NewLine;
+                Sql += "CREATE TABLE cortesservicios " + "";
+                Sql += "( " + "";
+                Sql += "    cors_idsucursal INT, " + "";
+                Sql += "    cors_idterminal INT," + "";
+                Sql += "    cors_idticket INT, " + "";
+                Sql += "    cors_idtemp INT, " + "";
+                Sql += "    cors_fecha DATETIME, " + "";
+                Sql += "    cors_idmoneda INT, " + "";
+                Sql += "    cors_tipocambio NVARCHAR(14), " + "";
+                Sql += "    cors_porciento NVARCHAR(14), " + "";
+                Sql += "    cors_importe DECIMAL(12,2), " + "";
+                Sql += "    cors_importem1 DECIMAL(12,2), " + "";
+                Sql += "    cors_idcortex INT, " + "";
+                Sql += "    cors_idcortez INT, " + "";
+                Sql += "    cors_enviado TINYINT " + "";
+                Sql += "); " + System.Environment.NewLine;
 
                 // Same index pair as the other closing tables: branch and terminal, then cortex or
                 // cortez.
-                mysqlSql += "CREATE NONCLUSTERED INDEX cors_idsucursalx ON cortesservicios(cors_idsucursal,cors_idterminal,cors_idcortex); " + System.Environment.NewLine;
-                mysqlSql += "CREATE NONCLUSTERED INDEX cors_idsucursalz ON cortesservicios(cors_idsucursal,cors_idterminal,cors_idcortez); " + System.Environment.NewLine;
+                Sql += "CREATE NONCLUSTERED INDEX cors_idsucursalx ON cortesservicios(cors_idsucursal,cors_idterminal,cors_idcortex); " + System.Environment.NewLine;
+                Sql += "CREATE NONCLUSTERED INDEX cors_idsucursalz ON cortesservicios(cors_idsucursal,cors_idterminal,cors_idcortez); " + System.Environment.NewLine;
 
-                mysqlSql += ClassC.FinSql("6-09012024v55");
+                Sql += ClassC.FinSql("6-09012024v55");
 
-                blnFinalizoQuery = ClassC.GuardarSpLocal(mysqlSql);
+                blnFinalizoQuery = ClassC.GuardarSpLocal(Sql);
 
                 if (blnFinalizoQuery)
                 {
@@ -862,67 +862,67 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarSql6_09012024v56()
         {
-            string mysqlSql = string.Empty;
+            string Sql = string.Empty;
 
             //1
             bool blnFinalizoQuery = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
 
             if (blnFinalizoQuery)
             {
-                mysqlSql = ClassC.InicioSql("upsql");
+                Sql = ClassC.InicioSql("upsql");
 
                 //esquema de la tabla
-                mysqlSql += "IF EXISTS " + "";
+                Sql += "IF EXISTS " + "";
                 // The existence guard lets the step run both on a new database and on one that
                 // already has the table.
-                mysqlSql += "( " + "";
-                mysqlSql += "    SELECT TOP 1 1 " + "";
-                mysqlSql += "    FROM INFORMATION_SCHEMA.TABLES " + "";
-                mysqlSql += "    WHERE[TABLE_NAME] = 'cortescomisiones' " + "";
-                mysqlSql += ") " + "";
-                mysqlSql += "BEGIN " + "";
-                mysqlSql += "DROP TABLE cortescomisiones; " + "";
-                mysqlSql += "END " + System.Environment.NewLine;
+                Sql += "( " + "";
+                Sql += "    SELECT TOP 1 1 " + "";
+                Sql += "    FROM INFORMATION_SCHEMA.TABLES " + "";
+                Sql += "    WHERE[TABLE_NAME] = 'cortescomisiones' " + "";
+                Sql += ") " + "";
+                Sql += "BEGIN " + "";
+                Sql += "DROP TABLE cortescomisiones; " + "";
+                Sql += "END " + System.Environment.NewLine;
 
                 // The rows carry names alongside ids (article, type, client, cashier, seller),
                 // with text columns of up to 300 characters.
-                mysqlSql += "CREATE TABLE cortescomisiones " + "";
-                mysqlSql += "( " + "";
-                mysqlSql += "    corc_idsucursal INT, " + "";
-                mysqlSql += "    corc_idterminal INT, " + "";
-                mysqlSql += "    corc_idticket INT, " + "";
-                mysqlSql += "    corc_idtemp INT, " + "";
-                mysqlSql += "    corc_fecha DATETIME, " + "";
-                mysqlSql += "    corc_idarticulo INT, " + "";
-                mysqlSql += "    corc_articulo NVARCHAR(300), " + "";
-                mysqlSql += "    corc_idmoneda INT, " + "";
+                Sql += "CREATE TABLE cortescomisiones " + "";
+                Sql += "( " + "";
+                Sql += "    corc_idsucursal INT, " + "";
+                Sql += "    corc_idterminal INT, " + "";
+                Sql += "    corc_idticket INT, " + "";
+                Sql += "    corc_idtemp INT, " + "";
+                Sql += "    corc_fecha DATETIME, " + "";
+                Sql += "    corc_idarticulo INT, " + "";
+                Sql += "    corc_articulo NVARCHAR(300), " + "";
+                Sql += "    corc_idmoneda INT, " + "";
                 // The tab character after the comma is only whitespace inside the SQL text.
-                mysqlSql += "    corc_tipocambio DECIMAL(14, 4),\t" + "";
-                mysqlSql += "    corc_importe DECIMAL(12,2), " + "";
-                mysqlSql += "    corc_importem1 DECIMAL(12,2), " + "";
-                mysqlSql += "    corc_idtipo INT, " + "";
-                mysqlSql += "    corc_tipo NVARCHAR(300), " + "";
+                Sql += "    corc_tipocambio DECIMAL(14, 4),\t" + "";
+                Sql += "    corc_importe DECIMAL(12,2), " + "";
+                Sql += "    corc_importem1 DECIMAL(12,2), " + "";
+                Sql += "    corc_idtipo INT, " + "";
+                Sql += "    corc_tipo NVARCHAR(300), " + "";
                 // corc_comision is stored as NVARCHAR(14), not as a number.
-                mysqlSql += "    corc_comision NVARCHAR(14), " + "";
-                mysqlSql += "    corc_idcliente INT, " + "";
-                mysqlSql += "    corc_nombrecliente NVARCHAR(300), " + "";
-                mysqlSql += "    corc_idcajero INT, " + "";
-                mysqlSql += "    corc_nombrecajero NVARCHAR(300), " + "";
-                mysqlSql += "    corc_idvendedor INT, " + "";
-                mysqlSql += "    corc_nombrevendedor NVARCHAR(300), " + "";
-                mysqlSql += "    corc_idcortex INT, " + "";
-                mysqlSql += "    corc_idcortez INT, " + "";
-                mysqlSql += "    corc_enviado TINYINT " + "";
-                mysqlSql += "); " + System.Environment.NewLine;
+                Sql += "    corc_comision NVARCHAR(14), " + "";
+                Sql += "    corc_idcliente INT, " + "";
+                Sql += "    corc_nombrecliente NVARCHAR(300), " + "";
+                Sql += "    corc_idcajero INT, " + "";
+                Sql += "    corc_nombrecajero NVARCHAR(300), " + "";
+                Sql += "    corc_idvendedor INT, " + "";
+                Sql += "    corc_nombrevendedor NVARCHAR(300), " + "";
+                Sql += "    corc_idcortex INT, " + "";
+                Sql += "    corc_idcortez INT, " + "";
+                Sql += "    corc_enviado TINYINT " + "";
+                Sql += "); " + System.Environment.NewLine;
 
                 // Same index pair as the other closing tables, keyed on branch, terminal and one
                 // closing id each.
-                mysqlSql += "CREATE NONCLUSTERED INDEX corc_idsucursalx ON cortescomisiones(corc_idsucursal,corc_idterminal,corc_idcortex); " + System.Environment.NewLine;
-                mysqlSql += "CREATE NONCLUSTERED INDEX corc_idsucursalz ON cortescomisiones(corc_idsucursal,corc_idterminal,corc_idcortez); " + System.Environment.NewLine;
+                Sql += "CREATE NONCLUSTERED INDEX corc_idsucursalx ON cortescomisiones(corc_idsucursal,corc_idterminal,corc_idcortex); " + System.Environment.NewLine;
+                Sql += "CREATE NONCLUSTERED INDEX corc_idsucursalz ON cortescomisiones(corc_idsucursal,corc_idterminal,corc_idcortez); " + System.Environment.NewLine;
 
-                mysqlSql += ClassC.FinSql("6-09012024v56");
+                Sql += ClassC.FinSql("6-09012024v56");
 
-                blnFinalizoQuery = ClassC.GuardarSpLocal(mysqlSql);
+                blnFinalizoQuery = ClassC.GuardarSpLocal(Sql);
 
                 if (blnFinalizoQuery)
                 {
@@ -938,29 +938,29 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarSql6_09012024v57()
         {
-            string mysqlSql = string.Empty;
+            string Sql = string.Empty;
 
             //1
             bool blnFinalizoQuery = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
 
             if (blnFinalizoQuery)
             {
-                mysqlSql = ClassC.InicioSql("upsql");
+                Sql = ClassC.InicioSql("upsql");
 
                 //tici_m2
-                mysqlSql += "IF NOT EXISTS " + "";
-                mysqlSql += "( " + "";
-                mysqlSql += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS " + "";
-                mysqlSql += "    WHERE [TABLE_NAME] = 'ticketsivasimpuestos' AND [COLUMN_NAME] = 'tici_m2' " + "";
-                mysqlSql += ") " + "";
-                mysqlSql += "BEGIN " + "";
+                Sql += "IF NOT EXISTS " + "";
+                Sql += "( " + "";
+                Sql += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS " + "";
+                Sql += "    WHERE [TABLE_NAME] = 'ticketsivasimpuestos' AND [COLUMN_NAME] = 'tici_m2' " + "";
+                Sql += ") " + "";
+                Sql += "BEGIN " + "";
                 // TINYINT with DEFAULT 0 WITH VALUES fills 0 into every row already in the table.
-                mysqlSql += "    ALTER TABLE ticketsivasimpuestos ADD tici_m2 TINYINT NULL DEFAULT 0 WITH VALUES; " + "";
-                mysqlSql += "END " + System.Environment.NewLine;
+                Sql += "    ALTER TABLE ticketsivasimpuestos ADD tici_m2 TINYINT NULL DEFAULT 0 WITH VALUES; " + "";
+                Sql += "END " + System.Environment.NewLine;
 
-                mysqlSql += ClassC.FinSql("6-09012024v57");
+                Sql += ClassC.FinSql("6-09012024v57");
 
-                blnFinalizoQuery = ClassC.GuardarSpLocal(mysqlSql);
+                blnFinalizoQuery = ClassC.GuardarSpLocal(Sql);
 
                 if (blnFinalizoQuery)
                 {
@@ -976,28 +976,28 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarSql6_09012024v58()
         {
-            string mysqlSql = string.Empty;
+            string Sql = string.Empty;
 
             //1
             bool blnFinalizoQuery = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
 
             if (blnFinalizoQuery)
             {
-                mysqlSql = ClassC.InicioSql("upsql");
+                Sql = ClassC.InicioSql("upsql");
 
                 //tici_tipocambio
-                mysqlSql += "IF NOT EXISTS " + "";
-                mysqlSql += "( " + "";
-                mysqlSql += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS " + "";
-                mysqlSql += "    WHERE [TABLE_NAME] = 'ticketsivasimpuestos' AND [COLUMN_NAME] = 'tici_tipocambio' " + "";
-                mysqlSql += ") " + "";
-                mysqlSql += "BEGIN " + "";
-                mysqlSql += "    ALTER TABLE ticketsivasimpuestos ADD tici_tipocambio DECIMAL(14,4) NULL DEFAULT 0 WITH VALUES; " + "";
-                mysqlSql += "END " + System.Environment.NewLine;
+                Sql += "IF NOT EXISTS " + "";
+                Sql += "( " + "";
+                Sql += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS " + "";
+                Sql += "    WHERE [TABLE_NAME] = 'ticketsivasimpuestos' AND [COLUMN_NAME] = 'tici_tipocambio' " + "";
+                Sql += ") " + "";
+                Sql += "BEGIN " + "";
+                Sql += "    ALTER TABLE ticketsivasimpuestos ADD tici_tipocambio DECIMAL(14,4) NULL DEFAULT 0 WITH VALUES; " + "";
+                Sql += "END " + System.Environment.NewLine;
 
-                mysqlSql += ClassC.FinSql("6-09012024v58");
+                Sql += ClassC.FinSql("6-09012024v58");
 
-                blnFinalizoQuery = ClassC.GuardarSpLocal(mysqlSql);
+                blnFinalizoQuery = ClassC.GuardarSpLocal(Sql);
 
                 if (blnFinalizoQuery)
                 {
@@ -1012,28 +1012,28 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarSql6_09012024v59()
         {
-            string mysqlSql = string.Empty;
+            string Sql = string.Empty;
 
             //1
             bool blnFinalizoQuery = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
 
             if (blnFinalizoQuery)
             {
-                mysqlSql = ClassC.InicioSql("upsql");
+                Sql = ClassC.InicioSql("upsql");
 
                 //tici_base
-                mysqlSql += "IF NOT EXISTS " + "";
-                mysqlSql += "( " + "";
-                mysqlSql += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS " + "";
-                mysqlSql += "    WHERE [TABLE_NAME] = 'ticketsivasimpuestos' AND [COLUMN_NAME] = 'tici_base' " + "";
-                mysqlSql += ") " + "";
-                mysqlSql += "BEGIN " + "";
-                mysqlSql += "    ALTER TABLE ticketsivasimpuestos ADD tici_base DECIMAL(12,2) NULL DEFAULT 1 WITH VALUES; " + "";
-                mysqlSql += "END " + System.Environment.NewLine;
+                Sql += "IF NOT EXISTS " + "";
+                Sql += "( " + "";
+                Sql += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS " + "";
+                Sql += "    WHERE [TABLE_NAME] = 'ticketsivasimpuestos' AND [COLUMN_NAME] = 'tici_base' " + "";
+                Sql += ") " + "";
+                Sql += "BEGIN " + "";
+                Sql += "    ALTER TABLE ticketsivasimpuestos ADD tici_base DECIMAL(12,2) NULL DEFAULT 1 WITH VALUES; " + "";
+                Sql += "END " + System.Environment.NewLine;
 
-                mysqlSql += ClassC.FinSql("6-09012024v59");
+                Sql += ClassC.FinSql("6-09012024v59");
 
-                blnFinalizoQuery = ClassC.GuardarSpLocal(mysqlSql);
+                blnFinalizoQuery = ClassC.GuardarSpLocal(Sql);
 
                 if (blnFinalizoQuery)
                 {
@@ -1048,28 +1048,28 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarSql6_09012024v60()
         {
-            string mysqlSql = string.Empty;
+            string Sql = string.Empty;
 
             //1
             bool blnFinalizoQuery = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
 
             if (blnFinalizoQuery)
             {
-                mysqlSql = ClassC.InicioSql("upsql");
+                Sql = ClassC.InicioSql("upsql");
 
                 //tici_traslado
-                mysqlSql += "IF NOT EXISTS " + "";
-                mysqlSql += "( " + "";
-                mysqlSql += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS " + "";
-                mysqlSql += "    WHERE [TABLE_NAME] = 'ticketsivasimpuestos' AND [COLUMN_NAME] = 'tici_traslado' " + "";
-                mysqlSql += ") " + "";
-                mysqlSql += "BEGIN " + "";
-                mysqlSql += "    ALTER TABLE ticketsivasimpuestos ADD tici_traslado DECIMAL(12,2) NULL DEFAULT 1 WITH VALUES; " + "";
-                mysqlSql += "END " + System.Environment.NewLine;
+                Sql += "IF NOT EXISTS " + "";
+                Sql += "( " + "";
+                Sql += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS " + "";
+                Sql += "    WHERE [TABLE_NAME] = 'ticketsivasimpuestos' AND [COLUMN_NAME] = 'tici_traslado' " + "";
+                Sql += ") " + "";
+                Sql += "BEGIN " + "";
+                Sql += "    ALTER TABLE ticketsivasimpuestos ADD tici_traslado DECIMAL(12,2) NULL DEFAULT 1 WITH VALUES; " + "";
+                Sql += "END " + System.Environment.NewLine;
 
-                mysqlSql += ClassC.FinSql("6-09012024v60");
+                Sql += ClassC.FinSql("6-09012024v60");
 
-                blnFinalizoQuery = ClassC.GuardarSpLocal(mysqlSql);
+                blnFinalizoQuery = ClassC.GuardarSpLocal(Sql);
 
                 if (blnFinalizoQuery)
                 {
@@ -1085,28 +1085,28 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarSql6_09012024v61()
         {
-            string mysqlSql = string.Empty;
+            string Sql = string.Empty;
 
             //1
             bool blnFinalizoQuery = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
 
             if (blnFinalizoQuery)
             {
-                mysqlSql = ClassC.InicioSql("upsql");
+                Sql = ClassC.InicioSql("upsql");
 
                 //tici_total
-                mysqlSql += "IF NOT EXISTS " + "";
-                mysqlSql += "( " + "";
-                mysqlSql += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS " + "";
-                mysqlSql += "    WHERE [TABLE_NAME] = 'ticketsivasimpuestos' AND [COLUMN_NAME] = 'tici_total' " + "";
-                mysqlSql += ") " + "";
-                mysqlSql += "BEGIN " + "";
-                mysqlSql += "    ALTER TABLE ticketsivasimpuestos ADD tici_total DECIMAL(12,2) NULL DEFAULT 1 WITH VALUES; " + "";
-                mysqlSql += "END " + System.Environment.NewLine;
+                Sql += "IF NOT EXISTS " + "";
+                Sql += "( " + "";
+                Sql += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS " + "";
+                Sql += "    WHERE [TABLE_NAME] = 'ticketsivasimpuestos' AND [COLUMN_NAME] = 'tici_total' " + "";
+                Sql += ") " + "";
+                Sql += "BEGIN " + "";
+                Sql += "    ALTER TABLE ticketsivasimpuestos ADD tici_total DECIMAL(12,2) NULL DEFAULT 1 WITH VALUES; " + "";
+                Sql += "END " + System.Environment.NewLine;
 
-                mysqlSql += ClassC.FinSql("6-09012024v61");
+                Sql += ClassC.FinSql("6-09012024v61");
 
-                blnFinalizoQuery = ClassC.GuardarSpLocal(mysqlSql);
+                blnFinalizoQuery = ClassC.GuardarSpLocal(Sql);
 
                 if (blnFinalizoQuery)
                 {
