@@ -12,71 +12,71 @@ namespace ZalviVan
         public bool GuardarMy4_15072022()
         {
             //upmy
-            string tor = this.ClassC.InicioMy("upmy");
+            string sql = this.ClassC.InicioMy("upmy");
             
             #region QUERY 4-15072022
             // ADD COLUMN IF NOT EXISTS and DROP COLUMN IF EXISTS let the step be rerun without
             // errors. Each AFTER clause names the column added just before it, so the order of
             // these lines matters.
-            tor += "ALTER TABLE articulos ADD COLUMN IF NOT EXISTS art_numatributos INT AFTER art_variantes;"+ Environment.NewLine;
-            tor += "ALTER TABLE articulos ADD COLUMN IF NOT EXISTS art_numcombos INT AFTER art_numatributos;"+ Environment.NewLine;
-            tor += "ALTER TABLE articulos ADD COLUMN IF NOT EXISTS art_numimpuestos INT AFTER art_numcombos;"+ Environment.NewLine;
-            tor += "ALTER TABLE articulos ADD COLUMN IF NOT EXISTS art_numretenciones INT AFTER art_numimpuestos;"+ Environment.NewLine;
-            tor += "ALTER TABLE articulos ADD COLUMN IF NOT EXISTS art_numproveedores INT AFTER art_numretenciones;"+ Environment.NewLine;
-            tor += "ALTER TABLE articulos ADD COLUMN IF NOT EXISTS art_numvariantes INT AFTER art_numproveedores;"+ Environment.NewLine;
-            tor += "ALTER TABLE articulos ADD COLUMN IF NOT EXISTS art_numvariantesconsin INT AFTER art_numvariantes;"+ Environment.NewLine;
-            tor += "ALTER TABLE articulos ADD COLUMN IF NOT EXISTS art_numexistencias INT AFTER art_numvariantesconsin;"+ Environment.NewLine;
-            tor += "ALTER TABLE articulos ADD COLUMN IF NOT EXISTS art_numprecios INT AFTER art_numexistencias;"+ Environment.NewLine;
-            tor += "ALTER TABLE articulos ADD COLUMN IF NOT EXISTS art_numescalaspre INT AFTER art_numprecios;"+ Environment.NewLine;
+            sql += "ALTER TABLE articulos ADD COLUMN IF NOT EXISTS art_numatributos INT AFTER art_variantes;"+ Environment.NewLine;
+            sql += "ALTER TABLE articulos ADD COLUMN IF NOT EXISTS art_numcombos INT AFTER art_numatributos;"+ Environment.NewLine;
+            sql += "ALTER TABLE articulos ADD COLUMN IF NOT EXISTS art_numimpuestos INT AFTER art_numcombos;"+ Environment.NewLine;
+            sql += "ALTER TABLE articulos ADD COLUMN IF NOT EXISTS art_numretenciones INT AFTER art_numimpuestos;"+ Environment.NewLine;
+            sql += "ALTER TABLE articulos ADD COLUMN IF NOT EXISTS art_numproveedores INT AFTER art_numretenciones;"+ Environment.NewLine;
+            sql += "ALTER TABLE articulos ADD COLUMN IF NOT EXISTS art_numvariantes INT AFTER art_numproveedores;"+ Environment.NewLine;
+            sql += "ALTER TABLE articulos ADD COLUMN IF NOT EXISTS art_numvariantesconsin INT AFTER art_numvariantes;"+ Environment.NewLine;
+            sql += "ALTER TABLE articulos ADD COLUMN IF NOT EXISTS art_numexistencias INT AFTER art_numvariantesconsin;"+ Environment.NewLine;
+            sql += "ALTER TABLE articulos ADD COLUMN IF NOT EXISTS art_numprecios INT AFTER art_numexistencias;"+ Environment.NewLine;
+            sql += "ALTER TABLE articulos ADD COLUMN IF NOT EXISTS art_numescalaspre INT AFTER art_numprecios;"+ Environment.NewLine;
             // Every article's counters are reset to 0, including ones that already existed before
             // this step. Rerunning the step clears them again.
-            tor += "UPDATE articulos SET art_numatributos = 0;"+ Environment.NewLine;
-            tor += "UPDATE articulos SET art_numcombos = 0;"+ Environment.NewLine;
-            tor += "UPDATE articulos SET art_numimpuestos = 0;"+ Environment.NewLine;
-            tor += "UPDATE articulos SET art_numretenciones = 0;"+ Environment.NewLine;
-            tor += "UPDATE articulos SET art_numproveedores = 0;"+ Environment.NewLine;
-            tor += "UPDATE articulos SET art_numvariantes = 0;"+ Environment.NewLine;
-            tor += "UPDATE articulos SET art_numvariantesconsin = 0;"+ Environment.NewLine;
-            tor += "UPDATE articulos SET art_numexistencias = 0;"+ Environment.NewLine;
-            tor += "UPDATE articulos SET art_numprecios = 0;"+ Environment.NewLine;
-            tor += "UPDATE articulos SET art_numescalaspre = 0;"+ Environment.NewLine;
+            sql += "UPDATE articulos SET art_numatributos = 0;"+ Environment.NewLine;
+            sql += "UPDATE articulos SET art_numcombos = 0;"+ Environment.NewLine;
+            sql += "UPDATE articulos SET art_numimpuestos = 0;"+ Environment.NewLine;
+            sql += "UPDATE articulos SET art_numretenciones = 0;"+ Environment.NewLine;
+            sql += "UPDATE articulos SET art_numproveedores = 0;"+ Environment.NewLine;
+            sql += "UPDATE articulos SET art_numvariantes = 0;"+ Environment.NewLine;
+            sql += "UPDATE articulos SET art_numvariantesconsin = 0;"+ Environment.NewLine;
+            sql += "UPDATE articulos SET art_numexistencias = 0;"+ Environment.NewLine;
+            sql += "UPDATE articulos SET art_numprecios = 0;"+ Environment.NewLine;
+            sql += "UPDATE articulos SET art_numescalaspre = 0;"+ Environment.NewLine;
 
             //Arreglar variables sin sentido
-            tor += "DELETE FROM articulosproveedores WHERE artp_status = 0;"+ Environment.NewLine;
+            sql += "DELETE FROM articulosproveedores WHERE artp_status = 0;"+ Environment.NewLine;
             // Rows with status 0 are deleted before the column is dropped, because once it is gone
             // those rows can no longer be told apart.
-            tor += "ALTER TABLE articulosproveedores DROP COLUMN IF EXISTS artp_status;"+ Environment.NewLine;
-            tor += "ALTER TABLE articulosproveedores DROP COLUMN IF EXISTS artp_consecutivo;"+ Environment.NewLine;
+            sql += "ALTER TABLE articulosproveedores DROP COLUMN IF EXISTS artp_status;"+ Environment.NewLine;
+            sql += "ALTER TABLE articulosproveedores DROP COLUMN IF EXISTS artp_consecutivo;"+ Environment.NewLine;
 
             // Same order as above: inactive combos are removed while com_status still exists.
-            tor += "DELETE FROM articuloscombos WHERE com_status = 0;"+ Environment.NewLine;
-            tor += "ALTER TABLE articuloscombos DROP COLUMN IF EXISTS com_status;"+ Environment.NewLine;
+            sql += "DELETE FROM articuloscombos WHERE com_status = 0;"+ Environment.NewLine;
+            sql += "ALTER TABLE articuloscombos DROP COLUMN IF EXISTS com_status;"+ Environment.NewLine;
 
-            tor += "ALTER TABLE articulosvariantes DROP COLUMN IF EXISTS artv_consecutivo;"+ Environment.NewLine;
-            tor += "ALTER TABLE articulosvariantesconsin DROP COLUMN IF EXISTS artvc_consecutivo;"+ Environment.NewLine;
-            tor += "ALTER TABLE almacenesexistencias DROP COLUMN IF EXISTS exi_consecutivo;"+ Environment.NewLine;
-            tor += "ALTER TABLE articuloscampos DROP COLUMN IF EXISTS art_consecutivo;"+ Environment.NewLine;
-            tor += "ALTER TABLE articulosclasificacion2impuestos DROP COLUMN IF EXISTS fil_consecutivo;" + Environment.NewLine;
-            tor += "UPDATE articulos SET ";
-            tor += "art_consecutivo = 1, ";
+            sql += "ALTER TABLE articulosvariantes DROP COLUMN IF EXISTS artv_consecutivo;"+ Environment.NewLine;
+            sql += "ALTER TABLE articulosvariantesconsin DROP COLUMN IF EXISTS artvc_consecutivo;"+ Environment.NewLine;
+            sql += "ALTER TABLE almacenesexistencias DROP COLUMN IF EXISTS exi_consecutivo;"+ Environment.NewLine;
+            sql += "ALTER TABLE articuloscampos DROP COLUMN IF EXISTS art_consecutivo;"+ Environment.NewLine;
+            sql += "ALTER TABLE articulosclasificacion2impuestos DROP COLUMN IF EXISTS fil_consecutivo;" + Environment.NewLine;
+            sql += "UPDATE articulos SET ";
+            sql += "art_consecutivo = 1, ";
             // Every article's sequence is reset to 1, with a fixed sequence-date string.
-            tor += "art_consecutivofecha = '0|0|1900-01-01 00:00:00';" + Environment.NewLine;
+            sql += "art_consecutivofecha = '0|0|1900-01-01 00:00:00';" + Environment.NewLine;
 
             // CHANGE keeps alm_id as INT(11) NOT NULL under the same name. This runs before the
             // primary key is dropped.
-            tor += "ALTER TABLE almacenes CHANGE alm_id alm_id INT(11) NOT NULL; ";
+            sql += "ALTER TABLE almacenes CHANGE alm_id alm_id INT(11) NOT NULL; ";
             // Dropping the primary key leaves alm_id without a unique constraint, so duplicates
             // are no longer rejected. The plain index created next keeps lookups by alm_id fast.
-            tor += "ALTER TABLE almacenes DROP INDEX IF EXISTS `PRIMARY`; ";
-            tor += "CREATE INDEX IF NOT EXISTS alm_id ON almacenes(alm_id); ";
+            sql += "ALTER TABLE almacenes DROP INDEX IF EXISTS `PRIMARY`; ";
+            sql += "CREATE INDEX IF NOT EXISTS alm_id ON almacenes(alm_id); ";
             #endregion
 
             // The step tag goes into the procedure's closing text. The two Jalmenia methods pass an
             // empty tag instead.
-            tor += this.ClassC.FinMy("4-15072022");
+            sql += this.ClassC.FinMy("4-15072022");
 
             // Saving and calling are separate. A failed save skips the call and returns false.
-            bool exito = this.ClassC.GuardarSpNubeMy(tor);
+            bool exito = this.ClassC.GuardarSpNubeMy(sql);
 
             if (exito)
             {
@@ -93,32 +93,32 @@ namespace ZalviVan
             bool exito = this.ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
             if (exito)
             {
-                string tor = this.ClassC.InicioSql("upsql");
+                string sql = this.ClassC.InicioSql("upsql");
                 // The stock inserts and deletes are built from rows read now, while the C# runs.
                 // The procedure replays these fixed statements later. Rows added or removed in
                 // between are not reflected.
-                tor += this.AlmacenesExistenciasSql();
+                sql += this.AlmacenesExistenciasSql();
 
                 // This assumes alm_idd already exists on almacenes. The script never creates it,
                 // so the procedure fails if an earlier step did not add it. The values are copied
                 // first because alm_id is dropped on the next line.
-                tor += "UPDATE almacenes SET alm_idd = alm_id;" + Environment.NewLine;
-                tor += "ALTER TABLE almacenes DROP COLUMN alm_id;" + Environment.NewLine;
+                sql += "UPDATE almacenes SET alm_idd = alm_id;" + Environment.NewLine;
+                sql += "ALTER TABLE almacenes DROP COLUMN alm_id;" + Environment.NewLine;
                 // sp_rename takes the old name qualified with the table and the new name
                 // unqualified. The 'COLUMN' type is required; without it SQL Server treats the
                 // first argument as an object name.
-                tor += @"EXEC sp_rename 'almacenes.alm_idd' , 'alm_id', 'COLUMN';" + Environment.NewLine; 
-                tor += @"CREATE NONCLUSTERED INDEX alm_id ON almacenes(alm_id);" + Environment.NewLine; 
+                sql += @"EXEC sp_rename 'almacenes.alm_idd' , 'alm_id', 'COLUMN';" + Environment.NewLine; 
+                sql += @"CREATE NONCLUSTERED INDEX alm_id ON almacenes(alm_id);" + Environment.NewLine; 
 
                 // These fill only the NULLs, so values already set are kept. The MySQL twin uses
                 // ISNULL() for the same test.
-                tor += "UPDATE ambienteventas SET amb_automaticocobrarctecred = 0 WHERE amb_automaticocobrarctecred IS NULL;" + Environment.NewLine;
-                tor += "UPDATE ambienteventas SET amb_valorctecred = 0.0 WHERE amb_valorctecred IS NULL;" + Environment.NewLine;
-                tor += "UPDATE ambienteventas SET amb_valorcteboleto = 0.0 WHERE amb_valorcteboleto IS NULL;" + Environment.NewLine;
+                sql += "UPDATE ambienteventas SET amb_automaticocobrarctecred = 0 WHERE amb_automaticocobrarctecred IS NULL;" + Environment.NewLine;
+                sql += "UPDATE ambienteventas SET amb_valorctecred = 0.0 WHERE amb_valorctecred IS NULL;" + Environment.NewLine;
+                sql += "UPDATE ambienteventas SET amb_valorcteboleto = 0.0 WHERE amb_valorcteboleto IS NULL;" + Environment.NewLine;
 
-                tor += this.ClassC.FinSql("4-16072022");
+                sql += this.ClassC.FinSql("4-16072022");
 
-                exito = this.ClassC.GuardarSpNube(tor);
+                exito = this.ClassC.GuardarSpNube(sql);
 
                 if (exito)
                 {
@@ -135,26 +135,26 @@ namespace ZalviVan
             bool exito = this.ClassC.BorrarSpJalmeniaNube("DROP PROCEDURE IF EXISTS upsql;");
             if (exito)
             {
-                string tor = this.ClassC.InicioSql("upsql");
+                string sql = this.ClassC.InicioSql("upsql");
 
                 #region QUERY 4-16072022
-                tor += @"IF NOT EXISTS ";
-                tor += @"( ";
-                tor += @"    SELECT TOP 1 1 ";
-                tor += @"    FROM INFORMATION_SCHEMA.COLUMNS ";
+                sql += @"IF NOT EXISTS ";
+                sql += @"( ";
+                sql += @"    SELECT TOP 1 1 ";
+                sql += @"    FROM INFORMATION_SCHEMA.COLUMNS ";
                 // The check is on the column name so that a rerun skips the ALTER. The schema is
                 // not filtered, so a same-named table in another schema also matches.
-                tor += @"    WHERE [TABLE_NAME] = 'sucursales' AND [COLUMN_NAME] = 'suc_idsuchereda' ";
-                tor += @") ";
-                tor += @"BEGIN ";
+                sql += @"    WHERE [TABLE_NAME] = 'sucursales' AND [COLUMN_NAME] = 'suc_idsuchereda' ";
+                sql += @") ";
+                sql += @"BEGIN ";
                 // WITH VALUES writes the default 1 into existing rows, not just new ones.
-                tor += @"    ALTER TABLE sucursales ADD suc_idsuchereda INT NULL DEFAULT 1 WITH VALUES; ";
-                tor += @"END ";
+                sql += @"    ALTER TABLE sucursales ADD suc_idsuchereda INT NULL DEFAULT 1 WITH VALUES; ";
+                sql += @"END ";
                 #endregion
 
-                tor += this.ClassC.FinSql("");
+                sql += this.ClassC.FinSql("");
 
-                exito = this.ClassC.GuardarSpJalmeniaNube(tor);
+                exito = this.ClassC.GuardarSpJalmeniaNube(sql);
 
                 if (exito)
                 {
@@ -171,7 +171,7 @@ namespace ZalviVan
         /// </summary>
         private string AlmacenesExistenciasSql()
         {
-            string theTor = string.Empty;
+            string sql = string.Empty;
 
             DateTime Fecha = Convert.ToDateTime("1900-01-01");
 
@@ -209,7 +209,7 @@ namespace ZalviVan
 
                                 // This delete is limited to the current warehouse. Orphaned rows
                                 // in warehouses missing from almacenes are left as they are.
-                                theTor += "DELETE FROM almacenesexistencias WHERE exi_idalmacen = " + Idalmacen.ToString() + " AND exi_idarticulo IN(" + Claves + ");" + Environment.NewLine;
+                                sql += "DELETE FROM almacenesexistencias WHERE exi_idalmacen = " + Idalmacen.ToString() + " AND exi_idarticulo IN(" + Claves + ");" + Environment.NewLine;
                             }
                         }
                                 
@@ -232,53 +232,53 @@ namespace ZalviVan
                                     // INSERT without INTO is accepted by both SQL Server and
                                     // MySQL. The column list and VALUES must stay in the same
                                     // order, 18 each.
-                                    theTor += "INSERT almacenesexistencias ";
-                                    theTor += "(exi_idarticulo, ";
-                                    theTor += "exi_idalmacen, ";
-                                    theTor += "exi_existencia, ";
-                                    theTor += "exi_existencia2, ";
-                                    theTor += "exi_minimo, ";
-                                    theTor += "exi_maximo, ";
-                                    theTor += "exi_entradas, ";
-                                    theTor += "exi_salidas, ";
-                                    theTor += "exi_ultimaventa, ";
-                                    theTor += "exi_ultimacompra, ";
-                                    theTor += "exi_numerodeinventario, ";
-                                    theTor += "exi_ubicacion, ";
-                                    theTor += "exi_marcado, ";
-                                    theTor += "exi_nuevaexistencia, ";
-                                    theTor += "exi_nuevaexistencia2, ";
-                                    theTor += "exi_diferencia, ";
-                                    theTor += "exi_diferencia2, ";
-                                    theTor += "exi_caja) ";
-                                    theTor += "VALUES ";
-                                    theTor += "(";
-                                    theTor += Idarticulo.ToString() + ",";
-                                    theTor += Idalmacen.ToString() + ",";
+                                    sql += "INSERT almacenesexistencias ";
+                                    sql += "(exi_idarticulo, ";
+                                    sql += "exi_idalmacen, ";
+                                    sql += "exi_existencia, ";
+                                    sql += "exi_existencia2, ";
+                                    sql += "exi_minimo, ";
+                                    sql += "exi_maximo, ";
+                                    sql += "exi_entradas, ";
+                                    sql += "exi_salidas, ";
+                                    sql += "exi_ultimaventa, ";
+                                    sql += "exi_ultimacompra, ";
+                                    sql += "exi_numerodeinventario, ";
+                                    sql += "exi_ubicacion, ";
+                                    sql += "exi_marcado, ";
+                                    sql += "exi_nuevaexistencia, ";
+                                    sql += "exi_nuevaexistencia2, ";
+                                    sql += "exi_diferencia, ";
+                                    sql += "exi_diferencia2, ";
+                                    sql += "exi_caja) ";
+                                    sql += "VALUES ";
+                                    sql += "(";
+                                    sql += Idarticulo.ToString() + ",";
+                                    sql += Idalmacen.ToString() + ",";
                                     // decimal.Zero.ToString() gives "0" regardless of culture, so
                                     // there is no decimal separator that could break the SQL.
-                                    theTor += decimal.Zero.ToString() + ",";
-                                    theTor += decimal.Zero.ToString() + ",";
-                                    theTor += decimal.Zero.ToString() + ",";
-                                    theTor += decimal.Zero.ToString() + ",";
-                                    theTor += decimal.Zero.ToString() + ",";
-                                    theTor += decimal.Zero.ToString() + ",";
+                                    sql += decimal.Zero.ToString() + ",";
+                                    sql += decimal.Zero.ToString() + ",";
+                                    sql += decimal.Zero.ToString() + ",";
+                                    sql += decimal.Zero.ToString() + ",";
+                                    sql += decimal.Zero.ToString() + ",";
+                                    sql += decimal.Zero.ToString() + ",";
                                     // Both last-sale and last-purchase dates are set to the
                                     // 1900-01-01 placeholder parsed above. The yyyy-MM-dd format
                                     // keeps the literal readable by both engines.
-                                    theTor += "'" + Fecha.ToString("yyyy-MM-dd") + "',";
-                                    theTor += "'" + Fecha.ToString("yyyy-MM-dd") + "',";
-                                    theTor += 0.ToString() + ",";
-                                    theTor += "'',";
-                                    theTor += 0.ToString() + ",";
-                                    theTor += decimal.Zero.ToString() + ",";
-                                    theTor += decimal.Zero.ToString() + ",";
-                                    theTor += decimal.Zero.ToString() + ",";
-                                    theTor += decimal.Zero.ToString() + ",";
+                                    sql += "'" + Fecha.ToString("yyyy-MM-dd") + "',";
+                                    sql += "'" + Fecha.ToString("yyyy-MM-dd") + "',";
+                                    sql += 0.ToString() + ",";
+                                    sql += "'',";
+                                    sql += 0.ToString() + ",";
+                                    sql += decimal.Zero.ToString() + ",";
+                                    sql += decimal.Zero.ToString() + ",";
+                                    sql += decimal.Zero.ToString() + ",";
+                                    sql += decimal.Zero.ToString() + ",";
                                     // exi_caja gets the fixed literal '0000_0000' on every
                                     // inserted row.
-                                    theTor += "'0000_0000'";
-                                    theTor += ");" + Environment.NewLine;
+                                    sql += "'0000_0000'";
+                                    sql += ");" + Environment.NewLine;
                                 }
 
                             }
@@ -287,7 +287,7 @@ namespace ZalviVan
                 }
             }
 
-            return theTor;
+            return sql;
         }
         /// <summary>
         /// The stock rows are fixed first, then the NULL cleanup on ambienteventas runs, matching
@@ -296,19 +296,19 @@ namespace ZalviVan
         public bool GuardarMy4_16072022()
         {
             //upmy
-            string tor = this.ClassC.InicioMy("upmy");
+            string sql = this.ClassC.InicioMy("upmy");
 
             #region QUERY 4-16072022
-            tor += this.AlmacenesExistenciasMy();
+            sql += this.AlmacenesExistenciasMy();
             
-            tor += "UPDATE ambienteventas SET amb_automaticocobrarctecred = 0 WHERE ISNULL(amb_automaticocobrarctecred);" + Environment.NewLine;
-            tor += "UPDATE ambienteventas SET amb_valorctecred = 0.0 WHERE ISNULL(amb_valorctecred);" + Environment.NewLine;
-            tor += "UPDATE ambienteventas SET amb_valorcteboleto = 0.0 WHERE ISNULL(amb_valorcteboleto);" + Environment.NewLine;
+            sql += "UPDATE ambienteventas SET amb_automaticocobrarctecred = 0 WHERE ISNULL(amb_automaticocobrarctecred);" + Environment.NewLine;
+            sql += "UPDATE ambienteventas SET amb_valorctecred = 0.0 WHERE ISNULL(amb_valorctecred);" + Environment.NewLine;
+            sql += "UPDATE ambienteventas SET amb_valorcteboleto = 0.0 WHERE ISNULL(amb_valorcteboleto);" + Environment.NewLine;
             #endregion
 
-            tor += this.ClassC.FinMy("4-16072022");
+            sql += this.ClassC.FinMy("4-16072022");
 
-            bool exito = this.ClassC.GuardarSpNubeMy(tor);
+            bool exito = this.ClassC.GuardarSpNubeMy(sql);
 
             if (exito)
             {
@@ -320,19 +320,19 @@ namespace ZalviVan
         public bool GuardarJalmeniaMy4_16072022()
         {
             //upmy
-            string tor = this.ClassC.InicioMy("upmy");
+            string sql = this.ClassC.InicioMy("upmy");
 
             #region QUERY 4-16072022
             // MySQL has no WITH VALUES, so the UPDATE on the next line does the backfill. That
             // UPDATE also overwrites values on every rerun.
-            tor += "ALTER TABLE sucursales ADD COLUMN IF NOT EXISTS suc_idsuchereda INT AFTER suc_idempresa;" + Environment.NewLine;
+            sql += "ALTER TABLE sucursales ADD COLUMN IF NOT EXISTS suc_idsuchereda INT AFTER suc_idempresa;" + Environment.NewLine;
             
-            tor += "UPDATE sucursales SET suc_idsuchereda = 1;" + Environment.NewLine;
+            sql += "UPDATE sucursales SET suc_idsuchereda = 1;" + Environment.NewLine;
             #endregion
 
-            tor += this.ClassC.FinMy("");
+            sql += this.ClassC.FinMy("");
 
-            bool exito = this.ClassC.GuardarSpJalmeniaNubeMy(tor);
+            bool exito = this.ClassC.GuardarSpJalmeniaNubeMy(sql);
 
             if (exito)
             {
@@ -347,7 +347,7 @@ namespace ZalviVan
         /// </summary>
         private string AlmacenesExistenciasMy()
         {
-            string theTor = string.Empty;
+            string sql = string.Empty;
 
             DateTime Fecha = Convert.ToDateTime("1900-01-01");
 
@@ -382,7 +382,7 @@ namespace ZalviVan
                                     Claves += "," + Idarticulo.ToString();
                                 }
 
-                                theTor += "DELETE FROM almacenesexistencias WHERE exi_idalmacen = " + Idalmacen.ToString() + " AND exi_idarticulo IN(" + Claves + ");" + Environment.NewLine;
+                                sql += "DELETE FROM almacenesexistencias WHERE exi_idalmacen = " + Idalmacen.ToString() + " AND exi_idarticulo IN(" + Claves + ");" + Environment.NewLine;
                             }
                         }
 
@@ -401,46 +401,46 @@ namespace ZalviVan
                                 {
                                     int Idarticulo = Convert.ToInt32(DR2["art_id"]);
 
-                                    theTor += "INSERT almacenesexistencias ";
-                                    theTor += "(exi_idarticulo, ";
-                                    theTor += "exi_idalmacen, ";
-                                    theTor += "exi_existencia, ";
-                                    theTor += "exi_existencia2, ";
-                                    theTor += "exi_minimo, ";
-                                    theTor += "exi_maximo, ";
-                                    theTor += "exi_entradas, ";
-                                    theTor += "exi_salidas, ";
-                                    theTor += "exi_ultimaventa, ";
-                                    theTor += "exi_ultimacompra, ";
-                                    theTor += "exi_numerodeinventario, ";
-                                    theTor += "exi_ubicacion, ";
-                                    theTor += "exi_marcado, ";
-                                    theTor += "exi_nuevaexistencia, ";
-                                    theTor += "exi_nuevaexistencia2, ";
-                                    theTor += "exi_diferencia, ";
-                                    theTor += "exi_diferencia2, ";
-                                    theTor += "exi_caja) ";
-                                    theTor += "VALUES ";
-                                    theTor += "(";
-                                    theTor += Idarticulo.ToString() + ",";
-                                    theTor += Idalmacen.ToString() + ",";
-                                    theTor += decimal.Zero.ToString() + ",";
-                                    theTor += decimal.Zero.ToString() + ",";
-                                    theTor += decimal.Zero.ToString() + ",";
-                                    theTor += decimal.Zero.ToString() + ",";
-                                    theTor += decimal.Zero.ToString() + ",";
-                                    theTor += decimal.Zero.ToString() + ",";
-                                    theTor += "'" + Fecha.ToString("yyyy-MM-dd") + "',";
-                                    theTor += "'" + Fecha.ToString("yyyy-MM-dd") + "',";
-                                    theTor += 0.ToString() + ",";
-                                    theTor += "'',";
-                                    theTor += 0.ToString() + ",";
-                                    theTor += decimal.Zero.ToString() + ",";
-                                    theTor += decimal.Zero.ToString() + ",";
-                                    theTor += decimal.Zero.ToString() + ",";
-                                    theTor += decimal.Zero.ToString() + ",";
-                                    theTor += "'0000_0000'";
-                                    theTor += ");" + Environment.NewLine;
+                                    sql += "INSERT almacenesexistencias ";
+                                    sql += "(exi_idarticulo, ";
+                                    sql += "exi_idalmacen, ";
+                                    sql += "exi_existencia, ";
+                                    sql += "exi_existencia2, ";
+                                    sql += "exi_minimo, ";
+                                    sql += "exi_maximo, ";
+                                    sql += "exi_entradas, ";
+                                    sql += "exi_salidas, ";
+                                    sql += "exi_ultimaventa, ";
+                                    sql += "exi_ultimacompra, ";
+                                    sql += "exi_numerodeinventario, ";
+                                    sql += "exi_ubicacion, ";
+                                    sql += "exi_marcado, ";
+                                    sql += "exi_nuevaexistencia, ";
+                                    sql += "exi_nuevaexistencia2, ";
+                                    sql += "exi_diferencia, ";
+                                    sql += "exi_diferencia2, ";
+                                    sql += "exi_caja) ";
+                                    sql += "VALUES ";
+                                    sql += "(";
+                                    sql += Idarticulo.ToString() + ",";
+                                    sql += Idalmacen.ToString() + ",";
+                                    sql += decimal.Zero.ToString() + ",";
+                                    sql += decimal.Zero.ToString() + ",";
+                                    sql += decimal.Zero.ToString() + ",";
+                                    sql += decimal.Zero.ToString() + ",";
+                                    sql += decimal.Zero.ToString() + ",";
+                                    sql += decimal.Zero.ToString() + ",";
+                                    sql += "'" + Fecha.ToString("yyyy-MM-dd") + "',";
+                                    sql += "'" + Fecha.ToString("yyyy-MM-dd") + "',";
+                                    sql += 0.ToString() + ",";
+                                    sql += "'',";
+                                    sql += 0.ToString() + ",";
+                                    sql += decimal.Zero.ToString() + ",";
+                                    sql += decimal.Zero.ToString() + ",";
+                                    sql += decimal.Zero.ToString() + ",";
+                                    sql += decimal.Zero.ToString() + ",";
+                                    sql += "'0000_0000'";
+                                    sql += ");" + Environment.NewLine;
                                 }
                             }
                         }
@@ -448,60 +448,60 @@ namespace ZalviVan
                 }
             }
 
-            return theTor;
+            return sql;
         }
         public bool GuardarSql4_21082022()
         {
             bool exito = this.ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
             if (exito)
             {
-                string tor = this.ClassC.InicioSql("upsql");
+                string sql = this.ClassC.InicioSql("upsql");
 
                 #region QUERY 4-21082022
                 // The helper columns are dropped and then re-added, so each run starts them from
                 // clean defaults. DROP COLUMN IF EXISTS needs SQL Server 2016 or later.
-                tor += "ALTER TABLE tickets DROP COLUMN IF EXISTS tic_id2;" + Environment.NewLine;
-                tor += "ALTER TABLE tickets DROP COLUMN IF EXISTS tic_idsucursal2;" + Environment.NewLine;
-                tor += "ALTER TABLE tickets DROP COLUMN IF EXISTS tic_idterminal2;" + Environment.NewLine;
-                tor += "ALTER TABLE tickets DROP COLUMN IF EXISTS tic_enviado2;" + Environment.NewLine;
-                tor += "ALTER TABLE ticketscancelados DROP COLUMN IF EXISTS tic_idticket2;" + Environment.NewLine;
-                tor += "ALTER TABLE ticketscancelados DROP COLUMN IF EXISTS tic_idsucursal2;" + Environment.NewLine;
-                tor += "ALTER TABLE ticketscancelados DROP COLUMN IF EXISTS tic_idterminal2;" + Environment.NewLine;
-                tor += "ALTER TABLE ticketscancelados DROP COLUMN IF EXISTS tic_enviado2;" + Environment.NewLine;
+                sql += "ALTER TABLE tickets DROP COLUMN IF EXISTS tic_id2;" + Environment.NewLine;
+                sql += "ALTER TABLE tickets DROP COLUMN IF EXISTS tic_idsucursal2;" + Environment.NewLine;
+                sql += "ALTER TABLE tickets DROP COLUMN IF EXISTS tic_idterminal2;" + Environment.NewLine;
+                sql += "ALTER TABLE tickets DROP COLUMN IF EXISTS tic_enviado2;" + Environment.NewLine;
+                sql += "ALTER TABLE ticketscancelados DROP COLUMN IF EXISTS tic_idticket2;" + Environment.NewLine;
+                sql += "ALTER TABLE ticketscancelados DROP COLUMN IF EXISTS tic_idsucursal2;" + Environment.NewLine;
+                sql += "ALTER TABLE ticketscancelados DROP COLUMN IF EXISTS tic_idterminal2;" + Environment.NewLine;
+                sql += "ALTER TABLE ticketscancelados DROP COLUMN IF EXISTS tic_enviado2;" + Environment.NewLine;
 
-                tor += @"IF NOT EXISTS ";
-                tor += @"( ";
-                tor += @"    SELECT * FROM INFORMATION_SCHEMA.COLUMNS ";
+                sql += @"IF NOT EXISTS ";
+                sql += @"( ";
+                sql += @"    SELECT * FROM INFORMATION_SCHEMA.COLUMNS ";
                 // This checks only tic_id2, which was just dropped, so the block always runs. All
                 // three ADDs are grouped under that one check.
-                tor += @"    WHERE [TABLE_NAME] = 'tickets' AND [COLUMN_NAME] = 'tic_id2' ";
-                tor += @") ";
-                tor += @"BEGIN ";
-                tor += @"    ALTER TABLE tickets ADD tic_id2 INT NULL DEFAULT 0 WITH VALUES; ";
-                tor += @"    ALTER TABLE tickets ADD tic_idterminal2 INT NULL DEFAULT 0 WITH VALUES; ";
-                tor += @"    ALTER TABLE tickets ADD tic_enviado2 TINYINT NULL DEFAULT 1 WITH VALUES; ";
-                tor += @"END " + Environment.NewLine;
+                sql += @"    WHERE [TABLE_NAME] = 'tickets' AND [COLUMN_NAME] = 'tic_id2' ";
+                sql += @") ";
+                sql += @"BEGIN ";
+                sql += @"    ALTER TABLE tickets ADD tic_id2 INT NULL DEFAULT 0 WITH VALUES; ";
+                sql += @"    ALTER TABLE tickets ADD tic_idterminal2 INT NULL DEFAULT 0 WITH VALUES; ";
+                sql += @"    ALTER TABLE tickets ADD tic_enviado2 TINYINT NULL DEFAULT 1 WITH VALUES; ";
+                sql += @"END " + Environment.NewLine;
 
-                tor += @"IF NOT EXISTS ";
-                tor += @"( ";
-                tor += @"    SELECT * FROM INFORMATION_SCHEMA.COLUMNS ";
-                tor += @"    WHERE [TABLE_NAME] = 'ambienteventas' AND [COLUMN_NAME] = 'amb_mandarventasaotraterminal' ";
-                tor += @") ";
-                tor += @"BEGIN ";
-                tor += @"    ALTER TABLE ambienteventas ADD amb_mandarventasaotraterminal TINYINT NULL DEFAULT 0 WITH VALUES; ";
-                tor += @"END " + Environment.NewLine;
+                sql += @"IF NOT EXISTS ";
+                sql += @"( ";
+                sql += @"    SELECT * FROM INFORMATION_SCHEMA.COLUMNS ";
+                sql += @"    WHERE [TABLE_NAME] = 'ambienteventas' AND [COLUMN_NAME] = 'amb_mandarventasaotraterminal' ";
+                sql += @") ";
+                sql += @"BEGIN ";
+                sql += @"    ALTER TABLE ambienteventas ADD amb_mandarventasaotraterminal TINYINT NULL DEFAULT 0 WITH VALUES; ";
+                sql += @"END " + Environment.NewLine;
 
                 // Doubled quotes inside the literal stand for one apostrophe. Apostrophes are
                 // stripped from these names, which changes the stored text.
-                tor += "UPDATE articulos SET art_nombre = REPLACE(art_nombre, '''', ''); " + Environment.NewLine;
-                tor += "UPDATE articulostouch SET artt_nombrecorto = REPLACE(artt_nombrecorto, '''', ''); " + Environment.NewLine;
-                tor += "UPDATE articulosproveedores SET artp_nombre = REPLACE(artp_nombre, '''', ''); " + Environment.NewLine;
-                tor += "UPDATE clientes SET cli_nombre = REPLACE(cli_nombre, '''', ''); " + Environment.NewLine;
+                sql += "UPDATE articulos SET art_nombre = REPLACE(art_nombre, '''', ''); " + Environment.NewLine;
+                sql += "UPDATE articulostouch SET artt_nombrecorto = REPLACE(artt_nombrecorto, '''', ''); " + Environment.NewLine;
+                sql += "UPDATE articulosproveedores SET artp_nombre = REPLACE(artp_nombre, '''', ''); " + Environment.NewLine;
+                sql += "UPDATE clientes SET cli_nombre = REPLACE(cli_nombre, '''', ''); " + Environment.NewLine;
                 #endregion
 
-                tor += this.ClassC.FinSql("4-21082022");
+                sql += this.ClassC.FinSql("4-21082022");
 
-                exito = this.ClassC.GuardarSpNube(tor);
+                exito = this.ClassC.GuardarSpNube(sql);
 
                 if (exito)
                 {
@@ -515,38 +515,38 @@ namespace ZalviVan
         public bool GuardarMy4_21082022()
         {
             //upmy
-            string tor = this.ClassC.InicioMy("upmy");
+            string sql = this.ClassC.InicioMy("upmy");
 
             #region QUERY 4-21082022
-            tor += "ALTER TABLE tickets DROP COLUMN IF EXISTS tic_id2;" + Environment.NewLine;
-            tor += "ALTER TABLE tickets DROP COLUMN IF EXISTS tic_idsucursal2;" + Environment.NewLine;
-            tor += "ALTER TABLE tickets DROP COLUMN IF EXISTS tic_idterminal2;" + Environment.NewLine;
-            tor += "ALTER TABLE tickets DROP COLUMN IF EXISTS tic_enviado2;" + Environment.NewLine;
-            tor += "ALTER TABLE ticketscancelados DROP COLUMN IF EXISTS tic_idticket2;" + Environment.NewLine;
-            tor += "ALTER TABLE ticketscancelados DROP COLUMN IF EXISTS tic_idsucursal2;" + Environment.NewLine;
-            tor += "ALTER TABLE ticketscancelados DROP COLUMN IF EXISTS tic_idterminal2;" + Environment.NewLine;
-            tor += "ALTER TABLE ticketscancelados DROP COLUMN IF EXISTS tic_enviado2;" + Environment.NewLine;
+            sql += "ALTER TABLE tickets DROP COLUMN IF EXISTS tic_id2;" + Environment.NewLine;
+            sql += "ALTER TABLE tickets DROP COLUMN IF EXISTS tic_idsucursal2;" + Environment.NewLine;
+            sql += "ALTER TABLE tickets DROP COLUMN IF EXISTS tic_idterminal2;" + Environment.NewLine;
+            sql += "ALTER TABLE tickets DROP COLUMN IF EXISTS tic_enviado2;" + Environment.NewLine;
+            sql += "ALTER TABLE ticketscancelados DROP COLUMN IF EXISTS tic_idticket2;" + Environment.NewLine;
+            sql += "ALTER TABLE ticketscancelados DROP COLUMN IF EXISTS tic_idsucursal2;" + Environment.NewLine;
+            sql += "ALTER TABLE ticketscancelados DROP COLUMN IF EXISTS tic_idterminal2;" + Environment.NewLine;
+            sql += "ALTER TABLE ticketscancelados DROP COLUMN IF EXISTS tic_enviado2;" + Environment.NewLine;
 
             // After the drops above, these adds always create fresh columns. The UPDATE then sets
             // the defaults that SQL Server's WITH VALUES provides.
-            tor += "ALTER TABLE tickets ADD COLUMN IF NOT EXISTS tic_id2 INT AFTER tic_idterminal;" + Environment.NewLine;
-            tor += "ALTER TABLE tickets ADD COLUMN IF NOT EXISTS tic_idterminal2 INT AFTER tic_id2;" + Environment.NewLine;
-            tor += "ALTER TABLE tickets ADD COLUMN IF NOT EXISTS tic_enviado2 TINYINT AFTER tic_enviado;" + Environment.NewLine;
+            sql += "ALTER TABLE tickets ADD COLUMN IF NOT EXISTS tic_id2 INT AFTER tic_idterminal;" + Environment.NewLine;
+            sql += "ALTER TABLE tickets ADD COLUMN IF NOT EXISTS tic_idterminal2 INT AFTER tic_id2;" + Environment.NewLine;
+            sql += "ALTER TABLE tickets ADD COLUMN IF NOT EXISTS tic_enviado2 TINYINT AFTER tic_enviado;" + Environment.NewLine;
 
-            tor += "UPDATE tickets SET tic_id2 = 0, tic_idterminal2 = 0, tic_enviado2 = 1;" + Environment.NewLine;
+            sql += "UPDATE tickets SET tic_id2 = 0, tic_idterminal2 = 0, tic_enviado2 = 1;" + Environment.NewLine;
 
-            tor += "ALTER TABLE ambienteventas ADD COLUMN IF NOT EXISTS amb_mandarventasaotraterminal TINYINT AFTER amb_valorcteboleto;" + Environment.NewLine;
-            tor += "UPDATE ambienteventas SET amb_mandarventasaotraterminal = 0;" + Environment.NewLine;
+            sql += "ALTER TABLE ambienteventas ADD COLUMN IF NOT EXISTS amb_mandarventasaotraterminal TINYINT AFTER amb_valorcteboleto;" + Environment.NewLine;
+            sql += "UPDATE ambienteventas SET amb_mandarventasaotraterminal = 0;" + Environment.NewLine;
 
-            tor += "UPDATE articulos SET art_nombre = REPLACE(art_nombre, '''', ''); " + Environment.NewLine;
-            tor += "UPDATE articulostouch SET artt_nombrecorto = REPLACE(artt_nombrecorto, '''', ''); " + Environment.NewLine;
-            tor += "UPDATE articulosproveedores SET artp_nombre = REPLACE(artp_nombre, '''', ''); " + Environment.NewLine;
-            tor += "UPDATE clientes SET cli_nombre = REPLACE(cli_nombre, '''', ''); " + Environment.NewLine;
+            sql += "UPDATE articulos SET art_nombre = REPLACE(art_nombre, '''', ''); " + Environment.NewLine;
+            sql += "UPDATE articulostouch SET artt_nombrecorto = REPLACE(artt_nombrecorto, '''', ''); " + Environment.NewLine;
+            sql += "UPDATE articulosproveedores SET artp_nombre = REPLACE(artp_nombre, '''', ''); " + Environment.NewLine;
+            sql += "UPDATE clientes SET cli_nombre = REPLACE(cli_nombre, '''', ''); " + Environment.NewLine;
             #endregion
 
-            tor += this.ClassC.FinMy("4-21082022");
+            sql += this.ClassC.FinMy("4-21082022");
 
-            bool exito = this.ClassC.GuardarSpNubeMy(tor);
+            bool exito = this.ClassC.GuardarSpNubeMy(sql);
 
             if (exito)
             {
@@ -560,44 +560,44 @@ namespace ZalviVan
             bool exito = this.ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
             if (exito)
             {
-                string tor = this.ClassC.InicioSql("upsql");
+                string sql = this.ClassC.InicioSql("upsql");
 
                 #region QUERY 4-29082022
-                tor += @"IF NOT EXISTS ";
-                tor += @"( ";
-                tor += @"    SELECT * FROM INFORMATION_SCHEMA.COLUMNS ";
-                tor += @"    WHERE [TABLE_NAME] = 'ambientearticulos' AND [COLUMN_NAME] = 'amb_buscarentiemporeal' ";
-                tor += @") ";
-                tor += @"BEGIN ";
+                sql += @"IF NOT EXISTS ";
+                sql += @"( ";
+                sql += @"    SELECT * FROM INFORMATION_SCHEMA.COLUMNS ";
+                sql += @"    WHERE [TABLE_NAME] = 'ambientearticulos' AND [COLUMN_NAME] = 'amb_buscarentiemporeal' ";
+                sql += @") ";
+                sql += @"BEGIN ";
                 // Both columns depend on the existence check for the first one only. If just the
                 // second exists, the ALTER fails.
-                tor += @"    ALTER TABLE ambientearticulos ADD amb_buscarentiemporeal TINYINT NULL DEFAULT 0 WITH VALUES; ";
-                tor += @"    ALTER TABLE ambientearticulos ADD amb_mostrarexistenciaautomatico TINYINT NULL DEFAULT 0 WITH VALUES; ";
-                tor += @"END " + Environment.NewLine;
+                sql += @"    ALTER TABLE ambientearticulos ADD amb_buscarentiemporeal TINYINT NULL DEFAULT 0 WITH VALUES; ";
+                sql += @"    ALTER TABLE ambientearticulos ADD amb_mostrarexistenciaautomatico TINYINT NULL DEFAULT 0 WITH VALUES; ";
+                sql += @"END " + Environment.NewLine;
 
-                tor += @"IF NOT EXISTS ";
-                tor += @"( ";
-                tor += @"    SELECT * FROM INFORMATION_SCHEMA.COLUMNS ";
-                tor += @"    WHERE [TABLE_NAME] = 'articulosclasificacion1' AND [COLUMN_NAME] = 'fil_comisiontipo' ";
-                tor += @") ";
-                tor += @"BEGIN ";
-                tor += @"    ALTER TABLE articulosclasificacion1 ADD fil_comisiontipo INT NULL DEFAULT 1 WITH VALUES; ";
-                tor += @"END " + Environment.NewLine;
+                sql += @"IF NOT EXISTS ";
+                sql += @"( ";
+                sql += @"    SELECT * FROM INFORMATION_SCHEMA.COLUMNS ";
+                sql += @"    WHERE [TABLE_NAME] = 'articulosclasificacion1' AND [COLUMN_NAME] = 'fil_comisiontipo' ";
+                sql += @") ";
+                sql += @"BEGIN ";
+                sql += @"    ALTER TABLE articulosclasificacion1 ADD fil_comisiontipo INT NULL DEFAULT 1 WITH VALUES; ";
+                sql += @"END " + Environment.NewLine;
 
-                tor += @"IF NOT EXISTS ";
-                tor += @"( ";
-                tor += @"    SELECT * FROM INFORMATION_SCHEMA.COLUMNS ";
-                tor += @"    WHERE [TABLE_NAME] = 'articulosclasificacion2' AND [COLUMN_NAME] = 'fil_comisiontipo' ";
-                tor += @") ";
-                tor += @"BEGIN ";
-                tor += @"    ALTER TABLE articulosclasificacion2 ADD fil_comisiontipo INT NULL DEFAULT 1 WITH VALUES; ";
-                tor += @"END " + Environment.NewLine;
-                tor += "ALTER TABLE articulosatributos DROP COLUMN IF EXISTS arta_status;" + Environment.NewLine;
+                sql += @"IF NOT EXISTS ";
+                sql += @"( ";
+                sql += @"    SELECT * FROM INFORMATION_SCHEMA.COLUMNS ";
+                sql += @"    WHERE [TABLE_NAME] = 'articulosclasificacion2' AND [COLUMN_NAME] = 'fil_comisiontipo' ";
+                sql += @") ";
+                sql += @"BEGIN ";
+                sql += @"    ALTER TABLE articulosclasificacion2 ADD fil_comisiontipo INT NULL DEFAULT 1 WITH VALUES; ";
+                sql += @"END " + Environment.NewLine;
+                sql += "ALTER TABLE articulosatributos DROP COLUMN IF EXISTS arta_status;" + Environment.NewLine;
                 #endregion
 
-                tor += this.ClassC.FinSql("4-29082022");
+                sql += this.ClassC.FinSql("4-29082022");
 
-                exito = this.ClassC.GuardarSpNube(tor);
+                exito = this.ClassC.GuardarSpNube(sql);
 
                 if (exito)
                 {
@@ -609,27 +609,27 @@ namespace ZalviVan
         public bool GuardarMy4_29082022()
         {
             //upmy
-            string tor = this.ClassC.InicioMy("upmy");
+            string sql = this.ClassC.InicioMy("upmy");
 
             #region QUERY 4-29082022
             // AFTER requires amb_ocultarpaquetes and fil_comisionventa to exist, or the ALTER
             // fails.
-            tor += "ALTER TABLE ambientearticulos ADD COLUMN IF NOT EXISTS amb_buscarentiemporeal TINYINT AFTER amb_ocultarpaquetes;" + Environment.NewLine;
-            tor += "ALTER TABLE ambientearticulos ADD COLUMN IF NOT EXISTS amb_mostrarexistenciaautomatico TINYINT AFTER amb_buscarentiemporeal;" + Environment.NewLine;
-            tor += "UPDATE ambientearticulos SET amb_buscarentiemporeal = 0, amb_mostrarexistenciaautomatico = 0;" + Environment.NewLine;
+            sql += "ALTER TABLE ambientearticulos ADD COLUMN IF NOT EXISTS amb_buscarentiemporeal TINYINT AFTER amb_ocultarpaquetes;" + Environment.NewLine;
+            sql += "ALTER TABLE ambientearticulos ADD COLUMN IF NOT EXISTS amb_mostrarexistenciaautomatico TINYINT AFTER amb_buscarentiemporeal;" + Environment.NewLine;
+            sql += "UPDATE ambientearticulos SET amb_buscarentiemporeal = 0, amb_mostrarexistenciaautomatico = 0;" + Environment.NewLine;
 
-            tor += "ALTER TABLE articulosclasificacion1 ADD COLUMN IF NOT EXISTS fil_comisiontipo INT AFTER fil_comisionventa;" + Environment.NewLine;
-            tor += "UPDATE articulosclasificacion1 SET fil_comisiontipo = 1;" + Environment.NewLine;
+            sql += "ALTER TABLE articulosclasificacion1 ADD COLUMN IF NOT EXISTS fil_comisiontipo INT AFTER fil_comisionventa;" + Environment.NewLine;
+            sql += "UPDATE articulosclasificacion1 SET fil_comisiontipo = 1;" + Environment.NewLine;
 
-            tor += "ALTER TABLE articulosclasificacion2 ADD COLUMN IF NOT EXISTS fil_comisiontipo INT AFTER fil_comisionventa;" + Environment.NewLine;
-            tor += "UPDATE articulosclasificacion2 SET fil_comisiontipo = 1;" + Environment.NewLine;
+            sql += "ALTER TABLE articulosclasificacion2 ADD COLUMN IF NOT EXISTS fil_comisiontipo INT AFTER fil_comisionventa;" + Environment.NewLine;
+            sql += "UPDATE articulosclasificacion2 SET fil_comisiontipo = 1;" + Environment.NewLine;
 
-            tor += "ALTER TABLE articulosatributos DROP COLUMN IF EXISTS arta_status;" + Environment.NewLine;
+            sql += "ALTER TABLE articulosatributos DROP COLUMN IF EXISTS arta_status;" + Environment.NewLine;
             #endregion
 
-            tor += this.ClassC.FinMy("4-29082022");
+            sql += this.ClassC.FinMy("4-29082022");
 
-            bool exito = this.ClassC.GuardarSpNubeMy(tor);
+            bool exito = this.ClassC.GuardarSpNubeMy(sql);
 
             if (exito)
             {
