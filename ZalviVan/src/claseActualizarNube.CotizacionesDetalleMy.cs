@@ -13,19 +13,19 @@ public partial class claseActualizarNube
     /// </summary>
     public bool GuardarMy6_06062024v34()
     {
-        string SpN = "";
-        SpN = ClassC.InicioMy("upmy");
+        string Sql = "";
+        Sql = ClassC.InicioMy("upmy");
         // ADD COLUMN IF NOT EXISTS makes the schema change harmless to repeat. The AFTER clause
         // names the column added by the previous step, so the steps must run in version order, or
         // the ALTER fails on a missing column.
-        SpN += "ALTER TABLE cotizacionesdetalle ADD COLUMN IF NOT EXISTS cotd_descuentoimportem1 VARCHAR(14) AFTER cotd_descuentounitariom1; " + Environment.NewLine;
+        Sql += "ALTER TABLE cotizacionesdetalle ADD COLUMN IF NOT EXISTS cotd_descuentoimportem1 VARCHAR(14) AFTER cotd_descuentounitariom1; " + Environment.NewLine;
         // This UPDATE has no WHERE clause and no existence check. Running the step again resets
         // every row's value to '0', including rows written since the first run.
-        SpN += "UPDATE cotizacionesdetalle SET cotd_descuentoimportem1 = '0'; " + Environment.NewLine;
-        SpN += ClassC.FinMy("6-06062024v34");
+        Sql += "UPDATE cotizacionesdetalle SET cotd_descuentoimportem1 = '0'; " + Environment.NewLine;
+        Sql += ClassC.FinMy("6-06062024v34");
         // If the procedure cannot be stored, it is not called, so a failed step leaves the schema
         // unchanged by this step.
-        bool R = ClassC.GuardarSpNubeMy(SpN);
+        bool R = ClassC.GuardarSpNubeMy(Sql);
         if (R)
         {
             R = ClassC.LlamarSpNubeMy("upmy");
@@ -40,14 +40,14 @@ public partial class claseActualizarNube
     /// </summary>
     public bool GuardarMy6_06062024v35()
     {
-        string SpN = "";
-        SpN = ClassC.InicioMy("upmy");
+        string Sql = "";
+        Sql = ClassC.InicioMy("upmy");
         // The amounts are stored as VARCHAR(14) text, so the defaults below are the strings '0'
         // and '1', not numbers.
-        SpN += "ALTER TABLE cotizacionesdetalle ADD COLUMN IF NOT EXISTS cotd_descuentoimporteunitariom1 VARCHAR(14) AFTER cotd_descuentoimportem1; " + Environment.NewLine;
-        SpN += "UPDATE cotizacionesdetalle SET cotd_descuentoimporteunitariom1 = '0'; " + Environment.NewLine;
-        SpN += ClassC.FinMy("6-06062024v35");
-        bool R = ClassC.GuardarSpNubeMy(SpN);
+        Sql += "ALTER TABLE cotizacionesdetalle ADD COLUMN IF NOT EXISTS cotd_descuentoimporteunitariom1 VARCHAR(14) AFTER cotd_descuentoimportem1; " + Environment.NewLine;
+        Sql += "UPDATE cotizacionesdetalle SET cotd_descuentoimporteunitariom1 = '0'; " + Environment.NewLine;
+        Sql += ClassC.FinMy("6-06062024v35");
+        bool R = ClassC.GuardarSpNubeMy(Sql);
         if (R)
         {
             R = ClassC.LlamarSpNubeMy("upmy");
@@ -61,12 +61,12 @@ public partial class claseActualizarNube
     /// </summary>
     public bool GuardarMy6_06062024v36()
     {
-        string SpN = "";
-        SpN = ClassC.InicioMy("upmy");
-        SpN += "ALTER TABLE cotizacionesdetalle ADD COLUMN IF NOT EXISTS cotd_ivasm1 VARCHAR(14) AFTER cotd_descuentoimporteunitariom1; " + Environment.NewLine;
-        SpN += "UPDATE cotizacionesdetalle SET cotd_ivasm1 = '0'; " + Environment.NewLine;
-        SpN += ClassC.FinMy("6-06062024v36");
-        bool R = ClassC.GuardarSpNubeMy(SpN);
+        string Sql = "";
+        Sql = ClassC.InicioMy("upmy");
+        Sql += "ALTER TABLE cotizacionesdetalle ADD COLUMN IF NOT EXISTS cotd_ivasm1 VARCHAR(14) AFTER cotd_descuentoimporteunitariom1; " + Environment.NewLine;
+        Sql += "UPDATE cotizacionesdetalle SET cotd_ivasm1 = '0'; " + Environment.NewLine;
+        Sql += ClassC.FinMy("6-06062024v36");
+        bool R = ClassC.GuardarSpNubeMy(Sql);
         if (R)
         {
             R = ClassC.LlamarSpNubeMy("upmy");
@@ -81,12 +81,12 @@ public partial class claseActualizarNube
     /// </summary>
     public bool GuardarMy6_06062024v37()
     {
-        string SpN = "";
-        SpN = ClassC.InicioMy("upmy");
-        SpN += "ALTER TABLE cotizacionesdetalle ADD COLUMN IF NOT EXISTS cotd_iepsm1 VARCHAR(14) AFTER cotd_ivasm1; " + Environment.NewLine;
-        SpN += "UPDATE cotizacionesdetalle SET cotd_iepsm1 = '0'; " + Environment.NewLine;
-        SpN += ClassC.FinMy("6-06062024v37");
-        bool R = ClassC.GuardarSpNubeMy(SpN);
+        string Sql = "";
+        Sql = ClassC.InicioMy("upmy");
+        Sql += "ALTER TABLE cotizacionesdetalle ADD COLUMN IF NOT EXISTS cotd_iepsm1 VARCHAR(14) AFTER cotd_ivasm1; " + Environment.NewLine;
+        Sql += "UPDATE cotizacionesdetalle SET cotd_iepsm1 = '0'; " + Environment.NewLine;
+        Sql += ClassC.FinMy("6-06062024v37");
+        bool R = ClassC.GuardarSpNubeMy(Sql);
         if (R)
         {
             R = ClassC.LlamarSpNubeMy("upmy");
@@ -100,12 +100,12 @@ public partial class claseActualizarNube
     /// </summary>
     public bool GuardarMy6_06062024v38()
     {
-        string SpN = "";
-        SpN = ClassC.InicioMy("upmy");
-        SpN += "ALTER TABLE cotizacionesdetalle ADD COLUMN IF NOT EXISTS cotd_retisrm1 VARCHAR(14) AFTER cotd_iepsm1; " + Environment.NewLine;
-        SpN += "UPDATE cotizacionesdetalle SET cotd_retisrm1 = '0'; " + Environment.NewLine;
-        SpN += ClassC.FinMy("6-06062024v38");
-        bool R = ClassC.GuardarSpNubeMy(SpN);
+        string Sql = "";
+        Sql = ClassC.InicioMy("upmy");
+        Sql += "ALTER TABLE cotizacionesdetalle ADD COLUMN IF NOT EXISTS cotd_retisrm1 VARCHAR(14) AFTER cotd_iepsm1; " + Environment.NewLine;
+        Sql += "UPDATE cotizacionesdetalle SET cotd_retisrm1 = '0'; " + Environment.NewLine;
+        Sql += ClassC.FinMy("6-06062024v38");
+        bool R = ClassC.GuardarSpNubeMy(Sql);
         if (R)
         {
             R = ClassC.LlamarSpNubeMy("upmy");
@@ -119,12 +119,12 @@ public partial class claseActualizarNube
     /// </summary>
     public bool GuardarMy6_06062024v39()
     {
-        string SpN = "";
-        SpN = ClassC.InicioMy("upmy");
-        SpN += "ALTER TABLE cotizacionesdetalle ADD COLUMN IF NOT EXISTS cotd_retivam1 VARCHAR(14) AFTER cotd_retisrm1; " + Environment.NewLine;
-        SpN += "UPDATE cotizacionesdetalle SET cotd_retivam1 = '0'; " + Environment.NewLine;
-        SpN += ClassC.FinMy("6-06062024v39");
-        bool R = ClassC.GuardarSpNubeMy(SpN);
+        string Sql = "";
+        Sql = ClassC.InicioMy("upmy");
+        Sql += "ALTER TABLE cotizacionesdetalle ADD COLUMN IF NOT EXISTS cotd_retivam1 VARCHAR(14) AFTER cotd_retisrm1; " + Environment.NewLine;
+        Sql += "UPDATE cotizacionesdetalle SET cotd_retivam1 = '0'; " + Environment.NewLine;
+        Sql += ClassC.FinMy("6-06062024v39");
+        bool R = ClassC.GuardarSpNubeMy(Sql);
         if (R)
         {
             R = ClassC.LlamarSpNubeMy("upmy");
@@ -139,12 +139,12 @@ public partial class claseActualizarNube
     /// </summary>
     public bool GuardarMy6_06062024v40()
     {
-        string SpN = "";
-        SpN = ClassC.InicioMy("upmy");
-        SpN += "ALTER TABLE cotizacionesdetalle ADD COLUMN IF NOT EXISTS cotd_retiepm1 VARCHAR(14) AFTER cotd_retivam1; " + Environment.NewLine;
-        SpN += "UPDATE cotizacionesdetalle SET cotd_retiepm1 = '0'; " + Environment.NewLine;
-        SpN += ClassC.FinMy("6-06062024v40");
-        bool R = ClassC.GuardarSpNubeMy(SpN);
+        string Sql = "";
+        Sql = ClassC.InicioMy("upmy");
+        Sql += "ALTER TABLE cotizacionesdetalle ADD COLUMN IF NOT EXISTS cotd_retiepm1 VARCHAR(14) AFTER cotd_retivam1; " + Environment.NewLine;
+        Sql += "UPDATE cotizacionesdetalle SET cotd_retiepm1 = '0'; " + Environment.NewLine;
+        Sql += ClassC.FinMy("6-06062024v40");
+        bool R = ClassC.GuardarSpNubeMy(Sql);
         if (R)
         {
             R = ClassC.LlamarSpNubeMy("upmy");
@@ -158,13 +158,13 @@ public partial class claseActualizarNube
     /// </summary>
     public bool GuardarMy6_06062024v41()
     {
-        string SpN = "";
-        SpN = ClassC.InicioMy("upmy");
-        SpN += "ALTER TABLE cotizacionesdetalle ADD COLUMN IF NOT EXISTS cotd_precioplanom2 VARCHAR(14) AFTER cotd_retiepm1; " + Environment.NewLine;
+        string Sql = "";
+        Sql = ClassC.InicioMy("upmy");
+        Sql += "ALTER TABLE cotizacionesdetalle ADD COLUMN IF NOT EXISTS cotd_precioplanom2 VARCHAR(14) AFTER cotd_retiepm1; " + Environment.NewLine;
         // Every existing row gets '1'. A rerun overwrites any value stored since the first run.
-        SpN += "UPDATE cotizacionesdetalle SET cotd_precioplanom2 = '1'; " + Environment.NewLine;
-        SpN += ClassC.FinMy("6-06062024v41");
-        bool R = ClassC.GuardarSpNubeMy(SpN);
+        Sql += "UPDATE cotizacionesdetalle SET cotd_precioplanom2 = '1'; " + Environment.NewLine;
+        Sql += ClassC.FinMy("6-06062024v41");
+        bool R = ClassC.GuardarSpNubeMy(Sql);
         if (R)
         {
             R = ClassC.LlamarSpNubeMy("upmy");
@@ -177,12 +177,12 @@ public partial class claseActualizarNube
     /// </summary>
     public bool GuardarMy6_06062024v42()
     {
-        string SpN = "";
-        SpN = ClassC.InicioMy("upmy");
-        SpN += "ALTER TABLE cotizacionesdetalle ADD COLUMN IF NOT EXISTS cotd_importeplanom2 VARCHAR(14) AFTER cotd_precioplanom2; " + Environment.NewLine;
-        SpN += "UPDATE cotizacionesdetalle SET cotd_importeplanom2 = '1'; " + Environment.NewLine;
-        SpN += ClassC.FinMy("6-06062024v42");
-        bool R = ClassC.GuardarSpNubeMy(SpN);
+        string Sql = "";
+        Sql = ClassC.InicioMy("upmy");
+        Sql += "ALTER TABLE cotizacionesdetalle ADD COLUMN IF NOT EXISTS cotd_importeplanom2 VARCHAR(14) AFTER cotd_precioplanom2; " + Environment.NewLine;
+        Sql += "UPDATE cotizacionesdetalle SET cotd_importeplanom2 = '1'; " + Environment.NewLine;
+        Sql += ClassC.FinMy("6-06062024v42");
+        bool R = ClassC.GuardarSpNubeMy(Sql);
         if (R)
         {
             R = ClassC.LlamarSpNubeMy("upmy");
@@ -195,12 +195,12 @@ public partial class claseActualizarNube
     /// </summary>
     public bool GuardarMy6_06062024v43()
     {
-        string SpN = "";
-        SpN = ClassC.InicioMy("upmy");
-        SpN += "ALTER TABLE cotizacionesdetalle ADD COLUMN IF NOT EXISTS cotd_costom2 VARCHAR(14) AFTER cotd_importeplanom2; " + Environment.NewLine;
-        SpN += "UPDATE cotizacionesdetalle SET cotd_costom2 = '1'; " + Environment.NewLine;
-        SpN += ClassC.FinMy("6-06062024v43");
-        bool R = ClassC.GuardarSpNubeMy(SpN);
+        string Sql = "";
+        Sql = ClassC.InicioMy("upmy");
+        Sql += "ALTER TABLE cotizacionesdetalle ADD COLUMN IF NOT EXISTS cotd_costom2 VARCHAR(14) AFTER cotd_importeplanom2; " + Environment.NewLine;
+        Sql += "UPDATE cotizacionesdetalle SET cotd_costom2 = '1'; " + Environment.NewLine;
+        Sql += ClassC.FinMy("6-06062024v43");
+        bool R = ClassC.GuardarSpNubeMy(Sql);
         if (R)
         {
             R = ClassC.LlamarSpNubeMy("upmy");
@@ -213,12 +213,12 @@ public partial class claseActualizarNube
     /// </summary>
     public bool GuardarMy6_06062024v44()
     {
-        string SpN = "";
-        SpN = ClassC.InicioMy("upmy");
-        SpN += "ALTER TABLE cotizacionesdetalle ADD COLUMN IF NOT EXISTS cotd_preciom2 VARCHAR(14) AFTER cotd_costom2; " + Environment.NewLine;
-        SpN += "UPDATE cotizacionesdetalle SET cotd_preciom2 = '1'; " + Environment.NewLine;
-        SpN += ClassC.FinMy("6-06062024v44");
-        bool R = ClassC.GuardarSpNubeMy(SpN);
+        string Sql = "";
+        Sql = ClassC.InicioMy("upmy");
+        Sql += "ALTER TABLE cotizacionesdetalle ADD COLUMN IF NOT EXISTS cotd_preciom2 VARCHAR(14) AFTER cotd_costom2; " + Environment.NewLine;
+        Sql += "UPDATE cotizacionesdetalle SET cotd_preciom2 = '1'; " + Environment.NewLine;
+        Sql += ClassC.FinMy("6-06062024v44");
+        bool R = ClassC.GuardarSpNubeMy(Sql);
         if (R)
         {
             R = ClassC.LlamarSpNubeMy("upmy");
@@ -231,12 +231,12 @@ public partial class claseActualizarNube
     /// </summary>
     public bool GuardarMy6_06062024v45()
     {
-        string SpN = "";
-        SpN = ClassC.InicioMy("upmy");
-        SpN += "ALTER TABLE cotizacionesdetalle ADD COLUMN IF NOT EXISTS cotd_preciounitariom2 VARCHAR(14) AFTER cotd_preciom2; " + Environment.NewLine;
-        SpN += "UPDATE cotizacionesdetalle SET cotd_preciounitariom2 = '1'; " + Environment.NewLine;
-        SpN += ClassC.FinMy("6-06062024v45");
-        bool R = ClassC.GuardarSpNubeMy(SpN);
+        string Sql = "";
+        Sql = ClassC.InicioMy("upmy");
+        Sql += "ALTER TABLE cotizacionesdetalle ADD COLUMN IF NOT EXISTS cotd_preciounitariom2 VARCHAR(14) AFTER cotd_preciom2; " + Environment.NewLine;
+        Sql += "UPDATE cotizacionesdetalle SET cotd_preciounitariom2 = '1'; " + Environment.NewLine;
+        Sql += ClassC.FinMy("6-06062024v45");
+        bool R = ClassC.GuardarSpNubeMy(Sql);
         if (R)
         {
             R = ClassC.LlamarSpNubeMy("upmy");
@@ -250,12 +250,12 @@ public partial class claseActualizarNube
     /// </summary>
     public bool GuardarMy6_06062024v46()
     {
-        string SpN = "";
-        SpN = ClassC.InicioMy("upmy");
-        SpN += "ALTER TABLE cotizacionesdetalle ADD COLUMN IF NOT EXISTS cotd_importem2 VARCHAR(14) AFTER cotd_preciounitariom2; " + Environment.NewLine;
-        SpN += "UPDATE cotizacionesdetalle SET cotd_importem2 = '1'; " + Environment.NewLine;
-        SpN += ClassC.FinMy("6-06062024v46");
-        bool R = ClassC.GuardarSpNubeMy(SpN);
+        string Sql = "";
+        Sql = ClassC.InicioMy("upmy");
+        Sql += "ALTER TABLE cotizacionesdetalle ADD COLUMN IF NOT EXISTS cotd_importem2 VARCHAR(14) AFTER cotd_preciounitariom2; " + Environment.NewLine;
+        Sql += "UPDATE cotizacionesdetalle SET cotd_importem2 = '1'; " + Environment.NewLine;
+        Sql += ClassC.FinMy("6-06062024v46");
+        bool R = ClassC.GuardarSpNubeMy(Sql);
         if (R)
         {
             R = ClassC.LlamarSpNubeMy("upmy");
@@ -268,12 +268,12 @@ public partial class claseActualizarNube
     /// </summary>
     public bool GuardarMy6_06062024v47()
     {
-        string SpN = "";
-        SpN = ClassC.InicioMy("upmy");
-        SpN += "ALTER TABLE cotizacionesdetalle ADD COLUMN IF NOT EXISTS cotd_importeunitariom2 VARCHAR(14) AFTER cotd_importem2; " + Environment.NewLine;
-        SpN += "UPDATE cotizacionesdetalle SET cotd_importeunitariom2 = '1'; " + Environment.NewLine;
-        SpN += ClassC.FinMy("6-06062024v47");
-        bool R = ClassC.GuardarSpNubeMy(SpN);
+        string Sql = "";
+        Sql = ClassC.InicioMy("upmy");
+        Sql += "ALTER TABLE cotizacionesdetalle ADD COLUMN IF NOT EXISTS cotd_importeunitariom2 VARCHAR(14) AFTER cotd_importem2; " + Environment.NewLine;
+        Sql += "UPDATE cotizacionesdetalle SET cotd_importeunitariom2 = '1'; " + Environment.NewLine;
+        Sql += ClassC.FinMy("6-06062024v47");
+        bool R = ClassC.GuardarSpNubeMy(Sql);
         if (R)
         {
             R = ClassC.LlamarSpNubeMy("upmy");
@@ -287,12 +287,12 @@ public partial class claseActualizarNube
     /// </summary>
     public bool GuardarMy6_06062024v48()
     {
-        string SpN = "";
-        SpN = ClassC.InicioMy("upmy");
-        SpN += "ALTER TABLE cotizacionesdetalle ADD COLUMN IF NOT EXISTS cotd_descuentom2 VARCHAR(14) AFTER cotd_importeunitariom2; " + Environment.NewLine;
-        SpN += "UPDATE cotizacionesdetalle SET cotd_descuentom2 = '0'; " + Environment.NewLine;
-        SpN += ClassC.FinMy("6-06062024v48");
-        bool R = ClassC.GuardarSpNubeMy(SpN);
+        string Sql = "";
+        Sql = ClassC.InicioMy("upmy");
+        Sql += "ALTER TABLE cotizacionesdetalle ADD COLUMN IF NOT EXISTS cotd_descuentom2 VARCHAR(14) AFTER cotd_importeunitariom2; " + Environment.NewLine;
+        Sql += "UPDATE cotizacionesdetalle SET cotd_descuentom2 = '0'; " + Environment.NewLine;
+        Sql += ClassC.FinMy("6-06062024v48");
+        bool R = ClassC.GuardarSpNubeMy(Sql);
         if (R)
         {
             R = ClassC.LlamarSpNubeMy("upmy");
@@ -306,12 +306,12 @@ public partial class claseActualizarNube
     /// </summary>
     public bool GuardarMy6_06062024v49()
     {
-        string SpN = "";
-        SpN = ClassC.InicioMy("upmy");
-        SpN += "ALTER TABLE cotizacionesdetalle ADD COLUMN IF NOT EXISTS cotd_descuentounitariom2 VARCHAR(14) AFTER cotd_descuentom2; " + Environment.NewLine;
-        SpN += "UPDATE cotizacionesdetalle SET cotd_descuentounitariom2 = '0'; " + Environment.NewLine;
-        SpN += ClassC.FinMy("6-06062024v49");
-        bool R = ClassC.GuardarSpNubeMy(SpN);
+        string Sql = "";
+        Sql = ClassC.InicioMy("upmy");
+        Sql += "ALTER TABLE cotizacionesdetalle ADD COLUMN IF NOT EXISTS cotd_descuentounitariom2 VARCHAR(14) AFTER cotd_descuentom2; " + Environment.NewLine;
+        Sql += "UPDATE cotizacionesdetalle SET cotd_descuentounitariom2 = '0'; " + Environment.NewLine;
+        Sql += ClassC.FinMy("6-06062024v49");
+        bool R = ClassC.GuardarSpNubeMy(Sql);
         if (R)
         {
             R = ClassC.LlamarSpNubeMy("upmy");
@@ -326,12 +326,12 @@ public partial class claseActualizarNube
     /// </summary>
     public bool GuardarMy6_06062024v50()
     {
-        string SpN = "";
-        SpN = ClassC.InicioMy("upmy");
-        SpN += "ALTER TABLE cotizacionesdetalle ADD COLUMN IF NOT EXISTS cotd_descuentoimportem2 VARCHAR(14) AFTER cotd_descuentounitariom2; " + Environment.NewLine;
-        SpN += "UPDATE cotizacionesdetalle SET cotd_descuentoimportem2 = '0'; " + Environment.NewLine;
-        SpN += ClassC.FinMy("6-06062024v50");
-        bool R = ClassC.GuardarSpNubeMy(SpN);
+        string Sql = "";
+        Sql = ClassC.InicioMy("upmy");
+        Sql += "ALTER TABLE cotizacionesdetalle ADD COLUMN IF NOT EXISTS cotd_descuentoimportem2 VARCHAR(14) AFTER cotd_descuentounitariom2; " + Environment.NewLine;
+        Sql += "UPDATE cotizacionesdetalle SET cotd_descuentoimportem2 = '0'; " + Environment.NewLine;
+        Sql += ClassC.FinMy("6-06062024v50");
+        bool R = ClassC.GuardarSpNubeMy(Sql);
         if (R)
         {
             R = ClassC.LlamarSpNubeMy("upmy");
@@ -346,12 +346,12 @@ public partial class claseActualizarNube
     /// </summary>
     public bool GuardarMy6_06062024v51()
     {
-        string SpN = "";
-        SpN = ClassC.InicioMy("upmy");
-        SpN += "ALTER TABLE cotizacionesdetalle ADD COLUMN IF NOT EXISTS cotd_descuentoimporteunitariom2 VARCHAR(14) AFTER cotd_descuentoimportem2; " + Environment.NewLine;
-        SpN += "UPDATE cotizacionesdetalle SET cotd_descuentoimporteunitariom2 = '0'; " + Environment.NewLine;
-        SpN += ClassC.FinMy("6-06062024v51");
-        bool R = ClassC.GuardarSpNubeMy(SpN);
+        string Sql = "";
+        Sql = ClassC.InicioMy("upmy");
+        Sql += "ALTER TABLE cotizacionesdetalle ADD COLUMN IF NOT EXISTS cotd_descuentoimporteunitariom2 VARCHAR(14) AFTER cotd_descuentoimportem2; " + Environment.NewLine;
+        Sql += "UPDATE cotizacionesdetalle SET cotd_descuentoimporteunitariom2 = '0'; " + Environment.NewLine;
+        Sql += ClassC.FinMy("6-06062024v51");
+        bool R = ClassC.GuardarSpNubeMy(Sql);
         if (R)
         {
             R = ClassC.LlamarSpNubeMy("upmy");
@@ -365,12 +365,12 @@ public partial class claseActualizarNube
     /// </summary>
     public bool GuardarMy6_06062024v52()
     {
-        string SpN = "";
-        SpN = ClassC.InicioMy("upmy");
-        SpN += "ALTER TABLE cotizacionesdetalle ADD COLUMN IF NOT EXISTS cotd_ivasm2 VARCHAR(14) AFTER cotd_descuentoimporteunitariom2; " + Environment.NewLine;
-        SpN += "UPDATE cotizacionesdetalle SET cotd_ivasm2 = '0'; " + Environment.NewLine;
-        SpN += ClassC.FinMy("6-06062024v52");
-        bool R = ClassC.GuardarSpNubeMy(SpN);
+        string Sql = "";
+        Sql = ClassC.InicioMy("upmy");
+        Sql += "ALTER TABLE cotizacionesdetalle ADD COLUMN IF NOT EXISTS cotd_ivasm2 VARCHAR(14) AFTER cotd_descuentoimporteunitariom2; " + Environment.NewLine;
+        Sql += "UPDATE cotizacionesdetalle SET cotd_ivasm2 = '0'; " + Environment.NewLine;
+        Sql += ClassC.FinMy("6-06062024v52");
+        bool R = ClassC.GuardarSpNubeMy(Sql);
         if (R)
         {
             R = ClassC.LlamarSpNubeMy("upmy");
@@ -384,12 +384,12 @@ public partial class claseActualizarNube
     /// </summary>
     public bool GuardarMy6_06062024v53()
     {
-        string SpN = "";
-        SpN = ClassC.InicioMy("upmy");
-        SpN += "ALTER TABLE cotizacionesdetalle ADD COLUMN IF NOT EXISTS cotd_iepsm2 VARCHAR(14) AFTER cotd_ivasm2; " + Environment.NewLine;
-        SpN += "UPDATE cotizacionesdetalle SET cotd_iepsm2 = '0'; " + Environment.NewLine;
-        SpN += ClassC.FinMy("6-06062024v53");
-        bool R = ClassC.GuardarSpNubeMy(SpN);
+        string Sql = "";
+        Sql = ClassC.InicioMy("upmy");
+        Sql += "ALTER TABLE cotizacionesdetalle ADD COLUMN IF NOT EXISTS cotd_iepsm2 VARCHAR(14) AFTER cotd_ivasm2; " + Environment.NewLine;
+        Sql += "UPDATE cotizacionesdetalle SET cotd_iepsm2 = '0'; " + Environment.NewLine;
+        Sql += ClassC.FinMy("6-06062024v53");
+        bool R = ClassC.GuardarSpNubeMy(Sql);
         if (R)
         {
             R = ClassC.LlamarSpNubeMy("upmy");
@@ -403,12 +403,12 @@ public partial class claseActualizarNube
     /// </summary>
     public bool GuardarMy6_06062024v54()
     {
-        string SpN = "";
-        SpN = ClassC.InicioMy("upmy");
-        SpN += "ALTER TABLE cotizacionesdetalle ADD COLUMN IF NOT EXISTS cotd_retisrm2 VARCHAR(14) AFTER cotd_iepsm2; " + Environment.NewLine;
-        SpN += "UPDATE cotizacionesdetalle SET cotd_retisrm2 = '0'; " + Environment.NewLine;
-        SpN += ClassC.FinMy("6-06062024v54");
-        bool R = ClassC.GuardarSpNubeMy(SpN);
+        string Sql = "";
+        Sql = ClassC.InicioMy("upmy");
+        Sql += "ALTER TABLE cotizacionesdetalle ADD COLUMN IF NOT EXISTS cotd_retisrm2 VARCHAR(14) AFTER cotd_iepsm2; " + Environment.NewLine;
+        Sql += "UPDATE cotizacionesdetalle SET cotd_retisrm2 = '0'; " + Environment.NewLine;
+        Sql += ClassC.FinMy("6-06062024v54");
+        bool R = ClassC.GuardarSpNubeMy(Sql);
         if (R)
         {
             R = ClassC.LlamarSpNubeMy("upmy");
@@ -422,12 +422,12 @@ public partial class claseActualizarNube
     /// </summary>
     public bool GuardarMy6_06062024v55()
     {
-        string SpN = "";
-        SpN = ClassC.InicioMy("upmy");
-        SpN += "ALTER TABLE cotizacionesdetalle ADD COLUMN IF NOT EXISTS cotd_retivam2 VARCHAR(14) AFTER cotd_retisrm2; " + Environment.NewLine;
-        SpN += "UPDATE cotizacionesdetalle SET cotd_retivam2 = '0'; " + Environment.NewLine;
-        SpN += ClassC.FinMy("6-06062024v55");
-        bool R = ClassC.GuardarSpNubeMy(SpN);
+        string Sql = "";
+        Sql = ClassC.InicioMy("upmy");
+        Sql += "ALTER TABLE cotizacionesdetalle ADD COLUMN IF NOT EXISTS cotd_retivam2 VARCHAR(14) AFTER cotd_retisrm2; " + Environment.NewLine;
+        Sql += "UPDATE cotizacionesdetalle SET cotd_retivam2 = '0'; " + Environment.NewLine;
+        Sql += ClassC.FinMy("6-06062024v55");
+        bool R = ClassC.GuardarSpNubeMy(Sql);
         if (R)
         {
             R = ClassC.LlamarSpNubeMy("upmy");
@@ -441,12 +441,12 @@ public partial class claseActualizarNube
     /// </summary>
     public bool GuardarMy6_06062024v56()
     {
-        string SpN = "";
-        SpN = ClassC.InicioMy("upmy");
-        SpN += "ALTER TABLE cotizacionesdetalle ADD COLUMN IF NOT EXISTS cotd_retiepm2 VARCHAR(14) AFTER cotd_retivam2; " + Environment.NewLine;
-        SpN += "UPDATE cotizacionesdetalle SET cotd_retiepm2 = '0'; " + Environment.NewLine;
-        SpN += ClassC.FinMy("6-06062024v56");
-        bool R = ClassC.GuardarSpNubeMy(SpN);
+        string Sql = "";
+        Sql = ClassC.InicioMy("upmy");
+        Sql += "ALTER TABLE cotizacionesdetalle ADD COLUMN IF NOT EXISTS cotd_retiepm2 VARCHAR(14) AFTER cotd_retivam2; " + Environment.NewLine;
+        Sql += "UPDATE cotizacionesdetalle SET cotd_retiepm2 = '0'; " + Environment.NewLine;
+        Sql += ClassC.FinMy("6-06062024v56");
+        bool R = ClassC.GuardarSpNubeMy(Sql);
         if (R)
         {
             R = ClassC.LlamarSpNubeMy("upmy");
@@ -462,14 +462,14 @@ public partial class claseActualizarNube
     /// </summary>
     public bool GuardarMy6_06062024v57()
     {
-        string SpN = "";
-        SpN = ClassC.InicioMy("upmy");
-        SpN += "ALTER TABLE sucursales ADD COLUMN IF NOT EXISTS suc_cfdi_servidorcor VARCHAR(200) AFTER suc_autenticacioncor; " + Environment.NewLine;
+        string Sql = "";
+        Sql = ClassC.InicioMy("upmy");
+        Sql += "ALTER TABLE sucursales ADD COLUMN IF NOT EXISTS suc_cfdi_servidorcor VARCHAR(200) AFTER suc_autenticacioncor; " + Environment.NewLine;
         // Every branch's value is reset to an empty string, and a rerun clears any value saved in
         // the meantime.
-        SpN += "UPDATE sucursales SET suc_cfdi_servidorcor = ''; " + Environment.NewLine;
-        SpN += ClassC.FinMy("6-06062024v57");
-        bool R = ClassC.GuardarSpNubeMy(SpN);
+        Sql += "UPDATE sucursales SET suc_cfdi_servidorcor = ''; " + Environment.NewLine;
+        Sql += ClassC.FinMy("6-06062024v57");
+        bool R = ClassC.GuardarSpNubeMy(Sql);
         if (R)
         {
             R = ClassC.LlamarSpNubeMy("upmy");
@@ -483,12 +483,12 @@ public partial class claseActualizarNube
     /// </summary>
     public bool GuardarMy6_06062024v58()
     {
-        string SpN = "";
-        SpN = ClassC.InicioMy("upmy");
-        SpN += "ALTER TABLE sucursales ADD COLUMN IF NOT EXISTS suc_cfdi_puertocor VARCHAR(100) AFTER suc_cfdi_servidorcor; " + Environment.NewLine;
-        SpN += "UPDATE sucursales SET suc_cfdi_puertocor = '1'; " + Environment.NewLine;
-        SpN += ClassC.FinMy("6-06062024v58");
-        bool R = ClassC.GuardarSpNubeMy(SpN);
+        string Sql = "";
+        Sql = ClassC.InicioMy("upmy");
+        Sql += "ALTER TABLE sucursales ADD COLUMN IF NOT EXISTS suc_cfdi_puertocor VARCHAR(100) AFTER suc_cfdi_servidorcor; " + Environment.NewLine;
+        Sql += "UPDATE sucursales SET suc_cfdi_puertocor = '1'; " + Environment.NewLine;
+        Sql += ClassC.FinMy("6-06062024v58");
+        bool R = ClassC.GuardarSpNubeMy(Sql);
         if (R)
         {
             R = ClassC.LlamarSpNubeMy("upmy");
@@ -503,12 +503,12 @@ public partial class claseActualizarNube
     /// </summary>
     public bool GuardarMy6_06062024v59()
     {
-        string SpN = "";
-        SpN = ClassC.InicioMy("upmy");
-        SpN += "ALTER TABLE sucursales ADD COLUMN IF NOT EXISTS suc_cfdi_cuentacor VARCHAR(500) AFTER suc_cfdi_puertocor; " + Environment.NewLine;
-        SpN += "UPDATE sucursales SET suc_cfdi_cuentacor = ''; " + Environment.NewLine;
-        SpN += ClassC.FinMy("6-06062024v59");
-        bool R = ClassC.GuardarSpNubeMy(SpN);
+        string Sql = "";
+        Sql = ClassC.InicioMy("upmy");
+        Sql += "ALTER TABLE sucursales ADD COLUMN IF NOT EXISTS suc_cfdi_cuentacor VARCHAR(500) AFTER suc_cfdi_puertocor; " + Environment.NewLine;
+        Sql += "UPDATE sucursales SET suc_cfdi_cuentacor = ''; " + Environment.NewLine;
+        Sql += ClassC.FinMy("6-06062024v59");
+        bool R = ClassC.GuardarSpNubeMy(Sql);
         if (R)
         {
             R = ClassC.LlamarSpNubeMy("upmy");
@@ -523,12 +523,12 @@ public partial class claseActualizarNube
     /// </summary>
     public bool GuardarMy6_06062024v60()
     {
-        string SpN = "";
-        SpN = ClassC.InicioMy("upmy");
-        SpN += "ALTER TABLE sucursales ADD COLUMN IF NOT EXISTS suc_cfdi_passcor VARCHAR(500) AFTER suc_cfdi_cuentacor; " + Environment.NewLine;
-        SpN += "UPDATE sucursales SET suc_cfdi_passcor = ''; " + Environment.NewLine;
-        SpN += ClassC.FinMy("6-06062024v60");
-        bool R = ClassC.GuardarSpNubeMy(SpN);
+        string Sql = "";
+        Sql = ClassC.InicioMy("upmy");
+        Sql += "ALTER TABLE sucursales ADD COLUMN IF NOT EXISTS suc_cfdi_passcor VARCHAR(500) AFTER suc_cfdi_cuentacor; " + Environment.NewLine;
+        Sql += "UPDATE sucursales SET suc_cfdi_passcor = ''; " + Environment.NewLine;
+        Sql += ClassC.FinMy("6-06062024v60");
+        bool R = ClassC.GuardarSpNubeMy(Sql);
         if (R)
         {
             R = ClassC.LlamarSpNubeMy("upmy");
@@ -543,12 +543,12 @@ public partial class claseActualizarNube
     /// </summary>
     public bool GuardarMy6_06062024v61()
     {
-        string SpN = "";
-        SpN = ClassC.InicioMy("upmy");
-        SpN += "ALTER TABLE sucursales ADD COLUMN IF NOT EXISTS suc_cfdi_sslcor TINYINT AFTER suc_cfdi_passcor; " + Environment.NewLine;
-        SpN += "UPDATE sucursales SET suc_cfdi_sslcor = 0; " + Environment.NewLine;
-        SpN += ClassC.FinMy("6-06062024v61");
-        bool R = ClassC.GuardarSpNubeMy(SpN);
+        string Sql = "";
+        Sql = ClassC.InicioMy("upmy");
+        Sql += "ALTER TABLE sucursales ADD COLUMN IF NOT EXISTS suc_cfdi_sslcor TINYINT AFTER suc_cfdi_passcor; " + Environment.NewLine;
+        Sql += "UPDATE sucursales SET suc_cfdi_sslcor = 0; " + Environment.NewLine;
+        Sql += ClassC.FinMy("6-06062024v61");
+        bool R = ClassC.GuardarSpNubeMy(Sql);
         if (R)
         {
             R = ClassC.LlamarSpNubeMy("upmy");
@@ -562,12 +562,12 @@ public partial class claseActualizarNube
     /// </summary>
     public bool GuardarMy6_06062024v62()
     {
-        string SpN = "";
-        SpN = ClassC.InicioMy("upmy");
-        SpN += "ALTER TABLE sucursales ADD COLUMN IF NOT EXISTS suc_cfdi_autenticacioncor TINYINT AFTER suc_cfdi_sslcor; " + Environment.NewLine;
-        SpN += "UPDATE sucursales SET suc_cfdi_autenticacioncor = 0; " + Environment.NewLine;
-        SpN += ClassC.FinMy("6-06062024v62");
-        bool R = ClassC.GuardarSpNubeMy(SpN);
+        string Sql = "";
+        Sql = ClassC.InicioMy("upmy");
+        Sql += "ALTER TABLE sucursales ADD COLUMN IF NOT EXISTS suc_cfdi_autenticacioncor TINYINT AFTER suc_cfdi_sslcor; " + Environment.NewLine;
+        Sql += "UPDATE sucursales SET suc_cfdi_autenticacioncor = 0; " + Environment.NewLine;
+        Sql += ClassC.FinMy("6-06062024v62");
+        bool R = ClassC.GuardarSpNubeMy(Sql);
         if (R)
         {
             R = ClassC.LlamarSpNubeMy("upmy");
@@ -582,12 +582,12 @@ public partial class claseActualizarNube
     /// </summary>
     public bool GuardarMy6_06062024v63()
     {
-        string SpN = "";
-        SpN = ClassC.InicioMy("upmy");
-        SpN += "ALTER TABLE sucursales ADD COLUMN IF NOT EXISTS suc_cot_servidorcor VARCHAR(200) AFTER suc_cfdi_autenticacioncor; " + Environment.NewLine;
-        SpN += "UPDATE sucursales SET suc_cot_servidorcor = ''; " + Environment.NewLine;
-        SpN += ClassC.FinMy("6-06062024v63");
-        bool R = ClassC.GuardarSpNubeMy(SpN);
+        string Sql = "";
+        Sql = ClassC.InicioMy("upmy");
+        Sql += "ALTER TABLE sucursales ADD COLUMN IF NOT EXISTS suc_cot_servidorcor VARCHAR(200) AFTER suc_cfdi_autenticacioncor; " + Environment.NewLine;
+        Sql += "UPDATE sucursales SET suc_cot_servidorcor = ''; " + Environment.NewLine;
+        Sql += ClassC.FinMy("6-06062024v63");
+        bool R = ClassC.GuardarSpNubeMy(Sql);
         if (R)
         {
             R = ClassC.LlamarSpNubeMy("upmy");
@@ -601,12 +601,12 @@ public partial class claseActualizarNube
     /// </summary>
     public bool GuardarMy6_06062024v64()
     {
-        string SpN = "";
-        SpN = ClassC.InicioMy("upmy");
-        SpN += "ALTER TABLE sucursales ADD COLUMN IF NOT EXISTS suc_cot_puertocor VARCHAR(100) AFTER suc_cot_servidorcor; " + Environment.NewLine;
-        SpN += "UPDATE sucursales SET suc_cot_puertocor = '1'; " + Environment.NewLine;
-        SpN += ClassC.FinMy("6-06062024v64");
-        bool R = ClassC.GuardarSpNubeMy(SpN);
+        string Sql = "";
+        Sql = ClassC.InicioMy("upmy");
+        Sql += "ALTER TABLE sucursales ADD COLUMN IF NOT EXISTS suc_cot_puertocor VARCHAR(100) AFTER suc_cot_servidorcor; " + Environment.NewLine;
+        Sql += "UPDATE sucursales SET suc_cot_puertocor = '1'; " + Environment.NewLine;
+        Sql += ClassC.FinMy("6-06062024v64");
+        bool R = ClassC.GuardarSpNubeMy(Sql);
         if (R)
         {
             R = ClassC.LlamarSpNubeMy("upmy");
@@ -620,12 +620,12 @@ public partial class claseActualizarNube
     /// </summary>
     public bool GuardarMy6_06062024v65()
     {
-        string SpN = "";
-        SpN = ClassC.InicioMy("upmy");
-        SpN += "ALTER TABLE sucursales ADD COLUMN IF NOT EXISTS suc_cot_cuentacor VARCHAR(500) AFTER suc_cot_puertocor; " + Environment.NewLine;
-        SpN += "UPDATE sucursales SET suc_cot_cuentacor = ''; " + Environment.NewLine;
-        SpN += ClassC.FinMy("6-06062024v65");
-        bool R = ClassC.GuardarSpNubeMy(SpN);
+        string Sql = "";
+        Sql = ClassC.InicioMy("upmy");
+        Sql += "ALTER TABLE sucursales ADD COLUMN IF NOT EXISTS suc_cot_cuentacor VARCHAR(500) AFTER suc_cot_puertocor; " + Environment.NewLine;
+        Sql += "UPDATE sucursales SET suc_cot_cuentacor = ''; " + Environment.NewLine;
+        Sql += ClassC.FinMy("6-06062024v65");
+        bool R = ClassC.GuardarSpNubeMy(Sql);
         if (R)
         {
             R = ClassC.LlamarSpNubeMy("upmy");
@@ -640,12 +640,12 @@ public partial class claseActualizarNube
     /// </summary>
     public bool GuardarMy6_06062024v66()
     {
-        string SpN = "";
-        SpN = ClassC.InicioMy("upmy");
-        SpN += "ALTER TABLE sucursales ADD COLUMN IF NOT EXISTS suc_cot_passcor VARCHAR(500) AFTER suc_cot_cuentacor; " + Environment.NewLine;
-        SpN += "UPDATE sucursales SET suc_cot_passcor = ''; " + Environment.NewLine;
-        SpN += ClassC.FinMy("6-06062024v66");
-        bool R = ClassC.GuardarSpNubeMy(SpN);
+        string Sql = "";
+        Sql = ClassC.InicioMy("upmy");
+        Sql += "ALTER TABLE sucursales ADD COLUMN IF NOT EXISTS suc_cot_passcor VARCHAR(500) AFTER suc_cot_cuentacor; " + Environment.NewLine;
+        Sql += "UPDATE sucursales SET suc_cot_passcor = ''; " + Environment.NewLine;
+        Sql += ClassC.FinMy("6-06062024v66");
+        bool R = ClassC.GuardarSpNubeMy(Sql);
         if (R)
         {
             R = ClassC.LlamarSpNubeMy("upmy");
@@ -659,12 +659,12 @@ public partial class claseActualizarNube
     /// </summary>
     public bool GuardarMy6_06062024v67()
     {
-        string SpN = "";
-        SpN = ClassC.InicioMy("upmy");
-        SpN += "ALTER TABLE sucursales ADD COLUMN IF NOT EXISTS suc_cot_sslcor TINYINT AFTER suc_cot_passcor; " + Environment.NewLine;
-        SpN += "UPDATE sucursales SET suc_cot_sslcor = 0; " + Environment.NewLine;
-        SpN += ClassC.FinMy("6-06062024v67");
-        bool R = ClassC.GuardarSpNubeMy(SpN);
+        string Sql = "";
+        Sql = ClassC.InicioMy("upmy");
+        Sql += "ALTER TABLE sucursales ADD COLUMN IF NOT EXISTS suc_cot_sslcor TINYINT AFTER suc_cot_passcor; " + Environment.NewLine;
+        Sql += "UPDATE sucursales SET suc_cot_sslcor = 0; " + Environment.NewLine;
+        Sql += ClassC.FinMy("6-06062024v67");
+        bool R = ClassC.GuardarSpNubeMy(Sql);
         if (R)
         {
             R = ClassC.LlamarSpNubeMy("upmy");
@@ -678,12 +678,12 @@ public partial class claseActualizarNube
     /// </summary>
     public bool GuardarMy6_09062024()
     {
-        string SpN = "";
-        SpN = ClassC.InicioMy("upmy");
-        SpN += "ALTER TABLE sucursales ADD COLUMN IF NOT EXISTS suc_cot_autenticacioncor TINYINT AFTER suc_cot_sslcor; " + Environment.NewLine;
-        SpN += "UPDATE sucursales SET suc_cot_autenticacioncor = 0; " + Environment.NewLine;
-        SpN += ClassC.FinMy("6-09062024");
-        bool R = ClassC.GuardarSpNubeMy(SpN);
+        string Sql = "";
+        Sql = ClassC.InicioMy("upmy");
+        Sql += "ALTER TABLE sucursales ADD COLUMN IF NOT EXISTS suc_cot_autenticacioncor TINYINT AFTER suc_cot_sslcor; " + Environment.NewLine;
+        Sql += "UPDATE sucursales SET suc_cot_autenticacioncor = 0; " + Environment.NewLine;
+        Sql += ClassC.FinMy("6-09062024");
+        bool R = ClassC.GuardarSpNubeMy(Sql);
         if (R)
         {
             R = ClassC.LlamarSpNubeMy("upmy");
@@ -696,33 +696,33 @@ public partial class claseActualizarNube
     /// </summary>
     public bool GuardarSql6_09062024v1()
     {
-        string SpN = "";
+        string Sql = "";
         bool R = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
         if (R)
         {
-            SpN = ClassC.InicioSql("upsql");
+            Sql = ClassC.InicioSql("upsql");
             // The table is dropped whenever it exists, so running this step again discards every
             // stored value and starts from the defaults below.
-            SpN += "IF EXISTS ";
-            SpN += "( ";
-            SpN += "    SELECT TOP 1 1 ";
-            SpN += "    FROM INFORMATION_SCHEMA.TABLES ";
-            SpN += "    WHERE[TABLE_NAME] = 'ambienteespecial' ";
-            SpN += ") ";
-            SpN += "BEGIN ";
-            SpN += "DROP TABLE ambienteespecial; ";
-            SpN += "END ";
-            SpN += "CREATE TABLE ambienteespecial ";
-            SpN += "( ";
-            SpN += "    amb_consecutivo BIGINT, ";
-            SpN += "    amb_idsucursal INT, ";
+            Sql += "IF EXISTS ";
+            Sql += "( ";
+            Sql += "    SELECT TOP 1 1 ";
+            Sql += "    FROM INFORMATION_SCHEMA.TABLES ";
+            Sql += "    WHERE[TABLE_NAME] = 'ambienteespecial' ";
+            Sql += ") ";
+            Sql += "BEGIN ";
+            Sql += "DROP TABLE ambienteespecial; ";
+            Sql += "END ";
+            Sql += "CREATE TABLE ambienteespecial ";
+            Sql += "( ";
+            Sql += "    amb_consecutivo BIGINT, ";
+            Sql += "    amb_idsucursal INT, ";
             // DECIMAL(7,2) holds at most 99999.99 per value.
-            SpN += "    amb_numerobolasharina DECIMAL(7, 2), ";
-            SpN += "    amb_numerosacosharina DECIMAL(7, 2), ";
-            SpN += "    amb_numeropaquetesharina DECIMAL(7,2) ";
-            SpN += "); ";
-            SpN += "CREATE NONCLUSTERED INDEX amb_consecutivo ON ambienteespecial(amb_consecutivo); ";
-            SpN += "CREATE NONCLUSTERED INDEX amb_idsucursal ON ambienteespecial(amb_idsucursal); ";
+            Sql += "    amb_numerobolasharina DECIMAL(7, 2), ";
+            Sql += "    amb_numerosacosharina DECIMAL(7, 2), ";
+            Sql += "    amb_numeropaquetesharina DECIMAL(7,2) ";
+            Sql += "); ";
+            Sql += "CREATE NONCLUSTERED INDEX amb_consecutivo ON ambienteespecial(amb_consecutivo); ";
+            Sql += "CREATE NONCLUSTERED INDEX amb_idsucursal ON ambienteespecial(amb_idsucursal); ";
             // The branch list is read from the local database, not the cloud one. Ordering by
             // suc_id makes the inserts come out in a repeatable order.
             string Consulta = "SELECT suc_id FROM zzsucursales ORDER BY suc_id ASC;";
@@ -739,13 +739,13 @@ public partial class claseActualizarNube
                     int Sucursal = Convert.ToInt32(dr["suc_id"]);
                     // Each branch starts with consecutivo 0 and 1.00 for all three counts. For
                     // example, branches 1 and 3 give two INSERT statements inside the procedure.
-                    SpN += "INSERT INTO ambienteespecial(amb_consecutivo,amb_idsucursal,amb_numerobolasharina,amb_numerosacosharina,amb_numeropaquetesharina) VALUES (0," + Sucursal.ToString() + ",1.00,1.00,1.00); ";
+                    Sql += "INSERT INTO ambienteespecial(amb_consecutivo,amb_idsucursal,amb_numerobolasharina,amb_numerosacosharina,amb_numeropaquetesharina) VALUES (0," + Sucursal.ToString() + ",1.00,1.00,1.00); ";
                 }
             }
             // The inserts are part of the procedure body, so they run only when LlamarSpNube runs
             // it.
-            SpN += ClassC.FinSql("6-09062024v1");
-            R = ClassC.GuardarSpNube(SpN);
+            Sql += ClassC.FinSql("6-09062024v1");
+            R = ClassC.GuardarSpNube(Sql);
             if (R)
             {
                 R = ClassC.LlamarSpNube("upsql");
@@ -761,24 +761,24 @@ public partial class claseActualizarNube
     /// </summary>
     public bool GuardarSql6_09062024v2()
     {
-        string SpN = "";
+        string Sql = "";
         bool R = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
         if (R)
         {
-            SpN = ClassC.InicioSql("upsql");
-            SpN += "IF NOT EXISTS ";
-            SpN += "( ";
-            SpN += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS ";
-            SpN += "    WHERE [TABLE_NAME] = 'cortesz' AND [COLUMN_NAME] = 'corz_totalrecibosc' ";
-            SpN += ") ";
-            SpN += "BEGIN ";
+            Sql = ClassC.InicioSql("upsql");
+            Sql += "IF NOT EXISTS ";
+            Sql += "( ";
+            Sql += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS ";
+            Sql += "    WHERE [TABLE_NAME] = 'cortesz' AND [COLUMN_NAME] = 'corz_totalrecibosc' ";
+            Sql += ") ";
+            Sql += "BEGIN ";
             // WITH VALUES writes the default 0 into every existing row even though the column is
             // nullable. Rows added later without a value also get 0.
-            SpN += "    ALTER TABLE cortesz ADD corz_totalrecibosc DECIMAL(12,2) NULL DEFAULT 0 WITH VALUES; ";
+            Sql += "    ALTER TABLE cortesz ADD corz_totalrecibosc DECIMAL(12,2) NULL DEFAULT 0 WITH VALUES; ";
             // The line break separates END from the footer that FinSql appends.
-            SpN += "END " + Environment.NewLine;
-            SpN += ClassC.FinSql("6-09062024v2");
-            R = ClassC.GuardarSpNube(SpN);
+            Sql += "END " + Environment.NewLine;
+            Sql += ClassC.FinSql("6-09062024v2");
+            R = ClassC.GuardarSpNube(Sql);
             if (R)
             {
                 R = ClassC.LlamarSpNube("upsql");
@@ -793,21 +793,21 @@ public partial class claseActualizarNube
     /// </summary>
     public bool GuardarSql6_09062024v3()
     {
-        string SpN = "";
+        string Sql = "";
         bool R = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
         if (R)
         {
-            SpN = ClassC.InicioSql("upsql");
-            SpN += "IF NOT EXISTS ";
-            SpN += "( ";
-            SpN += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS ";
-            SpN += "    WHERE [TABLE_NAME] = 'cortesz' AND [COLUMN_NAME] = 'corz_totalrecibosr' ";
-            SpN += ") ";
-            SpN += "BEGIN ";
-            SpN += "    ALTER TABLE cortesz ADD corz_totalrecibosr DECIMAL(12,2) NULL DEFAULT 0 WITH VALUES; ";
-            SpN += "END " + Environment.NewLine;
-            SpN += ClassC.FinSql("6-09062024v3");
-            R = ClassC.GuardarSpNube(SpN);
+            Sql = ClassC.InicioSql("upsql");
+            Sql += "IF NOT EXISTS ";
+            Sql += "( ";
+            Sql += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS ";
+            Sql += "    WHERE [TABLE_NAME] = 'cortesz' AND [COLUMN_NAME] = 'corz_totalrecibosr' ";
+            Sql += ") ";
+            Sql += "BEGIN ";
+            Sql += "    ALTER TABLE cortesz ADD corz_totalrecibosr DECIMAL(12,2) NULL DEFAULT 0 WITH VALUES; ";
+            Sql += "END " + Environment.NewLine;
+            Sql += ClassC.FinSql("6-09062024v3");
+            R = ClassC.GuardarSpNube(Sql);
             if (R)
             {
                 R = ClassC.LlamarSpNube("upsql");
@@ -821,21 +821,21 @@ public partial class claseActualizarNube
     /// </summary>
     public bool GuardarSql6_09062024v4()
     {
-        string SpN = "";
+        string Sql = "";
         bool R = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
         if (R)
         {
-            SpN = ClassC.InicioSql("upsql");
-            SpN += "IF NOT EXISTS ";
-            SpN += "( ";
-            SpN += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS ";
-            SpN += "    WHERE [TABLE_NAME] = 'cortesz' AND [COLUMN_NAME] = 'corz_totalartc' ";
-            SpN += ") ";
-            SpN += "BEGIN ";
-            SpN += "    ALTER TABLE cortesz ADD corz_totalartc DECIMAL(12,2) NULL DEFAULT 0 WITH VALUES; ";
-            SpN += "END " + Environment.NewLine;
-            SpN += ClassC.FinSql("6-09062024v4");
-            R = ClassC.GuardarSpNube(SpN);
+            Sql = ClassC.InicioSql("upsql");
+            Sql += "IF NOT EXISTS ";
+            Sql += "( ";
+            Sql += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS ";
+            Sql += "    WHERE [TABLE_NAME] = 'cortesz' AND [COLUMN_NAME] = 'corz_totalartc' ";
+            Sql += ") ";
+            Sql += "BEGIN ";
+            Sql += "    ALTER TABLE cortesz ADD corz_totalartc DECIMAL(12,2) NULL DEFAULT 0 WITH VALUES; ";
+            Sql += "END " + Environment.NewLine;
+            Sql += ClassC.FinSql("6-09062024v4");
+            R = ClassC.GuardarSpNube(Sql);
             if (R)
             {
                 R = ClassC.LlamarSpNube("upsql");
@@ -849,21 +849,21 @@ public partial class claseActualizarNube
     /// </summary>
     public bool GuardarSql6_09062024v5()
     {
-        string SpN = "";
+        string Sql = "";
         bool R = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
         if (R)
         {
-            SpN = ClassC.InicioSql("upsql");
-            SpN += "IF NOT EXISTS ";
-            SpN += "( ";
-            SpN += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS ";
-            SpN += "    WHERE [TABLE_NAME] = 'cortesz' AND [COLUMN_NAME] = 'corz_totalartr' ";
-            SpN += ") ";
-            SpN += "BEGIN ";
-            SpN += "    ALTER TABLE cortesz ADD corz_totalartr DECIMAL(12,2) NULL DEFAULT 0 WITH VALUES; ";
-            SpN += "END " + Environment.NewLine;
-            SpN += ClassC.FinSql("6-09062024v5");
-            R = ClassC.GuardarSpNube(SpN);
+            Sql = ClassC.InicioSql("upsql");
+            Sql += "IF NOT EXISTS ";
+            Sql += "( ";
+            Sql += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS ";
+            Sql += "    WHERE [TABLE_NAME] = 'cortesz' AND [COLUMN_NAME] = 'corz_totalartr' ";
+            Sql += ") ";
+            Sql += "BEGIN ";
+            Sql += "    ALTER TABLE cortesz ADD corz_totalartr DECIMAL(12,2) NULL DEFAULT 0 WITH VALUES; ";
+            Sql += "END " + Environment.NewLine;
+            Sql += ClassC.FinSql("6-09062024v5");
+            R = ClassC.GuardarSpNube(Sql);
             if (R)
             {
                 R = ClassC.LlamarSpNube("upsql");
@@ -879,21 +879,21 @@ public partial class claseActualizarNube
     /// </summary>
     public bool GuardarSql6_09062024v6()
     {
-        string SpN = "";
+        string Sql = "";
         bool R = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
         if (R)
         {
-            SpN = ClassC.InicioSql("upsql");
-            SpN += "IF NOT EXISTS ";
-            SpN += "( ";
-            SpN += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS ";
-            SpN += "    WHERE [TABLE_NAME] = 'cortesx' AND [COLUMN_NAME] = 'corx_totalrecibosc' ";
-            SpN += ") ";
-            SpN += "BEGIN ";
-            SpN += "    ALTER TABLE cortesx ADD corx_totalrecibosc DECIMAL(12,2) NULL DEFAULT 0 WITH VALUES; ";
-            SpN += "END " + Environment.NewLine;
-            SpN += ClassC.FinSql("6-09062024v6");
-            R = ClassC.GuardarSpNube(SpN);
+            Sql = ClassC.InicioSql("upsql");
+            Sql += "IF NOT EXISTS ";
+            Sql += "( ";
+            Sql += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS ";
+            Sql += "    WHERE [TABLE_NAME] = 'cortesx' AND [COLUMN_NAME] = 'corx_totalrecibosc' ";
+            Sql += ") ";
+            Sql += "BEGIN ";
+            Sql += "    ALTER TABLE cortesx ADD corx_totalrecibosc DECIMAL(12,2) NULL DEFAULT 0 WITH VALUES; ";
+            Sql += "END " + Environment.NewLine;
+            Sql += ClassC.FinSql("6-09062024v6");
+            R = ClassC.GuardarSpNube(Sql);
             if (R)
             {
                 R = ClassC.LlamarSpNube("upsql");
@@ -907,21 +907,21 @@ public partial class claseActualizarNube
     /// </summary>
     public bool GuardarSql6_09062024v7()
     {
-        string SpN = "";
+        string Sql = "";
         bool R = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
         if (R)
         {
-            SpN = ClassC.InicioSql("upsql");
-            SpN += "IF NOT EXISTS ";
-            SpN += "( ";
-            SpN += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS ";
-            SpN += "    WHERE [TABLE_NAME] = 'cortesx' AND [COLUMN_NAME] = 'corx_totalrecibosr' ";
-            SpN += ") ";
-            SpN += "BEGIN ";
-            SpN += "    ALTER TABLE cortesx ADD corx_totalrecibosr DECIMAL(12,2) NULL DEFAULT 0 WITH VALUES; ";
-            SpN += "END " + Environment.NewLine;
-            SpN += ClassC.FinSql("6-09062024v7");
-            R = ClassC.GuardarSpNube(SpN);
+            Sql = ClassC.InicioSql("upsql");
+            Sql += "IF NOT EXISTS ";
+            Sql += "( ";
+            Sql += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS ";
+            Sql += "    WHERE [TABLE_NAME] = 'cortesx' AND [COLUMN_NAME] = 'corx_totalrecibosr' ";
+            Sql += ") ";
+            Sql += "BEGIN ";
+            Sql += "    ALTER TABLE cortesx ADD corx_totalrecibosr DECIMAL(12,2) NULL DEFAULT 0 WITH VALUES; ";
+            Sql += "END " + Environment.NewLine;
+            Sql += ClassC.FinSql("6-09062024v7");
+            R = ClassC.GuardarSpNube(Sql);
             if (R)
             {
                 R = ClassC.LlamarSpNube("upsql");
@@ -935,21 +935,21 @@ public partial class claseActualizarNube
     /// </summary>
     public bool GuardarSql6_09062024v8()
     {
-        string SpN = "";
+        string Sql = "";
         bool R = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
         if (R)
         {
-            SpN = ClassC.InicioSql("upsql");
-            SpN += "IF NOT EXISTS ";
-            SpN += "( ";
-            SpN += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS ";
-            SpN += "    WHERE [TABLE_NAME] = 'cortesx' AND [COLUMN_NAME] = 'corx_totalartc' ";
-            SpN += ") ";
-            SpN += "BEGIN ";
-            SpN += "    ALTER TABLE cortesx ADD corx_totalartc DECIMAL(12,2) NULL DEFAULT 0 WITH VALUES; ";
-            SpN += "END " + Environment.NewLine;
-            SpN += ClassC.FinSql("6-09062024v8");
-            R = ClassC.GuardarSpNube(SpN);
+            Sql = ClassC.InicioSql("upsql");
+            Sql += "IF NOT EXISTS ";
+            Sql += "( ";
+            Sql += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS ";
+            Sql += "    WHERE [TABLE_NAME] = 'cortesx' AND [COLUMN_NAME] = 'corx_totalartc' ";
+            Sql += ") ";
+            Sql += "BEGIN ";
+            Sql += "    ALTER TABLE cortesx ADD corx_totalartc DECIMAL(12,2) NULL DEFAULT 0 WITH VALUES; ";
+            Sql += "END " + Environment.NewLine;
+            Sql += ClassC.FinSql("6-09062024v8");
+            R = ClassC.GuardarSpNube(Sql);
             if (R)
             {
                 R = ClassC.LlamarSpNube("upsql");
