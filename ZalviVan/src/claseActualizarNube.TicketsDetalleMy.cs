@@ -15,7 +15,7 @@ namespace ZalviVan
             // "upmy" and ends with FinMy carrying this step's version text. It is then handed to
             // GuardarSpNubeMy and run with LlamarSpNubeMy under the same name. The name given to
             // InicioMy and to LlamarSpNubeMy must match.
-            String TABLAS = ClassC.InicioMy("upmy");
+            String Sql = ClassC.InicioMy("upmy");
 
 
 
@@ -24,39 +24,39 @@ namespace ZalviVan
             // Each ADD uses IF NOT EXISTS, so running the step again does not fail on a column
             // that is already there. The UPDATE below, however, is rewritten and reapplied on
             // every run.
-            TABLAS += "ALTER TABLE articulos ADD COLUMN IF NOT EXISTS art_numcombosgru INT AFTER art_numcombos; " + Environment.NewLine;
+            Sql += "ALTER TABLE articulos ADD COLUMN IF NOT EXISTS art_numcombosgru INT AFTER art_numcombos; " + Environment.NewLine;
 
 
             // This column is positioned after art_numcombosgru, which the previous statement
             // creates. The two lines must stay in this order.
-            TABLAS += "ALTER TABLE articulos ADD COLUMN IF NOT EXISTS art_numcombosres INT AFTER art_numcombosgru; " + Environment.NewLine;
+            Sql += "ALTER TABLE articulos ADD COLUMN IF NOT EXISTS art_numcombosres INT AFTER art_numcombosgru; " + Environment.NewLine;
 
 
-            TABLAS += "ALTER TABLE articulos ADD COLUMN IF NOT EXISTS art_numcodigos INT AFTER art_numcomisiones; " + Environment.NewLine;
+            Sql += "ALTER TABLE articulos ADD COLUMN IF NOT EXISTS art_numcodigos INT AFTER art_numcomisiones; " + Environment.NewLine;
 
 
-            TABLAS += "ALTER TABLE articulos ADD COLUMN IF NOT EXISTS art_comboreceta TINYINT AFTER art_combogrupo; " + Environment.NewLine;
+            Sql += "ALTER TABLE articulos ADD COLUMN IF NOT EXISTS art_comboreceta TINYINT AFTER art_combogrupo; " + Environment.NewLine;
 
 
             // This column is anchored on art_comboreceta, added just above, so the statements
             // depend on each other in sequence.
-            TABLAS += "ALTER TABLE articulos ADD COLUMN IF NOT EXISTS art_venderenm2 TINYINT AFTER art_comboreceta; " + Environment.NewLine;
+            Sql += "ALTER TABLE articulos ADD COLUMN IF NOT EXISTS art_venderenm2 TINYINT AFTER art_comboreceta; " + Environment.NewLine;
 
 
 
             // There is no WHERE clause, so every row in articulos is set to 0. That includes rows
             // whose values were set after an earlier run. The UPDATE must come after all the ADD
             // statements because it names the new columns.
-            TABLAS += "UPDATE articulos SET art_numcombosgru = 0, art_numcombosres = 0, art_numcodigos = 0, art_comboreceta = 0, art_venderenm2 = 0; " + Environment.NewLine;
+            Sql += "UPDATE articulos SET art_numcombosgru = 0, art_numcombosres = 0, art_numcodigos = 0, art_comboreceta = 0, art_venderenm2 = 0; " + Environment.NewLine;
 
 
 
 
             //esta linea es SIEMPRE EXLUSIVA PARA Guardar, ESCRIBE AQUI EL NÚMERO DE VERSIÓN AL QUE SE ACTUALIZÓ
-            TABLAS += ClassC.FinMy("5-04122023v7");
+            Sql += ClassC.FinMy("5-04122023v7");
 
             //mete la tabla
-            Boolean Funciono = ClassC.GuardarSpNubeMy(TABLAS);
+            Boolean Funciono = ClassC.GuardarSpNubeMy(Sql);
 
 
             // The stored script is run only if saving it succeeded. When saving fails, the step
@@ -84,18 +84,18 @@ namespace ZalviVan
         /// </summary>
         public Boolean GuardarMy5_04122023v8()
         {
-            String TABLAS = ClassC.InicioMy("upmy");
+            String Sql = ClassC.InicioMy("upmy");
 
 
 
 
 
-            TABLAS += "ALTER TABLE articuloscombos DROP COLUMN IF EXISTS com_status; " + Environment.NewLine;
+            Sql += "ALTER TABLE articuloscombos DROP COLUMN IF EXISTS com_status; " + Environment.NewLine;
 
             // CHANGE COLUMN renames the column and redefines its type in one statement. The INT
             // given here becomes the full new definition. IF EXISTS lets a rerun pass once the old
             // name is gone.
-            TABLAS += "ALTER TABLE articuloscombos CHANGE COLUMN IF EXISTS com_idcombo com_idartpadre INT; " + Environment.NewLine;
+            Sql += "ALTER TABLE articuloscombos CHANGE COLUMN IF EXISTS com_idcombo com_idartpadre INT; " + Environment.NewLine;
 
 
 
@@ -103,10 +103,10 @@ namespace ZalviVan
 
 
             //esta linea es SIEMPRE EXLUSIVA PARA Guardar, ESCRIBE AQUI EL NÚMERO DE VERSIÓN AL QUE SE ACTUALIZÓ
-            TABLAS += ClassC.FinMy("5-04122023v8");
+            Sql += ClassC.FinMy("5-04122023v8");
 
             //mete la tabla
-            Boolean Funciono = ClassC.GuardarSpNubeMy(TABLAS);
+            Boolean Funciono = ClassC.GuardarSpNubeMy(Sql);
 
 
             if (Funciono)
@@ -124,7 +124,7 @@ namespace ZalviVan
 
         public Boolean GuardarMy5_04122023v9()
         {
-            String TABLAS = ClassC.InicioMy("upmy");
+            String Sql = ClassC.InicioMy("upmy");
 
 
 
@@ -132,28 +132,28 @@ namespace ZalviVan
             // The rename must come before the ADD two lines below, because that ADD places
             // amb_mostrarexistencias after the new name amb_validarexistencia. Reversing the order
             // makes the AFTER target missing on a fresh run.
-            TABLAS += "ALTER TABLE ambienteventas CHANGE COLUMN IF EXISTS amb_vendersinexistencia amb_validarexistencia TINYINT; " + Environment.NewLine;
+            Sql += "ALTER TABLE ambienteventas CHANGE COLUMN IF EXISTS amb_vendersinexistencia amb_validarexistencia TINYINT; " + Environment.NewLine;
 
             // This column is anchored on amb_imprimirmarcaarticulo, which must already exist in
             // ambienteventas.
-            TABLAS += "ALTER TABLE ambienteventas ADD COLUMN IF NOT EXISTS amb_imprimircodigoarticulo TINYINT AFTER amb_imprimirmarcaarticulo; " + Environment.NewLine;
+            Sql += "ALTER TABLE ambienteventas ADD COLUMN IF NOT EXISTS amb_imprimircodigoarticulo TINYINT AFTER amb_imprimirmarcaarticulo; " + Environment.NewLine;
 
-            TABLAS += "ALTER TABLE ambienteventas ADD COLUMN IF NOT EXISTS amb_mostrarexistencias TINYINT AFTER amb_validarexistencia; " + Environment.NewLine;
+            Sql += "ALTER TABLE ambienteventas ADD COLUMN IF NOT EXISTS amb_mostrarexistencias TINYINT AFTER amb_validarexistencia; " + Environment.NewLine;
 
 
             // Only the two added columns are reset, but they are reset on every row and on every
             // rerun. The renamed amb_validarexistencia keeps its values.
-            TABLAS += "UPDATE ambienteventas SET amb_imprimircodigoarticulo = 0, amb_mostrarexistencias = 0; " + Environment.NewLine;
+            Sql += "UPDATE ambienteventas SET amb_imprimircodigoarticulo = 0, amb_mostrarexistencias = 0; " + Environment.NewLine;
 
 
 
 
 
             //esta linea es SIEMPRE EXLUSIVA PARA Guardar, ESCRIBE AQUI EL NÚMERO DE VERSIÓN AL QUE SE ACTUALIZÓ
-            TABLAS += ClassC.FinMy("5-04122023v9");
+            Sql += ClassC.FinMy("5-04122023v9");
 
             //mete la tabla
-            Boolean Funciono = ClassC.GuardarSpNubeMy(TABLAS);
+            Boolean Funciono = ClassC.GuardarSpNubeMy(Sql);
 
 
             if (Funciono)
@@ -172,25 +172,25 @@ namespace ZalviVan
         /// </summary>
         public Boolean GuardarMy5_04122023v10()
         {
-            String TABLAS = ClassC.InicioMy("upmy");
+            String Sql = ClassC.InicioMy("upmy");
 
 
 
 
-            TABLAS += "ALTER TABLE ambienterestaurant ADD COLUMN IF NOT EXISTS amb_idarticuloconsumo INT AFTER amb_idarticulocargos; " + Environment.NewLine;
+            Sql += "ALTER TABLE ambienterestaurant ADD COLUMN IF NOT EXISTS amb_idarticuloconsumo INT AFTER amb_idarticulocargos; " + Environment.NewLine;
 
             // The reset has no WHERE clause, so rerunning the step sets every row back to 0.
-            TABLAS += "UPDATE ambienterestaurant SET amb_idarticuloconsumo = 0; " + Environment.NewLine;
+            Sql += "UPDATE ambienterestaurant SET amb_idarticuloconsumo = 0; " + Environment.NewLine;
 
 
 
 
 
             //esta linea es SIEMPRE EXLUSIVA PARA Guardar, ESCRIBE AQUI EL NÚMERO DE VERSIÓN AL QUE SE ACTUALIZÓ
-            TABLAS += ClassC.FinMy("5-04122023v10");
+            Sql += ClassC.FinMy("5-04122023v10");
 
             //mete la tabla
-            Boolean Funciono = ClassC.GuardarSpNubeMy(TABLAS);
+            Boolean Funciono = ClassC.GuardarSpNubeMy(Sql);
 
 
             if (Funciono)
@@ -211,36 +211,36 @@ namespace ZalviVan
         /// </summary>
         public Boolean GuardarMy5_04122023v11()
         {
-            String TABLAS = ClassC.InicioMy("upmy");
+            String Sql = ClassC.InicioMy("upmy");
 
 
 //modifica la tabla ticketsdetalle
 
-            TABLAS += "ALTER TABLE ticketsdetalle DROP COLUMN IF EXISTS det_precioreal; " + Environment.NewLine;
+            Sql += "ALTER TABLE ticketsdetalle DROP COLUMN IF EXISTS det_precioreal; " + Environment.NewLine;
 
             // The column is renamed from det_costofinal to det_costo and redefined as VARCHAR(14).
             // Later steps anchor new columns on names produced by this step, not on the old names.
-            TABLAS += "ALTER TABLE ticketsdetalle CHANGE COLUMN IF EXISTS det_costofinal det_costo VARCHAR(14); " + Environment.NewLine;
+            Sql += "ALTER TABLE ticketsdetalle CHANGE COLUMN IF EXISTS det_costofinal det_costo VARCHAR(14); " + Environment.NewLine;
 
             // The column is renamed and redefined as TINYINT in the same statement. Any earlier
             // definition details not repeated here are replaced.
-            TABLAS += "ALTER TABLE ticketsdetalle CHANGE COLUMN IF EXISTS det_compradoconfactura det_compraespecial TINYINT; " + Environment.NewLine;
+            Sql += "ALTER TABLE ticketsdetalle CHANGE COLUMN IF EXISTS det_compradoconfactura det_compraespecial TINYINT; " + Environment.NewLine;
 
 
 
             // This overwrites the discount and discount amount on every existing ticket line with
             // '0', including past tickets, each time the step runs.
-            TABLAS += "UPDATE ticketsdetalle SET det_descuento = '0', det_descuentoimporte = '0'; "  + Environment.NewLine;
+            Sql += "UPDATE ticketsdetalle SET det_descuento = '0', det_descuentoimporte = '0'; "  + Environment.NewLine;
 
 
 
 
 
             //esta linea es SIEMPRE EXLUSIVA PARA Guardar, ESCRIBE AQUI EL NÚMERO DE VERSIÓN AL QUE SE ACTUALIZÓ
-            TABLAS += ClassC.FinMy("5-04122023v11");
+            Sql += ClassC.FinMy("5-04122023v11");
 
             //mete la tabla
-            Boolean Funciono = ClassC.GuardarSpNubeMy(TABLAS);
+            Boolean Funciono = ClassC.GuardarSpNubeMy(Sql);
 
 
             if (Funciono)
@@ -262,7 +262,7 @@ namespace ZalviVan
         /// </summary>
         public Boolean GuardarMy5_04122023v12()
         {
-            String TABLAS = ClassC.InicioMy("upmy");
+            String Sql = ClassC.InicioMy("upmy");
 
 
 
@@ -270,17 +270,17 @@ namespace ZalviVan
 
             // This column is anchored on det_margen, and the next step anchors on the column
             // created here.
-            TABLAS += "ALTER TABLE ticketsdetalle ADD COLUMN IF NOT EXISTS det_descuentoporciento VARCHAR(14) AFTER det_margen; " + Environment.NewLine;
+            Sql += "ALTER TABLE ticketsdetalle ADD COLUMN IF NOT EXISTS det_descuentoporciento VARCHAR(14) AFTER det_margen; " + Environment.NewLine;
 
 
 
 
 
             //esta linea es SIEMPRE EXLUSIVA PARA Guardar, ESCRIBE AQUI EL NÚMERO DE VERSIÓN AL QUE SE ACTUALIZÓ
-            TABLAS += ClassC.FinMy("5-04122023v12");
+            Sql += ClassC.FinMy("5-04122023v12");
 
             //mete la tabla
-            Boolean Funciono = ClassC.GuardarSpNubeMy(TABLAS);
+            Boolean Funciono = ClassC.GuardarSpNubeMy(Sql);
 
 
             if (Funciono)
@@ -296,7 +296,7 @@ namespace ZalviVan
 
         public Boolean GuardarMy5_04122023v13()
         {
-            String TABLAS = ClassC.InicioMy("upmy");
+            String Sql = ClassC.InicioMy("upmy");
 
 
 
@@ -304,17 +304,17 @@ namespace ZalviVan
 
             // det_m2 is placed after det_descuentoporciento from v12. It is the only TINYINT in
             // this chain; the rest are VARCHAR(14) or, for the exchange rate, DECIMAL(14,4).
-            TABLAS += "ALTER TABLE ticketsdetalle ADD COLUMN IF NOT EXISTS det_m2 TINYINT AFTER det_descuentoporciento; " + Environment.NewLine;
+            Sql += "ALTER TABLE ticketsdetalle ADD COLUMN IF NOT EXISTS det_m2 TINYINT AFTER det_descuentoporciento; " + Environment.NewLine;
 
 
 
 
 
             //esta linea es SIEMPRE EXLUSIVA PARA Guardar, ESCRIBE AQUI EL NÚMERO DE VERSIÓN AL QUE SE ACTUALIZÓ
-            TABLAS += ClassC.FinMy("5-04122023v13");
+            Sql += ClassC.FinMy("5-04122023v13");
 
             //mete la tabla
-            Boolean Funciono = ClassC.GuardarSpNubeMy(TABLAS);
+            Boolean Funciono = ClassC.GuardarSpNubeMy(Sql);
 
 
             if (Funciono)
@@ -329,7 +329,7 @@ namespace ZalviVan
 
         public Boolean GuardarMy5_04122023v14()
         {
-            String TABLAS = ClassC.InicioMy("upmy");
+            String Sql = ClassC.InicioMy("upmy");
 
 
 
@@ -337,17 +337,17 @@ namespace ZalviVan
 
             // DECIMAL(14,4) keeps four decimal places. For example, 17.1234 is stored exactly,
             // unlike the text columns beside it.
-            TABLAS += "ALTER TABLE ticketsdetalle ADD COLUMN IF NOT EXISTS det_tipocambio DECIMAL(14,4) AFTER det_m2; " + Environment.NewLine;
+            Sql += "ALTER TABLE ticketsdetalle ADD COLUMN IF NOT EXISTS det_tipocambio DECIMAL(14,4) AFTER det_m2; " + Environment.NewLine;
 
 
 
 
 
             //esta linea es SIEMPRE EXLUSIVA PARA Guardar, ESCRIBE AQUI EL NÚMERO DE VERSIÓN AL QUE SE ACTUALIZÓ
-            TABLAS += ClassC.FinMy("5-04122023v14");
+            Sql += ClassC.FinMy("5-04122023v14");
 
             //mete la tabla
-            Boolean Funciono = ClassC.GuardarSpNubeMy(TABLAS);
+            Boolean Funciono = ClassC.GuardarSpNubeMy(Sql);
 
 
             if (Funciono)
@@ -363,23 +363,23 @@ namespace ZalviVan
 
         public Boolean GuardarMy5_04122023v15()
         {
-            String TABLAS = ClassC.InicioMy("upmy");
+            String Sql = ClassC.InicioMy("upmy");
 
 
 
 
 
-            TABLAS += "ALTER TABLE ticketsdetalle ADD COLUMN IF NOT EXISTS det_precioplano VARCHAR(14) AFTER det_tipocambio; " + Environment.NewLine;
+            Sql += "ALTER TABLE ticketsdetalle ADD COLUMN IF NOT EXISTS det_precioplano VARCHAR(14) AFTER det_tipocambio; " + Environment.NewLine;
 
 
 
 
 
             //esta linea es SIEMPRE EXLUSIVA PARA Guardar, ESCRIBE AQUI EL NÚMERO DE VERSIÓN AL QUE SE ACTUALIZÓ
-            TABLAS += ClassC.FinMy("5-04122023v15");
+            Sql += ClassC.FinMy("5-04122023v15");
 
             //mete la tabla
-            Boolean Funciono = ClassC.GuardarSpNubeMy(TABLAS);
+            Boolean Funciono = ClassC.GuardarSpNubeMy(Sql);
 
 
             if (Funciono)
@@ -396,23 +396,23 @@ namespace ZalviVan
 
         public Boolean GuardarMy5_04122023v16()
         {
-            String TABLAS = ClassC.InicioMy("upmy");
+            String Sql = ClassC.InicioMy("upmy");
 
 
 
 
 
-            TABLAS += "ALTER TABLE ticketsdetalle ADD COLUMN IF NOT EXISTS det_importeplano VARCHAR(14) AFTER det_precioplano; " + Environment.NewLine;
+            Sql += "ALTER TABLE ticketsdetalle ADD COLUMN IF NOT EXISTS det_importeplano VARCHAR(14) AFTER det_precioplano; " + Environment.NewLine;
 
 
 
 
 
             //esta linea es SIEMPRE EXLUSIVA PARA Guardar, ESCRIBE AQUI EL NÚMERO DE VERSIÓN AL QUE SE ACTUALIZÓ
-            TABLAS += ClassC.FinMy("5-04122023v16");
+            Sql += ClassC.FinMy("5-04122023v16");
 
             //mete la tabla
-            Boolean Funciono = ClassC.GuardarSpNubeMy(TABLAS);
+            Boolean Funciono = ClassC.GuardarSpNubeMy(Sql);
 
 
             if (Funciono)
@@ -428,7 +428,7 @@ namespace ZalviVan
 
         public Boolean GuardarMy5_04122023v17()
         {
-            String TABLAS = ClassC.InicioMy("upmy");
+            String Sql = ClassC.InicioMy("upmy");
 
 
 
@@ -436,17 +436,17 @@ namespace ZalviVan
 
             // This column is anchored on det_descuentoimporte, an existing column, rather than on
             // the previous step's column. It starts a second run of positions that v18 continues.
-            TABLAS += "ALTER TABLE ticketsdetalle ADD COLUMN IF NOT EXISTS det_descuentounitario VARCHAR(14) AFTER det_descuentoimporte; " + Environment.NewLine;
+            Sql += "ALTER TABLE ticketsdetalle ADD COLUMN IF NOT EXISTS det_descuentounitario VARCHAR(14) AFTER det_descuentoimporte; " + Environment.NewLine;
 
 
 
 
 
             //esta linea es SIEMPRE EXLUSIVA PARA Guardar, ESCRIBE AQUI EL NÚMERO DE VERSIÓN AL QUE SE ACTUALIZÓ
-            TABLAS += ClassC.FinMy("5-04122023v17");
+            Sql += ClassC.FinMy("5-04122023v17");
 
             //mete la tabla
-            Boolean Funciono = ClassC.GuardarSpNubeMy(TABLAS);
+            Boolean Funciono = ClassC.GuardarSpNubeMy(Sql);
 
 
             if (Funciono)
@@ -463,24 +463,24 @@ namespace ZalviVan
 
         public Boolean GuardarMy5_04122023v18()
         {
-            String TABLAS = ClassC.InicioMy("upmy");
+            String Sql = ClassC.InicioMy("upmy");
 
 
 
 
 
             // This step depends on det_descuentounitario from v17 for its position.
-            TABLAS += "ALTER TABLE ticketsdetalle ADD COLUMN IF NOT EXISTS det_descuentoimporteunitario VARCHAR(14) AFTER det_descuentounitario; " + Environment.NewLine;
+            Sql += "ALTER TABLE ticketsdetalle ADD COLUMN IF NOT EXISTS det_descuentoimporteunitario VARCHAR(14) AFTER det_descuentounitario; " + Environment.NewLine;
 
 
 
 
 
             //esta linea es SIEMPRE EXLUSIVA PARA Guardar, ESCRIBE AQUI EL NÚMERO DE VERSIÓN AL QUE SE ACTUALIZÓ
-            TABLAS += ClassC.FinMy("5-04122023v18");
+            Sql += ClassC.FinMy("5-04122023v18");
 
             //mete la tabla
-            Boolean Funciono = ClassC.GuardarSpNubeMy(TABLAS);
+            Boolean Funciono = ClassC.GuardarSpNubeMy(Sql);
 
 
             if (Funciono)
@@ -496,7 +496,7 @@ namespace ZalviVan
 
         public Boolean GuardarMy5_04122023v19()
         {
-            String TABLAS = ClassC.InicioMy("upmy");
+            String Sql = ClassC.InicioMy("upmy");
 
 
 
@@ -504,17 +504,17 @@ namespace ZalviVan
 
             // This step starts the m1 group, anchored on the existing det_retiep. v20 through v33
             // then each follow the column added just before them.
-            TABLAS += "ALTER TABLE ticketsdetalle ADD COLUMN IF NOT EXISTS det_precioplanom1 VARCHAR(14) AFTER det_retiep; " + Environment.NewLine;
+            Sql += "ALTER TABLE ticketsdetalle ADD COLUMN IF NOT EXISTS det_precioplanom1 VARCHAR(14) AFTER det_retiep; " + Environment.NewLine;
 
 
 
 
 
             //esta linea es SIEMPRE EXLUSIVA PARA Guardar, ESCRIBE AQUI EL NÚMERO DE VERSIÓN AL QUE SE ACTUALIZÓ
-            TABLAS += ClassC.FinMy("5-04122023v19");
+            Sql += ClassC.FinMy("5-04122023v19");
 
             //mete la tabla
-            Boolean Funciono = ClassC.GuardarSpNubeMy(TABLAS);
+            Boolean Funciono = ClassC.GuardarSpNubeMy(Sql);
 
 
             if (Funciono)
@@ -530,24 +530,24 @@ namespace ZalviVan
 
         public Boolean GuardarMy5_04122023v20()
         {
-            String TABLAS = ClassC.InicioMy("upmy");
+            String Sql = ClassC.InicioMy("upmy");
 
 
 
 
 
             // The position depends on det_precioplanom1 from v19.
-            TABLAS += "ALTER TABLE ticketsdetalle ADD COLUMN IF NOT EXISTS det_importeplanom1 VARCHAR(14) AFTER det_precioplanom1; " + Environment.NewLine;
+            Sql += "ALTER TABLE ticketsdetalle ADD COLUMN IF NOT EXISTS det_importeplanom1 VARCHAR(14) AFTER det_precioplanom1; " + Environment.NewLine;
 
 
 
 
 
             //esta linea es SIEMPRE EXLUSIVA PARA Guardar, ESCRIBE AQUI EL NÚMERO DE VERSIÓN AL QUE SE ACTUALIZÓ
-            TABLAS += ClassC.FinMy("5-04122023v20");
+            Sql += ClassC.FinMy("5-04122023v20");
 
             //mete la tabla
-            Boolean Funciono = ClassC.GuardarSpNubeMy(TABLAS);
+            Boolean Funciono = ClassC.GuardarSpNubeMy(Sql);
 
 
             if (Funciono)
@@ -563,24 +563,24 @@ namespace ZalviVan
 
         public Boolean GuardarMy5_04122023v21()
         {
-            String TABLAS = ClassC.InicioMy("upmy");
+            String Sql = ClassC.InicioMy("upmy");
 
 
 
 
 
             // The position depends on det_importeplanom1 from v20.
-            TABLAS += "ALTER TABLE ticketsdetalle ADD COLUMN IF NOT EXISTS det_preciom1 VARCHAR(14) AFTER det_importeplanom1; " + Environment.NewLine;
+            Sql += "ALTER TABLE ticketsdetalle ADD COLUMN IF NOT EXISTS det_preciom1 VARCHAR(14) AFTER det_importeplanom1; " + Environment.NewLine;
 
 
 
 
 
             //esta linea es SIEMPRE EXLUSIVA PARA Guardar, ESCRIBE AQUI EL NÚMERO DE VERSIÓN AL QUE SE ACTUALIZÓ
-            TABLAS += ClassC.FinMy("5-04122023v21");
+            Sql += ClassC.FinMy("5-04122023v21");
 
             //mete la tabla
-            Boolean Funciono = ClassC.GuardarSpNubeMy(TABLAS);
+            Boolean Funciono = ClassC.GuardarSpNubeMy(Sql);
 
 
             if (Funciono)
@@ -596,24 +596,24 @@ namespace ZalviVan
 
         public Boolean GuardarMy5_04122023v22()
         {
-            String TABLAS = ClassC.InicioMy("upmy");
+            String Sql = ClassC.InicioMy("upmy");
 
 
 
 
 
             // The position depends on det_preciom1 from v21.
-            TABLAS += "ALTER TABLE ticketsdetalle ADD COLUMN IF NOT EXISTS det_preciounitariom1 VARCHAR(14) AFTER det_preciom1; " + Environment.NewLine;
+            Sql += "ALTER TABLE ticketsdetalle ADD COLUMN IF NOT EXISTS det_preciounitariom1 VARCHAR(14) AFTER det_preciom1; " + Environment.NewLine;
 
 
 
 
 
             //esta linea es SIEMPRE EXLUSIVA PARA Guardar, ESCRIBE AQUI EL NÚMERO DE VERSIÓN AL QUE SE ACTUALIZÓ
-            TABLAS += ClassC.FinMy("5-04122023v22");
+            Sql += ClassC.FinMy("5-04122023v22");
 
             //mete la tabla
-            Boolean Funciono = ClassC.GuardarSpNubeMy(TABLAS);
+            Boolean Funciono = ClassC.GuardarSpNubeMy(Sql);
 
 
             if (Funciono)
@@ -629,24 +629,24 @@ namespace ZalviVan
 
         public Boolean GuardarMy5_04122023v23()
         {
-            String TABLAS = ClassC.InicioMy("upmy");
+            String Sql = ClassC.InicioMy("upmy");
 
 
 
 
 
             // The position depends on det_preciounitariom1 from v22.
-            TABLAS += "ALTER TABLE ticketsdetalle ADD COLUMN IF NOT EXISTS det_importem1 VARCHAR(14) AFTER det_preciounitariom1; " + Environment.NewLine;
+            Sql += "ALTER TABLE ticketsdetalle ADD COLUMN IF NOT EXISTS det_importem1 VARCHAR(14) AFTER det_preciounitariom1; " + Environment.NewLine;
 
 
 
 
 
             //esta linea es SIEMPRE EXLUSIVA PARA Guardar, ESCRIBE AQUI EL NÚMERO DE VERSIÓN AL QUE SE ACTUALIZÓ
-            TABLAS += ClassC.FinMy("5-04122023v23");
+            Sql += ClassC.FinMy("5-04122023v23");
 
             //mete la tabla
-            Boolean Funciono = ClassC.GuardarSpNubeMy(TABLAS);
+            Boolean Funciono = ClassC.GuardarSpNubeMy(Sql);
 
 
             if (Funciono)
@@ -662,24 +662,24 @@ namespace ZalviVan
 
         public Boolean GuardarMy5_04122023v24()
         {
-            String TABLAS = ClassC.InicioMy("upmy");
+            String Sql = ClassC.InicioMy("upmy");
 
 
 
 
 
             // The position depends on det_importem1 from v23.
-            TABLAS += "ALTER TABLE ticketsdetalle ADD COLUMN IF NOT EXISTS det_importeunitariom1 VARCHAR(14) AFTER det_importem1; " + Environment.NewLine;
+            Sql += "ALTER TABLE ticketsdetalle ADD COLUMN IF NOT EXISTS det_importeunitariom1 VARCHAR(14) AFTER det_importem1; " + Environment.NewLine;
 
 
 
 
 
             //esta linea es SIEMPRE EXLUSIVA PARA Guardar, ESCRIBE AQUI EL NÚMERO DE VERSIÓN AL QUE SE ACTUALIZÓ
-            TABLAS += ClassC.FinMy("5-04122023v24");
+            Sql += ClassC.FinMy("5-04122023v24");
 
             //mete la tabla
-            Boolean Funciono = ClassC.GuardarSpNubeMy(TABLAS);
+            Boolean Funciono = ClassC.GuardarSpNubeMy(Sql);
 
 
             if (Funciono)
@@ -695,24 +695,24 @@ namespace ZalviVan
 
         public Boolean GuardarMy5_04122023v25()
         {
-            String TABLAS = ClassC.InicioMy("upmy");
+            String Sql = ClassC.InicioMy("upmy");
 
 
 
 
 
             // The position depends on det_importeunitariom1 from v24.
-            TABLAS += "ALTER TABLE ticketsdetalle ADD COLUMN IF NOT EXISTS det_descuentom1 VARCHAR(14) AFTER det_importeunitariom1; " + Environment.NewLine;
+            Sql += "ALTER TABLE ticketsdetalle ADD COLUMN IF NOT EXISTS det_descuentom1 VARCHAR(14) AFTER det_importeunitariom1; " + Environment.NewLine;
 
 
 
 
 
             //esta linea es SIEMPRE EXLUSIVA PARA Guardar, ESCRIBE AQUI EL NÚMERO DE VERSIÓN AL QUE SE ACTUALIZÓ
-            TABLAS += ClassC.FinMy("5-04122023v25");
+            Sql += ClassC.FinMy("5-04122023v25");
 
             //mete la tabla
-            Boolean Funciono = ClassC.GuardarSpNubeMy(TABLAS);
+            Boolean Funciono = ClassC.GuardarSpNubeMy(Sql);
 
 
             if (Funciono)
@@ -728,24 +728,24 @@ namespace ZalviVan
 
         public Boolean GuardarMy5_04122023v26()
         {
-            String TABLAS = ClassC.InicioMy("upmy");
+            String Sql = ClassC.InicioMy("upmy");
 
 
 
 
 
             // The position depends on det_descuentom1 from v25.
-            TABLAS += "ALTER TABLE ticketsdetalle ADD COLUMN IF NOT EXISTS det_descuentounitariom1 VARCHAR(14) AFTER det_descuentom1; " + Environment.NewLine;
+            Sql += "ALTER TABLE ticketsdetalle ADD COLUMN IF NOT EXISTS det_descuentounitariom1 VARCHAR(14) AFTER det_descuentom1; " + Environment.NewLine;
 
 
 
 
 
             //esta linea es SIEMPRE EXLUSIVA PARA Guardar, ESCRIBE AQUI EL NÚMERO DE VERSIÓN AL QUE SE ACTUALIZÓ
-            TABLAS += ClassC.FinMy("5-04122023v26");
+            Sql += ClassC.FinMy("5-04122023v26");
 
             //mete la tabla
-            Boolean Funciono = ClassC.GuardarSpNubeMy(TABLAS);
+            Boolean Funciono = ClassC.GuardarSpNubeMy(Sql);
 
 
             if (Funciono)
@@ -761,24 +761,24 @@ namespace ZalviVan
 
         public Boolean GuardarMy5_04122023v27()
         {
-            String TABLAS = ClassC.InicioMy("upmy");
+            String Sql = ClassC.InicioMy("upmy");
 
 
 
 
 
             // The position depends on det_descuentounitariom1 from v26.
-            TABLAS += "ALTER TABLE ticketsdetalle ADD COLUMN IF NOT EXISTS det_descuentoimportem1 VARCHAR(14) AFTER det_descuentounitariom1; " + Environment.NewLine;
+            Sql += "ALTER TABLE ticketsdetalle ADD COLUMN IF NOT EXISTS det_descuentoimportem1 VARCHAR(14) AFTER det_descuentounitariom1; " + Environment.NewLine;
 
 
 
 
 
             //esta linea es SIEMPRE EXLUSIVA PARA Guardar, ESCRIBE AQUI EL NÚMERO DE VERSIÓN AL QUE SE ACTUALIZÓ
-            TABLAS += ClassC.FinMy("5-04122023v27");
+            Sql += ClassC.FinMy("5-04122023v27");
 
             //mete la tabla
-            Boolean Funciono = ClassC.GuardarSpNubeMy(TABLAS);
+            Boolean Funciono = ClassC.GuardarSpNubeMy(Sql);
 
 
             if (Funciono)
@@ -794,24 +794,24 @@ namespace ZalviVan
 
         public Boolean GuardarMy5_04122023v28()
         {
-            String TABLAS = ClassC.InicioMy("upmy");
+            String Sql = ClassC.InicioMy("upmy");
 
 
 
 
 
             // The position depends on det_descuentoimportem1 from v27.
-            TABLAS += "ALTER TABLE ticketsdetalle ADD COLUMN IF NOT EXISTS det_descuentoimporteunitariom1 VARCHAR(14) AFTER det_descuentoimportem1; " + Environment.NewLine;
+            Sql += "ALTER TABLE ticketsdetalle ADD COLUMN IF NOT EXISTS det_descuentoimporteunitariom1 VARCHAR(14) AFTER det_descuentoimportem1; " + Environment.NewLine;
 
 
 
 
 
             //esta linea es SIEMPRE EXLUSIVA PARA Guardar, ESCRIBE AQUI EL NÚMERO DE VERSIÓN AL QUE SE ACTUALIZÓ
-            TABLAS += ClassC.FinMy("5-04122023v28");
+            Sql += ClassC.FinMy("5-04122023v28");
 
             //mete la tabla
-            Boolean Funciono = ClassC.GuardarSpNubeMy(TABLAS);
+            Boolean Funciono = ClassC.GuardarSpNubeMy(Sql);
 
 
             if (Funciono)
@@ -827,24 +827,24 @@ namespace ZalviVan
 
         public Boolean GuardarMy5_04122023v29()
         {
-            String TABLAS = ClassC.InicioMy("upmy");
+            String Sql = ClassC.InicioMy("upmy");
 
 
 
 
 
             // The position depends on det_descuentoimporteunitariom1 from v28.
-            TABLAS += "ALTER TABLE ticketsdetalle ADD COLUMN IF NOT EXISTS det_ivasm1 VARCHAR(14) AFTER det_descuentoimporteunitariom1; " + Environment.NewLine;
+            Sql += "ALTER TABLE ticketsdetalle ADD COLUMN IF NOT EXISTS det_ivasm1 VARCHAR(14) AFTER det_descuentoimporteunitariom1; " + Environment.NewLine;
 
 
 
 
 
             //esta linea es SIEMPRE EXLUSIVA PARA Guardar, ESCRIBE AQUI EL NÚMERO DE VERSIÓN AL QUE SE ACTUALIZÓ
-            TABLAS += ClassC.FinMy("5-04122023v29");
+            Sql += ClassC.FinMy("5-04122023v29");
 
             //mete la tabla
-            Boolean Funciono = ClassC.GuardarSpNubeMy(TABLAS);
+            Boolean Funciono = ClassC.GuardarSpNubeMy(Sql);
 
 
             if (Funciono)
@@ -860,24 +860,24 @@ namespace ZalviVan
 
         public Boolean GuardarMy5_04122023v30()
         {
-            String TABLAS = ClassC.InicioMy("upmy");
+            String Sql = ClassC.InicioMy("upmy");
 
 
 
 
 
             // The position depends on det_ivasm1 from v29.
-            TABLAS += "ALTER TABLE ticketsdetalle ADD COLUMN IF NOT EXISTS det_iepsm1 VARCHAR(14) AFTER det_ivasm1; " + Environment.NewLine;
+            Sql += "ALTER TABLE ticketsdetalle ADD COLUMN IF NOT EXISTS det_iepsm1 VARCHAR(14) AFTER det_ivasm1; " + Environment.NewLine;
 
 
 
 
 
             //esta linea es SIEMPRE EXLUSIVA PARA Guardar, ESCRIBE AQUI EL NÚMERO DE VERSIÓN AL QUE SE ACTUALIZÓ
-            TABLAS += ClassC.FinMy("5-04122023v30");
+            Sql += ClassC.FinMy("5-04122023v30");
 
             //mete la tabla
-            Boolean Funciono = ClassC.GuardarSpNubeMy(TABLAS);
+            Boolean Funciono = ClassC.GuardarSpNubeMy(Sql);
 
 
             if (Funciono)
@@ -893,24 +893,24 @@ namespace ZalviVan
 
         public Boolean GuardarMy5_04122023v31()
         {
-            String TABLAS = ClassC.InicioMy("upmy");
+            String Sql = ClassC.InicioMy("upmy");
 
 
 
 
 
             // The position depends on det_iepsm1 from v30.
-            TABLAS += "ALTER TABLE ticketsdetalle ADD COLUMN IF NOT EXISTS det_retisrm1 VARCHAR(14) AFTER det_iepsm1; " + Environment.NewLine;
+            Sql += "ALTER TABLE ticketsdetalle ADD COLUMN IF NOT EXISTS det_retisrm1 VARCHAR(14) AFTER det_iepsm1; " + Environment.NewLine;
 
 
 
 
 
             //esta linea es SIEMPRE EXLUSIVA PARA Guardar, ESCRIBE AQUI EL NÚMERO DE VERSIÓN AL QUE SE ACTUALIZÓ
-            TABLAS += ClassC.FinMy("5-04122023v31");
+            Sql += ClassC.FinMy("5-04122023v31");
 
             //mete la tabla
-            Boolean Funciono = ClassC.GuardarSpNubeMy(TABLAS);
+            Boolean Funciono = ClassC.GuardarSpNubeMy(Sql);
 
 
             if (Funciono)
@@ -926,24 +926,24 @@ namespace ZalviVan
 
         public Boolean GuardarMy5_04122023v32()
         {
-            String TABLAS = ClassC.InicioMy("upmy");
+            String Sql = ClassC.InicioMy("upmy");
 
 
 
 
 
             // The position depends on det_retisrm1 from v31.
-            TABLAS += "ALTER TABLE ticketsdetalle ADD COLUMN IF NOT EXISTS det_retivam1 VARCHAR(14) AFTER det_retisrm1; " + Environment.NewLine;
+            Sql += "ALTER TABLE ticketsdetalle ADD COLUMN IF NOT EXISTS det_retivam1 VARCHAR(14) AFTER det_retisrm1; " + Environment.NewLine;
 
 
 
 
 
             //esta linea es SIEMPRE EXLUSIVA PARA Guardar, ESCRIBE AQUI EL NÚMERO DE VERSIÓN AL QUE SE ACTUALIZÓ
-            TABLAS += ClassC.FinMy("5-04122023v32");
+            Sql += ClassC.FinMy("5-04122023v32");
 
             //mete la tabla
-            Boolean Funciono = ClassC.GuardarSpNubeMy(TABLAS);
+            Boolean Funciono = ClassC.GuardarSpNubeMy(Sql);
 
 
             if (Funciono)
@@ -959,24 +959,24 @@ namespace ZalviVan
 
         public Boolean GuardarMy5_04122023v33()
         {
-            String TABLAS = ClassC.InicioMy("upmy");
+            String Sql = ClassC.InicioMy("upmy");
 
 
 
 
 
             // This closes the m1 group, after det_retivam1 from v32.
-            TABLAS += "ALTER TABLE ticketsdetalle ADD COLUMN IF NOT EXISTS det_retiepm1 VARCHAR(14) AFTER det_retivam1; " + Environment.NewLine;
+            Sql += "ALTER TABLE ticketsdetalle ADD COLUMN IF NOT EXISTS det_retiepm1 VARCHAR(14) AFTER det_retivam1; " + Environment.NewLine;
 
 
 
 
 
             //esta linea es SIEMPRE EXLUSIVA PARA Guardar, ESCRIBE AQUI EL NÚMERO DE VERSIÓN AL QUE SE ACTUALIZÓ
-            TABLAS += ClassC.FinMy("5-04122023v33");
+            Sql += ClassC.FinMy("5-04122023v33");
 
             //mete la tabla
-            Boolean Funciono = ClassC.GuardarSpNubeMy(TABLAS);
+            Boolean Funciono = ClassC.GuardarSpNubeMy(Sql);
 
 
             if (Funciono)
@@ -992,7 +992,7 @@ namespace ZalviVan
 
         public Boolean GuardarMy5_04122023v34()
         {
-            String TABLAS = ClassC.InicioMy("upmy");
+            String Sql = ClassC.InicioMy("upmy");
 
 
 
@@ -1000,17 +1000,17 @@ namespace ZalviVan
 
             // This starts the m2 group right after the last m1 column, det_retiepm1 from v33.
             // Unlike m1, the m2 group also has a cost column, added in v36.
-            TABLAS += "ALTER TABLE ticketsdetalle ADD COLUMN IF NOT EXISTS det_precioplanom2 VARCHAR(14) AFTER det_retiepm1; " + Environment.NewLine;
+            Sql += "ALTER TABLE ticketsdetalle ADD COLUMN IF NOT EXISTS det_precioplanom2 VARCHAR(14) AFTER det_retiepm1; " + Environment.NewLine;
 
 
 
 
 
             //esta linea es SIEMPRE EXLUSIVA PARA Guardar, ESCRIBE AQUI EL NÚMERO DE VERSIÓN AL QUE SE ACTUALIZÓ
-            TABLAS += ClassC.FinMy("5-04122023v34");
+            Sql += ClassC.FinMy("5-04122023v34");
 
             //mete la tabla
-            Boolean Funciono = ClassC.GuardarSpNubeMy(TABLAS);
+            Boolean Funciono = ClassC.GuardarSpNubeMy(Sql);
 
 
             if (Funciono)
@@ -1026,23 +1026,23 @@ namespace ZalviVan
 
         public Boolean GuardarMy5_04122023v35()
         {
-            String TABLAS = ClassC.InicioMy("upmy");
+            String Sql = ClassC.InicioMy("upmy");
 
 
 
 
 
-            TABLAS += "ALTER TABLE ticketsdetalle ADD COLUMN IF NOT EXISTS det_importeplanom2 VARCHAR(14) AFTER det_precioplanom2; " + Environment.NewLine;
+            Sql += "ALTER TABLE ticketsdetalle ADD COLUMN IF NOT EXISTS det_importeplanom2 VARCHAR(14) AFTER det_precioplanom2; " + Environment.NewLine;
 
 
 
 
 
             //esta linea es SIEMPRE EXLUSIVA PARA Guardar, ESCRIBE AQUI EL NÚMERO DE VERSIÓN AL QUE SE ACTUALIZÓ
-            TABLAS += ClassC.FinMy("5-04122023v35");
+            Sql += ClassC.FinMy("5-04122023v35");
 
             //mete la tabla
-            Boolean Funciono = ClassC.GuardarSpNubeMy(TABLAS);
+            Boolean Funciono = ClassC.GuardarSpNubeMy(Sql);
 
 
             if (Funciono)
@@ -1058,7 +1058,7 @@ namespace ZalviVan
 
         public Boolean GuardarMy5_04122023v36()
         {
-            String TABLAS = ClassC.InicioMy("upmy");
+            String Sql = ClassC.InicioMy("upmy");
 
 
 
@@ -1066,17 +1066,17 @@ namespace ZalviVan
 
             // det_costom2 has no m1 counterpart. It sits between det_importeplanom2 and
             // det_preciom2.
-            TABLAS += "ALTER TABLE ticketsdetalle ADD COLUMN IF NOT EXISTS det_costom2 VARCHAR(14) AFTER det_importeplanom2; " + Environment.NewLine;
+            Sql += "ALTER TABLE ticketsdetalle ADD COLUMN IF NOT EXISTS det_costom2 VARCHAR(14) AFTER det_importeplanom2; " + Environment.NewLine;
 
 
 
 
 
             //esta linea es SIEMPRE EXLUSIVA PARA Guardar, ESCRIBE AQUI EL NÚMERO DE VERSIÓN AL QUE SE ACTUALIZÓ
-            TABLAS += ClassC.FinMy("5-04122023v36");
+            Sql += ClassC.FinMy("5-04122023v36");
 
             //mete la tabla
-            Boolean Funciono = ClassC.GuardarSpNubeMy(TABLAS);
+            Boolean Funciono = ClassC.GuardarSpNubeMy(Sql);
 
 
             if (Funciono)
@@ -1092,24 +1092,24 @@ namespace ZalviVan
 
         public Boolean GuardarMy5_04122023v37()
         {
-            String TABLAS = ClassC.InicioMy("upmy");
+            String Sql = ClassC.InicioMy("upmy");
 
 
 
 
 
             // The position depends on det_costom2 from v36.
-            TABLAS += "ALTER TABLE ticketsdetalle ADD COLUMN IF NOT EXISTS det_preciom2 VARCHAR(14) AFTER det_costom2; " + Environment.NewLine;
+            Sql += "ALTER TABLE ticketsdetalle ADD COLUMN IF NOT EXISTS det_preciom2 VARCHAR(14) AFTER det_costom2; " + Environment.NewLine;
 
 
 
 
 
             //esta linea es SIEMPRE EXLUSIVA PARA Guardar, ESCRIBE AQUI EL NÚMERO DE VERSIÓN AL QUE SE ACTUALIZÓ
-            TABLAS += ClassC.FinMy("5-04122023v37");
+            Sql += ClassC.FinMy("5-04122023v37");
 
             //mete la tabla
-            Boolean Funciono = ClassC.GuardarSpNubeMy(TABLAS);
+            Boolean Funciono = ClassC.GuardarSpNubeMy(Sql);
 
 
             if (Funciono)
@@ -1125,23 +1125,23 @@ namespace ZalviVan
 
         public Boolean GuardarMy5_04122023v38()
         {
-            String TABLAS = ClassC.InicioMy("upmy");
+            String Sql = ClassC.InicioMy("upmy");
 
 
 
 
 
-            TABLAS += "ALTER TABLE ticketsdetalle ADD COLUMN IF NOT EXISTS det_preciounitariom2 VARCHAR(14) AFTER det_preciom2; " + Environment.NewLine;
+            Sql += "ALTER TABLE ticketsdetalle ADD COLUMN IF NOT EXISTS det_preciounitariom2 VARCHAR(14) AFTER det_preciom2; " + Environment.NewLine;
 
 
 
 
 
             //esta linea es SIEMPRE EXLUSIVA PARA Guardar, ESCRIBE AQUI EL NÚMERO DE VERSIÓN AL QUE SE ACTUALIZÓ
-            TABLAS += ClassC.FinMy("5-04122023v38");
+            Sql += ClassC.FinMy("5-04122023v38");
 
             //mete la tabla
-            Boolean Funciono = ClassC.GuardarSpNubeMy(TABLAS);
+            Boolean Funciono = ClassC.GuardarSpNubeMy(Sql);
 
 
             if (Funciono)
@@ -1157,23 +1157,23 @@ namespace ZalviVan
 
         public Boolean GuardarMy5_04122023v39()
         {
-            String TABLAS = ClassC.InicioMy("upmy");
+            String Sql = ClassC.InicioMy("upmy");
 
 
 
 
 
-            TABLAS += "ALTER TABLE ticketsdetalle ADD COLUMN IF NOT EXISTS det_importem2 VARCHAR(14) AFTER det_preciounitariom2; " + Environment.NewLine;
+            Sql += "ALTER TABLE ticketsdetalle ADD COLUMN IF NOT EXISTS det_importem2 VARCHAR(14) AFTER det_preciounitariom2; " + Environment.NewLine;
 
 
 
 
 
             //esta linea es SIEMPRE EXLUSIVA PARA Guardar, ESCRIBE AQUI EL NÚMERO DE VERSIÓN AL QUE SE ACTUALIZÓ
-            TABLAS += ClassC.FinMy("5-04122023v39");
+            Sql += ClassC.FinMy("5-04122023v39");
 
             //mete la tabla
-            Boolean Funciono = ClassC.GuardarSpNubeMy(TABLAS);
+            Boolean Funciono = ClassC.GuardarSpNubeMy(Sql);
 
 
             if (Funciono)
@@ -1189,23 +1189,23 @@ namespace ZalviVan
 
         public Boolean GuardarMy5_04122023v40()
         {
-            String TABLAS = ClassC.InicioMy("upmy");
+            String Sql = ClassC.InicioMy("upmy");
 
 
 
 
 
-            TABLAS += "ALTER TABLE ticketsdetalle ADD COLUMN IF NOT EXISTS det_importeunitariom2 VARCHAR(14) AFTER det_importem2; " + Environment.NewLine;
+            Sql += "ALTER TABLE ticketsdetalle ADD COLUMN IF NOT EXISTS det_importeunitariom2 VARCHAR(14) AFTER det_importem2; " + Environment.NewLine;
 
 
 
 
 
             //esta linea es SIEMPRE EXLUSIVA PARA Guardar, ESCRIBE AQUI EL NÚMERO DE VERSIÓN AL QUE SE ACTUALIZÓ
-            TABLAS += ClassC.FinMy("5-04122023v40");
+            Sql += ClassC.FinMy("5-04122023v40");
 
             //mete la tabla
-            Boolean Funciono = ClassC.GuardarSpNubeMy(TABLAS);
+            Boolean Funciono = ClassC.GuardarSpNubeMy(Sql);
 
 
             if (Funciono)
@@ -1221,23 +1221,23 @@ namespace ZalviVan
 
         public Boolean GuardarMy5_04122023v41()
         {
-            String TABLAS = ClassC.InicioMy("upmy");
+            String Sql = ClassC.InicioMy("upmy");
 
 
 
 
 
-            TABLAS += "ALTER TABLE ticketsdetalle ADD COLUMN IF NOT EXISTS det_descuentom2 VARCHAR(14) AFTER det_importeunitariom2; " + Environment.NewLine;
+            Sql += "ALTER TABLE ticketsdetalle ADD COLUMN IF NOT EXISTS det_descuentom2 VARCHAR(14) AFTER det_importeunitariom2; " + Environment.NewLine;
 
 
 
 
 
             //esta linea es SIEMPRE EXLUSIVA PARA Guardar, ESCRIBE AQUI EL NÚMERO DE VERSIÓN AL QUE SE ACTUALIZÓ
-            TABLAS += ClassC.FinMy("5-04122023v41");
+            Sql += ClassC.FinMy("5-04122023v41");
 
             //mete la tabla
-            Boolean Funciono = ClassC.GuardarSpNubeMy(TABLAS);
+            Boolean Funciono = ClassC.GuardarSpNubeMy(Sql);
 
 
             if (Funciono)
@@ -1253,23 +1253,23 @@ namespace ZalviVan
 
         public Boolean GuardarMy5_04122023v42()
         {
-            String TABLAS = ClassC.InicioMy("upmy");
+            String Sql = ClassC.InicioMy("upmy");
 
 
 
 
 
-            TABLAS += "ALTER TABLE ticketsdetalle ADD COLUMN IF NOT EXISTS det_descuentounitariom2 VARCHAR(14) AFTER det_descuentom2; " + Environment.NewLine;
+            Sql += "ALTER TABLE ticketsdetalle ADD COLUMN IF NOT EXISTS det_descuentounitariom2 VARCHAR(14) AFTER det_descuentom2; " + Environment.NewLine;
 
 
 
 
 
             //esta linea es SIEMPRE EXLUSIVA PARA Guardar, ESCRIBE AQUI EL NÚMERO DE VERSIÓN AL QUE SE ACTUALIZÓ
-            TABLAS += ClassC.FinMy("5-04122023v42");
+            Sql += ClassC.FinMy("5-04122023v42");
 
             //mete la tabla
-            Boolean Funciono = ClassC.GuardarSpNubeMy(TABLAS);
+            Boolean Funciono = ClassC.GuardarSpNubeMy(Sql);
 
 
             if (Funciono)
@@ -1285,23 +1285,23 @@ namespace ZalviVan
 
         public Boolean GuardarMy5_04122023v43()
         {
-            String TABLAS = ClassC.InicioMy("upmy");
+            String Sql = ClassC.InicioMy("upmy");
 
 
 
 
 
-            TABLAS += "ALTER TABLE ticketsdetalle ADD COLUMN IF NOT EXISTS det_descuentoimportem2 VARCHAR(14) AFTER det_descuentounitariom2; " + Environment.NewLine;
+            Sql += "ALTER TABLE ticketsdetalle ADD COLUMN IF NOT EXISTS det_descuentoimportem2 VARCHAR(14) AFTER det_descuentounitariom2; " + Environment.NewLine;
 
 
 
 
 
             //esta linea es SIEMPRE EXLUSIVA PARA Guardar, ESCRIBE AQUI EL NÚMERO DE VERSIÓN AL QUE SE ACTUALIZÓ
-            TABLAS += ClassC.FinMy("5-04122023v43");
+            Sql += ClassC.FinMy("5-04122023v43");
 
             //mete la tabla
-            Boolean Funciono = ClassC.GuardarSpNubeMy(TABLAS);
+            Boolean Funciono = ClassC.GuardarSpNubeMy(Sql);
 
 
             if (Funciono)
@@ -1317,23 +1317,23 @@ namespace ZalviVan
 
         public Boolean GuardarMy5_04122023v44()
         {
-            String TABLAS = ClassC.InicioMy("upmy");
+            String Sql = ClassC.InicioMy("upmy");
 
 
 
 
 
-            TABLAS += "ALTER TABLE ticketsdetalle ADD COLUMN IF NOT EXISTS det_descuentoimporteunitariom2 VARCHAR(14) AFTER det_descuentoimportem2; " + Environment.NewLine;
+            Sql += "ALTER TABLE ticketsdetalle ADD COLUMN IF NOT EXISTS det_descuentoimporteunitariom2 VARCHAR(14) AFTER det_descuentoimportem2; " + Environment.NewLine;
 
 
 
 
 
             //esta linea es SIEMPRE EXLUSIVA PARA Guardar, ESCRIBE AQUI EL NÚMERO DE VERSIÓN AL QUE SE ACTUALIZÓ
-            TABLAS += ClassC.FinMy("5-04122023v44");
+            Sql += ClassC.FinMy("5-04122023v44");
 
             //mete la tabla
-            Boolean Funciono = ClassC.GuardarSpNubeMy(TABLAS);
+            Boolean Funciono = ClassC.GuardarSpNubeMy(Sql);
 
 
             if (Funciono)
@@ -1349,23 +1349,23 @@ namespace ZalviVan
 
         public Boolean GuardarMy5_04122023v45()
         {
-            String TABLAS = ClassC.InicioMy("upmy");
+            String Sql = ClassC.InicioMy("upmy");
 
 
 
 
 
-            TABLAS += "ALTER TABLE ticketsdetalle ADD COLUMN IF NOT EXISTS det_ivasm2 VARCHAR(14) AFTER det_descuentoimporteunitariom2; " + Environment.NewLine;
+            Sql += "ALTER TABLE ticketsdetalle ADD COLUMN IF NOT EXISTS det_ivasm2 VARCHAR(14) AFTER det_descuentoimporteunitariom2; " + Environment.NewLine;
 
 
 
 
 
             //esta linea es SIEMPRE EXLUSIVA PARA Guardar, ESCRIBE AQUI EL NÚMERO DE VERSIÓN AL QUE SE ACTUALIZÓ
-            TABLAS += ClassC.FinMy("5-04122023v45");
+            Sql += ClassC.FinMy("5-04122023v45");
 
             //mete la tabla
-            Boolean Funciono = ClassC.GuardarSpNubeMy(TABLAS);
+            Boolean Funciono = ClassC.GuardarSpNubeMy(Sql);
 
 
             if (Funciono)
@@ -1381,23 +1381,23 @@ namespace ZalviVan
 
         public Boolean GuardarMy5_04122023v46()
         {
-            String TABLAS = ClassC.InicioMy("upmy");
+            String Sql = ClassC.InicioMy("upmy");
 
 
 
 
 
-            TABLAS += "ALTER TABLE ticketsdetalle ADD COLUMN IF NOT EXISTS det_iepsm2 VARCHAR(14) AFTER det_ivasm2; " + Environment.NewLine;
+            Sql += "ALTER TABLE ticketsdetalle ADD COLUMN IF NOT EXISTS det_iepsm2 VARCHAR(14) AFTER det_ivasm2; " + Environment.NewLine;
 
 
 
 
 
             //esta linea es SIEMPRE EXLUSIVA PARA Guardar, ESCRIBE AQUI EL NÚMERO DE VERSIÓN AL QUE SE ACTUALIZÓ
-            TABLAS += ClassC.FinMy("5-04122023v46");
+            Sql += ClassC.FinMy("5-04122023v46");
 
             //mete la tabla
-            Boolean Funciono = ClassC.GuardarSpNubeMy(TABLAS);
+            Boolean Funciono = ClassC.GuardarSpNubeMy(Sql);
 
 
             if (Funciono)
@@ -1413,23 +1413,23 @@ namespace ZalviVan
 
         public Boolean GuardarMy5_04122023v47()
         {
-            String TABLAS = ClassC.InicioMy("upmy");
+            String Sql = ClassC.InicioMy("upmy");
 
 
 
 
 
-            TABLAS += "ALTER TABLE ticketsdetalle ADD COLUMN IF NOT EXISTS det_retisrm2 VARCHAR(14) AFTER det_iepsm2; " + Environment.NewLine;
+            Sql += "ALTER TABLE ticketsdetalle ADD COLUMN IF NOT EXISTS det_retisrm2 VARCHAR(14) AFTER det_iepsm2; " + Environment.NewLine;
 
 
 
 
 
             //esta linea es SIEMPRE EXLUSIVA PARA Guardar, ESCRIBE AQUI EL NÚMERO DE VERSIÓN AL QUE SE ACTUALIZÓ
-            TABLAS += ClassC.FinMy("5-04122023v47");
+            Sql += ClassC.FinMy("5-04122023v47");
 
             //mete la tabla
-            Boolean Funciono = ClassC.GuardarSpNubeMy(TABLAS);
+            Boolean Funciono = ClassC.GuardarSpNubeMy(Sql);
 
 
             if (Funciono)
@@ -1445,23 +1445,23 @@ namespace ZalviVan
 
         public Boolean GuardarMy5_04122023v48()
         {
-            String TABLAS = ClassC.InicioMy("upmy");
+            String Sql = ClassC.InicioMy("upmy");
 
 
 
 
 
-            TABLAS += "ALTER TABLE ticketsdetalle ADD COLUMN IF NOT EXISTS det_retivam2 VARCHAR(14) AFTER det_retisrm2; " + Environment.NewLine;
+            Sql += "ALTER TABLE ticketsdetalle ADD COLUMN IF NOT EXISTS det_retivam2 VARCHAR(14) AFTER det_retisrm2; " + Environment.NewLine;
 
 
 
 
 
             //esta linea es SIEMPRE EXLUSIVA PARA Guardar, ESCRIBE AQUI EL NÚMERO DE VERSIÓN AL QUE SE ACTUALIZÓ
-            TABLAS += ClassC.FinMy("5-04122023v48");
+            Sql += ClassC.FinMy("5-04122023v48");
 
             //mete la tabla
-            Boolean Funciono = ClassC.GuardarSpNubeMy(TABLAS);
+            Boolean Funciono = ClassC.GuardarSpNubeMy(Sql);
 
 
             if (Funciono)
@@ -1477,7 +1477,7 @@ namespace ZalviVan
 
         public Boolean GuardarMy5_04122023v49()
         {
-            String TABLAS = ClassC.InicioMy("upmy");
+            String Sql = ClassC.InicioMy("upmy");
 
 
 
@@ -1487,7 +1487,7 @@ namespace ZalviVan
             // chain places its column AFTER the one created just before it, so the steps must run
             // in their numbered order. Run out of order, the AFTER target does not exist and the
             // ALTER fails.
-            TABLAS += "ALTER TABLE ticketsdetalle ADD COLUMN IF NOT EXISTS det_retiepm2 VARCHAR(14) AFTER det_retivam2; " + Environment.NewLine;
+            Sql += "ALTER TABLE ticketsdetalle ADD COLUMN IF NOT EXISTS det_retiepm2 VARCHAR(14) AFTER det_retivam2; " + Environment.NewLine;
 
 
 
@@ -1497,63 +1497,63 @@ namespace ZalviVan
             // the middle must keep its trailing comma. A column added at the end must take over
             // the semicolon, and the piece before it must get a comma. Otherwise the SQL is
             // malformed and the whole script fails to save or run.
-            TABLAS += "UPDATE ticketsdetalle SET ";
+            Sql += "UPDATE ticketsdetalle SET ";
             // This single UPDATE gives defaults to every column added to ticketsdetalle from step
             // v12 through this step. It is placed in the last step of the chain so that all of
             // those columns already exist when it runs. Moving it to an earlier step would
             // reference columns that are not there yet.
-            TABLAS += "det_descuentoporciento = '0', ";
+            Sql += "det_descuentoporciento = '0', ";
             // det_m2 is a TINYINT, so it gets a bare 0. The VARCHAR(14) columns around it get the
             // quoted string '0'.
-            TABLAS += "det_m2 = 0, ";
+            Sql += "det_m2 = 0, ";
             // The exchange rate defaults to 1 rather than 0, unlike every other field here. A
             // line's amount times a rate of 1 stays unchanged, for example 250 times 1 gives 250,
             // while a rate of 0 would zero it.
-            TABLAS += "det_tipocambio = 1, ";
-            TABLAS += "det_precioplano = '0', ";
-            TABLAS += "det_importeplano = '0', ";
-            TABLAS += "det_descuentounitario = '0', ";
-            TABLAS += "det_descuentoimporteunitario = '0', ";
-            TABLAS += "det_precioplanom1 = '0', ";
-            TABLAS += "det_importeplanom1 = '0', ";
-            TABLAS += "det_preciom1 = '0', ";
-            TABLAS += "det_preciounitariom1 = '0', ";
-            TABLAS += "det_importem1 = '0', ";
-            TABLAS += "det_importeunitariom1 = '0', ";
-            TABLAS += "det_descuentom1 = '0', ";
-            TABLAS += "det_descuentounitariom1 = '0', ";
-            TABLAS += "det_descuentoimportem1 = '0', ";
-            TABLAS += "det_descuentoimporteunitariom1 = '0', ";
-            TABLAS += "det_ivasm1 = '0', ";
-            TABLAS += "det_iepsm1 = '0', ";
-            TABLAS += "det_retisrm1 = '0', ";
-            TABLAS += "det_retivam1 = '0', ";
-            TABLAS += "det_retiepm1 = '0', ";
-            TABLAS += "det_precioplanom2 = '0', ";
-            TABLAS += "det_importeplanom2 = '0', ";
-            TABLAS += "det_costom2 = '0', ";
-            TABLAS += "det_preciom2 = '0', ";
-            TABLAS += "det_preciounitariom2 = '0', ";
-            TABLAS += "det_importem2 = '0', ";
-            TABLAS += "det_importeunitariom2 = '0', ";
-            TABLAS += "det_descuentom2 = '0', ";
-            TABLAS += "det_descuentounitariom2 = '0', ";
-            TABLAS += "det_descuentoimportem2 = '0', ";
-            TABLAS += "det_descuentoimporteunitariom2 = '0', ";
-            TABLAS += "det_ivasm2 = '0', ";
-            TABLAS += "det_iepsm2 = '0', ";
-            TABLAS += "det_retisrm2 = '0', ";
-            TABLAS += "det_retivam2 = '0', ";
-            TABLAS += "det_retiepm2 = '0'; " + Environment.NewLine;
+            Sql += "det_tipocambio = 1, ";
+            Sql += "det_precioplano = '0', ";
+            Sql += "det_importeplano = '0', ";
+            Sql += "det_descuentounitario = '0', ";
+            Sql += "det_descuentoimporteunitario = '0', ";
+            Sql += "det_precioplanom1 = '0', ";
+            Sql += "det_importeplanom1 = '0', ";
+            Sql += "det_preciom1 = '0', ";
+            Sql += "det_preciounitariom1 = '0', ";
+            Sql += "det_importem1 = '0', ";
+            Sql += "det_importeunitariom1 = '0', ";
+            Sql += "det_descuentom1 = '0', ";
+            Sql += "det_descuentounitariom1 = '0', ";
+            Sql += "det_descuentoimportem1 = '0', ";
+            Sql += "det_descuentoimporteunitariom1 = '0', ";
+            Sql += "det_ivasm1 = '0', ";
+            Sql += "det_iepsm1 = '0', ";
+            Sql += "det_retisrm1 = '0', ";
+            Sql += "det_retivam1 = '0', ";
+            Sql += "det_retiepm1 = '0', ";
+            Sql += "det_precioplanom2 = '0', ";
+            Sql += "det_importeplanom2 = '0', ";
+            Sql += "det_costom2 = '0', ";
+            Sql += "det_preciom2 = '0', ";
+            Sql += "det_preciounitariom2 = '0', ";
+            Sql += "det_importem2 = '0', ";
+            Sql += "det_importeunitariom2 = '0', ";
+            Sql += "det_descuentom2 = '0', ";
+            Sql += "det_descuentounitariom2 = '0', ";
+            Sql += "det_descuentoimportem2 = '0', ";
+            Sql += "det_descuentoimporteunitariom2 = '0', ";
+            Sql += "det_ivasm2 = '0', ";
+            Sql += "det_iepsm2 = '0', ";
+            Sql += "det_retisrm2 = '0', ";
+            Sql += "det_retivam2 = '0', ";
+            Sql += "det_retiepm2 = '0'; " + Environment.NewLine;
 
 
 
 
             //esta linea es SIEMPRE EXLUSIVA PARA Guardar, ESCRIBE AQUI EL NÚMERO DE VERSIÓN AL QUE SE ACTUALIZÓ
-            TABLAS += ClassC.FinMy("5-04122023v49");
+            Sql += ClassC.FinMy("5-04122023v49");
 
             //mete la tabla
-            Boolean Funciono = ClassC.GuardarSpNubeMy(TABLAS);
+            Boolean Funciono = ClassC.GuardarSpNubeMy(Sql);
 
 
             if (Funciono)
@@ -1569,7 +1569,7 @@ namespace ZalviVan
 
         public Boolean GuardarMy5_04122023v50()
         {
-            String TABLAS = ClassC.InicioMy("upmy");
+            String Sql = ClassC.InicioMy("upmy");
 
 
 
@@ -1577,15 +1577,15 @@ namespace ZalviVan
 
             // The column is added before the UPDATE in this step that sets it. tici_idterminal
             // must already exist as the anchor.
-            TABLAS += "ALTER TABLE ticketsivasimpuestos ADD COLUMN IF NOT EXISTS tici_idimpuesto INT AFTER tici_idterminal; " + Environment.NewLine;
+            Sql += "ALTER TABLE ticketsivasimpuestos ADD COLUMN IF NOT EXISTS tici_idimpuesto INT AFTER tici_idterminal; " + Environment.NewLine;
 
             // The column is renamed and redefined as VARCHAR(50). Values longer than 50 characters
             // would not fit the new definition.
-            TABLAS += "ALTER TABLE ticketsivasimpuestos CHANGE COLUMN IF EXISTS tici_tasanombre tici_descripcion VARCHAR(50); " + Environment.NewLine;
+            Sql += "ALTER TABLE ticketsivasimpuestos CHANGE COLUMN IF EXISTS tici_tasanombre tici_descripcion VARCHAR(50); " + Environment.NewLine;
 
             // Every existing tax row gets an impuesto id of 0, and this is reapplied on each
             // rerun.
-            TABLAS += "UPDATE ticketsivasimpuestos SET tici_idimpuesto = 0; " + Environment.NewLine;
+            Sql += "UPDATE ticketsivasimpuestos SET tici_idimpuesto = 0; " + Environment.NewLine;
 
 
 
@@ -1593,10 +1593,10 @@ namespace ZalviVan
 
 
             //esta linea es SIEMPRE EXLUSIVA PARA Guardar, ESCRIBE AQUI EL NÚMERO DE VERSIÓN AL QUE SE ACTUALIZÓ
-            TABLAS += ClassC.FinMy("5-04122023v50");
+            Sql += ClassC.FinMy("5-04122023v50");
 
             //mete la tabla
-            Boolean Funciono = ClassC.GuardarSpNubeMy(TABLAS);
+            Boolean Funciono = ClassC.GuardarSpNubeMy(Sql);
 
 
             if (Funciono)
@@ -1616,22 +1616,22 @@ namespace ZalviVan
         /// </summary>
         public Boolean GuardarMy5_04122023v51()
         {
-            String TABLAS = ClassC.InicioMy("upmy");
+            String Sql = ClassC.InicioMy("upmy");
 
 
 
 
 
-            TABLAS += "ALTER TABLE ticketsdetallecp DROP COLUMN IF EXISTS det_precioreal; " + Environment.NewLine;
+            Sql += "ALTER TABLE ticketsdetallecp DROP COLUMN IF EXISTS det_precioreal; " + Environment.NewLine;
 
-            TABLAS += "ALTER TABLE ticketsdetallecp CHANGE COLUMN IF EXISTS det_costofinal det_costo VARCHAR(14); " + Environment.NewLine;
+            Sql += "ALTER TABLE ticketsdetallecp CHANGE COLUMN IF EXISTS det_costofinal det_costo VARCHAR(14); " + Environment.NewLine;
 
-            TABLAS += "ALTER TABLE ticketsdetallecp CHANGE COLUMN IF EXISTS det_compradoconfactura det_compraespecial TINYINT; " + Environment.NewLine;
+            Sql += "ALTER TABLE ticketsdetallecp CHANGE COLUMN IF EXISTS det_compradoconfactura det_compraespecial TINYINT; " + Environment.NewLine;
 
 
             // Every row of ticketsdetallecp has its discount fields set to '0', including rows
             // written after a previous run.
-            TABLAS += "UPDATE ticketsdetallecp SET det_descuento = '0', det_descuentoimporte = '0'; "  + Environment.NewLine;
+            Sql += "UPDATE ticketsdetallecp SET det_descuento = '0', det_descuentoimporte = '0'; "  + Environment.NewLine;
 
 
 
@@ -1640,10 +1640,10 @@ namespace ZalviVan
 
 
             //esta linea es SIEMPRE EXLUSIVA PARA Guardar, ESCRIBE AQUI EL NÚMERO DE VERSIÓN AL QUE SE ACTUALIZÓ
-            TABLAS += ClassC.FinMy("5-04122023v51");
+            Sql += ClassC.FinMy("5-04122023v51");
 
             //mete la tabla
-            Boolean Funciono = ClassC.GuardarSpNubeMy(TABLAS);
+            Boolean Funciono = ClassC.GuardarSpNubeMy(Sql);
 
 
             if (Funciono)
