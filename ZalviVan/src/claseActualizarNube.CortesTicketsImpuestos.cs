@@ -12,10 +12,10 @@ namespace ZalviVan
         {
             // Every step reuses the single procedure name upsql, so the old one is dropped first;
             // otherwise the later save would collide with the procedure left by the previous step.
-            bool bSupFnc = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
+            bool exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
             // If the drop fails, nothing is built or run and false goes back to the caller, so a
             // failed step never executes stale procedure text.
-            if (bSupFnc == true)
+            if (exito == true)
             {
                 // The procedure text is built as one string: the header from InicioSql, then the
                 // schema statements, then the closing from FinSql.
@@ -40,16 +40,16 @@ namespace ZalviVan
                 Sentencia += ClassC.FinSql("6-09012024v42");
                 // The procedure is stored before it is called; a save failure stops here and is
                 // returned as false.
-                bSupFnc = ClassC.GuardarSpNube(Sentencia);
-                if (bSupFnc == true)
+                exito = ClassC.GuardarSpNube(Sentencia);
+                if (exito == true)
                 {
                     // Only this call applies the schema change. Because of the IF NOT EXISTS
                     // guard, running the step again leaves an existing column untouched.
-                    bSupFnc = ClassC.LlamarSpNube("upsql");
+                    exito = ClassC.LlamarSpNube("upsql");
                 }
             }
             // True only when the drop, the save and the call all succeeded.
-            return bSupFnc;
+            return exito;
         }
 
         /// <summary>
@@ -57,8 +57,8 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarSql6_09012024v43()
         {
-            bool bSupFnc = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
-            if (bSupFnc == true)
+            bool exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
+            if (exito == true)
             {
                 string Sentencia = ClassC.InicioSql("upsql");
 
@@ -74,13 +74,13 @@ namespace ZalviVan
                 Sentencia += "END " + Environment.NewLine;
 
                 Sentencia += ClassC.FinSql("6-09012024v43");
-                bSupFnc = ClassC.GuardarSpNube(Sentencia);
-                if (bSupFnc == true)
+                exito = ClassC.GuardarSpNube(Sentencia);
+                if (exito == true)
                 {
-                    bSupFnc = ClassC.LlamarSpNube("upsql");
+                    exito = ClassC.LlamarSpNube("upsql");
                 }
             }
-            return bSupFnc;
+            return exito;
         }
 
         /// <summary>
@@ -88,8 +88,8 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarSql6_09012024v44()
         {
-            bool bSupFnc = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
-            if (bSupFnc == true)
+            bool exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
+            if (exito == true)
             {
                 string Sentencia = ClassC.InicioSql("upsql");
 
@@ -105,21 +105,21 @@ namespace ZalviVan
                 Sentencia += "END " + Environment.NewLine;
 
                 Sentencia += ClassC.FinSql("6-09012024v44");
-                bSupFnc = ClassC.GuardarSpNube(Sentencia);
-                if (bSupFnc == true)
+                exito = ClassC.GuardarSpNube(Sentencia);
+                if (exito == true)
                 {
-                    bSupFnc = ClassC.LlamarSpNube("upsql");
+                    exito = ClassC.LlamarSpNube("upsql");
                 }
             }
-            return bSupFnc;
+            return exito;
         }
         /// <summary>
         /// Agrega la columna cor_descuentoimporteunitariom2 a la tabla cortes si no existe.
         /// </summary>
         public bool GuardarSql6_09012024v45()
         {
-            bool bSupFnc = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
-            if (bSupFnc == true)
+            bool exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
+            if (exito == true)
             {
                 string Sentencia = ClassC.InicioSql("upsql");
 
@@ -135,21 +135,21 @@ namespace ZalviVan
                 Sentencia += "END " + Environment.NewLine;
 
                 Sentencia += ClassC.FinSql("6-09012024v45");
-                bSupFnc = ClassC.GuardarSpNube(Sentencia);
-                if (bSupFnc == true)
+                exito = ClassC.GuardarSpNube(Sentencia);
+                if (exito == true)
                 {
-                    bSupFnc = ClassC.LlamarSpNube("upsql");
+                    exito = ClassC.LlamarSpNube("upsql");
                 }
             }
-            return bSupFnc;
+            return exito;
         }
         /// <summary>
         /// Agrega la columna cor_ivasm2 a la tabla cortes si no existe.
         /// </summary>
         public bool GuardarSql6_09012024v46()
         {
-            bool bSupFnc = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
-            if (bSupFnc == true)
+            bool exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
+            if (exito == true)
             {
                 string Sentencia = ClassC.InicioSql("upsql");
 
@@ -164,21 +164,21 @@ namespace ZalviVan
                 Sentencia += "END " + Environment.NewLine;
 
                 Sentencia += ClassC.FinSql("6-09012024v46");
-                bSupFnc = ClassC.GuardarSpNube(Sentencia);
-                if (bSupFnc == true)
+                exito = ClassC.GuardarSpNube(Sentencia);
+                if (exito == true)
                 {
-                    bSupFnc = ClassC.LlamarSpNube("upsql");
+                    exito = ClassC.LlamarSpNube("upsql");
                 }
             }
-            return bSupFnc;
+            return exito;
         }
         /// <summary>
         /// Agrega la columna cor_iepsm2 a la tabla cortes si no existe.
         /// </summary>
         public bool GuardarSql6_09012024v47()
         {
-            bool bSupFnc = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
-            if (bSupFnc == true)
+            bool exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
+            if (exito == true)
             {
                 string Sentencia = ClassC.InicioSql("upsql");
 
@@ -193,21 +193,21 @@ namespace ZalviVan
                 Sentencia += "END " + Environment.NewLine;
 
                 Sentencia += ClassC.FinSql("6-09012024v47");
-                bSupFnc = ClassC.GuardarSpNube(Sentencia);
-                if (bSupFnc == true)
+                exito = ClassC.GuardarSpNube(Sentencia);
+                if (exito == true)
                 {
-                    bSupFnc = ClassC.LlamarSpNube("upsql");
+                    exito = ClassC.LlamarSpNube("upsql");
                 }
             }
-            return bSupFnc;
+            return exito;
         }
         /// <summary>
         /// Agrega la columna cor_retisrm2 a la tabla cortes si no existe.
         /// </summary>
         public bool GuardarSql6_09012024v48()
         {
-            bool bSupFnc = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
-            if (bSupFnc == true)
+            bool exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
+            if (exito == true)
             {
                 string Sentencia = ClassC.InicioSql("upsql");
 
@@ -222,21 +222,21 @@ namespace ZalviVan
                 Sentencia += "END " + Environment.NewLine;
 
                 Sentencia += ClassC.FinSql("6-09012024v48");
-                bSupFnc = ClassC.GuardarSpNube(Sentencia);
-                if (bSupFnc == true)
+                exito = ClassC.GuardarSpNube(Sentencia);
+                if (exito == true)
                 {
-                    bSupFnc = ClassC.LlamarSpNube("upsql");
+                    exito = ClassC.LlamarSpNube("upsql");
                 }
             }
-            return bSupFnc;
+            return exito;
         }
         /// <summary>
         /// Agrega la columna cor_retivam2 a la tabla cortes si no existe.
         /// </summary>
         public bool GuardarSql6_09012024v49()
         {
-            bool bSupFnc = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
-            if (bSupFnc == true)
+            bool exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
+            if (exito == true)
             {
                 string Sentencia = ClassC.InicioSql("upsql");
 
@@ -251,21 +251,21 @@ namespace ZalviVan
                 Sentencia += "END " + Environment.NewLine;
 
                 Sentencia += ClassC.FinSql("6-09012024v49");
-                bSupFnc = ClassC.GuardarSpNube(Sentencia);
-                if (bSupFnc == true)
+                exito = ClassC.GuardarSpNube(Sentencia);
+                if (exito == true)
                 {
-                    bSupFnc = ClassC.LlamarSpNube("upsql");
+                    exito = ClassC.LlamarSpNube("upsql");
                 }
             }
-            return bSupFnc;
+            return exito;
         }
         /// <summary>
         /// Agrega la columna cor_retiepm2 a la tabla cortes si no existe.
         /// </summary>
         public bool GuardarSql6_09012024v50()
         {
-            bool bSupFnc = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
-            if (bSupFnc == true)
+            bool exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
+            if (exito == true)
             {
                 string Sentencia = ClassC.InicioSql("upsql");
 
@@ -280,13 +280,13 @@ namespace ZalviVan
                 Sentencia += "END " + Environment.NewLine;
 
                 Sentencia += ClassC.FinSql("6-09012024v50");
-                bSupFnc = ClassC.GuardarSpNube(Sentencia);
-                if (bSupFnc == true)
+                exito = ClassC.GuardarSpNube(Sentencia);
+                if (exito == true)
                 {
-                    bSupFnc = ClassC.LlamarSpNube("upsql");
+                    exito = ClassC.LlamarSpNube("upsql");
                 }
             }
-            return bSupFnc;
+            return exito;
         }
         /// <summary>
         /// Elimina las columnas corf_cargo y corf_cargom1 en la tabla cortesformapago si éxisten. Además corf_tipocambio cambia 
@@ -294,8 +294,8 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarSql6_09012024v51()
         {
-            bool bSupFnc = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
-            if (bSupFnc == true)
+            bool exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
+            if (exito == true)
             {
                 string Sentencia = ClassC.InicioSql("upsql");
 
@@ -311,13 +311,13 @@ namespace ZalviVan
                 Sentencia += "ALTER TABLE cortesformapago ALTER COLUMN corf_tipocambio DECIMAL(14,4) NOT NULL; " + Environment.NewLine;
 
                 Sentencia += ClassC.FinSql("6-09012024v51");
-                bSupFnc = ClassC.GuardarSpNube(Sentencia);
-                if (bSupFnc == true)
+                exito = ClassC.GuardarSpNube(Sentencia);
+                if (exito == true)
                 {
-                    bSupFnc = ClassC.LlamarSpNube("upsql");
+                    exito = ClassC.LlamarSpNube("upsql");
                 }
             }
-            return bSupFnc;
+            return exito;
         }
         /// <summary>
         /// Crea la tabla cortesivasimpuestos desde cero, en caso de que ya éxìsta la destruye y la crea de nuevo. Además 
@@ -325,8 +325,8 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarSql6_09012024v52()
         {
-            bool bSupFnc = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
-            if (bSupFnc == true)
+            bool exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
+            if (exito == true)
             {
                 string Sentencia = ClassC.InicioSql("upsql");
 
@@ -394,13 +394,13 @@ namespace ZalviVan
                 Sentencia += "CREATE NONCLUSTERED INDEX cori_idsucursalz ON cortesivasimpuestos(cori_idsucursal,cori_idterminal,cori_idcortez); " + Environment.NewLine;
 
                 Sentencia += ClassC.FinSql("6-09012024v52");
-                bSupFnc = ClassC.GuardarSpNube(Sentencia);
-                if (bSupFnc == true)
+                exito = ClassC.GuardarSpNube(Sentencia);
+                if (exito == true)
                 {
-                    bSupFnc = ClassC.LlamarSpNube("upsql");
+                    exito = ClassC.LlamarSpNube("upsql");
                 }
             }
-            return bSupFnc;
+            return exito;
         }
 
         /// <summary>
@@ -409,8 +409,8 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarSql6_09012024v53()
         {
-            bool bSupFnc = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
-            if (bSupFnc == true)
+            bool exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
+            if (exito == true)
             {
                 string Sentencia = ClassC.InicioSql("upsql");
 
@@ -469,13 +469,13 @@ namespace ZalviVan
                 Sentencia += "CREATE NONCLUSTERED INDEX corr_idsucursalz ON cortesretenciones(corr_idsucursal,corr_idterminal,corr_idcortez); " + Environment.NewLine;
 
                 Sentencia += ClassC.FinSql("6-09012024v53");
-                bSupFnc = ClassC.GuardarSpNube(Sentencia);
-                if (bSupFnc == true)
+                exito = ClassC.GuardarSpNube(Sentencia);
+                if (exito == true)
                 {
-                    bSupFnc = ClassC.LlamarSpNube("upsql");
+                    exito = ClassC.LlamarSpNube("upsql");
                 }
             }
-            return bSupFnc;
+            return exito;
         }
 
         /// <summary>
@@ -483,8 +483,8 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarSql6_09012024v54()
         {
-            bool bSupFnc = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
-            if (bSupFnc == true)
+            bool exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
+            if (exito == true)
             {
                 // No schema statements sit between the header and the closing, so the procedure
                 // only runs what InicioSql and FinSql produce with the tag v54.
@@ -493,23 +493,23 @@ namespace ZalviVan
                 // The tag still advances, so this step keeps its place in the sequence even
                 // without structural changes.
                 Sentencia += ClassC.FinSql("6-09012024v54");
-                bSupFnc = ClassC.GuardarSpNube(Sentencia);
-                if (bSupFnc == true)
+                exito = ClassC.GuardarSpNube(Sentencia);
+                if (exito == true)
                 {
                     // The empty procedure is still saved and called, so a connection failure here
                     // also returns false.
-                    bSupFnc = ClassC.LlamarSpNube("upsql");
+                    exito = ClassC.LlamarSpNube("upsql");
                 }
             }
-            return bSupFnc;
+            return exito;
         }
         /// <summary>
         /// Elimina y vuelve a crear la tabla cortescomisiones desde cero
         /// </summary>
         public bool GuardarSql6_09012024v55()
         {
-            bool bSupFnc = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
-            if (bSupFnc == true)
+            bool exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
+            if (exito == true)
             {
                 string Sentencia = ClassC.InicioSql("upsql");
 
@@ -565,21 +565,21 @@ namespace ZalviVan
                 Sentencia += "CREATE NONCLUSTERED INDEX corc_idsucursalz ON cortescomisiones(corc_idsucursal,corc_idterminal,corc_idcortez); " + Environment.NewLine;
 
                 Sentencia += ClassC.FinSql("6-09012024v55");
-                bSupFnc = ClassC.GuardarSpNube(Sentencia);
-                if (bSupFnc == true)
+                exito = ClassC.GuardarSpNube(Sentencia);
+                if (exito == true)
                 {
-                    bSupFnc = ClassC.LlamarSpNube("upsql");
+                    exito = ClassC.LlamarSpNube("upsql");
                 }
             }
-            return bSupFnc;
+            return exito;
         }
         /// <summary>
         /// Agrega la columna tici_m2 a la tabla ticketsivasimpuestos si no existe.
         /// </summary>
         public bool GuardarSql6_09012024v56()
         {
-            bool bSupFnc = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
-            if (bSupFnc == true)
+            bool exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
+            if (exito == true)
             {
                 string Sentencia = ClassC.InicioSql("upsql");
 
@@ -595,21 +595,21 @@ namespace ZalviVan
                 Sentencia += "END " + Environment.NewLine;
 
                 Sentencia += ClassC.FinSql("6-09012024v56");
-                bSupFnc = ClassC.GuardarSpNube(Sentencia);
-                if (bSupFnc == true)
+                exito = ClassC.GuardarSpNube(Sentencia);
+                if (exito == true)
                 {
-                    bSupFnc = ClassC.LlamarSpNube("upsql");
+                    exito = ClassC.LlamarSpNube("upsql");
                 }
             }
-            return bSupFnc;
+            return exito;
         }
         /// <summary>
         /// Agrega la columna tici_tipocambio a la tabla ticketsivasimpuestos si no existe.
         /// </summary>
         public bool GuardarSql6_09012024v57()
         {
-            bool bSupFnc = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
-            if (bSupFnc == true)
+            bool exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
+            if (exito == true)
             {
                 string Sentencia = ClassC.InicioSql("upsql");
 
@@ -625,21 +625,21 @@ namespace ZalviVan
                 Sentencia += "END " + Environment.NewLine;
 
                 Sentencia += ClassC.FinSql("6-09012024v57");
-                bSupFnc = ClassC.GuardarSpNube(Sentencia);
-                if (bSupFnc == true)
+                exito = ClassC.GuardarSpNube(Sentencia);
+                if (exito == true)
                 {
-                    bSupFnc = ClassC.LlamarSpNube("upsql");
+                    exito = ClassC.LlamarSpNube("upsql");
                 }
             }
-            return bSupFnc;
+            return exito;
         }
         /// <summary>
         /// Agrega la columna tici_base a la tabla ticketsivasimpuestos si no existe.
         /// </summary>
         public bool GuardarSql6_09012024v58()
         {
-            bool bSupFnc = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
-            if (bSupFnc == true)
+            bool exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
+            if (exito == true)
             {
                 string Sentencia = ClassC.InicioSql("upsql");
 
@@ -654,21 +654,21 @@ namespace ZalviVan
                 Sentencia += "END " + Environment.NewLine;
 
                 Sentencia += ClassC.FinSql("6-09012024v58");
-                bSupFnc = ClassC.GuardarSpNube(Sentencia);
-                if (bSupFnc == true)
+                exito = ClassC.GuardarSpNube(Sentencia);
+                if (exito == true)
                 {
-                    bSupFnc = ClassC.LlamarSpNube("upsql");
+                    exito = ClassC.LlamarSpNube("upsql");
                 }
             }
-            return bSupFnc;
+            return exito;
         }
         /// <summary>
         /// Agrega la columna tici_traslado a la tabla ticketsivasimpuestos si no existe.
         /// </summary>
         public bool GuardarSql6_09012024v59()
         {
-            bool bSupFnc = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
-            if (bSupFnc == true)
+            bool exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
+            if (exito == true)
             {
                 string Sentencia = ClassC.InicioSql("upsql");
 
@@ -684,21 +684,21 @@ namespace ZalviVan
                 Sentencia += "END " + Environment.NewLine;
 
                 Sentencia += ClassC.FinSql("6-09012024v59");
-                bSupFnc = ClassC.GuardarSpNube(Sentencia);
-                if (bSupFnc == true)
+                exito = ClassC.GuardarSpNube(Sentencia);
+                if (exito == true)
                 {
-                    bSupFnc = ClassC.LlamarSpNube("upsql");
+                    exito = ClassC.LlamarSpNube("upsql");
                 }
             }
-            return bSupFnc;
+            return exito;
         }
         /// <summary>
         /// Agrega la columna tici_total a la tabla ticketsivasimpuestos si no existe.
         /// </summary>
         public bool GuardarSql6_09012024v60()
         {
-            bool bSupFnc = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
-            if (bSupFnc == true)
+            bool exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
+            if (exito == true)
             {
                 string Sentencia = ClassC.InicioSql("upsql");
 
@@ -714,21 +714,21 @@ namespace ZalviVan
                 Sentencia += "END " + Environment.NewLine;
 
                 Sentencia += ClassC.FinSql("6-09012024v60");
-                bSupFnc = ClassC.GuardarSpNube(Sentencia);
-                if (bSupFnc == true)
+                exito = ClassC.GuardarSpNube(Sentencia);
+                if (exito == true)
                 {
-                    bSupFnc = ClassC.LlamarSpNube("upsql");
+                    exito = ClassC.LlamarSpNube("upsql");
                 }
             }
-            return bSupFnc;
+            return exito;
         }
         /// <summary>
         /// Agrega la columna tici_basem1 a la tabla ticketsivasimpuestos si no existe.
         /// </summary>
         public bool GuardarSql6_09012024v61()
         {
-            bool bSupFnc = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
-            if (bSupFnc == true)
+            bool exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
+            if (exito == true)
             {
                 string Sentencia = ClassC.InicioSql("upsql");
 
@@ -744,21 +744,21 @@ namespace ZalviVan
                 Sentencia += "END " + Environment.NewLine;
 
                 Sentencia += ClassC.FinSql("6-09012024v61");
-                bSupFnc = ClassC.GuardarSpNube(Sentencia);
-                if (bSupFnc == true)
+                exito = ClassC.GuardarSpNube(Sentencia);
+                if (exito == true)
                 {
-                    bSupFnc = ClassC.LlamarSpNube("upsql");
+                    exito = ClassC.LlamarSpNube("upsql");
                 }
             }
-            return bSupFnc;
+            return exito;
         }
         /// <summary>
         /// Agrega la columna tici_totalm1 a la tabla ticketsivasimpuestos si no existe.
         /// </summary>
         public bool GuardarSql6_09012024v62()
         {
-            bool bSupFnc = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
-            if (bSupFnc == true)
+            bool exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
+            if (exito == true)
             {
                 string Sentencia = ClassC.InicioSql("upsql");
 
@@ -773,21 +773,21 @@ namespace ZalviVan
                 Sentencia += "END " + Environment.NewLine;
 
                 Sentencia += ClassC.FinSql("6-09012024v62");
-                bSupFnc = ClassC.GuardarSpNube(Sentencia);
-                if (bSupFnc == true)
+                exito = ClassC.GuardarSpNube(Sentencia);
+                if (exito == true)
                 {
-                    bSupFnc = ClassC.LlamarSpNube("upsql");
+                    exito = ClassC.LlamarSpNube("upsql");
                 }
             }
-            return bSupFnc;
+            return exito;
         }
         /// <summary>
         /// Agrega la columna tici_basem2 a la tabla ticketsivasimpuestos si no existe.
         /// </summary>
         public bool GuardarSql6_09012024v63()
         {
-            bool bSupFnc = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
-            if (bSupFnc == true)
+            bool exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
+            if (exito == true)
             {
                 string Sentencia = ClassC.InicioSql("upsql");
 
@@ -802,21 +802,21 @@ namespace ZalviVan
                 Sentencia += "END " + Environment.NewLine;
 
                 Sentencia += ClassC.FinSql("6-09012024v63");
-                bSupFnc = ClassC.GuardarSpNube(Sentencia);
-                if (bSupFnc == true)
+                exito = ClassC.GuardarSpNube(Sentencia);
+                if (exito == true)
                 {
-                    bSupFnc = ClassC.LlamarSpNube("upsql");
+                    exito = ClassC.LlamarSpNube("upsql");
                 }
             }
-            return bSupFnc;
+            return exito;
         }
         /// <summary>
         /// Agrega la columna tici_trasladom2 a la tabla ticketsivasimpuestos si no existe.
         /// </summary>
         public bool GuardarSql6_09012024v64()
         {
-            bool bSupFnc = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
-            if (bSupFnc == true)
+            bool exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
+            if (exito == true)
             {
                 string Sentencia = ClassC.InicioSql("upsql");
 
@@ -831,21 +831,21 @@ namespace ZalviVan
                 Sentencia += "END " + Environment.NewLine;
 
                 Sentencia += ClassC.FinSql("6-09012024v64");
-                bSupFnc = ClassC.GuardarSpNube(Sentencia);
-                if (bSupFnc == true)
+                exito = ClassC.GuardarSpNube(Sentencia);
+                if (exito == true)
                 {
-                    bSupFnc = ClassC.LlamarSpNube("upsql");
+                    exito = ClassC.LlamarSpNube("upsql");
                 }
             }
-            return bSupFnc;
+            return exito;
         }
         /// <summary>
         /// Agrega la columna tici_totalm2 a la tabla ticketsivasimpuestos si no existe.
         /// </summary>
         public bool GuardarSql6_09012024v65()
         {
-            bool bSupFnc = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
-            if (bSupFnc == true)
+            bool exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
+            if (exito == true)
             {
                 string Sentencia = ClassC.InicioSql("upsql");
 
@@ -860,21 +860,21 @@ namespace ZalviVan
                 Sentencia += "END " + Environment.NewLine;
 
                 Sentencia += ClassC.FinSql("6-09012024v65");
-                bSupFnc = ClassC.GuardarSpNube(Sentencia);
-                if (bSupFnc == true)
+                exito = ClassC.GuardarSpNube(Sentencia);
+                if (exito == true)
                 {
-                    bSupFnc = ClassC.LlamarSpNube("upsql");
+                    exito = ClassC.LlamarSpNube("upsql");
                 }
             }
-            return bSupFnc;
+            return exito;
         }
         /// <summary>
         /// Agrega la columna tici_idarticulo a la tabla ticketsivasimpuestos si no existe.
         /// </summary>
         public bool GuardarSql6_09012024v66()
         {
-            bool bSupFnc = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
-            if (bSupFnc == true)
+            bool exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
+            if (exito == true)
             {
                 string Sentencia = ClassC.InicioSql("upsql");
 
@@ -890,21 +890,21 @@ namespace ZalviVan
                 Sentencia += "END " + Environment.NewLine;
 
                 Sentencia += ClassC.FinSql("6-09012024v66");
-                bSupFnc = ClassC.GuardarSpNube(Sentencia);
-                if (bSupFnc == true)
+                exito = ClassC.GuardarSpNube(Sentencia);
+                if (exito == true)
                 {
-                    bSupFnc = ClassC.LlamarSpNube("upsql");
+                    exito = ClassC.LlamarSpNube("upsql");
                 }
             }
-            return bSupFnc;
+            return exito;
         }
         /// <summary>
         /// Agrega la columna tici_idmarca a la tabla ticketsivasimpuestos si no existe.
         /// </summary>
         public bool GuardarSql6_09012024v67()
         {
-            bool bSupFnc = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
-            if (bSupFnc == true)
+            bool exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
+            if (exito == true)
             {
                 string Sentencia = ClassC.InicioSql("upsql");
 
@@ -919,21 +919,21 @@ namespace ZalviVan
                 Sentencia += "END " + Environment.NewLine;
 
                 Sentencia += ClassC.FinSql("6-09012024v67");
-                bSupFnc = ClassC.GuardarSpNube(Sentencia);
-                if (bSupFnc == true)
+                exito = ClassC.GuardarSpNube(Sentencia);
+                if (exito == true)
                 {
-                    bSupFnc = ClassC.LlamarSpNube("upsql");
+                    exito = ClassC.LlamarSpNube("upsql");
                 }
             }
-            return bSupFnc;
+            return exito;
         }
         /// <summary>
         /// Agrega la columna tici_idcla1 a la tabla ticketsivasimpuestos si no existe.
         /// </summary>
         public bool GuardarSql6_09012024v68()
         {
-            bool bSupFnc = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
-            if (bSupFnc == true)
+            bool exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
+            if (exito == true)
             {
                 string Sentencia = ClassC.InicioSql("upsql");
 
@@ -948,21 +948,21 @@ namespace ZalviVan
                 Sentencia += "END " + Environment.NewLine;
 
                 Sentencia += ClassC.FinSql("6-09012024v68");
-                bSupFnc = ClassC.GuardarSpNube(Sentencia);
-                if (bSupFnc == true)
+                exito = ClassC.GuardarSpNube(Sentencia);
+                if (exito == true)
                 {
-                    bSupFnc = ClassC.LlamarSpNube("upsql");
+                    exito = ClassC.LlamarSpNube("upsql");
                 }
             }
-            return bSupFnc;
+            return exito;
         }
         /// <summary>
         /// Agrega la columna tici_idcla2 a la tabla ticketsivasimpuestos si no existe.
         /// </summary>
         public bool GuardarSql6_09012024v69()
         {
-            bool bSupFnc = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
-            if (bSupFnc == true)
+            bool exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
+            if (exito == true)
             {
                 string Sentencia = ClassC.InicioSql("upsql");
 
@@ -978,13 +978,13 @@ namespace ZalviVan
                 Sentencia += "END " + Environment.NewLine;
 
                 Sentencia += ClassC.FinSql("6-09012024v69");
-                bSupFnc = ClassC.GuardarSpNube(Sentencia);
-                if (bSupFnc == true)
+                exito = ClassC.GuardarSpNube(Sentencia);
+                if (exito == true)
                 {
-                    bSupFnc = ClassC.LlamarSpNube("upsql");
+                    exito = ClassC.LlamarSpNube("upsql");
                 }
             }
-            return bSupFnc;
+            return exito;
         }
         /*Nube*/
     }
