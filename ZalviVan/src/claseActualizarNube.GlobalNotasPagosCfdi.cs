@@ -28,8 +28,8 @@ namespace ZalviVan
             {
                 // The code is read from the local zzsucursales table, not from the cloud, and only
                 // for the branch in ClassO.IdSucursal.
-                string Ql = "SELECT suc_claveregimen FROM zzsucursales WHERE suc_id = " + ClassO.IdSucursal;
-                string Cve = ClassC.LeerStringLocal(Ql, false);
+                string strQuery = "SELECT suc_claveregimen FROM zzsucursales WHERE suc_id = " + ClassO.IdSucursal;
+                string Cve = ClassC.LeerStringLocal(strQuery, false);
                 if (Cve != null)
                 {
                     // Only three-character codes are matched. A code with padding or extra
@@ -83,46 +83,46 @@ namespace ZalviVan
             // updates nothing.
             Cadena = Cadena + "UPDATE cfdispacs SET pac_pac = 'INVOICEONE' WHERE pac_id = 1; ";
 
-            string Qf = "SELECT cfd_id, cfd_idsucursal, cfd_idterminal FROM cfdisfacturas ORDER BY cfd_id ASC;";
+            string query = "SELECT cfd_id, cfd_idsucursal, cfd_idterminal FROM cfdisfacturas ORDER BY cfd_id ASC;";
             // This is a snapshot of the cloud invoices taken while the script is built. Invoices
             // inserted after this read and before the procedure runs get no UPDATE statements.
-            DataTable Tf = ClassC.LeerTablaNubeMy(Qf);
+            DataTable dtLeer = ClassC.LeerTablaNubeMy(query);
             // If the table is null or has no rows, no per-invoice statements are added. The rest
             // of the script is still saved and run.
-            if (Tf != null)
+            if (dtLeer != null)
             {
-                if (Tf.Rows.Count > 0)
+                if (dtLeer.Rows.Count > 0)
                 {
 
                     // Each invoice gets its own UPDATE. With 3 invoices whose ids are 5, 6 and 9,
                     // three statements are added, one per id, and the script grows linearly with
                     // the number of invoices.
-                    foreach (DataRow Df in Tf.Rows)
+                    foreach (DataRow Df in dtLeer.Rows)
                     {
                         // Convert.ToInt32 throws on DBNull. This loop is outside the try block, so
                         // an invoice row with a null id ends the method with an exception instead
                         // of returning false.
-                        int Lfcfdi = System.Convert.ToInt32(Df["cfd_id"]);
+                        int cfd_id = System.Convert.ToInt32(Df["cfd_id"]);
                         // cfd_idlocal is set equal to the row's own cfd_id. For example, the
                         // invoice with cfd_id 42 gets cfd_idlocal 42.
-                        Cadena = Cadena + "UPDATE cfdisfacturas SET cfd_idlocal = " + Lfcfdi + " WHERE cfd_id = " + Lfcfdi + "; " + Environment.NewLine;
+                        Cadena = Cadena + "UPDATE cfdisfacturas SET cfd_idlocal = " + cfd_id + " WHERE cfd_id = " + cfd_id + "; " + Environment.NewLine;
                     }
 
 
                     // This is a second pass over the same rows, so every invoice UPDATE comes
                     // before every detail UPDATE in the script.
-                    foreach (DataRow Dd in Tf.Rows)
+                    foreach (DataRow Dd in dtLeer.Rows)
                     {
 
-                        int Ldcfdi = System.Convert.ToInt32(Dd["cfd_id"]);
-                        int Lds = System.Convert.ToInt32(Dd["cfd_idsucursal"]);
-                        int Ldte = System.Convert.ToInt32(Dd["cfd_idterminal"]);
+                        int cfd_id = System.Convert.ToInt32(Dd["cfd_id"]);
+                        int cfd_idsucursal = System.Convert.ToInt32(Dd["cfd_idsucursal"]);
+                        int cfd_idterminal = System.Convert.ToInt32(Dd["cfd_idterminal"]);
                         // Every detail line of invoice N receives N as det_idlocal, plus that
                         // invoice's branch and terminal. For example, invoice 42 with branch 3 and
                         // terminal 2 sets det_idlocal 42, det_idsucursal 3 and det_idterminal 2
                         // where det_idcfdi = 42. Detail rows whose invoice isn't in the snapshot
                         // are left untouched.
-                        Cadena += "UPDATE cfdisfacturasdetalle SET det_idlocal = " + Ldcfdi + ", det_idsucursal = " + Lds + ", det_idterminal = " + Ldte + " WHERE det_idcfdi = " + Ldcfdi + "; " + Environment.NewLine;
+                        Cadena += "UPDATE cfdisfacturasdetalle SET det_idlocal = " + cfd_id + ", det_idsucursal = " + cfd_idsucursal + ", det_idterminal = " + cfd_idterminal + " WHERE det_idcfdi = " + cfd_id + "; " + Environment.NewLine;
 
                     }
                 }
