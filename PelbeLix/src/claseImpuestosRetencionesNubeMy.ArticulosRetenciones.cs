@@ -113,9 +113,9 @@ namespace PelbeLix
         {
             string Query = "SELECT * ";
             Query += "FROM impuestosretenciones ";
-            // Consecutivo is concatenated as raw text and must be a numeric literal; an empty
-            // string leaves "WHERE impr_consecutivo >" with no operand and the query fails.
-            Query += "WHERE impr_consecutivo > " + Consecutivo;
+            // Consecutivo is escaped and quoted as a string literal; MySQL compares it numerically
+            // against the column.
+            Query += "WHERE impr_consecutivo > '" + MySql.Data.MySqlClient.MySqlHelper.EscapeString(Consecutivo) + "'";
 
             return ClassConexion.LeerTablaNubeMy(Query);
         }
