@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 
 namespace PelbeLix
 {
@@ -100,9 +101,9 @@ namespace PelbeLix
                 QueryDetalle += "{10} ";
                 QueryDetalle += "); " + Environment.NewLine;
 
-                // Decimals are formatted with the current culture; a culture using a comma as
-                // decimal separator would put e.g. 1,5 in the VALUES list and shift the columns.
-                QueryDetalle = string.Format(QueryDetalle, idajuste, det_idtemp, det_idarticulo, det_codigo.Replace("'", "''"), det_codigoingresado.Replace("'", "''"), det_cantidad, det_cantidad2, det_nuevacantidad, det_nuevacantidad2, det_idumv, det_idumv2);
+                // Decimals are formatted with the invariant culture so the VALUES list always
+                // uses a dot as decimal separator, e.g. 1.5, whatever the current culture is.
+                QueryDetalle = string.Format(CultureInfo.InvariantCulture, QueryDetalle, idajuste, det_idtemp, det_idarticulo, det_codigo.Replace("'", "''"), det_codigoingresado.Replace("'", "''"), det_cantidad, det_cantidad2, det_nuevacantidad, det_nuevacantidad2, det_idumv, det_idumv2);
 
                 Query += QueryDetalle;
             }
