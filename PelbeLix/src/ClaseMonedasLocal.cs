@@ -105,9 +105,8 @@ namespace PelbeLix
             myCommand.Parameters.AddWithValue("@mon_clavesat", ClaveSat);
             myCommand.Parameters.AddWithValue("@mon_decimales", Decimales);
             myCommand.Parameters.AddWithValue("@mon_operacion", Operacion);
-            // A null Icono makes AddWithValue pass a parameter with no value, which SqlClient does
-            // not send as NULL.
-            myCommand.Parameters.AddWithValue("@mon_icono", Icono);
+            // A null Icono is sent as a binary NULL.
+            myCommand.Parameters.Add("@mon_icono", SqlDbType.VarBinary, -1).Value = (object)Icono ?? DBNull.Value;
             myCommand.Parameters.AddWithValue("@mon_activoencfdi", ActivoCfdi);
             myCommand.Parameters.AddWithValue("@mon_status", Statuss);
 
