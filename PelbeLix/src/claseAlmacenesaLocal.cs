@@ -1,5 +1,6 @@
 using System;
 using System.Data.SqlClient;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace PelbeLix
@@ -139,7 +140,7 @@ namespace PelbeLix
             sql += "'{9}', ";
             sql += "{10}, ";
             // Ubicacion and Caja are quoted with quotes doubled. The decimals are formatted with
-            // the current culture.
+            // the invariant culture.
             sql += "'{11}', ";
             sql += "{12}, ";
             sql += "{13}, ";
@@ -148,7 +149,7 @@ namespace PelbeLix
             sql += "{16}, ";
             sql += "'{17}' ";
             sql = sql + ");" + System.Environment.NewLine;
-            sql = string.Format(sql,
+            sql = string.Format(CultureInfo.InvariantCulture, sql,
                 IdArticulo,
                 IdAlmacen,
                 Existencia,
@@ -207,7 +208,7 @@ namespace PelbeLix
 
             // SELECT INTO creates the staging table, so it must not already exist when the batch
             // runs.
-            sql = "SELECT * INTO zzalmacenesexistencias" + idalmacen.ToString() + " FROM zzalmacenesexistencias WHERE exi_idalmacen = 1;" +
+            sql = sql + "SELECT * INTO zzalmacenesexistencias" + idalmacen.ToString() + " FROM zzalmacenesexistencias WHERE exi_idalmacen = 1;" +
                 System.Environment.NewLine;
 
             sql = sql + "UPDATE zzalmacenesexistencias" + idalmacen.ToString() + " SET exi_idalmacen = " + idalmacen.ToString() + ";" +
