@@ -105,8 +105,8 @@ namespace PelbeLix
         }
 
         /// <summary>
-        /// valor.ToString() uses the current culture. With a comma as the decimal separator, 1.5
-        /// would be written as 1,5 in the SQL.
+        /// valor.ToString() uses the invariant culture, so 1.5 is written as 1.5 in the SQL
+        /// whatever the machine's decimal separator.
         /// </summary>
         public string DeclareAjuste(string variable, decimal valor)
         {
@@ -114,7 +114,7 @@ namespace PelbeLix
             sql = "DECLARE " + variable + " DECIMAL(13,3);" + System.Environment.NewLine;
             sql = sql + "SET " + variable + " = ";
             sql += " (";
-            sql += valor.ToString();
+            sql += valor.ToString(System.Globalization.CultureInfo.InvariantCulture);
             sql = sql + ");" + System.Environment.NewLine;
             return sql;
         }
@@ -153,7 +153,7 @@ namespace PelbeLix
 
             sql = "DROP TABLE IF EXISTS almacenesexistencias" + idalmacen.ToString() + ";" + System.Environment.NewLine;
 
-            sql = "SELECT * INTO almacenesexistencias" + idalmacen.ToString() + " FROM almacenesexistencias WHERE exi_idalmacen = 1;" +
+            sql = sql + "SELECT * INTO almacenesexistencias" + idalmacen.ToString() + " FROM almacenesexistencias WHERE exi_idalmacen = 1;" +
                 System.Environment.NewLine;
 
             sql = sql + "UPDATE almacenesexistencias" + idalmacen.ToString() + " SET exi_idalmacen = " + idalmacen.ToString() + ";" +
