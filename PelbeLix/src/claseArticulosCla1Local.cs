@@ -83,8 +83,8 @@ namespace PelbeLix
             Comm.Parameters.AddWithValue("@fil_bold", LetraBold);
             Comm.Parameters.AddWithValue("@fil_white", LetraBlanca);
             Comm.Parameters.AddWithValue("@fil_vernombre", MostrarNombre);
-            // AddWithValue infers the parameter type from the runtime value of Imagen.
-            Comm.Parameters.AddWithValue("@fil_imagen", Imagen);
+            // The image parameter is typed as binary explicitly, so a missing image is stored as NULL.
+            Comm.Parameters.Add("@fil_imagen", System.Data.SqlDbType.VarBinary, -1).Value = (object)Imagen ?? System.DBNull.Value;
             Comm.Parameters.AddWithValue("@fil_imagenstretch", ImgStretch);
             Comm.Parameters.AddWithValue("@fil_posicion", Posicion);
             Comm.Parameters.AddWithValue("@fil_activoenventa", ActivoEnVenta);
