@@ -152,7 +152,7 @@ namespace PelbeLix
             comando += "c3_id, ";
             comando += "c3_nombre ";
             comando += "FROM articulosclasificacion3 ";
-            comando += "WHERE c3_id IN(" + string.Join(",", ids) + ");";            
+            comando += "WHERE c3_id IN(" + (ids.Count > 0 ? string.Join(",", ids) : "NULL") + ");";            
             return ClassC.LeerTablaLocal(comando);
         }
 
