@@ -246,17 +246,20 @@ namespace PelbeLix
         /// <param name="idlocal"></param>
         /// <param name="subido"></param>
         /// <returns></returns>
-        public Boolean UpdateSubidoFacturaLocal(int idlocal, int subido)
+        public Boolean UpdateSubidoFacturaLocal(int idlocal, int idsucursal, int idterminal, int subido)
         {
 
-            // Matches on cfd_idlocal alone, so it sets the flag on every row with that id,
-            // whatever the sucursal or terminal.
+            // Matches the full three-part key.
             string query = "UPDATE cfdisnotasdecredito SET ";
             query += "cfd_subido = @cfd_subido ";
-            query += "WHERE cfd_idlocal = @cfd_idlocal; ";
+            query += "WHERE cfd_idlocal = @cfd_idlocal ";
+            query += " AND cfd_idsucursal = @cfd_idsucursal ";
+            query += " AND cfd_idterminal = @cfd_idterminal; ";
 
             SqlCommand sql = new SqlCommand(query);
             sql.Parameters.AddWithValue("@cfd_idlocal", idlocal);
+            sql.Parameters.AddWithValue("@cfd_idsucursal", idsucursal);
+            sql.Parameters.AddWithValue("@cfd_idterminal", idterminal);
             sql.Parameters.AddWithValue("@cfd_subido", subido);
 
             return ClassC.EjecutarComandoLocal(sql);
@@ -652,7 +655,7 @@ namespace PelbeLix
 
             if (actualizado)
             {
-                actualizado = UpdateSubidoFacturaLocal(idlocal, subido);
+                actualizado = UpdateSubidoFacturaLocal(idlocal, idsucursal, idterminal, subido);
             }
 
             return actualizado;
