@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 
 namespace PelbeLix
 {
@@ -162,7 +163,7 @@ namespace PelbeLix
 
             string foto64 = ClassA.ByteArrayToStringImageLoc(fotoo);
 
-            query = string.Format(query,
+            query = string.Format(CultureInfo.InvariantCulture, query,
                 Consecutivo,
                 IdCliente,
                 EscapeSql(numero),
