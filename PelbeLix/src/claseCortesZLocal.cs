@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
+using System.Globalization;
 
 namespace PelbeLix
 {
@@ -118,7 +119,7 @@ namespace PelbeLix
             // Single quotes in cashier names are doubled so a name with an apostrophe does not end
             // the literal early. Dates use a fixed "yyyy-MM-dd HH:mm:ss" pattern, for example 2:05
             // pm on the 3rd of March becomes "... 14:05:00".
-            cadena = string.Format(cadena, idcortez, idsucursal, idterminal, idcajeroinicio, cajeroinicio?.Replace("'", "''"), idcajerofin,
+            cadena = string.Format(CultureInfo.InvariantCulture, cadena, idcortez, idsucursal, idterminal, idcajeroinicio, cajeroinicio?.Replace("'", "''"), idcajerofin,
                 cajerofin?.Replace("'", "''"), horainicio.ToString("yyyy-MM-dd HH:mm:ss"), horafin.ToString("yyyy-MM-dd HH:mm:ss"), totalrecibos,
                 totalrecibosc, totalrecibosr, totalartc, totalartr, cerrado, enviado, b1);
 
