@@ -256,7 +256,7 @@ namespace PelbeLix
             comando.Parameters.AddWithValue("@empl_fechabaja", FechaBaja);
             comando.Parameters.AddWithValue("@empl_fechavigencia", FechaVigencia);
             // The photo and image are passed as raw byte arrays.
-            comando.Parameters.AddWithValue("@empl_foto", Foto);
+            comando.Parameters.Add("@empl_foto", SqlDbType.VarBinary, -1).Value = (object)Foto ?? DBNull.Value;
             comando.Parameters.AddWithValue("@empl_observaciones", Observaciones);
             comando.Parameters.AddWithValue("@empl_usuariodesistema", UsuarioDeSistema);
             comando.Parameters.AddWithValue("@empl_password", Password);
@@ -270,7 +270,7 @@ namespace PelbeLix
             comando.Parameters.AddWithValue("@empl_bold", LetraBold);
             comando.Parameters.AddWithValue("@empl_white", LetraBlanca);
             comando.Parameters.AddWithValue("@empl_vernombre", MostrarNombre);
-            comando.Parameters.AddWithValue("@empl_imagen", Imagen);
+            comando.Parameters.Add("@empl_imagen", SqlDbType.VarBinary, -1).Value = (object)Imagen ?? DBNull.Value;
             comando.Parameters.AddWithValue("@empl_imagenstretch", ImgStretch);
             comando.Parameters.AddWithValue("@empl_idsucursal", IdSucursal);
             comando.Parameters.AddWithValue("@empl_nombresucursal", Sucursal);
