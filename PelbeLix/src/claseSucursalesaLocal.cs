@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace PelbeLix {
     /// <summary>
@@ -293,9 +294,8 @@ namespace PelbeLix {
         }
 
         /// <summary>
-        /// peso and primaseguro are decimals formatted with the current culture; peso goes unquoted
-        /// into {7}, so a culture using a comma as decimal separator would split it into two
-        /// values.
+        /// peso and primaseguro are formatted with the invariant culture; peso goes unquoted into
+        /// {7}, so a comma separator would split it into two values.
         /// </summary>
         public string InsertVehiculo(long consecutivo, int idsucursal, int idvehiculo, int idconfiguracionvehicular, string configuracionvehicularclave, string modelo, int anio, decimal peso, string placas, string segurocivil, string polizacivil, string seguromedioambiente, string polizamedioambiente, string segurocarga, string polizacarga, decimal primaseguro, int statuss) {
             string Instruccion = "INSERT sucursalesvehiculos ";
@@ -336,7 +336,7 @@ namespace PelbeLix {
             Instruccion += "'{15}',";
             Instruccion += "{16}";
             Instruccion += ");" + Environment.NewLine;
-            Instruccion = string.Format(Instruccion, consecutivo, idsucursal, idvehiculo, idconfiguracionvehicular, Texto(configuracionvehicularclave), Texto(modelo), anio, peso, Texto(placas), Texto(segurocivil), Texto(polizacivil), Texto(seguromedioambiente), Texto(polizamedioambiente), Texto(segurocarga), Texto(polizacarga), primaseguro, statuss);
+            Instruccion = string.Format(Instruccion, consecutivo, idsucursal, idvehiculo, idconfiguracionvehicular, Texto(configuracionvehicularclave), Texto(modelo), anio, peso.ToString(CultureInfo.InvariantCulture), Texto(placas), Texto(segurocivil), Texto(polizacivil), Texto(seguromedioambiente), Texto(polizamedioambiente), Texto(segurocarga), Texto(polizacarga), primaseguro.ToString(CultureInfo.InvariantCulture), statuss);
             return Instruccion;
         }
 
@@ -444,7 +444,7 @@ namespace PelbeLix {
             Instruccion += "'{13}', "; //spre_descuento
             Instruccion += "'{14}', "; //spre_precionuevo
             Instruccion += "'{15}', "; //spre_precionuevom1
-            // entradas and salidas are unquoted decimals formatted with the current culture,
+            // entradas and salidas are unquoted decimals formatted with the invariant culture,
             // unlike the price fields, which arrive as already formatted strings.
             Instruccion += "{16}, "; //SPRE_ENTRADAS
             Instruccion += "{17}, "; //SPRE_SALIDAS
@@ -461,7 +461,7 @@ namespace PelbeLix {
             Instruccion += "'{26}', "; //spre_factor3,
             Instruccion += "'{27}' "; //spre_factor4,
             Instruccion += ");" + Environment.NewLine;
-            Instruccion = string.Format(Instruccion, IdArticulo, IdSucursal, IdHorario, Marcado, ActivoVenta, Texto(TipoCambio), Texto(CostoPresentacion), Texto(CostoUnidad), Texto(CostoPresentacionm1), Texto(CostoUnidadm1), Texto(Margen), Texto(Precio), Texto(Preciom1), Texto(Descuento), Texto(precionuevo), Texto(precionuevom1), entradas, salidas, ultimaventa.ToString("yyyy-MM-dd HH:mm:ss"), ultimacompra.ToString("yyyy-MM-dd HH:mm:ss"), idcliente, idproveedor, venderenm2, Texto(porcientoespecial), Texto(factor1), Texto(factor2), Texto(factor3), Texto(factor4));
+            Instruccion = string.Format(Instruccion, IdArticulo, IdSucursal, IdHorario, Marcado, ActivoVenta, Texto(TipoCambio), Texto(CostoPresentacion), Texto(CostoUnidad), Texto(CostoPresentacionm1), Texto(CostoUnidadm1), Texto(Margen), Texto(Precio), Texto(Preciom1), Texto(Descuento), Texto(precionuevo), Texto(precionuevom1), entradas.ToString(CultureInfo.InvariantCulture), salidas.ToString(CultureInfo.InvariantCulture), ultimaventa.ToString("yyyy-MM-dd HH:mm:ss"), ultimacompra.ToString("yyyy-MM-dd HH:mm:ss"), idcliente, idproveedor, venderenm2, Texto(porcientoespecial), Texto(factor1), Texto(factor2), Texto(factor3), Texto(factor4));
             return Instruccion;
         }
 
