@@ -102,9 +102,8 @@ namespace PelbeLix {
             SQLComand.Parameters.AddWithValue("@talu_idcliente", IdCliente);
             SQLComand.Parameters.AddWithValue("@talu_cliente", Cliente);
             SQLComand.Parameters.AddWithValue("@talu_ultimacotizacion", UltimaCotizacion);
-            // AddWithValue infers the SQL type from the runtime value, so a byte array goes as
-            // binary.
-            SQLComand.Parameters.AddWithValue("@talu_foto", Foto);
+            // The photo is typed as binary explicitly, so a missing photo goes as a binary NULL.
+            SQLComand.Parameters.Add("@talu_foto", System.Data.SqlDbType.VarBinary, -1).Value = (object)Foto ?? DBNull.Value;
             SQLComand.Parameters.AddWithValue("@talu_observaciones", Observaciones);
             SQLComand.Parameters.AddWithValue("@talu_status", Statuss);
             return ClassConexion.EjecutarComandoLocal(SQLComand);
