@@ -489,16 +489,8 @@ namespace PelbeLix
                         }
                     }
 
+                    // A filter without detail rows keeps its header and an empty detail set.
                     sql += sqlfil;
-
-                    // A filter without detail rows discards everything built so far, including
-                    // earlier filters, and stops the loop. The method then returns an empty
-                    // string.
-                    if (!haveData)
-                    {
-                        sql = string.Empty;
-                        break;
-                    }
                 }
 
             }
