@@ -417,7 +417,7 @@ namespace PelbeLix
                     //si no hay problema
                     if (Importado)
                         //guardamos los datos en la base de datos LOCAL
-                        ClassAmbPPLocal.InsertAmbiente(amb_consecutivo, amb_idsucursal, amb_observaciones, amb_status);
+                        Importado = ClassAmbPPLocal.InsertAmbiente(amb_consecutivo, amb_idsucursal, amb_observaciones, amb_status);
                     //si hay problema salimos
                     if (!Importado)
                         break;
@@ -455,7 +455,7 @@ namespace PelbeLix
                     //si no hay problema
                     if (Importado)
                         //guardamos los datos en la base de datos LOCAL
-                        ClassAmbPILocal.InsertAmbiente(amb_consecutivo, amb_idsucursal, amb_validarexistenciaendestino, amb_status);
+                        Importado = ClassAmbPILocal.InsertAmbiente(amb_consecutivo, amb_idsucursal, amb_validarexistenciaendestino, amb_status);
                     //si hay problema salimos
                     if (!Importado)
                         break;
