@@ -18,7 +18,7 @@ namespace Versatil
         private int _iddireccionmaster = 0;
 
         private bool _modificargrid = false;
-        private bool _preguntarcerrar = false;
+        private bool _preguntarcerrar = true;
 
         private decimal _subtotal = 0;
         private decimal _iva = 0;
@@ -1173,10 +1173,9 @@ namespace Versatil
         }
 
         /// <summary>
-        /// Both directions are expressed as "swap the selected row with its neighbour": the rows
-        /// before BorradoInicio are copied, then the pair in swapped order, then the rows from
-        /// BorradoFin on. On the first row "arriba" does nothing, and on the last row "abajo" does
-        /// nothing.
+        /// Both directions are expressed as "swap the selected row with its neighbour": the lower
+        /// row of the pair is taken out and put back at BorradoInicio, keeping all its cells. On
+        /// the first row "arriba" does nothing, and on the last row "abajo" does nothing.
         /// </summary>
         private void MoverRenglon(string direccion)
         {
@@ -1189,7 +1188,6 @@ namespace Versatil
 
                 int GridRowCount = dgvDetalle.RowCount;
                 int BorradoInicio = 0;
-                int BorradoFin = 0;
                 int Agregar = 0;
                 DataGridViewRow RowSelected = new DataGridViewRow();
                 DataGridViewRow RowDestiny = new DataGridViewRow();
@@ -1202,7 +1200,6 @@ namespace Versatil
                             RowDestiny = dgvDetalle.Rows[IndexRowSelected - 1];
 
                             BorradoInicio = IndexRowSelected - 1;
-                            BorradoFin = IndexRowSelected + 1;
                             Agregar = IndexRowSelected - 1;
                             Mover = true;
                         }
@@ -1215,7 +1212,6 @@ namespace Versatil
                             RowDestiny = dgvDetalle.Rows[IndexRowSelected];
 
                             BorradoInicio = IndexRowSelected;
-                            BorradoFin = IndexRowSelected + 2;
                             Agregar = IndexRowSelected + 1;
                             Mover = true;
                         }
@@ -1225,59 +1221,8 @@ namespace Versatil
 
                 if (Mover)
                 {
-                    DataGridView AuxiliarGrid = new DataGridView();
-                    AuxiliarGrid.Columns.Add("dgvcExistencia", string.Empty);
-                    AuxiliarGrid.Columns.Add("dgvcCantidad", string.Empty);
-                    AuxiliarGrid.Columns.Add("dgvcCodigo", string.Empty);
-                    AuxiliarGrid.Columns.Add("dgvcUM", string.Empty);
-                    AuxiliarGrid.Columns.Add("dgvcDescripcion", string.Empty);
-                    AuxiliarGrid.Columns.Add("dgvcCosto", string.Empty);
-                    AuxiliarGrid.Columns.Add("dgvcImporte", string.Empty);
-                    AuxiliarGrid.Columns.Add("dgvcIdArticulo", string.Empty);
-
-                    for (int i = 0; i < GridRowCount; i++)
-                    {
-                        AuxiliarGrid.Rows.Add(
-                           dgvDetalle.Rows[i].Cells["dgvcExistencia"].Value.ToString(),
-                           dgvDetalle.Rows[i].Cells["dgvcCantidad"].Value.ToString(),
-                           dgvDetalle.Rows[i].Cells["dgvcCodigo"].Value.ToString(),
-                           dgvDetalle.Rows[i].Cells["dgvcUM"].Value.ToString(),
-                           dgvDetalle.Rows[i].Cells["dgvcDescripcion"].Value.ToString(),
-                           dgvDetalle.Rows[i].Cells["dgvcCosto"].Value.ToString(),
-                           dgvDetalle.Rows[i].Cells["dgvcImporte"].Value.ToString(),
-                           dgvDetalle.Rows[i].Cells["dgvcIdArticulo"].Value.ToString());
-                    }
-
-                    dgvDetalle.Rows.Clear();
-
-                    for (int i = 0; i < BorradoInicio; i++)
-                    {
-                        dgvDetalle.Rows.Add(
-                            AuxiliarGrid.Rows[i].Cells["dgvcExistencia"].Value.ToString(),
-                            AuxiliarGrid.Rows[i].Cells["dgvcCantidad"].Value.ToString(),
-                            AuxiliarGrid.Rows[i].Cells["dgvcCodigo"].Value.ToString(),
-                            AuxiliarGrid.Rows[i].Cells["dgvcUM"].Value.ToString(),
-                            AuxiliarGrid.Rows[i].Cells["dgvcDescripcion"].Value.ToString(),
-                            AuxiliarGrid.Rows[i].Cells["dgvcCosto"].Value.ToString(),
-                            AuxiliarGrid.Rows[i].Cells["dgvcImporte"].Value.ToString(),
-                            AuxiliarGrid.Rows[i].Cells["dgvcIdArticulo"].Value.ToString());
-                    }
-
-                    dgvDetalle.Rows.Add(RowSelected);
-                    dgvDetalle.Rows.Add(RowDestiny);
-
-                    for (int i = BorradoFin; i < GridRowCount; i++)
-                    {
-                        dgvDetalle.Rows.Add(
-                             AuxiliarGrid.Rows[i].Cells["dgvcExistencia"].Value.ToString(),
-                             AuxiliarGrid.Rows[i].Cells["dgvcCantidad"].Value.ToString(),
-                             AuxiliarGrid.Rows[i].Cells["dgvcCodigo"].Value.ToString(),
-                             AuxiliarGrid.Rows[i].Cells["dgvcUM"].Value.ToString(),
-                             AuxiliarGrid.Rows[i].Cells["dgvcDescripcion"].Value.ToString(),
-                             AuxiliarGrid.Rows[i].Cells["dgvcCosto"].Value.ToString(),
-                             AuxiliarGrid.Rows[i].Cells["dgvcImporte"].Value.ToString(),
-                             AuxiliarGrid.Rows[i].Cells["dgvcIdArticulo"].Value.ToString());
-                    }
+                    dgvDetalle.Rows.Remove(RowSelected);
+                    dgvDetalle.Rows.Insert(BorradoInicio, RowSelected);
 
                     dgvDetalle.ClearSelection();
                     dgvDetalle.Rows[Agregar].Cells[IndexColumnaSelected].Selected = true;
