@@ -42,6 +42,7 @@ namespace Versatil
             Application.ThreadException += new System.Threading.ThreadExceptionEventHandler(MyApplication_UnhandledException);
             AppDomain.CurrentDomain.UnhandledException += new UnhandledExceptionEventHandler(MyCurrentDomain_UnhandledException);
             Application.Run(new frmFrameRadix());
+            GC.KeepAlive(m_SingleInstance);
         }
 
         private static void UpdateDatabaseManagement()
