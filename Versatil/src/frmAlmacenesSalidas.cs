@@ -761,9 +761,9 @@ namespace Versatil
 
         private void InventariarSalida()
         {
-            // Posting runs in this order: write the pending inventory, then save the transfer in
-            // the cloud, then mark the exit as posted. The exit is only marked, and the row only
-            // updated, when the last two steps succeed.
+            // Posting runs in this order: save the transfer in the cloud, then mark the exit as
+            // posted, then write the pending inventory. The exit is only marked when the transfer
+            // is saved, and the inventory is only written and the row updated when it is marked.
             bool Respuesta = ValidarTodoInventario();
             if (!Respuesta) { return; }
 
@@ -776,23 +776,33 @@ namespace Versatil
             DataTable DtDetalle = ClassAlmSal.LeerSalidaDetalle(Id);
 
             Respuesta = ClassAb.DatatableWhithRows(DtMaster, DtDetalle);
-            if (!Respuesta) { return; }
-
-            // INGRESAR INVENTARIO PENDIENTE
-            IngresarInventarios2(DtDetalle, Ahora);
+            if (!Respuesta)
+            {
+                Cursor = Cursors.Default;
+                ClassAv.Alerta(TipoAlerta.Error, "ALMACENES SALIDAS", "SALIDA NO LEIDA");
+                return;
+            }
 
             // GUARDAR TRASPASO
             Respuesta = GuardarTraspaso(DtDetalle);
-            if (!Respuesta) { return; }
+            if (!Respuesta)
+            {
+                Cursor = Cursors.Default;
+                ClassAv.Alerta(TipoAlerta.Error, "ALMACENES SALIDAS", "TRASPASO NO GUARDADO");
+                return;
+            }
 
             // MODIFICAR INVENTARIO(FECHA, INVENTARIO)
             Respuesta = ClassAlmSal.UpdateInventario(Id, Ahora);
             if (!Respuesta)
             {
                 Cursor = Cursors.Default;
+                ClassAv.Alerta(TipoAlerta.Error, "ALMACENES SALIDAS", "INVENTARIO NO MODIFICADO");
             }
             else
             {
+                // INGRESAR INVENTARIO PENDIENTE
+                IngresarInventarios2(DtDetalle, Ahora);
                 Cursor = Cursors.Default;
                 ClassAv.Alerta(TipoAlerta.Exito, "ALMACENES SALIDAS", "INVENTARIO MODIFICADO");
                 dgvSalidas.Rows[Index].Cells["dgvcInventario"].Value = _ImgMarca;
