@@ -53,7 +53,7 @@ namespace Versatil
             int _umFavorita = ClassUmLoc.LeerIdUnidadFavorita();
             DataTable tablaUnidadesCompra = ClassUmLoc.LeerUnidades();
             // Display text is "SAT key | NAME". The id is stored in a string column, so
-            // SelectedValue set from an int may not match it.
+            // SelectedValue is set from the id's text.
             DataTable dtCompra = new DataTable();
             dtCompra.Columns.Add("um_id", typeof(string));
             dtCompra.Columns.Add("um_descripcion", typeof(string));
@@ -72,7 +72,7 @@ namespace Versatil
             // the list; if there are no rows, this throws.
             cbUmCompra.SelectedIndex = 0;
             if (_umFavorita > 0)
-                cbUmCompra.SelectedValue = _umFavorita;
+                cbUmCompra.SelectedValue = _umFavorita.ToString();
 
             // The list of units is read a second time so each combo has its own DataTable; sharing
             // one would tie the two selections together.
@@ -93,7 +93,7 @@ namespace Versatil
             cbUmVenta.DataSource = dtVenta;
             cbUmVenta.SelectedIndex = 0;
             if (_umFavorita > 0)
-                cbUmVenta.SelectedValue = _umFavorita;
+                cbUmVenta.SelectedValue = _umFavorita.ToString();
             
             cbUmAduana.DisplayMember = "cat_descripcion";
             cbUmAduana.ValueMember = "cat_id";
