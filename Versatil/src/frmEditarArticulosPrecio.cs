@@ -1538,6 +1538,11 @@ namespace Versatil
                 ok = ValidarPrecio(mostraralerta: true);
             }
 
+            if (ok && Convert.ToInt32(cbMoneda.SelectedValue) != ClassM1Loc.IdMoneda)
+            {
+                ok = ValidarPrecioM1(mostraralerta: true);
+            }
+
             if (ok)
             {
                 ok = ValidarSucursalesPrecios();
