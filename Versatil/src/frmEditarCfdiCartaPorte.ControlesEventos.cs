@@ -660,14 +660,15 @@ namespace Versatil
                 DateTime sidate = Convert.ToDateTime(row["cpo_fecha"]);
 
                 DataTable dtdir = ClassSucLoc.LeerDireccion(iddireccion);
-                // Assumes the address still exists. A deleted branch address leaves Rows empty,
-                // and this line throws.
-                string strdireccion = dtdir.Rows[0]["sucd_direccion"].ToString();
+                // A deleted branch address leaves Rows empty. The row is still shown, with blank
+                // address fields, so it can be modified or deleted.
+                bool dirok = ClassAb.DatatableWhithRows(dtdir);
+                string strdireccion = dirok ? dtdir.Rows[0]["sucd_direccion"].ToString() : string.Empty;
                 // The location id is "OR" plus the temporary id padded to six digits, so idtemp 42
                 // gives "OR000042".
                 string sobs = "OR" + idtemp.ToString().PadLeft(6, '0');
-                string sobs31 = dtdir.Rows[0]["sucd_razonsocial"].ToString();
-                string sobs32 = dtdir.Rows[0]["sucd_rfc"].ToString();
+                string sobs31 = dirok ? dtdir.Rows[0]["sucd_razonsocial"].ToString() : string.Empty;
+                string sobs32 = dirok ? dtdir.Rows[0]["sucd_rfc"].ToString() : string.Empty;
                 // Assigned on every pass, so the header shows the address of the last origin row.
                 btnUbicacionOrigen.Text = ("UBICACION ORIGEN | " + strdireccion);
 
