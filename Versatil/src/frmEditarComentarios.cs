@@ -150,12 +150,12 @@ namespace Versatil
 
                     DateTime GetDateTime = DateTime.Now;
                     RsValRecPenRef = ClassTicLoc.UpdateTicketPendienteReferencia(_Id, _IdTerminal, Comentarios, GetDateTime, ClassAb.Cservidor);
-                    // A failed update still falls through to the success alert and Close, so the
-                    // user sees both the error and the success message and the dialog closes
-                    // either way.
+                    // A failed update shows only the error and keeps the dialog open with the
+                    // text intact; only a success shows the confirmation and closes.
                     if (!RsValRecPenRef)
                     {
                         ClassAv.Alerta(TipoAlerta.Error, "REFERENCIA", "REFERENCIA NO MODIFICADA");
+                        break;
                     }
                     ClassAv.Alerta(TipoAlerta.Informacion, "REFERENCIA", "REFERENCIA MODIFICADA");
                     Close();
@@ -169,6 +169,7 @@ namespace Versatil
                     if (!RsValRecPenRefLoc)
                     {
                         ClassAv.Alerta(TipoAlerta.Error, "REFERENCIA", "REFERENCIA NO MODIFICADA");
+                        break;
                     }
                     ClassAv.Alerta(TipoAlerta.Informacion, "REFERENCIA", "REFERENCIA MODIFICADA");
                     Close();
@@ -184,6 +185,7 @@ namespace Versatil
                     if (!RsValRecPenCom)
                     {
                         ClassAv.Alerta(TipoAlerta.Error, "COMENTARIOS", "COMENTARIOS NO MODIFICADOS");
+                        break;
                     }
                     ClassAv.Alerta(TipoAlerta.Informacion, "COMENTARIOS", "COMENTARIOS MODIFICADOS");
                     Close();
@@ -196,6 +198,7 @@ namespace Versatil
                     if (!RsValRecPenComLoc)
                     {
                         ClassAv.Alerta(TipoAlerta.Error, "COMENTARIOS", "COMENTARIOS NO MODIFICADOS");
+                        break;
                     }
                     ClassAv.Alerta(TipoAlerta.Informacion, "COMENTARIOS", "COMENTARIOS MODIFICADOS");
                     Close();
