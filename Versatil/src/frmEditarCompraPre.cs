@@ -1290,7 +1290,7 @@ namespace Versatil
                                 _continuar = Buscar2(cantidad, lectura, false);
                                 if (_continuar)
                                 {
-                                    Buscar2(cantidad, lectura, true);
+                                    _continuar = Buscar2(cantidad, lectura, true);
                                 }
                             }
 
