@@ -24,13 +24,13 @@ namespace Versatil {
                     decimal xSaldoUm2 = 0;
 
                     DataTable dt = ClassAlma.LeerExistencias(xArt, xAlm);
-                    // _val is reused per row, so a later row with stock can clear it; a shortage
-                    // only sticks once a quantity check below sets it false.
-                    _val = ClassAb.DatatableWhithRows(dt);
+                    // _val is only set false by a quantity check below, so a shortage on any row
+                    // sticks for the whole grid.
+                    bool xConExistencia = ClassAb.DatatableWhithRows(dt);
 
                     // With no stock row the balances stay 0 and the displayed cells keep their
                     // previous values, so any positive quantity is flagged as short.
-                    if (_val) {
+                    if (xConExistencia) {
                         xSaldoUm1 = Convert.ToDecimal(dt.Rows[0]["exi_existencia"]);
                         xSaldoUm2 = Convert.ToDecimal(dt.Rows[0]["exi_existencia2"]);
 
@@ -150,7 +150,11 @@ namespace Versatil {
         /// any exception is not returned to it.
         /// </summary>
         private async void RestarExistenciasAsync() {
-            await Task.Run(() => RestarExistencias());
+            try {
+                await Task.Run(() => RestarExistencias());
+            } catch (Exception ex) {
+                ClassAv.Alerta(TipoAlerta.Error, "COTIZACIONES", ex.Message);
+            }
 
         }
 
