@@ -109,7 +109,7 @@ namespace Versatil
 					decimal tasa = Convert.ToDecimal(row["imp_tasa"]) / 100m;
 					if (claveSat == "003")
 					{
-						iepsDescuento += Math.Round(importeDescuento * tasa, 6);
+						iepsDescuento = Math.Round(importeDescuento * (1m + tasa), 6);
 					}
 				}
 				foreach (DataRow row in impuestos.Rows)
