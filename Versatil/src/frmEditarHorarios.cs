@@ -109,8 +109,8 @@ namespace Versatil
         /// </summary>
         private void GuardarHorario()
         {
-            // Despite its name, true here means the name is filled in and the user confirmed, so
-            // the save goes ahead.
+            // Despite its name, true here means the name is filled in, the end follows the start
+            // and the user confirmed, so the save goes ahead.
             bool error = ValidarTodo();
 
             if(error == true)
@@ -187,7 +187,7 @@ namespace Versatil
         /// </summary>
         private bool ValidarTodo()
         {
-            bool paso = ValidarNombre();
+            bool paso = ValidarNombre() && ValidarFin();
 
             if (paso == true)
             {
