@@ -52,7 +52,8 @@ namespace Versatil
             int idexcenciontax = 0;
             int inhabilitarimpresion = 0;
             int idcategoria3 = 0;
-            decimal cantidadespecial = peso;
+            decimal cantidadventa = peso;
+            decimal cantidadespecial = 0;
             decimal costoespecia = 0;
             int idtemp = ClassTicTempLoc.LeerSiguienteIdTempTicDet();
             int posicion = idtemp;
@@ -62,7 +63,7 @@ namespace Versatil
             if (AbDetTicket)
             {
                 decimal existenciaespecial = ClassAlma.LeerExistencia(idarticulo, _idalmacenespecial);
-                ClassAb.GetCantidadEspecial(peso, existenciaespecial, ref cantidadespecial, ref costoespecia);
+                ClassAb.GetCantidadEspecial(peso, existenciaespecial, ref cantidadventa, ref cantidadespecial);
             }
             DataTable dt = ClassImpueLoc.LeerArticulosImpuestos(idarticulo, _idsuco);
             SetImpuestosPosicion(idtemp, dt);
@@ -582,7 +583,7 @@ namespace Versatil
         private void CalcularTotales()
         {
             FocusCodigo();
-            flowArticulos.Controls.Clear();
+            LimpiarArticulos();
             _subtotalm1 = 0;
             _descuentoimporteunitariom1 = 0;
             _ivam1 = 0;
@@ -698,6 +699,34 @@ namespace Versatil
             totalm1 = subtotalm1 + ivam1 + impuestosm1 - retisrm1 - retivam1 - retiepm1;
             totalm2 = subtotalm2 + ivam2 + impuestosm2 - retisrm2 - retivam2 - retiepm2;
             return totalm1;
+        }
+        private void LimpiarArticulos()
+        {
+            List<Control> controles = new List<Control>();
+            foreach (Control c in flowArticulos.Controls)
+                controles.Add(c);
+            flowArticulos.Controls.Clear();
+            // Disposed once the current event is done: a click on a line's picture box is
+            // still running inside one of these controls when it recalculates the totals.
+            Action disponer = () =>
+            {
+                foreach (Control c in controles)
+                {
+                    List<Font> fuentes = new List<Font>();
+                    foreach (Control h in c.Controls)
+                    {
+                        if (h is Label)
+                            fuentes.Add(h.Font);
+                    }
+                    c.Dispose();
+                    foreach (Font f in fuentes)
+                        f.Dispose();
+                }
+            };
+            if (IsHandleCreated)
+                BeginInvoke(disponer);
+            else
+                disponer();
         }
         private void MostrarArts(DataTable dt)
         {
