@@ -454,7 +454,7 @@ namespace Versatil
                     int articuloencom = 0;
                     int idlote = 0;
                     int idvariante = 0;
-                    int manejaloteventa = (ClassAtriLoc.Atributos.Contains("pesado") ? 1 : 0);
+                    int manejaloteventa = (ClassAtriLoc.Atributos.Contains("lotes") ? 1 : 0);
                     int recetamedica = 0;
                     int paraconsultapaquete = 0;
                     int paraconsultadetalle = 0;
