@@ -152,6 +152,12 @@ namespace Versatil
                             panRegresar.Visible = true;
                             _reporte = "ventautilidaddepartamentos";
                             CargarReporte(_reporte, false);
+
+                            // An empty result leaves the family grid in place, so stay on that level.
+                            if (!dgvReporte.Columns.Contains("iddepa"))
+                            {
+                                _reporte = "ventautilidadfamilias";
+                            }
                         }
 
                         break;
