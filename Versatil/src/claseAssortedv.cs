@@ -376,8 +376,7 @@ namespace Versatil
         }
 
         /// <summary>
-        /// Returns the chosen path, or the preset "*.jpg" if the dialog is cancelled, because the
-        /// dialog result is not checked.
+        /// Returns the chosen path, or an empty string if the dialog is cancelled.
         /// </summary>
         public string SeleccionarImg()
         {
@@ -388,9 +387,10 @@ namespace Versatil
                 openFileDialog.DefaultExt = "*.jpg";
                 openFileDialog.FileName = "*.jpg";
                 openFileDialog.Filter = "JPG(*.JPG,*.JPEG)|*.JPG|Bitmap(*.bmp)|*.bmp|PNG (*.PNG)|*.PNG";
-                openFileDialog.ShowDialog();
-
-                rutacompleta = openFileDialog.FileName;
+                if (openFileDialog.ShowDialog() == DialogResult.OK)
+                {
+                    rutacompleta = openFileDialog.FileName;
+                }
             }
 
             return rutacompleta;
