@@ -33,21 +33,26 @@ namespace Versatil
             // The five document types are copied one after another in this fixed order. Each
             // method checks the connection itself, so a dropped link skips the remaining ones
             // without an error.
-            if (banderabajarfac == true)
+            try
             {
+                if (banderabajarfac == true)
+                {
 
-                BajarFactura();
-                BajarFacturaGlobal();
-                BajarFacturaTraslado();
-                BajarNotaCredito();
-                BajarComplementoDePago();
+                    BajarFactura();
+                    BajarFacturaGlobal();
+                    BajarFacturaTraslado();
+                    BajarNotaCredito();
+                    BajarComplementoDePago();
+                }
             }
-
-            if (actualizarsucinifacglobal == true)
+            finally
             {
-                // Releases the lock by setting the flag back to 0. This runs only when this call
-                // set it, and not at all if one of the downloads throws.
-                ClassSucOLoc.UpdateSucIniSubirFacturasGlobales(ClassO.IdSucursal,0);
+                if (actualizarsucinifacglobal == true)
+                {
+                    // Releases the lock by setting the flag back to 0. This runs only when this call
+                    // set it, even if one of the downloads throws.
+                    ClassSucOLoc.UpdateSucIniSubirFacturasGlobales(ClassO.IdSucursal,0);
+                }
             }
         }
 
