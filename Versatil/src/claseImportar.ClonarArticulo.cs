@@ -588,13 +588,19 @@ namespace Versatil
                 xs = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 1);
                 rs = xs;
             }
-            if (xs)
+            try
             {
-                xs = ImportandoArtVarDinClaBase();
+                if (xs)
+                {
+                    xs = ImportandoArtVarDinClaBase();
+                }
             }
-            if (rs)
+            finally
             {
-                xs = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 0);
+                if (rs)
+                {
+                    xs = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 0) && xs;
+                }
             }
             return xs;
         }
@@ -626,13 +632,19 @@ namespace Versatil
                 xs = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 1);
                 rs = xs;
             }
-            if (xs)
+            try
             {
-                xs = ImportandoArtVarDinBase();
+                if (xs)
+                {
+                    xs = ImportandoArtVarDinBase();
+                }
             }
-            if (rs)
+            finally
             {
-                xs = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 0); ;
+                if (rs)
+                {
+                    xs = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 0) && xs;
+                }
             }
             return xs;
         }
