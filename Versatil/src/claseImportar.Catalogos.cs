@@ -28,16 +28,21 @@ namespace Versatil
                 re = result;
             }
 
-            if (result)
+            try
             {
-                result = ImportandoCorreosMonitoresBase();
+                if (result)
+                {
+                    result = ImportandoCorreosMonitoresBase();
+                }
             }
-
-            // The mark is cleared even when the import itself failed; the value returned is then
-            // the outcome of clearing, which can hide a failed import.
-            if (re)
+            finally
             {
-                result = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 0);
+                // The mark is cleared even when the import itself failed; the value returned is false
+                // when either the import or the clearing failed.
+                if (re)
+                {
+                    result = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 0) && result;
+                }
             }
             return result;
         }
@@ -102,14 +107,19 @@ namespace Versatil
                 re = result;
             }
 
-            if (result)
+            try
             {
-                result = ImportandoClasificacionesBase();
+                if (result)
+                {
+                    result = ImportandoClasificacionesBase();
+                }
             }
-
-            if (re)
+            finally
             {
-                result = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 0);
+                if (re)
+                {
+                    result = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 0) && result;
+                }
             }
             return result;
         }
@@ -166,14 +176,19 @@ namespace Versatil
                 re = result;
             }
 
-            if (result)
+            try
             {
-                result = ImportandoCla1Base();
+                if (result)
+                {
+                    result = ImportandoCla1Base();
+                }
             }
-
-            if (re)
+            finally
             {
-                result = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 0);
+                if (re)
+                {
+                    result = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 0) && result;
+                }
             }
             return result;
         }
@@ -252,22 +267,27 @@ namespace Versatil
                 re = result;
             }
 
-            if (result)
+            try
             {
-                // The procedure name embeds branch and terminal ids, e.g. branch 3, terminal 12
-                // gives "impcla2s3t12"; the local database must hold a procedure with exactly that
-                // name or the call fails.
-                string proc = "impcla2s" + ClassO.IdSucursal.ToString() + "t" + ClassO.IdTerminal.ToString();
-                // The whole batch of delete and insert statements is built first and sent in one
-                // call, so the local side applies it as a single parameter rather than row by row
-                // from here.
-                string prm = ImportandoCla2BaseStr();
-                result = ClassC.LlamarSp(proc, prm, "local");
+                if (result)
+                {
+                    // The procedure name embeds branch and terminal ids, e.g. branch 3, terminal 12
+                    // gives "impcla2s3t12"; the local database must hold a procedure with exactly that
+                    // name or the call fails.
+                    string proc = "impcla2s" + ClassO.IdSucursal.ToString() + "t" + ClassO.IdTerminal.ToString();
+                    // The whole batch of delete and insert statements is built first and sent in one
+                    // call, so the local side applies it as a single parameter rather than row by row
+                    // from here.
+                    string prm = ImportandoCla2BaseStr();
+                    result = ClassC.LlamarSp(proc, prm, "local");
+                }
             }
-
-            if (re)
+            finally
             {
-                result = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 0);
+                if (re)
+                {
+                    result = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 0) && result;
+                }
             }
             return result;
         }
@@ -280,9 +300,8 @@ namespace Versatil
         {
             bool result = true;
             string xml = ImportandoCla2BaseStr();
-            // Unlike ImportandoCla2, this variant skips the procedure call when nothing was built,
-            // including when a group without taxes cleared the batch; an empty batch then counts
-            // as success.
+            // Unlike ImportandoCla2, this variant skips the procedure call when nothing was built;
+            // an empty batch then counts as success.
             bool exixml0 = xml.Length > 0;
             if (exixml0)
             {
@@ -294,7 +313,8 @@ namespace Versatil
 
         /// <summary>
         /// Builds the statement text that replaces changed second level groupings and their tax
-        /// links. Returns empty when nothing changed centrally or when any group has no tax rows.
+        /// links. Returns empty when nothing changed centrally; a group without tax rows has its
+        /// local tax links removed.
         /// </summary>
         private string ImportandoCla2BaseStr()
         {
@@ -314,7 +334,7 @@ namespace Versatil
                 foreach (DataRow row in dt.Rows)
                 {
                     // cmnd holds one group's statements so they are added to the result only after
-                    // its tax rows are confirmed.
+                    // its tax rows are read.
                     string cmnd = string.Empty;
                     long col = Convert.ToInt64(row["fil_consecutivo"]);
                     int fil = Convert.ToInt32(row["fil_id"]);
@@ -363,7 +383,7 @@ namespace Versatil
                             cmnd += ClassIL.InsertCla2Impuestos(chif2, chiis, chii);
                         }
                     }
-                    // The batch for a group is kept only when it also brought tax rows; this flag
+                    // A group without tax rows also has its local tax links removed; this flag
                     // is overwritten per group, so its value from the outer table check is never
                     // used inside the loop.
                     if (e0)
@@ -372,11 +392,9 @@ namespace Versatil
                     }
                     else
                     {
-                        // A group without rows in the central tax link table discards everything
-                        // built so far, including earlier groups, so the procedure then receives
-                        // an empty parameter.
-                        d = string.Empty;
-                        break;
+                        // A group without rows in the central tax link table keeps its own
+                        // statements and no local tax links remain for it.
+                        d += cmnd + ClassIL.DeleteCla2Impuestos(fil);
                     }
                 }
             }
@@ -397,19 +415,24 @@ namespace Versatil
                 re = result;
             }
 
-            if (result)
+            try
             {
-                // Procedure name follows the same pattern, e.g. branch 3, terminal 12 gives
-                // "impcla3s3t12".
-                string proc = "impcla3s" + ClassO.IdSucursal.ToString() + "t" + ClassO.IdTerminal.ToString();
-                string prm = ImportandoCla3BaseStr();
-                // If nothing changed, an empty parameter is still sent to the procedure here.
-                result = ClassC.LlamarSp(proc, prm, "local");
+                if (result)
+                {
+                    // Procedure name follows the same pattern, e.g. branch 3, terminal 12 gives
+                    // "impcla3s3t12".
+                    string proc = "impcla3s" + ClassO.IdSucursal.ToString() + "t" + ClassO.IdTerminal.ToString();
+                    string prm = ImportandoCla3BaseStr();
+                    // If nothing changed, an empty parameter is still sent to the procedure here.
+                    result = ClassC.LlamarSp(proc, prm, "local");
+                }
             }
-
-            if (re)
+            finally
             {
-                result = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 0);
+                if (re)
+                {
+                    result = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 0) && result;
+                }
             }
             return result;
         }
@@ -492,14 +515,19 @@ namespace Versatil
                 re = result;
             }
 
-            if (result)
+            try
             {
-                result = ImportandoMarcasBase();
+                if (result)
+                {
+                    result = ImportandoMarcasBase();
+                }
             }
-
-            if (re)
+            finally
             {
-                result = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 0);
+                if (re)
+                {
+                    result = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 0) && result;
+                }
             }
             return result;
         }
@@ -554,14 +582,19 @@ namespace Versatil
                 re = result;
             }
 
-            if (result)
+            try
             {
-                result = ImportandoProveedoresBase();
+                if (result)
+                {
+                    result = ImportandoProveedoresBase();
+                }
             }
-
-            if (re)
+            finally
             {
-                result = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 0);
+                if (re)
+                {
+                    result = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 0) && result;
+                }
             }
             return result;
         }
@@ -637,14 +670,19 @@ namespace Versatil
                 re = result;
             }
 
-            if (result)
+            try
             {
-                result = ImportandoImpuestosBase();
+                if (result)
+                {
+                    result = ImportandoImpuestosBase();
+                }
             }
-
-            if (re)
+            finally
             {
-                result = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 0);
+                if (re)
+                {
+                    result = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 0) && result;
+                }
             }
             return result;
         }
@@ -706,14 +744,19 @@ namespace Versatil
                 re = result;
             }
 
-            if (result)
+            try
             {
-                result = ImportandoRetencionesBase();
+                if (result)
+                {
+                    result = ImportandoRetencionesBase();
+                }
             }
-
-            if (re)
+            finally
             {
-                result = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 0);
+                if (re)
+                {
+                    result = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 0) && result;
+                }
             }
             return result;
         }
@@ -774,14 +817,19 @@ namespace Versatil
                 re = result;
             }
 
-            if (result)
+            try
             {
-                result = ImportandoMonedasBase();
+                if (result)
+                {
+                    result = ImportandoMonedasBase();
+                }
             }
-
-            if (re)
+            finally
             {
-                result = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 0);
+                if (re)
+                {
+                    result = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 0) && result;
+                }
             }
             return result;
         }
@@ -841,14 +889,19 @@ namespace Versatil
                 re = result;
             }
 
-            if (result)
+            try
             {
-                result = ImportandoUnidadesDeMedidaBase();
+                if (result)
+                {
+                    result = ImportandoUnidadesDeMedidaBase();
+                }
             }
-
-            if (re)
+            finally
             {
-                result = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 0);
+                if (re)
+                {
+                    result = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 0) && result;
+                }
             }
             return result;
         }
@@ -907,20 +960,25 @@ namespace Versatil
                 re = result;
             }
 
-            if (result)
+            try
             {
-                string proc = "impescpres" + ClassO.IdSucursal.ToString() + "t" + ClassO.IdTerminal.ToString();
-                string prm = ImportandoEscalasBaseStr();
-                // Order matters: the scale statements come first so the grouping scale rows are
-                // applied after their scale exists in the batch.
-                prm += ImportandoEscalasCla1BaseStr();
-                prm += ImportandoEscalasCla2BaseStr();
-                result = ClassC.LlamarSp(proc, prm, "local");
+                if (result)
+                {
+                    string proc = "impescpres" + ClassO.IdSucursal.ToString() + "t" + ClassO.IdTerminal.ToString();
+                    string prm = ImportandoEscalasBaseStr();
+                    // Order matters: the scale statements come first so the grouping scale rows are
+                    // applied after their scale exists in the batch.
+                    prm += ImportandoEscalasCla1BaseStr();
+                    prm += ImportandoEscalasCla2BaseStr();
+                    result = ClassC.LlamarSp(proc, prm, "local");
+                }
             }
-
-            if (re)
+            finally
             {
-                result = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 0);
+                if (re)
+                {
+                    result = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 0) && result;
+                }
             }
             return result;
         }
@@ -1077,14 +1135,19 @@ namespace Versatil
                 re = result;
             }
 
-            if (result)
+            try
             {
-                result = ImportandoEscalasDescuentoBase();
+                if (result)
+                {
+                    result = ImportandoEscalasDescuentoBase();
+                }
             }
-
-            if (re)
+            finally
             {
-                result = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 0);
+                if (re)
+                {
+                    result = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 0) && result;
+                }
             }
             return result;
         }
