@@ -28,26 +28,31 @@ namespace Versatil
                 InicioImporta = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 1);
                 Continuar = InicioImporta;
             }
-            if (InicioImporta)
+            try
             {
-                // The procedure name is built from the branch and terminal ids, so each terminal
-                // uses its own name. For example, branch 3 and terminal 12 give
-                // "impescdescfs3t12".
-                string str = "impescdescfs"
-                        + ClassO.IdSucursal.ToString() + "t"
-                        + ClassO.IdTerminal.ToString();
-                string CommandSQL = ImportandoEscalasDescuentoFijaBase();
-                // The whole delete/insert script from the base method is sent to the local
-                // database in one call. An empty script, meaning nothing newer than the last
-                // import, is still sent.
-                InicioImporta = ClassC.LlamarSp(str, CommandSQL, "local");
+                if (InicioImporta)
+                {
+                    // The procedure name is built from the branch and terminal ids, so each terminal
+                    // uses its own name. For example, branch 3 and terminal 12 give
+                    // "impescdescfs3t12".
+                    string str = "impescdescfs"
+                            + ClassO.IdSucursal.ToString() + "t"
+                            + ClassO.IdTerminal.ToString();
+                    string CommandSQL = ImportandoEscalasDescuentoFijaBase();
+                    // The whole delete/insert script from the base method is sent to the local
+                    // database in one call. An empty script, meaning nothing newer than the last
+                    // import, is still sent.
+                    InicioImporta = ClassC.LlamarSp(str, CommandSQL, "local");
+                }
             }
-            // Clearing the flag overwrites InicioImporta. The method therefore reports whether the
-            // release succeeded, not whether the import did. A failed import followed by a
-            // successful release returns true.
-            if (Continuar)
+            finally
             {
-                InicioImporta = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 0);
+                // The flag is cleared even when the import failed; the method returns true only
+                // when both the import and the release succeed.
+                if (Continuar)
+                {
+                    InicioImporta = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 0) && InicioImporta;
+                }
             }
             return InicioImporta;
         }
@@ -121,8 +126,7 @@ namespace Versatil
         }
         /// <summary>
         /// Wraps the fixed price-scale import in the branch flag, using the same acquire/release
-        /// pattern as the discount scales. The result is again the outcome of the release, not of
-        /// the import.
+        /// pattern as the discount scales.
         /// </summary>
         private bool ImportandoEscalasArtFija()
         {
@@ -133,13 +137,19 @@ namespace Versatil
                 InicioImporta = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 1);
                 Continuar = InicioImporta;
             }
-            if (InicioImporta)
+            try
             {
-                InicioImporta = ImportandoEscalasArtFijaBase();
+                if (InicioImporta)
+                {
+                    InicioImporta = ImportandoEscalasArtFijaBase();
+                }
             }
-            if (Continuar)
+            finally
             {
-                InicioImporta = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 0);
+                if (Continuar)
+                {
+                    InicioImporta = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 0) && InicioImporta;
+                }
             }
             return InicioImporta;
         }
@@ -205,8 +215,8 @@ namespace Versatil
             return iniProceso;
         }
         /// <summary>
-        /// Wraps the schedule import in the branch flag. The return value is the outcome of
-        /// releasing the flag whenever this call acquired it.
+        /// Wraps the schedule import in the branch flag, using the same acquire/release pattern and
+        /// return rule.
         /// </summary>
         private bool ImportandoHorarios()
         {
@@ -217,15 +227,19 @@ namespace Versatil
                 InicioImporta = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 1);
                 Continuar = InicioImporta;
             }
-            if (InicioImporta)
+            try
             {
-                InicioImporta = ImportandoHorariosBase();
+                if (InicioImporta)
+                {
+                    InicioImporta = ImportandoHorariosBase();
+                }
             }
-            
-
-            if (Continuar)
+            finally
             {
-                InicioImporta = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 0);
+                if (Continuar)
+                {
+                    InicioImporta = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 0) && InicioImporta;
+                }
             }
             return InicioImporta;
         }
@@ -281,15 +295,19 @@ namespace Versatil
                 InicioImporta = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 1);
                 Continuar = InicioImporta;
             }
-            if (InicioImporta)
+            try
             {
-                InicioImporta = ImportandoHorariosDePrecioBase();
+                if (InicioImporta)
+                {
+                    InicioImporta = ImportandoHorariosDePrecioBase();
+                }
             }
-            
-
-            if (Continuar)
+            finally
             {
-                InicioImporta = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 0);
+                if (Continuar)
+                {
+                    InicioImporta = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 0) && InicioImporta;
+                }
             }
             return InicioImporta;
         }
@@ -354,25 +372,29 @@ namespace Versatil
                 InicioImporta = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 1);
                 Continuar = InicioImporta;
             }
-            if (InicioImporta)
+            try
             {
-                InicioImporta = ImportandoArticulosPlantillasBase();
-            }
+                if (InicioImporta)
+                {
+                    InicioImporta = ImportandoArticulosPlantillasBase();
+                }
 
-            if (InicioImporta)
-            {
-                InicioImporta = ImportandoArticulosPlantillasDetalleBase();
-            }
+                if (InicioImporta)
+                {
+                    InicioImporta = ImportandoArticulosPlantillasDetalleBase();
+                }
             
-            if (InicioImporta)
-            {
-                InicioImporta = ImportandoArticulosPlantillasCategoriasBase();
+                if (InicioImporta)
+                {
+                    InicioImporta = ImportandoArticulosPlantillasCategoriasBase();
+                }
             }
-                        
-
-            if (Continuar)
+            finally
             {
-                InicioImporta = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 0);
+                if (Continuar)
+                {
+                    InicioImporta = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 0) && InicioImporta;
+                }
             }
             return InicioImporta;
         }
@@ -536,16 +558,19 @@ namespace Versatil
                 InicioImporta = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 1);
                 Continuar = InicioImporta;
             }
-            if (InicioImporta)
+            try
             {
-                InicioImporta = ImportandoVehiculosBase();
+                if (InicioImporta)
+                {
+                    InicioImporta = ImportandoVehiculosBase();
+                }
             }
-
-            
-
-            if (Continuar)
+            finally
             {
-                InicioImporta = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 0);
+                if (Continuar)
+                {
+                    InicioImporta = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 0) && InicioImporta;
+                }
             }
             return InicioImporta;
         }
@@ -626,14 +651,19 @@ namespace Versatil
                 InicioImporta = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 1);
                 Continuar = InicioImporta;
             }
-            if (InicioImporta)
+            try
             {
-                InicioImporta = ImportandoFormasDePagoBase();
+                if (InicioImporta)
+                {
+                    InicioImporta = ImportandoFormasDePagoBase();
+                }
             }
-
-            if (Continuar)
+            finally
             {
-                InicioImporta = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 0);
+                if (Continuar)
+                {
+                    InicioImporta = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 0) && InicioImporta;
+                }
             }
             return InicioImporta;
         }
@@ -696,15 +726,19 @@ namespace Versatil
                 InicioImporta = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 1);
                 Continuar = InicioImporta;
             }
-            if (InicioImporta)
+            try
             {
-                InicioImporta = ImportandoEmpleadosBase();
+                if (InicioImporta)
+                {
+                    InicioImporta = ImportandoEmpleadosBase();
+                }
             }
-
-            
-            if (Continuar)
+            finally
             {
-                InicioImporta = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 0);
+                if (Continuar)
+                {
+                    InicioImporta = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 0) && InicioImporta;
+                }
             }
             return InicioImporta;
         }
@@ -924,15 +958,19 @@ namespace Versatil
                 InicioImporta = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 1);
                 Continuar = InicioImporta;
             }
-            if (InicioImporta)
+            try
             {
-                InicioImporta = ImportandoEmpleadosPerfilesBase();
+                if (InicioImporta)
+                {
+                    InicioImporta = ImportandoEmpleadosPerfilesBase();
+                }
             }
-
-            
-            if (Continuar)
+            finally
             {
-                InicioImporta = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 0);
+                if (Continuar)
+                {
+                    InicioImporta = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 0) && InicioImporta;
+                }
             }
             return InicioImporta;
         }
@@ -975,12 +1013,11 @@ namespace Versatil
                     {
                         DataTable dtx = ClassPer.LeerPermisos(id);
                         bool hayRegx = ClassAb.DatatableWhithRows(dtx);
-                        // Local permissions are replaced only when central permissions exist. A
-                        // profile whose permissions were all removed centrally keeps its old local
-                        // ones.
+                        // Local permissions are always removed, and central permissions are
+                        // inserted when any exist.
+                        iniProceso = ClassPerLoc.DeletePermisos(id);
                         if (hayRegx)
                         {
-                            iniProceso = ClassPerLoc.DeletePermisos(id);
                             if (iniProceso)
                             {
                                 foreach (DataRow dr2 in dtx.Rows)
@@ -1021,14 +1058,19 @@ namespace Versatil
                 InicioImporta = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 1);
                 Continuar = InicioImporta;
             }
-            if (InicioImporta)
+            try
             {
-                InicioImporta = ImportandoAreasDeSucursalBase();
+                if (InicioImporta)
+                {
+                    InicioImporta = ImportandoAreasDeSucursalBase();
+                }
             }
-
-            if (Continuar)
+            finally
             {
-                InicioImporta = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 0);
+                if (Continuar)
+                {
+                    InicioImporta = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 0) && InicioImporta;
+                }
             }
             return InicioImporta;
         }
