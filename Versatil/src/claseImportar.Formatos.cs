@@ -61,23 +61,21 @@ namespace Versatil
 
             }
 
-            if (Continuar)
-
+            try
             {
-
-                Continuar = ImportandoAreasDeProduccionBase();
-
+                if (Continuar)
+                {
+                    Continuar = ImportandoAreasDeProduccionBase();
+                }
             }
-
-            if (Todo)
-
+            finally
             {
-
-                // The flag is released even when the import body failed. The value returned,
-                // though, is only the result of the release, so a failed import still returns true
-                // if the reset succeeds.
-                Continuar = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 0);
-
+                if (Todo)
+                {
+                    // The flag is released even when the import body failed. The value returned
+                    // is true only if both the import and the release succeed.
+                    Continuar = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 0) && Continuar;
+                }
             }
 
 
@@ -254,20 +252,19 @@ namespace Versatil
 
             }
 
-            if (Continuar)
-
+            try
             {
-
-                Continuar = ImportandoRecursosBase();
-
+                if (Continuar)
+                {
+                    Continuar = ImportandoRecursosBase();
+                }
             }
-
-            if (Todo)
-
+            finally
             {
-
-                Continuar = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 0);
-
+                if (Todo)
+                {
+                    Continuar = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 0) && Continuar;
+                }
             }
 
 
@@ -382,20 +379,19 @@ namespace Versatil
 
             }
 
-            if (Continuar)
-
+            try
             {
-
-                Continuar = ImportandoRecursosTiposBase();
-
+                if (Continuar)
+                {
+                    Continuar = ImportandoRecursosTiposBase();
+                }
             }
-
-            if (Todo)
-
+            finally
             {
-
-                Continuar = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 0);
-
+                if (Todo)
+                {
+                    Continuar = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 0) && Continuar;
+                }
             }
 
 
@@ -497,20 +493,19 @@ namespace Versatil
 
             }
 
-            if (Continuar)
-
+            try
             {
-
-                Continuar = ImportandoFormatoRecibosBase();
-
+                if (Continuar)
+                {
+                    Continuar = ImportandoFormatoRecibosBase();
+                }
             }
-
-            if (Todo)
-
+            finally
             {
-
-                Continuar = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 0);
-
+                if (Todo)
+                {
+                    Continuar = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 0) && Continuar;
+                }
             }
 
 
@@ -672,20 +667,19 @@ namespace Versatil
 
             }
 
-            if (Continuar)
-
+            try
             {
-
-                Continuar = ImportandoFormatoPrecuentaBase();
-
+                if (Continuar)
+                {
+                    Continuar = ImportandoFormatoPrecuentaBase();
+                }
             }
-
-            if (Todo)
-
+            finally
             {
-
-                Continuar = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 0);
-
+                if (Todo)
+                {
+                    Continuar = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 0) && Continuar;
+                }
             }
 
 
@@ -844,20 +838,19 @@ namespace Versatil
 
             }
 
-            if (Continuar)
-
+            try
             {
-
-                Continuar = ImportandoFormatoComandaBase();
-
+                if (Continuar)
+                {
+                    Continuar = ImportandoFormatoComandaBase();
+                }
             }
-
-            if (Todo)
-
+            finally
             {
-
-                Continuar = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 0);
-
+                if (Todo)
+                {
+                    Continuar = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 0) && Continuar;
+                }
             }
 
 
@@ -1021,20 +1014,19 @@ namespace Versatil
 
             }
 
-            if (Continuar)
-
+            try
             {
-
-                Continuar = ImportandoFormatoFacturacionBase();
-
+                if (Continuar)
+                {
+                    Continuar = ImportandoFormatoFacturacionBase();
+                }
             }
-
-            if (Todo)
-
+            finally
             {
-
-                Continuar = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 0);
-
+                if (Todo)
+                {
+                    Continuar = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 0) && Continuar;
+                }
             }
 
 
@@ -1194,20 +1186,19 @@ namespace Versatil
 
             }
 
-            if (Continuar)
-
+            try
             {
-
-                Continuar = ImportandoPromocionesBase();
-
+                if (Continuar)
+                {
+                    Continuar = ImportandoPromocionesBase();
+                }
             }
-
-            if (Todo)
-
+            finally
             {
-
-                Continuar = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 0);
-
+                if (Todo)
+                {
+                    Continuar = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 0) && Continuar;
+                }
             }
 
 
@@ -1357,20 +1348,19 @@ namespace Versatil
 
             }
 
-            if (Continuar)
-
+            try
             {
-
-                Continuar = ImportandoRutasDeEntregaBase();
-
+                if (Continuar)
+                {
+                    Continuar = ImportandoRutasDeEntregaBase();
+                }
             }
-
-            if (Todo)
-
+            finally
             {
-
-                Continuar = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 0);
-
+                if (Todo)
+                {
+                    Continuar = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 0) && Continuar;
+                }
             }
 
 
@@ -1532,7 +1522,15 @@ namespace Versatil
 
             {
 
-                 ImportandoJalmenia();
+                try
+                {
+                    ImportandoJalmenia();
+                }
+                catch
+                {
+                    ClassSucOLoc.UpdateSucIniImpoJalmenia(ClassO.IdSucursal, 0);
+                    throw;
+                }
 
             }
 
@@ -1570,9 +1568,17 @@ namespace Versatil
             if (Continuar)
             {
 
-                ImportandoJalmenia();
-                CrearSucursalesEnLaNube();
-                ImportarSucursales();
+                try
+                {
+                    ImportandoJalmenia();
+                    CrearSucursalesEnLaNube();
+                    ImportarSucursales();
+                }
+                catch
+                {
+                    ClassSucOLoc.UpdateSucIniImpoJalmenia(ClassO.IdSucursal, 0);
+                    throw;
+                }
 
             }
             if (Todo)
