@@ -154,11 +154,15 @@ namespace Versatil
 					codigoStatus = respuestaProdigia.CodigoStatusCancelacion;
 					xmldatos = timbrado40Client.acuseCancelacion(claseCfdiFoliosPorSuc.ContratoPac, claseCfdiFoliosPorSuc.UsuarioPac, claseCfdiFoliosPorSuc.ContrasenaPac, uuid);
 					RespuestaProdigia respuestaAcuse = claseAssortedBase.ObtenerRespuestaProdigia(xmldatos);
-					// xmlAcuse is filled only when the receipt query succeeds. The parsing below
-					// loads it for every completed status.
+					// xmlAcuse is filled only when the receipt query succeeds. Otherwise the
+					// cancellation is recorded as in process, so a later attempt fetches the receipt.
 					if (respuestaAcuse.ConsultaOk)
 					{
 						xmlAcuse = respuestaAcuse.Xml;
+					}
+					else
+					{
+						codigoStatus = "7";
 					}
 					break;
 				}
@@ -168,9 +172,10 @@ namespace Versatil
 			{
 				string result2 = ex.ToString();
 				string arg = ex.ToString();
+				procesado = false;
 			}
-			// procesado is false on this path when an exception was raised before either status
-			// switch set it.
+			// procesado is false on this path when an exception was raised or no status switch
+			// set it.
 			if (!procesado)
 			{
 				return false;
