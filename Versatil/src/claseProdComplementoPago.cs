@@ -642,7 +642,7 @@ namespace Versatil
             GC.Collect();
 
             //Alerta informativa
-            string alertaintorecha = "COMPLEMENTO NO TIMBRADO";
+            string alertaintorecha = timbrado ? "COMPLEMENTO TIMBRADO" : "COMPLEMENTO NO TIMBRADO";
             if (!timbrado)
             {
                 alertaintorecha += Environment.NewLine +
