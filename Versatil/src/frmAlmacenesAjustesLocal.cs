@@ -499,12 +499,12 @@ namespace Versatil
 
                             int anio = Convert.ToInt32(cbAnio.SelectedValue);
                             int mes = Convert.ToInt32(cbMeses.SelectedValue);
-                            dtAjustes = ClassInv.LeerAjustes(ClassO.IdSucursal, anio, mes, true, _LimiteInicio, _PaginaTamano);
+                            dtAjustes = ClassInvLoc.LeerAjustes(ClassO.IdSucursal, anio, mes, true, _LimiteInicio, _PaginaTamano);
 
                             break;
                         case "rango":
 
-                            dtAjustes = ClassInv.LeerAjustes(ClassO.IdSucursal, dtpFechaInicio.Value.Date, dtpFechaFin.Value.Date, true, _LimiteInicio, _PaginaTamano);
+                            dtAjustes = ClassInvLoc.LeerAjustes(ClassO.IdSucursal, dtpFechaInicio.Value.Date, dtpFechaFin.Value.Date, true, _LimiteInicio, _PaginaTamano);
 
                             break;
                     }
