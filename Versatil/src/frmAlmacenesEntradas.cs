@@ -18,6 +18,7 @@ namespace Versatil
         private int _idsuco;
         private int _idtero;
         private bool _Detalle;
+        private bool _Ingresado;
         private DataTable _dtDetalle;
         private Image _ImgBlanco = Properties.Resources.blanco32;
         private Image _ImgMarca = Properties.Resources.check32;
@@ -756,7 +757,7 @@ namespace Versatil
 				// the same timestamp. Only when that mark succeeds is the source transfer and its
 				// detail deleted; if it fails, the transfer is kept.
 				IngresarInventarios2(dtDetalle, Fechai);
-				rpt = ClassAlmEnt.UpdateInventario(IdEntrada, Fechai);
+				rpt = _Ingresado && ClassAlmEnt.UpdateInventario(IdEntrada, Fechai);
 				if (!rpt)
 				{
 					Cursor = Cursors.Default;
@@ -796,6 +797,7 @@ namespace Versatil
 			// 2 gives "alments3t2".
 			string sDbn = "alments" + _idsuco.ToString() + "t" + _idtero.ToString();
 			bool rpt = ClassC.LlamarSp(sDbn, sb.ToString(), "local");
+			_Ingresado = rpt;
 			if (!rpt)
 			{
 				return;
