@@ -80,7 +80,10 @@ public class frmAmbienteCortesZ : Form
     private void btnGuardar_Click(object sender, EventArgs e)
     {
         GuardarAmbienteCortes();
-        GuardarAmbienteJalmenia();
+        if (_Respuesta)
+        {
+            GuardarAmbienteJalmenia();
+        }
     }
 
     /// <summary>
