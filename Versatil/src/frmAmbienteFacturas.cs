@@ -548,6 +548,10 @@ public class frmAmbienteFacturas : Form
 			{
 				result = false;
 			}
+			catch (OverflowException)
+			{
+				result = false;
+			}
 		}
 		// This warning is shown for every rejected value, whatever the reason.
 		if (!result)
