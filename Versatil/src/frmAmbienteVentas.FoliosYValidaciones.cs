@@ -580,6 +580,14 @@ namespace Versatil{
                 txtFolEnvases.Focus();
                 return false;
             }
+            int serviciolibre;
+            bien = int.TryParse(txtServicioLibre.Text, out serviciolibre);
+            if (!bien)
+            {
+                ClassAv.Alerta(TipoAlerta.Advertencia, "FOLIOS", "FOLIO SERVICIO LIBRE NO PERMITIDO");
+                txtServicioLibre.Focus();
+                return false;
+            }
             return bien;
         }
 
