@@ -1272,7 +1272,8 @@ namespace Versatil
             if(exist)
             {
                 var fechaEntregado = dgvPorCobrar.Rows[_RenglonActual].Cells["dgvcFechaEntregado"].Value.ToString();
-                if (fechaEntregado.Length > 0)
+                var entregado = Convert.ToInt32(dgvPorCobrar.Rows[_RenglonActual].Cells["dgvcEntregadoInt"].Value);
+                if (fechaEntregado.Length > 0 || entregado == 1)
                 {
                     Alerta(TipoAlerta.Informacion, "APARTADOS", "APARTADO YA SE ENTREGO");
                     exist = false;
