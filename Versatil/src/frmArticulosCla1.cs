@@ -325,6 +325,7 @@ namespace Versatil
             ClassCla1Loc = new claseArticulosCla1Local(id);
             _img = ClassCla1Loc.ActivoEnVenta ? _imgmarca : _imgblanco;
             dgvFiltro1.Rows[fila].Cells["dgvcActivo"].Value = _img;
+            dgvFiltro1.Rows[fila].Cells["dgvcActivoInt"].Value = ClassCla1Loc.ActivoEnVenta ? 1 : 0;
             dgvFiltro1.Rows[fila].Cells["dgvcNombre"].Value = ClassCla1Loc.Nombre;
 
             DataTable dt2 = ClassCla1Loc.LeerCla1Touch(_desistema, "posicion");
@@ -378,7 +379,7 @@ namespace Versatil
             isvalido = ClassAb.DatatableWhithRows(dt0);
             if (!isvalido)
             {
-                return;
+                dt0 = new DataTable();
             }
 
             // _Respuesta is reset before the question dialog and read back afterwards, so closing
