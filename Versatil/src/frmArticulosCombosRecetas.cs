@@ -278,7 +278,7 @@ namespace Versatil
                 // The delete always starts the script, so an empty grid saves as an empty recipe
                 // instead of keeping the old one.
                 string comando = ClassArtComb.DeleteComboReseta(IdArticuloPadre);
-                bool i = ClassAb.GridWhithRowsSel(dgvCombo, 0);
+                bool i = ClassAb.GridWhithRows(dgvCombo, 0);
                 if (i)
                 {
                     // The recipe flag sent to ProtegerArticuloComboRes is 1 when rows were
