@@ -210,9 +210,9 @@ namespace Versatil
                         {
                             int idarticulocombo = Convert.ToInt32(item2["com_idarticulo"]);
                             decimal cantidadcombo = Convert.ToDecimal(item2["com_cantidad"]);
-                            // This lookup passes 1 as the second argument, while the search in
-                            // BuscarArticulos passes ClassJalmenia.IdSucursal.
-                            ClassArtLoc = new ZalviVan.claseArticulosaLocal(idarticulocombo, 1, 1);
+                            // This lookup passes ClassJalmenia.IdSucursal as the second argument,
+                            // like the search in BuscarArticulos.
+                            ClassArtLoc = new ZalviVan.claseArticulosaLocal(idarticulocombo, ClassJalmenia.IdSucursal, 1);
 
                             // Each component quantity is the row's quantity times the recipe
                             // quantity, rounded to 3 decimals; e.g. 2.5 × 0.125 = 0.3125 becomes
