@@ -120,14 +120,14 @@ namespace Versatil
         {
             try
             {
-                // Clearing the counter to "0" only changes the display; stored marks are kept
-                // until the next Inicializar.
+                // The counter is reloaded from the stored marks, which are kept until the next
+                // Inicializar.
                 dgvArticulos.Rows.Clear();
                 dgvProveedores.Rows.Clear();
-                txtContador.Text = "0";
+                txtContador.Text = ClassArt.ContarArticulosDePedido().ToString("###,##0");
 
                 // Searching while typing needs the search toggle set and at least two non-blank
-                // characters; the grids and counter are still cleared on every keystroke.
+                // characters; the grids are still cleared and the counter reloaded on every keystroke.
                 if (pbBuscar.Image != null & txtBuscar.Text.Trim().Length > 1)
                 {
                     BuscarArticulos(txtBuscar.Text.Trim());
