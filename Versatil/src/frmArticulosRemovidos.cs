@@ -143,6 +143,7 @@ namespace Versatil
             dgvDetalle.Rows.Clear();
             /***********************************************/
             pbRecibos.Image = pbRecibos.Image == null ? _imgcheck : null;
+            pbCuentas.Image = pbRecibos.Image == null ? _imgcheck : null;
         }
         /*****************************************************/
         private void pbCuentas_Click(object sender, EventArgs e)
@@ -150,6 +151,7 @@ namespace Versatil
             dgvDetalle.Rows.Clear();
             /***********************************************/
             pbCuentas.Image = pbCuentas.Image == null ? _imgcheck : null;
+            pbRecibos.Image = pbCuentas.Image == null ? _imgcheck : null;
         }
         /*****************************************************/
         private void Inicializar()
