@@ -296,7 +296,7 @@ namespace Versatil {
                 // Only one product id is ever returned, and the form closes right after the result
                 // is set.
                 claseTemporalv.ListaIdsArticulos.Add(idarticulo);
-                claseTemporalv.IdEscala = 1;
+                claseTemporalv.IdEscala = Convert.ToInt32(dgvEscalas.Rows[dgvEscalas.SelectedRows[0].Index].Cells["dgvcIdEscala"].Value);
                 claseTemporalv.Seleccionado = true;
                 Close();
             }
@@ -462,7 +462,7 @@ namespace Versatil {
             txtBuscar.Focus();
 
             // A plain search leaves _Paginar empty, so the arrows do nothing.
-            if (_Paginar.Length <= 0)
+            if (string.IsNullOrEmpty(_Paginar))
                 return;
 
             //mostrar reloj
@@ -885,7 +885,7 @@ namespace Versatil {
 
                     #region ubicacion
                     string ubicacion = string.Empty;
-                    if (dgvExistencias.RowCount > 0) {
+                    if (RowIndex < dgvExistencias.RowCount && dgvExistencias.Rows[RowIndex].Cells["dgvcIdAlmacen"].Value != null) {
                         RowIndex = dgvArticulos.SelectedRows[0].Index;
                         int idalmacen = Convert.ToInt32(dgvExistencias.Rows[RowIndex].Cells["dgvcIdAlmacen"].Value);
                         ubicacion = ClassAlmaLoc.LeerUbicacionEnAlmacen(idarticulo, idalmacen);
