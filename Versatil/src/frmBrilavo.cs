@@ -16,6 +16,7 @@ namespace Versatil
         /// </summary>
         int _idsuco = 0;
         int _idtero = 0;
+        bool _falloCortes = false;
         claseMireDor ClassO = new claseMireDor();
         claseArticulosa ClassArt = new claseArticulosa();
         claseSucursalesa ClassSuc = new claseSucursalesa();
@@ -557,13 +558,20 @@ namespace Versatil
             this.Cursor = Cursors.WaitCursor;
             // Three consecutive months of one fixed year are copied in turn. Each month runs
             // independently of the others.
+            _falloCortes = false;
             ClonarCortesCostaMes(idsucursal, idterminal, 2026, 8, c);
             ClonarCortesCostaMes(idsucursal, idterminal, 2026, 9, c);
             ClonarCortesCostaMes(idsucursal, idterminal, 2026, 10, c);
             this.Cursor = Cursors.Default;
-            // ClonarCortesCostaMes returns nothing, so this success alert shows whatever the
-            // individual calls returned.
-            ClassAv.Alerta(TipoAlerta.Ok, "INFO", "INFO ENVIADA");
+            // ClonarCortesCostaMes returns nothing, so failed writes are recorded in _falloCortes.
+            if (_falloCortes)
+            {
+                ClassAv.Alerta(TipoAlerta.Error, "INFO", "INFO NO ENVIADA");
+            }
+            else
+            {
+                ClassAv.Alerta(TipoAlerta.Ok, "INFO", "INFO ENVIADA");
+            }
         }
 
         private void ClonarCortesCostaMes(int idsucursal, int idterminal,int anio, int mes, string c)
@@ -648,6 +656,10 @@ namespace Versatil
                 // parameters. Reads go to c, but the write always targets "nube".
                 string script = "artses" + _idsuco + "t" + _idtero;
                 result = ClassC.LlamarSp(script, query.ToString(), "nube");
+                if (!result)
+                {
+                    _falloCortes = true;
+                }
             }
         }
 
