@@ -475,13 +475,11 @@ namespace Versatil
                 else if (txtImporte.Focused)
                 {
                     GuardarCantidad();
-                    CerrarVentana();
                 }
             }
             else
             {
                 GuardarCantidadContinuo();
-                CerrarVentana();
             }
         }
 
@@ -491,12 +489,10 @@ namespace Versatil
             if (pbManual.Image != null)
             {
                 GuardarCantidad();
-                CerrarVentana();
             }
             else
             {
                 GuardarCantidadContinuo();
-                CerrarVentana();
             }
         }
 
@@ -575,7 +571,7 @@ namespace Versatil
                     claseTemporalv.Seleccionado = true;
                     break;
             }
-            Close();
+            CerrarVentana();
         }
 
         private void Pesando()
