@@ -537,7 +537,7 @@ namespace Versatil
             }
 
             // The editor reports success only through the static claseTemporalv.CFDIGenerado. It
-            // is cleared at the end of a completed send, so a later F1 does not act on a stale
+            // is cleared once the email question is answered, so a later F1 does not act on a stale
             // invoice.
             bool generado = claseTemporalv.CFDIGenerado;
             if (!generado) { return; }
@@ -549,8 +549,9 @@ namespace Versatil
             _Respuesta = false;
             ClassAv.Alerta(TipoAlerta.Question, "FACTURAS", "ENVIAR POR CORREO ?", this);
             generado = _Respuesta;
+            claseTemporalv.CFDIGenerado = false;
 
-            if (!generado) { return; }
+            if (!generado) { CargarRango(); MostrarSaldoTimbres(); return; }
             // Each PDF is attached only if its branch setting enables it. A disabled one is passed
             // as an empty path.
             string pdfres = ClassAmbFLoc.EnviarCorreoPdfResumen ? _pdfrutares : string.Empty;
@@ -561,8 +562,8 @@ namespace Versatil
             CargarRango();
             MostrarSaldoTimbres();
             claseTemporalv.CFDIGenerado = false;
-            // The summary PDF opens after sending. If the user answers no to email, none of this
-            // runs, including the refresh, the balance update and the flag reset.
+            // The summary PDF opens after sending. If the user answers no to email, the grid and
+            // balance are still refreshed and the flag cleared, but the PDF does not open.
             ClassAb.AbrirPdfSumatra(_pdfrutares);
         }  
 
