@@ -480,7 +480,7 @@ namespace Versatil
             claseTemporalv.Seleccionado = true;
             Close();
          }
-         else
+         else if (dgvGeneradas.SelectedRows.Count > 0)
          {
             // Pasa solo el ultimo id
             int Rindex = dgvGeneradas.SelectedRows[0].Index;
@@ -1065,13 +1065,13 @@ namespace Versatil
          Cursor = Cursors.WaitCursor;
 
          txtBuscar.Clear();
+         dtpFechaInicio.Value = DateTime.Now;
+         dtpFechaFin.Value = DateTime.Now;
          LimpiarGrids();
          int sucursal = Convert.ToInt32(cbSucursales.SelectedValue);
          int terminal = Convert.ToInt32(cbTerminales.SelectedValue);
          DataTable dt = ClassCp.LeerCFDIs(sucursal, terminal, Anio, Mes, _statuss);
          LlenarGrids(dt);
-         dtpFechaInicio.Value = DateTime.Now;
-         dtpFechaFin.Value = DateTime.Now;
 
          // CursorNowWaiting Normal
          Cursor = Cursors.Default;
