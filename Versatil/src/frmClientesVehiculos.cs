@@ -305,6 +305,7 @@ namespace Versatil
                 _IdCliente = claseTemporalv.IdCliente;
                 _Cliente = claseTemporalv.Cliente;
                 lblCliente.Text = claseTemporalv.Cliente;
+                claseTemporalv.Seleccionado = false;
                 CargarUnidades(_IdCliente);
             }
         }
