@@ -46,6 +46,7 @@ namespace Versatil
         private int _PaginaTamano = 50;
         private int _PaginaActual;
         private bool _detalle;
+        private bool _lotesGuardados;
 
         // TOTALIZADORES
         private decimal _SaldoM1;
@@ -315,6 +316,7 @@ namespace Versatil
             _Anio = 0;
             _FechaInicio = default;
             _FechaFin = default;
+            _FechaVencimiento = false;
             _OrdenarPor = "FECHA DOCUMENTO";
             _ModoOrdenarPor = "DESCENDENTE";
             _FiltrarPor = "TODO";
@@ -628,6 +630,7 @@ namespace Versatil
             int renglon = dgvCompras.SelectedRows[0].Index;
             int idcompra = Convert.ToInt32(dgvCompras.Rows[renglon].Cells["dgvcIdCompra"].Value);
             int idmoneda = Convert.ToInt32(dgvCompras.Rows[renglon].Cells["dgvcIdMoneda"].Value);
+            if (idcompra <= 0) { return; }
             // The balance is read back from the formatted grid cell. That cell is empty when the
             // balance is zero or less, so such purchases are reported as already paid.
             decimal saldo = ClassAb.Dec0(dgvCompras.Rows[renglon].Cells["dgvcSaldo"]);
@@ -1188,7 +1191,14 @@ namespace Versatil
             // success message and sync below do not wait for it.
             RestarExistenciasAsync();
             ClassAv.SincronizarDB("importandonube", "NUBE");
-            ClassAv.Alerta(TipoAlerta.Listo, "COMPRAS", "COMPRA INVENTARIADA");
+            if (_lotesGuardados)
+            {
+                ClassAv.Alerta(TipoAlerta.Listo, "COMPRAS", "COMPRA INVENTARIADA");
+            }
+            else
+            {
+                ClassAv.Alerta(TipoAlerta.Aviso, "COMPRAS", "LOTE NO GUARDADO");
+            }
             
             // The row is marked as posted only if a fresh read confirms the flag, so a failure
             // that went unreported never shows the check mark.
@@ -1496,6 +1506,7 @@ namespace Versatil
         /// </summary>
         private void InventariarLotes(int idcompra, DataTable dtDet, DataTable dtDetLote, DataTable dtDetLoteAlma)
         {
+            _lotesGuardados = true;
             DataRow[] drDetalle = dtDet.Select("cxpd_lote = 1");
             bool hayLotes = drDetalle.Count() > 0;
             if (!hayLotes) { return; }
@@ -1592,6 +1603,8 @@ namespace Versatil
                     sbLote.AppendLine(ClassArt.ProtegerArticulos(sucursal, terminal, idarticulo));
                     string qryServidor = "splote" + _idsuco.ToString() + "t" + _idtero.ToString();
                     bool resp = ClassC.LlamarSp(qryServidor, sbLote.ToString(), "nube");
+                    if (!resp) { _lotesGuardados = false; }
+                    sbLote.Clear();
                 }
             }
 
@@ -1610,6 +1623,7 @@ namespace Versatil
             {
                 string qryServidor = "splote" + _idsuco.ToString() + "t" + _idtero.ToString();
                 bool resp = ClassC.LlamarSp(qryServidor, cadenaUpdate.ToString(), "nube");
+                if (!resp) { _lotesGuardados = false; }
             }
         }
 
