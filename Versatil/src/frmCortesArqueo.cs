@@ -733,6 +733,7 @@ namespace Versatil
             // currency's symbol.
             CargarMonedas();
             RefreshTotales();
+            CalcularTotalesOtros();
             int wPapel = 40;
             Boolean wDetalle = false;
             if (_VerTotales)
