@@ -149,6 +149,7 @@ namespace Versatil
                 }
                 catch (Exception e)
                 {
+                    ClassAv.Alerta(TipoAlerta.Error, "CORTES", e.Message);
                 }
 
                 #endregion
@@ -311,6 +312,7 @@ namespace Versatil
             }
             catch (Exception e)
             {
+                ClassAv.Alerta(TipoAlerta.Error, "CORTES", e.Message);
             }
         }
 
@@ -519,6 +521,7 @@ namespace Versatil
             }
             catch (Exception e)
             {
+                ClassAv.Alerta(TipoAlerta.Error, "CORTES", e.Message);
             }
 
         }
@@ -712,6 +715,7 @@ namespace Versatil
             }
             catch (Exception e)
             {
+                ClassAv.Alerta(TipoAlerta.Error, "CORTES", e.Message);
             }
         }
 
@@ -901,6 +905,7 @@ namespace Versatil
             }
             catch (Exception e)
             {
+                ClassAv.Alerta(TipoAlerta.Error, "CORTES", e.Message);
             }
         }
     }
