@@ -163,8 +163,9 @@ namespace Versatil
                     dgvTotales.Rows[fila].Cells["dgvc6"].Value = string.Empty;
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                ClassAv.Alerta(TipoAlerta.Error, "CORTES", ex.Message);
             }
         }
 
@@ -305,8 +306,9 @@ namespace Versatil
                     dgvTotales.Rows[fila].Cells["dgvc6"].Value = string.Empty;
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                ClassAv.Alerta(TipoAlerta.Error, "CORTES", ex.Message);
             }
         }
 
@@ -458,8 +460,9 @@ namespace Versatil
                     dgvTotales.Rows[fila].Cells["dgvc6"].Value = string.Empty;
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                ClassAv.Alerta(TipoAlerta.Error, "CORTES", ex.Message);
             }
         }
 
@@ -609,8 +612,9 @@ namespace Versatil
                     dgvTotales.Rows[fila].Cells["dgvc6"].Value = string.Empty;
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                ClassAv.Alerta(TipoAlerta.Error, "CORTES", ex.Message);
             }
         }
     }
