@@ -11,7 +11,7 @@ namespace Versatil {
         /// <summary>
         /// Adds the supplier-payments section to dgvTotales for the closing or period picked on the
         /// form. Nothing is added when the total is zero or negative, so an empty section never
-        /// shows. Any exception is swallowed, so a failed read leaves the grid exactly as it was
+        /// shows. An exception is alerted, and a failed read leaves the grid exactly as it was
         /// before the call, or with a partly built section if the failure happens while rows are
         /// being added.
         /// </summary>
@@ -172,11 +172,12 @@ namespace Versatil {
                 }
             }
             catch (Exception ex2) {
+                ClassAv.Alerta(TipoAlerta.Error, "PAGOS A PROVEEDORES", ex2.Message);
             }
         }
         /// <summary>
         /// Adds the employee-vouchers section. It follows the same branching and layout as the
-        /// supplier-payments section, with the same silent catch and the same rule of skipping the
+        /// supplier-payments section, with the same error alert and the same rule of skipping the
         /// section when the total is not positive.
         /// </summary>
         private void MostrarValesaEmpleados() {
@@ -320,6 +321,7 @@ namespace Versatil {
                 }
             }
             catch (Exception ex2) {
+                ClassAv.Alerta(TipoAlerta.Error, "VALES A EMPLEADOS", ex2.Message);
             }
         }
         /// <summary>
@@ -469,11 +471,12 @@ namespace Versatil {
                 }
             }
             catch (Exception ex2) {
+                ClassAv.Alerta(TipoAlerta.Error, "RE-EMBOLSOS", ex2.Message);
             }
         }
         /// <summary>
         /// Adds the credit-sales section as a heading, a TOTAL row and one blank spacer. There are
-        /// no detail rows and no first spacer. The exception is swallowed.
+        /// no detail rows and no first spacer. Any exception is shown in an alert.
         /// </summary>
         private void MostrarVentasDeCredito() {
             try {
@@ -556,11 +559,12 @@ namespace Versatil {
                 }
             }
             catch (Exception ex2) {
+                ClassAv.Alerta(TipoAlerta.Error, "VENTAS A CREDITO", ex2.Message);
             }
         }
         /// <summary>
         /// Adds the layaway-sales section with the same three-row layout as credit sales. It
-        /// returns nothing, and any error is swallowed.
+        /// returns nothing, and any error is shown in an alert.
         /// </summary>
         private void MostrarVentasDeApartado() {
             try {
@@ -642,6 +646,7 @@ namespace Versatil {
                 }
             }
             catch (Exception ex2) {
+                ClassAv.Alerta(TipoAlerta.Error, "VENTAS DE APARTADO", ex2.Message);
             }
         }
     }
