@@ -126,9 +126,16 @@ namespace Versatil
                             ValPersMovOtros = ClassCx.LeerValeaEmpleadoXOtros(VarIdSucursal, VarIdTerminal, _IdCorte, ClassAmbCxLoc.IdFormaPagoArqueo);
                             RetirosMovOtros = RetiroMovOtros + RetiroBovedaMovOtros + PagosProvMovOtros + ValPersMovOtros;
 
-                            // In this branch the table is read but no float values are taken from
-                            // it, so Fondo stays 0 here.
+                            // The opening row is read for the chosen branch and terminal, and the
+                            // float is taken from it the same way as in the local branch below.
                             k0 = ClassCx.LeerAperturaX(VarIdSucursal, VarIdTerminal, _IdCorte);
+                            foreach (DataRow row in k0.Rows)
+                            {
+                                Fondo001 = Convert.ToDecimal(row["ape_fondom1"]);
+                                Fondo002 = Convert.ToDecimal(row["ape_fondom2"]);
+                                Fondo002M1 = Convert.ToDecimal(row["ape_fondom2tom1"]);
+                            }
+                            Fondo = Fondo001 + Fondo002M1;
                         }
                         else
                         {
