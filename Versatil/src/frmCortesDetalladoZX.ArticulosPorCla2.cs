@@ -171,7 +171,7 @@ namespace Versatil
                                 string concatenada = ClassAb.StringConcatenar(dtArtPaqs, "art_id", ",");
 
                                 if (IntercambioSucursales)
-                                    dtArtPaqs = ClassCx.LeerArticulosX(_IdCorte, claveCla1, claveCla2, concatenada);
+                                    dtArtPaqs = ClassCx.LeerArticulosX(_IDsucI, _IDterI, _IdCorte, concatenada);
                                 else
                                     dtArtPaqs = ClassCxLoc.LeerArticulosX(_IdCorte, claveCla1, claveCla2, concatenada);
 
