@@ -562,7 +562,7 @@ namespace Versatil
 
         private void ImprimirConteo(int idsucursal, int idterminal, int idcx)
         {
-            string catalogo = _idsuco == idterminal ? ClassAb.Clocal : ClassAb.Cnube;
+            string catalogo = _idtero == idterminal ? ClassAb.Clocal : ClassAb.Cnube;
 
             DataTable dtcx = ClassCxLoc.LeerCorteXSingle(idsucursal, idterminal, idcx, catalogo);
             DataTable dtefectivo = ClassCxLoc.LeerDistribucionEfectivoX(idsucursal, idterminal, idcx, catalogo);
@@ -596,7 +596,7 @@ namespace Versatil
         {
             // Any terminal other than this one is read through the remote class. Otherwise the
             // local store is read with the local catalog.
-            bool catremoto = _idsuco == idterminal ? false : true; ;
+            bool catremoto = _idtero == idterminal ? false : true; ;
             DataTable dtformato = ClassTicLoc.LeerFormatoTicket(idsucursal);
             DataTable dtcx = new DataTable();
 
@@ -770,11 +770,11 @@ namespace Versatil
             {
                 Cursor = Cursors.WaitCursor;
 
-                decimal fptotal = ClassCxLoc.LeerFormaPagoXTotal(_idsuco, _idtero, idcx, ClassAb.Clocal);
-                decimal cortrecib = ClassCxLoc.LeerCRxTotal(_idsuco, _idtero, idcx, 0, ClassAb.Clocal);
-                decimal cortrecibcancelados = ClassCxLoc.LeerCRxTotal(_idsuco, _idtero, idcx, 1, ClassAb.Clocal);
-                decimal devolarticu = ClassCxLoc.LeerDAxTotal(_idsuco, _idtero, idcx, 0, ClassAb.Clocal);
-                decimal devolarticucan = ClassCxLoc.LeerDAxTotal(_idsuco, _idtero, idcx, 1, ClassAb.Clocal);
+                decimal fptotal = ClassCxLoc.LeerFormaPagoXTotal(idsx, idtx, idcx, ClassAb.Clocal);
+                decimal cortrecib = ClassCxLoc.LeerCRxTotal(idsx, idtx, idcx, 0, ClassAb.Clocal);
+                decimal cortrecibcancelados = ClassCxLoc.LeerCRxTotal(idsx, idtx, idcx, 1, ClassAb.Clocal);
+                decimal devolarticu = ClassCxLoc.LeerDAxTotal(idsx, idtx, idcx, 0, ClassAb.Clocal);
+                decimal devolarticucan = ClassCxLoc.LeerDAxTotal(idsx, idtx, idcx, 1, ClassAb.Clocal);
 
                 // Net form-of-payment total for the cutoff: cancelled receipts and cancelled
                 // article returns are taken off before it is stored. For example, 1,000.00 in
@@ -783,7 +783,7 @@ namespace Versatil
                 // unchanged.
                 fptotal = fptotal - cortrecibcancelados - devolarticucan;
 
-                b = ClassCxLoc.CerrarCorteX(_idsuco, _idtero, idcx, ClassO.IdUsuario, ClassO.Usuario,
+                b = ClassCxLoc.CerrarCorteX(idsx, idtx, idcx, ClassO.IdUsuario, ClassO.Usuario,
                     ffcorte, fptotal, cortrecib, cortrecibcancelados, devolarticu, devolarticucan, 0, ClassAb.Clocal);
 
                 // Printing, mailing and upload run only after the close has been written to the
@@ -930,9 +930,9 @@ namespace Versatil
             if (ClassAmbCxLoc.Enviarconteoingresado)
             {
                 string catalogo = bool80mm ? ClassAb.Cnube : ClassAb.Clocal;
-                DataTable dtcx = ClassCxLoc.LeerCorteXSingle(_idsuco, _idtero, id, catalogo);
-                DataTable dtefectivo = ClassCxLoc.LeerDistribucionEfectivoX(_idsuco, _idtero, id, catalogo);
-                DataTable dtdocumentos = ClassCxLoc.LeerDistribucionOtrosX(_idsuco, _idtero, id, catalogo);
+                DataTable dtcx = ClassCxLoc.LeerCorteXSingle(idsucursal, idterminal, id, catalogo);
+                DataTable dtefectivo = ClassCxLoc.LeerDistribucionEfectivoX(idsucursal, idterminal, id, catalogo);
+                DataTable dtdocumentos = ClassCxLoc.LeerDistribucionOtrosX(idsucursal, idterminal, id, catalogo);
                 DataTable dtformato = ClassTicLoc.LeerFormatoTicket(_idsuco);
 
                 emsj += ClassImpri80mm.BodyDistribucionCorteX(dtcx, dtefectivo, dtdocumentos, ImprimirHoraEnviar, anchomax);
