@@ -774,6 +774,11 @@ namespace Versatil {
                 return false;
             }
 
+            if (idsuco != _idsuco || idtero != _idtero) {
+                ClassAv.Alerta(ZalviVan.TipoAlerta.Warning, "CORTES", "TERMINAL NO PERMITIDA");
+                return false;
+            }
+
             if (ClassO.CerrarxObligatorio) {
                 // With mandatory X closing on, any X closing still returned for this Z blocks the
                 // Z close.
