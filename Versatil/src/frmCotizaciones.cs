@@ -168,8 +168,8 @@ namespace Versatil
 
         private void txtBuscar_TextChanged(object sender, EventArgs e)
         {
-            // Only typing by the user searches. Clear() in CargarMeses and CargarRango also
-            // changes the text, and this check keeps it from starting a search.
+            // Only typing by the user searches. CargarMeses and CargarRango detach this handler
+            // while they clear the box.
             if (this.ActiveControl == txtBuscar)
             {
                 BuscarCotizaciones();
@@ -748,7 +748,9 @@ namespace Versatil
             /// CARGAR DATATABLE
 
             this.Cursor = Cursors.WaitCursor;
+            txtBuscar.TextChanged -= txtBuscar_TextChanged;
             txtBuscar.Clear();
+            txtBuscar.TextChanged += txtBuscar_TextChanged;
             string Moneda = string.Empty;
             // primero checar el tipo de moneda
             if (pbTodo.Image != null)
@@ -779,7 +781,9 @@ namespace Versatil
             /// metodo cargar rango de fechas
 
             this.Cursor = Cursors.WaitCursor;
+            txtBuscar.TextChanged -= txtBuscar_TextChanged;
             txtBuscar.Clear();
+            txtBuscar.TextChanged += txtBuscar_TextChanged;
             dtpFechaFin.Focus();
             // Index 0 shows that the list comes from the date range and not from a month.
             cbMeses.SelectedIndex = 0;
@@ -1330,9 +1334,14 @@ namespace Versatil
                 // terminal 2 give "artinvpens3t2".
                 string spServir = "artinvpens" + ClassO.IdSucursal.ToString() + "t" + ClassO.IdTerminal.ToString();
                 
-                // The call's result is not checked. The steps that follow run even if the batch
-                // was not applied.
-                ClassC.LlamarSp(spServir, ActualizaInv, "local");
+                // The steps that follow run only if the batch was applied.
+                bool Aplicado = ClassC.LlamarSp(spServir, ActualizaInv, "local");
+
+                if (!Aplicado)
+                {
+                    this.Cursor = Cursors.Default;
+                    return;
+                }
 
                 // restar existencias
                 RestarExistenciasAsync();
