@@ -483,7 +483,7 @@ namespace Versatil
             int IdMonedaDos = ClassM2Loc.LeerMonedaDosId();
             ClassM2Loc = new claseMonedasLocal(IdMonedaDos);
 
-            _TipoCambio = ClassM2Loc.TipoCambio;
+            _TipoCambio = decimal.One;
         }
         private void CambiarMonedas()
         {
