@@ -160,6 +160,8 @@ namespace Versatil
                     }
                     else
                     {
+                        claseTemporalv.ClaveCliente = 0;
+                        claseTemporalv.Cliente = String.Empty;
                         lblNombreCliente.Text = "Nombre";
                     }
                 }
