@@ -236,6 +236,7 @@ namespace Versatil
             // Grid recalculation is switched on only after loading, so cells filled during load do
             // not trigger ModificarLocal.
             _modificargrid = true;
+            _preguntarcerrar = true;
         }
 
         private void CargarPerfilYoAmbiente()
