@@ -1276,6 +1276,7 @@ namespace Versatil
                     dgvArticulos.Rows[Nfila].Cells["dgvcUmCompra"].Value = umimpreumc;
                     dgvArticulos.Rows[Nfila].Cells["dgvcContenido"].Value = contenido;
                     dgvArticulos.Rows[Nfila].Cells["dgvcUmVenta"].Value = umimpreumv;
+                    dgvArticulos.Rows[Nfila].Cells["dgvcCantidadFinal"].Value = Math.Round(cantidad * contenido, 3).ToString("###,##0.###");
                     dgvArticulos.Rows[Nfila].Cells["dgvcExistencia2"].Value = existencia2.ToString("0.###");
                     dgvArticulos.Rows[Nfila].Cells["dgvcCantidad2"].Value = cantidad2;
                     dgvArticulos.Rows[Nfila].Cells["dgvcUM2"].Value = umvimpre2;
