@@ -25,6 +25,7 @@ namespace Versatil
 
         #region ----- VARIABLES -----
         private SerialPort _SerialBascula;
+        private string _bufferBascula = string.Empty;
 
         private string _sumressus;
 
@@ -259,7 +260,7 @@ namespace Versatil
                 try { _SerialBascula.DiscardNull = true; } catch (NotImplementedException) { }
                 try { _SerialBascula.ReceivedBytesThreshold = 1; } catch (NotImplementedException) { }
                 // ReceivedBytesThreshold of 1 raises DataReceived on the first byte, so a reply
-                // can arrive split across events; only the first event after a request is parsed.
+                // can arrive split across events; the chunks after a request are joined before parsing.
                 _SerialBascula.DataReceived += _Bascula_DataReceived;
             }
         }
@@ -270,6 +271,7 @@ namespace Versatil
         /// </summary>
         private void LeerPesoBascula()
         {
+            _bufferBascula = string.Empty;
             claseTemporalv.LeerPeso = true;
             string Comando = string.Empty;
             // The command is stored as decimal character codes, comma-separated for several bytes;
@@ -319,6 +321,7 @@ namespace Versatil
             // longer than the scale's reply time or the old label text is used.
             Wait(500);
             string pesomostrado = lblBascula.Text.Trim();
+            claseTemporalv.LeerPeso = false;
 
             #region DIVIDIR ENTRE 1000
             if (permiso)
@@ -553,20 +556,20 @@ namespace Versatil
 
         /// <summary>
         /// Runs on the serial port's worker thread, so the label is only updated through
-        /// BeginInvoke; the LeerPeso flag makes it handle just the first chunk after a read command
-        /// and ignore the rest until the next request.
+        /// BeginInvoke; the LeerPeso flag limits it to data arriving after a read command until
+        /// RecibirPeso takes the reading, and the chunks are joined before parsing.
         /// </summary>
         private void _Bascula_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
             if (claseTemporalv.LeerPeso)
             {
-                claseTemporalv.LeerPeso = false;
                 try
                 {
                     // Commas become dots and letters are upper-cased so one parser covers both
                     // decimal styles and any unit suffix case; for example "12,345kg" becomes
                     // "12.345KG".
-                    string peso = _SerialBascula.ReadExisting().ToUpper().Replace(",", ".");
+                    _bufferBascula += _SerialBascula.ReadExisting();
+                    string peso = _bufferBascula.ToUpper().Replace(",", ".");
                     string[] Separador = new string[1];
                     switch (ClassBasLoc.UnidadLectura)
                     {
@@ -691,6 +694,10 @@ namespace Versatil
                 // Rewrites the temp table from the grid so edits made since the last summary are
                 // included.
                 GuardarTemp(false);
+            }
+            else if (dgvDetalleCompleto.RowCount == 0)
+            {
+                ClassInvLoc.BorrarAjusteDetTemp();
             }
             dtdettemp = ClassInvLoc.LeerAjusteDetTemp();
             g1 = ClassAb.DatatableWhithRows(dtdettemp);
@@ -1219,7 +1226,7 @@ namespace Versatil
                                 swb = Buscar2(cantidad, codigoentero, false);
                                 if (swb)
                                 {
-                                    Buscar2(cantidad, codigoentero, true);
+                                    swb = Buscar2(cantidad, codigoentero, true);
                                 }
                             }
                             break;
