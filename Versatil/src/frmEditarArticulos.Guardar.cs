@@ -391,10 +391,9 @@ namespace Versatil
                     preciojuntos = precio - residuo;
                     break;
                 case 8:
-                    // Convert.ToInt32 rounds to nearest (banker's rounding), not down, so for 12.7
-                    // entero is 13 and decimales is -0.3, which falls into the round-down branch
-                    // below.
-                    int entero = Convert.ToInt32(precio);
+                    // The integer part is taken by truncation, so for 12.75 entero is 12 and
+                    // decimales is 0.75.
+                    int entero = Convert.ToInt32(Math.Truncate(precio));
                     decimal decimales = precio - entero;
                     // For 12.05 decimales is 0.05, below 0.1, so the price is cut to 12.00; for
                     // 12.37 decimales is 0.37, so it goes up to 12.40.
@@ -414,18 +413,17 @@ namespace Versatil
                     }
                     break;
                 case 9:
-                    int entero1 = Convert.ToInt32(precio);
+                    int entero1 = Convert.ToInt32(Math.Truncate(precio));
                     decimal decimales1 = precio - entero1;
-                    // The round-down test uses the fractional part while the round-up test below
-                    // uses the remainder; for positive prices the remainder modulo 0.5 is always
-                    // below 0.5, so the round-up branch does not run for them.
+                    // Both tests use the fractional part: below 0.5 rounds down to the step, above
+                    // 0.5 rounds up to the next step.
                     bool menorestdecimal1 = decimales1 < 0.5M;
                     if (menorestdecimal1)
                     {
                         preciojuntos = precio - residuo;
                     }
 
-                    bool mayorstdecimal1 = residuo > 0.5M;
+                    bool mayorstdecimal1 = decimales1 > 0.5M;
                     if (mayorstdecimal1)
                     {
                         decimal restaresiduo9 = precio - residuo;
