@@ -137,9 +137,9 @@ namespace Versatil
                 // The factors are re-read here after ValidarF2/F3/F4 have accepted them. A text
                 // that passed validation is stored in its normalised decimal form, for example
                 // "1.50" becomes "1.50" or "1.5" depending on the scale the decimal keeps.
-                string _factor2 = Convert.ToDecimal(txtF2.Text.Trim()).ToString();
-                string _factor3 = Convert.ToDecimal(txtF3.Text.Trim()).ToString();
-                string _factor4 = Convert.ToDecimal(txtF4.Text.Trim()).ToString();
+                string _factor2 = Convert.ToDecimal(txtF2.Text.Trim(), mexico).ToString(mexico);
+                string _factor3 = Convert.ToDecimal(txtF3.Text.Trim(), mexico).ToString(mexico);
+                string _factor4 = Convert.ToDecimal(txtF4.Text.Trim(), mexico).ToString(mexico);
                 int _idRedondeo = Convert.ToInt32(cbTipoRedondeo.SelectedValue);
                 int _idUnidad = 1; //1-2021 FORZAR PRELOADTOUCH
                 long _consec = ClassCla2.SiguienteConsecutivo();
@@ -201,7 +201,7 @@ namespace Versatil
                         _colorA, _colorB, _colorC, _colorD, _letrabold, _letrablanca, _mostrar, _status, _idgruporest, _idclaveobjimp, _margenUtilidad,
                         _porcientoEspecial, _factor2, _factor3, _factor4, _idRedondeo);
 
-                    if (buffer != null) //se modifica la imagen
+                    if (buffer != null && buffer.Length > 0) //se modifica la imagen
                     {
                         ClassCla2.UpdateFiltro2ImagenTouch(_consec, IdCla2, buffer);
                     }
