@@ -1215,7 +1215,7 @@ namespace Versatil
                 //obtener imagen
                 byte[] byteimg = new byte[0];
                 // With no image chosen, an empty byte array is sent.
-                if (_rutafototouch.Length > 0)
+                if (!string.IsNullOrEmpty(_rutafototouch))
                 {
                     try
                     {
@@ -1283,7 +1283,10 @@ namespace Versatil
                 //eliminar ruta
                 try
                 {
-                    File.Delete(_rutafototouch);
+                    if (_rutafototouch == System.Windows.Forms.Application.StartupPath + "\\imgat.jpg")
+                    {
+                        File.Delete(_rutafototouch);
+                    }
                 }
                 catch (Exception)
                 {
@@ -1686,7 +1689,7 @@ namespace Versatil
         {
             bool Respuesta = true;
             // The key stays refused until the catalog dialog supplies a different one.
-            if (_catclaveprodserv == "01010101")
+            if (string.IsNullOrEmpty(_catclaveprodserv) || _catclaveprodserv == "01010101")
             {
                 ClassAv.Alerta(TipoAlerta.Informacion, "CLAVE SAT", "SELECCIONAR CLAVE SAT");
                 Respuesta = false;
