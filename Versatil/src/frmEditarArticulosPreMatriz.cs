@@ -766,6 +766,8 @@ namespace Versatil
             if (ok) { ok = ValidarCostoUnidad(); }
             if (ok) { ok = ValidarMargen(true); }
             if (ok) { ok = ValidarPrecio(true); }
+            if (ok) { ok = ValidarCostoPresentacionM1(true); }
+            if (ok) { ok = ValidarPrecioM1(true); }
 
             if (ok)
             {
@@ -822,6 +824,7 @@ namespace Versatil
 
                 txtCostoCompraM1.Text = costoc.ToString("###,##0.000000");
                 lbltCostoUnidad.Text = costou.ToString("###,##0.000000");
+                txtCostoUnidadM1.Text = costou.ToString("###,##0.000000");
 
 
                 // The margin is a percentage, turned into a multiplier: 25 becomes 1.25.
@@ -1131,7 +1134,10 @@ namespace Versatil
 
 
                 // The price without tax in M1 is computed below but is not shown or kept.
-                precioNeto = Convert.ToDecimal(txtPrecioM1.Text, mexico);
+                if (!decimal.TryParse(txtPrecioM1.Text, NumberStyles.Number, mexico, out precioNeto))
+                {
+                    return;
+                }
 
                 if (factorIeps > 1)
                 {
