@@ -226,6 +226,10 @@ namespace Versatil
                     txtNombre.Text = NombreAsignadoProv;
                     txtCostoPresentacion.Text = CostoAsigProveedor;
                     txtCostoUnidad.Text = CostoAsigProveedor;
+                    if (ClassArtLoc.CostoCompraM1 > 0)
+                    {
+                        CalcularPrecioNuevo();
+                    }
                     break;
                 case "modificar":
                     CargarArticulo();
