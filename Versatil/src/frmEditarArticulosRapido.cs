@@ -396,6 +396,9 @@ namespace Versatil {
             _idcla1 = Convert.ToInt32(cbClasificacion1.SelectedValue);
             _idcla2 = Convert.ToInt32(cbClasificacion2.SelectedValue);
 
+            //Cargar Impuestos
+            _dtImpuestos = ClassImpuLoc.LeerCla2Impuestos(_idcla2, ClassO.IdSucursal);
+
             //Cargar Margen
             txtMargen.Text = ClassEscPreLoc.LeerMargenIdealFiltro2(_idcla2);
 
@@ -719,7 +722,7 @@ namespace Versatil {
             //Validad Que El Codigo No Exista
             if (Valido) {
                 //Verificar Que El Codigo Se Puede Ocupar
-                int aid = ClassArt.LeerIdArticuloPorCodigo(Texto);
+                int aid = ClassArt.LeerIdArticuloPorCodigo(ClassAb.StringQuitarCeroInicial(Texto, ClassAmbVenLoc.EliminarCeroInicialEnCodigo));
                 bool invalido = aid > 0;
                 if (invalido) {
                     ClassAv.Alerta(TipoAlerta.Error, "ARTICULOS", "CODIGO YA EXISTE");
@@ -739,7 +742,7 @@ namespace Versatil {
             string Texto = txtCodigoAlterno.Text.Trim().ToUpper().Replace("'", string.Empty);
             bool vacio1 = Texto.Length > 0;
             if (vacio1) {
-                int aid = ClassArt.LeerIdArticuloPorCodigo(Texto);
+                int aid = ClassArt.LeerIdArticuloPorCodigo(ClassAb.StringQuitarCeroInicial(Texto, ClassAmbVenLoc.EliminarCeroInicialEnCodigo));
                 //Parar Guardado Si El Codigo Existe
                 bool invalido = aid > 0;
                 if (invalido) {
