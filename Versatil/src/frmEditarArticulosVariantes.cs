@@ -339,8 +339,8 @@ namespace Versatil
             // A checkbox counts as ticked when its PictureBox holds an image, and it is stored as
             // 1 or 0.
             int activa = pbActiva.Image == null ? 0 : 1;
-            // This starts as an empty array, not null. It stays empty when no photo was chosen or
-            // when loading or scaling throws, because that exception is swallowed.
+            // This starts as an empty array, not null. It stays empty when no photo was chosen. If
+            // loading or scaling throws, a warning is shown and nothing is saved.
             byte[] img = new byte[0];
             if (RutaFotoTouch.Length > 0)
             {
@@ -361,7 +361,7 @@ namespace Versatil
                     }
                     img = ClassAb.FileToByteArray(RutaFotoTouch);
                 }
-                catch (Exception) { }
+                catch (Exception ex) { ClassAv.Alerta(TipoAlerta.ADVERTENCIA, "VARIANTES", ex.Message); return; }
             }
             string ncorto = txtNombreCorto.Text.Trim();
             // The A, R, G and B bytes (0-255) are stored separately. CargarVariante rebuilds the
@@ -386,7 +386,7 @@ namespace Versatil
             if (_IdVariante > 0)
             {
                 query += ClassArtVar.UpdateVarianteStr(_IdVariante, _IdArticuloPater, _idarticuloinv, _IdArticuloPater, idpater, nombre, cantidadinvdb, precionetodb, activa, ncorto, ca, cr, cg, cb, lb, lw, mn, sincro);
-                if (img != null) { query += ClassArtVar.UpdateVarianteStr(_IdVariante, img); }
+                if (img.Length > 0) { query += ClassArtVar.UpdateVarianteStr(_IdVariante, img); }
                 query += ClassArt.ProtegerArticulos(ClassO.IdSucursal, ClassO.IdTerminal, _IdArticuloPater);
             }
             else
@@ -401,15 +401,19 @@ namespace Versatil
             // The whole batch goes to the "nube" connection in one call. It is built as a single
             // string so the declare, the writes and the protect step run together.
             isRight = ClassC.LlamarSp(nomsp, query, "nube");
-            // On failure there is no local sync and no message, but the form still closes below
-            // and anything typed is lost.
+            // On failure there is no local sync; a warning is shown and the form stays open.
             if (isRight)
             {
                 ClassAv.SincronizarDB("importandonube", "ARTICULOS");
                 string msg = _IdVariante > 0 ? "VARIANTE MODIFICADA" : "VARIANTE INGRESADA";
                 ClassAv.Alerta(TipoAlerta.Informacion, "VARIANTES", msg);
             }
-            ClassAb.BorrarArchivo(RutaFotoTouch);         
+            else
+            {
+                ClassAv.Alerta(TipoAlerta.ADVERTENCIA, "VARIANTES", "VARIANTE NO GUARDADA");
+                return;
+            }
+            if (RutaFotoTouch == Application.StartupPath + "\\imgat.jpg") { ClassAb.BorrarArchivo(RutaFotoTouch); }
             Close();
         }
         private void SeleccionarArticulosInv()
