@@ -636,7 +636,10 @@ namespace Versatil
                     this.ClassAv.SincronizarDB("importandonube", "ARTICULOS VARDIN");
                     string msg = (this._IdVariante > 0) ? "VARIANTE MODIFICADA" : "VARIANTE INGRESADA";
                     this.ClassAv.Alerta(ZalviVan.TipoAlerta.Correcta, "VARIANTES", msg);
-                    ClassAb.BorrarArchivo(this._rutafototouch);
+                    if (this._rutafototouch == Application.StartupPath + "\\imgat.jpg")
+                    {
+                        ClassAb.BorrarArchivo(this._rutafototouch);
+                    }
                     base.Close();
                 }
                 else
@@ -691,12 +694,12 @@ namespace Versatil
         }
 
         /// <summary>
-        /// Returns an empty string only for a null array. GetImageBytes never returns null, so the
-        /// call from GuardarVariante always adds the image update.
+        /// Returns an empty string for a null or empty array, so a save without a newly picked
+        /// image leaves the stored image as it is.
         /// </summary>
         private string ModificarImagen(int idvariante, string consecutivo, byte[] imagenbyte)
         {
-            bool flag = imagenbyte == null;
+            bool flag = imagenbyte == null || imagenbyte.Length == 0;
             string result;
             if (flag)
             {
