@@ -540,6 +540,16 @@ namespace Versatil
 
             if (_Resultado == true)
             {
+                _Resultado = ValidarVendedorInicio1();
+            }
+
+            if (_Resultado == true)
+            {
+                _Resultado = ValidarVendedorLongitud1();
+            }
+
+            if (_Resultado == true)
+            {
                 _Resultado = ValidarValorInicio1();
             }
 
