@@ -190,6 +190,8 @@ namespace Versatil
             // Existing goods are cleared first, so importing the document lines replaces the list
             // instead of adding to it. If the document has no lines, the current goods are kept.
             ClassS.BorrarConceptosPorteMercancia();
+            ClassS.BorrarConceptosPorteTransporta();
+            ClassS.BorrarConceptosPorteDocuAduana();
 
             foreach (DataRow cp in _dc.Rows)
             {
