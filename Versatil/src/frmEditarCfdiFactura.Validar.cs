@@ -442,7 +442,7 @@ namespace Versatil
                 {
                     // A row with a blank relation type stops the loop, and the alert is shown once
                     // for the whole grid.
-                    string _sat = row.Cells["dgvcTipoRelacion"].Value.ToString().Trim();
+                    string _sat = Convert.ToString(row.Cells["dgvcTipoRelacion"].Value).Trim();
                     b = _sat.Length > 0;
                     if (!b)
                     {
