@@ -207,6 +207,7 @@ namespace Versatil
             txtTotal.Clear();
             txtDescuentos.Clear();
             txtToralUsdCE.Clear();
+            txtTotales.Clear();
             // The button goes back to its plain caption and is only filled in again when the total
             // is above zero.
             btnTotal.Text = "TOTAL";
@@ -347,7 +348,7 @@ namespace Versatil
             {
                 totales += "RET IEPS  " + _retencioniep.ToString("###,##0.00").PadLeft(15) + Environment.NewLine;
             }
-            // When the total is zero or negative, txtTotales keeps its previous text because it is
+            // When the total is zero or negative, txtTotales stays cleared because it is
             // assigned only inside this block.
             if (_total > 0)
             {
@@ -530,9 +531,9 @@ namespace Versatil
             // The dialog reports through claseTemporalv; when it was cancelled nothing is changed.
             if (!claseTemporalv.IngresarDetalle) return;
             ClassArtLoc = new ZalviVan.claseArticulosaLocal(idarticulo, _idsuco, 1);
-            // The customs quantity is the line quantity read before the dialog, times the
+            // The customs quantity is the line quantity entered in the dialog, times the
             // article's customs factor, rounded to three decimals; 2 × 1.5 gives 3.000.
-            decimal detcantidad = Math.Round(cantidad * ClassArtLoc.CantidadAduana, 3);
+            decimal detcantidad = Math.Round(Convert.ToDecimal(claseTemporalv.Cantidad, mexico) * ClassArtLoc.CantidadAduana, 3);
             decimal costoM1 = 0;
             decimal costoM2 = 0;
             decimal margenlibre = 0;
