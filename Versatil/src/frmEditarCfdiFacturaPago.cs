@@ -1885,11 +1885,15 @@ namespace Versatil
 
                     if (check)
                     {
+                        // The balance is converted to the payment currency as SetSaldos does,
+                        // so a full payment equals it.
+                        decmontoconv = decsaldo;
+
                         if (clamon == ClassM1Loc.ClaveSat)
                         {
                             if (monedafinal == ClassM2Loc.ClaveSat)
                             {
-                                decmontoconv = ClassAb.ConvertirMoneda(ClassM1Loc.Operacion, decmontoconv, tipocambio, 2);
+                                decmontoconv = ClassAb.ConvertirMoneda(ClassM2Loc.Operacion, decmontoconv, tipocambio, 2);
                             }
                         }
 
@@ -1897,11 +1901,11 @@ namespace Versatil
                         {
                             if (monedafinal == ClassM1Loc.ClaveSat)
                             {
-                                decmontoconv = ClassAb.ConvertirMoneda(ClassM2Loc.Operacion, decmontoconv, tipocambio, 2);
+                                decmontoconv = ClassAb.ConvertirMoneda(ClassM1Loc.Operacion, decmontoconv, tipocambio, 2);
                             }
                         }
 
-                        check = decmontoconv <= decsaldo;
+                        check = decsumdecpago <= decmontoconv;
                     }
 
                     if (!check)
@@ -2366,6 +2370,11 @@ namespace Versatil
             if (check)
             {
                 check = ValidarPagoMenorQueSaldo();
+            }
+
+            if (check)
+            {
+                check = SumarPagos();
             }
 
             if (check)
