@@ -576,6 +576,7 @@ namespace Versatil
             // The tax-object catalog is checked first. If it is empty, the form is closed before
             // anything else is loaded.
             ValidarObjetoImpuesto(); // Comprueba leyo el cat de objeto de impuesto.
+            if (_catobjimpuesto.Count == 0) return;
 
             // The ambient data must be loaded before the branch, because the branch object is
             // built from _idsuco. The issuer is loaded from that branch.
