@@ -63,6 +63,8 @@ namespace Versatil
                 cbMetodoPago.SelectedValue = Convert.ToInt32(dtCfdi.Rows[0]["cfd_idmetododepago"]);
                 cbUsoCFDI.SelectedValue = Convert.ToInt32(dtCfdi.Rows[0]["cfd_idusocfdi"]);
                 IdClienteMaster = Convert.ToInt32(dtCfdi.Rows[0]["cfd_idcliente"]);
+                ClassCteLoc = new claseClientesaLocal(IdClienteMaster);
+                pbRetener.Image = ClassCteLoc.RetenerImpuestos ? _ImgCheck : null;
                 CargarDireccionFactura(IdClienteMaster);
 
                 int idmoneda = Convert.ToInt32(dtCfdi.Rows[0]["cfd_idmoneda"]);
