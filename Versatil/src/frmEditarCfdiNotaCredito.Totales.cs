@@ -81,7 +81,7 @@ namespace Versatil
             _tipocambio = _tipocambio > 0 ? _tipocambio : 1;
             decimal cantidad = Convert.ToDecimal(dt1CfdisCondept.Rows[0]["det_cantidad"], mexico);
             decimal costom1 = Convert.ToDecimal(dt1CfdisCondept.Rows[0]["det_costom1"], mexico);
-            decimal costom2 = Convert.ToDecimal(dt1CfdisCondept.Rows[0]["det_costom2"], mexico);
+            decimal costom2 = ClassAb.ConvertirMoneda(ClassM2Loc.Operacion, costom1, _tipocambio);
             decimal descuentounitario = Convert.ToDecimal(dt1CfdisCondept.Rows[0]["det_descuentounitario"], mexico);
             decimal descuentoimporteunitario = Convert.ToDecimal(dt1CfdisCondept.Rows[0]["det_descuentoimporteunitario"], mexico);
             decimal margen = Convert.ToDecimal(dt1CfdisCondept.Rows[0]["det_margen"], mexico);
