@@ -44,19 +44,19 @@ namespace Versatil
 
         // INSTANCIAS DE CLASES
         ZalviVan.claseMireDor ClassO = null;
-        ZalviVan.claseArticulosa ClassArt = null;
-        ZalviVan.claseArticulosTouch ClassArtT = null;
-        ZalviVan.claseArticulosCla2 ClassCla2 = null;
-        ZalviVan.claseEscalasDePrecioa ClassEscPre = null;
-        ZalviVan.claseImpuestos ClassImpu = null;
+        ZalviVan.claseArticulosa ClassArt = new ZalviVan.claseArticulosa();
+        ZalviVan.claseArticulosTouch ClassArtT = new ZalviVan.claseArticulosTouch();
+        ZalviVan.claseArticulosCla2 ClassCla2 = new ZalviVan.claseArticulosCla2();
+        ZalviVan.claseEscalasDePrecioa ClassEscPre = new ZalviVan.claseEscalasDePrecioa();
+        ZalviVan.claseImpuestos ClassImpu = new ZalviVan.claseImpuestos();
         ZalviVan.claseArticulosClasificacionesLocal ClassClaLoc = null;
         ZalviVan.claseArticulosCla2Local ClassCla2Loc = null;
-        ZalviVan.claseEscalasDePrecioaLocal ClassEscPreLoc = null;
-        ZalviVan.claseSucursalesaLocal ClassSucLoc = null;
+        ZalviVan.claseEscalasDePrecioaLocal ClassEscPreLoc = new ZalviVan.claseEscalasDePrecioaLocal();
+        ZalviVan.claseSucursalesaLocal ClassSucLoc = new ZalviVan.claseSucursalesaLocal();
         ZalviVan.claseCatObjetoImpuestoLocal ClassCatObjImpLoc = null;
         claseAssortedv ClassAv = new claseAssortedv();
-        ZalviVan.ClaseAssortedDataTables ClassDt = null;
-        ZalviVan.claseConexion ClassC = null;
+        ZalviVan.ClaseAssortedDataTables ClassDt = new ZalviVan.ClaseAssortedDataTables();
+        ZalviVan.claseConexion ClassC = new ZalviVan.claseConexion();
 
         #endregion
 
