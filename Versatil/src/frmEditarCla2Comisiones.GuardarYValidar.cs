@@ -123,7 +123,7 @@ namespace Versatil
                 string CaracterRecibo = txtCaracterRecibo.Text.Trim();
                 // Starts as an empty array rather than null. It is filled only when a file was
                 // picked in SeleccionarFoto, so with no file chosen an empty array is what gets
-                // saved.
+                // saved on insert, and the stored image is kept on update.
                 Byte[] imagen = new Byte[0];
                 if (_rutaimagen.Length > 0)
                 {
@@ -148,9 +148,9 @@ namespace Versatil
                 // Each factor is parsed to a decimal and turned back into a string, so the stored
                 // text is normalized. A value that does not parse throws here, but ValidarF2/F3/F4
                 // have already rejected such input.
-                string F2 = Convert.ToDecimal(txtF2.Text.Trim()).ToString();
-                string F3 = Convert.ToDecimal(txtF3.Text.Trim()).ToString();
-                string F4 = Convert.ToDecimal(txtF4.Text.Trim()).ToString();
+                string F2 = Convert.ToDecimal(txtF2.Text.Trim(), mexico).ToString(mexico);
+                string F3 = Convert.ToDecimal(txtF3.Text.Trim(), mexico).ToString(mexico);
+                string F4 = Convert.ToDecimal(txtF4.Text.Trim(), mexico).ToString(mexico);
                 int IdRedondeo = Convert.ToInt32(cbTipoRedondeo.SelectedValue);
                 int EsPropio = 1;
                 long Consecutivo = ClassCla2.SiguienteConsecutivoOld();
@@ -193,7 +193,7 @@ namespace Versatil
                     // dgvSucursalesIvas.
                     List<int> ListaSucursalesInsert = ListaSucursalesIvas();
                     ClassCla2.UpdateFiltro2(Consecutivo, _IdCla2, Nombre, Comision, TipoComision, CaracterRecibo, NombreCorto, ColorA, ColorR, ColorG, ColorB, LetraBold, LetraWhite, MostrarNombre, Activo, GrupoRestaurant, _idclaveobjimp, MargenUtilidad, PorcientoEspecial, F2, F3, F4, IdRedondeo);
-                    if (imagen != null)
+                    if (imagen != null && imagen.Length > 0)
                     {
                         ClassCla2.UpdateFiltro2ImagenTouch(Consecutivo, _IdCla2, imagen);
                     }
