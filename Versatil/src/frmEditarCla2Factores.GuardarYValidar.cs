@@ -141,9 +141,9 @@ namespace Versatil
                 string filtro2porcientoespecial = txtPorcientoEspecial.Text.Trim();
                 // Factors are parsed and written back as decimal text so the stored value has a
                 // normal form. They have already passed ValidarF2 to ValidarF4.
-                string filtro2factor2 = Convert.ToDecimal(txtF2.Text.Trim()).ToString();
-                string filtro2factor3 = Convert.ToDecimal(txtF3.Text.Trim()).ToString();
-                string filtro2factor4 = Convert.ToDecimal(txtF4.Text.Trim()).ToString();
+                string filtro2factor2 = Convert.ToDecimal(txtF2.Text.Trim(), mexico).ToString(mexico);
+                string filtro2factor3 = Convert.ToDecimal(txtF3.Text.Trim(), mexico).ToString(mexico);
+                string filtro2factor4 = Convert.ToDecimal(txtF4.Text.Trim(), mexico).ToString(mexico);
                 int IdRedondeo = Convert.ToInt32(cbTipoRedondeo.SelectedValue);
                 int filtro2Consecutivo = 1;
                 // A new consecutive id is taken on both paths. On update it is still passed to
