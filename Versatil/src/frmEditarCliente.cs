@@ -1014,7 +1014,7 @@ namespace Versatil
             // Focus is moved off the text box before the picker opens, so the text box's
             // TextChanged guard treats the upcoming "key | description" fill as a programmatic
             // change.
-            pbClaveCol.Focus();
+            ActiveControl = null;
             using (frmCatCfdis catalogo = new frmCatCfdis())
             {
                 catalogo._Catalogo = "colonia";
@@ -1036,7 +1036,7 @@ namespace Versatil
         }
         private void SeleccionarEstado()
         {
-            pbClaveEdo.Focus();
+            ActiveControl = null;
             using (frmCatCfdis catalogo = new frmCatCfdis())
             {
                 catalogo._Catalogo = "estados";
@@ -1058,7 +1058,7 @@ namespace Versatil
         }
         private void SeleccionarMunicipio()
         {
-            pbClaveMun.Focus();
+            ActiveControl = null;
             using (frmCatCfdis catalogo = new frmCatCfdis())
             {
                 catalogo._Catalogo = "municipio";
@@ -1080,7 +1080,7 @@ namespace Versatil
         }
         private void SeleccionarLocalidad()
         {
-            pbClaveLoc.Focus();
+            ActiveControl = null;
             using (frmCatCfdis catalogo = new frmCatCfdis())
             {
                 catalogo._Catalogo = "localidad";
@@ -1102,7 +1102,7 @@ namespace Versatil
         }
         private void SeleccionarPais()
         {
-            pbClavePais.Focus();
+            ActiveControl = null;
             using (frmCatCfdis catalogo = new frmCatCfdis())
             {
                 catalogo._Catalogo = "pais";
