@@ -508,7 +508,7 @@ namespace Versatil
                 // such as a missing or locked file, are ignored.
                 try
                 {
-                    File.Delete(RutaFoto);
+                    File.Delete(Application.StartupPath + "\\imguni.jpg");
                 }
                 catch (Exception) { }
             }
