@@ -467,7 +467,7 @@ namespace Versatil
 
                 //Enviar a Clase
                 claseTemporalv.ListaIdsImpuestos.Clear();
-                claseTemporalv.ListaIdsImpuestos.Add(idiva);
+                if (idiva != 0) { claseTemporalv.ListaIdsImpuestos.Add(idiva); }
 
                 //Reset Totales Con Impuestos
                 ResetImpuestosCompra(claseTemporalv.ListaIdsImpuestos);
@@ -536,8 +536,8 @@ namespace Versatil
         }
 
         /// <summary>
-        /// Returns the id of the first checked row. When no row is checked, it returns the id of
-        /// the last row, or 0 when the grid is empty.
+        /// Returns the id of the first checked row. When no row is checked, or the grid is empty,
+        /// it returns 0.
         /// </summary>
         private int LeerIdIvaGrid()
         {
@@ -547,8 +547,7 @@ namespace Versatil
             {
                 //Leer valor de registro
                 bool marcado = Convert.ToBoolean(r.Cells["dgvcSeleccionIntIva"].Value);
-                id = Convert.ToInt32(r.Cells["dgvcIdIva"].Value);
-                if (marcado) { break; }
+                if (marcado) { id = Convert.ToInt32(r.Cells["dgvcIdIva"].Value); break; }
             }
 
             return id;
