@@ -303,7 +303,7 @@ namespace Versatil
 
             // Stored as a six-decimal text string; it is read back later through the mexico
             // culture.
-            dgvArticulos.Rows[renglon].Cells["dgvcCosto"].Value = bien.ToString("##0.000000");
+            dgvArticulos.Rows[renglon].Cells["dgvcCosto"].Value = bien.ToString("##0.000000", mexico);
             CalcularTotalesTempMaster(renglon, true);
         }
 
@@ -327,7 +327,7 @@ namespace Versatil
                     bien = Math.Round(costo / ivas, 6);
                 }
 
-                r.Cells["dgvcCosto"].Value = bien.ToString("##0.000000");
+                r.Cells["dgvcCosto"].Value = bien.ToString("##0.000000", mexico);
             }
 
             CalcularTotalesTempAllMaster();
