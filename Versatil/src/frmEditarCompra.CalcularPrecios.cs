@@ -510,6 +510,9 @@ namespace Versatil {
 					_impuesto = 0;
 					_totalcargos = 0;
 					_saldo = 0;
+					string error = "VALIDAR TOTALES: " + Environment.NewLine + ClassAb.StringCelda(dgvArticulos.Rows[i].Cells["dgvcNombre"]);
+					ClassAv.Alerta(TipoAlerta.Advertencia, "COMPRAS", error);
+					break;
 				}
 			}
 
