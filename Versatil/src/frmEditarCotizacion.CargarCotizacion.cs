@@ -12,9 +12,8 @@ namespace Versatil
     {
         /// <summary>
         /// Builds a per-description tax total for every line of the temporary quote detail. Each
-        /// tax row adds the line's running sum for its group ("001"/"002" or "003") to its
-        /// description, not just its own amount, so a line with two taxes of the same group counts
-        /// the first one twice. Returns an empty dictionary when the detail table has no rows.
+        /// tax row of group "001"/"002" or "003" adds its own amount to its description.
+        /// Returns an empty dictionary when the detail table has no rows.
         /// </summary>
         Dictionary<string, decimal> IvasImpuestosDeCotizacion()
         {
@@ -82,29 +81,32 @@ namespace Versatil
                             case "002":
                                 if (ImporteBruto > 0)
                                 {
-                                    ImporteRetenido += Math.Round(ImporteBruto * tasa, 2);
+                                    decimal ImpRetBruto = Math.Round(ImporteBruto * tasa, 2);
+                                    ImporteRetenido += ImpRetBruto;
                                     if (DesgloseImp.ContainsKey(imp_descripcion))
-                                        DesgloseImp[imp_descripcion] += ImporteRetenido;
+                                        DesgloseImp[imp_descripcion] += ImpRetBruto;
                                     else
-                                        DesgloseImp.Add(imp_descripcion, ImporteRetenido);
+                                        DesgloseImp.Add(imp_descripcion, ImpRetBruto);
                                 }
                                 else
                                 {
-                                    ImporteRetenido += Math.Round(ISubtotal * tasa, 2);
+                                    decimal ImpRetSub = Math.Round(ISubtotal * tasa, 2);
+                                    ImporteRetenido += ImpRetSub;
                                     if (DesgloseImp.ContainsKey(imp_descripcion))
-                                        DesgloseImp[imp_descripcion] += ImporteRetenido;
+                                        DesgloseImp[imp_descripcion] += ImpRetSub;
                                     else
-                                        DesgloseImp.Add(imp_descripcion, ImporteRetenido);
+                                        DesgloseImp.Add(imp_descripcion, ImpRetSub);
                                 }
                                 break;
                             case "003":
                                 // "003" is always applied to the subtotal, never to the gross
                                 // amount.
-                                ImporteTrasladado += Math.Round(ISubtotal * tasa, 2);
+                                decimal ImpTras = Math.Round(ISubtotal * tasa, 2);
+                                ImporteTrasladado += ImpTras;
                                 if (DesgloseImp.ContainsKey(imp_descripcion))
-                                    DesgloseImp[imp_descripcion] += ImporteTrasladado;
+                                    DesgloseImp[imp_descripcion] += ImpTras;
                                 else
-                                    DesgloseImp.Add(imp_descripcion, ImporteTrasladado);
+                                    DesgloseImp.Add(imp_descripcion, ImpTras);
                                 break;
                         }
                     }
