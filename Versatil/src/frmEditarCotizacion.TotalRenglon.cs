@@ -102,15 +102,18 @@ namespace Versatil
                     dgvDetalle.Rows[index].Cells["dgvcIdArticulo"].Value = id;
                     dgvDetalle.Rows[index].Cells["dgvcIdEscalaPrecio"].Value = 1;
                     // Each row is recalculated right after it is filled. Both M1 and M2 take the
-                    // grid index here, while other callers pass an idtemp.
-                    CalcularTotalRenglonM1(index);
-                    CalcularTotalRenglonM2(index);
+                    // row's idtemp here, as other callers do.
+                    CalcularTotalRenglonM1(Convert.ToInt32(dgvDetalle.Rows[index].Cells["dgvcIdTemp"].Value));
+                    CalcularTotalRenglonM2(Convert.ToInt32(dgvDetalle.Rows[index].Cells["dgvcIdTemp"].Value));
                 }
                 // With an empty template and an empty grid, num2 is -1 and the scroll and
-                // selection below throw.
+                // selection below are skipped.
                 int num2 = dgvDetalle.RowCount - 1;
-                dgvDetalle.FirstDisplayedScrollingRowIndex = num2;
-                dgvDetalle.Rows[num2].Selected = true;
+                if (num2 >= 0)
+                {
+                    dgvDetalle.FirstDisplayedScrollingRowIndex = num2;
+                    dgvDetalle.Rows[num2].Selected = true;
+                }
                 CalcularTotales();
                 MostrarCaptura();
                 ValidarExistencias(false);
@@ -725,10 +728,9 @@ namespace Versatil
                     decimal num24 = Convert.ToDecimal(dataRow3["imp_tasa"]) / new decimal(100);
                     if (text3 == "003")
                     {
-                        // Here the "003" base is the tax amount on the discount (num19 * rate),
-                        // not the discount grossed up. Unlike num15, it accumulates across "003"
-                        // rows.
-                        num23 += Math.Round(num19 * num24, 6);
+                        // Here the "003" base is the discount grossed up by the rate, set the
+                        // same way as num15.
+                        num23 = Math.Round(num19 * (decimal.One + num24), 6);
                     }
                 }
                 foreach (DataRow dataRow4 in dataTable2.Rows)
