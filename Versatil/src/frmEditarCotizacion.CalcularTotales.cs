@@ -107,8 +107,8 @@ namespace Versatil
                 preciom2 = Math.Round(preciom2 - impdescuento, 6);
             }
             // When the special-tax rule applies, the discount also carries its share of tax, using
-            // the same 003-first cascade as the price. Note that tottot3_d holds only the 003 tax,
-            // not the discount plus tax, so 001 and 002 are charged on that tax amount.
+            // the same 003-first cascade as the price. Note that tottot3_d holds the discount plus
+            // its 003 tax, so 001 and 002 are charged on that amount.
             if (descsip > 0)
             {
                 if (tasatrasladounitario > 1 || isrredtasa > 1)
@@ -120,7 +120,7 @@ namespace Versatil
                         decimal tasa = Convert.ToDecimal(renglon["imp_tasa"]) / 100;
                         if (clave == "003")
                         {
-                            tottot3_d = tottot3_d + Math.Round(descsip * tasa, 6);
+                            tottot3_d = Math.Round(descsip * (1 + tasa), 6);
                         }
                     }
 
