@@ -27,10 +27,10 @@ namespace Versatil
                     Decimal exi_existencia2 = 0;
 
                     DataTable dt = ClassAlma.LeerExistencias(idarticulo, idalmacen);
-                    // Result is reused per row, so a row with no stock record leaves both stock
+                    // A row with no stock record leaves both stock
                     // values at zero, and any positive quantity on that row then counts as short.
-                    Result = ClassAb.DatatableWhithRows(dt);
-                    if (Result)
+                    Boolean HayExistencia = ClassAb.DatatableWhithRows(dt);
+                    if (HayExistencia)
                     {
                         exi_existencia = Convert.ToDecimal(dt.Rows[0]["exi_existencia"]);
                         exi_existencia2 = Convert.ToDecimal(dt.Rows[0]["exi_existencia2"]);
