@@ -31,6 +31,8 @@ namespace Versatil
                 // Only the first sheet is read, and only over its used range.
                 Microsoft.Office.Interop.Excel._Worksheet excelSheet = excelBook.Sheets[1];
                 Microsoft.Office.Interop.Excel.Range excelRange = excelSheet.UsedRange;
+                try
+                {
 
                 int filas = excelRange.Rows.Count;
                 int columnas = excelRange.Columns.Count;
@@ -110,7 +112,7 @@ namespace Versatil
                     }
 
                     // 05/Feb/2019 Verificar si hay un precio leido en el excel y calcular el margen con ese precio
-                    if (idArticulo > 0 & cantidadLeida > decimal.Zero & precioLeido > decimal.Zero)
+                    if (idArticulo > 0 & cantidadLeida > decimal.Zero & precioLeido > decimal.Zero & ClassArtLoc.CostoUnidadM1 != decimal.Zero)
                     {
                         // The sheet price is turned into a percentage over the M1 unit cost. For
                         // example, a price of 150 on a cost of 100 gives 1.5, then (1.5 - 1) * 100
@@ -185,6 +187,9 @@ namespace Versatil
                     ValidarExistencias(true);
                 }
 
+                }
+                finally
+                {
                 // Forcing a collection and waiting for finalizers releases any leftover runtime
                 // wrappers. Then the range, sheet, workbook and application are released from the
                 // innermost out, so the Excel process can end after Quit.
@@ -202,6 +207,7 @@ namespace Versatil
                 dgvDetalle.Focus();
 
                 Cursor = Cursors.Default;
+                }
             }
         }
         #endregion
