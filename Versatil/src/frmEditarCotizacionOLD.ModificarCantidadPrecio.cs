@@ -97,15 +97,18 @@ namespace Versatil
                     dgvDetalle.Rows[r].Cells["dgvcIdArticulo"].Value = idarticulo;
                     dgvDetalle.Rows[r].Cells["dgvcIdEscalaPrecio"].Value = 1;
 
-                    CalcularTotalRenglonM1(r);
-                    CalcularTotalRenglonM2(r);
+                    CalcularTotalRenglonM1(0);
+                    CalcularTotalRenglonM2(0);
                 }
 
                 // Scrolls to the last row. If the template adds no rows and the grid is empty, u
                 // is -1.
                 int u = dgvDetalle.RowCount - 1;
-                dgvDetalle.FirstDisplayedScrollingRowIndex = u;
-                dgvDetalle.Rows[u].Selected = true;
+                if (u >= 0)
+                {
+                    dgvDetalle.FirstDisplayedScrollingRowIndex = u;
+                    dgvDetalle.Rows[u].Selected = true;
+                }
                 CalcularTotales();
                 MostrarCaptura();
                 ValidarExistencias(false);
@@ -581,7 +584,7 @@ namespace Versatil
                 }
                 else
                 {
-                    // SeleccionarPlantillas passes a grid row index here rather than an idtemp.
+                    // Callers pass a stored line id here, or 0 for the newest line.
                     // Any value above 0 is taken as the line id.
                     idtemp = idtempmaster > 0 ? idtempmaster : ClassCotTempLoc.LeerIdTempMayorCotDet();
                     CalcularTotalRenglonM1Base(idtemp);
