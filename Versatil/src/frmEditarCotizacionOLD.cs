@@ -822,7 +822,7 @@ namespace Versatil
                                 // gives 46.66, rounded to 2 places per line.
                                 if (precioRetenido > 0)
                                 {
-                                    precioToDesglose += Math.Round(precioRetenido * Tax, 2);
+                                    precioToDesglose = Math.Round(precioRetenido * Tax, 2);
                                     // Totals are keyed by imp_descripcion, so taxes with the same
                                     // description merge across all lines of the quote.
                                     if (dIvaImpuesto.ContainsKey(NombreImpuesto))
@@ -836,7 +836,7 @@ namespace Versatil
                                 }
                                 else
                                 {
-                                    precioToDesglose += Math.Round(ImporteSinDescuento * Tax, 2);
+                                    precioToDesglose = Math.Round(ImporteSinDescuento * Tax, 2);
                                     if (dIvaImpuesto.ContainsKey(NombreImpuesto))
                                     {
                                         dIvaImpuesto[NombreImpuesto] += precioToDesglose;
@@ -850,7 +850,7 @@ namespace Versatil
                             case "003":
                                 // A "003" tax is computed on the plain line amount, e.g. 270 at 8%
                                 // gives 21.60.
-                                importeToDesglose += Math.Round(ImporteSinDescuento * Tax, 2);
+                                importeToDesglose = Math.Round(ImporteSinDescuento * Tax, 2);
                                 if (dIvaImpuesto.ContainsKey(NombreImpuesto))
                                 {
                                     dIvaImpuesto[NombreImpuesto] += importeToDesglose;
