@@ -93,9 +93,9 @@ namespace Versatil
                 string strvalor = etiquetalectura.Substring(ClassBasEtiLoc.ValorInicio - 1, ClassBasEtiLoc.ValorLongitud);
                 string strentero = strvalor.Substring(0, strvalor.Length - ClassBasEtiLoc.ValorDecimales);
                 string strdecimal = strvalor.Substring(strentero.Length, ClassBasEtiLoc.ValorDecimales);
-                // Builds the number with a '.' separator, so parsing follows the current culture's
-                // decimal separator.
-                decimal dval = Convert.ToDecimal(strentero + "." + strdecimal);
+                // Builds the number with a '.' separator and parses it with the invariant
+                // culture, whatever the current culture's decimal separator is.
+                decimal dval = Convert.ToDecimal(strentero + "." + strdecimal, System.Globalization.CultureInfo.InvariantCulture);
                 // Types other than PESO and PRECIO add nothing, but the lookup still counts as
                 // found.
                 switch (ClassBasEtiLoc.Valortipo)
