@@ -470,7 +470,7 @@ namespace Versatil
                 }
                 m2unitario = precioingresado;
                 importe_m2 = Math.Round(cantidad * precioingresado, 2);
-                m1unitario = ClassAb.ConvertirMoneda(ClassM2Loc.Operacion, m2unitario, this._tipocambioventa);
+                m1unitario = ClassAb.ConvertirMoneda(ClassM1Loc.Operacion, m2unitario, this._tipocambioventa);
                 importe_m1 = Math.Round(cantidad * m1unitario, 2);
             }
             b = costotemp > 0;
@@ -627,7 +627,7 @@ namespace Versatil
                 }
                 m2unitario = precioingresado;
                 importe_m2 = Math.Round(cantidad * precioingresado, 2);
-                m1unitario = ClassAb.ConvertirMoneda(ClassM2Loc.Operacion, m2unitario, this._tipocambioventa);
+                m1unitario = ClassAb.ConvertirMoneda(ClassM1Loc.Operacion, m2unitario, this._tipocambioventa);
                 importe_m1 = Math.Round(cantidad * m1unitario, 2);
             }
             b = costotemp > 0;
