@@ -330,9 +330,10 @@ namespace Versatil
         var i = dgvDetalle.SelectedCells[0].RowIndex;
         var idtemp = Convert.ToInt32(dgvDetalle.Rows[i].Cells["dgvcIdTemp"].Value);
 
-        // Runs even when the detail dialog was cancelled. The price below then comes from whatever
-        // claseTemporalv.Precio already holds.
+        // When the detail dialog was cancelled, nothing further runs and the line is left as it is.
         ModificarDetalleBase(idtemp);
+        if (!claseTemporalv.IngresarDetalle)
+            return;
 
         var precio = ClassAb.Decimal1(claseTemporalv.Precio);
         SetPrecioModificado(idtemp, _idmonedaventa, precio);
