@@ -210,6 +210,7 @@ namespace Versatil
 
                 foreach (DataRow dr in dtVenta.Rows)
                 {
+                    int idtemp = Convert.ToInt32(dr["ctd_idtemp"]);
                     int posicion = Convert.ToInt32(dr["ctd_posicion"]);
                     poscont++;
                     int idarticulo = Convert.ToInt32(dr["ctd_idarticulo"]);
@@ -279,7 +280,7 @@ namespace Versatil
                     string retiepm2 = dr["ctd_retiepm2"].ToString();
                     int tipopreciomayoreo = Convert.ToInt32(dr["ctd_tipopreciomayoreo"]);
 
-                    sb.AppendLine(ClassCot.InsertDetalleCotizacionStr(variable, _idsuco, idarticulo, idescalaprecio, cantidad1, cantidad2, artumvimpre1, artumvimpre2, artumvclave, artclavesat, codigo, codigoalterno, descripcion, artidmarca, artmarca, costom1, margen, descuentoporciento, m2, tipocambio, precioplano, importeplano, costo, precio, preciounitario, importe, importeunitario, descuento, descuentounitario, descuentoimporte, descuentoimporteunitario, ivas, ieps, retisr, retiva, retiep, precioplanom1, importeplanom1, preciom1, preciounitariom1, importem1, importeunitariom1, descuentom1, descuentounitariom1, descuentoimportem1, descuentoimporteunitariom1, ivasm1, iepsm1, retisrm1, retivam1, retiepm1, precioplanom2, importeplanom2, costom2, preciom2, preciounitariom2, importem2, importeunitariom2, descuentom2, descuentounitariom2, descuentoimportem2, descuentoimporteunitariom2, ivasm2, iepsm2, retisrm2, retivam2, retiepm2, tipopreciomayoreo, posicion, poscont));
+                    sb.AppendLine(ClassCot.InsertDetalleCotizacionStr(variable, _idsuco, idarticulo, idescalaprecio, cantidad1, cantidad2, artumvimpre1, artumvimpre2, artumvclave, artclavesat, codigo, codigoalterno, descripcion, artidmarca, artmarca, costom1, margen, descuentoporciento, m2, tipocambio, precioplano, importeplano, costo, precio, preciounitario, importe, importeunitario, descuento, descuentounitario, descuentoimporte, descuentoimporteunitario, ivas, ieps, retisr, retiva, retiep, precioplanom1, importeplanom1, preciom1, preciounitariom1, importem1, importeunitariom1, descuentom1, descuentounitariom1, descuentoimportem1, descuentoimporteunitariom1, ivasm1, iepsm1, retisrm1, retivam1, retiepm1, precioplanom2, importeplanom2, costom2, preciom2, preciounitariom2, importem2, importeunitariom2, descuentom2, descuentounitariom2, descuentoimportem2, descuentoimporteunitariom2, ivasm2, iepsm2, retisrm2, retivam2, retiepm2, tipopreciomayoreo, idtemp, poscont));
                 }
 
                 foreach (DataRow dr in dtVenta.Rows)
