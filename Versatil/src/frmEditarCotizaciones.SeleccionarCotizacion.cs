@@ -38,8 +38,8 @@ namespace Versatil {
                 string codigoalterno = ClassArtLoc.CodigoAlterno;
                 string codigooriginal = ClassArtLoc.Codigo;
                 int envaseint = ClassArtLoc.EnvaseInt;
-                // This loader takes the plain list price column, while IngresarDetalleCotizacion
-                // takes the actual price column cotd_preciom1.
+                // This loader takes the plain list price column, as IngresarDetalleCotizacion
+                // does.
                 decimal precio = Convert.ToDecimal(dr["cotd_precioplanom1"], mexico);
                 string unidad = ClassArtLoc.UmVimpre;
                 string unidad2 = ClassArtLoc.UmVimpre2;
@@ -208,8 +208,8 @@ namespace Versatil {
         }
 
         /// <summary>
-        /// Same loading as CargarCotizacionDetalle but using the quote's actual price
-        /// cotd_preciom1, and it finishes with Totales instead of recalculating and reselecting.
+        /// Same loading as CargarCotizacionDetalle, but it finishes with Totales instead of
+        /// recalculating and reselecting.
         /// </summary>
         void IngresarDetalleCotizacion(DataTable dtDetalle, DataTable dtImpuestos) {
 
@@ -233,7 +233,7 @@ namespace Versatil {
                 string codigoalterno = ClassArtLoc.CodigoAlterno;
                 string codigooriginal = ClassArtLoc.Codigo;
                 int envaseint = ClassArtLoc.EnvaseInt;
-                decimal precio = Convert.ToDecimal(dr["cotd_preciom1"], mexico);
+                decimal precio = Convert.ToDecimal(dr["cotd_precioplanom1"], mexico);
                 string unidad = ClassArtLoc.UmVimpre;
                 string unidad2 = ClassArtLoc.UmVimpre2;
                 string umclave = ClassArtLoc.UmVclave;
