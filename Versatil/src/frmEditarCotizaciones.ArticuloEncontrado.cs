@@ -478,7 +478,7 @@ namespace Versatil
         }
         private DataTable ArticuloEncontradoDirectoTalla(int idarticulo, int idtalla, decimal cantidadmaster, decimal preciomaster, DataTable dt)
         {
-            bool valida = false;
+            bool valida = true;
             bool tallasnecesarias = idtalla == 0;
             if (tallasnecesarias)
             {
@@ -497,8 +497,8 @@ namespace Versatil
 
             if (valida)
             {
-                // Unlike ArticuloEncontradoTalla, valida starts false here, so a row is added only
-                // when a size is chosen in the dialog; a non-zero idtalla passed in adds nothing.
+                // As in ArticuloEncontradoTalla, valida starts true here, so a row is added when a
+                // size is chosen in the dialog or when a non-zero idtalla is passed in.
                 dt.Rows.Add(idarticulo, idtalla, cantidadmaster, preciomaster);
             }
             return dt;
