@@ -670,15 +670,15 @@ namespace Versatil
                 int HipertensionControl = pbRadHipertensionControlSi.Image != null ? 1 : _hipertensioncontrol;
                 HipertensionControl = pbRadHipertensionControlNo.Image != null ? 2 : HipertensionControl;
 
-                // The untrimmed text is converted here. Convert.ToInt32 accepts leading and
+                // The untrimmed text, without single quotes, is converted here. Convert.ToInt32 accepts leading and
                 // trailing whitespace, so " 3 " still gives 3. An empty box is stored as 0, which
                 // the validators never accept as typed input.
-                int AplicacionSolo = txtCantidadSoloAplicacion.Text.Trim().Length > 0 ? Convert.ToInt32(txtCantidadSoloAplicacion.Text) : 0;
-                int Aqui = txtCantidadAqui.Text.Trim().Length > 0 ? Convert.ToInt32(txtCantidadAqui.Text) : 0;
-                int LlevarAparte = txtCantidadLlevarAparte.Text.Trim().Length > 0 ? Convert.ToInt32(txtCantidadLlevarAparte.Text) : 0;
-                int LlevarLista = txtCantidadLlevarLista.Text.Trim().Length > 0 ? Convert.ToInt32(txtCantidadLlevarLista.Text) : 0;
-                int Eeuu = txtCantidadEeuu.Text.Trim().Length > 0 ? Convert.ToInt32(txtCantidadEeuu.Text) : 0;
-                int Dormir = txtCantidadDormir.Text.Trim().Length > 0 ? Convert.ToInt32(txtCantidadDormir.Text) : 0;
+                int AplicacionSolo = txtCantidadSoloAplicacion.Text.Trim().Length > 0 ? Convert.ToInt32(txtCantidadSoloAplicacion.Text.Replace("'", string.Empty)) : 0;
+                int Aqui = txtCantidadAqui.Text.Trim().Length > 0 ? Convert.ToInt32(txtCantidadAqui.Text.Replace("'", string.Empty)) : 0;
+                int LlevarAparte = txtCantidadLlevarAparte.Text.Trim().Length > 0 ? Convert.ToInt32(txtCantidadLlevarAparte.Text.Replace("'", string.Empty)) : 0;
+                int LlevarLista = txtCantidadLlevarLista.Text.Trim().Length > 0 ? Convert.ToInt32(txtCantidadLlevarLista.Text.Replace("'", string.Empty)) : 0;
+                int Eeuu = txtCantidadEeuu.Text.Trim().Length > 0 ? Convert.ToInt32(txtCantidadEeuu.Text.Replace("'", string.Empty)) : 0;
+                int Dormir = txtCantidadDormir.Text.Trim().Length > 0 ? Convert.ToInt32(txtCantidadDormir.Text.Replace("'", string.Empty)) : 0;
                 // Inserts always send 0 here, and UpdateInyeccion takes no such argument, so an
                 // update never changes this value.
                 int Anticipado = 0;
