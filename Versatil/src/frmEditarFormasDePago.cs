@@ -172,7 +172,7 @@ namespace Versatil
             string clave = txtClave.Text.Trim();
             string sat = txtDescripcionSAT.Text.Trim();
             string interna = txtDescripcionInterna.Text.Trim();
-            decimal capa = Convert.ToDecimal(txtCargo.Text);
+            decimal capa = ClassAb.Dec0(txtCargo.Text);
 
             // These flags are written with fixed values for every record created from this screen.
             int FechaTraspaso = 0;
@@ -233,7 +233,7 @@ namespace Versatil
             {
                 ClassCatForPag.UpdateFormaDePago(folio, _IdForma, clave, sat, interna, capa, _idarticulocargos);
 
-                if (sArchivo != null) // (vacío es válido para borrar)
+                if (sArchivo.Length > 0) // (vacío conserva el icono guardado)
                 {
                     ClassCatForPag.UpdateFormaImagen(folio, _IdForma, sArchivo);
                 }
