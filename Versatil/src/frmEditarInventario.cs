@@ -787,7 +787,7 @@ namespace Versatil
             Cursor = Cursors.WaitCursor;
             var ejecuta = false;
             var dtArticulos = new DataTable();
-            var txt = txtBuscar.Text.Trim();
+            var txt = ClassAb.StringQuitarCeroInicial(txtBuscar.Text.Trim(), ClassAmbVenLoc.EliminarCeroInicialEnCodigo);
             switch (Movimiento)
             {
                 case "anterior":
@@ -843,8 +843,8 @@ namespace Versatil
                     }
                     case "proveedor":
                     {
-                        dtArticulos = ClassArtLoc.LeerArticulosDeProveedor(_IdProveedor, ClassO.IdSucursal, true, true,
-                            _LimiteInicio, _PaginaTamano);
+                        dtArticulos = ClassArt.LeerArticulosDeProveedorInventario(_IdSucursal, _IdAlmacen, _IdProveedor,
+                            1, true, true, _LimiteInicio, _PaginaTamano);
                         break;
                     }
                     case "clasificacion":
@@ -1959,9 +1959,9 @@ namespace Versatil
                 var bool_existenciaf2 = ValidarExistenciaBase2(RenglonArticulo);
                 var bool_ajustef2 = ValidarAjusteBase2(RenglonArticulo);
                 var idarticulo = Convert.ToInt32(dgvArticulos.Rows[RenglonArticulo].Cells["dgvcIdArticulo"].Value);
-                // This path reads SISTEMA as a plain number, while LlenarGrid may have written it
-                // as text with unit labels.
-                var sistema = Convert.ToDecimal(dgvArticulos.Rows[RenglonArticulo].Cells["dgvcSistema"].Value);
+                // This path reads the stock as a plain number from the hidden sale-unit column,
+                // because LlenarGrid may have written SISTEMA as text with unit labels.
+                var sistema = Convert.ToDecimal(dgvArticulos.Rows[RenglonArticulo].Cells["dgvcSistemaUmv"].Value);
                 var sistemaStr = dgvArticulos.Rows[RenglonArticulo].Cells["dgvcSistema"].Value.ToString();
                 var sistema2 = Convert.ToDecimal(dgvArticulos.Rows[RenglonArticulo].Cells["dgvcSistema2"].Value);
                 var sistema2Str = dgvArticulos.Rows[RenglonArticulo].Cells["dgvcSistema2"].Value.ToString();
@@ -1997,7 +1997,7 @@ namespace Versatil
                     if (idrenglon > -1)
                     {
                         var dde = Convert.ToDecimal(
-                            dgvDetalle.Rows[idrenglon].Cells["dgvcExistenciaNuevaDet"].Value);
+                            dgvDetalle.Rows[idrenglon].Cells["dgvcExistenciaUmvDet"].Value);
                         existenciaf = dde + ajustef;
                     }
                     else
@@ -2014,7 +2014,7 @@ namespace Versatil
                     if (idrenglon > -1)
                     {
                         existenciaf = Convert.ToDecimal(
-                            dgvDetalle.Rows[idrenglon].Cells["dgvcExistenciaNuevaDet"].Value);
+                            dgvDetalle.Rows[idrenglon].Cells["dgvcExistenciaUmvDet"].Value);
                     }
                     else
                     {
@@ -2076,9 +2076,9 @@ namespace Versatil
                     idrenglon = dgvDetalle.RowCount - 1;
                 }
 
-                dgvDetalle.Rows[idrenglon].Cells["dgvcSistemaDet"].Value = sistemaStr;
-                dgvDetalle.Rows[idrenglon].Cells["dgvcExistenciaNuevaDet"].Value = existencia;
-                dgvDetalle.Rows[idrenglon].Cells["dgvcAjusteDet"].Value = ajuste;
+                dgvDetalle.Rows[idrenglon].Cells["dgvcSistemaShowDet"].Value = sistemaStr;
+                dgvDetalle.Rows[idrenglon].Cells["dgvcExistenciaShowDet"].Value = existencia;
+                dgvDetalle.Rows[idrenglon].Cells["dgvcAjusteShowDet"].Value = ajuste;
                 dgvDetalle.Rows[idrenglon].Cells["dgvcSistemaDet2"].Value = sistema2Str;
                 dgvDetalle.Rows[idrenglon].Cells["dgvcExistenciaNuevaDet2"].Value = existencia2;
                 dgvDetalle.Rows[idrenglon].Cells["dgvcAjusteDet2"].Value = ajuste2;
@@ -2086,10 +2086,13 @@ namespace Versatil
                 dgvDetalle.Rows[idrenglon].Cells["dgvcCodigoAlternoDet"].Value = alterno;
                 dgvDetalle.Rows[idrenglon].Cells["dgvcMarcaDet"].Value = marca;
                 dgvDetalle.Rows[idrenglon].Cells["dgvcNombreDet"].Value = nombre;
-                dgvDetalle.Rows[idrenglon].Cells["dgvcUnidadDet"].Value = venta;
+                dgvDetalle.Rows[idrenglon].Cells["dgvcUmvDet"].Value = venta;
                 dgvDetalle.Rows[idrenglon].Cells["dgvcCostoDet"].Value = costo;
                 dgvDetalle.Rows[idrenglon].Cells["dgvcMonedaDet"].Value = moneda;
                 dgvDetalle.Rows[idrenglon].Cells["dgvcIdArticuloDet"].Value = idarticulo;
+                dgvDetalle.Rows[idrenglon].Cells["dgvcSistemaUmvDet"].Value = sistema;
+                dgvDetalle.Rows[idrenglon].Cells["dgvcExistenciaUmvDet"].Value = existenciaf;
+                dgvDetalle.Rows[idrenglon].Cells["dgvcAjusteUmvDet"].Value = existenciaf - sistema;
                 dgvDetalle.FirstDisplayedScrollingRowIndex = idrenglon;
                 dgvArticulos.Rows[RenglonArticulo].Cells["dgvcImagen"].Value = _imgmarca;
                 dgvArticulos.Rows[RenglonArticulo].Cells["dgvcMarcado"].Value = 1;
@@ -2119,7 +2122,7 @@ namespace Versatil
             var bool_existenciaf = ValidarExistenciaBase(RenglonArticulo);
             var bool_ajustef = ValidarAjusteBase(RenglonArticulo);
             var idarticulo = Convert.ToInt32(dgvArticulos.Rows[RenglonArticulo].Cells["dgvcIdArticulo"].Value);
-            var sistema = Convert.ToDecimal(dgvArticulos.Rows[RenglonArticulo].Cells["dgvcSistema"].Value);
+            var sistema = Convert.ToDecimal(dgvArticulos.Rows[RenglonArticulo].Cells["dgvcSistemaUmv"].Value);
             var sistemaStr = dgvArticulos.Rows[RenglonArticulo].Cells["dgvcSistema"].Value.ToString();
             var sistema2 = Convert.ToDecimal(dgvArticulos.Rows[RenglonArticulo].Cells["dgvcSistema2"].Value);
             var sistema2Str = dgvArticulos.Rows[RenglonArticulo].Cells["dgvcSistema2"].Value.ToString();
@@ -2158,7 +2161,7 @@ namespace Versatil
                 if (idrenglon > -1)
                 {
                     var dde = Convert.ToDecimal(
-                        dgvDetalle.Rows[idrenglon].Cells["dgvcExistenciaNuevaDet"].Value);
+                        dgvDetalle.Rows[idrenglon].Cells["dgvcExistenciaUmvDet"].Value);
                     existenciaf = dde + ajustef;
                     var dde2 = Convert.ToDecimal(
                         dgvDetalle.Rows[idrenglon].Cells["dgvcExistenciaNuevaDet2"].Value);
@@ -2193,9 +2196,9 @@ namespace Versatil
                 idrenglon = dgvDetalle.RowCount - 1;
             }
 
-            dgvDetalle.Rows[idrenglon].Cells["dgvcSistemaDet"].Value = sistemaStr;
-            dgvDetalle.Rows[idrenglon].Cells["dgvcExistenciaNuevaDet"].Value = existencia;
-            dgvDetalle.Rows[idrenglon].Cells["dgvcAjusteDet"].Value = ajuste;
+            dgvDetalle.Rows[idrenglon].Cells["dgvcSistemaShowDet"].Value = sistemaStr;
+            dgvDetalle.Rows[idrenglon].Cells["dgvcExistenciaShowDet"].Value = existencia;
+            dgvDetalle.Rows[idrenglon].Cells["dgvcAjusteShowDet"].Value = ajuste;
             dgvDetalle.Rows[idrenglon].Cells["dgvcSistemaDet2"].Value = sistema2Str;
             dgvDetalle.Rows[idrenglon].Cells["dgvcExistenciaNuevaDet2"].Value = existencia2;
             dgvDetalle.Rows[idrenglon].Cells["dgvcAjusteDet2"].Value = ajuste2;
@@ -2203,10 +2206,13 @@ namespace Versatil
             dgvDetalle.Rows[idrenglon].Cells["dgvcCodigoAlternoDet"].Value = alterno;
             dgvDetalle.Rows[idrenglon].Cells["dgvcMarcaDet"].Value = marca;
             dgvDetalle.Rows[idrenglon].Cells["dgvcNombreDet"].Value = nombre;
-            dgvDetalle.Rows[idrenglon].Cells["dgvcUnidadDet"].Value = venta;
+            dgvDetalle.Rows[idrenglon].Cells["dgvcUmvDet"].Value = venta;
             dgvDetalle.Rows[idrenglon].Cells["dgvcCostoDet"].Value = costo;
             dgvDetalle.Rows[idrenglon].Cells["dgvcMonedaDet"].Value = moneda;
             dgvDetalle.Rows[idrenglon].Cells["dgvcIdArticuloDet"].Value = idarticulo;
+            dgvDetalle.Rows[idrenglon].Cells["dgvcSistemaUmvDet"].Value = sistema;
+            dgvDetalle.Rows[idrenglon].Cells["dgvcExistenciaUmvDet"].Value = existenciaf;
+            dgvDetalle.Rows[idrenglon].Cells["dgvcAjusteUmvDet"].Value = existenciaf - sistema;
             dgvDetalle.FirstDisplayedScrollingRowIndex = idrenglon;
             dgvArticulos.Rows[RenglonArticulo].Cells["dgvcImagen"].Value = _imgmarca;
             dgvArticulos.Rows[RenglonArticulo].Cells["dgvcMarcado"].Value = 1;
@@ -2280,6 +2286,7 @@ namespace Versatil
             {
                 dgvArticulos.Rows[renglon].Cells["dgvcSistema"].Value = 0;
                 dgvArticulos.Rows[renglon].Cells["dgvcSistema2"].Value = 0;
+                dgvArticulos.Rows[renglon].Cells["dgvcSistemaUmv"].Value = 0;
                 ClassAv.Alerta(TipoAlerta.Información, "INVENTARIOS", "EXISTENCIA NEGATIVA MODIFICADA");
             }
             else
@@ -2638,8 +2645,7 @@ namespace Versatil
                     var sistema = Convert.ToDecimal(dr.Cells["dgvcSistemaUmvDet"].Value);
                     var existencia = Convert.ToDecimal(dr.Cells["dgvcExistenciaUmvDet"].Value);
                     var ajuste = Convert.ToDecimal(dr.Cells["dgvcAjusteUmvDet"].Value);
-                    // The check uses the hidden sale-unit columns, which only the unit-converting
-                    // capture paths fill.
+                    // The check uses the hidden sale-unit columns, which every capture path fills.
                     resultado = existencia > 0 && ajuste > 0;
                     if (!resultado)
                     {
