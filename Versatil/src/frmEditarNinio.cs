@@ -486,8 +486,8 @@ public class frmEditarNinio : Form
     }
 
     /// <summary>
-    /// Only empty names and repeated names are checked here. A non-numeric fee reaches
-    /// Convert.ToDecimal below and throws.
+    /// Empty names, the fee and repeated names are checked in ValidarTodo before anything is
+    /// read here.
     /// </summary>
     private void GuardarNinio()
     {
@@ -508,9 +508,8 @@ public class frmEditarNinio : Form
             int IdAula = Convert.ToInt32(cbAula.SelectedValue);
             string Aula = cbAula.Text;
             string BecaFolio = txtBecaFolio.Text.Trim();
-            // Convert.ToDecimal uses the current culture here, not the mexico culture used in
-            // ValidarCuota.
-            decimal Cuota = Convert.ToDecimal(txtCuota.Text);
+            // Convert.ToDecimal uses the same mexico culture used in ValidarCuota.
+            decimal Cuota = Convert.ToDecimal(txtCuota.Text, mexico);
             string Observaciones = txtObservaciones.Text.Trim();
             byte[] Foto = new byte[] { };
             if (RutaFoto.Length > 0)
@@ -750,6 +749,10 @@ public class frmEditarNinio : Form
         // Returns false at the first failed check. The duplicate search runs only after the
         // required fields pass.
         bool Respuesta = BuscarVacios();
+        if (Respuesta)
+        {
+            Respuesta = ValidarCuota();
+        }
         if (Respuesta)
         {
             Respuesta = ValidarNombre();
