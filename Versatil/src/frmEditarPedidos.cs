@@ -296,6 +296,7 @@ namespace Versatil
 			//variables iniciales
 			_SugerirMaximo = true;
 			pbSugerirMaximo.Image = _img;
+			_MostrarTotales = 1;
 			pbMostrarTotales.Image = _img;
 
 			//clases jalmenia
@@ -375,8 +376,8 @@ namespace Versatil
 		}
 
 		/// <summary>
-		/// The second check reads claseTemporalv.Seleccionado even when no supplier was chosen and
-		/// the picker never opened. In that case it sees whatever value the last picker left there.
+		/// The second check reads claseTemporalv.Seleccionado only when a supplier was chosen and
+		/// the picker opened.
 		/// </summary>
 		private void SeleccionarMatriz()
 		{
@@ -392,7 +393,7 @@ namespace Versatil
 
 			}
 
-			valido = claseTemporalv.Seleccionado;
+			valido = valido && claseTemporalv.Seleccionado;
 			if (valido)
 			{
 				claseTemporalv.ListaIdsArticulos = ClassMatLoc.LeerListaArticulosDetalleList(claseTemporalv.IdFiltroEspecial);
@@ -614,8 +615,9 @@ namespace Versatil
 			int renglonseleccionado = 0;
 			int idproveedorseleccionado = 0;
 
-			// existencia, exi_minimo and the dates are declared outside the loop. When a lookup
-			// returns no rows, the values from the previous article remain in them.
+			// existencia, exi_minimo and the dates are declared outside the loop. When the stock
+			// lookup returns no rows, the stock values are reset to zero; when a date lookup returns
+			// no rows, the date from the previous article remains.
 			foreach (int duid in IdsArticulos)
 			{
 				//leer objeto
@@ -632,6 +634,13 @@ namespace Versatil
 					existencia2 = Convert.ToDecimal(dtEx.Rows[0]["exi_existencia2"]);
 					exi_minimo = Convert.ToDecimal(dtEx.Rows[0]["exi_minimo"]);
 					exi_maximo = Convert.ToDecimal(dtEx.Rows[0]["exi_maximo"]);
+				}
+				else
+				{
+					existencia = 0;
+					existencia2 = 0;
+					exi_minimo = 0;
+					exi_maximo = 0;
 				}
 
 				//leer ultima venta
@@ -1599,6 +1608,11 @@ namespace Versatil
 				_MostrarTotales = 1;
 				pbMostrarTotales.Image = _img;
 			}
+			else
+			{
+				_MostrarTotales = 0;
+				pbMostrarTotales.Image = null;
+			}
 
 			//llenar grid de articulos
 			DataTable dt = ClassArt.LeerArticulosGuardadosDePedido(IdPedido, ClassPedProve.IdProveedor, ClassPedProve.IdSucursal, ClassPedProve.IdAlmacen);
@@ -1709,10 +1723,42 @@ namespace Versatil
 					//borrar detalle de pedido
 					ClassPedProve.DeleteDetallePedido(IdPedido);
 
+					int IdPedidoEditado = IdPedido;
+					int IdProveedorEditado = ClassPedProve.IdProveedor;
+
 					foreach (int key in diccionario.Keys)
 					{
 						//totalizar
 						CalcularTotales(key);
+
+						if (key != IdProveedorEditado)
+						{
+							//insertar sql
+							ClassPedProve.InsertPedidos(
+							key,
+							diccionario[key],
+							sucorigenlocal,
+							sucorigenst,
+							almadestinilocal,
+							almadestinost,
+							fecha,
+							_subtotalproveedor,
+							_ivaproveedor,
+							_impuestoproveedor,
+							_totalproveedor,
+							_MostrarTotales,
+							ClassO.Usuario,
+							observa);
+
+							//leer ultimo identity
+							IdPedido = ClassPedProve.UltimoPedidoIngresado();
+
+							//guardar detalle
+							GuardarDetalle(key, true);
+							continue;
+						}
+
+						IdPedido = IdPedidoEditado;
 
 						//modificar sql
 						ClassPedProve.UpdatePedidos(
@@ -1731,7 +1777,7 @@ namespace Versatil
 						observa);
 
 						//guardar detalle
-						GuardarDetalle(key, true);
+						GuardarDetalle(key, false);
 					}
 
 					//guardar ligar articulos a proveedores
@@ -2186,7 +2232,10 @@ namespace Versatil
 								row.Cells["dgvcImpuesto"].Value = sumaimp.ToString("###,##0.00") + " " + strTasasImpuestoCadena;
 							}
 						}
-						catch (Exception) { }
+						catch (Exception)
+						{
+							Alerta(TipoAlerta.Warning, "PEDIDOS", "NO SE PUDO CALCULAR ARTICULO: " + Environment.NewLine + Convert.ToString(row.Cells["dgvcNombre"].Value));
+						}
 					}
 
 					txtSubtotalProv.Text = _subtotalproveedor.ToString("###,##0.00");
