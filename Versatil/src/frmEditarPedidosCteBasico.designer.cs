@@ -1839,6 +1839,7 @@ namespace Versatil
             System.Collections.Generic.List<int> ids = new System.Collections.Generic.List<int>();
             ids.Add(idarticulo);
             CargarDetalleBase(ids, cantidad);
+            CalcularTotales();
 
             _modificargrid = true;
             dgvDetalle.Focus();
