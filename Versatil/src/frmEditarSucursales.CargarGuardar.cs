@@ -393,7 +393,9 @@ namespace Versatil
                     case ".JPEG":
                     case ".BMP":
                     case ".PNG":
-                        _rutalogotipo = o.FileName;
+                        // Works on a temporary copy so the user's chosen file is never removed.
+                        _rutalogotipo = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + extension);
+                        File.Copy(o.FileName, _rutalogotipo);
                         // Image.FromFile keeps the file open for as long as this Image is alive.
                         pbLogotipo.Image = Image.FromFile(o.FileName);
                         // Stores the logo at once through its own loader call. The branch
@@ -458,7 +460,8 @@ namespace Versatil
                     case ".JPEG":
                     case ".BMP":
                     case ".PNG":
-                        _rutalogotipoticket = o.FileName;
+                        _rutalogotipoticket = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + extension);
+                        File.Copy(o.FileName, _rutalogotipoticket);
                         pbLogotipoTicket.Image = Image.FromFile(o.FileName);
                         GuardarLogoTicket(_rutalogotipoticket);
                         break;
