@@ -212,6 +212,10 @@ namespace Versatil
                         // IMPORTE MULTIPLICATIVO DE FACTOR DE IVA E IEPS
                         IepsTasa = 1 + (IepsTasa/100);
 
+                        if (ClassArtLoc.CostoUnidadM1 == 0)
+                        {
+                            break;
+                        }
                         // The rates are summed per key, so the IEPS factor is above 1 only when at
                         // least one "003" row has a positive rate. Otherwise only IVA is removed.
                         if (IepsTasa > 1)
@@ -494,7 +498,11 @@ namespace Versatil
                         IvaTasa = 1 + (IvaTasa / 100);
                         // IMPORTE MULTIPLICATIVO DE FACTOR DE IVA E IEPS
                         IepsTasa = 1 + (IepsTasa/100);
-                        if (IepsTasa > 1)
+                        if (_CostoUni == 0)
+                        {
+                            MargenTrabajo = Convert.ToDecimal(dgvr.Cells["dgvcMargenTrabajo"].Value).ToString("##0.000000");
+                        }
+                        else if (IepsTasa > 1)
                         {
                             // OBTENER PRECIO DE ESCALA EN NETO
                             decimal PreUnitarioss = PrecioNue / IvaTasa;
