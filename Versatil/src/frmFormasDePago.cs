@@ -175,6 +175,9 @@ namespace Versatil
             {
                 frmFormaPago.ShowDialog();
             }
+
+            CargarFormas();
+            dgvMetodos.Focus();
         }
 
         private void ModificarForma()
