@@ -851,6 +851,8 @@ namespace Versatil
         private void Nuevo()
         {
 
+            _Seleccionado = false;
+
             string nombre = tabControl1.SelectedTab.Name;
 
             switch (nombre)
@@ -870,8 +872,8 @@ namespace Versatil
 
                     }
 
-                    // _Seleccionado is not cleared before this dialog, so a value left from an
-                    // earlier dialog can still be true here.
+                    // _Seleccionado is cleared at the start of Nuevo, so only a confirmation in
+                    // this dialog can make it true here.
                     if (_Seleccionado)
                     {
 
