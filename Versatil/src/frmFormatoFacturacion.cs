@@ -531,22 +531,24 @@ namespace Versatil
                             }
                         }
 
-                        // If loading, scaling or reading throws, the exception is swallowed and
-                        // logotipoRuta stays a zero-length array. That empty array is still passed
-                        // to UpdateLogotipo below.
+                        // If loading, scaling or reading throws, an alert is shown and
+                        // logotipoRuta stays a zero-length array, so the stored logo is kept.
                         logotipoRuta = ClassAb.FileToByteArray(_RutaLogotipo);
                     } catch (Exception) {
+                        Alerta(ZalviVan.TipoAlerta.Advertencia, "LOGOTIPO", "NO SE PUDO GUARDAR EL LOGOTIPO");
                     };
 
-                    long idguardarlogotipo;
+                    if (logotipoRuta.Length > 0) {
+                        long idguardarlogotipo;
 
-                    idguardarlogotipo = ClassSuc.SiguienteConsecutivo();
+                        idguardarlogotipo = ClassSuc.SiguienteConsecutivo();
 
-                    ClassSuc.UpdateLogotipo(idguardarlogotipo, idsucursal, logotipoRuta);
+                        ClassSuc.UpdateLogotipo(idguardarlogotipo, idsucursal, logotipoRuta);
 
-                    // The "EMPRESAS" sync runs only when a logo was saved. The format sync below
-                    // always runs, and it runs after the logo sync.
-                    SincronizarDB("EMPRESAS");
+                        // The "EMPRESAS" sync runs only when a logo was saved. The format sync below
+                        // always runs, and it runs after the logo sync.
+                        SincronizarDB("EMPRESAS");
+                    }
                 }
 
                 SincronizarDB("FORMATO FACTURACION");
