@@ -446,8 +446,8 @@ namespace Versatil
                     ClassTic.InsertFormatoPrecuenta(id, idsucursal, texto, letra, tamanio, estilo, unidad, margen, columna, "pie");
                     id = ClassTic.SiguienteConsecutivoPrecuenta();
                 }
-                // Starts empty. If loading or scaling the image throws, the catch below leaves it
-                // empty, and the update still runs with an empty array.
+                // Starts empty. If loading or scaling the image throws, the catch below shows a
+                // warning and the stored logo is not updated.
                 byte[] bytes = new byte[0];
                 if (_RutaLogotipo.Length > 0)
                 {
@@ -469,12 +469,15 @@ namespace Versatil
                             }
                         }
                         bytes = ClassAb.FileToByteArray(_RutaLogotipo);
+                        // The logo update takes its own consecutive from ClassSuc, separate from the
+                        // layout consecutive.
+                        long id_1 = ClassSuc.SiguienteConsecutivo();
+                        ClassSuc.UpdateLogotipoTicket(id_1, idsucursal, bytes);
                     }
-                    catch (Exception) { }
-                    // The logo update takes its own consecutive from ClassSuc, separate from the
-                    // layout consecutive.
-                    long id_1 = ClassSuc.SiguienteConsecutivo();
-                    ClassSuc.UpdateLogotipoTicket(id_1, idsucursal, bytes);
+                    catch (Exception)
+                    {
+                        Alerta(TipoAlerta.Avertencia, "LOGOTIPO", "NO SE PUDO GUARDAR EL LOGOTIPO");
+                    }
                     // The logo lives in the branch data, so that table is synced separately from
                     // the layout.
                     SincronizarDB("EMPRESAS");
