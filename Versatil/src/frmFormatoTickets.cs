@@ -678,6 +678,7 @@ namespace Versatil {
         /// columns. Body rows cannot be added, because the body tab returns without doing anything.
         /// </summary>
         private void Nuevo() {
+            Seleccionado = false;
             #region Encabezado //
             string tab = tabControl1.SelectedTab.Name;
             switch (tab) {
@@ -688,8 +689,8 @@ namespace Versatil {
                         fe.ShowDialog();
                         this.RemoveOwnedForm(fe);
                     }
-                    // Seleccionado is not reset before this dialog. A true value left over from an
-                    // earlier edit would add a row even if this dialog sets nothing.
+                    // Seleccionado is cleared at the start of Nuevo, so a row is added only when
+                    // this dialog sets it.
                     if (Seleccionado) {
                         dgvEncabezado.Rows.Add(1);
                         int renglon = (dgvEncabezado.RowCount - 1);
