@@ -442,7 +442,7 @@ namespace Versatil
             dgvcDomingo.Name = "dgvcDomingo";
             dgvcDomingo.ReadOnly = true;
             dgvcDomingo.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            dgvcDomingo.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
+            dgvcDomingo.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             dgvcDomingo.Width = 50;
             // 
             // dgvcLunes
@@ -451,7 +451,7 @@ namespace Versatil
             dgvcLunes.Name = "dgvcLunes";
             dgvcLunes.ReadOnly = true;
             dgvcLunes.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            dgvcLunes.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
+            dgvcLunes.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             dgvcLunes.Width = 50;
             // 
             // dgvcMartes
@@ -460,7 +460,7 @@ namespace Versatil
             dgvcMartes.Name = "dgvcMartes";
             dgvcMartes.ReadOnly = true;
             dgvcMartes.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            dgvcMartes.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
+            dgvcMartes.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             dgvcMartes.Width = 50;
             // 
             // dgvcMiercoles
@@ -469,7 +469,7 @@ namespace Versatil
             dgvcMiercoles.Name = "dgvcMiercoles";
             dgvcMiercoles.ReadOnly = true;
             dgvcMiercoles.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            dgvcMiercoles.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
+            dgvcMiercoles.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             dgvcMiercoles.Width = 50;
             // 
             // dgvcJueves
@@ -478,7 +478,7 @@ namespace Versatil
             dgvcJueves.Name = "dgvcJueves";
             dgvcJueves.ReadOnly = true;
             dgvcJueves.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            dgvcJueves.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
+            dgvcJueves.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             dgvcJueves.Width = 50;
             // 
             // dgvcViernes
@@ -487,7 +487,7 @@ namespace Versatil
             dgvcViernes.Name = "dgvcViernes";
             dgvcViernes.ReadOnly = true;
             dgvcViernes.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            dgvcViernes.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
+            dgvcViernes.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             dgvcViernes.Width = 50;
             // 
             // dgvcSabado
@@ -496,7 +496,7 @@ namespace Versatil
             dgvcSabado.Name = "dgvcSabado";
             dgvcSabado.ReadOnly = true;
             dgvcSabado.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            dgvcSabado.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
+            dgvcSabado.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             dgvcSabado.Width = 50;
             // 
             // dgvcIdHorario
