@@ -350,10 +350,14 @@ namespace Versatil
 
         /// <summary>
         /// This runs back on the UI thread once DoWork returns, whether it finished normally or
-        /// threw. Either way the window closes, and the outcome is not inspected here.
+        /// threw. Either way the window closes; when it threw, the error is shown first.
         /// </summary>
         private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                new claseAssortedv().Alerta(TipoAlerta.Error, "VERSATIL", e.Error.Message);
+            }
             Close();
         }
 
