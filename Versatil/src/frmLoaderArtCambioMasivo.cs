@@ -27,6 +27,7 @@ namespace Versatil
         private claseSucursalesaLocal ClassSucLoc;
         private claseImportar ClassImpor;
         private claseConexion ClassCon;
+        private claseAssortedv ClassAv;
         #endregion
 
         #region PUBLIC VARIABLES
@@ -163,6 +164,7 @@ namespace Versatil
             ClassSucLoc = new claseSucursalesaLocal();
             ClassImpor = new claseImportar();
             ClassCon = new claseConexion();
+            ClassAv = new claseAssortedv();
         }
 
         #region PRIVATE EVENTS
@@ -243,7 +245,9 @@ namespace Versatil
 
         private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // The form closes whether the work succeeded or failed; e.Error is not inspected.
+            // The form closes whether the work succeeded or failed; a failure is shown first.
+            if (e.Error != null)
+                ClassAv.Alerta(TipoAlerta.Error, "ARTICULOS", e.Error.Message);
             this.Close();
         }
 
