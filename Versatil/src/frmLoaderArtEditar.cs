@@ -214,11 +214,16 @@ namespace Versatil
         }
 
         /// <summary>
-        /// This runs on the UI thread after DoWork ends, even when DoWork threw. The form then
-        /// closes and the exception stays only in e.Error.
+        /// This runs on the UI thread after DoWork ends, even when DoWork threw. An exception in
+        /// e.Error is shown and Seleccionado is set to false before the form closes.
         /// </summary>
         private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                claseTemporalv.Seleccionado = false;
+                ClassAv.Alerta(TipoAlerta.Error, "ARTICULOS", e.Error.Message);
+            }
             Close();
         }
 
@@ -349,6 +354,7 @@ namespace Versatil
 
                 if (claseTemporalv.Seleccionado)
                 {
+                    claseArticulosaLocal anterior = new claseArticulosaLocal(_IdArticulo, _IdSucursal, 1);
                     ClassI.ImportarDatabasesAutomatico("ARTICULOS", 0, false, false);
 
                     // The kardex for an edit goes to the local database in a separate call, after
@@ -356,7 +362,7 @@ namespace Versatil
                     // already made.
                     sp = "cardexlocs";
                     StringBuilder sql2 = new StringBuilder();
-                    sql2.AppendLine(IngresarCardexModificar(_IdArticulo, 2, "MODIFICADO", _CostoUnidadM1, _Precio));
+                    sql2.AppendLine(IngresarCardexModificar(_IdArticulo, 2, "MODIFICADO", _CostoUnidadM1, _Precio, anterior));
                     ClassC.LlamarSp(sp, sql2.ToString(), "local");
 
                     ClassAv.Alerta(TipoAlerta.Success, "ARTICULOS", "ARTICULO MODIFICADO");
@@ -503,11 +509,12 @@ namespace Versatil
                 return;
             }
 
+            claseArticulosaLocal anterior = new claseArticulosaLocal(_IdArticulo, _IdSucursal, 1);
             ClassI.ImportarDatabasesAutomatico("ARTICULOS", 0, false, false);
             
             sp = "cardexlocs";
             StringBuilder sql2 = new StringBuilder();
-            sql2.AppendLine(IngresarCardexModificar(_IdArticulo, 2, "MODIFICADO", _CostoUnidadM1, _Precio));
+            sql2.AppendLine(IngresarCardexModificar(_IdArticulo, 2, "MODIFICADO", _CostoUnidadM1, _Precio, anterior));
             correcto = ClassC.LlamarSp(sp, sql2.ToString(), "local");
 
             if (!correcto)
@@ -522,12 +529,11 @@ namespace Versatil
         }
 
         string IngresarCardexModificar(int idarticulo, int idmovimiento, string movimiento,
-              decimal costonuevo, decimal precionuevo)
+              decimal costonuevo, decimal precionuevo, claseArticulosaLocal anterior)
         {
             ClassEscPreLoc = new claseEscalasDePrecioaLocal(1);
-            // Old values come from the local copy as read at this moment. Both callers run this
-            // after ImportarDatabasesAutomatico, so the comparisons below use whatever that import
-            // left locally.
+            // The article is read from the local copy after ImportarDatabasesAutomatico; the cost
+            // and price it had before the save come from anterior, read before that import.
             ClassArtLoc = new claseArticulosaLocal(idarticulo, _IdSucursal, 1);
             ClassCla1Loc = new claseArticulosCla1Local(ClassArtLoc.IdCla1);
             ClassCla2Loc = new claseArticulosCla2Local(ClassArtLoc.IdCla2);
@@ -623,14 +629,14 @@ namespace Versatil
             switch (movimiento)
             {
                 case "MODIFICADO":
-                    if (costonuevo != ClassArtLoc.CostoUnidadM1)
+                    if (costonuevo != anterior.CostoUnidadM1)
                     {
-                        if (costonuevo > ClassArtLoc.CostoUnidadM1)
+                        if (costonuevo > anterior.CostoUnidadM1)
                         {
                             idmovimiento = 5;
                             movimiento = "AUMENTO DE COSTO";
                         }
-                        if (costonuevo < ClassArtLoc.CostoUnidadM1)
+                        if (costonuevo < anterior.CostoUnidadM1)
                         {
                             idmovimiento = 7;
                             movimiento = "DISMINUCION DE COSTO";
@@ -644,7 +650,7 @@ namespace Versatil
                         // becomes "1,234.5" as a cost and "1,234.50" as a price, using current
                         // culture separators.
                         costonuevostr = costonuevo.ToString("###,##0.######");
-                        costoviejostr = ClassArtLoc.CostoUnidadM1str;
+                        costoviejostr = anterior.CostoUnidadM1str;
 
                         sql += ClassArt.SiguienteIdTempKardexNewLoc(id1);
                         sql += ClassArt.InsertCardexStr(id1, ahora, idmovimiento, movimiento,
@@ -663,20 +669,20 @@ namespace Versatil
 
                     // The cost fields set in the block above are not reset. When cost and price
                     // both changed, this row repeats them next to the price values.
-                    if (precionuevo != ClassArtLoc.PrecioM1)
+                    if (precionuevo != anterior.PrecioM1)
                     {
-                        if (precionuevo > ClassArtLoc.PrecioM1)
+                        if (precionuevo > anterior.PrecioM1)
                         {
                             idmovimiento = 4;
                             movimiento = "AUMENTO DE PRECIO";
                         }
-                        if (precionuevo < ClassArtLoc.PrecioM1)
+                        if (precionuevo < anterior.PrecioM1)
                         {
                             idmovimiento = 6;
                             movimiento = "DISMINUCION DE PRECIO";
                         }
                         precionuevostr = precionuevo.ToString("###,##0.00");
-                        precioviejostr = ClassArtLoc.PrecioM1str;
+                        precioviejostr = anterior.PrecioM1str;
 
                         sql += ClassArt.SiguienteIdTempKardexNewLoc(id1);
                         sql += ClassArt.InsertCardexStr(id1, ahora, idmovimiento, movimiento,
