@@ -175,9 +175,12 @@ namespace Versatil
                 // give "artpremayoreos3t7".
                 string strcod = "artpremayoreos" + _idsuco.ToString() + "t" + _idtero.ToString();
                 // Each item is sent as its own batch, so an item that fails does not undo the
-                // items already sent. The result is not checked, so a rejected batch still counts
-                // as success.
+                // items already sent. A rejected batch stops the run and counts as failure.
                 bool resp = ClassC.LlamarSp(strcod, SqlLocal.ToString(), "nube");
+                if (!resp)
+                {
+                    throw new Exception("No se guardaron los precios de mayoreo del articulo " + Codigo);
+                }
 
             }
 
