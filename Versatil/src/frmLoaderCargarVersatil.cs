@@ -32,6 +32,7 @@ namespace Versatil
         private int _idsuco = 0;
         private int _idtero = 0;
         private int _posicion = 0;
+        private bool _falloarticulos = false;
 
         List<string> _loaderchars = new List<string>();
 
@@ -104,17 +105,18 @@ namespace Versatil
 
         /// <summary>
         /// Runs on the worker thread, so nothing here may touch controls. Seleccionado becomes true
-        /// only after currencies, the import and the cloud import all finish. Any exception leaves
-        /// it false.
+        /// only after currencies, the import and the cloud import all finish and the cloud took
+        /// every script. Any exception leaves it false.
         /// </summary>
         private void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
         {
             try
             {
+                _falloarticulos = false;
                 CargarMonedas();
                 GuardarVersatil();
                 ClassI.ImportarDatabasesAutomatico("NUBE", 0, true, true);
-                claseTemporalv.Seleccionado = true;
+                claseTemporalv.Seleccionado = !_falloarticulos;
             }
             catch (Exception ex)
             {
@@ -326,6 +328,7 @@ namespace Versatil
             strvar.AppendLine(ClassC.VariableDeclarar(strcons, "BIGINT"));
             strvar.AppendLine(ClassC.VariableDeclarar(strconsep, "BIGINT"));
             bool registronuevo = false;
+            List<string> ListaCreados = new List<string>();
             foreach (string campos in ListaFiltros)
             {
                 // A limit of 4 keeps any further '|' inside the last part, impuesto.
@@ -338,10 +341,11 @@ namespace Versatil
                 int idfiltro = 0;
                 idfiltro = this.ClassCla1.LeerIdFiltro(familia);
                 int idfiltro2 = this.ClassCla2.LeerIdFiltro(idfiltro, departamento);
-                if (idfiltro2 > 0)
+                if (idfiltro2 > 0 || ListaCreados.Contains(familia + "|" + departamento))
                 {
                     continue;
                 }
+                ListaCreados.Add(familia + "|" + departamento);
                 registronuevo = true;
                 strvar.AppendLine(ClassCla2.SiguienteIdCla2(strid));
                 strvar.AppendLine(ClassCla2.SiguientePosicion(strpos, idfiltro));
@@ -383,7 +387,10 @@ namespace Versatil
             else
             {
                 string nombresp = "cla2versas" + _idsuco.ToString() + "t" + _idtero.ToString();
-                ClassC.LlamarSp(nombresp, strvar.ToString(), "nube");
+                if (!ClassC.LlamarSp(nombresp, strvar.ToString(), "nube"))
+                {
+                    _falloarticulos = true;
+                }
             }
         }
 
@@ -535,6 +542,7 @@ namespace Versatil
                 if (ejecutar == false)
                 {
                     string strerror = string.Empty;
+                    _falloarticulos = true;
                 }
             }
         }
