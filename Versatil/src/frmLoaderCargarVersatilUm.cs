@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 using ZalviVan;
 
@@ -156,6 +157,10 @@ namespace Versatil
                     q += UpdatePrecioArticulo(ClassArtLoc, listasucursales, Contenido);
                     string NombreSp = "artversas" + ClassO.IdSucursal.ToString() + "t" + ClassO.IdTerminal.ToString();
                     bool llamarsp = ClassC.LlamarSp(NombreSp, q, "nube");
+                    if (!llamarsp)
+                    {
+                        throw new Exception("No se pudo ejecutar " + NombreSp);
+                    }
                 }
             }
         }
@@ -231,9 +236,9 @@ namespace Versatil
                 //OBTENER EL MARGEN Y ACTUALIZAR ESCALAS DE PRECIOS
                 margen = ClassAb.GetMargen(preciom1, costounidadm1, dt1);
                 // The margin here is taken on the unit cost in currency one. It is formatted with
-                // six decimals and the current culture's decimal separator, e.g. 0.25 becomes
+                // six decimals and a dot as decimal separator, e.g. 0.25 becomes
                 // "0.250000".
-                margenstr = margen.ToString("0.000000");
+                margenstr = margen.ToString("0.000000", CultureInfo.InvariantCulture);
                 query += ClassEscPre.UpdateEscalaArticuloMargenTrabajoStr(
                     idhorario, idarticulo, idsucursal, margenstr);
             }
