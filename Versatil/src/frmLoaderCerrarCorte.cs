@@ -86,10 +86,14 @@ namespace Versatil
         }
         /// <summary>
         /// There is no catch in DoWork. A BackgroundWorker passes any exception to e.Error, and the
-        /// form closes either way.
+        /// form closes either way, after an alert when it threw.
         /// </summary>
         private void backgroundWorker1_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                ClassAv.Alerta(TipoAlerta.Error, "CORTES", "NO SE PUDO CERRAR EL CORTE: " + e.Error.Message);
+            }
             Close();
         }
         private void Inicializar()
