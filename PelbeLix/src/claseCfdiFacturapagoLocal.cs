@@ -195,17 +195,21 @@ namespace PelbeLix
 		}
 
 		/// <summary>
-		/// Sets the uploaded flag on every local row with this local id, whatever its branch and
-		/// terminal. It runs through the general local connection.
+		/// Sets the uploaded flag on the local row with this local id, branch and terminal. It runs
+		/// through the general local connection.
 		/// </summary>
-		public bool UpdateSubidoLocal(int idlocal, int subido)
+		public bool UpdateSubidoLocal(int idlocal, int idsucursal, int idterminal, int subido)
 		{
 			string VarSQL = "UPDATE cfdispagos SET ";
 			VarSQL += "cfd_subido = @cfd_subido ";
-			VarSQL += "WHERE cfd_idlocal = @cfd_idlocal; ";
+			VarSQL += "WHERE cfd_idlocal = @cfd_idlocal ";
+			VarSQL += " AND cfd_idsucursal = @cfd_idsucursal ";
+			VarSQL += " AND cfd_idterminal = @cfd_idterminal; ";
 
 			SqlCommand cmd_l = new SqlCommand(VarSQL);
 			cmd_l.Parameters.AddWithValue("@cfd_idlocal", idlocal);
+			cmd_l.Parameters.AddWithValue("@cfd_idsucursal", idsucursal);
+			cmd_l.Parameters.AddWithValue("@cfd_idterminal", idterminal);
 			cmd_l.Parameters.AddWithValue("@cfd_subido", subido);
 
 			return ClassC.EjecutarComandoLocal(cmd_l);
@@ -599,7 +603,7 @@ namespace PelbeLix
 
             if (value)
             {
-                value = UpdateSubidoLocal(idlocal, subido);
+                value = UpdateSubidoLocal(idlocal, idsucursal, idterminal, subido);
             }
 
             return value;
@@ -607,7 +611,7 @@ namespace PelbeLix
 
 		/// <summary>
 		/// Uses the invoice connection and matches all three ids. The update that follows uses the
-		/// general connection and the local id only.
+		/// general connection.
 		/// </summary>
 		private bool UpdateDocsAsBytes(int idlocal, int idsucursal, int idterminal, int subido)
 		{
