@@ -179,16 +179,19 @@ namespace PelbeLix
             return valor == null ? null : valor.Replace("'", "''");
         }
         /// <summary>
-        /// Sets the local upload flag for every row with this local id, whatever its branch or
-        /// terminal.
+        /// Sets the local upload flag for the row with this local id, branch and terminal.
         /// </summary>
-        private bool UpdateSubidoFacturaLocal(int idlocal, int subido)
+        private bool UpdateSubidoFacturaLocal(int idlocal, int idsucursal, int idterminal, int subido)
         {
             string datos = "UPDATE cfdistraslados SET ";
             datos += "cfd_subido = @cfd_subido ";
-            datos += "WHERE cfd_idlocal = @cfd_idlocal; ";
+            datos += "WHERE cfd_idlocal = @cfd_idlocal ";
+            datos += " AND cfd_idsucursal = @cfd_idsucursal ";
+            datos += " AND cfd_idterminal = @cfd_idterminal; ";
             System.Data.SqlClient.SqlCommand Comm = new System.Data.SqlClient.SqlCommand(datos);
             Comm.Parameters.AddWithValue("@cfd_idlocal", idlocal);
+            Comm.Parameters.AddWithValue("@cfd_idsucursal", idsucursal);
+            Comm.Parameters.AddWithValue("@cfd_idterminal", idterminal);
             Comm.Parameters.AddWithValue("@cfd_subido", subido);
             return ClassC.EjecutarComandoLocal(Comm);
         }
@@ -311,7 +314,7 @@ namespace PelbeLix
             int idsucursal = Convert.ToInt32(dtCfdi.Rows[0]["cfd_idsucursal"]);
             int idterminal = Convert.ToInt32(dtCfdi.Rows[0]["cfd_idterminal"]);
             bool result = UpdateDocsAsBytes(idlocal, idsucursal, idterminal, subido);
-            if (result) { result = UpdateSubidoFacturaLocal(idlocal, subido); }
+            if (result) { result = UpdateSubidoFacturaLocal(idlocal, idsucursal, idterminal, subido); }
             return result;
         }
         /// <summary>
