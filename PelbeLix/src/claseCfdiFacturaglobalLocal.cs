@@ -167,15 +167,19 @@ namespace PelbeLix
         }
 
         /// <summary>
-        /// Marks every local global invoice with this idlocal, whatever its sucursal or terminal.
+        /// Marks the local global invoice with this idlocal, sucursal and terminal.
         /// </summary>
-        public bool UpdateSubidoFacturaLocal(int idlocal, int subido)
+        public bool UpdateSubidoFacturaLocal(int idlocal, int idsucursal, int idterminal, int subido)
         {
             string query = $"UPDATE cfdisglobal SET ";
             query += $"cfd_subido = @cfd_subido ";
-            query += $"WHERE cfd_idlocal = @cfd_idlocal; ";
+            query += $"WHERE cfd_idlocal = @cfd_idlocal ";
+            query += $" AND cfd_idsucursal = @cfd_idsucursal ";
+            query += $" AND cfd_idterminal = @cfd_idterminal; ";
             SqlCommand command = new SqlCommand(query);
             command.Parameters.AddWithValue("@cfd_idlocal", idlocal);
+            command.Parameters.AddWithValue("@cfd_idsucursal", idsucursal);
+            command.Parameters.AddWithValue("@cfd_idterminal", idterminal);
             command.Parameters.AddWithValue("@cfd_subido", subido);
             return ClassConexion.EjecutarComandoLocal(command);
         }
@@ -310,8 +314,8 @@ namespace PelbeLix
         }
         
         /// <summary>
-        /// Marks the first row's invoice as uploaded, first by all three keys and then by idlocal
-        /// alone. The second update runs only if the first succeeds. Needs at least one row.
+        /// Marks the first row's invoice as uploaded by all three keys, once on each connection.
+        /// The second update runs only if the first succeeds. Needs at least one row.
         /// </summary>
         public bool UpdateDocsyCfdisSubidos(int subido, DataTable dtCfdi)
         {
@@ -322,7 +326,7 @@ namespace PelbeLix
             bool exito = UpdateDocsAsBytes(idlocal, idsucursal, idterminal, subido);
 
             if (exito) {
-                exito = UpdateSubidoFacturaLocal(idlocal, subido);
+                exito = UpdateSubidoFacturaLocal(idlocal, idsucursal, idterminal, subido);
             }
 
             return exito;
