@@ -423,17 +423,21 @@ namespace PelbeLix
         }
 
         /// <summary>
-        /// Marks the invoice as uploaded by cfd_idlocal only, through parameters, on the local
-        /// connection. Returns the result of EjecutarComandoLocal.
+        /// Marks the invoice as uploaded by cfd_idlocal, branch and terminal, through parameters,
+        /// on the local connection. Returns the result of EjecutarComandoLocal.
         /// </summary>
-        private bool UpdateSubidoFacturaLocal(int idlocal, int subido)
+        private bool UpdateSubidoFacturaLocal(int idlocal, int idsucursal, int idterminal, int subido)
         {
             string SqlQuery = "UPDATE cfdisfacturas SET ";
             SqlQuery += "cfd_subido = @cfd_subido ";
-            SqlQuery += "WHERE cfd_idlocal = @cfd_idlocal; ";
+            SqlQuery += "WHERE cfd_idlocal = @cfd_idlocal ";
+            SqlQuery += " AND cfd_idsucursal = @cfd_idsucursal ";
+            SqlQuery += " AND cfd_idterminal = @cfd_idterminal; ";
 
             SqlCommand cmdUpdate = new SqlCommand(SqlQuery);
             cmdUpdate.Parameters.AddWithValue("@cfd_idlocal", idlocal);
+            cmdUpdate.Parameters.AddWithValue("@cfd_idsucursal", idsucursal);
+            cmdUpdate.Parameters.AddWithValue("@cfd_idterminal", idterminal);
             cmdUpdate.Parameters.AddWithValue("@cfd_subido", subido);
             return ClassCon.EjecutarComandoLocal(cmdUpdate);
         }
@@ -928,7 +932,7 @@ namespace PelbeLix
 
         /// <summary>
         /// Uses only the first row of dtCfdi. An empty table throws when Rows[0] is read. The flag
-        /// is first set through the Cfdi connection on the full key. The local update by idlocal
+        /// is first set through the Cfdi connection on the full key. The local update on the same key
         /// runs only if that first update reports success, and the result of the last step that ran
         /// is returned.
         /// </summary>
@@ -941,7 +945,7 @@ namespace PelbeLix
             bool result = UpdateDocsAsBytes(cfd_idlocal, cfd_idsucursal, cfd_idterminal, subido);
             if (result)
             {
-                result = UpdateSubidoFacturaLocal(cfd_idlocal, subido);
+                result = UpdateSubidoFacturaLocal(cfd_idlocal, cfd_idsucursal, cfd_idterminal, subido);
             }
             return result;
         }
