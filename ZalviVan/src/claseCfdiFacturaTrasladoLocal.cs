@@ -362,16 +362,19 @@ namespace ZalviVan
         }
 
         /// <summary>
-        /// Sets the upload flag by idlocal alone, so it affects every branch and terminal row that
-        /// shares that id.
+        /// Sets the upload flag of the row with this idlocal, branch and terminal.
         /// </summary>
-        private bool UpdateSubidoFacturaLocal(int idlocal, int subido)
+        private bool UpdateSubidoFacturaLocal(int idlocal, int idsucursal, int idterminal, int subido)
         {
             SqlCommand comando = new SqlCommand(
                 "UPDATE cfdistraslados SET " +
                 "cfd_subido = @cfd_subido " +
-                "WHERE cfd_idlocal = @cfd_idlocal; ");
+                "WHERE cfd_idlocal = @cfd_idlocal " +
+                " AND cfd_idsucursal = @cfd_idsucursal " +
+                " AND cfd_idterminal = @cfd_idterminal; ");
             comando.Parameters.AddWithValue("@cfd_idlocal", idlocal);
+            comando.Parameters.AddWithValue("@cfd_idsucursal", idsucursal);
+            comando.Parameters.AddWithValue("@cfd_idterminal", idterminal);
             comando.Parameters.AddWithValue("@cfd_subido", subido);
             return ClassC.EjecutarComandoLocal(comando);
         }
@@ -888,6 +891,8 @@ namespace ZalviVan
             {
                 guardar = UpdateSubidoFacturaLocal(
                     idlocal,
+                    idsucursal,
+                    idterminal,
                     subido);
             }
             return guardar;
