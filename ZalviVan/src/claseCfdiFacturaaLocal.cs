@@ -497,17 +497,21 @@ namespace ZalviVan
         }
 
         /// <summary>
-        /// This matches on cfd_idlocal only and runs through EjecutarComandoLocal, not the Cfdi
-        /// documents connection.
+        /// This matches on cfd_idlocal, branch and terminal and runs through EjecutarComandoLocal,
+        /// not the Cfdi documents connection.
         /// </summary>
-        private bool UpdateSubidoFacturaLocal(int idlocal, int subido)
+        private bool UpdateSubidoFacturaLocal(int idlocal, int idsucursal, int idterminal, int subido)
         {
             //Siginifca que los documentos fueron subidos directamente a la nube desde el sistema
             SqlCommand com = new SqlCommand("UPDATE cfdisfacturas SET " +
                                             "cfd_subido = @cfd_subido " +
-                                            "WHERE cfd_idlocal = @cfd_idlocal; ");
+                                            "WHERE cfd_idlocal = @cfd_idlocal " +
+                                            " AND cfd_idsucursal = @cfd_idsucursal " +
+                                            " AND cfd_idterminal = @cfd_idterminal; ");
 
             com.Parameters.AddWithValue("@cfd_idlocal", idlocal);
+            com.Parameters.AddWithValue("@cfd_idsucursal", idsucursal);
+            com.Parameters.AddWithValue("@cfd_idterminal", idterminal);
             com.Parameters.AddWithValue("@cfd_subido", subido);
 
             return ClassC.EjecutarComandoLocal(com);
@@ -1693,7 +1697,7 @@ namespace ZalviVan
             //Si los documentos en la nube se subieron, se actualiza el cfdi en local
             if (ejecutado)
             {
-                ejecutado = UpdateSubidoFacturaLocal(idlocal, subido);
+                ejecutado = UpdateSubidoFacturaLocal(idlocal, idsucursal, idterminal, subido);
             }
 
             return ejecutado;
