@@ -451,14 +451,18 @@ namespace ZalviVan
         /// <param name="idlocal"></param>
         /// <param name="subido"></param>
         /// <returns></returns>
-        public bool UpdateSubidoFacturaLocal(int idlocal, int subido)
+        public bool UpdateSubidoFacturaLocal(int idlocal, int idsucursal, int idterminal, int subido)
         {
-            // Only cfd_idlocal is matched here, while UpdateDocsAsBytes matches idlocal, branch
-            // and terminal. The value written is whatever subido is passed.
+            // Like UpdateDocsAsBytes, this matches idlocal, branch and terminal. The value written
+            // is whatever subido is passed.
             SqlCommand cmd = new SqlCommand("UPDATE cfdisglobal SET " +
                 "cfd_subido = @cfd_subido " +
-                "WHERE cfd_idlocal = @cfd_idlocal; ");
+                "WHERE cfd_idlocal = @cfd_idlocal " +
+                " AND cfd_idsucursal = @cfd_idsucursal " +
+                " AND cfd_idterminal = @cfd_idterminal; ");
             cmd.Parameters.AddWithValue("@cfd_idlocal", idlocal);
+            cmd.Parameters.AddWithValue("@cfd_idsucursal", idsucursal);
+            cmd.Parameters.AddWithValue("@cfd_idterminal", idterminal);
             cmd.Parameters.AddWithValue("@cfd_subido", subido);
             return ClassC.EjecutarComandoLocal(cmd);
         }
@@ -1395,7 +1399,7 @@ namespace ZalviVan
             //si los documentos se actualizaron correctamente, se actualiza también el subido del cfdi local
             if (flag)
             {
-                flag = this.UpdateSubidoFacturaLocal(idlocal, subido);
+                flag = this.UpdateSubidoFacturaLocal(idlocal, idsucursal, idterminal, subido);
             }
             return flag;
         }
