@@ -399,16 +399,20 @@ namespace ZalviVan
         }
 
         /// <summary>
-        /// Matches on idlocal only, so every branch and terminal sharing that id is updated. It
-        /// goes through EjecutarComandoLocal, unlike the document-row updates.
+        /// Matches on idlocal, branch and terminal. It goes through EjecutarComandoLocal, unlike
+        /// the document-row updates.
         /// </summary>
-        public bool UpdateSubidoLocal(int idlocal, int subido)
+        public bool UpdateSubidoLocal(int idlocal, int idsucursal, int idterminal, int subido)
         {
             SqlCommand sqlcmd = new SqlCommand("UPDATE cfdispagos SET " +
                                                "cfd_subido = @cfd_subido " +
-                                               "WHERE cfd_idlocal = @cfd_idlocal; ");
+                                               "WHERE cfd_idlocal = @cfd_idlocal " +
+                                               " AND cfd_idsucursal = @cfd_idsucursal " +
+                                               " AND cfd_idterminal = @cfd_idterminal; ");
 
             sqlcmd.Parameters.AddWithValue("@cfd_idlocal", idlocal);
+            sqlcmd.Parameters.AddWithValue("@cfd_idsucursal", idsucursal);
+            sqlcmd.Parameters.AddWithValue("@cfd_idterminal", idterminal);
             sqlcmd.Parameters.AddWithValue("@cfd_subido", subido);
 
             return ClassC.EjecutarComandoLocal(sqlcmd);
@@ -1258,7 +1262,7 @@ namespace ZalviVan
             bool bandera = UpdateDocsAsBytes(idlocal, idsucursal, idterminal, subido);
             if (bandera)
             {
-                bandera = UpdateSubidoLocal(idlocal, subido);
+                bandera = UpdateSubidoLocal(idlocal, idsucursal, idterminal, subido);
             }
 
             return bandera;
