@@ -367,16 +367,20 @@ namespace ZalviVan
         }
 
         /// <summary>
-        /// The WHERE uses only cfd_idlocal, so all rows sharing that id are updated.
+        /// The WHERE matches cfd_idlocal, branch and terminal.
         /// </summary>
-        public bool UpdateSubidoFacturaLocal(int idlocal, int subido)
+        public bool UpdateSubidoFacturaLocal(int idlocal, int idsucursal, int idterminal, int subido)
         {
             SqlCommand Comando = new SqlCommand(
                 "UPDATE cfdisnotasdecredito SET " + 
                 "cfd_subido = @cfd_subido " +
-                "WHERE cfd_idlocal = @cfd_idlocal; ");
+                "WHERE cfd_idlocal = @cfd_idlocal " +
+                " AND cfd_idsucursal = @cfd_idsucursal " +
+                " AND cfd_idterminal = @cfd_idterminal; ");
 
             Comando.Parameters.AddWithValue("@cfd_idlocal", idlocal);
+            Comando.Parameters.AddWithValue("@cfd_idsucursal", idsucursal);
+            Comando.Parameters.AddWithValue("@cfd_idterminal", idterminal);
             Comando.Parameters.AddWithValue("@cfd_subido", subido);
 
             return ClassC.EjecutarComandoLocal(Comando);
@@ -1330,9 +1334,7 @@ namespace ZalviVan
             bool ok = this.UpdateDocsAsBytes(idlocal, idsucursal, idterminal, subido);
             if (ok)
             {
-                // This one matches on cfd_idlocal alone, so it reaches every row with that id
-                // whatever its sucursal and terminal.
-                ok = this.UpdateSubidoFacturaLocal(idlocal, subido);
+                ok = this.UpdateSubidoFacturaLocal(idlocal, idsucursal, idterminal, subido);
             }
 
             return ok;
