@@ -76,14 +76,14 @@ namespace PelbeLix
         }
 
         /// <summary>
-        /// As in the SQL Server version, valor.ToString() follows the current culture.
+        /// As in the SQL Server version, valor is written with the invariant culture.
         /// </summary>
         public string DeclareAjuste(string variable, decimal valor)
         {
             string sql;
             sql = "SET " + variable + " = ";
             sql += "(";
-            sql += valor.ToString();
+            sql += valor.ToString(System.Globalization.CultureInfo.InvariantCulture);
             sql = sql + ");" + System.Environment.NewLine;
             return sql;
         }
