@@ -378,7 +378,7 @@ namespace ZalviVan
         public string DeclareAjusteNew(string variable, decimal valor)
         {
             string strSQL = "SET " + variable + " = (";
-            strSQL += valor.ToString();
+            strSQL += valor.ToString(CultureInfo.InvariantCulture);
             strSQL += ");" + Environment.NewLine;
 
             return strSQL;
