@@ -346,7 +346,7 @@ namespace ZalviVan {
         /// </summary>
         public string DeclareAjusteNew(string variable, decimal valor) {
             var StrSql = "SET " + variable + " = " + " (";
-            StrSql += valor;
+            StrSql += valor.ToString(CultureInfo.InvariantCulture);
             StrSql += ");" + Environment.NewLine;
             return StrSql;
         }
