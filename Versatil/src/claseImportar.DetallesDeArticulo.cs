@@ -426,8 +426,7 @@ namespace Versatil
                     tt += classLocal.DeleteFiltroDetalleStr(artf_id);
                     System.Data.DataTable dtArt2 = classArt.LeerFiltroDetalle(artf_id);
                     // This reuses the outer flag, so after this line it describes the current
-                    // filter's detail rows, not the list of filters. The check after the inner
-                    // loop depends on that.
+                    // filter's detail rows, not the list of filters.
                     conFilemod = ClassAb.DatatableWhithRows(dtArt2);
                     if (conFilemod)
                     {
@@ -438,16 +437,8 @@ namespace Versatil
                             tt += classLocal.InsertFiltroDetalleStr(afd_idfiltro, afd_idarticulo);
                         }
                     }
+                    // A filter without detail rows keeps its header and an empty detail set.
                     qq += tt;
-                    // A filter with no detail rows throws away everything gathered so far,
-                    // including earlier filters, and stops the loop, so this method then returns
-                    // an empty script. Any change that lets a filter have no members must revisit
-                    // this rule, or one such filter will block the whole special-filter import.
-                    if (!conFilemod)
-                    {
-                        qq = string.Empty;
-                        break;
-                    }
                 }
             }
             return qq;
