@@ -360,11 +360,11 @@ namespace PelbeLix
                     {
                         DataTable tblpermisos = CEmplePerm.LeerPermisos(id);
                         bool tblpermisosok = ClassA.DatatableWhithRows(tblpermisos);
-                        // Local permissions are replaced only when the cloud returns at least one
-                        // row. With no cloud rows, the existing local permissions are kept.
+                        // Local permissions are always removed, and cloud permissions are
+                        // inserted when any exist.
+                        tdbOk = CEmplePermLoc.DeletePermisos(id);
                         if (tblpermisosok)
                         {
-                            tdbOk = CEmplePermLoc.DeletePermisos(id);
                             if (tdbOk)
                             {
                                 foreach (DataRow rowpermisos in tblpermisos.Rows)
@@ -383,9 +383,8 @@ namespace PelbeLix
                     {
                         DataTable tblDedos = CEmple.LeerEmpleadosDedos(id);
                         bool tblDedosok = ClassA.DatatableWhithRows(tblDedos);
-                        // The same rule applies as for permissions: local fingerprints are
-                        // replaced only when the cloud has rows. A null ded_dedobyte is stored as
-                        // a zero-length array.
+                        // Local fingerprints are replaced only when the cloud has rows. A null
+                        // ded_dedobyte is stored as a zero-length array.
                         if (tblDedosok)
                         {
                             tdbOk = CEmpleLoc.DeleteEmpleadosDedos(id);
@@ -478,11 +477,10 @@ namespace PelbeLix
                     {
                         DataTable tblPermisos = CPerfPerm.LeerPermisos(id);
                         bool tblPermisosOk = ClassA.DatatableWhithRows(tblPermisos);
-                        // As with employees, profile permissions are replaced only when the cloud
-                        // returns rows for this profile.
+                        // As with employees, local profile permissions are always removed.
+                        tdbOk = CPerfPermLoc.DeletePermisos(id);
                         if (tblPermisosOk)
                         {
-                            tdbOk = CPerfPermLoc.DeletePermisos(id);
                             if (tdbOk)
                             {
                                 foreach (DataRow rowPerm in tblPermisos.Rows)
