@@ -168,21 +168,26 @@ namespace Versatil
                 activo = terminado;
             }
 
-            //Si se logro bloquear entonces proceder con la importacion.
-            if (terminado)
+            try
             {
-                // Errors inside ImportandoCliente are not reported back. The return value only
-                // says whether this terminal got the lock.
-                ImportandoCliente();
+                //Si se logro bloquear entonces proceder con la importacion.
+                if (terminado)
+                {
+                    // Errors inside ImportandoCliente are not reported back. The return value only
+                    // says whether this terminal got the lock.
+                    ImportandoCliente();
+                }
             }
-
-            //Si es el que inicio el trabajo, entonces el es el indicado de
-            //finalizar... Liberar el bloqueo.
-            if (activo)
+            finally
             {
-                // The lock is released whether or not the import did any work, so the next run is
-                // not blocked.
-                ClassSucOLoc.UpdateSucIniImpoClientes(ClassO.IdSucursal,0);
+                //Si es el que inicio el trabajo, entonces el es el indicado de
+                //finalizar... Liberar el bloqueo.
+                if (activo)
+                {
+                    // The lock is released whether or not the import did any work, so the next run is
+                    // not blocked.
+                    ClassSucOLoc.UpdateSucIniImpoClientes(ClassO.IdSucursal,0);
+                }
             }
             return terminado;
         }
@@ -289,198 +294,203 @@ namespace Versatil
                 activo = terminado;
             }
             
-            //Si se logro bloquear entonces proceder con la importacion.
+            try
+            {
+                //Si se logro bloquear entonces proceder con la importacion.
 
-            if (terminado)
-            {
-                // Each step runs only if every earlier step returned true. The first failure skips
-                // all later catalogues, so the order below is also the dependency order.
-                terminado = this.ImportandoAlmacenNubeAll(ClassO.IdSucursal,ClassO.IdTerminal);
-            }
+                if (terminado)
+                {
+                    // Each step runs only if every earlier step returned true. The first failure skips
+                    // all later catalogues, so the order below is also the dependency order.
+                    terminado = this.ImportandoAlmacenNubeAll(ClassO.IdSucursal,ClassO.IdTerminal);
+                }
 
-            if (terminado)
-            {
-                terminado = this.ImportandoAmbienteAll(ClassO.IdSucursal, ClassO.IdTerminal);
-            }
-            if (terminado)
-            {
-                terminado = this.ImportandoCorreosMonitoresBase();
-            }
-            if (terminado)
-            {
-                terminado = this.ImportandoClasificacionesBase();
-            }
-            if (terminado)
-            {
-                terminado = this.ImportandoCla1Base();
-            }
-            if (terminado)
-            {
-                terminado = this.ImportandoCla2NubeAll();
-            }
-            if (terminado)
-            {
-                terminado = this.ImportandoCla3NubeAll();
-            }
-            if (terminado)
-            {
-                terminado = this.ImportandoMarcasBase();
-            }
-            if (terminado)
-            {
-                terminado = this.ImportandoProveedoresBase();
-            }
-            if (terminado)
-            {
-                terminado = this.ImportandoImpuestosBase();
-            }
-            if (terminado)
-            {
-                terminado = this.ImportandoRetencionesBase();
-            }
-            if (terminado)
-            {
-                terminado = this.ImportandoMonedasBase();
-            }
-            if (terminado)
-            {
-                terminado = this.ImportandoUnidadesDeMedidaBase();
-            }
+                if (terminado)
+                {
+                    terminado = this.ImportandoAmbienteAll(ClassO.IdSucursal, ClassO.IdTerminal);
+                }
+                if (terminado)
+                {
+                    terminado = this.ImportandoCorreosMonitoresBase();
+                }
+                if (terminado)
+                {
+                    terminado = this.ImportandoClasificacionesBase();
+                }
+                if (terminado)
+                {
+                    terminado = this.ImportandoCla1Base();
+                }
+                if (terminado)
+                {
+                    terminado = this.ImportandoCla2NubeAll();
+                }
+                if (terminado)
+                {
+                    terminado = this.ImportandoCla3NubeAll();
+                }
+                if (terminado)
+                {
+                    terminado = this.ImportandoMarcasBase();
+                }
+                if (terminado)
+                {
+                    terminado = this.ImportandoProveedoresBase();
+                }
+                if (terminado)
+                {
+                    terminado = this.ImportandoImpuestosBase();
+                }
+                if (terminado)
+                {
+                    terminado = this.ImportandoRetencionesBase();
+                }
+                if (terminado)
+                {
+                    terminado = this.ImportandoMonedasBase();
+                }
+                if (terminado)
+                {
+                    terminado = this.ImportandoUnidadesDeMedidaBase();
+                }
 
-            if (terminado)
-            {
-                terminado = this.ImportandoEscalasNubeAll(ClassO.IdSucursal, ClassO.IdTerminal);
-            }
-            if (terminado)
-            {
-                terminado = this.ImportandoEscalasDescuentoBase();
-            }
-            if (terminado)
-            {
-                terminado = this.ImportandoEscalasDescuentoFija();
-            }
-            if (terminado)
-            {
-                terminado = this.ImportandoEscalasArtFijaBase();
-            }
+                if (terminado)
+                {
+                    terminado = this.ImportandoEscalasNubeAll(ClassO.IdSucursal, ClassO.IdTerminal);
+                }
+                if (terminado)
+                {
+                    terminado = this.ImportandoEscalasDescuentoBase();
+                }
+                if (terminado)
+                {
+                    terminado = this.ImportandoEscalasDescuentoFija();
+                }
+                if (terminado)
+                {
+                    terminado = this.ImportandoEscalasArtFijaBase();
+                }
 
-            if (terminado)
-            {
-                terminado = this.ImportandoHorariosBase();
-            }
-            if (terminado)
-            {
-                terminado = this.ImportandoHorariosDePrecioBase();
-            }
-            if (terminado)
-            {
-                terminado = this.ImportandoArticulosPlantillasBase();
-            }
-            if (terminado)
-            {
-                terminado = this.ImportandoArticulosPlantillasDetalleBase();
-            }
-            if (terminado)
-            {
-                terminado = this.ImportandoArticulosPlantillasCategoriasBase();
-            }
-            if (terminado)
-            {
-                terminado = this.ImportandoVehiculosBase();
-            }
-            if (terminado)
-            {
-                terminado = this.ImportandoFormasDePagoBase();
-            }
-            if (terminado)
-            {
-                terminado = this.ImportandoEmpleadosBase();
-            }
-            if (terminado)
-            {
-                terminado = this.ImportandoEmpleadosPerfilesBase();
-            }
-            if (terminado)
-            {
-                terminado = this.ImportandoAreasDeSucursalBase();
-            }
-            if (terminado)
-            {
-                terminado = this.ImportandoAreasDeProduccionBase();
-            }
-            if (terminado)
-            {
-                terminado = this.ImportandoAreasDeTrabajoBase();
-            }
-            if (terminado)
-            {
-                terminado = this.ImportandoRecursosBase();
-            }
-            if (terminado)
-            {
-                terminado = this.ImportandoRecursosTiposBase();
-            }
+                if (terminado)
+                {
+                    terminado = this.ImportandoHorariosBase();
+                }
+                if (terminado)
+                {
+                    terminado = this.ImportandoHorariosDePrecioBase();
+                }
+                if (terminado)
+                {
+                    terminado = this.ImportandoArticulosPlantillasBase();
+                }
+                if (terminado)
+                {
+                    terminado = this.ImportandoArticulosPlantillasDetalleBase();
+                }
+                if (terminado)
+                {
+                    terminado = this.ImportandoArticulosPlantillasCategoriasBase();
+                }
+                if (terminado)
+                {
+                    terminado = this.ImportandoVehiculosBase();
+                }
+                if (terminado)
+                {
+                    terminado = this.ImportandoFormasDePagoBase();
+                }
+                if (terminado)
+                {
+                    terminado = this.ImportandoEmpleadosBase();
+                }
+                if (terminado)
+                {
+                    terminado = this.ImportandoEmpleadosPerfilesBase();
+                }
+                if (terminado)
+                {
+                    terminado = this.ImportandoAreasDeSucursalBase();
+                }
+                if (terminado)
+                {
+                    terminado = this.ImportandoAreasDeProduccionBase();
+                }
+                if (terminado)
+                {
+                    terminado = this.ImportandoAreasDeTrabajoBase();
+                }
+                if (terminado)
+                {
+                    terminado = this.ImportandoRecursosBase();
+                }
+                if (terminado)
+                {
+                    terminado = this.ImportandoRecursosTiposBase();
+                }
 
-            if (terminado)
-            {
-                terminado = this.ImportandoFormatoRecibosBase();
-            }
-            if (terminado)
-            {
-                terminado = this.ImportandoFormatoPrecuentaBase();
-            }
-            if (terminado)
-            {
-                terminado = this.ImportandoFormatoComandaBase();
-            }
-            if (terminado)
-            {
-                terminado = this.ImportandoFormatoFacturacionBase();
-            }
-            if (terminado)
-            {
-                terminado = this.ImportandoPromocionesBase();
-            }
-            if (terminado)
-            {
-                terminado = this.ImportandoRutasDeEntregaBase();
-            }
+                if (terminado)
+                {
+                    terminado = this.ImportandoFormatoRecibosBase();
+                }
+                if (terminado)
+                {
+                    terminado = this.ImportandoFormatoPrecuentaBase();
+                }
+                if (terminado)
+                {
+                    terminado = this.ImportandoFormatoComandaBase();
+                }
+                if (terminado)
+                {
+                    terminado = this.ImportandoFormatoFacturacionBase();
+                }
+                if (terminado)
+                {
+                    terminado = this.ImportandoPromocionesBase();
+                }
+                if (terminado)
+                {
+                    terminado = this.ImportandoRutasDeEntregaBase();
+                }
 
-            if (terminado)
-            {
-                terminado = this.ImportandoColoresBase();
+                if (terminado)
+                {
+                    terminado = this.ImportandoColoresBase();
+                }
+                if (terminado)
+                {
+                    terminado = this.ImportandoTallasBase();
+                }
+                if (terminado)
+                {
+                    terminado = this.ImportandoMaterialesBase();
+                }
+                if (terminado)
+                {
+                    terminado = this.ImportandoFrasesDelDiaBase();
+                }
+                if (terminado)
+                {
+                    // The variant classification step and the variant step must stay after colours,
+                    // sizes and materials, which they refer to.
+                    terminado = this.ImportandoArtVarDinClaBase(); //Ultima cincronizacion va despues de las cincronizaciones dependcientes.
+                }
+                if (terminado)
+                {
+                    terminado = this.ImportandoArtVarDinBase(); //Ultima cincronizacion va despues de las cincronizaciones dependcientes.
+                }
             }
-            if (terminado)
+            finally
             {
-                terminado = this.ImportandoTallasBase();
-            }
-            if (terminado)
-            {
-                terminado = this.ImportandoMaterialesBase();
-            }
-            if (terminado)
-            {
-                terminado = this.ImportandoFrasesDelDiaBase();
-            }
-            if (terminado)
-            {
-                // The variant classification step and the variant step must stay after colours,
-                // sizes and materials, which they refer to.
-                terminado = this.ImportandoArtVarDinClaBase(); //Ultima cincronizacion va despues de las cincronizaciones dependcientes.
-            }
-            if (terminado)
-            {
-                terminado = this.ImportandoArtVarDinBase(); //Ultima cincronizacion va despues de las cincronizaciones dependcientes.
-            }
-
-            //Si es el que inicio el trabajo, entonces el es el indicado de
-            //finalizar... Liberar el bloqueo.
-            if (activo)//Si no lo ocupamos, nada mal, ya no vale la pena verificar si esta bloqueado.
-            {
-                // When this terminal holds the lock, the returned value becomes the result of
-                // releasing the flag. An import step that failed before this point still returns
-                // true if the release succeeds.
-                terminado = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal,0);
+                //Si es el que inicio el trabajo, entonces el es el indicado de
+                //finalizar... Liberar el bloqueo.
+                if (activo)//Si no lo ocupamos, nada mal, ya no vale la pena verificar si esta bloqueado.
+                {
+                    // When this terminal holds the lock, the returned value becomes the result of
+                    // releasing the flag. An import step that failed before this point still returns
+                    // true if the release succeeds.
+                    terminado = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal,0);
+                }
             }
 
             return terminado;
@@ -619,21 +629,26 @@ namespace Versatil
                 activo = terminado;
             }
 
-            //Si se logro bloquear entonces proceder con la importacion.
-            if (terminado)
+            try
             {
-                string lpcmd = "impalms" + ClassO.IdSucursal.ToString() + "t" + ClassO.IdTerminal.ToString();
-                string consulta = this.ImportandoAlmacenBaseStr();
-                terminado = this.ClassC.LlamarSp(lpcmd, consulta, "local");
+                //Si se logro bloquear entonces proceder con la importacion.
+                if (terminado)
+                {
+                    string lpcmd = "impalms" + ClassO.IdSucursal.ToString() + "t" + ClassO.IdTerminal.ToString();
+                    string consulta = this.ImportandoAlmacenBaseStr();
+                    terminado = this.ClassC.LlamarSp(lpcmd, consulta, "local");
+                }
             }
-
-            //Si es el que inicio el trabajo, entonces el es el indicado de
-            //finalizar... Liberar el bloqueo.
-            if (activo)
+            finally
             {
-                // As in ImportandoNubeAll, the result of the release replaces the result of the
-                // import when this terminal held the lock.
-                terminado = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 0);
+                //Si es el que inicio el trabajo, entonces el es el indicado de
+                //finalizar... Liberar el bloqueo.
+                if (activo)
+                {
+                    // As in ImportandoNubeAll, the result of the release replaces the result of the
+                    // import when this terminal held the lock.
+                    terminado = ClassSucOLoc.UpdateSucIniImpoNube(ClassO.IdSucursal, 0);
+                }
             }
             return terminado;
         }
