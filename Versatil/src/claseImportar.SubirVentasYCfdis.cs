@@ -158,12 +158,15 @@ namespace Versatil {
                 // backed off never clears someone else's flag.
                 flgsucini = flg_result;
             }
-            if (flg_result) {
-                flg_result = ImportandoServidorBasEtiquetas();
+            try {
+                if (flg_result) {
+                    flg_result = ImportandoServidorBasEtiquetas();
+                }
+            } finally {
+                // The flag is cleared even when the import failed or threw, so a failed run does
+                // not block the next one.
+                if (flgsucini) ClassSucOLoc.UpdateSucIniImpoServidor(ClassO.IdSucursal, 0);
             }
-            // The flag is cleared even when the import failed, so a failed run does not block the
-            // next one.
-            if (flgsucini) ClassSucOLoc.UpdateSucIniImpoServidor(ClassO.IdSucursal, 0);
             return flg_result;
         }
 
@@ -250,218 +253,221 @@ namespace Versatil {
                 flg_result = ClassSucOLoc.UpdateSucIniSubirVentas(ClassO.IdSucursal, 1);
                 flgsucini = flg_result;
             }
-            if (flg_result) {
-                claseTicketsa ClassT = new claseTicketsa();
-                claseCortesX ClassCX = new claseCortesX();
-                claseCortesXLocal ClassCXL = new claseCortesXLocal();
-                // The cloud-availability check result is also stored in
-                // claseTemporalv.NubeActualizada for other code to read.
-                bool flgactive = ClassC.NubeActualizadaNube(false);
-                claseTemporalv.NubeActualizada = flgactive;
-                if (flgactive) {
-                    // Subimos todos los tickets
-                    ClassA.ResubirTicketsBase(ClassO.IdSucursal, ClassO.IdTerminal);
-                }
-                // Availability is checked again before each step, because the previous upload can
-                // take long enough for the connection to drop. Once it reads false, every later
-                // guarded step is skipped.
-                if (flgactive) {
-                    flgactive = ClassC.NubeActualizadaNube(false);
-                    if (flgactive) ClassA.ResubirAjustesaDeExistencias(ClassO.IdSucursal, ClassO.IdTerminal);
-                }
-                // Se comunica con la nube y se suben cortes-z
-                ClassA.ResubirCortesZbase(ClassO.IdSucursal, ClassO.IdTerminal);
-                // Se comunica con la nube y se suben cortes-x
-                ClassA.ResubirCortesXbase(ClassO.IdSucursal, ClassO.IdTerminal, ClassAb.Clocal);
-                // Se comunica con la nube y se suben cortes
-                ClassA.ResubirCortesBase(ClassO.IdSucursal, ClassO.IdTerminal, ClassAb.Clocal);
-                // Se comunica con la nube y se suben CORTESCONTCR
-                ClassA.ResubirCortesCRBase(ClassO.IdSucursal, ClassO.IdTerminal);
-                // Se comunica con la nube y se suben CORTESDESARX
-                ClassA.ResubirCortesDABase(ClassO.IdSucursal, ClassO.IdTerminal);
-                // Se comunica con la nube y se suben CORTESFP
-                ClassA.ResubirSe(ClassO.IdSucursal, ClassO.IdTerminal, ClassAb.Clocal);
-                // Se comunica con la nube y se suben CORTESFORMAPAGO
-                ClassA.ResubirCortesFormaPagoBase(ClassO.IdSucursal, ClassO.IdTerminal, ClassAb.Clocal);
-                // Se comunica con la nube y se suben CORTESCONTCRFORMAS
-                ClassA.ResubirCortesCRformasBase(ClassO.IdSucursal, ClassO.IdTerminal);
-                // Se comunica con la nube y se suben CORTEDESARXFORMAS
-                ClassA.ResubirCortesDAformasBase(ClassO.IdSucursal, ClassO.IdTerminal);
-                // Se comunica con la nube y se suben CORTESTRASLADOS
-                ClassA.ResubirCortesTrasladosBase(ClassO.IdSucursal, ClassO.IdTerminal, ClassAb.Clocal);
-                // Se comunica con la nube y se suben CORTESCONTCRTRAS
-                ClassA.ResubirCortesCRtrasBase(ClassO.IdSucursal, ClassO.IdTerminal);
-                // Se comunica con la nube y se suben CORTESDESARXTRAS
-                ClassA.ResubirCortesDAtrasBase(ClassO.IdSucursal, ClassO.IdTerminal);
-                // Se comunica con la nube y se suben CORTESRETENCIONES
-                ClassA.ResubirCortesRetencionesBase(ClassO.IdSucursal, ClassO.IdTerminal);
-                // These cloud checks only gate the customer-payment uploads below. The closing
-                // uploads above run whether or not the cloud was reported available.
-                if (flgactive) {
-                    flgactive = ClassC.NubeActualizadaNube(false);
+            try {
+                if (flg_result) {
+                    claseTicketsa ClassT = new claseTicketsa();
+                    claseCortesX ClassCX = new claseCortesX();
+                    claseCortesXLocal ClassCXL = new claseCortesXLocal();
+                    // The cloud-availability check result is also stored in
+                    // claseTemporalv.NubeActualizada for other code to read.
+                    bool flgactive = ClassC.NubeActualizadaNube(false);
+                    claseTemporalv.NubeActualizada = flgactive;
                     if (flgactive) {
-                        // Se comunica con la nube y se suben los abonos a créditos x
-                        System.Data.DataTable dtlocal = ClassCXL.LeerAbonoCreditoXNoEnviadosANube();
-                        foreach (System.Data.DataRow drow in dtlocal.Rows) {
-                            int columna1 = Convert.ToInt32(drow["acre_id"]);
-                            int columna2 = Convert.ToInt32(drow["acre_idsucursal"]);
-                            int columna3 = Convert.ToInt32(drow["acre_idterminal"]);
-                            DateTime columna4 = Convert.ToDateTime(drow["acre_fecha"]);
-                            int columna5 = Convert.ToInt32(drow["acre_idcliente"]);
-                            string columna6 = drow["acre_cliente"].ToString();
-                            int columna7 = Convert.ToInt32(drow["acre_idusuario"]);
-                            string columna8 = drow["acre_usuario"].ToString();
-                            int columna9 = Convert.ToInt32(drow["acre_idformapago"]);
-                            string columna10 = drow["acre_formapago"].ToString();
-                            int columna11 = Convert.ToInt32(drow["acre_idmoneda"]);
-                            string columna12 = drow["acre_moneda"].ToString();
-                            string columna13 = drow["acre_tipocambio"].ToString();
-                            decimal columna14 = Convert.ToDecimal(drow["acre_cantidad"]);
-                            decimal columna15 = Convert.ToDecimal(drow["acre_cantidadm1"]);
-                            string columna16 = drow["acre_referencia"].ToString();
-                            int columna17 = Convert.ToInt32(drow["acre_idcortex"]);
-                            int columna18 = Convert.ToInt32(drow["acre_idcortez"]);
-                            int columna19 = Convert.ToInt32(drow["acre_status"]);
-                            // Deleting the cloud copy first, keyed by branch, terminal and local
-                            // id, makes the upload a replace. A row that was sent but never marked
-                            // locally is not duplicated on retry.
-                            flg_result = ClassCX.DeleteAbonoCreditoX(columna2, columna3, columna1);
-                            if (flg_result) {
-                                flg_result = ClassCX.InsertAbonoCredito(columna1, columna2, columna3, columna4, columna5, columna6, columna7, columna8, columna9, columna10, columna11, columna12, columna13, columna14, columna15, columna16, columna17, columna18, columna19);
+                        // Subimos todos los tickets
+                        ClassA.ResubirTicketsBase(ClassO.IdSucursal, ClassO.IdTerminal);
+                    }
+                    // Availability is checked again before each step, because the previous upload can
+                    // take long enough for the connection to drop. Once it reads false, every later
+                    // guarded step is skipped.
+                    if (flgactive) {
+                        flgactive = ClassC.NubeActualizadaNube(false);
+                        if (flgactive) ClassA.ResubirAjustesaDeExistencias(ClassO.IdSucursal, ClassO.IdTerminal);
+                    }
+                    // Se comunica con la nube y se suben cortes-z
+                    ClassA.ResubirCortesZbase(ClassO.IdSucursal, ClassO.IdTerminal);
+                    // Se comunica con la nube y se suben cortes-x
+                    ClassA.ResubirCortesXbase(ClassO.IdSucursal, ClassO.IdTerminal, ClassAb.Clocal);
+                    // Se comunica con la nube y se suben cortes
+                    ClassA.ResubirCortesBase(ClassO.IdSucursal, ClassO.IdTerminal, ClassAb.Clocal);
+                    // Se comunica con la nube y se suben CORTESCONTCR
+                    ClassA.ResubirCortesCRBase(ClassO.IdSucursal, ClassO.IdTerminal);
+                    // Se comunica con la nube y se suben CORTESDESARX
+                    ClassA.ResubirCortesDABase(ClassO.IdSucursal, ClassO.IdTerminal);
+                    // Se comunica con la nube y se suben CORTESFP
+                    ClassA.ResubirSe(ClassO.IdSucursal, ClassO.IdTerminal, ClassAb.Clocal);
+                    // Se comunica con la nube y se suben CORTESFORMAPAGO
+                    ClassA.ResubirCortesFormaPagoBase(ClassO.IdSucursal, ClassO.IdTerminal, ClassAb.Clocal);
+                    // Se comunica con la nube y se suben CORTESCONTCRFORMAS
+                    ClassA.ResubirCortesCRformasBase(ClassO.IdSucursal, ClassO.IdTerminal);
+                    // Se comunica con la nube y se suben CORTEDESARXFORMAS
+                    ClassA.ResubirCortesDAformasBase(ClassO.IdSucursal, ClassO.IdTerminal);
+                    // Se comunica con la nube y se suben CORTESTRASLADOS
+                    ClassA.ResubirCortesTrasladosBase(ClassO.IdSucursal, ClassO.IdTerminal, ClassAb.Clocal);
+                    // Se comunica con la nube y se suben CORTESCONTCRTRAS
+                    ClassA.ResubirCortesCRtrasBase(ClassO.IdSucursal, ClassO.IdTerminal);
+                    // Se comunica con la nube y se suben CORTESDESARXTRAS
+                    ClassA.ResubirCortesDAtrasBase(ClassO.IdSucursal, ClassO.IdTerminal);
+                    // Se comunica con la nube y se suben CORTESRETENCIONES
+                    ClassA.ResubirCortesRetencionesBase(ClassO.IdSucursal, ClassO.IdTerminal);
+                    // These cloud checks only gate the customer-payment uploads below. The closing
+                    // uploads above run whether or not the cloud was reported available.
+                    if (flgactive) {
+                        flgactive = ClassC.NubeActualizadaNube(false);
+                        if (flgactive) {
+                            // Se comunica con la nube y se suben los abonos a créditos x
+                            System.Data.DataTable dtlocal = ClassCXL.LeerAbonoCreditoXNoEnviadosANube();
+                            foreach (System.Data.DataRow drow in dtlocal.Rows) {
+                                int columna1 = Convert.ToInt32(drow["acre_id"]);
+                                int columna2 = Convert.ToInt32(drow["acre_idsucursal"]);
+                                int columna3 = Convert.ToInt32(drow["acre_idterminal"]);
+                                DateTime columna4 = Convert.ToDateTime(drow["acre_fecha"]);
+                                int columna5 = Convert.ToInt32(drow["acre_idcliente"]);
+                                string columna6 = drow["acre_cliente"].ToString();
+                                int columna7 = Convert.ToInt32(drow["acre_idusuario"]);
+                                string columna8 = drow["acre_usuario"].ToString();
+                                int columna9 = Convert.ToInt32(drow["acre_idformapago"]);
+                                string columna10 = drow["acre_formapago"].ToString();
+                                int columna11 = Convert.ToInt32(drow["acre_idmoneda"]);
+                                string columna12 = drow["acre_moneda"].ToString();
+                                string columna13 = drow["acre_tipocambio"].ToString();
+                                decimal columna14 = Convert.ToDecimal(drow["acre_cantidad"]);
+                                decimal columna15 = Convert.ToDecimal(drow["acre_cantidadm1"]);
+                                string columna16 = drow["acre_referencia"].ToString();
+                                int columna17 = Convert.ToInt32(drow["acre_idcortex"]);
+                                int columna18 = Convert.ToInt32(drow["acre_idcortez"]);
+                                int columna19 = Convert.ToInt32(drow["acre_status"]);
+                                // Deleting the cloud copy first, keyed by branch, terminal and local
+                                // id, makes the upload a replace. A row that was sent but never marked
+                                // locally is not duplicated on retry.
+                                flg_result = ClassCX.DeleteAbonoCreditoX(columna2, columna3, columna1);
+                                if (flg_result) {
+                                    flg_result = ClassCX.InsertAbonoCredito(columna1, columna2, columna3, columna4, columna5, columna6, columna7, columna8, columna9, columna10, columna11, columna12, columna13, columna14, columna15, columna16, columna17, columna18, columna19);
+                                }
+                                // The local row is marked as sent (1) only after both the delete and
+                                // the insert succeed. A failed row stays unsent and is retried next
+                                // run.
+                                if (flg_result) {
+                                    ClassCXL.UpdateAbonoCredito(columna2, columna3, columna1, 1);
+                                }
+                                // One failure stops this payment type. The remaining rows wait for the
+                                // next run, and later payment types still run if the cloud is
+                                // available.
+                                if (!flg_result) {
+                                    break;
+                                }
                             }
-                            // The local row is marked as sent (1) only after both the delete and
-                            // the insert succeed. A failed row stays unsent and is retried next
-                            // run.
-                            if (flg_result) {
-                                ClassCXL.UpdateAbonoCredito(columna2, columna3, columna1, 1);
+                        }
+                    }
+                    if (flgactive) {
+                        flgactive = ClassC.NubeActualizadaNube(false);
+                        if (flgactive) {
+                            // Se comunica con la nube y se suben los abonos a apartados x
+                            System.Data.DataTable dtlocal = ClassCXL.LeerAbonoApartadoXNoEnviadosANube();
+                            foreach (System.Data.DataRow drow in dtlocal.Rows) {
+                                int columna1 = Convert.ToInt32(drow["aapa_id"]);
+                                int columna2 = Convert.ToInt32(drow["aapa_idsucursal"]);
+                                int columna3 = Convert.ToInt32(drow["aapa_idterminal"]);
+                                DateTime columna4 = Convert.ToDateTime(drow["aapa_fecha"]);
+                                int columna5 = Convert.ToInt32(drow["aapa_idcliente"]);
+                                string columna6 = drow["aapa_cliente"].ToString();
+                                int columna7 = Convert.ToInt32(drow["aapa_idusuario"]);
+                                string columna8 = drow["aapa_usuario"].ToString();
+                                int columna9 = Convert.ToInt32(drow["aapa_idformapago"]);
+                                string columna10 = drow["aapa_formapago"].ToString();
+                                int columna11 = Convert.ToInt32(drow["aapa_idmoneda"]);
+                                string columna12 = drow["aapa_moneda"].ToString();
+                                string columna13 = drow["aapa_tipocambio"].ToString();
+                                decimal columna14 = Convert.ToDecimal(drow["aapa_cantidad"]);
+                                decimal columna15 = Convert.ToDecimal(drow["aapa_cantidadm1"]);
+                                string columna16 = drow["aapa_referencia"].ToString();
+                                int columna17 = Convert.ToInt32(drow["aapa_idcortex"]);
+                                int columna18 = Convert.ToInt32(drow["aapa_idcortez"]);
+                                int columna19 = Convert.ToInt32(drow["aapa_status"]);
+                                flg_result = ClassCX.DeleteAbonoApartadoX(columna2, columna3, columna1);
+                                if (flg_result) {
+                                    flg_result = ClassCX.InsertAbonoApartado(columna1, columna2, columna3, columna4, columna5, columna6, columna7, columna8, columna9, columna10, columna11, columna12, columna13, columna14, columna15, columna16, columna17, columna18, columna19);
+                                }
+                                if (flg_result) {
+                                    ClassCXL.UpdateAbonoApartado(columna2, columna3, columna1, 1);
+                                }
+                                if (!flg_result) {
+                                    break;
+                                }
                             }
-                            // One failure stops this payment type. The remaining rows wait for the
-                            // next run, and later payment types still run if the cloud is
-                            // available.
-                            if (!flg_result) {
-                                break;
+                        }
+                    }
+                    if (flgactive) {
+                        flgactive = ClassC.NubeActualizadaNube(false);
+                        if (flgactive) {
+                            // Se comunica con la nube y se suben los abonos a domicilios x
+                            System.Data.DataTable dtlocal = ClassCXL.LeerAbonoDomicilioXNoEnviadosANube();
+                            foreach (System.Data.DataRow drow in dtlocal.Rows) {
+                                int columna1 = Convert.ToInt32(drow["adom_id"]);
+                                int columna2 = Convert.ToInt32(drow["adom_idsucursal"]);
+                                int columna3 = Convert.ToInt32(drow["adom_idterminal"]);
+                                DateTime columna4 = Convert.ToDateTime(drow["adom_fecha"]);
+                                int columna5 = Convert.ToInt32(drow["adom_idcliente"]);
+                                string columna6 = drow["adom_cliente"].ToString();
+                                int columna7 = Convert.ToInt32(drow["adom_idusuario"]);
+                                string columna8 = drow["adom_usuario"].ToString();
+                                int columna9 = Convert.ToInt32(drow["adom_idformapago"]);
+                                string columna10 = drow["adom_formapago"].ToString();
+                                int columna11 = Convert.ToInt32(drow["adom_idmoneda"]);
+                                string columna12 = drow["adom_moneda"].ToString();
+                                string columna13 = drow["adom_tipocambio"].ToString();
+                                decimal columna14 = Convert.ToDecimal(drow["adom_cantidad"]);
+                                decimal columna15 = Convert.ToDecimal(drow["adom_cantidadm1"]);
+                                string columna16 = drow["adom_referencia"].ToString();
+                                int columna17 = Convert.ToInt32(drow["adom_idcortex"]);
+                                int columna18 = Convert.ToInt32(drow["adom_idcortez"]);
+                                int columna19 = Convert.ToInt32(drow["adom_status"]);
+                                flg_result = ClassCX.DeleteAbonoDomicilioX(columna2, columna3, columna1);
+                                if (flg_result) {
+                                    flg_result = ClassCX.InsertAbonoDomicilio(columna1, columna2, columna3, columna4, columna5, columna6, columna7, columna8, columna9, columna10, columna11, columna12, columna13, columna14, columna15, columna16, columna17, columna18, columna19);
+                                }
+                                if (flg_result) {
+                                    ClassCXL.UpdateAbonoDomicilio(columna2, columna3, columna1, 1);
+                                }
+                                if (!flg_result) {
+                                    break;
+                                }
+                            }
+                        }
+                    }
+                    if (flgactive) {
+                        flgactive = ClassC.NubeActualizadaNube(false);
+                        if (flgactive) {
+                            // Se comunica con la nube y se suben los abonos a facturas x
+                            System.Data.DataTable dtlocal = ClassCXL.LeerAbonoFacturaXNoEnviadosANube();
+                            foreach (System.Data.DataRow drow in dtlocal.Rows) {
+                                int columna1 = Convert.ToInt32(drow["acfd_id"]);
+                                int columna2 = Convert.ToInt32(drow["acfd_idsucursal"]);
+                                int columna3 = Convert.ToInt32(drow["acfd_idterminal"]);
+                                DateTime columna4 = Convert.ToDateTime(drow["acfd_fecha"]);
+                                int columna5 = Convert.ToInt32(drow["acfd_idcliente"]);
+                                string columna6 = drow["acfd_cliente"].ToString();
+                                int columna7 = Convert.ToInt32(drow["acfd_idusuario"]);
+                                string columna8 = drow["acfd_usuario"].ToString();
+                                int columna9 = Convert.ToInt32(drow["acfd_idformapago"]);
+                                string columna10 = drow["acfd_formapago"].ToString();
+                                int columna11 = Convert.ToInt32(drow["acfd_idmoneda"]);
+                                string columna12 = drow["acfd_moneda"].ToString();
+                                string columna13 = drow["acfd_tipocambio"].ToString();
+                                decimal columna14 = Convert.ToDecimal(drow["acfd_cantidad"]);
+                                decimal columna15 = Convert.ToDecimal(drow["acfd_cantidadm1"]);
+                                string columna16 = drow["acfd_referencia"].ToString();
+                                int columna17 = Convert.ToInt32(drow["acfd_idcortex"]);
+                                int columna18 = Convert.ToInt32(drow["acfd_idcortez"]);
+                                int columna19 = Convert.ToInt32(drow["acfd_status"]);
+                                flg_result = ClassCX.DeleteAbonoFacturaX(columna2, columna3, columna1);
+                                if (flg_result) {
+                                    flg_result = ClassCX.InsertAbonoFactura(columna1, columna2, columna3, columna4, columna5, columna6, columna7, columna8, columna9, columna10, columna11, columna12, columna13, columna14, columna15, columna16, columna17, columna18, columna19);
+                                }
+                                if (flg_result) {
+                                    ClassCXL.UpdateAbonoFactura(columna2, columna3, columna1, 1);
+                                }
+                                if (!flg_result) {
+                                    break;
+                                }
                             }
                         }
                     }
                 }
-                if (flgactive) {
-                    flgactive = ClassC.NubeActualizadaNube(false);
-                    if (flgactive) {
-                        // Se comunica con la nube y se suben los abonos a apartados x
-                        System.Data.DataTable dtlocal = ClassCXL.LeerAbonoApartadoXNoEnviadosANube();
-                        foreach (System.Data.DataRow drow in dtlocal.Rows) {
-                            int columna1 = Convert.ToInt32(drow["aapa_id"]);
-                            int columna2 = Convert.ToInt32(drow["aapa_idsucursal"]);
-                            int columna3 = Convert.ToInt32(drow["aapa_idterminal"]);
-                            DateTime columna4 = Convert.ToDateTime(drow["aapa_fecha"]);
-                            int columna5 = Convert.ToInt32(drow["aapa_idcliente"]);
-                            string columna6 = drow["aapa_cliente"].ToString();
-                            int columna7 = Convert.ToInt32(drow["aapa_idusuario"]);
-                            string columna8 = drow["aapa_usuario"].ToString();
-                            int columna9 = Convert.ToInt32(drow["aapa_idformapago"]);
-                            string columna10 = drow["aapa_formapago"].ToString();
-                            int columna11 = Convert.ToInt32(drow["aapa_idmoneda"]);
-                            string columna12 = drow["aapa_moneda"].ToString();
-                            string columna13 = drow["aapa_tipocambio"].ToString();
-                            decimal columna14 = Convert.ToDecimal(drow["aapa_cantidad"]);
-                            decimal columna15 = Convert.ToDecimal(drow["aapa_cantidadm1"]);
-                            string columna16 = drow["aapa_referencia"].ToString();
-                            int columna17 = Convert.ToInt32(drow["aapa_idcortex"]);
-                            int columna18 = Convert.ToInt32(drow["aapa_idcortez"]);
-                            int columna19 = Convert.ToInt32(drow["aapa_status"]);
-                            flg_result = ClassCX.DeleteAbonoApartadoX(columna2, columna3, columna1);
-                            if (flg_result) {
-                                flg_result = ClassCX.InsertAbonoApartado(columna1, columna2, columna3, columna4, columna5, columna6, columna7, columna8, columna9, columna10, columna11, columna12, columna13, columna14, columna15, columna16, columna17, columna18, columna19);
-                            }
-                            if (flg_result) {
-                                ClassCXL.UpdateAbonoApartado(columna2, columna3, columna1, 1);
-                            }
-                            if (!flg_result) {
-                                break;
-                            }
-                        }
-                    }
-                }
-                if (flgactive) {
-                    flgactive = ClassC.NubeActualizadaNube(false);
-                    if (flgactive) {
-                        // Se comunica con la nube y se suben los abonos a domicilios x
-                        System.Data.DataTable dtlocal = ClassCXL.LeerAbonoDomicilioXNoEnviadosANube();
-                        foreach (System.Data.DataRow drow in dtlocal.Rows) {
-                            int columna1 = Convert.ToInt32(drow["adom_id"]);
-                            int columna2 = Convert.ToInt32(drow["adom_idsucursal"]);
-                            int columna3 = Convert.ToInt32(drow["adom_idterminal"]);
-                            DateTime columna4 = Convert.ToDateTime(drow["adom_fecha"]);
-                            int columna5 = Convert.ToInt32(drow["adom_idcliente"]);
-                            string columna6 = drow["adom_cliente"].ToString();
-                            int columna7 = Convert.ToInt32(drow["adom_idusuario"]);
-                            string columna8 = drow["adom_usuario"].ToString();
-                            int columna9 = Convert.ToInt32(drow["adom_idformapago"]);
-                            string columna10 = drow["adom_formapago"].ToString();
-                            int columna11 = Convert.ToInt32(drow["adom_idmoneda"]);
-                            string columna12 = drow["adom_moneda"].ToString();
-                            string columna13 = drow["adom_tipocambio"].ToString();
-                            decimal columna14 = Convert.ToDecimal(drow["adom_cantidad"]);
-                            decimal columna15 = Convert.ToDecimal(drow["adom_cantidadm1"]);
-                            string columna16 = drow["adom_referencia"].ToString();
-                            int columna17 = Convert.ToInt32(drow["adom_idcortex"]);
-                            int columna18 = Convert.ToInt32(drow["adom_idcortez"]);
-                            int columna19 = Convert.ToInt32(drow["adom_status"]);
-                            flg_result = ClassCX.DeleteAbonoDomicilioX(columna2, columna3, columna1);
-                            if (flg_result) {
-                                flg_result = ClassCX.InsertAbonoDomicilio(columna1, columna2, columna3, columna4, columna5, columna6, columna7, columna8, columna9, columna10, columna11, columna12, columna13, columna14, columna15, columna16, columna17, columna18, columna19);
-                            }
-                            if (flg_result) {
-                                ClassCXL.UpdateAbonoDomicilio(columna2, columna3, columna1, 1);
-                            }
-                            if (!flg_result) {
-                                break;
-                            }
-                        }
-                    }
-                }
-                if (flgactive) {
-                    flgactive = ClassC.NubeActualizadaNube(false);
-                    if (flgactive) {
-                        // Se comunica con la nube y se suben los abonos a facturas x
-                        System.Data.DataTable dtlocal = ClassCXL.LeerAbonoFacturaXNoEnviadosANube();
-                        foreach (System.Data.DataRow drow in dtlocal.Rows) {
-                            int columna1 = Convert.ToInt32(drow["acfd_id"]);
-                            int columna2 = Convert.ToInt32(drow["acfd_idsucursal"]);
-                            int columna3 = Convert.ToInt32(drow["acfd_idterminal"]);
-                            DateTime columna4 = Convert.ToDateTime(drow["acfd_fecha"]);
-                            int columna5 = Convert.ToInt32(drow["acfd_idcliente"]);
-                            string columna6 = drow["acfd_cliente"].ToString();
-                            int columna7 = Convert.ToInt32(drow["acfd_idusuario"]);
-                            string columna8 = drow["acfd_usuario"].ToString();
-                            int columna9 = Convert.ToInt32(drow["acfd_idformapago"]);
-                            string columna10 = drow["acfd_formapago"].ToString();
-                            int columna11 = Convert.ToInt32(drow["acfd_idmoneda"]);
-                            string columna12 = drow["acfd_moneda"].ToString();
-                            string columna13 = drow["acfd_tipocambio"].ToString();
-                            decimal columna14 = Convert.ToDecimal(drow["acfd_cantidad"]);
-                            decimal columna15 = Convert.ToDecimal(drow["acfd_cantidadm1"]);
-                            string columna16 = drow["acfd_referencia"].ToString();
-                            int columna17 = Convert.ToInt32(drow["acfd_idcortex"]);
-                            int columna18 = Convert.ToInt32(drow["acfd_idcortez"]);
-                            int columna19 = Convert.ToInt32(drow["acfd_status"]);
-                            flg_result = ClassCX.DeleteAbonoFacturaX(columna2, columna3, columna1);
-                            if (flg_result) {
-                                flg_result = ClassCX.InsertAbonoFactura(columna1, columna2, columna3, columna4, columna5, columna6, columna7, columna8, columna9, columna10, columna11, columna12, columna13, columna14, columna15, columna16, columna17, columna18, columna19);
-                            }
-                            if (flg_result) {
-                                ClassCXL.UpdateAbonoFactura(columna2, columna3, columna1, 1);
-                            }
-                            if (!flg_result) {
-                                break;
-                            }
-                        }
-                    }
-                }
+            } finally {
+                // The flag is cleared only when this run set it, including when the uploads failed
+                // partway or threw.
+                if (flgsucini) ClassSucOLoc.UpdateSucIniSubirVentas(ClassO.IdSucursal, 0);
             }
-            // The flag is cleared only when this run set it, including when the uploads failed
-            // partway.
-            if (flgsucini) ClassSucOLoc.UpdateSucIniSubirVentas(ClassO.IdSucursal, 0);
         }
 
         /// <summary>
@@ -476,15 +482,18 @@ namespace Versatil {
                 flg_result = ClassSucOLoc.UpdateSucIniSubirFacturasGlobales(ClassO.IdSucursal, 1);
                 flgsucini = flg_result;
             }
-            if (flg_result) {
-                SubirFactura();
-                SubirFacturaGlobal();
-                SubirFacturaTraslado();
-                SubirNotaCredito();
-                SubirComplementoDePago();
+            try {
+                if (flg_result) {
+                    SubirFactura();
+                    SubirFacturaGlobal();
+                    SubirFacturaTraslado();
+                    SubirNotaCredito();
+                    SubirComplementoDePago();
+                }
+            } finally {
+                // The flag is cleared only by the run that set it, even if an upload throws.
+                if (flgsucini) ClassSucOLoc.UpdateSucIniSubirFacturasGlobales(ClassO.IdSucursal, 0);
             }
-            // The flag is cleared only by the run that set it.
-            if (flgsucini) ClassSucOLoc.UpdateSucIniSubirFacturasGlobales(ClassO.IdSucursal, 0);
         }
 
         /// <summary>
