@@ -115,6 +115,19 @@ INSERT INTO cfdispagosdetalle (det_idlocal, det_idsucursal, det_idterminal, det_
         }
 
         [Fact]
+        public void SubirFacturasGlobales_sube_la_nota_de_otra_terminal_con_el_mismo_idlocal()
+        {
+            E.Local(Local, @"
+INSERT INTO cfdisnotasdecredito (cfd_idlocal, cfd_idsucursal, cfd_idterminal, cfd_serie, cfd_folio, cfd_total, cfd_subido, cfd_status)
+VALUES (1104, 1, 1, N'NC', N'1104', 58, 0, 1), (1104, 1, 2, N'NC', N'2104', 29, 0, 1);");
+            E.Local(LocalCfdi, "INSERT INTO cfdisnotasdecredito (cfd_idlocal, cfd_idsucursal, cfd_idterminal, cfd_subido) VALUES (1104, 1, 1, 0), (1104, 1, 2, 0)");
+
+            Correr("SubirFacturasGlobales");
+
+            Assert.Equal("2", E.LeerNube(Nube, "SELECT COUNT(*) FROM cfdisnotasdecredito WHERE cfd_idlocal = 1104 AND cfd_idsucursal = 1"));
+        }
+
+        [Fact]
         public void SubirKardex_sube_los_renglones_pendientes_y_los_marca()
         {
             E.Local(Local, @"
@@ -145,6 +158,19 @@ INSERT INTO sucursalespreciosarticulos (spre_idarticulo, spre_idsucursal) VALUES
             Assert.Equal(25m, decimal.Parse(E.LeerLocal(Local, "SELECT exi_existencia FROM zzalmacenesexistencias WHERE exi_idarticulo = 50 AND exi_idalmacen = 1"), CultureInfo.InvariantCulture));
             Assert.Equal("1", E.LeerLocal(Local, "SELECT COUNT(*) FROM zzsucursalespreciosarticulos WHERE spre_idarticulo = 50"));
             Assert.Equal("0", E.LeerLocal(LocalOrigo, "SELECT suc_importandoarticulos FROM sucursalesdeinicio WHERE suc_idsucursal = 1"));
+        }
+
+        [Fact]
+        public void ImpArticulos_trae_un_filtro_especial_sin_articulos_y_los_que_le_siguen()
+        {
+            E.Nube(Nube, @"
+INSERT INTO articulosfiltrosespeciales (artf_id, artf_consecutivo, artf_nombre, artf_status) VALUES (30, 10, 'FILTRO VACIO', 1), (31, 11, 'FILTRO UNO', 1);
+INSERT INTO articulosfiltrosespecialesdetalle (afd_idfiltro, afd_idarticulo) VALUES (31, 1);");
+
+            Correr("ImpArticulos");
+
+            Assert.Equal("2", E.LeerLocal(Local, "SELECT COUNT(*) FROM zzarticulosfiltrosespeciales WHERE artf_id IN (30, 31)"));
+            Assert.Equal("1", E.LeerLocal(Local, "SELECT COUNT(*) FROM zzarticulosfiltrosespecialesdetalle WHERE afd_idfiltro = 31 AND afd_idarticulo = 1"));
         }
 
         [Fact]
