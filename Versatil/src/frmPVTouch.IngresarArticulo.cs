@@ -976,9 +976,9 @@ namespace Versatil
                 // ValorDecimales = 3, "01250" becomes "01" + "." + "250" = 1.250.
                 string sentero = svalor.Substring(0, svalor.Length - ClassBasEtiLoc.ValorDecimales);
                 string sdecimal = svalor.Substring(sentero.Length, ClassBasEtiLoc.ValorDecimales);
-                // Convert.ToDecimal follows the current culture. Where the decimal separator is a
-                // comma, the "." here can be misread or make the call throw.
-                decimal valor = System.Convert.ToDecimal(sentero + "." + sdecimal);
+                // Read with the invariant culture, so the "." is the decimal separator whatever
+                // the current culture's is.
+                decimal valor = System.Convert.ToDecimal(sentero + "." + sdecimal, System.Globalization.CultureInfo.InvariantCulture);
                 switch (ClassBasEtiLoc.Valortipo)
                 {
                     case "PESO":
