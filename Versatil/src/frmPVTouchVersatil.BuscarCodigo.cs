@@ -282,9 +282,9 @@ namespace Versatil
                 string valor = etiquetalectura.Substring(ClassBasEtiLoc.ValorInicio - 1, ClassBasEtiLoc.ValorLongitud);
                 string truncado = valor.Substring(0, (valor.Length - ClassBasEtiLoc.ValorDecimales));
                 string decimales = valor.Substring(truncado.Length, ClassBasEtiLoc.ValorDecimales);
-                // The invariant-style "." separator is built here, and Convert.ToDecimal uses the
-                // current culture to read it.
-                decimal valorbase = Convert.ToDecimal(truncado + "." + decimales);
+                // The invariant-style "." separator is built here, and Convert.ToDecimal reads it
+                // with the invariant culture.
+                decimal valorbase = Convert.ToDecimal(truncado + "." + decimales, System.Globalization.CultureInfo.InvariantCulture);
                 switch (ClassBasEtiLoc.Valortipo)
                 {
                     // A label type other than PESO or PRECIO adds nothing, yet the method still
