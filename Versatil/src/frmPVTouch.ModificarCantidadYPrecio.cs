@@ -571,7 +571,7 @@ namespace Versatil
                 }
                 precioplanom2 = precioingresado;
                 importeplanom2 = Math.Round(cant * precioingresado, 2);
-                imppreciounitariom1 = ClassAb.ConvertirMoneda(ClassM2Loc.Operacion, precioplanom2,
+                imppreciounitariom1 = ClassAb.ConvertirMoneda(ClassM1Loc.Operacion, precioplanom2,
                     _tipocambioventa);
                 importem1 = Math.Round(cant * imppreciounitariom1, 2);
             }
