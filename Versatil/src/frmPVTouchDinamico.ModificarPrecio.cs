@@ -240,7 +240,7 @@ namespace Versatil
 
                 preciom2 = precioingresado;
                 unitariom2 = Math.Round((cantidad * precioingresado), 2);
-                unitariom1 = ClassAb.ConvertirMoneda(ClassM2Loc.Operacion, preciom2, _tipocambioventa);
+                unitariom1 = ClassAb.ConvertirMoneda(ClassM1Loc.Operacion, preciom2, _tipocambioventa);
                 importem1 = Math.Round((cantidad * unitariom1), 2);
             }
 
