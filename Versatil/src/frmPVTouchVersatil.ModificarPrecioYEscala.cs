@@ -80,7 +80,7 @@ namespace Versatil
                 preciom2 = precioingresado;
                 importem2 = Math.Round((cantidad * precioingresado), 2);
                 //PRESUPUESTO A M1
-                preciom1 = ClassAb.ConvertirMoneda(ClassM2Loc.Operacion, preciom2, _tipocambioventa);
+                preciom1 = ClassAb.ConvertirMoneda(ClassM1Loc.Operacion, preciom2, _tipocambioventa);
                 importem1 = Math.Round((cantidad * preciom1), 2);
             }
             //REVISAR PERMISOS
