@@ -159,7 +159,7 @@ namespace Versatil
                     dr["ctd_importem2"].ToString(), dr["ctd_importeunitariom2"].ToString(), dr["ctd_descuentom2"].ToString(), dr["ctd_descuentounitariom2"].ToString(),
                     dr["ctd_descuentoimportem2"].ToString(), dr["ctd_descuentoimporteunitariom2"].ToString(), dr["ctd_ivasm2"].ToString(), dr["ctd_iepsm2"].ToString(),
                     dr["ctd_retisrm2"].ToString(), dr["ctd_retivam2"].ToString(), dr["ctd_retiepm2"].ToString(), Convert.ToInt32(dr["ctd_tipopreciomayoreo"]),
-                    Convert.ToInt32(dr["ctd_posicion"]), poscont));
+                    Convert.ToInt32(dr["ctd_idtemp"]), poscont));
             }
 
             foreach (DataRow dr in dtVenta.Rows)
