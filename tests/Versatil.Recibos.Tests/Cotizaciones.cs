@@ -114,6 +114,77 @@ namespace Versatil.Recibos.Tests
         }
 
         /// <summary>
+        /// The line editor (frmArticuloLibreCotizacion): a price saved there goes to its line; a
+        /// second line whose editor is closed without saving keeps its price.
+        /// </summary>
+        [Fact]
+        public void UnRenglonCuyoEditorSeCierraSinGuardarConservaSuPrecio()
+        {
+            int folio = 0;
+            int editor = 0;
+            decimal antes = 0;
+            var mensajes = _e.Abrir(() => new frmEditarCotizaciones(), f =>
+            {
+                Listo(f);
+                folio = Convert.ToInt32(Entorno.Control<TextBox>(f, "txtFolio").Text);
+                Codigo(f, "0001");
+                Codigo(f, "0001");
+                DataGridView dgv = Entorno.Control<DataGridView>(f, "dgvDetalle");
+                antes = Convert.ToDecimal(_e.Local("SELECT ctd_precio FROM ticketsdetalletemporal WHERE ctd_idtemp = " + dgv.Rows[1].Cells["dgvcIdTemp"].Value).Rows[0][0]);
+                foreach (int renglon in new[] { 0, 1 })
+                {
+                    dgv.ClearSelection();
+                    dgv.Rows[renglon].Cells["dgvcPrecio"].Selected = true;
+                    Entorno.Llamar(f, "ModificarDetalle");
+                }
+                Entorno.Llamar(f, "GuardarCotizacion");
+            },
+            Entorno.Al<frmArticuloLibreCotizacion>(a =>
+            {
+                // The first line's editor saves 150; the second one's is closed.
+                if (editor++ > 0) { return; }
+                Entorno.Control<TextBox>(a, "txtPrecio").Text = "150";
+                Entorno.Llamar(a, "GuardarDetalle");
+            }));
+
+            Assert.Contains("COTIZACIONES: COTIZACION INGRESADA", mensajes);
+            DataTable det = _e.Nube("SELECT cotd_precio FROM cotizacionesdetalle WHERE cotd_idsucursal = 1 AND cotd_idcotizacion = " + folio + " ORDER BY cotd_posicion");
+            Assert.Equal(new[] { 150m, antes }, det.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r[0])));
+        }
+
+        /// <summary>
+        /// A quotation in the second currency (US$, exchange rate 17): the price typed on the
+        /// PRECIO keypad, in pesos (the open price's currency), stays the line's price in pesos,
+        /// and its price in dollars is that over the rate.
+        /// </summary>
+        [Fact]
+        public void UnPrecioEnLaSegundaMonedaSeGuardaTambienEnLaPrimera()
+        {
+            int folio = 0;
+            var mensajes = _e.Abrir(() => new frmEditarCotizaciones(), f =>
+            {
+                Listo(f);
+                folio = Convert.ToInt32(Entorno.Control<TextBox>(f, "txtFolio").Text);
+                Entorno.Llamar(f, "CambiarMonedasTerminar");
+                Codigo(f, "0001");
+                DataGridView dgv = Entorno.Control<DataGridView>(f, "dgvDetalle");
+                dgv.ClearSelection();
+                dgv.Rows[0].Cells["dgvcPrecio"].Selected = true;
+                Entorno.Llamar(f, "dgvDetalle_CellClick", dgv, new DataGridViewCellEventArgs(dgv.Columns["dgvcPrecio"].Index, 0));
+                Entorno.Llamar(f, "GuardarCotizacion");
+            },
+            Entorno.Al<frmCalculadora>(c =>
+            {
+                foreach (string tecla in "btn1 btn5 btn0 btnEnter".Split(' ')) { Entorno.Control<Button>(c, tecla).PerformClick(); }
+            }));
+
+            Assert.Contains("COTIZACIONES: COTIZACION INGRESADA", mensajes);
+            DataRow det = _e.Nube("SELECT cotd_precioplanom1, cotd_precioplanom2 FROM cotizacionesdetalle WHERE cotd_idsucursal = 1 AND cotd_idcotizacion = " + folio).Rows[0];
+            Assert.Equal(150m, Math.Round(Convert.ToDecimal(det["cotd_precioplanom1"]), 2));
+            Assert.Equal(Math.Round(150m / 17m, 2), Math.Round(Convert.ToDecimal(det["cotd_precioplanom2"]), 2));
+        }
+
+        /// <summary>
         /// A quotation with no lines is not saved; a client number that no client has leaves the
         /// quotation with the client it had.
         /// </summary>
