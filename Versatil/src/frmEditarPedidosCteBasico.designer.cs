@@ -734,7 +734,7 @@ namespace Versatil
 
         private int _idclientemaster;
         private bool _modificargrid;
-        private bool _preguntarcerrar;
+        private bool _preguntarcerrar = true;
         //****************** TOTALES
         private decimal _subtotal;
         private decimal _iva;
