@@ -581,7 +581,7 @@ public class frmEditarNinio : Form
             try
             {
                 //ELIMINAR LA FOTO
-                System.IO.File.Delete(RutaFoto);
+                System.IO.File.Delete(Application.StartupPath + "\\imgninio.jpg");
             }
             catch (Exception)
             {
