@@ -335,7 +335,7 @@ namespace Versatil
                 // charge.
                 decimal Cargo = ClassAb.DecTruncate(Convert.ToDecimal(txtCargo.Text, mexico), 2);
                 decimal Abono = 0;
-                decimal RestarAnterior = 0;
+                decimal RestarAnterior = _IdTemp > 0 ? _CargoAnterior : 0;
                 int CodigomonedaAbono = 0;
                 string NombreMonedaAbono = string.Empty;
                 string NumeroCheque = string.Empty;
@@ -352,7 +352,17 @@ namespace Versatil
                     string NombreCliente = dt.Rows[0]["xco_nombrecliente"].ToString();
                     // Example: balance 1,500.00 plus charge 250.00 gives 1,750.00, the balance
                     // recorded on the history entry.
-                    decimal NuevoSaldo = Saldo + Cargo;
+                    decimal NuevoSaldo = Saldo + Cargo - RestarAnterior;
+
+                    if (_IdTemp > 0)
+                    {
+                        // An edited entry is rewritten in place, replacing its old charge.
+                        ClassPorCobrar.UpdatePorCobrarHistorial(IdPorCobrar, _IdTemp, Fecha,
+                            NombreConcepto, Cargo, Abono, NuevoSaldo, 0, NombreForma, NombreComentario,
+                            Moneda, NombreMoneda, UdnAlta, CodigomonedaAbono, NombreMonedaAbono, NumeroCheque);
+                        ClassPorCobrar.UpdateCargosSaldoPorCobrar(IdPorCobrar, Cargo - RestarAnterior);
+                        continue;
+                    }
 
                     // The next history id is read per account right before inserting, since ids
                     // are numbered within each account.
