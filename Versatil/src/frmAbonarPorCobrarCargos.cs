@@ -348,7 +348,17 @@ namespace Versatil
                     string NombreMoneda = dt.Rows[0]["xco_moneda"].ToString();
                     string IdCliente = dt.Rows[0]["xco_idcliente"].ToString();
                     string NombreCliente = dt.Rows[0]["xco_nombrecliente"].ToString();
-                    decimal NuevoSaldo = Saldo + Cargo;
+                    decimal RestarAnterior = _IdTemp > 0 ? _CargoAnterior : 0;
+                    decimal NuevoSaldo = Saldo + Cargo - RestarAnterior;
+
+                    if (_IdTemp > 0)
+                    {
+                        // An edited entry is rewritten in place, replacing its old charge.
+                        sql += ClassPorCobrar.UpdatePorCobrarHistorial(IdPorCobrar, _IdTemp.ToString(), Fecha, NombreConcepto, Cargo, 0,
+                            NuevoSaldo, 0, NombreForma, NombreComentario, Moneda, NombreMoneda, UdnAlta, 0, string.Empty, string.Empty);
+                        sql += ClassPorCobrar.UpdateCargosSaldoPorCobrar(IdPorCobrar, Cargo - RestarAnterior);
+                        continue;
+                    }
 
                     string idtemp = "@xcoh_idtemp" + n.ToString() + "s" + ClassO.IdSucursal.ToString() + "t" + ClassO.IdTerminal.ToString();
                     sql += ClassPorCobrar.LeerSigIdTempPorCobrarHist(IdPorCobrar, idtemp);
