@@ -100,5 +100,27 @@ namespace Versatil.Clientes.Tests
 
             Assert.True(System.Text.RegularExpressions.Regex.IsMatch(texto, @"PEDIDOS DE CLIENTES TOTALES[\s\S]*5\.5\s*PZA\s+ARTICULO DE PRUEBA\s+" + nota), texto);
         }
+
+        /// <summary>
+        /// A basic order whose article is entered by code and saved without typing a quantity
+        /// keeps the line's amount and the order's total.
+        /// </summary>
+        [Fact]
+        public void ElPedidoBasicoGuardaElImporteDelArticuloPorCodigo()
+        {
+            string nota = Entorno.Unico("POR CODIGO");
+            _e.Abrir(() => new frmEditarPedidosCteBasico { _IdPedido = 0, _IdSucursal = new claseMireDor(1).IdSucursal }, f =>
+            {
+                Entorno.Llamar(f, "BuscarCodigo", "0001");
+                Entorno.Control<RichTextBox>(f, "rtxtComentarios").Text = nota;
+                Entorno.Llamar(f, "GuardarPedido");
+            });
+
+            DataTable pedido = _e.Nube("SELECT p.pedcb_total, d.pcbd_precio, d.pcbd_importe FROM pedidosctebasico p JOIN pedidosctebasicodetalle d ON d.pcbd_idpedido = p.pedcb_id AND d.pcbd_idsucursal = p.pedcb_idsucursal WHERE p.pedcb_observaciones = '" + nota + "'");
+            Assert.Equal(1, pedido.Rows.Count);
+            Assert.True(Convert.ToDecimal(pedido.Rows[0]["pcbd_precio"]) > 0);
+            Assert.Equal(Convert.ToDecimal(pedido.Rows[0]["pcbd_precio"]), Convert.ToDecimal(pedido.Rows[0]["pcbd_importe"]));
+            Assert.Equal(Convert.ToDecimal(pedido.Rows[0]["pcbd_importe"]), Convert.ToDecimal(pedido.Rows[0]["pedcb_total"]));
+        }
     }
 }
