@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 using ZalviVan;
@@ -56,6 +57,30 @@ namespace Versatil.Clientes.Tests
             Assert.Equal(1, Convert.ToInt32(renglon.Rows[0]["pedd_idarticulo"]));
             Assert.Equal(4m, Convert.ToDecimal(renglon.Rows[0]["pedd_cantidad"]));
             Assert.Equal(Convert.ToDecimal(pedido.Rows[0]["ped_total"]), Convert.ToDecimal(renglon.Rows[0]["pedd_importe"]));
+        }
+
+        /// <summary>
+        /// A line moved down keeps all its cells, and leaving with unsaved lines asks first.
+        /// </summary>
+        [Fact]
+        public void UnRenglonBajaYSalirConRenglonesPregunta()
+        {
+            _e.AlAbrir<frmEditarPedidosCte>(p =>
+            {
+                Entorno.Llamar(p, "BuscarCodigo", "0001");
+                Entorno.Llamar(p, "BuscarCodigo", "0002");
+                DataGridView dgv = Entorno.Control<DataGridView>(p, "dgvDetalle");
+                object[] primero = dgv.Rows[0].Cells.Cast<DataGridViewCell>().Select(c => c.Value).ToArray();
+                dgv.ClearSelection();
+                dgv.Rows[0].Cells["dgvcCantidad"].Selected = true;
+                Entorno.Llamar(p, "MoverRenglon", "abajo");
+                Assert.Equal(2, dgv.RowCount);
+                Assert.Equal(primero, dgv.Rows[1].Cells.Cast<DataGridViewCell>().Select(c => c.Value).ToArray());
+                Assert.True(dgv.Rows[1].Cells["dgvcCantidad"].Selected);
+            });
+            List<string> mensajes = _e.Abrir(() => new frmPedidosDeClientes(), f => Entorno.Llamar(f, "NuevoPedido"));
+
+            Assert.Equal(new[] { "PEDIDOS: DESEA SALIR ?" }, mensajes);
         }
     }
 }
