@@ -891,6 +891,7 @@ namespace Versatil
             // taken as this one.
             claseTemporalv.CFDIGenerado = false;
             ValidarObjetoImpuesto();
+            if (_catobjimpuesto.Count == 0) return;
             // The terminal context must exist before anything else here, since the branch and
             // terminal ids it supplies feed every branch-scoped object built next.
             ClassO = new claseMireDor(1);
