@@ -600,9 +600,10 @@ namespace Versatil
             claseTemporalv.CFDIGenerado = false;
 
             {
-                // Runs before anything else; if the tax-object catalog is empty the form asks to
-                // close, although the rest of this block still runs.
+                // Runs before anything else; if the tax-object catalog is empty the form closes
+                // and nothing else is loaded.
                 ValidarObjetoImpuesto();
+                if (_catobjimpuesto.Count == 0) return;
 
                 // Iniciar Clase de Catlogos
                 ClassO = new claseMireDor(1);
