@@ -780,7 +780,7 @@ namespace Versatil
             _tipocambio = tipoca > 0 ? tipoca : 1;
             decimal _cantidad = Convert.ToDecimal(dt.Rows[0]["det_cantidad"], mexico);
             decimal _costounitm1 = Convert.ToDecimal(dt.Rows[0]["det_costom1"], mexico);
-            decimal _costounitm2 = Convert.ToDecimal(dt.Rows[0]["det_costom2"], mexico);
+            decimal _costounitm2 = ClassAb.ConvertirMoneda(ClassM2Loc.Operacion, _costounitm1, _tipocambio);
             decimal _margen = Convert.ToDecimal(dt.Rows[0]["det_margen"], mexico);
             decimal _porc = 1 + _margen / 100;
             decimal _costounitm2margen = Math.Round(_costounitm2 * _porc, 6);
