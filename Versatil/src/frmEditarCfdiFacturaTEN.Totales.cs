@@ -523,14 +523,13 @@ namespace Versatil
 
                 decimal Cantidad = Convert.ToDecimal(TableConceptos.Rows[0]["det_cantidad"], mexico);
                 decimal costom1 = Convert.ToDecimal(TableConceptos.Rows[0]["det_costom1"], mexico);
-                decimal costom2 = Convert.ToDecimal(TableConceptos.Rows[0]["det_costom2"], mexico);
+                decimal costom2 = ClassAb.ConvertirMoneda(ClassM2Loc.Operacion, costom1, _tipocambio);
                 decimal descuentounit = Convert.ToDecimal(TableConceptos.Rows[0]["det_descuentounitario"], mexico);
                 decimal impdescuentounit = Convert.ToDecimal(TableConceptos.Rows[0]["det_descuentoimporteunitario"], mexico);
                 decimal margen = Convert.ToDecimal(TableConceptos.Rows[0]["det_margen"], mexico);
 
                 decimal margenporciento = 1 + (margen / 100);
-                // The second-currency line is priced from the stored det_costom2, not converted
-                // from det_costom1.
+                // The second-currency line is priced from det_costom1 converted at the current rate.
                 decimal CostoUnitSucMargen = Math.Round(costom2 * margenporciento, 6);
                 decimal vsuma = Math.Round(Cantidad * CostoUnitSucMargen, 6);
 
@@ -682,9 +681,8 @@ namespace Versatil
                 int idarticulo = Convert.ToInt32(TableConceptos.Rows[0]["det_idarticulo"]);
                 decimal cantidad = Convert.ToDecimal(TableConceptos.Rows[0]["det_cantidad"], mexico);
                 decimal costom1sinretenciones = Convert.ToDecimal(TableConceptos.Rows[0]["det_costom1"], mexico); 
-                // Unlike TotalM2, which reads det_costom2, the withholding base here is rebuilt
-                // from det_costom1 through ConvertirMoneda at the current rate, so the two bases
-                // can differ if det_costom2 was stored at another rate.
+                // As in TotalM2, the withholding base is rebuilt from det_costom1 through
+                // ConvertirMoneda at the current rate.
                 decimal costom2 = ClassAb.ConvertirMoneda(ClassM2Loc.Operacion, costom1sinretenciones, _tipocambio);
                 decimal margen = Convert.ToDecimal(TableConceptos.Rows[0]["det_margen"], mexico);
 
