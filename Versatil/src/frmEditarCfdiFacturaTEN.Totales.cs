@@ -771,6 +771,7 @@ namespace Versatil
             txtIva.Clear();
             txtOtrosImpuestos.Clear();
             txtTotal.Clear();
+            txtTotales.Clear();
 
             btnTotal.Text = "TOTAL";
 
@@ -902,8 +903,7 @@ namespace Versatil
             {
                 Totales += "RET IEPS  " + _retencioniep.ToString("###,##0.00").PadLeft(15) + Environment.NewLine;
             }
-            // txtTotales is only refreshed when the total is positive, so a zero or negative total
-            // leaves the earlier summary text in place.
+            // txtTotales is only filled when the total is positive; otherwise it stays cleared.
             if (_total > 0)
             {
                 Totales += Environment.NewLine + "TOTAL     " + _total.ToString("###,##0.00").PadLeft(15) + Environment.NewLine;
