@@ -283,6 +283,7 @@ namespace Versatil
             txtIva.Clear();
             txtOtrosImpuestos.Clear();
             txtTotal.Clear();
+            txtTotales.Clear();
             btnTotal.Text = "TOTAL";
             DataTable traslados = ClassS.LeerConceptosCfdiTrasladosDistintos();
             DataTable retenciones = ClassS.LeerConceptosCfdiRetencionesDistintos();
