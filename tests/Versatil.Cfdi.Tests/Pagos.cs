@@ -87,5 +87,47 @@ namespace Versatil.Cfdi.Tests
             Assert.Equal(32m, Convert.ToDecimal(_e.Nube("SELECT cfd_saldo FROM cfdisfacturas WHERE cfd_idlocal = " + idlocal
                 + " AND cfd_idsucursal = 1 AND cfd_idterminal = 1").Rows[0]["cfd_saldo"]));
         }
+
+        [Fact]
+        public void UnPagoMayorQueElSaldoDeLaFacturaNoSeTimbra()
+        {
+            string nombre = Entorno.Unico("CLIENTE CREDITO ");
+            int idcte = _e.ClienteFiscal(nombre, "CACX7605101P8", 30);
+            string codigo = Entorno.Unico("C");
+            int idart = _e.Articulo(codigo, "ARTICULO CREDITO", 100m);
+            int idticket = _e.Ticket(idcte, "CREDITO", 0, (idart, codigo, "ARTICULO CREDITO", 2m, 100m));
+            _e.Abrir(() => new frmEditarCfdiFactura { _ListRecibos = new List<modRecibosIds> { new modRecibosIds(idticket, 1, 1) } },
+                f => Entorno.Llamar(f, "GenerarCFDI"));
+            DataRow factura = _e.Factura(idcte);
+            int idlocal = Convert.ToInt32(factura["cfd_idlocal"]);
+
+            // 300.00 is typed against a balance of 232.00.
+            List<string> mensajes = _e.Abrir(() => new frmEditarCfdiFacturaPago(), f =>
+            {
+                Entorno.Llamar(f, "SeleccionarFactura");
+                DataGridView facturas = Entorno.Control<DataGridView>(f, "dgvFacturas");
+                Entorno.Control<ComboBox>(f, "cbFormaPago").SelectedValue = 3;
+                facturas.Focus();
+                facturas.CurrentCell = facturas.Rows[0].Cells["dgvcPago"];
+                facturas.BeginEdit(true);
+                facturas.EditingControl.Text = "300.00";
+                facturas.EndEdit();
+                Entorno.Llamar(f, "GenerarCfdiPago");
+            }, new Dictionary<Type, Action<Form>>
+            {
+                { typeof(frmCfdisFacturas), f =>
+                    {
+                        Entorno.Control<DateTimePicker>(f, "dtpFechaInicio").Value = Convert.ToDateTime(factura["cfd_fechaemision"]);
+                        Entorno.Llamar(f, "CargarRango");
+                        Entorno.ElegirRenglon(Entorno.Control<DataGridView>(f, "dgvGeneradas"), "dgvcIdCfdi", idlocal);
+                        Entorno.Llamar(f, "SeleccionarCFDI");
+                    } },
+            });
+
+            Assert.Contains(mensajes, m => m.StartsWith("PAGO: PAGO ES MAYOR QUE SALDO:"));
+            Assert.Equal(0, _e.Local("SELECT * FROM cfdispagos WHERE cfd_idcliente = " + idcte).Rows.Count);
+            Assert.Equal(232m, Convert.ToDecimal(_e.Nube("SELECT cfd_saldo FROM cfdisfacturas WHERE cfd_idlocal = " + idlocal
+                + " AND cfd_idsucursal = 1 AND cfd_idterminal = 1").Rows[0]["cfd_saldo"]));
+        }
     }
 }
