@@ -675,6 +675,7 @@ namespace Versatil
         /// </summary>
         private void Nuevo()
         {
+            Seleccionado = false;
             string tabname = tabControl1.SelectedTab.Name;
             switch (tabname)
             {
