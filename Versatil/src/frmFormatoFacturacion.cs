@@ -819,6 +819,7 @@ namespace Versatil
 
         private void Nuevo()
         {
+            Seleccionado = false;
             string txtTabName;
 
             txtTabName = tabControl1.SelectedTab.Name;
