@@ -11,8 +11,8 @@ namespace Versatil
     {
         /// <summary>
         /// Reads the home-delivery total for the selected closing type and adds three rows to
-        /// dgvTotales only when that total is above zero; any exception is swallowed, so the grid
-        /// is left as it was before the failing step.
+        /// dgvTotales only when that total is above zero; an exception is alerted, and the grid is
+        /// left as it was before the failing step.
         /// </summary>
         private void MostrarVentasDeDomicilio()
         {
@@ -100,8 +100,9 @@ namespace Versatil
                     dgvTotales.Rows[dr].Cells["dgvc6"].Value = string.Empty;
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                ClassAv.Alerta(ZalviVan.TipoAlerta.Error, "CORTES", ex.Message);
             }
         }
     }
