@@ -661,7 +661,7 @@ namespace Versatil
             }
             catch (Exception ex)
             {
-
+                ClassAv.Alerta(TipoAlerta.Error, "CORTES", ex.Message);
             }
         }
     }
