@@ -113,5 +113,36 @@ namespace Versatil.Configuracion.Tests
                 });
             }
         }
+
+        /// <summary>
+        /// NUEVO on the header after a confirmed NUEVO, with the row editor left by SALIR: no row
+        /// is added.
+        /// </summary>
+        [Fact]
+        public void UnRenglonNuevoCanceladoNoSeAgrega()
+        {
+            int abiertos = 0;
+            Dictionary<Type, Action<Form>> dialogos = new Dictionary<Type, Action<Form>>
+            {
+                [typeof(frmEditarFormatoTickets)] = d =>
+                {
+                    if (abiertos++ > 0) { Entorno.Llamar(d, "toolSalir_Click", null, EventArgs.Empty); return; }
+                    Entorno.Control<TextBox>(d, "txtTexto").Text = Entorno.Unico("G");
+                    Entorno.Control<ComboBox>(d, "cbEstilo").SelectedValue = "Bold";
+                    Entorno.Llamar(d, "Aceptar");
+                },
+            };
+            _e.Abrir(() => new frmFormatoTickets(), f =>
+            {
+                TabControl tabs = Entorno.Control<TabControl>(f, "tabControl1");
+                tabs.SelectedTab = tabs.TabPages["tpEncabezado"];
+                DataGridView dgv = Entorno.Control<DataGridView>(f, "dgvEncabezado");
+                Entorno.Llamar(f, "Nuevo");
+                int renglones = dgv.RowCount;
+                Entorno.Llamar(f, "Nuevo");
+                Assert.Equal(2, abiertos);
+                Assert.Equal(renglones, dgv.RowCount);
+            }, dialogos);
+        }
     }
 }
