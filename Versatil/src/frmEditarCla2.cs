@@ -489,7 +489,7 @@ namespace Versatil
 
                 // The image is only written when bytes were read from a chosen file, so an edit
                 // without a new file leaves the stored image as it was.
-                if (imagen != null)
+                if (imagen != null && imagen.Length > 0)
                 {
                     cons.AppendLine(ClassCla2.UpdateCla2Imagen(_IdCla2, imagen));
                 }
