@@ -129,11 +129,11 @@ namespace Versatil
                 var margen = txtMargenUtilidad.Text.Trim();
                 var pp = txtPorcientoEspecial.Text.Trim();
                 // Factors are round-tripped through decimal so the stored string is normalised.
-                // For example, "1.50" stays "1.50" and " 2 " becomes "2". This uses the current
-                // culture, while ValidarF2 to ValidarF4 parse with mexico.
-                var f2 = Convert.ToDecimal(txtF2.Text.Trim()).ToString();
-                var f3 = Convert.ToDecimal(txtF3.Text.Trim()).ToString();
-                var f4 = Convert.ToDecimal(txtF4.Text.Trim()).ToString();
+                // For example, "1.50" stays "1.50" and " 2 " becomes "2". This uses mexico, as
+                // ValidarF2 to ValidarF4 do.
+                var f2 = Convert.ToDecimal(txtF2.Text.Trim(), mexico).ToString(mexico);
+                var f3 = Convert.ToDecimal(txtF3.Text.Trim(), mexico).ToString(mexico);
+                var f4 = Convert.ToDecimal(txtF4.Text.Trim(), mexico).ToString(mexico);
                 var redondeo = Convert.ToInt32(cbTipoRedondeo.SelectedValue);
                 var redondear = 1;
                 var conse = ClassCla2.SiguienteConsecutivoOld();
@@ -174,10 +174,8 @@ namespace Versatil
                     // branch grid. On insert, they are written for every branch.
                     var ListaSucursales = ListaSucursalesIvas();
                     ClassCla2.UpdateFiltro2(conse, _IdCla2, nom, com, tip, ltr, broke, A, R, G, B, bol, blanc, mos, act, gru, _idclaveobjimp, margen, pp, f2, f3, f4, redondeo);
-                    // img is never null here: it starts as an empty array and is replaced only
-                    // when a file was chosen. This call therefore always runs, and when no file
-                    // was chosen it receives an empty array.
-                    if (img != null)
+                    // An empty array means no new file was chosen, so the stored image is kept.
+                    if (img != null && img.Length > 0)
                     {
                         ClassCla2.UpdateFiltro2ImagenTouch(conse, _IdCla2, img);
                     }
