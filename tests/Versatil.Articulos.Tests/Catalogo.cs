@@ -152,6 +152,29 @@ namespace Versatil.Articulos.Tests
         }
 
         /// <summary>
+        /// A price raised with the quick price editor leaves its rise in the terminal's kardex.
+        /// </summary>
+        [Fact]
+        public void UnPrecioQueSubeQuedaEnElKardex()
+        {
+            string codigo = Codigo();
+            NuevoArticulo(_e, f => Llenar(f, codigo, "KARDEX", "10", "20"));
+            int id = Convert.ToInt32(Articulo(codigo)["art_id"]);
+            _e.Abrir(() => new frmArticulos(), f => Entorno.Campo<bool>(f, "_on"), f =>
+            {
+                Entorno.Llamar(f, "BuscarArticulos", codigo);
+                Entorno.Control<DataGridView>(f, "dgvArticulos").Rows[0].Selected = true;
+                Entorno.Llamar(f, "ModificarPrecioRapido");
+            }, Entorno.Al<frmEditarArticulosPrecio>(p => p.ActiveControl?.Name == "txtPrecio", p =>
+            {
+                Escribir(p, "txtPrecio", "25");
+                Entorno.Control<Button>(p, "btnGuardar").PerformClick();
+            }));
+
+            Assert.Contains("AUMENTO DE PRECIO", _e.Local("SELECT artc_movimiento FROM articuloscardex WHERE artc_idarticulo = " + id).Rows.Cast<DataRow>().Select(r => r[0].ToString()));
+        }
+
+        /// <summary>
         /// Group edit: two articles marked in the catalogue, F2 opens frmEditarArticulosEnGrupo,
         /// and its price tab gives both the same price through frmLoaderArtCambioMasivo.
         /// </summary>
