@@ -71,6 +71,29 @@ namespace Versatil.Articulos.Tests
                 Assert.Equal(5m + i, Convert.ToDecimal(_e.Nube("SELECT exi_existencia FROM almacenesexistencias WHERE exi_idalmacen = 1 AND exi_idarticulo = " + id).Rows[0][0]));
             }
         }
+        /// <summary>
+        /// Two rows of a new department that differ only in their IVA make the department once.
+        /// </summary>
+        [Fact]
+        public void UnDepartamentoNuevoEnDosFilasSeCreaUnaVez()
+        {
+            string lote = DateTime.Now.ToString("HHmmss");
+            string departamento = "DEPTO " + lote;
+            string ruta = Libro(new[] { "16", "0" }.Select((iva, i) => new object[] { "D" + i + lote, "", "EXCEL D" + i, "GENERAL", departamento,
+                "GENERAL", "PIEZA", 1, "PIEZA", 10, 20, iva, "", "01010101", 5, 1, 50 }));
+
+            List<string> mensajes = _e.Abrir(() => new frmExcel(), f =>
+            {
+                f.LeerExcel(ruta);
+                Entorno.Control<ComboBox>(f, "cbTipoPrecios").SelectedValue = "mantenerprecio";
+                Entorno.Control<ComboBox>(f, "cbAlmacen").SelectedValue = 1;
+                Entorno.Control<Button>(f, "btnCargar").PerformClick();
+            });
+
+            Assert.Equal(new[] { "EXCEL: ARTICULOS CARGADOS" }, mensajes);
+            Assert.Equal(1, Convert.ToInt32(_e.Nube("SELECT COUNT(*) FROM articulosclasificacion2 WHERE fil_nombre = '" + departamento + "'").Rows[0][0]));
+        }
+
             /// <summary>
         /// Customers from a workbook (CLIENTES > EXCEL, frmExcelClientes): frmLoaderCargarVersatilCtes
         /// reads the sheet (title row, then one customer a row) and writes them to the cloud.
