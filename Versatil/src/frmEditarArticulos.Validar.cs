@@ -365,6 +365,11 @@ namespace Versatil
             if(!valido) return false;
             valido = ValidarPrecio(true);//592
             if(!valido) return false;
+            if (Convert.ToInt32(cbMoneda.SelectedValue) != ClassM1Loc.IdMoneda)
+            {
+                valido = ValidarPrecioM1(true);
+                if(!valido) return false;
+            }
             valido = ValidarDescuento();//420
             if(!valido) return false;
             #endregion
