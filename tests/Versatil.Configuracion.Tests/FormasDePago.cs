@@ -100,5 +100,25 @@ namespace Versatil.Configuracion.Tests
             }
             Assert.Equal(antes, Local(dinero)["cat_descripcioninterna"].ToString());
         }
+
+        [Fact]
+        public void ModificarUnaFormaDePagoSinElegirIconoConservaSuIcono()
+        {
+            // 06 DINERO ELECTRONICO gets a 1x1 GIF as its icon in the cloud; it is then modified
+            // without choosing a new icon.
+            const int dinero = 6;
+            const string gif = "47494638396101000100800000000000FFFFFF21F90401000000002C00000000010001000002024401003B";
+            string antes = Local(dinero)["cat_descripcioninterna"].ToString();
+            _e.NubeEjecutar("UPDATE cat33formadepago SET cat_imagen = X'" + gif + "' WHERE cat_id = " + dinero);
+            try
+            {
+                Assert.Contains("FORMAS DE PAGO: FORMA MODIFICADA", Editar(dinero, "06", antes, "0"));
+                Assert.Equal(gif.Length / 2, Convert.ToInt32(_e.Nube("SELECT LENGTH(cat_imagen) FROM cat33formadepago WHERE cat_id = " + dinero).Rows[0][0]));
+            }
+            finally
+            {
+                _e.NubeEjecutar("UPDATE cat33formadepago SET cat_imagen = NULL WHERE cat_id = " + dinero);
+            }
+        }
     }
 }
