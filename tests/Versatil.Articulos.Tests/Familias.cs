@@ -55,5 +55,28 @@ namespace Versatil.Articulos.Tests
             DataRow depto = Assert.Single(_e.Nube("SELECT * FROM articulosclasificacion2 WHERE fil_nombre = '" + departamento + "'").Rows.Cast<DataRow>());
             Assert.Equal(idfamilia, Convert.ToInt32(depto["fil_idfiltros1"]));
         }
+
+        [Fact]
+        public void UnaFamiliaInactivaSinEscalasSeBorra()
+        {
+            string familia = Entorno.Unico("FAMILIA");
+
+            List<string> mensajes = _e.Abrir(() => new frmArticulosCla1(), f =>
+            {
+                Entorno.Control<Button>(f, "btnNuevo").PerformClick();
+                DataGridView lista = Entorno.Control<DataGridView>(f, "dgvFiltro1");
+                lista.ClearSelection();
+                lista.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["dgvcNombre"].Value) == familia).Selected = true;
+                Entorno.Llamar(f, "BorrarCla1");
+            }, Entorno.Al<frmEditarArticulosCla1>(d =>
+            {
+                Entorno.Control<TextBox>(d, "txtNombre").Text = familia;
+                Entorno.Control<CheckBox>(d, "chkActivoEnVenta").Checked = false;
+                Entorno.Control<Button>(d, "btnGuardar").PerformClick();
+            }));
+
+            Assert.Contains(mensajes, m => m.EndsWith(": CLASIFICACION BORRADA"));
+            Assert.Equal(0, Convert.ToInt32(Assert.Single(_e.Nube("SELECT fil_status FROM articulosclasificacion1 WHERE fil_nombre = '" + familia + "'").Rows.Cast<DataRow>())[0]));
+        }
     }
 }
