@@ -802,8 +802,13 @@ namespace Versatil
             else
             {
                 // INGRESAR INVENTARIO PENDIENTE
-                IngresarInventarios2(DtDetalle, Ahora);
+                Respuesta = IngresarInventarios2(DtDetalle, Ahora);
                 Cursor = Cursors.Default;
+                if (!Respuesta)
+                {
+                    ClassAv.Alerta(TipoAlerta.Error, "ALMACENES SALIDAS", "INVENTARIO NO MODIFICADO");
+                    return;
+                }
                 ClassAv.Alerta(TipoAlerta.Exito, "ALMACENES SALIDAS", "INVENTARIO MODIFICADO");
                 dgvSalidas.Rows[Index].Cells["dgvcInventario"].Value = _ImgMarca;
                 dgvSalidas.Rows[Index].Cells["dgvcInventarioInt"].Value = 1;
@@ -824,7 +829,7 @@ namespace Versatil
             }
         }
 
-        private void IngresarInventarios2(DataTable dtDet, DateTime fecha)
+        private bool IngresarInventarios2(DataTable dtDet, DateTime fecha)
         {
             // SUCURSAL ORIGEN DE LA SALIDA
             int IdSuCo = ClassAlmSal.IdSucursalOrigen;
@@ -850,10 +855,11 @@ namespace Versatil
             // connection.
             string StrNombreSp = "ajusals" + _idsuco + "t" + _idtero;
             bool Respuesta = ClassC.LlamarSp(StrNombreSp, Cadena.ToString(), "local");
-            if (!Respuesta) { return; }
+            if (!Respuesta) { return false; }
 
             // RESTAR EXISTENCIA
             RestarExistenciasAsync();
+            return true;
         }
 
         private bool GuardarTraspaso(DataTable dtDet)
