@@ -10,6 +10,7 @@ namespace Versatil
     {
         ZalviVan.claseAssortedBase ClassAb = new ZalviVan.claseAssortedBase();
         SerialPort _puertoserial;
+        string _bufferBascula = string.Empty;
 
         //Defines 
         //"local o nube"
@@ -247,6 +248,7 @@ namespace Versatil
 
         private void LeerPesoBascula()
         {
+            _bufferBascula = string.Empty;
             claseTemporalv.LeerPeso = true;
             string codigo = string.Empty;
             // The read command is stored as decimal character codes. A list such as "65,66" is
@@ -300,6 +302,7 @@ namespace Versatil
 
             //leer peso
             string Peso = lblBascula.Text.Trim();
+            claseTemporalv.LeerPeso = false;
 
             // Scales that send whole thousandths. For example, "1250" divided by 1000 gives 1.250.
             // Fewer than 3 characters is treated as no reading and leaves the quantity at 0.
@@ -545,18 +548,16 @@ namespace Versatil
 
         void _Bascula_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
-            // This is a one-shot flag. Only the first DataReceived after LeerPesoBascula raised it
-            // is parsed, and later chunks are ignored until the next request.
+            // The flag is raised by LeerPesoBascula and cleared by RecibirPeso once it takes the
+            // reading; the chunks that arrive in between are joined before parsing.
             if (claseTemporalv.LeerPeso)
             {
-                // The flag is cleared before reading, so a second event that arrives while this
-                // one runs does not parse the same reply again.
-                claseTemporalv.LeerPeso = false;
                 try
                 {
                     // The reply is upper-cased so the unit-letter split below matches, and commas
                     // become dots so "1,250" and "1.250" parse alike.
-                    string DataReceived = _puertoserial.ReadExisting().ToUpper().Replace(",", ".");
+                    _bufferBascula += _puertoserial.ReadExisting();
+                    string DataReceived = _bufferBascula.ToUpper().Replace(",", ".");
 
                     string[] kilos = new string[1];
 
