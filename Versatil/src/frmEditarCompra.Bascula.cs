@@ -189,8 +189,11 @@ namespace Versatil
             try { _puertoserial.ReceivedBytesThreshold = 1; } catch (NotImplementedException) { }
             _puertoserial.DataReceived += _Bascula_DataReceived;
         }
+        string _bufferBascula = string.Empty;
+
         void LeerPesoBascula()
         {
+            _bufferBascula = string.Empty;
             claseTemporalv.LeerPeso = true;
             string cmd = string.Empty;
             // ComandoLeerPeso holds character codes, either a single number or a comma-separated
@@ -233,6 +236,7 @@ namespace Versatil
             Wait(500);
 
             string pesotext = lblBascula.Text.Trim();
+            claseTemporalv.LeerPeso = false;
 
             #region Dividido1000
             // Only one of the three parsing modes runs, because each block clears continuar. The
@@ -386,16 +390,15 @@ namespace Versatil
         {
             if (claseTemporalv.LeerPeso)
             {
-                // The flag is cleared before the read, so only the first DataReceived event after
-                // a request is processed and later chunks are dropped. A reply that is split
-                // across events can therefore yield only a partial weight.
-                claseTemporalv.LeerPeso = false;
+                // The flag stays raised until RecibirPeso takes the reading, and the chunks of a
+                // reply split across events are joined before parsing.
                 try
                 {
                     // Commas are changed to points so that scales which send a comma decimal mark
                     // parse the same way. Upper-casing lets the unit letter match the separator
                     // whatever its case.
-                    string PesoLeido = _puertoserial.ReadExisting().ToUpper().Replace(",", ".");
+                    _bufferBascula += _puertoserial.ReadExisting();
+                    string PesoLeido = _bufferBascula.ToUpper().Replace(",", ".");
                     #region Comandos
                     string[] separador = new string[1];
                     switch (ClassBasLoc.UnidadLectura)
