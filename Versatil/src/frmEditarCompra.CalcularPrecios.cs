@@ -388,7 +388,7 @@ namespace Versatil {
 					int idtmp = Convert.ToInt32(dgvArticulos.Rows[i].Cells["dgvcIdTemp"].Value);
 					int idArt = Convert.ToInt32(dgvArticulos.Rows[i].Cells["dgvcIdArticulo"].Value);
 					decimal cantidad = Convert.ToDecimal(dgvArticulos.Rows[i].Cells["dgvcCantidad"].Value);
-					decimal costo = Convert.ToDecimal(dgvArticulos.Rows[i].Cells["dgvcCosto"].Value);
+					decimal costo = Convert.ToDecimal(dgvArticulos.Rows[i].Cells["dgvcCosto"].Value, mexico);
 					decimal contenido = Convert.ToDecimal(dgvArticulos.Rows[i].Cells["dgvcContenido"].Value);
 					decimal ivasf = Convert.ToDecimal(dgvArticulos.Rows[i].Cells["dgvcIvaSf"].Value);
 					decimal impuestosf = Convert.ToDecimal(dgvArticulos.Rows[i].Cells["dgvcImpuestoSf"].Value);
