@@ -848,7 +848,7 @@ namespace Versatil
                 int idumv = Convert.ToInt32(dgvArticulos.Rows[renglon].Cells["dgvcIdUmVenta"].Value);
                 string umv = dgvArticulos.Rows[renglon].Cells["dgvcUmVenta"].Value.ToString();
                 decimal cantumc = Convert.ToDecimal(dgvArticulos.Rows[renglon].Cells["dgvcCantidad"].Value);
-                decimal costoumc = Convert.ToDecimal(dgvArticulos.Rows[renglon].Cells["dgvcCosto"].Value);
+                decimal costoumc = Convert.ToDecimal(dgvArticulos.Rows[renglon].Cells["dgvcCosto"].Value, mexico);
 
                 //Obtener Lista de Impuestos Temporales
                 int idtemp = Convert.ToInt32(dgvArticulos.Rows[renglon].Cells["dgvcIdTemp"].Value);
