@@ -420,6 +420,49 @@ namespace Versatil.Compras.Tests
             Assert.Equal(5m, Convert.ToDecimal(comprada["cxpd_cantidad"]));
         }
 
+        /// <summary>
+        /// An order of five of article 1, opened again for editing (the SALDO column can then be
+        /// typed in) with a balance of three, keeps its quantity and the typed balance.
+        /// </summary>
+        [Fact]
+        public void UnPedidoModificadoConservaElSaldoCapturado()
+        {
+            string proveedor = Unico("PROVEEDOR SALDO");
+            _e.Abrir(() => new frmEditarProveedores(), p =>
+            {
+                Entorno.Control<TextBox>(p, "txtNombre").Text = proveedor;
+                Entorno.Llamar(p, "GuardarProveedor");
+            });
+            string nota = Unico("PEDIDO SALDO");
+            _e.Abrir(() => new frmEditarPedidos(), f =>
+            {
+                _e.AlAbrir<frmProveedores>(p =>
+                {
+                    Entorno.Control<TextBox>(p, "txtBuscar").Text = proveedor;
+                    Entorno.Llamar(p, "BuscarProveedores");
+                    Entorno.Control<DataGridView>(p, "dgvProveedores").Rows[0].Selected = true;
+                    Entorno.Llamar(p, "SeleccionarProveedor");
+                });
+                Entorno.Llamar(f, "SeleccionarProveedor");
+                Entorno.Llamar(f, "LlenarGridDirecto", new List<int> { 1 });
+                Entorno.Teclear(Entorno.Control<DataGridView>(f, "dgvArticulos"), 0, "dgvcCantidad", "5");
+                Entorno.Control<TextBox>(f, "txtObservaciones").Text = nota;
+                Entorno.Llamar(f, "GuardarPedido");
+            });
+            int idpedido = Convert.ToInt32(_e.Nube("SELECT ped_id FROM pedidos WHERE ped_observaciones = '" + nota + "'").Rows[0]["ped_id"]);
+
+            List<string> mensajes = _e.Abrir(() => new frmEditarPedidos { IdPedido = idpedido }, f =>
+            {
+                Entorno.Teclear(Entorno.Control<DataGridView>(f, "dgvArticulos"), 0, "dgvcSaldo", "3");
+                Entorno.Llamar(f, "GuardarPedido");
+            });
+
+            Assert.Contains("PEDIDOS: PEDIDO MODIFICADO", mensajes);
+            DataRow linea = Assert.Single(new clasePedidosProveedores().LeerDetallePedido(idpedido).Rows.Cast<DataRow>());
+            Assert.Equal(5m, Convert.ToDecimal(linea["pedd_cantidad"]));
+            Assert.Equal(3m, Convert.ToDecimal(linea["pedd_saldo"]));
+        }
+
         // ----------------------------------------------------------------- purchases: registering
 
         /// <summary>
