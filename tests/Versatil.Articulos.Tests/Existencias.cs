@@ -25,8 +25,8 @@ namespace Versatil.Articulos.Tests
 
         decimal Existencia(int id) => Convert.ToDecimal(_e.Nube("SELECT exi_existencia FROM almacenesexistencias WHERE exi_idalmacen = 1 AND exi_idarticulo = " + id).Rows[0][0]);
 
-        /// <summary>Counts the seed article: types the new stock in its row and captures it, then saves.</summary>
-        List<string> Contar(string codigo, string existencia)
+        /// <summary>Counts the seed article: types the new stock in its row and captures it from the given column, then saves.</summary>
+        List<string> Contar(string codigo, string existencia, string captura = "dgvcExistenciaNueva")
         {
             return _e.Abrir(() => new frmEditarInventario
             {
@@ -46,7 +46,7 @@ namespace Versatil.Articulos.Tests
                 DataGridView articulos = Entorno.Control<DataGridView>(f, "dgvArticulos");
                 Assert.Equal(1, articulos.RowCount);
                 articulos.Rows[0].Cells["dgvcExistenciaNueva"].Value = existencia;
-                Entorno.Llamar(f, "CapturarExistencias", articulos.Columns["dgvcExistenciaNueva"].Index, 0);
+                Entorno.Llamar(f, "CapturarExistencias", articulos.Columns[captura].Index, 0);
                 Assert.Equal(1, Entorno.Control<DataGridView>(f, "dgvDetalle").RowCount);
                 Entorno.Control<Button>(f, "btnGuardar").PerformClick();
             });
@@ -85,6 +85,30 @@ namespace Versatil.Articulos.Tests
                 DataGridViewRow conteo = kardex.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells[movimiento].Value).StartsWith("INVENTARIO"));
                 Assert.Equal("7", Convert.ToString(conteo.Cells[final].Value));
             });
+        }
+
+        /// <summary>
+        /// The same count captured from the second-unit column (the two-unit capture, as F4 does)
+        /// writes its detail row and leaves the counted stock.
+        /// </summary>
+        [Fact]
+        public void UnConteoCapturadoEnDosUnidadesDejaLaExistenciaContada()
+        {
+            string codigo = "J" + DateTime.Now.ToString("HHmmssfff");
+            Catalogo.NuevoArticulo(_e, f =>
+            {
+                Catalogo.Escribir(f, "txtCodigo", codigo);
+                Catalogo.Escribir(f, "txtNombre", "ARTICULO CONTADO DOS");
+                Catalogo.Escribir(f, "txtNombreCorto", "CONTADO2");
+                Catalogo.Escribir(f, "txtCostoCompra", "10");
+                Catalogo.Escribir(f, "txtPrecio", "15");
+            });
+            int id = Convert.ToInt32(_e.Nube("SELECT art_id FROM articulos WHERE art_codigo = '" + codigo + "'").Rows[0][0]);
+
+            List<string> mensajes = Contar(codigo, "7", "dgvcExistenciaNueva2");
+
+            Assert.Equal(new[] { "INVENTARIOS: DESEA CONTINUAR ?", "INVENTARIOS: INVENTARIO INGRESADO" }, mensajes);
+            Assert.Equal(7m, Existencia(id));
         }
     }
 }
