@@ -353,9 +353,7 @@ namespace ZalviVan
             //Primera parte
             string sql = "SELECT * ";
             sql = sql + "FROM porcobrar ";
-            // Unlike the SQL Server version, the base condition here is on xco_idsucursal, not
-            // xco_id.
-            sql = sql + "WHERE xco_idsucursal > 0 ";
+            sql = sql + "WHERE xco_id > 0 ";
 
             //Fecha
             switch (FechaReporte)
