@@ -7,8 +7,9 @@ using ZalviVan;
 namespace Versatil.Clientes.Tests
 {
     /// <summary>
-    /// CREDITOS (accounts receivable): a credit sale's account paid in part, charged and
-    /// settled through the windows frmPorCobrar opens; the payment, charge and overdue rules.
+    /// CREDITOS (accounts receivable): a credit sale's account found in frmPorCobrar's list, paid
+    /// in part, charged and settled through the windows frmPorCobrar opens; the payment, charge
+    /// and overdue rules.
     /// </summary>
     [Collection("Clientes")]
     public class Creditos
@@ -41,6 +42,7 @@ namespace Versatil.Clientes.Tests
         {
             long id = Cuentas.Credito(500m, DateTime.Now, 30);
             Assert.Equal(500m, _pc.SaldoPorCobrarSingle(id));
+            Assert.Contains(id, Listadas());
 
             Assert.Contains("POR COBRAR: ABONO APLICADO", Abonar(id, "200.00"));
             Assert.Equal(300m, _pc.SaldoPorCobrarSingle(id));
@@ -55,6 +57,42 @@ namespace Versatil.Clientes.Tests
             Assert.Equal(0m, _pc.SaldoPorCobrarSingle(id));
             // VENTA, the payment, the charge and the settlement, each with the balance it left.
             Assert.Equal(new[] { 500m, 300m, 350m, 0m }, SaldosDelHistorial(id));
+        }
+
+        /// <summary>
+        /// The folios CLIENTES > CREDITOS lists on all its pages: the filters accepted as they open,
+        /// then frmPorCobrar given their choice from claseTemporalv (internal, read by name) as
+        /// frmFrame.MostrarCreditos hands it on.
+        /// </summary>
+        List<long> Listadas()
+        {
+            _e.Abrir(() => new frmPorCobrarFiltros(), f => Entorno.Llamar(f, "Aceptar"));
+            Type t = typeof(frmLoader).Assembly.GetType("Versatil.claseTemporalv");
+            Func<string, object> v = p => t.GetProperty(p).GetValue(null, null);
+            Assert.True((bool)v("Seleccionado"));
+            List<long> folios = new List<long>();
+            _e.Abrir(() => new frmPorCobrar
+            {
+                _IdsClientes = (List<int>)v("ListaIdsCliente"), _IdVendedor = (int)v("IdEmpleado"), _Vendedor = (string)v("Empleado"),
+                _FechaReporte = (string)v("FechaReporte"), _FechaInicio = (DateTime)v("FechaInicio"), _FechaFin = (DateTime)v("FechaFin"),
+                _Documentos = (string)v("Documentos"), _FiltroReporte = (string)v("FiltroReporte"), _MonedaReporte = (string)v("MonedaReporte"),
+                _IdM1 = (int)v("IdMoneda1"), _IdM2 = (int)v("IdMoneda2"), _OrdenReporte = (string)v("OrdenReporte"), _ModoReporte = (string)v("ModoReporte")
+            }, f =>
+            {
+                TextBox pagina = Entorno.Control<TextBox>(f, "txtPaginacion");
+                string antes;
+                do
+                {
+                    foreach (DataGridViewRow r in Entorno.Control<DataGridView>(f, "dgvPorCobrar").Rows)
+                    {
+                        folios.Add(Convert.ToInt64(r.Cells["dgvcFolio"].Value));
+                    }
+                    antes = pagina.Text;
+                    Entorno.Llamar(f, "BuscarPaginacion", "siguiente");
+                }
+                while (pagina.Text != antes);
+            });
+            return folios;
         }
 
         decimal[] SaldosDelHistorial(long id)
