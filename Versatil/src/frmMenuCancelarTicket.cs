@@ -521,7 +521,12 @@ namespace Versatil
             // Same naming rule as the other procedures: "cancelrecs" plus branch, "t", and
             // terminal.
             string sqlps = "cancelrecs" + _idsuco.ToString() + "t" + _idtero.ToString();
-            ClassC.LlamarSp(sqlps, sb.ToString(), "local");
+            b = ClassC.LlamarSp(sqlps, sb.ToString(), "local");
+            if (!b)
+            {
+                ClassAv.Alerta(ZalviVan.TipoAlerta.Warning, "RECIBOS", "RECIBO NO CANCELADO");
+                return;
+            }
 
             // SUMA SALDO A FAVOR
             bool b20 = tipocancelacion == "SALDO A FAVOR";
@@ -1108,7 +1113,8 @@ namespace Versatil
                         b = claseTemporalv.NubeActualizada;
                     }
 
-                    b = ClassC.ValidConnectionSql("servodb", "SERVER", true);
+                    if (b)
+                        b = ClassC.ValidConnectionSql("servodb", "SERVER", true);
                     break;
             }
 
