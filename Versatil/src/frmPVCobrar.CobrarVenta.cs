@@ -136,10 +136,11 @@ namespace Versatil
             #endregion
 
             // This selects by the ticket currency, not by the currency received. cargo is the full
-            // total in the ticket currency and is used for receivables and for the credit-type
-            // payment lines.
+            // total in the ticket currency and is used for receivables. cargorecibido is the full
+            // total in the currency received and is used for the credit-type payment lines.
             bool monedarecibida = _IdMonedaTicket == ClassM2Loc.IdMoneda;
             decimal cargo = monedarecibida ? _TotalInternoM2 : _TotalInternoM1;
+            decimal cargorecibido = _idmonedarecibida == ClassM2Loc.IdMoneda ? _TotalInternoM2 : _TotalInternoM1;
             #endregion
 
 
@@ -178,18 +179,18 @@ namespace Versatil
                     // payment-form id: 9001, 9002 or 9003. These ids also become keys for
                     // _catformaspago in GetFormaLista.
                     _FormaPagoId = 9001;
-                    RecibirFormaPago(cargo);
-                    RecibirCantidad(cargo);
+                    RecibirFormaPago(cargorecibido);
+                    RecibirCantidad(cargorecibido);
                     break;
                 case "APARTADO":
                     _FormaPagoId = 9002;
-                    RecibirFormaPago(cargo);
-                    RecibirCantidad(cargo);
+                    RecibirFormaPago(cargorecibido);
+                    RecibirCantidad(cargorecibido);
                     break;
                 case "DOMICILIO":
                     _FormaPagoId = 9003;
-                    RecibirFormaPago(cargo);
-                    RecibirCantidad(cargo);
+                    RecibirFormaPago(cargorecibido);
+                    RecibirCantidad(cargorecibido);
                     break;
             }
             #endregion
