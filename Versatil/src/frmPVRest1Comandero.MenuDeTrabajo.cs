@@ -33,6 +33,7 @@ namespace Versatil {
             var a = new StringBuilder();
             x = ValidarGuardar();
             if (x == false) { return; }
+            var cuentanueva = _idcuenta == 0;
 
             // An id of 0 means the table has no account yet. One is opened inside the same batch
             // as the order lines.
@@ -49,7 +50,7 @@ namespace Versatil {
                 _foliocomanda = Convert.ToInt32(dt.Rows[1][1]);
                 // A folio of 0 or less is treated as a failed read, and nothing is saved.
                 x = _foliocuenta > 0;
-                if (x == false) { return; }
+                if (x == false) { _idcuenta = 0; return; }
 
                 // The folio update and the account insert are only appended to the batch here.
                 // They run later together with the detail inserts, so all of them are sent in one
@@ -70,7 +71,7 @@ namespace Versatil {
             {
                 _foliocomanda = ClassRestC.LeerSiguienteComandaFolio();
                 x = _foliocomanda > 0;
-                if (x == false) { return; }
+                if (x == false) { if (cuentanueva) { _idcuenta = 0; } return; }
             }
 
             //COMBOS
@@ -88,7 +89,7 @@ namespace Versatil {
             // method returns before printing, so the grid and the temporary combos stay as they
             // were and can be saved again.
             x = ClassC.LlamarSp(sp, a.ToString(), "server");
-            if (x == false) { return; }
+            if (x == false) { if (cuentanueva) { _idcuenta = 0; } return; }
 
             // Printing, clearing the temporary combo lines and emptying the grid happen only after
             // the server call succeeds. The form then closes.
@@ -158,6 +159,24 @@ namespace Versatil {
             txtCodigo.Focus();
         }
 
+        private void LimpiarFlowV()
+        {
+            var controles = new List<Control>();
+            foreach (Control c in flowV.Controls)
+            {
+                controles.Add(c);
+            }
+            flowV.Controls.Clear();
+            foreach (var c in controles)
+            {
+                var fuente = (c is Button) ? c.Font : null;
+                var imagen = c.BackgroundImage;
+                c.Dispose();
+                fuente?.Dispose();
+                imagen?.Dispose();
+            }
+        }
+
         /// <summary>
         /// Deletes the temporary combo detail rows once the order has been saved.
         /// </summary>
@@ -192,7 +211,7 @@ namespace Versatil {
         private void MostrarCla(DataTable dtv, int inicio)
         {
             Cursor = Cursors.WaitCursor;
-            flowV.Controls.Clear();
+            LimpiarFlowV();
 
             var limitefinal = inicio + _paginatamano;
             // On the last page limitefinal can go past the row count. The resulting index error is
@@ -289,7 +308,7 @@ namespace Versatil {
         private void MostrarArt(DataTable dtArticulos, int inicio)
         {
             Cursor = Cursors.WaitCursor;
-            flowV.Controls.Clear();
+            LimpiarFlowV();
 
             var limitefinal = inicio + _paginatamano;
             for (int i = inicio; i < limitefinal; i++)
@@ -366,7 +385,7 @@ namespace Versatil {
         /// </summary>
         private void PreviewBase(string mostrar)
         {
-            flowV.Controls.Clear();
+            LimpiarFlowV();
 
             switch (mostrar)
             {
