@@ -311,15 +311,19 @@ namespace Versatil
                 foreach (DataRow lin in dtareas.Rows)
                 {
                     string area = Convert.ToString(lin["aap_idarea"]);
-                    // The area id is tested as a substring of the configured area string, not
-                    // against a parsed list.
-                    if (!_areasproduccion.Contains(area)) { continue; }
+                    // The area id is tested against the ids listed in the configured area string.
+                    if (!AreaConfigurada(area)) { continue; }
 
                     articulos = articulos + "," + idart.ToString();
                 }
             }
             articulos = articulos.Length > 0 ? articulos.Substring(1) : string.Empty;
             return articulos;
+        }
+        private bool AreaConfigurada(string area)
+        {
+            char[] separadores = _areasproduccion.Where(c => !char.IsDigit(c)).Distinct().ToArray();
+            return _areasproduccion.Split(separadores, StringSplitOptions.RemoveEmptyEntries).Contains(area);
         }
         private void SeleccionarRenglonGrid(int Renglon)
         {
@@ -362,7 +366,7 @@ namespace Versatil
                 foreach (DataRow lin in dt.Rows)
                 {
                     string area = Convert.ToString(lin["aap_idarea"]);
-                    if (!_areasproduccion.Contains(area)) { continue; }
+                    if (!AreaConfigurada(area)) { continue; }
 
                     articulos = articulos + "," + idart.ToString();
                 }
