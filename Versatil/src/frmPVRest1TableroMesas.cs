@@ -382,9 +382,10 @@ namespace Versatil
             if (!result)
                 return;
 
-            // Loading the bill here also reloads ClassRestC for idcuenta, and the totals step
-            // after the dialog reads its ids. Keep this call before the dialog.
+            // The bill is loaded into ClassRestC for idcuenta here, and the totals step after the
+            // dialog reads its ids. Keep this before the dialog.
             MostrarCuentaBase(idcuenta);
+            ClassRestC = new claseRestCuentas(idcuenta);
             _MesaAbierta = false;
 
             using (frmPVRest1AbrirMesa frmPVRest1AbrirMesa = new frmPVRest1AbrirMesa())
@@ -1054,21 +1055,21 @@ namespace Versatil
         // IMPRIMIR EN SINCRONO
         private void ImprimirCuenta()
         {
-            // This runs on a worker thread from ImprimirCuentaAsync and reassigns the shared
-            // ClassRestC used by the UI methods.
+            // This runs on a worker thread from ImprimirCuentaAsync and uses its own bill object,
+            // leaving the shared ClassRestC used by the UI methods untouched.
             claseTemporalv.Seleccionado = false; // RESETEO LA BUSQUEDA
 
-            ClassRestC = new claseRestCuentas(_IdCuenta);
-            bool result = ClassRestC.IdCuenta > 0;
+            claseRestCuentas cuenta = new claseRestCuentas(_IdCuenta);
+            bool result = cuenta.IdCuenta > 0;
             if (!result)
                 return;
 
             // CALCULAR 
-            result = CalcularTotalesv(ClassRestC.IdCuenta, ClassRestC.Idsucursal, ClassRestC.Idterminal);
+            result = CalcularTotalesv(cuenta.IdCuenta, cuenta.Idsucursal, cuenta.Idterminal);
             if (!result)
                 return;
 
-            DataTable dtdetalle = ClassRestC.LeerCuentaDetalleParaCuenta(_IdCuenta);
+            DataTable dtdetalle = cuenta.LeerCuentaDetalleParaCuenta(_IdCuenta);
             DataTable dtEncabezado = ClassTicLoc.LeerFormatoPrecuenta(_idsuco, "encabezado");
             DataTable dtPie = ClassTicLoc.LeerFormatoPrecuenta(_idsuco, "pie");
             result = ClassAb.DatatableWhithRows(dtdetalle);
