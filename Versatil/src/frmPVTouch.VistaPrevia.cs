@@ -23,11 +23,26 @@ namespace Versatil
         /// </summary>
         private void pbInicio_Click(object sender, EventArgs e)
         {
-            flowArticulos.Controls.Clear();
-            flowA.Controls.Clear();
-            flowB.Controls.Clear();
+            LimpiarFlowArticulos();
+            LimpiarFlow(flowA);
+            LimpiarFlow(flowB);
             ClassTicTempVdSingle.ResetTablaTemp(_idsuco, _idtero);
             SetMenuDeTrabajoInicial();
+        }
+
+        private void LimpiarFlowArticulos()
+        {
+            Font fuentebase = flowArticulos.Font;
+            List<Control> controles = flowArticulos.Controls.Cast<Control>().ToList();
+            List<Font> fuentes = controles.Select(c => c.Font).ToList();
+            flowArticulos.Controls.Clear();
+            for (int i = 0; i < controles.Count; i++)
+            {
+                Image fondo = controles[i].BackgroundImage;
+                controles[i].Dispose();
+                if (fuentes[i] != null && !ReferenceEquals(fuentes[i], fuentebase)) { fuentes[i].Dispose(); }
+                if (fondo != null) { fondo.Dispose(); }
+            }
         }
         private void pbAgregarArticulo_Click(object sender, EventArgs e)
         {
@@ -83,7 +98,7 @@ namespace Versatil
             _idescalaprecio = ClassEscPreLoc.IdEscala;
             _escalaprecio = ClassEscPreLoc.Nombre;
             _idalmacenventa = ClassSucLoc.IdAlmacenVentas;
-            _idalmacenespecial = ClassSucLoc.IdAlmacenVentas;
+            _idalmacenespecial = ClassSucLoc.IdAlmacenEspecial;
             _idbascula = ClassBasLoc.BasculaActiva();
             _licenciafull = ClassV.LicenciaFull();
             pbNube.Image = claseTemporalv.NubeActualizada ? _imgnubeimportar : _imgnubetormenta;
@@ -133,7 +148,7 @@ namespace Versatil
         {
             // The panel is cleared before the empty check, so a query that returns no rows leaves
             // the grid blank rather than showing the previous list.
-            flowArticulos.Controls.Clear();
+            LimpiarFlowArticulos();
             bool result = ClassAb.DatatableWhithRows(_dtclas);
             if (!result)
             {
@@ -169,7 +184,7 @@ namespace Versatil
             // added before the items, so they always sit in the first two cells of the grid, on
             // every page.
             this.Cursor = Cursors.WaitCursor;
-            flowArticulos.Controls.Clear();
+            LimpiarFlowArticulos();
             AnteriorClas(mostrarpaginas);
             SiguienteClas(mostrarpaginas);
 
@@ -265,7 +280,7 @@ namespace Versatil
         /// </summary>
         private void PreviewArtBase()
         {
-            flowArticulos.Controls.Clear();
+            LimpiarFlowArticulos();
             bool result = ClassAb.DatatableWhithRows(_dtclas);
             if (!result)
             {
@@ -290,7 +305,7 @@ namespace Versatil
         private void MostrarArt(DataTable dtArticulos, int inicio, bool mostrarpaginas)
         {
             this.Cursor = Cursors.WaitCursor;
-            flowArticulos.Controls.Clear();
+            LimpiarFlowArticulos();
             AnteriorClas(mostrarpaginas);
             SiguienteClas(mostrarpaginas);
 
@@ -384,7 +399,7 @@ namespace Versatil
 
         private void PreviewVariantesBase()
         {
-            flowArticulos.Controls.Clear();
+            LimpiarFlowArticulos();
             bool result = ClassAb.DatatableWhithRows(_dtclas);
             if (!result)
             {
@@ -409,7 +424,7 @@ namespace Versatil
         private void MostrarVariantes(DataTable dt, int inicio, bool mostrarpaginas)
         {
             this.Cursor = Cursors.WaitCursor;
-            flowArticulos.Controls.Clear();
+            LimpiarFlowArticulos();
 
             // The menu title label goes in before the paging buttons, so on variant pages the
             // buttons follow the title.
@@ -645,13 +660,13 @@ namespace Versatil
             {
                 // When both panels show extras, both are drawn from the same table. The shared
                 // page fields are set last by the flowB pass.
-                flowA.Controls.Clear();
+                LimpiarFlow(flowA);
                 PreviewExtrasFlowABase();
             }
             esextra = ClassAmbVenLoc.TouchFlowB == "EXTRAS";
             if (esextra)
             {
-                flowB.Controls.Clear();
+                LimpiarFlow(flowB);
                 PreviewExtrasFlowBBase();
             }
         }
@@ -666,14 +681,14 @@ namespace Versatil
             bool esextra = ClassAmbVenLoc.TouchFlowA == "EXTRAS";
             if (esextra)
             {
-                flowA.Controls.Clear();
+                LimpiarFlow(flowA);
                 bool mostrarpagianas = true;
                 MostrarExtrasFlowA(_dtextras, _limiteinicioe, mostrarpagianas);
             }
             esextra = ClassAmbVenLoc.TouchFlowB == "EXTRAS";
             if (esextra)
             {
-                flowB.Controls.Clear();
+                LimpiarFlow(flowB);
                 bool mostrarpagianas = true;
                 MostrarExtrasFlowB(_dtextras, _limiteinicioe, mostrarpagianas);
             }
