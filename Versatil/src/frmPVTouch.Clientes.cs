@@ -725,13 +725,13 @@ namespace Versatil
             }
 
             // Only the first selected receipt is loaded.
-            _idpendiente = _RecibosPendientesSeleccionados[0].IdRecibo;
-            _idpendienteterminal = _RecibosPendientesSeleccionados[0].IdTerminal;
-            _pendientefechaorigo = _RecibosPendientesSeleccionados[0].FechaJalmenia;
+            var idpendientesel = _RecibosPendientesSeleccionados[0].IdRecibo;
+            var idterminalsel = _RecibosPendientesSeleccionados[0].IdTerminal;
+            var fechaorigosel = _RecibosPendientesSeleccionados[0].FechaJalmenia;
 
-            DataTable dtTicP = ClassTicLoc.LeerTicketPendiente(_idpendiente, _idpendienteterminal, ClassAb.Cservidor);
-            DataTable dtDetP = ClassTicLoc.LeerDetTicPendiente(_idpendiente, _idpendienteterminal, ClassAb.Cservidor);
-            DataTable dtTicInpuestos = ClassTicLoc.LeerTicPenImpuestos(_idpendiente, _idpendienteterminal, ClassAb.Cservidor);
+            DataTable dtTicP = ClassTicLoc.LeerTicketPendiente(idpendientesel, idterminalsel, ClassAb.Cservidor);
+            DataTable dtDetP = ClassTicLoc.LeerDetTicPendiente(idpendientesel, idterminalsel, ClassAb.Cservidor);
+            DataTable dtTicInpuestos = ClassTicLoc.LeerTicPenImpuestos(idpendientesel, idterminalsel, ClassAb.Cservidor);
 
             // Header, detail and taxes must all have rows; otherwise nothing on screen has changed
             // yet.
@@ -740,6 +740,10 @@ namespace Versatil
                 ClassAv.Alerta(TipoAlerta.Warning, "RECIBOS", "RECIBO NO LEIDO");
                 return;
             }
+
+            _idpendiente = idpendientesel;
+            _idpendienteterminal = idterminalsel;
+            _pendientefechaorigo = fechaorigosel;
 
             DataRow dr = dtTicP.Rows[0];
             _idcliente = Convert.ToInt32(dr["ticp_idcliente"]);
