@@ -198,7 +198,7 @@ namespace Versatil
         private System.Data.DataTable ArticuloEncontradoDirectoTalla(int idarticulo, int idtalla, decimal cantidadmaster, decimal preciomaster,
            System.Data.DataTable dt)
         {
-            bool addnew = false;
+            bool addnew = idtalla > 0;
 
             if (idtalla == 0)//Solo las tallyycolores
             {
