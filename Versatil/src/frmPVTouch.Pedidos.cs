@@ -626,11 +626,13 @@ namespace Versatil
                 {
                     _idcliente = ClassPlanLoc.IdCliente;
                     _cliente = ClassPlanLoc.NombreCliente;
+                    ClassCteLoc = new claseClientesaLocal(_idcliente);
                     _iddireccion = ClassCteDirLoc.LeerIdFavorita(ClassPlanLoc.IdCliente);
                     txtCliente.Text = ClassPlanLoc.NombreCliente;
                     ValidarExisteCliente(_idcliente);
                     CargarDireccion(_iddireccion);
                     IngresarDetallePlantilla(dt);
+                    CargarClienteInfoExtra();
                 }
                 else
                 {
