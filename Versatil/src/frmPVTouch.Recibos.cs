@@ -674,7 +674,7 @@ namespace Versatil
         {
             bool ultimo = false; int row = 0;
 
-            bool ok = ClassAb.GridWhithRows(dgvDetalle, 0);
+            bool ok = ClassAb.GridWhithCellsSel(dgvDetalle, 0);
 
             if (ok)
             {
