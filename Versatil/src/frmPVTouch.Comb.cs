@@ -170,12 +170,12 @@ namespace Versatil
             {
                 // The old content is cleared before the title, arrows and items are added in that
                 // order, so the title is always the first control.
-                flowA.Controls.Clear();
+                LimpiarFlow(flowA);
                 PreviewIngredientesFlowABase();
             }
             if (ClassAmbVenLoc.TouchFlowB == "INGREDIENTES")
             {
-                flowB.Controls.Clear();
+                LimpiarFlow(flowB);
                 PreviewIngredientesFlowBBase();
             }
         }
@@ -183,16 +183,37 @@ namespace Versatil
         {
             if (ClassAmbVenLoc.TouchFlowA == "INGREDIENTES")
             {
-                flowA.Controls.Clear();
+                LimpiarFlow(flowA);
                 // Paging always passes true, so the arrow buttons stay visible once the user is
                 // paging.
                 MostrarIngredientesFlowA(_dtingredientes, _limiteinicioi, true);
             }
             if (ClassAmbVenLoc.TouchFlowB == "INGREDIENTES")
             {
-                flowB.Controls.Clear();
+                LimpiarFlow(flowB);
                 MostrarIngredientesFlowB(_dtingredientes, _limiteinicioi, true);
             }
+        }
+        private void LimpiarFlow(Control flow)
+        {
+            List<Control> viejos = new List<Control>();
+            List<Font> fuentes = new List<Font>();
+            foreach (Control c in flow.Controls)
+            {
+                viejos.Add(c);
+                if (!ReferenceEquals(c.Font, flow.Font)) fuentes.Add(c.Font);
+            }
+            flow.Controls.Clear();
+            BeginInvoke(new MethodInvoker(() =>
+            {
+                foreach (Control c in viejos)
+                {
+                    Image img = c.BackgroundImage;
+                    c.Dispose();
+                    if (img != null) img.Dispose();
+                }
+                foreach (Font f in fuentes) f.Dispose();
+            }));
         }
 
         private void PreviewIngredientesFlowABase()
@@ -559,8 +580,8 @@ namespace Versatil
                 case "articulosv":
                     _idarticulo = idv;
                     _dtmenus = ClassArtVm.LeerMenus(idv);
-                    flowA.Controls.Clear();
-                    flowB.Controls.Clear();
+                    LimpiarFlow(flowA);
+                    LimpiarFlow(flowB);
                     // An article with no menus is added to the order right away. An article with
                     // menus waits in the variants state until a variant is chosen.
                     if (!ClassAb.DatatableWhithRows(_dtmenus))
@@ -639,8 +660,8 @@ namespace Versatil
             CalcularTotales();
             SetComedor("paracomedor");
             FocusNumeroCodigo();
-            flowA.Controls.Clear();
-            flowB.Controls.Clear();
+            LimpiarFlow(flowA);
+            LimpiarFlow(flowB);
             // The flows are cleared first, then the navigation restarts at the first level that is
             // enabled.
             SetMenuDeTrabajoInicial();
