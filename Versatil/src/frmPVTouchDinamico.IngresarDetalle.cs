@@ -59,11 +59,11 @@ namespace Versatil
                     // example, 2 × 1.5 gives 3.000, and 1.25 × 0.3333 = 0.416625 gives 0.417.
                     decimal resultadoART = Math.Round(cantidadmaster * com_cantidad, 3);
                     int idtalla = 0;
-                    ClassAtriLoc = new claseArticulosAtributosLocal(idarticulo);
+                    ClassAtriLoc = new claseArticulosAtributosLocal(com_idarticulo);
                     bool tycART = ClassAtriLoc.Atributos.Contains("tallasycolores");
                     if (tycART)
                     {
-                        dt = ArticuloEncontradoTalla(idarticulo, idtalla, pedirpreciomaster, pedircantidadmaster, cantidadmaster, dt);
+                        dt = ArticuloEncontradoTalla(com_idarticulo, idtalla, pedirpreciomaster, pedircantidadmaster, resultadoART, dt);
                     }
                     else
                     {
