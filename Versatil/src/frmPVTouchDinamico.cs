@@ -356,20 +356,22 @@ namespace Versatil
                 return;
             }
             // Only the first selected receipt is loaded; further selections are ignored here.
-            _idpendiente = _RecibosPendientesSeleccionados[0].IdRecibo;
-            _idpendienteterminal = _RecibosPendientesSeleccionados[0].IdTerminal;
-            _pendientefechaorigo = _RecibosPendientesSeleccionados[0].FechaJalmenia;
+            int idpendiente = _RecibosPendientesSeleccionados[0].IdRecibo;
+            int idpendienteterminal = _RecibosPendientesSeleccionados[0].IdTerminal;
             // Recovery reads the ticket from the server connection, not the local one, so tickets
             // uploaded from other terminals can be picked up.
-            DataTable dtT = ClassTicLoc.LeerTicketPendiente(_idpendiente, _idpendienteterminal, ClassAb.Cservidor);
-            DataTable dtD = ClassTicLoc.LeerDetTicPendiente(_idpendiente, _idpendienteterminal, ClassAb.Cservidor);
-            DataTable dtI = ClassTicLoc.LeerTicPenImpuestos(_idpendiente, _idpendienteterminal, ClassAb.Cservidor);
+            DataTable dtT = ClassTicLoc.LeerTicketPendiente(idpendiente, idpendienteterminal, ClassAb.Cservidor);
+            DataTable dtD = ClassTicLoc.LeerDetTicPendiente(idpendiente, idpendienteterminal, ClassAb.Cservidor);
+            DataTable dtI = ClassTicLoc.LeerTicPenImpuestos(idpendiente, idpendienteterminal, ClassAb.Cservidor);
             cond = ClassAb.DatatableWhithRows(dtT, dtD, dtI);
             if (!cond)
             {
                 ClassAv.Alerta(TipoAlerta.Advertencia, "RECIBOS", "RECIBO NO LEIDO");
                 return;
             }
+            _idpendiente = idpendiente;
+            _idpendienteterminal = idpendienteterminal;
+            _pendientefechaorigo = _RecibosPendientesSeleccionados[0].FechaJalmenia;
             DataRow r = dtT.Rows[0];
             _idcliente = Convert.ToInt32(r["ticp_idcliente"]);
             _cliente = r["ticp_nombrecliente"].ToString();
@@ -755,7 +757,7 @@ namespace Versatil
             {
                 cond2 = ClassAv.Permisos(ClassO.Permisos, "quitararticuloscapturados");
             }
-            if (cond3 && !cond2)
+            if (cond && cond3 && !cond2)
             {
                 string rol = "ADMINISTRADOR";
                 string sec = "quitararticuloscapturados";
