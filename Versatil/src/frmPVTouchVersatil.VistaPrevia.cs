@@ -63,7 +63,7 @@ namespace Versatil
 			//ASIGNAR ALMACEN EN LA SUCURSAL
 			_idalmacenventa = ClassSucLoc.IdAlmacenVentas;
 			//ASIGNAR ALMACEN ESPECIAL EN LA SUCURSAL
-			_idalmacenespecial = ClassSucLoc.IdAlmacenVentas;
+			_idalmacenespecial = ClassSucLoc.IdAlmacenEspecial;
 			//BUSCAR SI HAY PARA BASCULA
 			_idbascula = ClassBasLoc.BasculaActiva();
 			//Licencia FULL?
