@@ -310,13 +310,12 @@ namespace Versatil
 
             // Only the first selected ticket is loaded, even if the selection list holds more than
             // one.
-            _idpendiente = _RecibosPendientesSeleccionados[0].IdRecibo;
-            _idpendienteterminal = _RecibosPendientesSeleccionados[0].IdTerminal;
-            _pendientefechaorigo = _RecibosPendientesSeleccionados[0].FechaJalmenia;
+            int idpendiente = _RecibosPendientesSeleccionados[0].IdRecibo;
+            int idpendienteterminal = _RecibosPendientesSeleccionados[0].IdTerminal;
 
-            DataTable _dtTicket = ClassTicLoc.LeerTicketPendiente(_idpendiente, _idpendienteterminal, ClassAb.Cservidor);
-            DataTable _dtDetalle = ClassTicLoc.LeerDetTicPendiente(_idpendiente, _idpendienteterminal, ClassAb.Cservidor);
-            DataTable _dtImpuestos = ClassTicLoc.LeerTicPenImpuestos(_idpendiente, _idpendienteterminal, ClassAb.Cservidor);
+            DataTable _dtTicket = ClassTicLoc.LeerTicketPendiente(idpendiente, idpendienteterminal, ClassAb.Cservidor);
+            DataTable _dtDetalle = ClassTicLoc.LeerDetTicPendiente(idpendiente, idpendienteterminal, ClassAb.Cservidor);
+            DataTable _dtImpuestos = ClassTicLoc.LeerTicPenImpuestos(idpendiente, idpendienteterminal, ClassAb.Cservidor);
 
             // The ticket is read from the server connection, so every table must have rows before
             // the first row is used.
@@ -327,6 +326,10 @@ namespace Versatil
                 ClassAv.Alerta(TipoAlerta.IMPORTANTE, "RECIBOS", "RECIBO NO LEIDO");
                 return;
             }
+
+            _idpendiente = idpendiente;
+            _idpendienteterminal = idpendienteterminal;
+            _pendientefechaorigo = _RecibosPendientesSeleccionados[0].FechaJalmenia;
 
             DataRow _dr = _dtTicket.Rows[0];
 
