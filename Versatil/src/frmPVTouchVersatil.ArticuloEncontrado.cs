@@ -38,9 +38,9 @@ namespace Versatil
             {
                 privilegio = ClassAv.Permisos(ClassO.Permisos, "quitararticuloscapturados");
             }
-            // Without the privilege to remove captured items, an administrator must authenticate;
-            // its result overrides the earlier yes/no answer.
-            if (cerrar && !privilegio)
+            // Without the privilege to remove captured items, an administrator must authenticate
+            // once the close is confirmed.
+            if (cerrar && respuesta && !privilegio)
             {
                 string nomadmin = "ADMINISTRADOR";
                 string privnombre = "quitararticuloscapturados";
@@ -588,9 +588,8 @@ namespace Versatil
         }
         private DataTable ArticuloEncontradoDirectoTalla(int idarticulo, int idtalla, decimal cantidadmaster, decimal preciomaster, DataTable dt)
         {
-            // Unlike the non-direct variant this starts false, so a caller-supplied nonzero
-            // idtalla adds no row; only a size picked in the dialog is added.
-            bool agregar = false;
+            // Starts true so a caller-supplied idtalla is added without showing the picker.
+            bool agregar = true;
 
             bool itallacolor = idtalla == 0;
             if (itallacolor)
