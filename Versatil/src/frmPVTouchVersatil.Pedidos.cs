@@ -228,13 +228,15 @@ namespace Versatil
                 {
                     _idcliente = ClassPlanLoc.IdCliente;
                     _cliente = ClassPlanLoc.NombreCliente;
-                    // Unlike the order path, ClassCteLoc is not reloaded here, so line totals use
-                    // whatever customer object was already current.
+                    // As in the order path, ClassCteLoc is reloaded before any lines are added,
+                    // because each line total reads RetenerImpuestos from it.
+                    ClassCteLoc = new claseClientesaLocal(_idcliente);
                     _iddireccion = ClassCteDirLoc.LeerIdFavorita(ClassPlanLoc.IdCliente);
                     txtCliente.Text = ClassPlanLoc.NombreCliente;
                     ValidarExisteCliente(_idcliente);
                     CargarDireccion(_iddireccion);
                     IngresarDetallePlantilla(dtDetalle);
+                    CargarClienteInfoExtra();
                 }
                 else
                 {
