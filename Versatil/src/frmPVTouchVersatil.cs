@@ -375,7 +375,7 @@ namespace Versatil
             bool filas = ClassAb.GridWhithRows(dgvDetalle);
             // A RowIndex of -1 is the column header row. Header clicks are ignored so they never
             // open the quantity, description or price editors.
-            if (filas) { filas = e.RowIndex > -1; }
+            if (filas) { filas = e.RowIndex > -1 && e.ColumnIndex > -1; }
 
             if (filas)
             {
