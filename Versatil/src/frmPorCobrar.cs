@@ -1190,6 +1190,7 @@ namespace Versatil
 			// With nothing marked, the selected account is used on its own, but only when it still
 			// has a balance.
 			hayrows = _listaidsporcobrar.Count == 0;
+			bool sinmarcados = hayrows;
 
 			if (hayrows)
 			{
@@ -1200,8 +1201,8 @@ namespace Versatil
 
 				if (hayrows)
 				{
-					// The selected id is added to the marked list itself, so after settling it
-					// stays in the list for later actions.
+					// The selected id is added to the marked list itself, and after settling it
+					// is taken out of the list again.
 					_listaidsporcobrar.Add(idpc);
 				}
 			}
@@ -1216,6 +1217,7 @@ namespace Versatil
 				frm.IdsPorCobrar = _listaidsporcobrar;
 				frm.ShowDialog();
 			}
+			if (sinmarcados) { _listaidsporcobrar.Clear(); }
 
 			//master datos
 			CargarPorCobrar();
@@ -1230,6 +1232,7 @@ namespace Versatil
 			// Charges fall back to the selected account when nothing is marked, without the
 			// balance check that settling uses.
 			hayrows = _listaidsporcobrar.Count == 0;
+			bool sinmarcados = hayrows;
 			if (hayrows)
 			{
 				long idpc = Convert.ToInt64(dgvPorCobrar.SelectedRows[0].Cells["dgvcFolio"].Value);
@@ -1245,6 +1248,7 @@ namespace Versatil
 				frm.IdsPorCobrar = _listaidsporcobrar;
 				frm.ShowDialog();
 			}
+			if (sinmarcados) { _listaidsporcobrar.Clear(); }
 
 			//master datos
 			CargarPorCobrar();
