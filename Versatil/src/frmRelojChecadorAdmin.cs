@@ -261,7 +261,9 @@ namespace Versatil {
 
         private void CargarMeses(int Mes, int IdEmpleado) {
             this.Cursor = Cursors.WaitCursor;
+            txtBuscar.TextChanged -= txtBuscar_TextChanged;
             txtBuscar.Clear();
+            txtBuscar.TextChanged += txtBuscar_TextChanged;
             DataTable dtEmpleados = ClassChecador.LeerEmpleados(Mes, IdEmpleado);
             LlenarGrids(dtEmpleados);
             dtpFechaInicio.Value = DateTime.Now;
