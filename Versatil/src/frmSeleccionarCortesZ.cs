@@ -169,7 +169,7 @@ namespace Versatil
         {
             switch (e.KeyCode)
             {
-                case Keys.Escape:
+                case Keys.Enter:
                     IncluirCorte();
                     // Suppressing the key stops the grid from also handling it.
                     e.SuppressKeyPress = true;
