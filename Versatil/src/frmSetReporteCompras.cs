@@ -10,7 +10,7 @@ namespace Versatil
     public partial class frmSetReporteCompras : Form
     {
         #region PROPIEDADES
-        private string _TipoReporte = "detalle";
+        private string _TipoReporte = "resumen";
         private string _TipoFiltro = "todos";
         private bool _ConSaldobool = false;
         private int _ConSaldoint = 0;

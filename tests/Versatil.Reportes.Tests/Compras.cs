@@ -35,9 +35,9 @@ namespace Versatil.Reportes.Tests
             {
                 decimal subtotal = subtotales[i];
                 _e.NubeEjecutar("INSERT INTO compras (cxp_id, cxp_serie, cxp_folio, cxp_idproveedor, cxp_idsucursal, cxp_fecha, cxp_fechavencimiento, cxp_credito, "
-                    + "cxp_subtotal, cxp_iva, cxp_totalcargos, cxp_saldo, cxp_idmoneda, cxp_tipocambio) VALUES ("
+                    + "cxp_subtotal, cxp_iva, cxp_totalcargos, cxp_saldo, cxp_idmoneda, cxp_tipocambio, cxp_idalmacen, cxp_idusuario) VALUES ("
                     + (id + i) + ", 'R', '" + (id + i) + "', " + proveedor + ", 1, '" + fecha + "', '" + fecha + "', 1, " + subtotal + ", " + subtotal * 0.16m + ", "
-                    + subtotal * 1.16m + ", " + subtotal * 1.16m + ", 1, '1')");
+                    + subtotal * 1.16m + ", " + subtotal * 1.16m + ", 1, '1', 1, 1)");
                 _e.NubeEjecutar("INSERT INTO comprasdetalle (cxpd_idcxp, cxpd_fecha, cxpd_idproveedor, cxpd_cantidad, cxpd_nombre, cxpd_costo, cxpd_importe) VALUES ("
                     + (id + i) + ", '" + fecha + "', " + proveedor + ", '10', 'ARTICULO " + (id + i) + "', '" + subtotal / 10 + "', '" + subtotal + "')");
             }
@@ -57,6 +57,8 @@ namespace Versatil.Reportes.Tests
             Assert.Contains("PROVEEDOR " + proveedor, texto);
             Assert.Contains("$ 1,250.00", texto);
             Assert.Contains("$ 1,450.00", texto);
+            // The summary, shown checked as the window opens, lists no article lines.
+            Assert.DoesNotContain("ARTICULO " + id, texto);
             // Enter in the report window prints it on the branch's document printer (the CUPS queue PDF).
             string impreso = Entorno.Impreso(desde, "PROVEEDOR " + proveedor);
             Assert.Contains("$ 1,450.00", impreso);
