@@ -476,7 +476,7 @@ namespace Versatil
                 }
                 else
                 {
-                    rshd = ClassTic.LeerTickets(idsucursal, idterminal, d, true, 0, 5);
+                    rshd = ClassTic.LeerTickets(idsucursal, idterminal, d, true, 0, _PaginaTamano);
                 }
 
                 pa = ClassAb.DatatableWhithRows(rshd);
@@ -913,7 +913,7 @@ namespace Versatil
         private void CargarCorteXactivoTodo()
         {
             int terminalseleccionada = Convert.ToInt32(cbTerminales.SelectedValue);
-            bool tero_tic = terminalseleccionada == _idtero;
+            bool tero_tic = terminalseleccionada == _idtero && Convert.ToInt32(cbSucursales.SelectedValue) == _idsuco;
             if (!tero_tic)
             {
                 return; //imposible leer recibos de otra terminal
