@@ -49,8 +49,9 @@ namespace Versatil
         private void CargarCorteZactivoTodo()
         {
             Int32 id = Convert.ToInt32(cbTerminales.SelectedValue);
+            Int32 idsuc = Convert.ToInt32(cbSucursales.SelectedValue);
 
-            if (id != _idtero)
+            if (idsuc != _idsuco || id != _idtero)
             {
                 return;
             }
