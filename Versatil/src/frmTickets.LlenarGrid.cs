@@ -19,9 +19,18 @@ namespace Versatil
         private void LlenarGrid(DataTable dtTickets)
         {
             bool regs = ClassAb.DatatableWhithRows(dtTickets);
-            // With no rows the method returns before touching the grid. Rows from the previous
-            // load stay visible and the detail panels are not reloaded.
-            if (!regs) return;
+            // With no rows the grid is emptied, the detail panels are reloaded and the method
+            // returns.
+            if (!regs)
+            {
+                dgvTickets.RowEnter -= dgvTickets_RowEnter;
+                dgvTickets.Rows.Clear();
+                dgvTickets.RowEnter += dgvTickets_RowEnter;
+                CargarDetallePie();
+                CargarDetalle();
+                CargarPagos();
+                return;
+            }
 
             decimal subTotalMoneda1 = 0, descuentoMoneda1 = 0, ivaMoneda1 = 0, impuestosMoneda1 = 0, retIsrMoneda1 = 0, retIvaMoneda1 = 0, retIepMoneda1 = 0, totalMoneda1 = 0;
             int noVentasMoneda1 = 0;
