@@ -661,7 +661,7 @@ namespace Versatil
         /// </summary>
         private async void ReimprimirTicketAsync(string tipoimpresion)
         {
-            await Task.Run(() => ReimprimirTicket(tipoimpresion));
+            await Task.Run(() => Invoke((Action)(() => ReimprimirTicket(tipoimpresion))));
         }
 
         private void ReimprimirTicket(string tipoimpresion)
@@ -673,8 +673,8 @@ namespace Versatil
             //verificacion de fecha del finde la impresion
             DateTime hoy = DateTime.Now.Date;
 
-            // Runs on a thread-pool thread via Task.Run, yet reads dgvTickets directly; the
-            // selected row must not change while the reprint is in progress.
+            // Marshalled to the UI thread through Invoke, so dgvTickets is read on its own
+            // thread; the selected row must not change while the reprint is in progress.
             bool resp = ClassAb.GridWhithRowsSel(dgvTickets, 0);
             if (!resp) { return; }
 
@@ -857,7 +857,7 @@ namespace Versatil
 
         private async void ReimprimirTicketBarraAsync()
         {
-            await Task.Run(() => ReimprimirTicketBarra());
+            await Task.Run(() => Invoke((Action)(() => ReimprimirTicketBarra())));
         }
 
 
