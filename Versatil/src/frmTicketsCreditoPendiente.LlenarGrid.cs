@@ -167,7 +167,18 @@ namespace Versatil
                             dtTickets = ClassTic.LeerTicketsCorteZcp(idsucursal, idterminal, idcortez, true, _LimiteInicio, _PaginaTamano);
                             break;
                     }
-                    LlenarGrid(dtTickets);
+                    if (ClassAb.DatatableWhithRows(dtTickets))
+                    {
+                        LlenarGrid(dtTickets);
+                    }
+                    else
+                    {
+                        dgvTickets.RowEnter -= dgvTickets_RowEnter;
+                        dgvTickets.Rows.Clear();
+                        dgvDetalle.Rows.Clear();
+                        dgvHistorial.Rows.Clear();
+                        dgvTickets.RowEnter += dgvTickets_RowEnter;
+                    }
                 }
 
                 this.Cursor = System.Windows.Forms.Cursors.Default;
