@@ -525,8 +525,8 @@ namespace Versatil
         }
 
         /// <summary>
-        /// Runs ReimprimirTicketBarra on a worker thread, so the grid reads below happen off the UI
-        /// thread.
+        /// Runs ReimprimirTicketBarra on a worker thread; the grid reads below are passed to the UI
+        /// thread through Invoke.
         /// </summary>
         private async void ReimprimirTicketBarraAsync()
         {
@@ -542,7 +542,7 @@ namespace Versatil
             // renglon >= 0 check.
             int renglon = -2;
 
-            bool exito = ClassAb.GridWhithRowsSel(dgvTickets, 0);
+            bool exito = (bool)Invoke(new Func<bool>(() => ClassAb.GridWhithRowsSel(dgvTickets, 0)));
 
             if (exito)
             {
@@ -550,7 +550,7 @@ namespace Versatil
                 // exception here is treated as "nothing selected".
                 try
                 {
-                    renglon = dgvTickets.SelectedRows[0].Index; exito = renglon >= 0;
+                    renglon = (int)Invoke(new Func<int>(() => dgvTickets.SelectedRows[0].Index)); exito = renglon >= 0;
                 }
                 catch (Exception)
                 {
@@ -560,14 +560,14 @@ namespace Versatil
 
             if (exito)
             {
-                exito = ClassAv.Permisos(ClassO.Permisos, "reimprimir");
+                exito = (bool)Invoke(new Func<bool>(() => ClassAv.Permisos(ClassO.Permisos, "reimprimir")));
             }
 
             if (exito)
             {
-                idticket = Convert.ToInt32(dgvTickets.Rows[renglon].Cells["dgvcIdTicket"].Value);
-                idsucursal = Convert.ToInt32(dgvTickets.Rows[renglon].Cells["dgvcIdSucursal"].Value);
-                idterminal = Convert.ToInt32(dgvTickets.Rows[renglon].Cells["dgvcIdTerminal"].Value);
+                idticket = Convert.ToInt32(Invoke(new Func<object>(() => dgvTickets.Rows[renglon].Cells["dgvcIdTicket"].Value)));
+                idsucursal = Convert.ToInt32(Invoke(new Func<object>(() => dgvTickets.Rows[renglon].Cells["dgvcIdSucursal"].Value)));
+                idterminal = Convert.ToInt32(Invoke(new Func<object>(() => dgvTickets.Rows[renglon].Cells["dgvcIdTerminal"].Value)));
                 exito = idticket > 0;
             }
 
