@@ -475,7 +475,7 @@ namespace Versatil
             }
             // _idcorte comes from the last SetTipoCorte call, so a Z pick is refused when the last
             // click was on the X grid and set a different type.
-            var válido = (_idcorte > 0);
+            var válido = (_idcorte > 0 && _tipocorte == "z");
             if (!válido)
             {
                 ClassAv.Alerta(TipoAlerta.Falta_de_Informacion, "CORTES", "SELECCIONAR CORTE Z");
@@ -512,7 +512,7 @@ namespace Versatil
             {
                 return false;
             }
-            var válido = (_idcorte > 0);
+            var válido = (_idcorte > 0 && _tipocorte == "x");
             if (!válido)
             {
                 ClassAv.Alerta(TipoAlerta.Falta_de_Informacion, "CORTES", "SELECCIONAR CORTE X");
