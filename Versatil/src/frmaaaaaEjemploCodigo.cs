@@ -144,9 +144,9 @@ namespace Versatil
             concepto3.Cantidad = 2;
             concepto3.ObjetoImp = "02";
             TrasladoC trasladoConcepto3 = new TrasladoC();
-            trasladoConcepto3.Basee = concepto3.Cantidad;
+            trasladoConcepto3.Basee = concepto3.Importe;
             trasladoConcepto3.TasaOCuota = 0.30m;
-            trasladoConcepto3.Importe = concepto3.Cantidad * trasladoConcepto3.TasaOCuota;
+            trasladoConcepto3.Importe = concepto3.Importe * trasladoConcepto3.TasaOCuota;
             trasladoConcepto3.TipoFactor = "Tasa";
             trasladoConcepto3.Impuesto = "003";
 
@@ -178,7 +178,7 @@ namespace Versatil
             comprobante.Descuento = desc;
 
             // Total is SubTotal minus withheld plus transferred, and a -1 from getImpuestos counts
-            // as zero here. For this sample: 2884.13 - 0 + 356.4608 = 3240.5908. No rounding is
+            // as zero here. For this sample: 2884.13 - 0 + 379.8608 = 3263.9908. No rounding is
             // applied before the value goes into the XML.
             comprobante.Total =
                 comprobante.SubTotal -
@@ -621,7 +621,7 @@ namespace Versatil
 
             impuestos.TrasladosP = new TrasladosP();
             TrasladoP traslado = new TrasladoP();
-            traslado.ImpuestoP = "001";
+            traslado.ImpuestoP = "002";
             traslado.TipoFactorP = "Tasa";
             traslado.TasaOCuotaP = 0.160000M;
             traslado.BaseP = 0;
@@ -1072,6 +1072,7 @@ namespace Versatil
                     {
                         index = traslados.FindIndex(x => x.Impuesto == impuesto.Impuesto && x.TasaOCuota == impuesto.TasaOCuota);
                         traslados[index].Importe = traslados[index].Importe + impuesto.Importe;
+                        traslados[index].Basee = traslados[index].Basee + impuesto.Basee;
                     }
                     else
                     {
