@@ -241,9 +241,9 @@ namespace ZalviVan
             bool TablasSyC = ((DTS != null) && (DTS.Rows.Count > 0));
             bool TablasArt = ((DTA != null) && (DTA.Rows.Count > 0));
 
-            // Only the branch list is checked here. If branches exist but articles do not, the
-            // inner loop adds nothing, and the script is discarded below anyway.
-            if (TablasSyC)
+            // Both lists are checked here. If either is missing or empty, no rows are generated,
+            // and the script is discarded below anyway.
+            if (TablasSyC && TablasArt)
             {
                 foreach (System.Data.DataRow DR in DTS.Rows)
                 {
