@@ -518,11 +518,11 @@ namespace ZalviVan
 
                 }
 
-                // The mapped id is applied to every row of sucursales, not only to the current
-                // branch. The old code columns are dropped only after this update has been built
+                // The mapped id is applied only to the current branch's row of sucursales. The
+                // old code columns are dropped only after this update has been built
                 // in, so the id is taken from the local zzsucursales table and not from the cloud
                 // columns being removed.
-                strMamtto += "UPDATE sucursales SET suc_idregimenfiscal = " + suc_idregimenfiscal + "; ";
+                strMamtto += "UPDATE sucursales SET suc_idregimenfiscal = " + suc_idregimenfiscal + " WHERE suc_id = " + ClassO.IdSucursal + "; ";
                 strMamtto += "ALTER TABLE sucursales DROP COLUMN IF EXISTS suc_claveregimen; ";
                 strMamtto += "ALTER TABLE sucursales DROP COLUMN IF EXISTS suc_regimenfiscal; ";
 
