@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 
 namespace ZalviVan
 {
@@ -20,7 +21,7 @@ namespace ZalviVan
         #region Scripts
         /// <summary>
         /// Builds insert script text; the text and date columns are quoted, and the numbers are
-        /// formatted with the current culture.
+        /// formatted with the invariant culture.
         /// </summary>
         public string InsertArticuloPedimentoStr(long consecutivo, int idarticulo, int idpedimento, string pedimento, DateTime fechapedimento, decimal disponible)
         {
@@ -42,7 +43,7 @@ namespace ZalviVan
                 "'{4}', " +
                 "{5} " +
                 ");" + Environment.NewLine;
-            Script = string.Format(sql,
+            Script = string.Format(CultureInfo.InvariantCulture, sql,
                 consecutivo,
                 idarticulo,
                 idpedimento,
@@ -81,7 +82,7 @@ namespace ZalviVan
                     "artp_consecutivo = {0}, " +
                     "artp_disponible = artp_disponible + {1} " +
                     "WHERE artp_id = {2};";
-            Script = string.Format(sql,
+            Script = string.Format(CultureInfo.InvariantCulture, sql,
                 consecutivo,
                 cantidad,
                 idarticulopedimento);
