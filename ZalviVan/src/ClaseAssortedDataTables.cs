@@ -150,6 +150,9 @@ namespace ZalviVan {
                 case 17:
                 movimiento = "ENTREGA DE APARTADO";
                 break;
+                case 18:
+                movimiento = "AJUSTE DE EXISTENCIA";
+                break;
             }
             return movimiento;
         }
