@@ -27,14 +27,14 @@ namespace ZalviVan
         /// against whichever database it targets. The arguments go into String.Format as idcortez,
         /// idsucursal, idterminal, which differs from the parameter order. Placeholder {0} is
         /// therefore the cut id, not the branch. For example, (3, 7, 120) gives "DELETE FROM
-        /// cortesx WHERE corx_id = 120  AND corx_idsucursal = 3  AND corx_idterminal = 7 ".
+        /// cortesx WHERE corx_idcortez = 120  AND corx_idsucursal = 3  AND corx_idterminal = 7 ".
         /// </summary>
         public string DeleteCorteXidZ(int idsucursal, int idterminal, int idcortez)
         {
             String S;
-            // Rows are matched on corx_id, using the value passed as idcortez. The other delete
-            // builders match on a *_idcortez column instead.
-            S = "DELETE FROM cortesx " + "WHERE corx_id = {0} " +
+            // Rows are matched on corx_idcortez, using the value passed as idcortez, as the other
+            // delete builders match on their *_idcortez column.
+            S = "DELETE FROM cortesx " + "WHERE corx_idcortez = {0} " +
                 " AND corx_idsucursal = {1} " +
                 " AND corx_idterminal = {2} ";
             // The int arguments are written as plain digits with no group separators, so the text
