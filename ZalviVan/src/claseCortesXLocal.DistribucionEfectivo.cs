@@ -455,6 +455,7 @@ namespace ZalviVan
                     Sentencia.AppendLine("ON ape_idterminal = suct_id ");
                     break;
                 case "cnube":
+                case "cnubemy":
                     Sentencia.AppendLine("INNER JOIN empleados ");
                     Sentencia.AppendLine("ON ape_idusuario = empl_id ");
                     Sentencia.AppendLine("INNER JOIN sucursalesterminales ");
@@ -503,6 +504,7 @@ namespace ZalviVan
                     Sentencia.AppendLine("ON ape_idterminal = suct_id ");
                     break;
                 case "cnube":
+                case "cnubemy":
                     Sentencia.AppendLine("INNER JOIN empleados ");
                     Sentencia.AppendLine("ON ape_idusuario = empl_id ");
                     Sentencia.AppendLine("INNER JOIN sucursalesterminales ");
