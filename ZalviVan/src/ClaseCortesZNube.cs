@@ -49,10 +49,9 @@ namespace ZalviVan
         {
             String sentenciaSQL = "SELECT * ";
             sentenciaSQL = sentenciaSQL + "FROM cortesz ";
-            // The subquery takes the highest corz_id across the whole cortesz table before the
-            // branch and terminal conditions apply. A row comes back only when that single highest
-            // id also has this idsucursal and idterminal; otherwise the table is empty.
-            sentenciaSQL = sentenciaSQL + "WHERE corz_id = (SELECT MAX(corz_id) FROM cortesz) ";
+            // The subquery takes the highest corz_id among the rows of this idsucursal and
+            // idterminal, so the latest closing of that branch and terminal comes back.
+            sentenciaSQL = sentenciaSQL + "WHERE corz_id = (SELECT MAX(corz_id) FROM cortesz WHERE corz_idsucursal = " + idsucursal.ToString() + " AND corz_idterminal = " + idterminal.ToString() + ") ";
             sentenciaSQL = sentenciaSQL + " AND corz_idsucursal = " + idsucursal.ToString();
             sentenciaSQL = sentenciaSQL + " AND corz_idterminal = " + idterminal.ToString();
 
@@ -2538,7 +2537,7 @@ namespace ZalviVan
         public DataTable LeerCortesResumenDiarioZTotal(int idsucursal, int idterminal, int idcortez)
         {
             String sentenciaSQL = "SELECT ";
-            sentenciaSQL = sentenciaSQL + "DATEADD(dd, DATEDIFF(dd, 0, cor_fecha),0) AS cor_fecha, ";
+            sentenciaSQL = sentenciaSQL + "MIN(DATEADD(dd, DATEDIFF(dd, 0, cor_fecha),0)) AS cor_fecha, ";
             sentenciaSQL = sentenciaSQL + "SUM(cor_cantidadunidades) AS cor_cantidadunidades, ";
             sentenciaSQL = sentenciaSQL + "SUM(cor_importeunitario) AS cor_importeunitario, ";
             sentenciaSQL = sentenciaSQL + "SUM(cor_ivas) + SUM(cor_ieps) AS cor_ivas, ";
@@ -2594,7 +2593,7 @@ namespace ZalviVan
                 case "mes":
                     {
                         sentenciaSQL = sentenciaSQL + " AND YEAR(corz_horainicio) = " + anio.ToString();
-                        sentenciaSQL = sentenciaSQL + " AND MONTH(corz_horainicio) = " + mes.ToString();
+                        sentenciaSQL = sentenciaSQL + " AND MONTH(corz_horainicio) = " + mes.ToString() + " ";
                         break;
                     }
                 case "dia":
