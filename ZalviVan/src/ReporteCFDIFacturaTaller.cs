@@ -262,6 +262,8 @@ namespace ZalviVan
             if (_diascredito > 0)
             {
                 htmlFechaVencimiento.Value = _fechavencimiento.ToString("dd MMMM yyyy").ToUpper();
+                htmlVencimientoLeyenda.Style.Visible = true;
+                htmlFechaVencimiento.Style.Visible = true;
             }
             else
             {
