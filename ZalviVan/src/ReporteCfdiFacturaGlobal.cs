@@ -416,8 +416,8 @@ namespace ZalviVan
             }
 
             // The concept columns are strings because the numbers are preformatted here; the
-            // report's calculated fields convert Cantidad, PrecioUnitario, ImporteUnitario and
-            // DescuentoUnitario back to decimal.
+            // report's calculated fields convert Cantidad, PrecioUnitario and ImporteUnitario back
+            // to decimal, while DescuentoUnitario stays a string so an empty discount stays blank.
             DataTable dtConceptosFacturaGlobal = new DataTable();
             dtConceptosFacturaGlobal.Columns.Add("det_cantidad", typeof(string));
             dtConceptosFacturaGlobal.Columns.Add("det_unidad", typeof(string));
@@ -1062,7 +1062,7 @@ namespace ZalviVan
             this.objectDataSource1.CalculatedFields.Add(new Telerik.Reporting.CalculatedField("Descripcion", typeof(string), "=Fields.det_descripcion"));
             this.objectDataSource1.CalculatedFields.Add(new Telerik.Reporting.CalculatedField("PrecioUnitario", typeof(decimal), "=Fields.det_preciounitario"));
             this.objectDataSource1.CalculatedFields.Add(new Telerik.Reporting.CalculatedField("ImporteUnitario", typeof(decimal), "=Fields.det_importeunitario"));
-            this.objectDataSource1.CalculatedFields.Add(new Telerik.Reporting.CalculatedField("DescuentoUnitario", typeof(decimal), "=Fields.det_descuentounitario"));
+            this.objectDataSource1.CalculatedFields.Add(new Telerik.Reporting.CalculatedField("DescuentoUnitario", typeof(string), "=Fields.det_descuentounitario"));
             this.objectDataSource1.Name = "objectDataSource1";
             // 
             // panel1
