@@ -408,6 +408,8 @@ namespace ZalviVan
 
             objTrasladosTotal.DataSource = dtTrasladosTotal;
 
+            objTrasladosDocs.DataSource = dtTrasladosDocs;
+
             // Related-document controls become visible only when there are rows. Otherwise they
             // keep their designer visibility and objRelacionados stays unbound.
             if (dtRelacionados.Rows.Count > 0)
