@@ -439,10 +439,10 @@ namespace ZalviVan
                 texto = texto + "    ALTER TABLE cfdisfacturasdetalle ADD det_descuentoimporte NVARCHAR(15) NULL DEFAULT '1' WITH VALUES; ";
                 texto = texto + "END " + Environment.NewLine;
 
-                // Unlike the column additions, this rename has no existence check. It expects
-                // det_descuentounitimporte to be present under that name when the step runs, which
-                // does not hold once the rename has already been done.
-                texto = texto + "EXEC sp_RENAME '[cfdisfacturasdetalle].[det_descuentounitimporte]' , 'det_descuentoimporteunitario', 'COLUMN';" + Environment.NewLine;
+                // Like the column additions, this rename runs only when INFORMATION_SCHEMA shows
+                // det_descuentounitimporte present and det_descuentoimporteunitario missing, so a
+                // rerun after the rename leaves the column as it is.
+                texto = texto + "IF EXISTS (SELECT * FROM INFORMATION_SCHEMA.COLUMNS WHERE [TABLE_NAME] = 'cfdisfacturasdetalle' AND [COLUMN_NAME] = 'det_descuentounitimporte') AND NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.COLUMNS WHERE [TABLE_NAME] = 'cfdisfacturasdetalle' AND [COLUMN_NAME] = 'det_descuentoimporteunitario') EXEC sp_RENAME '[cfdisfacturasdetalle].[det_descuentounitimporte]' , 'det_descuentoimporteunitario', 'COLUMN';" + Environment.NewLine;
 
                 texto = texto + "IF NOT EXISTS ";
                 texto = texto + "( ";
@@ -505,9 +505,9 @@ namespace ZalviVan
                 texto = texto + "    ALTER TABLE cfdisnotasdecreditodetalle ADD det_descuentoimporte NVARCHAR(15) NULL DEFAULT '1' WITH VALUES; ";
                 texto = texto + "END " + Environment.NewLine;
 
-                // Like the invoice rename, this one has no existence check and expects the old
-                // column name to be present.
-                texto = texto + "EXEC sp_RENAME '[cfdisnotasdecreditodetalle].[det_descuentounitimporte]' , 'det_descuentoimporteunitario', 'COLUMN';" + Environment.NewLine;
+                // Like the invoice rename, this one runs only when the old column name is present
+                // and the new one is missing.
+                texto = texto + "IF EXISTS (SELECT * FROM INFORMATION_SCHEMA.COLUMNS WHERE [TABLE_NAME] = 'cfdisnotasdecreditodetalle' AND [COLUMN_NAME] = 'det_descuentounitimporte') AND NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.COLUMNS WHERE [TABLE_NAME] = 'cfdisnotasdecreditodetalle' AND [COLUMN_NAME] = 'det_descuentoimporteunitario') EXEC sp_RENAME '[cfdisnotasdecreditodetalle].[det_descuentounitimporte]' , 'det_descuentoimporteunitario', 'COLUMN';" + Environment.NewLine;
 
                 texto = texto + "IF NOT EXISTS ";
                 texto = texto + "( ";
