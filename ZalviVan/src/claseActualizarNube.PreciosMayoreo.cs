@@ -200,8 +200,9 @@ namespace ZalviVan
 
                 foreach (DataRow dataRow in dt.Rows)
                 {
-                    // Convert.ToInt32 throws on a DBNull value, so an item with no production area
-                    // stops the whole loop with an exception.
+                    // An item with no production area has nothing to copy, so it is skipped.
+                    if (dataRow["art_idareaproduccion"] == DBNull.Value)
+                        continue;
                     Int32 m_artid = Convert.ToInt32(dataRow["art_id"]);
                     Int32 m_idareaproduccion = Convert.ToInt32(dataRow["art_idareaproduccion"]);
 
@@ -251,6 +252,8 @@ namespace ZalviVan
 
                 foreach (DataRow dataRow in dt.Rows)
                 {
+                    if (dataRow["art_idareaproduccion"] == DBNull.Value)
+                        continue;
                     Int32 m_artid = Convert.ToInt32(dataRow["art_id"]);
                     Int32 m_idareaproduccion = Convert.ToInt32(dataRow["art_idareaproduccion"]);
 
