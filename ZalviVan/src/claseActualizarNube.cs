@@ -169,33 +169,33 @@ namespace ZalviVan
             Query += "ALTER TABLE almacenessalidas ADD COLUMN IF NOT EXISTS alm_totalimpuesto VARCHAR(15) AFTER alm_totaliva; ";
             Query += "ALTER TABLE almacenessalidas ADD COLUMN IF NOT EXISTS alm_enviado TINYINT AFTER alm_comentarios; ";
             // MySQL adds these columns with no default, so this UPDATE backfills every existing
-            // row. It runs on each call, so rerunning the step resets these three columns to '0',
-            // '0' and 1 for all rows.
-            Query += "UPDATE almacenessalidas SET alm_totaliva = '0', alm_totalimpuesto = '0', alm_enviado = 1; ";
+            // row. It runs on each call, but only fills values in these three columns that are
+            // still NULL.
+            Query += "UPDATE almacenessalidas SET alm_totaliva = IFNULL(alm_totaliva, '0'), alm_totalimpuesto = IFNULL(alm_totalimpuesto, '0'), alm_enviado = IFNULL(alm_enviado, 1); ";
             Query += "ALTER TABLE almacenessalidasdetalle ADD COLUMN IF NOT EXISTS det_idumv2 INT AFTER det_idumv; ";
             Query += "ALTER TABLE almacenessalidasdetalle ADD COLUMN IF NOT EXISTS det_iva VARCHAR(15) AFTER det_costo; ";
             // This column is placed AFTER det_iva, so the order of these two adds matters.
             Query += "ALTER TABLE almacenessalidasdetalle ADD COLUMN IF NOT EXISTS det_impuestos VARCHAR(15) AFTER det_iva; ";
-            Query += "UPDATE almacenessalidasdetalle SET det_idumv2 = 1, det_iva = '0', det_impuestos = '0'; ";
+            Query += "UPDATE almacenessalidasdetalle SET det_idumv2 = IFNULL(det_idumv2, 1), det_iva = IFNULL(det_iva, '0'), det_impuestos = IFNULL(det_impuestos, '0'); ";
             Query += "ALTER TABLE almacenestraspasos ADD COLUMN IF NOT EXISTS alm_totaliva VARCHAR(15) AFTER alm_totalcosto; ";
             Query += "ALTER TABLE almacenestraspasos ADD COLUMN IF NOT EXISTS alm_totalimpuesto VARCHAR(15) AFTER alm_totaliva; ";
             Query += "ALTER TABLE almacenestraspasos ADD COLUMN IF NOT EXISTS alm_enviado TINYINT AFTER alm_comentarios; ";
-            Query += "UPDATE almacenestraspasos SET alm_totaliva = '0', alm_totalimpuesto = '0', alm_enviado = 1; ";
+            Query += "UPDATE almacenestraspasos SET alm_totaliva = IFNULL(alm_totaliva, '0'), alm_totalimpuesto = IFNULL(alm_totalimpuesto, '0'), alm_enviado = IFNULL(alm_enviado, 1); ";
             Query += "ALTER TABLE almacenestraspasosdetalle ADD COLUMN IF NOT EXISTS det_idumv2 INT AFTER det_idumv; ";
             Query += "ALTER TABLE almacenestraspasosdetalle ADD COLUMN IF NOT EXISTS det_iva VARCHAR(15) AFTER det_costo; ";
             Query += "ALTER TABLE almacenestraspasosdetalle ADD COLUMN IF NOT EXISTS det_impuestos VARCHAR(15) AFTER det_iva; ";
-            Query += "UPDATE almacenestraspasosdetalle SET det_idumv2 = 1, det_iva = '0', det_impuestos = '0'; ";
+            Query += "UPDATE almacenestraspasosdetalle SET det_idumv2 = IFNULL(det_idumv2, 1), det_iva = IFNULL(det_iva, '0'), det_impuestos = IFNULL(det_impuestos, '0'); ";
             Query += "ALTER TABLE almacenesentradas ADD COLUMN IF NOT EXISTS alm_totaliva VARCHAR(15) AFTER alm_totalcosto; ";
             Query += "ALTER TABLE almacenesentradas ADD COLUMN IF NOT EXISTS alm_totalimpuesto VARCHAR(15) AFTER alm_totaliva; ";
             Query += "ALTER TABLE almacenesentradas ADD COLUMN IF NOT EXISTS alm_enviado TINYINT AFTER alm_comentarios; ";
-            Query += "UPDATE almacenesentradas SET alm_totaliva = '0', alm_totalimpuesto = '0', alm_enviado = 1; ";
+            Query += "UPDATE almacenesentradas SET alm_totaliva = IFNULL(alm_totaliva, '0'), alm_totalimpuesto = IFNULL(alm_totalimpuesto, '0'), alm_enviado = IFNULL(alm_enviado, 1); ";
             Query += "ALTER TABLE almacenesentradasdetalle ADD COLUMN IF NOT EXISTS det_idumv2 INT AFTER det_idumv; ";
             // Here det_iva and det_impuestos are DECIMAL(16,6). The same columns on the other two
             // detalle tables are VARCHAR(15), and on SQL Server all three are NVARCHAR(15). The
             // numeric UPDATE below uses unquoted zeros to match this type.
             Query += "ALTER TABLE almacenesentradasdetalle ADD COLUMN IF NOT EXISTS det_iva DECIMAL(16,6) AFTER det_costo; ";
             Query += "ALTER TABLE almacenesentradasdetalle ADD COLUMN IF NOT EXISTS det_impuestos DECIMAL(16,6) AFTER det_iva; ";
-            Query += "UPDATE almacenesentradasdetalle SET det_idumv2 = 1, det_iva = 0, det_impuestos = 0; ";
+            Query += "UPDATE almacenesentradasdetalle SET det_idumv2 = IFNULL(det_idumv2, 1), det_iva = IFNULL(det_iva, 0), det_impuestos = IFNULL(det_impuestos, 0); ";
             // CREATE TABLE IF NOT EXISTS leaves an existing table as it is, even if its columns
             // differ from this definition.
             Query += "CREATE TABLE IF NOT EXISTS almacenesajustes ";
@@ -260,9 +260,8 @@ namespace ZalviVan
         {
             string Query = ClassC.InicioMy("upmy");
             Query += "ALTER TABLE almacenesajustesdetalle ADD COLUMN IF NOT EXISTS det_codigoingresado VARCHAR(100) AFTER det_codigo; ";
-            // This UPDATE has no WHERE clause, so every run overwrites det_codigoingresado with ''
-            // on all rows.
-            Query += "UPDATE almacenesajustesdetalle SET det_codigoingresado = ''; ";
+            // This UPDATE sets det_codigoingresado to '' only on rows where it is still NULL.
+            Query += "UPDATE almacenesajustesdetalle SET det_codigoingresado = '' WHERE det_codigoingresado IS NULL; ";
             Query += ClassC.FinMy("3-27122021");
             bool exito = ClassC.GuardarSpNubeMy(Query);
             if (exito) { exito = ClassC.LlamarSpNubeMy("upmy"); }
@@ -425,18 +424,18 @@ namespace ZalviVan
             Query += "    rut_status TINYINT, ";
             Query += "    KEY rut_consecutivo(rut_consecutivo) ";
             Query += ") ENGINE = INNODB DEFAULT CHARSET = utf8; ";
-            // Each seed row sets rut_id explicitly, 1 to 10. There is no IF NOT EXISTS guard here,
-            // unlike the CREATE TABLE above, so the inserts run whenever this step runs.
-            Query += "INSERT INTO rutasdeentrega(rut_id, rut_consecutivo, rut_nombre, rut_observaciones, rut_a, rut_r, rut_g, rut_b, rut_status) VALUES(1, 0, 'RUTA 1', '', 255, 255, 255, 255, 1); ";
-            Query += "INSERT INTO rutasdeentrega(rut_id, rut_consecutivo, rut_nombre, rut_observaciones, rut_a, rut_r, rut_g, rut_b, rut_status) VALUES(2, 0, 'RUTA 2', '', 255, 255, 255, 255, 1); ";
-            Query += "INSERT INTO rutasdeentrega(rut_id, rut_consecutivo, rut_nombre, rut_observaciones, rut_a, rut_r, rut_g, rut_b, rut_status) VALUES(3, 0, 'RUTA 3', '', 255, 255, 255, 255, 1); ";
-            Query += "INSERT INTO rutasdeentrega(rut_id, rut_consecutivo, rut_nombre, rut_observaciones, rut_a, rut_r, rut_g, rut_b, rut_status) VALUES(4, 0, 'RUTA 4', '', 255, 255, 255, 255, 1); ";
-            Query += "INSERT INTO rutasdeentrega(rut_id, rut_consecutivo, rut_nombre, rut_observaciones, rut_a, rut_r, rut_g, rut_b, rut_status) VALUES(5, 0, 'RUTA 5', '', 255, 255, 255, 255, 1); ";
-            Query += "INSERT INTO rutasdeentrega(rut_id, rut_consecutivo, rut_nombre, rut_observaciones, rut_a, rut_r, rut_g, rut_b, rut_status) VALUES(6, 0, 'RUTA 6', '', 255, 255, 255, 255, 1); ";
-            Query += "INSERT INTO rutasdeentrega(rut_id, rut_consecutivo, rut_nombre, rut_observaciones, rut_a, rut_r, rut_g, rut_b, rut_status) VALUES(7, 0, 'RUTA 7', '', 255, 255, 255, 255, 1); ";
-            Query += "INSERT INTO rutasdeentrega(rut_id, rut_consecutivo, rut_nombre, rut_observaciones, rut_a, rut_r, rut_g, rut_b, rut_status) VALUES(8, 0, 'RUTA 8', '', 255, 255, 255, 255, 1); ";
-            Query += "INSERT INTO rutasdeentrega(rut_id, rut_consecutivo, rut_nombre, rut_observaciones, rut_a, rut_r, rut_g, rut_b, rut_status) VALUES(9, 0, 'RUTA 9', '', 255, 255, 255, 255, 1); ";
-            Query += "INSERT INTO rutasdeentrega(rut_id, rut_consecutivo, rut_nombre, rut_observaciones, rut_a, rut_r, rut_g, rut_b, rut_status) VALUES(10, 0, 'RUTA 10', '', 255, 255, 255, 255, 1); ";
+            // Each seed row sets rut_id explicitly, 1 to 10. INSERT IGNORE skips a seed row whose
+            // rut_id is already there, so a rerun does not fail on the primary key.
+            Query += "INSERT IGNORE INTO rutasdeentrega(rut_id, rut_consecutivo, rut_nombre, rut_observaciones, rut_a, rut_r, rut_g, rut_b, rut_status) VALUES(1, 0, 'RUTA 1', '', 255, 255, 255, 255, 1); ";
+            Query += "INSERT IGNORE INTO rutasdeentrega(rut_id, rut_consecutivo, rut_nombre, rut_observaciones, rut_a, rut_r, rut_g, rut_b, rut_status) VALUES(2, 0, 'RUTA 2', '', 255, 255, 255, 255, 1); ";
+            Query += "INSERT IGNORE INTO rutasdeentrega(rut_id, rut_consecutivo, rut_nombre, rut_observaciones, rut_a, rut_r, rut_g, rut_b, rut_status) VALUES(3, 0, 'RUTA 3', '', 255, 255, 255, 255, 1); ";
+            Query += "INSERT IGNORE INTO rutasdeentrega(rut_id, rut_consecutivo, rut_nombre, rut_observaciones, rut_a, rut_r, rut_g, rut_b, rut_status) VALUES(4, 0, 'RUTA 4', '', 255, 255, 255, 255, 1); ";
+            Query += "INSERT IGNORE INTO rutasdeentrega(rut_id, rut_consecutivo, rut_nombre, rut_observaciones, rut_a, rut_r, rut_g, rut_b, rut_status) VALUES(5, 0, 'RUTA 5', '', 255, 255, 255, 255, 1); ";
+            Query += "INSERT IGNORE INTO rutasdeentrega(rut_id, rut_consecutivo, rut_nombre, rut_observaciones, rut_a, rut_r, rut_g, rut_b, rut_status) VALUES(6, 0, 'RUTA 6', '', 255, 255, 255, 255, 1); ";
+            Query += "INSERT IGNORE INTO rutasdeentrega(rut_id, rut_consecutivo, rut_nombre, rut_observaciones, rut_a, rut_r, rut_g, rut_b, rut_status) VALUES(7, 0, 'RUTA 7', '', 255, 255, 255, 255, 1); ";
+            Query += "INSERT IGNORE INTO rutasdeentrega(rut_id, rut_consecutivo, rut_nombre, rut_observaciones, rut_a, rut_r, rut_g, rut_b, rut_status) VALUES(8, 0, 'RUTA 8', '', 255, 255, 255, 255, 1); ";
+            Query += "INSERT IGNORE INTO rutasdeentrega(rut_id, rut_consecutivo, rut_nombre, rut_observaciones, rut_a, rut_r, rut_g, rut_b, rut_status) VALUES(9, 0, 'RUTA 9', '', 255, 255, 255, 255, 1); ";
+            Query += "INSERT IGNORE INTO rutasdeentrega(rut_id, rut_consecutivo, rut_nombre, rut_observaciones, rut_a, rut_r, rut_g, rut_b, rut_status) VALUES(10, 0, 'RUTA 10', '', 255, 255, 255, 255, 1); ";
             Query += "CREATE TABLE IF NOT EXISTS pedidospendientes ";
             Query += "( ";
             Query += "    pedp_id INT AUTO_INCREMENT PRIMARY KEY, ";
