@@ -529,7 +529,7 @@ namespace ZalviVan
                 // The values are copied before suc_id is dropped, so every row keeps its id under
                 // the new column. Rows whose suc_id is NULL end up NULL in the new column, not the
                 // default 0.
-                sql += "    UPDATE sucursales SET suc_idxxx = suc_id; " + Environment.NewLine;
+                sql += "    EXEC sp_executesql N'UPDATE sucursales SET suc_idxxx = suc_id'; " + Environment.NewLine;
 
                 // This line must come after the copy and before the rename. The rename would fail
                 // while a column named suc_id still exists.
