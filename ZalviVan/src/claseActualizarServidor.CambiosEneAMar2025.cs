@@ -29,12 +29,11 @@ namespace ZalviVan
 
                 // This rename must come before the detp_precio guard further down. Otherwise the
                 // guard still finds the old column and skips the add, and the rename then leaves
-                // no detp_precio at all. It has no existence check, so it expects detp_precio to
-                // exist and detp_preciom1 not to.
-                sql = sql + "EXEC sp_RENAME '[ticketspendientesdetalle].[detp_precio]' , 'detp_preciom1', 'COLUMN';" + Environment.NewLine;
+                // no detp_precio at all. It runs only while detp_preciom1 does not exist yet.
+                sql = sql + "IF NOT EXISTS ( SELECT * FROM INFORMATION_SCHEMA.COLUMNS WHERE [TABLE_NAME] = 'ticketspendientesdetalle' AND [COLUMN_NAME] = 'detp_preciom1' ) BEGIN EXEC sp_RENAME '[ticketspendientesdetalle].[detp_precio]' , 'detp_preciom1', 'COLUMN'; END " + Environment.NewLine;
                 // Same ordering rule for detp_importe and the detp_importe guard further down.
-                // Only the ADD blocks are guarded, so both renames run on every call of this step.
-                sql = sql + "EXEC sp_RENAME '[ticketspendientesdetalle].[detp_importe]' , 'detp_importem1', 'COLUMN';" + Environment.NewLine;
+                // Each rename is guarded on its m1 column, so it runs only once.
+                sql = sql + "IF NOT EXISTS ( SELECT * FROM INFORMATION_SCHEMA.COLUMNS WHERE [TABLE_NAME] = 'ticketspendientesdetalle' AND [COLUMN_NAME] = 'detp_importem1' ) BEGIN EXEC sp_RENAME '[ticketspendientesdetalle].[detp_importe]' , 'detp_importem1', 'COLUMN'; END " + Environment.NewLine;
 
                 // Each ADD is wrapped in IF NOT EXISTS on INFORMATION_SCHEMA.COLUMNS. A column
                 // that is already present is left alone, so those blocks can run again without
