@@ -67,7 +67,7 @@ namespace ZalviVan
             sb.AppendLine("    tra_idmarca INT, ");
             sb.AppendLine("    tra_idcla1 INT, ");
             sb.AppendLine("    tra_idcla2 INT ");
-            sb.AppendLine(")");
+            sb.AppendLine(");");
 
             // The text given to FinSql is the version string for this update and matches its
             // dispatcher key.
