@@ -1,6 +1,7 @@
 using MySql.Data.MySqlClient;
 using System;
 using System.Data;
+using System.Globalization;
 using System.Text;
 
 namespace ZalviVan
@@ -41,7 +42,7 @@ namespace ZalviVan
             // independent of the day/month order of the current culture.
             sqlc.AppendFormat("'{0}',", datetimev.ToString("yyyy-MM-dd HH:mm:ss")).AppendLine();
             // The decimal has no quotes, so it is written as a number literal.
-            sqlc.AppendFormat("{0}", decimalv).AppendLine();
+            sqlc.AppendFormat(CultureInfo.InvariantCulture, "{0}", decimalv).AppendLine();
             sqlc.AppendLine(");");
 
             return sqlc.ToString();
@@ -74,7 +75,7 @@ namespace ZalviVan
                 sqlc.AppendFormat("{0},", idtemp).AppendLine();
                 sqlc.AppendFormat("'{0}',", Escapar(cantidad)).AppendLine();
                 sqlc.AppendFormat("'{0}',", idarticulo.ToString("yyyy-MM-dd HH:mm:ss")).AppendLine();
-                sqlc.AppendFormat("{0}", existencias).AppendLine();
+                sqlc.AppendFormat(CultureInfo.InvariantCulture, "{0}", existencias).AppendLine();
                 sqlc.AppendLine(");");
             }
 
@@ -102,7 +103,7 @@ namespace ZalviVan
             sqlc.AppendFormat("{0},", intv).AppendLine();
             sqlc.AppendFormat("'{0}',", Escapar(stringv)).AppendLine();
             sqlc.AppendFormat("'{0}',", datetimev.ToString("yyyy-MM-dd HH:mm:ss")).AppendLine();
-            sqlc.AppendFormat("{0}", decimalv).AppendLine();
+            sqlc.AppendFormat(CultureInfo.InvariantCulture, "{0}", decimalv).AppendLine();
             sqlc.AppendLine(");");
 
             return ClassC.EjecutarNonQuery(sqlc.ToString(), cn);
@@ -124,7 +125,7 @@ namespace ZalviVan
             sqlc.AppendLine("UPDATE datatable SET ");
             sqlc.AppendFormat("dt_string = '{0}', ", Escapar(stringv)).AppendLine();
             sqlc.AppendFormat("dt_datetime = '{0}',", datetimev.ToString("yyyy-MM-dd HH:mm:ss")).AppendLine();
-            sqlc.AppendFormat("dt_decimal = {0} ", decimalv).AppendLine();
+            sqlc.AppendFormat(CultureInfo.InvariantCulture, "dt_decimal = {0} ", decimalv).AppendLine();
             sqlc.AppendFormat("WHERE dt_int = {0};", intv).AppendLine();
 
             return sqlc.ToString();
@@ -145,7 +146,7 @@ namespace ZalviVan
             sqlc.AppendLine("UPDATE datatable SET ");
             sqlc.AppendFormat("dt_string = '{0}', ", Escapar(stringv)).AppendLine();
             sqlc.AppendFormat("dt_datetime = '{0}', ", datetimev.ToString("yyyy-MM-dd HH:mm:ss")).AppendLine();
-            sqlc.AppendFormat("dt_decimal = {0} ", decimalv).AppendLine();
+            sqlc.AppendFormat(CultureInfo.InvariantCulture, "dt_decimal = {0} ", decimalv).AppendLine();
             sqlc.AppendFormat("WHERE dt_int = {0} ", intv).AppendLine();
 
             return ClassC.EjecutarNonQuery(sqlc.ToString(), cn);
