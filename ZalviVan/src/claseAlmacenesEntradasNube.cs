@@ -378,7 +378,11 @@ namespace ZalviVan
             SqlString += " AND alm_idsucursaldestino = " + IdSucursal;
             // The text of ListaArticulosVendidos is filtered through ListaEnteros before being
             // placed in the SQL, so only integer tokens reach the NOT IN list.
-            SqlString += " AND det_idarticulo NOT IN(" + ListaEnteros(ListaArticulosVendidos) + ") ";
+            String Excluidos = ListaEnteros(ListaArticulosVendidos);
+            if (!String.IsNullOrEmpty(Excluidos))
+            {
+                SqlString += " AND det_idarticulo NOT IN(" + Excluidos + ") ";
+            }
             if (Mes > 0)
             {
                 SqlString += " AND MONTH(alm_fecha) = " + Mes;
@@ -409,7 +413,11 @@ namespace ZalviVan
             SqlString += " AND alm_idsucursaldestino = " + IdSucursal;
             // Same integer filtering as the month overload. Articles that appear in the cleaned
             // list are excluded from the totals.
-            SqlString += " AND det_idarticulo NOT IN(" + ListaEnteros(ListaArticulosVendidos) + ") ";
+            String Excluidos = ListaEnteros(ListaArticulosVendidos);
+            if (!String.IsNullOrEmpty(Excluidos))
+            {
+                SqlString += " AND det_idarticulo NOT IN(" + Excluidos + ") ";
+            }
             SqlString += " GROUP BY ";
             SqlString += " alm_idsucursaldestino, ";
             SqlString += " det_descripcion, ";
