@@ -413,7 +413,7 @@ namespace ZalviVan
             Consulta = Consulta + " AND alm_idsucursaldestino = " + IdSucursal;
             // The list is rebuilt by ListaEnteros, so only integer ids reach the SQL text. For
             // example "3, x,5" becomes "3,5".
-            Consulta = Consulta + " AND det_idarticulo NOT IN(" + ListaEnteros(ListaArticulosVendidos) + ") ";
+            Consulta = Consulta + (ListaEnteros(ListaArticulosVendidos) == "" ? "" : " AND det_idarticulo NOT IN(" + ListaEnteros(ListaArticulosVendidos) + ") ");
             if (Mes > 0)
             {
                 Consulta = Consulta + " AND MONTH(alm_fecha) = " + Mes;
@@ -443,7 +443,7 @@ namespace ZalviVan
             Consulta = Consulta + "WHERE DATE(alm_fecha) >= '" + Inicio.ToString("yyyy-MM-dd") + "' ";
             Consulta = Consulta + " AND DATE(alm_fecha) <= '" + Fin.ToString("yyyy-MM-dd") + "' ";
             Consulta = Consulta + " AND alm_idsucursaldestino = " + IdSucursal;
-            Consulta = Consulta + " AND det_idarticulo NOT IN(" + ListaEnteros(ListaArticulosVendidos) + ") ";
+            Consulta = Consulta + (ListaEnteros(ListaArticulosVendidos) == "" ? "" : " AND det_idarticulo NOT IN(" + ListaEnteros(ListaArticulosVendidos) + ") ");
             Consulta = Consulta + " GROUP BY ";
             Consulta = Consulta + " alm_idsucursaldestino, ";
             Consulta = Consulta + " det_descripcion, ";
