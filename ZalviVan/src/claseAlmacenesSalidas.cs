@@ -1,5 +1,6 @@
 using System;
 using System.Text;
+using System.Globalization;
 using System.Data;
 
 using MySqlX.XDevAPI;
@@ -400,12 +401,12 @@ namespace ZalviVan
             sbSql.AppendFormat("'{0}',", EscaparTexto(Descripcion)).AppendLine();
             sbSql.AppendFormat("{0},", idumc).AppendLine();
             // A decimal formatted with the current culture can come out with a comma separator,
-            // e.g. 1,5, which would split into two SQL values. The application's culture must use
-            // a period.
-            sbSql.AppendFormat("{0},", contenido).AppendLine();
+            // e.g. 1,5, which would split into two SQL values. The invariant culture is used so a
+            // period is always written.
+            sbSql.AppendFormat(CultureInfo.InvariantCulture, "{0},", contenido).AppendLine();
             sbSql.AppendFormat("{0},", idumv).AppendLine();
             sbSql.AppendFormat("{0},", idumv2).AppendLine();
-            sbSql.AppendFormat("{0},", cantidadfinal).AppendLine();
+            sbSql.AppendFormat(CultureInfo.InvariantCulture, "{0},", cantidadfinal).AppendLine();
             sbSql.AppendFormat("'{0}',", EscaparTexto(Costo)).AppendLine();
             sbSql.AppendFormat("'{0}',", EscaparTexto(iva)).AppendLine();
             sbSql.AppendFormat("'{0}',", EscaparTexto(impuestos)).AppendLine();
