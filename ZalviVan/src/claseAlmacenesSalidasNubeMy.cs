@@ -101,7 +101,7 @@ namespace ZalviVan
         }
 
         /// <summary>
-        /// Rewrites the whole header except the tax totals and the stock-count mark; the count
+        /// Rewrites the whole header except the totals and the stock-count mark; the count
         /// fields are changed only through UpdateInventario.
         /// </summary>
         public bool UpdateSalida(int IdSalida, DateTime Fecha, int IdSucursalOrigen, int IdSucursalDestino, string NombreSucursalOrigen, string NombreSucursalDestino,
@@ -109,8 +109,8 @@ namespace ZalviVan
         {
             MySqlCommand ComandoMySql = new MySqlCommand("UPDATE almacenessalidas SET " +
                 "alm_fecha = @alm_fecha, " +
-                "alm_totalprecio = @alm_totalprecio, " +
-                "alm_totalcosto = @alm_totalcosto, " +
+                "alm_totalprecio = alm_totalprecio, " +
+                "alm_totalcosto = alm_totalcosto, " +
                 "alm_idsucursalorigen = @alm_idsucursalorigen, " +
                 "alm_idsucursaldestino = @alm_idsucursaldestino, " +
                 "alm_nombresucursalorigen = @alm_nombresucursalorigen, " +
@@ -127,8 +127,8 @@ namespace ZalviVan
 
             ComandoMySql.Parameters.AddWithValue("@alm_id", IdSalida);
             ComandoMySql.Parameters.AddWithValue("@alm_fecha", Fecha);
-            // Price and cost totals are always reset to "0" on edit, whatever the header held
-            // before.
+            // Price and cost totals keep whatever the header held before; these two parameters
+            // are not referenced by the statement.
             ComandoMySql.Parameters.AddWithValue("@alm_totalprecio", "0");
             ComandoMySql.Parameters.AddWithValue("@alm_totalcosto", "0");
             ComandoMySql.Parameters.AddWithValue("@alm_idsucursalorigen", IdSucursalOrigen);
