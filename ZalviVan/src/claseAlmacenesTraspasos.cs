@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.Text;
 
 namespace ZalviVan
@@ -381,13 +382,13 @@ namespace ZalviVan
             strSQL.AppendFormat("'{0}',", EscaparTexto(Cantidad)).AppendLine();
             strSQL.AppendFormat("'{0}',", EscaparTexto(Cantidad2)).AppendLine();
             strSQL.AppendFormat("'{0}',", EscaparTexto(Descripcion)).AppendLine();
-            // Numeric values are formatted with the current culture; where the decimal separator
-            // is a comma, contenido 1.5 prints as 1,5 and splits the value list.
+            // Decimal values are formatted with the invariant culture, so contenido 1.5 always
+            // prints as 1.5 and cannot split the value list.
             strSQL.AppendFormat("{0},", idumc).AppendLine();
-            strSQL.AppendFormat("{0},", contenido).AppendLine();
+            strSQL.AppendFormat(CultureInfo.InvariantCulture, "{0},", contenido).AppendLine();
             strSQL.AppendFormat("{0},", idumv).AppendLine();
             strSQL.AppendFormat("{0},", idumv2).AppendLine();
-            strSQL.AppendFormat("{0},", cantidadfinal).AppendLine();
+            strSQL.AppendFormat(CultureInfo.InvariantCulture, "{0},", cantidadfinal).AppendLine();
             strSQL.AppendFormat("'{0}',", EscaparTexto(Costo)).AppendLine();
             strSQL.AppendFormat("'{0}',", EscaparTexto(iva)).AppendLine();
             strSQL.AppendFormat("'{0}',", EscaparTexto(impuestos)).AppendLine();
