@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.Text;
 
 namespace ZalviVan {
@@ -155,14 +156,14 @@ namespace ZalviVan {
             sb.AppendLine(") VALUES (");
             sb.AppendFormat("{0},{1}", idarticulo, Environment.NewLine);
             sb.AppendFormat("{0},{1}", idalmacen, Environment.NewLine);
-            // Decimals are formatted with the current culture, so a culture with a comma separator
-            // would turn 1.5 into 1,5 and break the value list.
-            sb.AppendFormat("{0},{1}", existencia, Environment.NewLine);
-            sb.AppendFormat("{0},{1}", existencia2, Environment.NewLine);
-            sb.AppendFormat("{0},{1}", minimo, Environment.NewLine);
-            sb.AppendFormat("{0},{1}", maximo, Environment.NewLine);
-            sb.AppendFormat("{0},{1}", entradas, Environment.NewLine);
-            sb.AppendFormat("{0},{1}", salidas, Environment.NewLine);
+            // Decimals are formatted with the invariant culture, so 1.5 stays 1.5 whatever the
+            // machine culture and the value list stays intact.
+            sb.AppendFormat(CultureInfo.InvariantCulture, "{0},{1}", existencia, Environment.NewLine);
+            sb.AppendFormat(CultureInfo.InvariantCulture, "{0},{1}", existencia2, Environment.NewLine);
+            sb.AppendFormat(CultureInfo.InvariantCulture, "{0},{1}", minimo, Environment.NewLine);
+            sb.AppendFormat(CultureInfo.InvariantCulture, "{0},{1}", maximo, Environment.NewLine);
+            sb.AppendFormat(CultureInfo.InvariantCulture, "{0},{1}", entradas, Environment.NewLine);
+            sb.AppendFormat(CultureInfo.InvariantCulture, "{0},{1}", salidas, Environment.NewLine);
             // Dates are written in a fixed yyyy-MM-dd HH:mm:ss form so the database reads them the
             // same way regardless of the machine culture.
             sb.AppendFormat("'{0}',{1}", ultimaventa.ToString("yyyy-MM-dd HH:mm:ss"), Environment.NewLine);
@@ -170,10 +171,10 @@ namespace ZalviVan {
             sb.AppendFormat("{0},{1}", numerodeinventario, Environment.NewLine);
             sb.AppendFormat("'{0}',{1}", ubicacion?.Replace("'", "''"), Environment.NewLine);
             sb.AppendFormat("{0},{1}", marcado, Environment.NewLine);
-            sb.AppendFormat("{0},{1}", nuevaexistencia, Environment.NewLine);
-            sb.AppendFormat("{0},{1}", nuevaexistencia2, Environment.NewLine);
-            sb.AppendFormat("{0},{1}", diferencia, Environment.NewLine);
-            sb.AppendFormat("{0},{1}", diferencia2, Environment.NewLine);
+            sb.AppendFormat(CultureInfo.InvariantCulture, "{0},{1}", nuevaexistencia, Environment.NewLine);
+            sb.AppendFormat(CultureInfo.InvariantCulture, "{0},{1}", nuevaexistencia2, Environment.NewLine);
+            sb.AppendFormat(CultureInfo.InvariantCulture, "{0},{1}", diferencia, Environment.NewLine);
+            sb.AppendFormat(CultureInfo.InvariantCulture, "{0},{1}", diferencia2, Environment.NewLine);
             sb.AppendFormat("'{0}'{1}", caja?.Replace("'", "''"), Environment.NewLine);
             sb.AppendLine(");");
             return sb.ToString();
