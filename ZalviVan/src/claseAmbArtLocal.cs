@@ -202,7 +202,7 @@ namespace ZalviVan
             // Placeholders {0} to {31} must stay in the same order as the column list above and
             // the argument list below. Adding a column means updating all three together, or
             // values land in the wrong columns.
-            return string.Format(Cadena,
+            return string.Format(System.Globalization.CultureInfo.InvariantCulture, Cadena,
                 consecutivo,
                 idsucursal,
                 inventariofaltante,
