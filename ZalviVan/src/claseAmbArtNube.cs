@@ -140,9 +140,9 @@ namespace ZalviVan
         public string SiguienteConsecutivo(string consecutivo)
         {
             string CadenaSQL = "DECLARE " + consecutivo + " BIGINT; " + System.Environment.NewLine;
-            // On an empty table MAX returns NULL, so the variable stays NULL instead of becoming
+            // On an empty table MAX returns NULL, which ISNULL turns into 0 so the variable becomes
             // 1.
-            CadenaSQL += "SET " + consecutivo + " = (SELECT MAX(amb_consecutivo) + 1 FROM ambientearticulos); " + System.Environment.NewLine;
+            CadenaSQL += "SET " + consecutivo + " = (SELECT ISNULL(MAX(amb_consecutivo), 0) + 1 FROM ambientearticulos); " + System.Environment.NewLine;
             return CadenaSQL;
         }
         #endregion
