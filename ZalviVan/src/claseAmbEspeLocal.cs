@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
+using System.Globalization;
 
 namespace ZalviVan
 {
@@ -57,10 +58,10 @@ namespace ZalviVan
         //Inserta un ambiente
         public string InsertAmbientestr(long consecutivo, int idsucursal, decimal numerobolasharina, decimal numerosacosharina, decimal numeropaquetesharina)
         {
-            // Script text only. The decimals are written bare through string.Format, which uses
-            // the current culture. For example, 2.5 is written as 2,5 under a comma-decimal
+            // Script text only. The decimals are written bare through string.Format with the
+            // invariant culture. For example, 2.5 is written as 2.5 under any machine
             // culture.
-            return string.Format("INSERT zzambienteespecial " +
+            return string.Format(CultureInfo.InvariantCulture, "INSERT zzambienteespecial " +
                                  "(amb_consecutivo, " +
                                  "amb_idsucursal, " +
                                  "amb_numerobolasharina, " +
