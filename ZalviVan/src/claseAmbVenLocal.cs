@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.Linq;
 using System.Text;
 using MySql.Data.MySqlClient;
@@ -556,10 +557,10 @@ namespace ZalviVan
             SqlStr.AppendFormat("{0},", bloquearalerta);
             SqlStr.AppendFormat("{0},", autocargarpreciocte);
             SqlStr.AppendFormat("{0},", automaticocobrarctecred);
-            // Decimals are formatted with the current thread culture by AppendFormat. For example,
-            // 12.5 is written as 12.5 under a culture that uses a dot as the decimal separator.
-            SqlStr.AppendFormat("{0},", valorctecred);
-            SqlStr.AppendFormat("{0},", valorcteboleto);
+            // Decimals are formatted with the invariant culture by AppendFormat. For example,
+            // 12.5 is always written as 12.5, with a dot as the decimal separator.
+            SqlStr.AppendFormat(CultureInfo.InvariantCulture, "{0},", valorctecred);
+            SqlStr.AppendFormat(CultureInfo.InvariantCulture, "{0},", valorcteboleto);
             SqlStr.AppendFormat("{0},", mostrarmenuimprimir);
             SqlStr.AppendFormat("{0},", concentrararticulos);
             SqlStr.AppendFormat("{0},", cancelarreemrecibo);
