@@ -3,6 +3,7 @@ using System.Linq;
 using System.Text;
 using System.Data.SqlClient;
 using System.Data;
+using System.Globalization;
 
 namespace ZalviVan
 {
@@ -105,7 +106,7 @@ namespace ZalviVan
             sb.AppendFormat("{0},", idarticulo).AppendLine();
             sb.AppendFormat("{0},", idalmacen).AppendLine();
             sb.AppendFormat("{0},", idsucursal).AppendLine();
-            sb.AppendFormat("{0});", existencia).AppendLine();
+            sb.AppendFormat(CultureInfo.InvariantCulture, "{0});", existencia).AppendLine();
             return sb.ToString();
         }
 
@@ -113,7 +114,7 @@ namespace ZalviVan
         {
             StringBuilder sb = new StringBuilder();
             sb.AppendLine("UPDATE almacenesexistenciastallas SET ");
-            sb.AppendFormat("aet_existencia = {0} ", cantidad).AppendLine();
+            sb.AppendFormat(CultureInfo.InvariantCulture, "aet_existencia = {0} ", cantidad).AppendLine();
             sb.AppendFormat("WHERE aet_idtalla = {0} ", idtalla).AppendLine();
             sb.AppendFormat("AND aet_idalmacen = {0};", idalmacen).AppendLine();
             return sb.ToString();
@@ -123,7 +124,7 @@ namespace ZalviVan
         {
             StringBuilder sb = new StringBuilder();
             sb.AppendLine("UPDATE almacenesexistenciastallas SET ");
-            sb.AppendFormat("aet_existencia = aet_existencia + {0} ", cantidad).AppendLine();
+            sb.AppendFormat(CultureInfo.InvariantCulture, "aet_existencia = aet_existencia + {0} ", cantidad).AppendLine();
             sb.AppendFormat("WHERE aet_idtalla = {0} ", idtalla).AppendLine();
             sb.AppendFormat("AND aet_idalmacen = {0};", idalmacen).AppendLine();
             return sb.ToString();
@@ -546,7 +547,7 @@ namespace ZalviVan
             sb.AppendFormat("{0},", idalmacen);
             sb.AppendFormat("'{0}',", Escapar(almacen));
             sb.AppendFormat("{0},", idsucursal);
-            sb.AppendFormat("{0});", existencia).AppendLine();
+            sb.AppendFormat(CultureInfo.InvariantCulture, "{0});", existencia).AppendLine();
             return ClassC.EjecutarNonQuery(sb.ToString(), ClassAb.Cspeculum);
         }
 
@@ -554,7 +555,7 @@ namespace ZalviVan
         {
             StringBuilder sb = new StringBuilder();
             sb.AppendLine("UPDATE almacenesexistenciastallas SET ");
-            sb.AppendFormat("aet_existencia = {0} ", existencia).AppendLine();
+            sb.AppendFormat(CultureInfo.InvariantCulture, "aet_existencia = {0} ", existencia).AppendLine();
             sb.AppendLine("WHERE ");
             sb.AppendFormat("aet_idtemp = {0} ", idtemp).AppendLine();
             sb.AppendFormat("AND aet_idalmacen = {0};", idalmacen).AppendLine();
