@@ -23,7 +23,17 @@ namespace ZalviVan
                                  "{1}, " +
                                  "'{2}' " +
                                  ");" + Environment.NewLine,
-                                 idarticulo, idatributo, atributo);
+                                 idarticulo, idatributo, EscaparTexto(atributo));
+        }
+
+        private static string EscaparTexto(string texto)
+        {
+            string resultado = texto ?? string.Empty;
+            if (claseTemporal.NubeAmazon == true)
+            {
+                resultado = resultado.Replace("\\", "\\\\");
+            }
+            return resultado.Replace("'", "''");
         }
 
         public string DeleteAtributosArtStr(string idarticulo)
