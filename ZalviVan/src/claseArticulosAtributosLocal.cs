@@ -42,7 +42,7 @@ namespace ZalviVan
                                  "{1}, " +
                                  "'{2}' " +
                                  ");" + Environment.NewLine,
-                                 idarticulo, idatributo, atributo);
+                                 idarticulo, idatributo, atributo?.Replace("'", "''"));
         }
 
         public string DeleteAtributosArtStr(int idarticulo)
