@@ -24,7 +24,7 @@ namespace ZalviVan
                                 "art_monedavisible = {8}, " +
                                 "art_margenvisible = {9} " +
                                 "WHERE art_id = {10};" + Environment.NewLine,
-                                Codigo, CodigoAlterno, CodigoAlternoNombre, Marca, Nombre, Precio, Unidad, Costo, Moneda, Margen, IdSetting);
+                                Codigo, CodigoAlterno, (CodigoAlternoNombre ?? "").Replace("'", "''"), Marca, Nombre, Precio, Unidad, Costo, Moneda, Margen, IdSetting);
         } 
         #endregion
 
