@@ -71,7 +71,7 @@ namespace ZalviVan
                                  "{9}, " +
                                  "{10} " +
                                  ");" + Environment.NewLine,
-                                 IdCampo, Codigo, CodigoAlterno, CodigoAlternoNombre, Marca, Nombre, Precio, Unidad, Costo, Moneda, Margen);
+                                 IdCampo, Codigo, CodigoAlterno, CodigoAlternoNombre?.Replace("'", "''"), Marca, Nombre, Precio, Unidad, Costo, Moneda, Margen);
         }
 
         public string DeleteCamposStr()
