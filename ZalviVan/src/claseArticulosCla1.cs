@@ -75,7 +75,7 @@ namespace ZalviVan
 
             string ImageStr = ClassAb.ByteArrayToStringImage(imagen);
 
-            return string.Format(COMANDO, consecutivo, Nombre, ComisionVenta, ComisionTipo, NombreCorto, ColorA, ColorR, ColorG, ColorB, LetraBold, LetraBlanca, MostrarNombre, ImageStr, ImgStretch, Posicion, ActivoEnVenta, gruporestaurant, desistema, desistematipo, Statuss);
+            return string.Format(COMANDO, consecutivo, (Nombre ?? string.Empty).Replace("'", "''"), (ComisionVenta ?? string.Empty).Replace("'", "''"), ComisionTipo, (NombreCorto ?? string.Empty).Replace("'", "''"), ColorA, ColorR, ColorG, ColorB, LetraBold, LetraBlanca, MostrarNombre, ImageStr, ImgStretch, Posicion, ActivoEnVenta, gruporestaurant, desistema, desistematipo, Statuss);
         }
 
         public bool UpdateFiltro1(long Consecutivo, int IdCla1, string Nombre, string ComisionVenta, int ComisionTipo, string NombreCorto, int ColorA, int ColorR, int ColorG, int ColorB, int LetraBold, int LetraBlanca, int MostrarNombre, int ImgStretch, int gruporestaurant, int desistema, int desistematipo)
