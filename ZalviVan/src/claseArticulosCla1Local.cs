@@ -137,7 +137,7 @@ namespace ZalviVan
             Comando.Parameters.AddWithValue("@fil_bold", LetraBold);
             Comando.Parameters.AddWithValue("@fil_white", LetraBlanca);
             Comando.Parameters.AddWithValue("@fil_vernombre", MostrarNombre);
-            Comando.Parameters.AddWithValue("@fil_imagen", Imagen);
+            Comando.Parameters.Add("@fil_imagen", SqlDbType.VarBinary, -1).Value = (object)Imagen ?? DBNull.Value;
             Comando.Parameters.AddWithValue("@fil_imagenstretch", ImgStretch);
             Comando.Parameters.AddWithValue("@fil_posicion", Posicion);
             Comando.Parameters.AddWithValue("@fil_activoenventa", ActivoEnVenta);
