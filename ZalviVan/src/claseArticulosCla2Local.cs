@@ -490,7 +490,7 @@ namespace ZalviVan
         public string SiguienteIdCla2(string idcla2)
         {
             string _condicion = ClassC.CondicionIf();
-            return "SET " + idcla2 + " = (SELECT " + _condicion + "(MAX(fil_id), 0) + 1 AS fil_id FROM articulosclasificacion2);" + Environment.NewLine;
+            return "SET " + idcla2 + " = (SELECT " + _condicion + "(MAX(fil_id), 0) + 1 AS fil_id FROM zzarticulosclasificacion2);" + Environment.NewLine;
         }
 
         public string SiguienteConsecutivo(string consecutivo)
@@ -505,7 +505,7 @@ namespace ZalviVan
         public string SiguientePosicion(string posicion, int idcla1)
         {
             string _condicion = ClassC.CondicionIf();
-            return "SET " + posicion + " = (SELECT " + _condicion + "(MAX(fil_posicion), 0) + 1 AS fil_posicion FROM articulosclasificacion2 WHERE fil_idfiltros1 = " + idcla1.ToString() + ");" + Environment.NewLine;
+            return "SET " + posicion + " = (SELECT " + _condicion + "(MAX(fil_posicion), 0) + 1 AS fil_posicion FROM zzarticulosclasificacion2 WHERE fil_idfiltros1 = " + idcla1.ToString() + ");" + Environment.NewLine;
         }
 
         /// <summary>
