@@ -103,9 +103,8 @@ namespace ZalviVan
             string sql = String.Empty;
             sql += "SELECT * ";
             sql += "FROM zzarticulosfiltrosespeciales ";
-            // No artf_status check here, so filters with status 0 that are still flagged active
-            // are returned too.
-            sql += "WHERE artf_activox = 1";
+            // Only rows with status 1 that are still flagged active are returned.
+            sql += "WHERE artf_status = 1 AND artf_activox = 1";
 
             return ClassConexion.LeerTablaLocal(sql);
         }
@@ -115,7 +114,7 @@ namespace ZalviVan
             string sql = String.Empty;
             sql += "SELECT * ";
             sql += "FROM zzarticulosfiltrosespeciales ";
-            sql += "WHERE artf_activoz = 1";
+            sql += "WHERE artf_status = 1 AND artf_activoz = 1";
 
             return ClassConexion.LeerTablaLocal(sql);
         }
