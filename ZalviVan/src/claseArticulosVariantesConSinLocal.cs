@@ -3,6 +3,7 @@
 using System;
 using System.Data;
 using System.Drawing;
+using System.Globalization;
 using MySql.Data.MySqlClient;
 
 #endregion
@@ -86,11 +87,11 @@ namespace ZalviVan
                 // A NULL name gives an empty string here instead of throwing.
                 Nombre = dt.Rows[0]["artvc_nombre"].ToString(); ;
                 CantidadInv = Convert.ToDecimal(dt.Rows[0]["artvc_cantidad"]);
-                // ToString uses the current culture, so 2.5 becomes "2,5" under a comma-decimal
-                // culture; the same text ends up quoted in the INSERT.
-                CantidadInvStr = CantidadInv.ToString();
+                // ToString uses the invariant culture, so 2.5 stays "2.5" under any culture;
+                // the same text ends up quoted in the INSERT.
+                CantidadInvStr = CantidadInv.ToString(CultureInfo.InvariantCulture);
                 PrecioNeto = Convert.ToDecimal(dt.Rows[0]["artvc_precioneto"]);
-                PrecioNetoStr = PrecioNeto.ToString();
+                PrecioNetoStr = PrecioNeto.ToString(CultureInfo.InvariantCulture);
 
                 Con = Convert.ToBoolean(dt.Rows[0]["artvc_con"]);
                 Sin = Convert.ToBoolean(dt.Rows[0]["artvc_sin"]);
