@@ -1426,9 +1426,9 @@ namespace ZalviVan
             cadena += "ON art_idmarca = mar_id ";
             cadena += "WHERE art_status = 1 ";
 
-            // Only the value 2 adds a classification filter here. Values of 1 or less fall to the
-            // id list instead, and values above 2 add neither.
-            if (FiltroSeleccionado > 1)
+            // 1 filters by the first classification and 2 by both. Values of 0 or less fall to
+            // the id list instead, and values above 2 add neither.
+            if (FiltroSeleccionado > 0)
             {
                 switch (FiltroSeleccionado)
                 {
@@ -1749,8 +1749,8 @@ namespace ZalviVan
                 um2 = dr["ctd_artumvimpre2"].ToString();
                 idalmacenventa = Convert.ToInt32(dr["ctd_idalmacenventa"]);
                 idalmacenespecial = Convert.ToInt32(dr["ctd_idalmacenespecial"]);
-                cantidadventa = Convert.ToDecimal(dr["ctd_cantidadventa"]);
-                cantidadespecial = Convert.ToDecimal(dr["ctd_cantidadespecial"]);
+                cantidadventa = tipoticket.Contains("APARTADO") ? cantidad : Convert.ToDecimal(dr["ctd_cantidadventa"]);
+                cantidadespecial = tipoticket.Contains("APARTADO") ? cantidad : Convert.ToDecimal(dr["ctd_cantidadespecial"]);
 
                 // In special-inventory mode a ticket line can produce two pending rows. One is for
                 // the sales warehouse and one for the special warehouse, and each is written only
