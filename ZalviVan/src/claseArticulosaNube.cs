@@ -1687,7 +1687,7 @@ namespace ZalviVan
             sSQL += " AND spre_idhorario = " + IdHorario.ToString();
             sSQL += " AND exi_idalmacen = " + IdAlmacen.ToString();
 
-            if (FiltroSeleccionado > 1)
+            if (FiltroSeleccionado > 0)
             {
                 switch (FiltroSeleccionado)
                 {
@@ -1820,7 +1820,8 @@ namespace ZalviVan
             sSQL += "INNER JOIN articulosclasificacion2 cla2 ";
             sSQL += "ON art_idfiltro2 = cla2.fil_id ";
             sSQL += "WHERE art_status = 1 ";
-            sSQL += " AND spre_idsucursal IN(" + sucursales + ") ";
+            // One price row per article: the listed branch with the lowest id that has a price.
+            sSQL += " AND spre_idsucursal = (SELECT MIN(sp.spre_idsucursal) FROM sucursalespreciosarticulos sp WHERE sp.spre_idarticulo = art_id AND sp.spre_idhorario = " + idhorario.ToString() + " AND sp.spre_idsucursal IN(" + sucursales + ")) ";
             sSQL += " AND spre_idhorario = " + idhorario.ToString();
             sSQL += " AND exi_idalmacen IN(" + almacenes + ") ";
 
@@ -2023,8 +2024,8 @@ namespace ZalviVan
             sSQL += "MAX(art_combo) AS art_combo, ";
             sSQL += "MAX(art_paquete) AS art_paquete, ";
             sSQL += "MAX(art_idpater) AS art_idpater, ";
-            sSQL += "SUM(cor_cantidadunidades) AS cor_cantidadunidades, ";
-            sSQL += "SUM(cor_cantidadunidades2) AS cor_cantidadunidades2, ";
+            sSQL += "SUM(cor_cantidadunidades) / COUNT(DISTINCT exi_idalmacen) AS cor_cantidadunidades, ";
+            sSQL += "SUM(cor_cantidadunidades2) / COUNT(DISTINCT exi_idalmacen) AS cor_cantidadunidades2, ";
             sSQL += "MAX(exi_existencia) AS exi_existencia, ";
             sSQL += "MAX(exi_existencia2) AS exi_existencia2, ";
             sSQL += "MAX(mar_nombre) AS mar_nombre, ";
@@ -2120,8 +2121,8 @@ namespace ZalviVan
             if (separarcla2s)
             {
                 sSQL += " ORDER BY ";
-                sSQL += " cla1.fil_nombre ASC, ";
-                sSQL += " cla2.fil_nombre ASC, ";
+                sSQL += " cla1_nombre ASC, ";
+                sSQL += " cla2_nombre ASC, ";
                 switch (ordenarpor)
                 {
                     case "artnombre":
@@ -2129,11 +2130,11 @@ namespace ZalviVan
                         break;
 
                     case "artprecio":
-                        sSQL += " spre_precio " + ordenarmodo + " ";
+                        sSQL += " (SELECT MAX(spre_precio) FROM sucursalespreciosarticulos WHERE spre_idarticulo = art_id AND spre_idsucursal IN(" + sucursales + ") AND spre_idhorario = " + idhorario.ToString() + ") " + ordenarmodo + " ";
                         break;
 
                     case "artcosto":
-                        sSQL += " spre_costounidad " + ordenarmodo + " ";
+                        sSQL += " (SELECT MAX(spre_costounidad) FROM sucursalespreciosarticulos WHERE spre_idarticulo = art_id AND spre_idsucursal IN(" + sucursales + ") AND spre_idhorario = " + idhorario.ToString() + ") " + ordenarmodo + " ";
                         break;
 
                     case "artfechav":
@@ -2155,11 +2156,11 @@ namespace ZalviVan
                         break;
 
                     case "artprecio":
-                        sSQL += " spre_precio " + ordenarmodo + " ";
+                        sSQL += " (SELECT MAX(spre_precio) FROM sucursalespreciosarticulos WHERE spre_idarticulo = art_id AND spre_idsucursal IN(" + sucursales + ") AND spre_idhorario = " + idhorario.ToString() + ") " + ordenarmodo + " ";
                         break;
 
                     case "artcosto":
-                        sSQL += " spre_costounidad " + ordenarmodo + " ";
+                        sSQL += " (SELECT MAX(spre_costounidad) FROM sucursalespreciosarticulos WHERE spre_idarticulo = art_id AND spre_idsucursal IN(" + sucursales + ") AND spre_idhorario = " + idhorario.ToString() + ") " + ordenarmodo + " ";
                         break;
 
                     case "artfechav":
@@ -2539,17 +2540,21 @@ namespace ZalviVan
 
         #region Cardex
         /// <summary>
-        /// letra must be non-null and non-empty, because Substring(0, 1) throws on "". A '+' at the
+        /// letra must be non-null; an empty or blank letra lists every movement. A '+' at the
         /// start or end switches to a prefix match and removes every '+'. For example, "+ab"
         /// searches for values starting with "ab".
         /// </summary>
         public DataTable BuscarCardex(string letra, int idsucursal, int idterminal, int idmovimiento, bool limite, int inicio, int tamanio)
         {
             bool BuscarIniciaCon = false;
-            string caracterInicio = letra.Substring(0, 1);
+            if (letra.Trim().Length == 0)
+            {
+                letra = string.Empty;
+            }
+            string caracterInicio = letra.Length > 0 ? letra.Substring(0, 1) : string.Empty;
             // The trimmed length is used on the untrimmed string, so trailing blanks after the '+'
             // still leave it inside caracterFinal. For example, "ab+ " gives "+ ".
-            string caracterFinal = letra.Substring(letra.Trim().Length - 1);
+            string caracterFinal = letra.Length > 0 ? letra.Substring(letra.Trim().Length - 1) : string.Empty;
 
             if (caracterInicio.Contains("+") || caracterFinal.Contains("+"))
             {
@@ -2644,8 +2649,12 @@ namespace ZalviVan
         public int BuscarCardexContarRegistros(string letra, int idsucursal, int idterminal, int idmovimiento)
         {
             bool BuscarIniciaCon = false;
-            string caracterInicio = letra.Substring(0, 1);
-            string caracterFinal = letra.Substring(letra.Trim().Length - 1);
+            if (letra.Trim().Length == 0)
+            {
+                letra = string.Empty;
+            }
+            string caracterInicio = letra.Length > 0 ? letra.Substring(0, 1) : string.Empty;
+            string caracterFinal = letra.Length > 0 ? letra.Substring(letra.Trim().Length - 1) : string.Empty;
 
             if (caracterInicio.Contains("+") || caracterFinal.Contains("+"))
             {
@@ -2727,8 +2736,12 @@ namespace ZalviVan
         public decimal BuscarCardexSumarAjustes(string letra, int idsucursal, int idterminal, int idmovimiento)
         {
             bool BuscarIniciaCon = false;
-            string caracterInicio = letra.Substring(0, 1);
-            string caracterFinal = letra.Substring(letra.Trim().Length - 1);
+            if (letra.Trim().Length == 0)
+            {
+                letra = string.Empty;
+            }
+            string caracterInicio = letra.Length > 0 ? letra.Substring(0, 1) : string.Empty;
+            string caracterFinal = letra.Length > 0 ? letra.Substring(letra.Trim().Length - 1) : string.Empty;
 
             if (caracterInicio.Contains("+") || caracterFinal.Contains("+"))
             {
