@@ -1531,7 +1531,7 @@ namespace ZalviVan {
             GlobalSQL += " AND spre_idsucursal = " + IdSucursal.ToString();
             GlobalSQL += " AND spre_idhorario = " + IdHorario.ToString();
             GlobalSQL += " AND exi_idalmacen = " + IdAlmacen.ToString();
-            if (FiltroSeleccionado > 1) {
+            if (FiltroSeleccionado > 0) {
                 switch (FiltroSeleccionado) {
                     case 1:
                         GlobalSQL += " AND art_idfiltro1 = " + IdFiltro1.ToString();
@@ -1653,7 +1653,8 @@ namespace ZalviVan {
             GlobalSQL += "INNER JOIN articulosclasificacion2 cla2 ";
             GlobalSQL += "ON art_idfiltro2 = cla2.fil_id ";
             GlobalSQL += "WHERE art_status = 1 ";
-            GlobalSQL += " AND spre_idsucursal IN(" + sucursales + ") ";
+            // One price row per article: the listed branch with the lowest id that has a price.
+            GlobalSQL += " AND spre_idsucursal = (SELECT MIN(sp.spre_idsucursal) FROM sucursalespreciosarticulos sp WHERE sp.spre_idarticulo = art_id AND sp.spre_idhorario = " + idhorario.ToString() + " AND sp.spre_idsucursal IN(" + sucursales + ")) ";
             GlobalSQL += " AND spre_idhorario = " + idhorario.ToString();
             GlobalSQL += " AND exi_idalmacen IN(" + almacenes + ") ";
             if (cla2s.Length > 0) {
@@ -1822,8 +1823,9 @@ namespace ZalviVan {
             GlobalSQL += "MAX(art_paquete) AS art_paquete, ";
             GlobalSQL += "MAX(art_idpater) AS art_idpater, ";
 
-            GlobalSQL += "SUM(cor_cantidadunidades) AS cor_cantidadunidades, ";
-            GlobalSQL += "SUM(cor_cantidadunidades2) AS cor_cantidadunidades2, ";
+            // Each cut row repeats once per matching warehouse stock row, so the sum is divided by that count.
+            GlobalSQL += "SUM(cor_cantidadunidades) / COUNT(DISTINCT exi_idalmacen) AS cor_cantidadunidades, ";
+            GlobalSQL += "SUM(cor_cantidadunidades2) / COUNT(DISTINCT exi_idalmacen) AS cor_cantidadunidades2, ";
 
             GlobalSQL += "MAX(exi_existencia) AS exi_existencia, ";
             GlobalSQL += "MAX(exi_existencia2) AS exi_existencia2, ";
@@ -1898,6 +1900,8 @@ namespace ZalviVan {
             }
 
             GlobalSQL += " GROUP BY art_id ";
+            string precioSql = " (SELECT MAX(sp.spre_precio) FROM sucursalespreciosarticulos sp WHERE sp.spre_idarticulo = art_id AND sp.spre_idhorario = " + idhorario.ToString() + " AND sp.spre_idsucursal IN(" + sucursales + ")) ";
+            string costoSql = " (SELECT MAX(sp.spre_costounidad) FROM sucursalespreciosarticulos sp WHERE sp.spre_idarticulo = art_id AND sp.spre_idhorario = " + idhorario.ToString() + " AND sp.spre_idsucursal IN(" + sucursales + ")) ";
             if (separarcla2s) {
                 GlobalSQL += " ORDER BY ";
                 GlobalSQL += " cla1.fil_nombre ASC, ";
@@ -1907,10 +1911,10 @@ namespace ZalviVan {
                         GlobalSQL += " art_nombre " + ordenarmodo + " ";
                         break;
                     case "artprecio":
-                        GlobalSQL += " spre_precio " + ordenarmodo + " ";
+                        GlobalSQL += precioSql + ordenarmodo + " ";
                         break;
                     case "artcosto":
-                        GlobalSQL += " spre_costounidad " + ordenarmodo + " ";
+                        GlobalSQL += costoSql + ordenarmodo + " ";
                         break;
                     case "artfechav":
                         GlobalSQL += " art_nombre " + ordenarmodo + " ";
@@ -1926,10 +1930,10 @@ namespace ZalviVan {
                         GlobalSQL += " art_nombre " + ordenarmodo + " ";
                         break;
                     case "artprecio":
-                        GlobalSQL += " spre_precio " + ordenarmodo + " ";
+                        GlobalSQL += precioSql + ordenarmodo + " ";
                         break;
                     case "artcosto":
-                        GlobalSQL += " spre_costounidad " + ordenarmodo + " ";
+                        GlobalSQL += costoSql + ordenarmodo + " ";
                         break;
                     case "artfechav":
                         GlobalSQL += " art_nombre " + ordenarmodo + " ";
@@ -2271,8 +2275,11 @@ namespace ZalviVan {
         /// </summary>
         public DataTable BuscarCardex(string letra, int idsucursal, int idterminal, int idmovimiento, bool limite, int inicio, int tamanio) {
             bool MostrarDesde = false;
-            string letraInicial = letra.Substring(0, 1);
-            string letraFinal = letra.Substring(letra.Trim().Length - 1);
+            if (letra.Trim().Length == 0) {
+                letra = string.Empty;
+            }
+            string letraInicial = letra.Length > 0 ? letra.Substring(0, 1) : string.Empty;
+            string letraFinal = letra.Length > 0 ? letra.Substring(letra.Trim().Length - 1) : string.Empty;
 
             if (letraInicial.Contains("+") || letraFinal.Contains("+")) {
                 MostrarDesde = true;
@@ -2342,8 +2349,11 @@ namespace ZalviVan {
         /// </summary>
         public int BuscarCardexContarRegistros(string letra, int idsucursal, int idterminal, int idmovimiento) {
             bool MostrarDesde = false;
-            string letraInicial = letra.Substring(0, 1);
-            string letraFinal = letra.Substring(letra.Trim().Length - 1);
+            if (letra.Trim().Length == 0) {
+                letra = string.Empty;
+            }
+            string letraInicial = letra.Length > 0 ? letra.Substring(0, 1) : string.Empty;
+            string letraFinal = letra.Length > 0 ? letra.Substring(letra.Trim().Length - 1) : string.Empty;
 
             if (letraInicial.Contains("+") || letraFinal.Contains("+")) {
                 MostrarDesde = true;
@@ -2409,8 +2419,11 @@ namespace ZalviVan {
         /// </summary>
         public decimal BuscarCardexSumarAjustes(string letra, int idsucursal, int idterminal, int idmovimiento) {
             bool MostrarDesde = false;
-            string letraInicial = letra.Substring(0, 1);
-            string letraFinal = letra.Substring(letra.Trim().Length - 1);
+            if (letra.Trim().Length == 0) {
+                letra = string.Empty;
+            }
+            string letraInicial = letra.Length > 0 ? letra.Substring(0, 1) : string.Empty;
+            string letraFinal = letra.Length > 0 ? letra.Substring(letra.Trim().Length - 1) : string.Empty;
 
             if (letraInicial.Contains("+") || letraFinal.Contains("+")) {
                 MostrarDesde = true;
