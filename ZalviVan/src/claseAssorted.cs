@@ -229,7 +229,7 @@ namespace ZalviVan
                 {
                     sbInfo = new StringBuilder();
                     sbInfo.AppendLine(ClassCoX.UpdateCortes(dtCortesX, 1));
-                    datos = sbInfo.ToString().Length > 0;
+                    datos = sbInfo.ToString().Trim().Length > 0;
                     if (datos) { datos = ClassC.LlamarSp(titulocmd, sbInfo.ToString(), "local"); }
                 }
                 if (datos)
@@ -1249,7 +1249,7 @@ namespace ZalviVan
                 {
                     ClassICortes.ImprimirTotalesCorteX(idsucursal, idterminal, idcortex, abrirlocal, primeraimpresion, permisosimprimirtotales);
                 }
-                EnviarCorreoX(idcortex, idsucursal, idterminal);
+                try { EnviarCorreoX(idcortex, idsucursal, idterminal); } catch (Exception) { }
             }
             /// </FORMAXCORTE>
             /// <FORMAZCORTE>
@@ -1264,7 +1264,7 @@ namespace ZalviVan
             {
                 ClassICortes.ImprimirTotalesCorteZ(idsucursal, idterminal, idcortez, abrirlocal, primeraimpresion, permisosimprimirtotales);
             }
-            EnviarCorreoZ(idcortez, idsucursal, idterminal);
+            try { EnviarCorreoZ(idcortez, idsucursal, idterminal); } catch (Exception) { }
             /// </FORMAZCORTE>
             ResetFoliosRestaurant();
             ClassConsecLoc.ResetCuentaTemporal();
@@ -1371,8 +1371,8 @@ namespace ZalviVan
                 smtp.Credentials = CredentialCache.DefaultNetworkCredentials;
             smtp.DeliveryMethod = System.Net.Mail.SmtpDeliveryMethod.Network;
             smtp.EnableSsl = ClassSucLoc.SslCorreo;
-            // Send is synchronous; an SMTP failure throws to the caller, so the closing finishes
-            // before the error is seen and the alert after it is not shown.
+            // Send is synchronous; an SMTP failure throws to the caller after the closing has
+            // already been saved.
             smtp.Send(cData);
             cData.Dispose();
             smtp.Dispose();
