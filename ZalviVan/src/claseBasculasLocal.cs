@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.IO.Ports;
 using System.Text;
 
@@ -243,9 +244,8 @@ namespace ZalviVan
             Sql.AppendLine("bas_intervalolecturapv, ");
             Sql.AppendLine("bas_activa");
             Sql.AppendLine(") VALUES (");
-            // Values are written straight into the SQL text. Numbers, including the decimal
-            // capacity, are formatted with the current culture, so the separator it uses must
-            // match what the database expects.
+            // Values are written straight into the SQL text. The decimal capacity is formatted
+            // with the invariant culture, so its separator is always a dot.
             Sql.AppendFormat("{0},", idbascula).AppendLine();
             Sql.AppendFormat("'{0}',", Texto(modelo)).AppendLine();
             Sql.AppendFormat("'{0}',", Texto(puerto)).AppendLine();
@@ -257,7 +257,7 @@ namespace ZalviVan
             Sql.AppendFormat("'{0}',", Texto(tipobascula)).AppendLine();
             Sql.AppendFormat("'{0}',", Texto(comandoleerpeso)).AppendLine();
             Sql.AppendFormat("'{0}',", Texto(unidadlectura)).AppendLine();
-            Sql.AppendFormat("{0},", capacidad).AppendLine();
+            Sql.AppendFormat(CultureInfo.InvariantCulture, "{0},", capacidad).AppendLine();
             Sql.AppendFormat("{0},", dividir100).AppendLine();
             Sql.AppendFormat("{0},", dividir1000).AppendLine();
             Sql.AppendFormat("{0},", lecturaextra).AppendLine();
@@ -327,7 +327,7 @@ namespace ZalviVan
             Sql.AppendFormat("bas_tipobascula = '{0}', ", Texto(tipobascula)).AppendLine();
             Sql.AppendFormat("bas_comandoleerpeso = '{0}', ", Texto(comandoleerpeso)).AppendLine();
             Sql.AppendFormat("bas_unidadlectura = '{0}', ", Texto(unidadlectura)).AppendLine();
-            Sql.AppendFormat("bas_capacidad = {0}, ", capacidad).AppendLine();
+            Sql.AppendFormat(CultureInfo.InvariantCulture, "bas_capacidad = {0}, ", capacidad).AppendLine();
             Sql.AppendFormat("bas_dividir100 = {0}, ", dividir100).AppendLine();
             Sql.AppendFormat("bas_dividir1000 = {0}, ", dividir1000).AppendLine();
             Sql.AppendFormat("bas_lecturaextra = {0}, ", lecturaextra).AppendLine();
