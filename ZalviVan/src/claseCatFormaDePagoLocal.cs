@@ -231,9 +231,8 @@ namespace ZalviVan
             Cmd.Parameters.AddWithValue("@cat_descripcioninterna", DescripcionInterna);
             Cmd.Parameters.AddWithValue("@cat_cargo", Cargo);
             Cmd.Parameters.AddWithValue("@cat_idarticulocargo", IdArticuloCargo);
-            // AddWithValue with a null byte[] is rejected when the command runs. To store no image
-            // the caller must pass DBNull.Value through some other path.
-            Cmd.Parameters.AddWithValue("@cat_imagen", Imagen);
+            // A null byte[] is sent as DBNull.Value, so the row is stored with no image.
+            Cmd.Parameters.Add("@cat_imagen", SqlDbType.VarBinary).Value = (object)Imagen ?? DBNull.Value;
             Cmd.Parameters.AddWithValue("@cat_activoenventa", ActivoVenta);
             Cmd.Parameters.AddWithValue("@cat_activoencfdi", ActivoCfdi);
             Cmd.Parameters.AddWithValue("@cat_pinpad", PinPad);
@@ -289,7 +288,7 @@ namespace ZalviVan
             Cmd.Parameters.AddWithValue("@cat_descripcioninterna", DescripcionInterna);
             Cmd.Parameters.AddWithValue("@cat_cargo", Cargo);
             Cmd.Parameters.AddWithValue("@cat_idarticulocargo", IdArticuloCargo);
-            Cmd.Parameters.AddWithValue("@cat_imagen", Imagen);
+            Cmd.Parameters.Add("@cat_imagen", SqlDbType.VarBinary).Value = (object)Imagen ?? DBNull.Value;
             Cmd.Parameters.AddWithValue("@cat_activoenventa", ActivoVenta);
             Cmd.Parameters.AddWithValue("@cat_activoencfdi", ActivoCfdi);
             Cmd.Parameters.AddWithValue("@cat_favorito", Favorito);
