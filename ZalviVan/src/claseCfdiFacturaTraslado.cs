@@ -65,16 +65,15 @@ namespace ZalviVan
                 // Line items are read by the same three keys from whichever cloud store NubeAmazon
                 // selects, not from dtCfdi.
                 DataTable dtCfdiDet = LeerCfdiDetalle(idlocal, idsucursal, idterminal);
-                // An invoice with no line items ends the loop and the method returns an empty
-                // string, so any later rows in dtCfdi are not copied.
+                // An invoice with no line items keeps only its header, and the loop goes on with
+                // the later rows in dtCfdi.
                 if (ClassAb.DatatableWhithRows(dtCfdiDet))
                 {
                     ret += ClassFtLoc.InsertCFDI_Detalle(idlocal, idsucursal, idterminal, dtCfdiDet);
                 }
                 else
                 {
-                    ret = String.Empty;
-                    break;
+                    continue;
                 }
             }
 
