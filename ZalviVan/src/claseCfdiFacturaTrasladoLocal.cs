@@ -254,15 +254,25 @@ namespace ZalviVan
                         enviadoxemail,
                         subido,
                         statuss);
-                // Lines are looked up by idlocal only, not by branch and terminal.
+                // Lines are looked up by idlocal and then kept only for this branch and terminal.
                 // InsertCFDI_Detalle needs at least one line, as noted on that method.
                 DataTable dtConceptos = LeerCfdiDetalle(
                     idlocal);
-                sqlinserts += InsertCFDI_Detalle(
-                    idlocal,
-                    idsucursal,
-                    idterminal,
-                    dtConceptos);
+                DataTable dtConceptosLlave = dtConceptos.Clone();
+                foreach (DataRow drDet in dtConceptos.Select(
+                    "det_idsucursal = " + idsucursal.ToString() +
+                    " AND det_idterminal = " + idterminal.ToString()))
+                {
+                    dtConceptosLlave.ImportRow(drDet);
+                }
+                if (dtConceptosLlave.Rows.Count > 0)
+                {
+                    sqlinserts += InsertCFDI_Detalle(
+                        idlocal,
+                        idsucursal,
+                        idterminal,
+                        dtConceptosLlave);
+                }
             }
 
             return sqlinserts;
