@@ -77,6 +77,17 @@ namespace ZalviVan {
 				int cfd_guardado = 				1;
 				int cfd_status2 = 				Convert.ToInt32(row["cfd_status"]);
 
+				// Child rows are read through this class, so they come from whichever cloud store
+				// is active, not from the local store that is cleared below.
+				DataTable dtCfdiDetalle = 	LeerCfdiDetalle(cfd_idlocal, cfd_idsucursal, cfd_idterminal);
+				DataTable dtCfdiDetImpuestos = LeerCfdiDetImpuestos(cfd_idlocal, cfd_idsucursal, cfd_idterminal);
+				DataTable dtCFdiTraslados = LeerCfdiTraslados(cfd_idlocal, cfd_idsucursal, cfd_idterminal);
+				DataTable dtCfdiRetenciones = LeerCfdiRetenciones(cfd_idlocal, cfd_idsucursal, cfd_idterminal);
+				DataTable dtCfdiPedimentos = LeerCfdiPedimentos(cfd_idlocal, cfd_idsucursal, cfd_idterminal);
+				if (!ClassAb.DatatableWhithRows(dtCfdiDetalle, dtCfdiDetImpuestos, dtCFdiTraslados)) {
+					continue;
+				}
+
 				// The six local tables for this invoice key are cleared first. Copying the same
 				// invoice twice then replaces its rows instead of duplicating them.
 				error = error + ClassFLoc.BorrarCfdiSingle(cfd_idlocal, cfd_idsucursal, cfd_idterminal);
@@ -98,14 +109,6 @@ namespace ZalviVan {
 							cfd_status, cfd_fechaprocesocanc, cfd_uuidnumero, cfd_fechaemision, cfd_pagado, 
 							cfd_fechapagado, cfd_comentarios, cfd_idusuario, cfd_enviadoxemail, cfd_guardado, cfd_status2);
 
-				// Child rows are read through this class, so they come from whichever cloud store
-				// is active, not from the local store that was just cleared.
-				DataTable dtCfdiDetalle = 	LeerCfdiDetalle(cfd_idlocal, cfd_idsucursal, cfd_idterminal);
-				DataTable dtCfdiDetImpuestos = LeerCfdiDetImpuestos(cfd_idlocal, cfd_idsucursal, cfd_idterminal);
-				DataTable dtCFdiTraslados = LeerCfdiTraslados(cfd_idlocal, cfd_idsucursal, cfd_idterminal);
-				DataTable dtCfdiRetenciones = LeerCfdiRetenciones(cfd_idlocal, cfd_idsucursal, cfd_idterminal);
-				DataTable dtCfdiPedimentos = LeerCfdiPedimentos(cfd_idlocal, cfd_idsucursal, cfd_idterminal);
-
 				// Child rows are inserted only when the shared check on the detail, tax and
 				// transfer tables passes. Withholdings and customs entries are not part of that
 				// check.
@@ -116,8 +119,7 @@ namespace ZalviVan {
 					error = error + ClassFLoc.InsertCFDI_RetencionesMM(cfd_idlocal, cfd_idsucursal, cfd_idterminal, dtCfdiRetenciones);
 					error = error + ClassFLoc.InsertCFDI_Pedimentos(cfd_idlocal, cfd_idsucursal, cfd_idterminal, dtCfdiPedimentos);
 				} else {
-					error = string.Empty;
-					break;
+					continue;
 				}
 			}
 			return error;
