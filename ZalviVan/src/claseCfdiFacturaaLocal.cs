@@ -775,7 +775,7 @@ namespace ZalviVan
 
             if (Moneda != "todo")
             {
-                instruccion += " AND cfd_moneda = '" + (Moneda ?? string.Empty).Replace("'", "''") + "' ";
+                instruccion += " AND mon_clavesat = '" + (Moneda ?? string.Empty).Replace("'", "''") + "' ";
             }
 
             instruccion += " AND cfd_status IN(" + ListaEnteros(statuss) + ") ";
@@ -805,7 +805,7 @@ namespace ZalviVan
 
             if (Moneda != "todo")
             {
-                instruccion += " AND cfd_moneda = '" + (Moneda ?? string.Empty).Replace("'", "''") + "' ";
+                instruccion += " AND mon_clavesat = '" + (Moneda ?? string.Empty).Replace("'", "''") + "' ";
             }
 
             instruccion += " AND cfd_status IN(" + ListaEnteros(statuss) + ") ";
@@ -1786,8 +1786,8 @@ namespace ZalviVan
             // is saved exactly as parsed.
             if (adecliente > 0)
             {
-                // Every addenda element is created with the prefix cfdi and this namespace URI.
-                string ns = "http://www.sat.gob.mx/cfd/3";
+                // Every addenda element is created with the prefix cfdi and the root element's namespace URI.
+                string ns = dcxml.DocumentElement.NamespaceURI;
 
                 //Addenda
                 XmlElement addenda = dcxml.CreateElement("cfdi", "Addenda", ns);
