@@ -164,7 +164,7 @@ namespace ZalviVan
 			if (Mes > 0)
 				sqlquery += " AND MONTH(cfd_fechaemision) = " + Mes;
 			if (Moneda != "todo")
-				sqlquery += " AND cfd_moneda = '" + (Moneda ?? "").Replace("'", "''") + "' ";
+				sqlquery += " AND mon_clavesat = '" + (Moneda ?? "").Replace("'", "''") + "' ";
 
 			sqlquery += " AND cfd_status IN(" + ListaSql(statuss) + ") ";
 
@@ -187,7 +187,7 @@ namespace ZalviVan
 			if (idterminal > 0)
 				sqlquery += " AND cfd_idterminal = " + idterminal;
 			if (Moneda != "todo")
-				sqlquery += " AND cfd_moneda = '" + (Moneda ?? "").Replace("'", "''") + "' ";
+				sqlquery += " AND mon_clavesat = '" + (Moneda ?? "").Replace("'", "''") + "' ";
 
 			sqlquery += " AND cfd_status IN(" + ListaSql(statuss) + ") ";
 
@@ -576,12 +576,12 @@ namespace ZalviVan
 			sqlquery += "FROM cfdisfacturas ";
 			sqlquery += "INNER JOIN monedas ";
 			sqlquery += "ON cfd_idmoneda = mon_id ";
-			// Detail and customs rows are joined on the invoice key alone, so an invoice with 3
-			// detail lines and 2 customs records yields 6 rows.
+			// Detail rows are joined on the invoice key, and each customs row is joined to its own
+			// detail line through the temp id.
 			sqlquery += "INNER JOIN cfdisfacturasdetalle ";
 			sqlquery += "ON det_idlocal = cfd_idlocal AND det_idsucursal = cfd_idsucursal AND det_idterminal = cfd_idterminal ";
 			sqlquery += "INNER JOIN cfdisfacturaspedimentos ";
-			sqlquery += "ON ped_idlocal = cfd_idlocal AND ped_idsucursal = cfd_idsucursal AND ped_idterminal = cfd_idterminal ";
+			sqlquery += "ON ped_idlocal = cfd_idlocal AND ped_idsucursal = cfd_idsucursal AND ped_idterminal = cfd_idterminal AND ped_idtemp = det_idtemp ";
 
 			sqlquery += "INNER JOIN clientes ";
 			sqlquery += "ON cfd_idcliente = cli_id ";
