@@ -176,7 +176,7 @@ namespace ZalviVan
             }
             if (Moneda != "todo")
             {
-                Comando += " AND cfd_moneda = '" + MySqlHelper.EscapeString(Moneda ?? string.Empty) + "' ";
+                Comando += " AND mon_clavesat = '" + MySqlHelper.EscapeString(Moneda ?? string.Empty) + "' ";
             }
             Comando += " AND cfd_status IN(" + ListaSql(statuss) + ") ";
             Comando += " ORDER BY cfd_fechaemision DESC";
@@ -201,7 +201,7 @@ namespace ZalviVan
             }
             if (Moneda != "todo")
             {
-                Comando += " AND cfd_moneda = '" + MySqlHelper.EscapeString(Moneda ?? string.Empty) + "' ";
+                Comando += " AND mon_clavesat = '" + MySqlHelper.EscapeString(Moneda ?? string.Empty) + "' ";
             }
             Comando += " AND cfd_status IN(" + ListaSql(statuss) + ") ";
             Comando += " ORDER BY cfd_fechaemision DESC";
@@ -606,11 +606,10 @@ namespace ZalviVan
             Comando += "ON cfd_idmoneda = mon_id ";
             Comando += "INNER JOIN cfdisfacturasdetalle ";
             Comando += "ON det_idlocal = cfd_idlocal AND det_idsucursal = cfd_idsucursal AND det_idterminal = cfd_idterminal ";
-            // Customs records are joined on the invoice key alone, not on the detail line. Each
-            // selected line therefore repeats once for every customs record of the invoice: 3
-            // lines and 2 records give 6 rows.
+            // Customs records are joined on the invoice key and on the detail line's temp id, so
+            // each selected line only carries its own customs records.
             Comando += "INNER JOIN cfdisfacturaspedimentos ";
-            Comando += "ON ped_idlocal = cfd_idlocal AND ped_idsucursal = cfd_idsucursal AND ped_idterminal = cfd_idterminal ";
+            Comando += "ON ped_idlocal = cfd_idlocal AND ped_idsucursal = cfd_idsucursal AND ped_idterminal = cfd_idterminal AND ped_idtemp = det_idtemp ";
             Comando += "INNER JOIN clientes ";
             Comando += "ON cfd_idcliente = cli_id ";
             Comando += "INNER JOIN clientesdirecciones ";
