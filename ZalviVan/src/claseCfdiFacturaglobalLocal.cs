@@ -438,7 +438,7 @@ namespace ZalviVan
                 DataTable dt = this.LeerDetalle(idlocal, idsucursal, idterminal);
                 strSQL += this.InsertCFDI_DetalleMM(idlocal, idsucursal, idterminal, dt);
                 //traslados de cfdi                
-                DataTable dt2 = this.LeerTraslados(idlocal);
+                DataTable dt2 = this.LeerTraslados(idlocal, idsucursal, idterminal);
                 strSQL += this.InsertCFDI_TrasladosMM(idlocal, idsucursal, idterminal, dt2);
             }
 
@@ -945,6 +945,7 @@ namespace ZalviVan
                 strtemp += "det_idticket, ";
                 strtemp += "det_idsucursal, ";
                 strtemp += "det_idterminal, ";
+                strtemp += "det_idcortez, ";
                 strtemp += "det_iniciofolio, ";
                 strtemp += "det_fecha, ";
                 strtemp += "det_cantidad, ";
@@ -962,6 +963,7 @@ namespace ZalviVan
                 strtemp += "{3}, ";
                 strtemp += "{4}, ";
                 strtemp += "{5}, ";
+                strtemp += "{15}, ";
                 strtemp += "'{6}', ";
                 strtemp += "'{7}', ";
                 strtemp += "'{8}', ";
@@ -976,6 +978,7 @@ namespace ZalviVan
                 string idticket = dr["det_idticket"].ToString();
                 string det_idsucursal = dr["det_idsucursal"].ToString();
                 string det_idterminal = dr["det_idterminal"].ToString();
+                string det_idcortez = dr["det_idcortez"].ToString();
                 string det_iniciofolio = dr["det_iniciofolio"].ToString();
                 // The date is formatted explicitly so the SQL text does not depend on the culture
                 // of the DataRow value's default ToString.
@@ -991,7 +994,7 @@ namespace ZalviVan
                 strtemp = string.Format(strtemp, idlocal, idsucursal, idterminal,
                     idticket, det_idsucursal, det_idterminal, EscaparSql(det_iniciofolio),
                     det_fecha, EscaparSql(det_cantidad), EscaparSql(det_descripcion), EscaparSql(det_claveprodser), EscaparSql(det_claveum), EscaparSql(det_unidaddemedida),
-                    EscaparSql(det_preciounitario), EscaparSql(det_importeunitario));
+                    EscaparSql(det_preciounitario), EscaparSql(det_importeunitario), det_idcortez);
 
                 //agretar linea
                 strSQL += strtemp;
@@ -1175,6 +1178,27 @@ namespace ZalviVan
             strSQL += " ORDER BY tra_descripcion ASC ";
 
             return ClassC.LeerTablaLocal(strSQL);
+        }
+
+        /// <summary>
+        /// Devuelve las partidas de traslado del cfdi indicado por id local, sucursal y terminal
+        /// </summary>
+        /// <param name="idlocal"></param>
+        /// <param name="idsucursal"></param>
+        /// <param name="idterminal"></param>
+        /// <returns></returns>
+        private DataTable LeerTraslados(int idlocal, int idsucursal, int idterminal)
+        {
+            SqlCommand cmd = new SqlCommand("SELECT * " +
+                "FROM cfdisglobaltraslados " +
+                "WHERE tra_idlocal = @tra_idlocal " +
+                " AND tra_idsucursallocal = @tra_idsucursallocal " +
+                " AND tra_idterminallocal = @tra_idterminallocal " +
+                " ORDER BY tra_descripcion ASC ");
+            cmd.Parameters.AddWithValue("@tra_idlocal", idlocal);
+            cmd.Parameters.AddWithValue("@tra_idsucursallocal", idsucursal);
+            cmd.Parameters.AddWithValue("@tra_idterminallocal", idterminal);
+            return ClassC.LeerTablaLocal(cmd);
         }
 
         //****************************
@@ -1443,7 +1467,7 @@ namespace ZalviVan
             cmd.Parameters.AddWithValue("@cfd_idlocal", idlocal);
             cmd.Parameters.AddWithValue("@cfd_idsucursal", idsucursal);
             cmd.Parameters.AddWithValue("@cfd_idterminal", idterminal);
-            return ClassC.EjecutarComandoLocal(cmd);
+            return ClassC.EjecutarComandoLocalCfdi(cmd);
         }
 
         /// <summary>
