@@ -51,16 +51,16 @@ namespace ZalviVan
                 string cfdserie = drr["cfd_serie"].ToString();
                 string cfdfolio = drr["cfd_folio"].ToString();
                 string cfdversion = drr["cfd_version"].ToString();
-                DateTime cfdfechapago = Convert.ToDateTime(dtCfdi.Rows[0]["cfd_fechapago"]);
-                string cfdmonto = dtCfdi.Rows[0]["cfd_monto"].ToString();
-                int cfdidmonedap = Convert.ToInt32(dtCfdi.Rows[0]["cfd_idmonedap"]);
-                string cfdmonedap = dtCfdi.Rows[0]["cfd_monedap"].ToString();
-                string cfdmonedapclave = dtCfdi.Rows[0]["cfd_monedapclave"].ToString();
-                int cfdidformapagop = Convert.ToInt32(dtCfdi.Rows[0]["cfd_idformapagop"]);
-                string cfdformapagop = dtCfdi.Rows[0]["cfd_formapagop"].ToString();
-                string cfdformapagopclave = dtCfdi.Rows[0]["cfd_formapagopclave"].ToString();
-                string cfdreferenciacuenta = dtCfdi.Rows[0]["cfd_referenciacuenta"].ToString() ?? string.Empty;
-                string cfdtipocambiop = dtCfdi.Rows[0]["cfd_tipocambiop"].ToString();
+                DateTime cfdfechapago = Convert.ToDateTime(drr["cfd_fechapago"]);
+                string cfdmonto = drr["cfd_monto"].ToString();
+                int cfdidmonedap = Convert.ToInt32(drr["cfd_idmonedap"]);
+                string cfdmonedap = drr["cfd_monedap"].ToString();
+                string cfdmonedapclave = drr["cfd_monedapclave"].ToString();
+                int cfdidformapagop = Convert.ToInt32(drr["cfd_idformapagop"]);
+                string cfdformapagop = drr["cfd_formapagop"].ToString();
+                string cfdformapagopclave = drr["cfd_formapagopclave"].ToString();
+                string cfdreferenciacuenta = drr["cfd_referenciacuenta"].ToString() ?? string.Empty;
+                string cfdtipocambiop = drr["cfd_tipocambiop"].ToString();
                 int cfdidcliente = Convert.ToInt32(drr["cfd_idcliente"]);
                 string cfdrazoncliente = drr["cfd_razonsocialcliente"].ToString();
                 string cfdrfccliente = drr["cfd_rfccliente"].ToString();
@@ -122,8 +122,7 @@ namespace ZalviVan
                 }
                 else
                 {
-                    msjerror = string.Empty;
-                    break;
+                    continue;
                 }
             }
 
