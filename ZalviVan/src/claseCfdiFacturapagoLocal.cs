@@ -987,8 +987,8 @@ namespace ZalviVan
                     sqlDet += "ret_idsucursal, ";
                     sqlDet += "ret_idterminal, ";
                     sqlDet += "ret_idcfdipadre, ";
-                    sqlDet += "tra_idsucursalpadre, ";
-                    sqlDet += "tra_idterminalpadre, ";
+                    sqlDet += "ret_idsucursalpadre, ";
+                    sqlDet += "ret_idterminalpadre, ";
                     sqlDet += "ret_idtemp, ";
                     sqlDet += "ret_importe, ";
                     sqlDet += "ret_tasa, ";
