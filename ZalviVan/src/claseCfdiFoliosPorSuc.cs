@@ -109,18 +109,27 @@ namespace ZalviVan
             SbUpdate.AppendLine("UPDATE cfdisfoliossucs SET ");
             SbUpdate.AppendFormat("cfd_idcfdispac = {0}, ", idcfdispac).AppendLine();
             SbUpdate.AppendFormat("cfd_idpac = {0}, ", idpac).AppendLine();
-            SbUpdate.AppendFormat("cfd_pac = {0}, ", pac).AppendLine();
-            SbUpdate.AppendFormat("cfd_usuariopac = {0}, ", usuariopac).AppendLine();
-            SbUpdate.AppendFormat("cfd_contrasenapac = {0}, ", contrasenapac).AppendLine();
-            SbUpdate.AppendFormat("cfd_contratopac = {0}, ", contratopac).AppendLine();
+            SbUpdate.AppendFormat("cfd_pac = '{0}', ", TextoSql(pac)).AppendLine();
+            SbUpdate.AppendFormat("cfd_usuariopac = '{0}', ", TextoSql(usuariopac)).AppendLine();
+            SbUpdate.AppendFormat("cfd_contrasenapac = '{0}', ", TextoSql(contrasenapac)).AppendLine();
+            SbUpdate.AppendFormat("cfd_contratopac = '{0}', ", TextoSql(contratopac)).AppendLine();
             SbUpdate.AppendFormat("cfd_idsucursal = {0}, ", idsucursal).AppendLine();
             SbUpdate.AppendFormat("cfd_iddoc = {0}, ", iddoc).AppendLine();
-            SbUpdate.AppendFormat("cfd_doc = {0}, ", doc).AppendLine();
+            SbUpdate.AppendFormat("cfd_doc = '{0}', ", TextoSql(doc)).AppendLine();
             SbUpdate.AppendFormat("cfd_idmetodopago = {0}, ", idmetodopago).AppendLine();
             SbUpdate.AppendFormat("cfd_folio = {0}, ", folio).AppendLine();
-            SbUpdate.AppendFormat("cfd_serie = {0} ", serie).AppendLine();
+            SbUpdate.AppendFormat("cfd_serie = '{0}' ", TextoSql(serie)).AppendLine();
             SbUpdate.AppendFormat("WHERE cfd_id = {0};", idf).AppendLine();
             return ClassC.EjecutarNonQuery(SbUpdate.ToString(), ClassAb.Cnube);
+        }
+        /// <summary>
+        /// Escapes a text value for the active cloud store: MySQL takes backslash escapes, SQL
+        /// Server only doubles the single quote.
+        /// </summary>
+        private static string TextoSql(string valor)
+        {
+            valor = valor ?? string.Empty;
+            return claseTemporal.NubeAmazon ? MySqlHelper.EscapeString(valor) : valor.Replace("'", "''");
         }
         public Boolean UpdateCfdiFolios(int idf, int facturando, string facturandofecha)
         {
