@@ -83,6 +83,15 @@ namespace ZalviVan
                 int subido = 1;
                 int status = Convert.ToInt32(rrc["cfd_status"]);
 
+                // Detail lines are read from the active cloud database, not from dtCfdi, so this
+                // runs one cloud query per record. A record without detail lines is skipped and
+                // its local copy is left untouched.
+                DataTable dtCfdiDetalle = LeerCfdiDetalle(idlocal, idsucursal, idterminal, tiponota);
+                if (!ClassAb.DatatableWhithRows(dtCfdiDetalle))
+                {
+                    continue;
+                }
+
                 // The local header and its detail rows are deleted first so that re-copying a
                 // record already present replaces it instead of duplicating it; the detail delete
                 // needs tiponota because the detail rows depend on the note type.
@@ -95,21 +104,7 @@ namespace ZalviVan
                             idmotivocancelacion, motivocancelacion, fechacancelacion, cancelable, statusprocesocancelacion,
                             fechaprocesocancelacion, uuidnumero, fechaemision, comentarios, idusuario, enviadoxemail, subido, status);
 
-                // Detail lines are read from the active cloud database, not from dtCfdi, so this
-                // runs one cloud query per record.
-                DataTable dtCfdiDetalle = LeerCfdiDetalle(idlocal, idsucursal, idterminal, tiponota);
-                if (ClassAb.DatatableWhithRows(dtCfdiDetalle))
-                {
-                    Cadena += ClassNcLoc.InsertCFDI_DetalleMM(idlocal, idsucursal, idterminal, tiponota, dtCfdiDetalle);
-                }
-                else
-                {
-                    // An empty detail table for any record discards every message gathered so far
-                    // and stops the loop, so the caller gets an empty string for the whole batch
-                    // even though the earlier records are already deleted and re-inserted locally.
-                    Cadena = string.Empty;
-                    break;
-                }
+                Cadena += ClassNcLoc.InsertCFDI_DetalleMM(idlocal, idsucursal, idterminal, tiponota, dtCfdiDetalle);
             }
             return Cadena;
         }
@@ -310,7 +305,7 @@ namespace ZalviVan
             DataTable dt = new DataTable();
 
             // Only "CLIENTE" and "GLOBAL" are recognised, case-sensitively; any other value yields
-            // an empty table, which makes InsertCfdiMM abandon the batch.
+            // an empty table, which makes InsertCfdiMM skip that record.
             switch (tiponota)
             {
                 case "CLIENTE":
