@@ -88,13 +88,14 @@ namespace ZalviVan
             return ClassConexion.EjecutarComandoNube(Comando);
         }
         /// <summary>
-        /// The WHERE clause filters only on cit_idcita, so the branch parameter added below is not
-        /// referenced by the SQL. Bookings with this id in every branch are deleted.
+        /// The WHERE clause filters on cit_idcita and cit_idsucursal, so only the booking with this
+        /// id in the given branch is deleted.
         /// </summary>
         public bool BorrarCita(long IdCita, int IdSucursal)
         {
             SqlCommand Comando = new SqlCommand("DELETE FROM citasrecursos " +
-                                                 " WHERE cit_idcita = @cit_idcita");
+                                                 " WHERE cit_idcita = @cit_idcita" +
+                                                 " AND cit_idsucursal = @cit_idsucursal");
 
             Comando.Parameters.AddWithValue("@cit_idcita", IdCita);
             Comando.Parameters.AddWithValue("@cit_idsucursal", IdSucursal);
