@@ -339,7 +339,7 @@ namespace ZalviVan
             strSQL += " WHERE pedcb_idsucursal = " + idsucursal.ToString();
             strSQL += " AND ";
             strSQL += " (";
-            strSQL += " pedcb_id = '" + letraSegura + "' OR ";
+            strSQL += " CONVERT(VARCHAR(20), pedcb_id) = '" + letraSegura + "' OR ";
             strSQL += " cli_nombre LIKE '%" + letraSegura + "%' ";
             strSQL += " ) ";
             strSQL += " ORDER BY pedcb_fechaentrega DESC";
@@ -484,7 +484,7 @@ namespace ZalviVan
             strSQL += " INNER JOIN articulos ";
             strSQL += " ON pcbd_idarticulo = art_id ";
             strSQL += " INNER JOIN pedidosctebasico ";
-            strSQL += " ON pcbd_idpedido = pedcb_id ";
+            strSQL += " ON pcbd_idpedido = pedcb_id AND pcbd_idsucursal = pedcb_idsucursal ";
             strSQL += " INNER JOIN clientes ";
             strSQL += " ON pedcb_idcliente = cli_id ";
             strSQL += " WHERE pedcb_fechaentrega BETWEEN '" + FechaInicio.ToString("yyyy-MM-dd") + "' ";
@@ -517,7 +517,7 @@ namespace ZalviVan
             strSQL += " INNER JOIN articulos ";
             strSQL += " ON pcbd_idarticulo = art_id ";
             strSQL += " INNER JOIN pedidosctebasico ";
-            strSQL += " ON pcbd_idpedido = pedcb_id ";
+            strSQL += " ON pcbd_idpedido = pedcb_id AND pcbd_idsucursal = pedcb_idsucursal ";
             strSQL += " WHERE pedcb_fechaentrega BETWEEN '" + FechaInicio.ToString("yyyy-MM-dd") + "' ";
             strSQL += " AND '" + FechaFin.ToString("yyyy-MM-dd") + " 23:59:59' ";
             if (idsucursal > 0)
@@ -531,7 +531,8 @@ namespace ZalviVan
             strSQL += " GROUP BY ";
             strSQL += " pcbd_um, ";
             strSQL += " art_nombre, ";
-            strSQL += " pcbd_observaciones ";
+            strSQL += " pcbd_observaciones, ";
+            strSQL += " pcbd_idarticulo ";
             strSQL += " ORDER BY art_nombre ASC";
             return ClassConexion.LeerTablaNube(strSQL);
         }
