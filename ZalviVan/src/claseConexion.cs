@@ -1355,9 +1355,8 @@ namespace ZalviVan
         }
         /// <summary>
         /// With mostraralerta false, the method returns false at the first failing check. With it
-        /// true, every check runs and ok ends up holding only the result of the last one
-        /// (VersionVersatil contains versionlocal). The alert block below then reports the first
-        /// problem it finds.
+        /// true, every check runs and ok stays true only if all of them pass. The alert block
+        /// below then reports the first problem it finds.
         /// </summary>
         public bool NubeActualizadaAll(bool mostraralerta)
         {
@@ -1368,22 +1367,22 @@ namespace ZalviVan
             bool ok = versionnube.Length > 0;
             if (!ok && !mostraralerta) { return false; }
 
-            ok = versionserver.Length > 0;
+            ok = ok && versionserver.Length > 0;
             if (!ok && !mostraralerta) { return false; }
 
-            ok = versionlocal.Length > 0;
+            ok = ok && versionlocal.Length > 0;
             if (!ok && !mostraralerta) { return false; }
 
             // Contains is a substring test, so a stored version "2.1" passes when VersionVersatil
             // is "2.1.5". The length checks above keep an empty version, which any string
             // contains, from passing on its own.
-            ok = claseTemporal.VersionVersatil.Contains(versionnube);
+            ok = ok && claseTemporal.VersionVersatil.Contains(versionnube);
             if (!ok && !mostraralerta) { return false; }
 
-            ok = claseTemporal.VersionVersatil.Contains(versionserver);
+            ok = ok && claseTemporal.VersionVersatil.Contains(versionserver);
             if (!ok && !mostraralerta) { return false; }
 
-            ok = claseTemporal.VersionVersatil.Contains(versionlocal);
+            ok = ok && claseTemporal.VersionVersatil.Contains(versionlocal);
             if (!ok && !mostraralerta) { return false; }
              
             if (!ok & mostraralerta)
@@ -1421,13 +1420,13 @@ namespace ZalviVan
             bool ok = versionnube.Length > 0;
             if (!ok && !mostraralerta) { return false; }
 
-            ok = versionlocal.Length > 0;
+            ok = ok && versionlocal.Length > 0;
             if (!ok && !mostraralerta) { return false; }
 
-            ok = claseTemporal.VersionVersatil.Contains(versionnube);
+            ok = ok && claseTemporal.VersionVersatil.Contains(versionnube);
             if (!ok && !mostraralerta) { return false; }
 
-            ok = claseTemporal.VersionVersatil.Contains(versionlocal);
+            ok = ok && claseTemporal.VersionVersatil.Contains(versionlocal);
             if (!ok && !mostraralerta) { return false; }
 
             //Licencia y GuidEquipo
