@@ -35,10 +35,12 @@ namespace ZalviVan
         public int LeerSiguienteCuentaTemporal()
         {
             string strSQL = "SELECT ";
-            // If no rows exist, this returns 1, matching the value ResetCuentaTemporal writes. MAX
-            // reads across all rows, while the updates touch only con_id 1.
+            // If row con_id 1 does not exist, this returns 1, matching the value
+            // ResetCuentaTemporal writes. MAX reads only row con_id 1, the same row the updates
+            // touch.
             strSQL += " ISNULL(MAX(con_cuentatemporal), 1) ";
             strSQL += " FROM consecutivos ";
+            strSQL += " WHERE con_id = 1 ";
 
             return ClassCon.LeerIntLocal(strSQL);
         }//Fin del método LeerSiguienteCuentaTemporal
