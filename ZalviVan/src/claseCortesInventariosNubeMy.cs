@@ -87,7 +87,7 @@ namespace ZalviVan
         {
             string sentencia;
             // Drops any token that is not a whole number, so " 3, x,7" becomes "3,7" and only
-            // digits and commas are placed inside IN(...).
+            // digits and commas (or NULL when none remain) are placed inside IN(...).
             string articulos = string.Join(",", (ListaArticulos ?? "").Split(',').Select(s => s.Trim()).Where(s => { long n; return long.TryParse(s, out n); }));
 
             sentencia = "SELECT * ";
@@ -96,7 +96,7 @@ namespace ZalviVan
             // The date is written in culture-independent yyyy-MM-dd form and matched against the
             // date only.
             sentencia += " AND cori_fecha = '" + Fecha.ToString("yyyy-MM-dd") + "' ";
-            sentencia += " AND cori_idarticulo IN(" + articulos + ")";
+            sentencia += " AND cori_idarticulo IN(" + (articulos.Length > 0 ? articulos : "NULL") + ")";
 
             return ClassConexion.LeerTablaNubeMy(sentencia);
         }
