@@ -594,21 +594,21 @@ namespace ZalviVan
             )
         {
             // Single quotes are doubled so a text such as 3/4' stays inside its quoted literal as
-            // 3/4''. Backslashes are removed from the article name only, because under MySQL
+            // 3/4''. Backslashes are removed from every text value, because under MySQL
             // string rules a backslash before the closing quote would escape it.
             articulo = articulo.Replace("'", "''")
                             .Replace("\\", string.Empty);
             // articulo and cliente are not checked for null, so they must be non-null here. The
             // other texts may be null; string.Format writes a null argument as nothing, which
             // gives '' in the statement.
-            cliente = cliente.Replace("'", "''");
-            um = um == null ? um : um.Replace("'", "''");
-            um2 = um2 == null ? um2 : um2.Replace("'", "''");
-            usuario = usuario == null ? usuario : usuario.Replace("'", "''");
-            vendedor = vendedor == null ? vendedor : vendedor.Replace("'", "''");
-            marca = marca == null ? marca : marca.Replace("'", "''");
-            cla1 = cla1 == null ? cla1 : cla1.Replace("'", "''");
-            cla2 = cla2 == null ? cla2 : cla2.Replace("'", "''");
+            cliente = cliente.Replace("'", "''").Replace("\\", string.Empty);
+            um = um == null ? um : um.Replace("'", "''").Replace("\\", string.Empty);
+            um2 = um2 == null ? um2 : um2.Replace("'", "''").Replace("\\", string.Empty);
+            usuario = usuario == null ? usuario : usuario.Replace("'", "''").Replace("\\", string.Empty);
+            vendedor = vendedor == null ? vendedor : vendedor.Replace("'", "''").Replace("\\", string.Empty);
+            marca = marca == null ? marca : marca.Replace("'", "''").Replace("\\", string.Empty);
+            cla1 = cla1 == null ? cla1 : cla1.Replace("'", "''").Replace("\\", string.Empty);
+            cla2 = cla2 == null ? cla2 : cla2.Replace("'", "''").Replace("\\", string.Empty);
 
             // Arguments must follow the column list exactly, 81 values from {0} to {80}. Only
             // placeholders 1, 8, 10, 12, 64, 66, 68, 70, 72 and 74 (the date and the texts) are
