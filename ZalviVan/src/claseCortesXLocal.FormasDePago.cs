@@ -100,7 +100,7 @@ namespace ZalviVan
                 sql += "{12}  ";
                 sql += ");" + Environment.NewLine;
                 // The date keeps whole seconds and drops any fraction of a second.
-                sql = string.Format(sql, idsucursal, idter, idtic, idtemp, fecha.ToString("yyyy-MM-dd HH:mm:ss"), idformapago, idmoneda, tipocambio, cantidad, cantidadm1, idcortex, idcortez, e);
+                sql = string.Format(System.Globalization.CultureInfo.InvariantCulture, sql, idsucursal, idter, idtic, idtemp, fecha.ToString("yyyy-MM-dd HH:mm:ss"), idformapago, idmoneda, tipocambio, cantidad, cantidadm1, idcortex, idcortez, e);
 
                 q += sql;
             }
