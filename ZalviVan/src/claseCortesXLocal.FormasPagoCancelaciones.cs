@@ -191,7 +191,7 @@ namespace ZalviVan
             string cmd = "SELECT * ";
             cmd += " FROM cortesformapago ";
             cmd += " WHERE corf_enviado = 0 ";
-            cmd += " ORDER BY corf_idticket ASC ";
+            cmd += " ORDER BY corf_idticket ASC, corf_idsucursal ASC, corf_idterminal ASC, corf_idcortex ASC, corf_idtemp ASC ";
             if (limite)
             {
                 // OFFSET/FETCH is only valid after an ORDER BY, so the ORDER BY above must stay.
