@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
 using System.Text;
@@ -456,8 +457,8 @@ namespace ZalviVan
             // The date is the only quoted value and is written as yyyy-MM-dd HH:mm:ss.
             sb.AppendFormat("'{0}',", fecha.ToString("yyyy-MM-dd HH:mm:ss")).AppendLine();
             sb.AppendFormat("{0},", idmoneda).AppendLine();
-            sb.AppendFormat("{0},", tipocambio).AppendLine();
-            sb.AppendFormat("{0},", importem1).AppendLine();
+            sb.AppendFormat(CultureInfo.InvariantCulture, "{0},", tipocambio).AppendLine();
+            sb.AppendFormat(CultureInfo.InvariantCulture, "{0},", importem1).AppendLine();
             sb.AppendFormat("{0}", enviado).AppendLine();
             // Ending with ";" and a line break lets several of these statements be concatenated
             // into one batch.
@@ -630,6 +631,7 @@ namespace ZalviVan
         public string InsertCRtras(DataTable dtTraslados)
         {
             string sqlInsert = string.Empty;
+            HashSet<string> lineasBorradas = new HashSet<string>();
             foreach (DataRow dr in dtTraslados.Rows)
             {
                 int _cori_idsucursal = Convert.ToInt32(dr["cori_idsucursal"]);
@@ -667,11 +669,11 @@ namespace ZalviVan
                 // source table.
                 int _cori_enviado = 1;
 
-                // Each row becomes a delete of its key followed by its insert, so applying the
-                // same batch twice still leaves one copy of each row. The key is sucursal,
-                // terminal, ticket and idtemp. If two rows in one batch share that key, the second
-                // delete removes the first insert, and only the last row survives.
-                string delete = DeleteCRtrasSingle(_cori_idsucursal, _cori_idterminal, _cori_idticket, _cori_idtemp);
+                // Each key gets a delete before its first insert, so applying the same batch twice
+                // still leaves one copy of each row. The key is sucursal, terminal, ticket and
+                // idtemp; rows sharing it (one line, several taxes) are all kept.
+                string delete = lineasBorradas.Add(_cori_idsucursal + "|" + _cori_idterminal + "|" + _cori_idticket + "|" + _cori_idtemp)
+                    ? DeleteCRtrasSingle(_cori_idsucursal, _cori_idterminal, _cori_idticket, _cori_idtemp) : string.Empty;
                 string sql = delete;
                 sql += InsertCortesCRtrasBase
                     (
@@ -795,6 +797,7 @@ namespace ZalviVan
             // text.
             return string.Format
             (
+                    CultureInfo.InvariantCulture,
                     "INSERT cortes1ivasimpuestos " +
                     "(cori_idsucursal, " +
                     "cori_idterminal, " +
@@ -1076,6 +1079,7 @@ namespace ZalviVan
         public string InsertDAtras(DataTable dtTraslados)
         {
             string sqlInsert = string.Empty;
+            HashSet<string> lineasBorradas = new HashSet<string>();
             foreach (DataRow dr in dtTraslados.Rows)
             {
                 int _cori_idsucursal = Convert.ToInt32(dr["cori_idsucursal"]);
@@ -1115,7 +1119,8 @@ namespace ZalviVan
 
                 // The delete string is placed before the insert, as in InsertCRtras, so within the
                 // batch the delete always runs first for each row.
-                string delete = DeleteDAtrasSingle(_cori_idsucursal, _cori_idterminal, _cori_idticket, _cori_idtemp);
+                string delete = lineasBorradas.Add(_cori_idsucursal + "|" + _cori_idterminal + "|" + _cori_idticket + "|" + _cori_idtemp)
+                    ? DeleteDAtrasSingle(_cori_idsucursal, _cori_idterminal, _cori_idticket, _cori_idtemp) : string.Empty;
                 string sql = delete;
                 sql += InsertCortesDAtrasBase
                     (
