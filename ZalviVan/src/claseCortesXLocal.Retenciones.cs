@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using System.Text;
@@ -391,6 +392,7 @@ namespace ZalviVan
         {
             //Declarar variables
             string insert = string.Empty;
+            HashSet<string> lineasBorradas = new HashSet<string>();
             //Recorrer registros
             foreach (DataRow dr in dtRetenciones.Rows)
             {
@@ -426,7 +428,8 @@ namespace ZalviVan
                 // rows with 0, so these rows are never picked up for upload.
                 int enviado = 1;
                 //Concat: Eliminar idtemp ya existente.
-                string statement = DeleteRetencionesSingle(idsucursal, idterminal, idticket, idtemp);
+                string statement = lineasBorradas.Add(idsucursal + "|" + idterminal + "|" + idticket + "|" + idtemp)
+                    ? DeleteRetencionesSingle(idsucursal, idterminal, idticket, idtemp) : string.Empty;
                 //Concatenar retenciones
                 statement += InsertCortesRetencionesBase(idsucursal, idterminal.ToString(), idticket.ToString(), idtemp,
                     fecha, idimpuesto, impuesto, m2, tipocambio, basee, retencion, total, basem1, retencionm1, totalm1, basem2, retencionm2, totalm2, idarticulo,
@@ -930,17 +933,17 @@ namespace ZalviVan
                     int m2 = Convert.ToInt32(dr["corr_m2"]);
                     decimal tipocambio = Convert.ToDecimal(dr["corr_tipocambio"], mexico);
                     decimal basee = Convert.ToDecimal(dr["corr_base"], mexico);
-                    // The amounts are read from columns named corr_traslado, corr_trasladom1 and
-                    // corr_trasladom2, so dtRets must expose those names or the indexer throws
+                    // The amounts are read from columns named corr_retencion, corr_retencionm1 and
+                    // corr_retencionm2, so dtRets must expose those names or the indexer throws
                     // ArgumentException.
-                    decimal retencion = Convert.ToDecimal(dr["corr_traslado"], mexico);
+                    decimal retencion = Convert.ToDecimal(dr["corr_retencion"], mexico);
                     decimal total = Convert.ToDecimal(dr["corr_total"], mexico);
                     decimal basem1 = Convert.ToDecimal(dr["corr_basem1"], mexico);
-                    decimal retencionm1 = Convert.ToDecimal(dr["corr_trasladom1"], mexico);
+                    decimal retencionm1 = Convert.ToDecimal(dr["corr_retencionm1"], mexico);
                     decimal totalm1 = Convert.ToDecimal(dr["corr_totalm1"], mexico);
                     decimal basem2 = Convert.ToDecimal(dr["corr_basem2"], mexico);
-                    decimal retencionm2 = Convert.ToDecimal(dr["corr_trasladom2"], mexico);
-                    // Values are passed in retention order, so each trasladoX amount becomes the
+                    decimal retencionm2 = Convert.ToDecimal(dr["corr_retencionm2"], mexico);
+                    // Values are passed in retention order, so each retencionX amount becomes the
                     // matching corr_retencionX in the new row.
                     decimal totalm2 = Convert.ToDecimal(dr["corr_totalm2"], mexico);
                     int idarticulo = Convert.ToInt32(dr["corr_idarticulo"]);
