@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Text;
 using System.Windows.Forms;
@@ -34,7 +35,7 @@ namespace ZalviVan
             // Adding or moving a column means editing all three, or values land in the wrong
             // columns. Only placeholders 1, 8, 10, 12, 64, 66, 68, 70, 72 and 74 are quoted. Every
             // other value is written as a bare number, so those arguments must never hold text.
-            return String.Format("INSERT cortes2 (" +
+            return String.Format(System.Globalization.CultureInfo.InvariantCulture, "INSERT cortes2 (" +
                               "cor_idtemp, " +
                               "cor_fecha, " +
                               "cor_idsucursal, " +
@@ -401,7 +402,7 @@ namespace ZalviVan
         {
             // Only placeholder 4, the date, is quoted. All other values are written as bare
             // numbers. The placeholders and the argument list must stay aligned index for index.
-            return string.Format( "INSERT cortes2formapago (" +
+            return string.Format(System.Globalization.CultureInfo.InvariantCulture, "INSERT cortes2formapago (" +
                                   "corf_idsucursal, " +
                                   "corf_idterminal, " +
                                   "corf_idticket, " +
@@ -476,6 +477,7 @@ namespace ZalviVan
         // A table without rows, as judged by ClassAb.DatatableWhithRows, yields an empty string,
         // not a delete.
         if (!ClassAb.DatatableWhithRows(dtTraslados)) return string.Empty;
+        HashSet<int> lineasBorradas = new HashSet<int>();
         foreach (DataRow dr in dtTraslados.Rows)
         {
             // Every row must have all the tra_ columns read below. A DBNull in an integer column
@@ -506,9 +508,10 @@ namespace ZalviVan
             // Rows written here always start as unsent.
             int enviado = 0;
 
-            // Each row's delete goes right before its insert, so replaying the same ticket
+            // Each line's delete goes right before its first insert, so replaying the same ticket
             // replaces earlier rows instead of adding duplicates.
-            _query.AppendLine(DeleteTrasladosSingleAC(idsucursal, idterminal, idticket, idtemp));
+            if (lineasBorradas.Add(idtemp))
+                _query.AppendLine(DeleteTrasladosSingleAC(idsucursal, idterminal, idticket, idtemp));
             // idterminal and idticket are turned into text only because the base method takes
             // strings. They are still written unquoted, so they must stay numeric.
             _query.AppendLine(InsertCortesImpuestosBaseAC(idsucursal, idterminal.ToString(), idticket.ToString(), idtemp, fecha, 
@@ -532,7 +535,7 @@ namespace ZalviVan
         impuesto = EscaparTexto(impuesto);
         // Only placeholders 4 and 6 are quoted. idterminal and idticket arrive as strings but go
         // in as bare values, so callers must pass digits only.
-        return string.Format( "INSERT cortes2ivasimpuestos (" +
+        return string.Format(System.Globalization.CultureInfo.InvariantCulture, "INSERT cortes2ivasimpuestos (" +
                                     "cori_idsucursal, " +
                                     "cori_idterminal, " +
                                     "cori_idticket, " +
@@ -658,6 +661,7 @@ namespace ZalviVan
             StringBuilder _query = new StringBuilder();
             // A table without rows gives an empty string, so no existing withholdings are deleted.
             if (!ClassAb.DatatableWhithRows(dtRetenciones)) return string.Empty;
+            HashSet<int> lineasBorradas = new HashSet<int>();
             foreach (DataRow dr in dtRetenciones.Rows)
             {
                 int idtemp = Convert.ToInt32(dr["ret_idtemp"]);
@@ -683,9 +687,10 @@ namespace ZalviVan
                 // Re-inserted withholdings always start as unsent.
                 int enviado = 0;
 
-                // The delete precedes its insert in the batch, so running it again for the same
-                // line replaces rows instead of duplicating them.
-                _query.AppendLine(DeleteRetencionesSingleAC(idsucursal, idterminal, idticket, idtemp));
+                // The delete precedes the line's first insert in the batch, so running it again for
+                // the same line replaces rows instead of duplicating them.
+                if (lineasBorradas.Add(idtemp))
+                    _query.AppendLine(DeleteRetencionesSingleAC(idsucursal, idterminal, idticket, idtemp));
                 _query.AppendLine(InsertCortesRetencionesBaseAC(idsucursal, idterminal.ToString(), idticket.ToString(), idtemp, fecha,
                             idimpuesto, impuesto, m2, tipocambio, basee, retencion, total, basem1, retencionm1, totalm1,
                             basem2, retencionm2, totalm2, idarticulo, idcliente, idusuario,
@@ -701,7 +706,7 @@ namespace ZalviVan
         {
             // Same escaping as the other text columns. A null name is written as an empty literal.
             impuesto = EscaparTexto(impuesto);
-            return string.Format( "INSERT cortes2retenciones (" +
+            return string.Format(System.Globalization.CultureInfo.InvariantCulture, "INSERT cortes2retenciones (" +
                                     "corr_idsucursal, " +
                                     "corr_idterminal, " +
                                     "corr_idticket, " +
