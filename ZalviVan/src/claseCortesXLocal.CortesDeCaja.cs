@@ -151,7 +151,7 @@ namespace ZalviVan
                 int cor_idescalaprecio = Convert.ToInt32(drArticulo["ctd_idescalaprecio"]);
                 decimal cor_margen = Convert.ToDecimal(drArticulo["ctd_margen"], mexico);
                 int cor_idarticulo = Convert.ToInt32(drArticulo["ctd_idarticulo"]);
-                string cor_nombrearticulo = drArticulo["ctd_descripcion"].ToString().Replace("'", "''").Replace("\\", string.Empty);
+                string cor_nombrearticulo = drArticulo["ctd_descripcion"].ToString();
                 decimal cor_cantidadunidades = Convert.ToDecimal(drArticulo["ctd_cantidad"], mexico);
                 string cor_umimpresion = drArticulo["ctd_artumvimpre"].ToString();
                 decimal cor_cantidadunidades2 = Convert.ToDecimal(drArticulo["ctd_cantidad2"], mexico);
