@@ -400,7 +400,7 @@ namespace ZalviVan
 
             // Shifts are ordered by branch, terminal and start time, so each terminal's shifts
             // come in sequence.
-            Cmd = Cmd + "ORDER BY corx_idsucursal ASC, corx_idterminal ASC, corx_horainicio ASC ";
+            Cmd = Cmd + " ORDER BY corx_idsucursal ASC, corx_idterminal ASC, corx_horainicio ASC ";
 
             return ClassC.LeerTablaNube(Cmd);
         }
