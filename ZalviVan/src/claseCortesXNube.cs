@@ -42,10 +42,9 @@ namespace ZalviVan
         {
             string strsql = "SELECT * ";
             strsql += "FROM cortesx ";
-            // The subquery takes the highest corx_id across all branches and terminals, and only
-            // then are branch and terminal applied, so this returns a row only when that global
-            // maximum belongs to the given branch and terminal.
-            strsql += "WHERE corx_id = (SELECT MAX(corx_id) FROM cortesx) ";
+            // The subquery takes the highest corx_id within the given branch and terminal, so
+            // this returns that pair's latest closing, or no row when the pair has none.
+            strsql += "WHERE corx_id = (SELECT MAX(corx_id) FROM cortesx WHERE corx_idsucursal = " + idsucursal + " AND corx_idterminal = " + idterminal + ") ";
             strsql += " AND corx_idsucursal = " + idsucursal;//2021.09.23
             strsql += " AND corx_idterminal = " + idterminal;
             return ClassC.LeerTablaNube(strsql);
