@@ -35,7 +35,7 @@ namespace ZalviVan
             // The ticket list is passed through FiltrarListaIdsTickets rather than concatenated
             // raw. This is the only parameter here that arrives as a string; all the others are
             // ints or dates formatted by the code.
-            Consulta += " AND cor_idticket IN(" + FiltrarListaIdsTickets(idtickets) + ") ";
+            Consulta += " AND cori_idticket IN(" + FiltrarListaIdsTickets(idtickets) + ") ";
             // An idterminal of zero or less leaves out the terminal filter, so rows from every
             // terminal of the branch are summed together. The same convention is used in every
             // method of this class.
@@ -55,12 +55,11 @@ namespace ZalviVan
         /// </summary>
         private static string FiltrarListaIdsTickets(string idtickets)
         {
-            // A null or empty list returns an empty string, not "NULL". The caller then produces
-            // "IN()", which MySQL rejects as a syntax error. Only a non-empty list with no numeric
-            // ids reaches the "NULL" result below.
+            // A null or empty list also returns "NULL", so the caller builds "IN(NULL)" and the
+            // query returns no rows instead of failing on "IN()".
             if (string.IsNullOrEmpty(idtickets))
             {
-                return string.Empty;
+                return "NULL";
             }
 
             StringBuilder lista = new StringBuilder();
