@@ -387,7 +387,7 @@ namespace ZalviVan {
 
             // Ordering by branch, then terminal, then start time, keeps each terminal's shift
             // closes together in time order.
-            sqlsel = sqlsel + "ORDER BY corx_idsucursal ASC, corx_idterminal ASC, corx_horainicio ASC ";
+            sqlsel = sqlsel + " ORDER BY corx_idsucursal ASC, corx_idterminal ASC, corx_horainicio ASC ";
             DataTable Tabx = ClassC.LeerTablaNubeMy(sqlsel);
             return Tabx;
         }
