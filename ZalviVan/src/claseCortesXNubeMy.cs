@@ -77,10 +77,9 @@ namespace ZalviVan
         {
             string query = "SELECT * ";
             query += "FROM cortesx ";
-            // The subquery takes the highest corx_id across the whole table, not per branch or
-            // terminal. The row is returned only if that newest closing belongs to the given
-            // branch and terminal; otherwise the table is empty.
-            query += "WHERE corx_id = (SELECT MAX(corx_id) FROM cortesx) ";
+            // The subquery takes the highest corx_id of the given branch and terminal, so the
+            // newest closing of that pair is returned.
+            query += "WHERE corx_id = (SELECT MAX(corx_id) FROM cortesx WHERE corx_idsucursal = " + idsucursal + " AND corx_idterminal = " + idterminal + ") ";
             query += " AND corx_idsucursal = " + idsucursal;
             query += " AND corx_idterminal = " + idterminal;
 
