@@ -59,16 +59,13 @@ namespace ZalviVan
         }
 
         /// <summary>
-        /// Returns the cut with the highest id, but only if that cut belongs to the given branch
-        /// and terminal.
+        /// Returns the cut with the highest id of the given branch and terminal.
         /// </summary>
         public DataTable LeerCorteZMaximo(int idsucursal, int idterminal)
         {
             string sentencia = "SELECT * ";
             sentencia = sentencia + "FROM cortesz ";
-            // The subquery takes the highest id in the whole table before the branch and terminal
-            // filters are applied.
-            sentencia = sentencia + "WHERE corz_id = (SELECT MAX(corz_id) FROM cortesz) ";
+            sentencia = sentencia + "WHERE corz_id = (SELECT MAX(corz_id) FROM cortesz WHERE corz_idsucursal = " + idsucursal + " AND corz_idterminal = " + idterminal + ") ";
             sentencia = sentencia + " AND corz_idsucursal = " + idsucursal;
             sentencia = sentencia + " AND corz_idterminal = " + idterminal;
             return ClassC.LeerTablaNubeMy(sentencia);
@@ -637,7 +634,7 @@ namespace ZalviVan
             sentencia.AppendLine("cat_descripcioninterna, ");
             // Sums free-form service amounts per payment method description, counting only rows
             // with status 1.
-            sentencia.AppendLine("ISNULL(SUM(sl_importem1), 0) AS sl_importem1 ");
+            sentencia.AppendLine("IFNULL(SUM(sl_importem1), 0) AS sl_importem1 ");
             sentencia.AppendLine("FROM cortesxservicioslibres ");
             sentencia.AppendLine("INNER JOIN cat33formadepago ");
             sentencia.AppendLine("ON sl_idformapago = cat_id ");
@@ -2227,7 +2224,7 @@ namespace ZalviVan
                     // applied. mes must be between 1 and 12 here, because there is no "all months"
                     // branch as there is in LeerCortesZ.
                     sentencia = sentencia + " AND YEAR(corz_horainicio) = " + anio;
-                    sentencia = sentencia + " AND MONTH(corz_horainicio) = " + mes;
+                    sentencia = sentencia + " AND MONTH(corz_horainicio) = " + mes + " ";
                     break;
                 case "dia":
                 case "rango":
