@@ -321,7 +321,7 @@ namespace ZalviVan
             cSQL = cSQL + "cotd_preciounitario ";
             cSQL = cSQL + "FROM cotizaciones ";
             cSQL = cSQL + "INNER JOIN cotizacionesdetalle ";
-            cSQL = cSQL + "ON cot_id = cotd_idcotizacion ";
+            cSQL = cSQL + "ON cot_id = cotd_idcotizacion AND cot_idsucursal = cotd_idsucursal ";
             cSQL = cSQL + "WHERE ";
             cSQL = cSQL + "(cot_id = " + codigo;
             // Every term adds one OR per column, so a row matches if any term appears in any
