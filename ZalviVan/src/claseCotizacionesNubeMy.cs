@@ -305,7 +305,7 @@ namespace ZalviVan
             cSQL = cSQL + "cotd_preciounitario ";
             cSQL = cSQL + "FROM cotizaciones ";
             cSQL = cSQL + "INNER JOIN cotizacionesdetalle ";
-            cSQL = cSQL + "ON cot_id = cotd_idcotizacion ";
+            cSQL = cSQL + "ON cot_id = cotd_idcotizacion AND cot_idsucursal = cotd_idsucursal ";
             cSQL = cSQL + "WHERE ";
             cSQL = cSQL + "(cot_id = " + codigo;
             // Each term adds an OR per column. A row matches when any term is found in any of
