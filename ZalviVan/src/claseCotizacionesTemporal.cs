@@ -651,7 +651,7 @@ namespace ZalviVan
             query += "cdt_artumvimpre, ";
             query += "cdt_artumvimpre2, ";
             query += "cdt_artumvclave, ";
-            query += "cdt_artclavesat, ";
+            query += "ctd_artclavesat AS cdt_artclavesat, ";
             query += "cdt_artidmarca, ";
             query += "cdt_artmarca, ";
             query += "cdt_artidcla1, ";
@@ -675,7 +675,7 @@ namespace ZalviVan
             query += "cdt_artumvimpre, ";
             query += "cdt_artumvimpre2, ";
             query += "cdt_artumvclave, ";
-            query += "cdt_artclavesat, ";
+            query += "ctd_artclavesat, ";
             query += "cdt_artidmarca, ";
             query += "cdt_artmarca, ";
             query += "cdt_artidcla1, ";
@@ -729,7 +729,7 @@ namespace ZalviVan
             query += "cdt_artumvimpre, ";
             query += "cdt_artumvimpre2, ";
             query += "cdt_artumvclave, ";
-            query += "cdt_artclavesat, ";
+            query += "ctd_artclavesat AS cdt_artclavesat, ";
             query += "cdt_idescalaprecio, ";
             query += "cdt_escalaprecio, ";
             query += "cdt_promo ";
@@ -747,7 +747,8 @@ namespace ZalviVan
             query += "cdt_preciom2, ";
             query += "cdt_artumvimpre, ";
             query += "cdt_artumvimpre2, ";
-            query += "cdt_artclavesat, ";
+            query += "cdt_artumvclave, ";
+            query += "ctd_artclavesat, ";
             query += "cdt_idescalaprecio, ";
             query += "cdt_escalaprecio, ";
             query += "cdt_promo ";
@@ -779,9 +780,9 @@ namespace ZalviVan
             foreach (DataRow row in dtcoti.Rows)
             {
                 int idarticulo = Convert.ToInt32(row["cdt_idarticulo"]);
-                // The tax links for the line are looked up with the value of cdt_posicion. So
+                // The tax links for the line are looked up with the value of cdt_idtemp. So
                 // cdai_idtemp rows must hold that same number for the line's taxes to be found.
-                int idtemp = Convert.ToInt32(row["cdt_posicion"]);
+                int idtemp = Convert.ToInt32(row["cdt_idtemp"]);
                 decimal cantidad1 = Convert.ToDecimal(row["cdt_cantidad"], mexico);
                 decimal costomoneda1 = Convert.ToDecimal(row["cdt_costom1"], mexico);
                 decimal descuentopermitido = Convert.ToDecimal(row["cdt_descuento"], mexico);
@@ -851,7 +852,7 @@ namespace ZalviVan
                         case "002":
                             if (totalParaIvas > 0)
                             {
-                                totalParaIeps += Math.Round(totalParaIvas * tasaR, 2);
+                                totalParaIeps = Math.Round(totalParaIvas * tasaR, 2);
                                 if (trasladosImportes.ContainsKey(impDesc))
                                 {
                                     trasladosImportes[impDesc] += totalParaIeps;
@@ -863,7 +864,7 @@ namespace ZalviVan
                             }
                             else
                             {
-                                totalParaIeps += Math.Round(importeFinalLocal * tasaR, 2);
+                                totalParaIeps = Math.Round(importeFinalLocal * tasaR, 2);
                                 if (trasladosImportes.ContainsKey(impDesc))
                                 {
                                     trasladosImportes[impDesc] += totalParaIeps;
@@ -913,7 +914,7 @@ namespace ZalviVan
             foreach (DataRow row in dtcoti.Rows)
             {
                 int idarticulo = Convert.ToInt32(row["cdt_idarticulo"]);
-                int idtemp = Convert.ToInt32(row["cdt_posicion"]);
+                int idtemp = Convert.ToInt32(row["cdt_idtemp"]);
                 decimal cantidad1 = Convert.ToDecimal(row["cdt_cantidad"], mexico);
                 decimal costomoneda1 = Convert.ToDecimal(row["cdt_costom1"], mexico);
                 decimal descuentopermitido = Convert.ToDecimal(row["cdt_descuento"], mexico);
@@ -981,7 +982,7 @@ namespace ZalviVan
                         case "002":
                             if (totalParaIvas > 0)
                             {
-                                totalParaIeps += Math.Round(totalParaIvas * tasaR, 2);
+                                totalParaIeps = Math.Round(totalParaIvas * tasaR, 2);
                                 if (trasladosImportes.ContainsKey(impDesc))
                                 {
                                     trasladosImportes[impDesc] += totalParaIeps;
@@ -993,7 +994,7 @@ namespace ZalviVan
                             }
                             else
                             {
-                                totalParaIeps += Math.Round(importeFinalLocal * tasaR, 2);
+                                totalParaIeps = Math.Round(importeFinalLocal * tasaR, 2);
                                 if (trasladosImportes.ContainsKey(impDesc))
                                 {
                                     trasladosImportes[impDesc] += totalParaIeps;
