@@ -763,7 +763,7 @@ namespace ZalviVan
                 "VALUES " +
                 "(" +
                 "{0}," +
-                "{1}," +
+                "'{1}'," +
                 "'{2}'," +
                 "'{3}'," +
                 "'{4}'," +
@@ -792,7 +792,7 @@ namespace ZalviVan
 
 
             //Reemplazar valores
-            string MyPostCommand = string.Format(InsertCommand, idempleado, iddireccion, EscaparSql(direccion), EscaparSql(razonsocial),
+            string MyPostCommand = string.Format(InsertCommand, idempleado, EscaparSql(iddireccion), EscaparSql(direccion), EscaparSql(razonsocial),
                EscaparSql(rfc), EscaparSql(licencia), idcatfigura, EscaparSql(catfiguraclave), EscaparSql(calle), EscaparSql(numext),
                EscaparSql(numint), EscaparSql(colonia), EscaparSql(coloniaclave), EscaparSql(estado), EscaparSql(estadoclave), EscaparSql(municipio),
                EscaparSql(municipioclave), EscaparSql(localidad), EscaparSql(localidadclave), EscaparSql(pais), EscaparSql(paisclave), EscaparSql(cp), EscaparSql(referencia), favorita);
