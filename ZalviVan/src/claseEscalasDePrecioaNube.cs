@@ -42,9 +42,9 @@ namespace ZalviVan
         public string SiguienteConsecutivo(string consecutivo)
         {
             string Result = "DECLARE " + consecutivo + " BIGINT; " + Environment.NewLine;
-            // On an empty table MAX(...) + 1 is NULL. The Cla1Str and Cla2Str versions wrap MAX in
-            // ISNULL to avoid this.
-            Result += "SET " + consecutivo + " = (SELECT MAX(esc_consecutivo) + 1 FROM escalasdeprecio); " + Environment.NewLine;
+            // On an empty table MAX(...) + 1 would be NULL. As in the Cla1Str and Cla2Str versions,
+            // MAX is wrapped in ISNULL to avoid this.
+            Result += "SET " + consecutivo + " = (SELECT ISNULL(MAX(esc_consecutivo), 0) + 1 FROM escalasdeprecio); " + Environment.NewLine;
             return Result;
         }
 
