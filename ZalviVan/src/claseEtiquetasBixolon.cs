@@ -316,12 +316,12 @@ namespace ZalviVan
             sb.AppendLine(") VALUES (");
             sb.AppendFormat("{0},", idsucursal).AppendLine();
             sb.AppendFormat("{0},", interfacee).AppendLine();
-            // Decimal values are written with AppendFormat, which uses the current culture's
+            // Decimal values are written with AppendFormat, using the invariant culture's
             // number format.
-            sb.AppendFormat("{0},", etiquetabase).AppendLine();
-            sb.AppendFormat("{0},", etiquetaalto).AppendLine();
-            sb.AppendFormat("{0},", margenhorizontal).AppendLine();
-            sb.AppendFormat("{0},", margenvertical).AppendLine();
+            sb.AppendFormat(System.Globalization.CultureInfo.InvariantCulture, "{0},", etiquetabase).AppendLine();
+            sb.AppendFormat(System.Globalization.CultureInfo.InvariantCulture, "{0},", etiquetaalto).AppendLine();
+            sb.AppendFormat(System.Globalization.CultureInfo.InvariantCulture, "{0},", margenhorizontal).AppendLine();
+            sb.AppendFormat(System.Globalization.CultureInfo.InvariantCulture, "{0},", margenvertical).AppendLine();
             sb.AppendFormat("{0},", velocidad).AppendLine();
             sb.AppendFormat("{0},", densidad).AppendLine();
             sb.AppendFormat("{0},", orientacion).AppendLine();
