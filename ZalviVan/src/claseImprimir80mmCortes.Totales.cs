@@ -822,9 +822,12 @@ namespace ZalviVan
                     {
                         foreach (DataRow row in dtcancelaciones.Rows)
                         {
-                            // Cancelled tickets are added at their stored tic_total, with no
-                            // currency conversion.
+                            // Cancelled tickets in currency 2 are converted to currency 1 with
+                            // the rate stored on the ticket.
                             decimal totalticket1 = Convert.ToDecimal(row["tic_total"]);
+                            if (Convert.ToInt32(row["tic_idmoneda"]) == ClassM2Loc.IdMoneda)
+                                totalticket1 = ClassAb.ConvertirMoneda
+                                    (ClassM1Loc.Operacion, totalticket1, Convert.ToDecimal(row["tic_tipocambio"]));
                             ncancel = ncancel + 1;
                             txttotalcancelado = txttotalcancelado + totalticket1;
                         }
@@ -882,6 +885,9 @@ namespace ZalviVan
                         foreach (DataRow row in dtDevoluciones.Rows)
                         {
                             decimal totalticket = Convert.ToDecimal(row["tic_total"]);
+                            if (Convert.ToInt32(row["tic_idmoneda"]) == ClassM2Loc.IdMoneda)
+                                totalticket = ClassAb.ConvertirMoneda
+                                    (ClassM1Loc.Operacion, totalticket, Convert.ToDecimal(row["tic_tipocambio"]));
                             nDevoluciones = nDevoluciones + 1;
                             txttotaldev = txttotaldev + totalticket;
                         }

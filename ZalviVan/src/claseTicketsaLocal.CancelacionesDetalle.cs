@@ -76,7 +76,7 @@ namespace ZalviVan
         public DataTable LeerTicketsCancelCorteXReem(int idsucursal, int idterminal, int idcortex)
         {
             string sql = "SELECT ";
-            sql += "tic_total ";
+            sql += "tic_total, tic_idmoneda, tic_tipocambio ";
             sql += "FROM ticketscancelados ";
             sql += "WHERE tic_reembolso = 1 ";
             sql += $" AND tic_idsucursal = {idsucursal}";
@@ -91,7 +91,7 @@ namespace ZalviVan
         public DataTable LeerTicketsCancelCorteZReem(int idsucursal, int idterminal, int idcortez)
         {
             string sql = "SELECT ";
-            sql += "tic_total ";
+            sql += "tic_total, tic_idmoneda, tic_tipocambio ";
             sql += "FROM ticketscancelados ";
             sql += "WHERE tic_reembolso = 1 ";
             sql += $" AND tic_idsucursal = {idsucursal}";

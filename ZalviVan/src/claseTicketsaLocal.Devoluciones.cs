@@ -221,7 +221,7 @@ namespace ZalviVan
         {
             StringBuilder cadena = new StringBuilder();
             cadena.AppendLine("SELECT ");
-            cadena.AppendLine("tic_total ");
+            cadena.AppendLine("tic_total, tic_idmoneda, tic_tipocambio ");
             cadena.AppendLine("FROM tickets3dev ");
             cadena.AppendLine("WHERE tic_reembolso = 1 ");
             cadena.AppendFormat("AND tic_idcortex = {0} {1}", idcortex, Environment.NewLine);
@@ -235,7 +235,7 @@ namespace ZalviVan
         {
             StringBuilder cadena = new StringBuilder();
             cadena.AppendLine("SELECT ");
-            cadena.AppendLine("tic_total ");
+            cadena.AppendLine("tic_total, tic_idmoneda, tic_tipocambio ");
             cadena.AppendLine("FROM tickets3dev ");
             cadena.AppendLine("WHERE tic_reembolso = 1 ");
             cadena.AppendFormat("AND tic_idcortez = {0} {1}", idcortez, Environment.NewLine);

@@ -2229,7 +2229,7 @@ namespace ZalviVan
         {
             string LeerSQL = "SELECT ";
 
-            LeerSQL = LeerSQL + "tic_total ";
+            LeerSQL = LeerSQL + "tic_total, tic_idmoneda, tic_tipocambio ";
             LeerSQL = LeerSQL + "FROM ticketscancelados ";
 
             LeerSQL = LeerSQL + "WHERE tic_reembolso = 1 ";
@@ -2245,7 +2245,7 @@ namespace ZalviVan
         public DataTable LeerTicketsCancelCorteZReem(int idsucursal, int idterminal, int idcortez)
         {
             string LeerSQL = "SELECT ";
-            LeerSQL = LeerSQL + "tic_total ";
+            LeerSQL = LeerSQL + "tic_total, tic_idmoneda, tic_tipocambio ";
 
             LeerSQL = LeerSQL + "FROM ticketscancelados ";
 

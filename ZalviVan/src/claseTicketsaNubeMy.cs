@@ -2013,7 +2013,7 @@ namespace ZalviVan
         int idcortex)
         {
             string cadena = "SELECT ";
-            cadena += "tic_total ";
+            cadena += "tic_total, tic_idmoneda, tic_tipocambio ";
             cadena += "FROM ticketscancelados ";
             cadena += "WHERE tic_reembolso = 1 ";
             cadena += " AND tic_idsucursal = " + idsucursal.ToString();
@@ -2027,7 +2027,7 @@ namespace ZalviVan
         int idcortez)
         {
             string cadena = "SELECT ";
-            cadena += "tic_total ";
+            cadena += "tic_total, tic_idmoneda, tic_tipocambio ";
             cadena += "FROM ticketscancelados ";
             cadena += "WHERE tic_reembolso = 1 ";
             cadena += " AND tic_idsucursal = " + idsucursal.ToString();
