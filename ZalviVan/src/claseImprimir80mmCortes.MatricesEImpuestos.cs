@@ -529,6 +529,7 @@ namespace ZalviVan
                     decimal Base = Convert.ToDecimal(dr["cori_basem1"]);
                     decimal Traslado = Convert.ToDecimal(dr["cori_trasladom1"]);
                     decimal Total = Convert.ToDecimal(dr["cori_totalm1"]);
+                    Total = idImp == 4 ? 0 : Total;
 
                     // Grand totals are reduced for every cancellation row, even when the tax id
                     // has no entry in the list. This keeps the grand totals consistent with all
@@ -560,6 +561,7 @@ namespace ZalviVan
                     decimal Base = Convert.ToDecimal(dr["cori_basem1"]);
                     decimal Traslado = Convert.ToDecimal(dr["cori_trasladom1"]);
                     decimal Total = Convert.ToDecimal(dr["cori_totalm1"]);
+                    Total = idImp == 4 ? 0 : Total;
 
                     bTotal -= Base;
                     tTotal -= Traslado;
