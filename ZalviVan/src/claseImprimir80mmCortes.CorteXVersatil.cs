@@ -394,6 +394,7 @@ namespace ZalviVan
                     cortestr = EncabezadoCorte(idsucursal, idterminal, IdCorteX, "x", padleftt, Nube, 2) + BodyTotalesM(idsucursal, idterminal, IdCorteX, "x", padleftt, Nube, true);
                     ImprimirCor(Copias, Impresora, cortestr, ComandosCortar);
                     TotalesArqueoMotras(idsucursal, idterminal, IdCorteX, "x", padleftt, Nube, false, Copias, Impresora, ComandosCortar);
+                    cortestr = string.Empty;
                 }
                 else
                 {
@@ -460,8 +461,8 @@ namespace ZalviVan
             foreach (DataRow row in rows)
             {
                 currentrow++;
-                // The row at position rowcount is not added to the text.
-                if (currentrow != rowcount)
+                // Every row up to position rowcount is added to the text.
+                if (currentrow <= rowcount)
                 {
                     string texto = row["for_texto"].ToString();
                     // An empty for_texto keeps a blank line, so spacing set up in the
