@@ -72,14 +72,15 @@ namespace ZalviVan
 
         public void ImprimirTicketEtiquetas(string cliente, int posicion, DataTable dtDet, claseEtiquetasBixolon ClassEtiBix)
         {
-            // Every exit after a successful connect should disconnect. However, the CheckStatus
-            // early return below leaves the connection open.
+            // Every exit after a successful connect should disconnect, including the CheckStatus
+            // early return below.
             if (!ConnectPrinter(ClassEtiBix.Interface))
             {
                 return;
             }
             if (BXLLApi.CheckStatus() != 0)
             {
+                BXLLApi.DisconnectPrinter();
                 return;
             }
 
@@ -310,6 +311,7 @@ namespace ZalviVan
             }
             if (BXLLApi.CheckStatus() != 0)
             {
+                BXLLApi.DisconnectPrinter();
                 return;
             }
 
@@ -409,6 +411,7 @@ namespace ZalviVan
             }
             if (BXLLApi.CheckStatus() != 0)
             {
+                BXLLApi.DisconnectPrinter();
                 return;
             }
 
@@ -518,6 +521,7 @@ namespace ZalviVan
             }
             if (BXLLApi.CheckStatus() != 0)
             {
+                BXLLApi.DisconnectPrinter();
                 return;
             }
 
@@ -625,6 +629,7 @@ namespace ZalviVan
             }
             if (BXLLApi.CheckStatus() != 0)
             {
+                BXLLApi.DisconnectPrinter();
                 return;
             }
 
@@ -869,11 +874,11 @@ namespace ZalviVan
                         foreach (var renglon in lstLines)
                         {
                             var renglon2 = renglon.Trim();
-                            // Only lines containing "..." or ">>" are kept, indented by three or
-                            // two spaces. Any other line of a multi-line description prints as an
-                            // empty text next to the quantity. A line containing both markers
+                            // Lines containing "..." or ">>" are indented by three or
+                            // two spaces. Any other line of a multi-line description prints as it
+                            // is, without indent. A line containing both markers
                             // keeps the ">>" indent, because that test runs second.
-                            var reng2 = string.Empty;
+                            var reng2 = renglon2;
                             if (renglon2.Contains("..."))
                             {
                                 reng2 = "   " + renglon2;
