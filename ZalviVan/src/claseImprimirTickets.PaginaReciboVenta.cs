@@ -1016,8 +1016,8 @@ namespace ZalviVan
                         decimal totalm2 = porCobrarApartado.SaldoPorCobrar(tic_idcliente, monedaDos.IdMoneda);
 
                         DataTable dt = new DataTable();
-                        // In cloud mode dt stays an empty table, not null. Rows[0] then throws and
-                        // the whole layaway section is skipped.
+                        // In cloud mode dt stays an empty table, not null. The row fields then stay
+                        // empty and the rest of the layaway section still prints.
                         if (!_nube) { dt = porCobrarApartado.LeerPorCobrar(_idsucursal, _idterminal, _idticket); }
 
                         string fecha = string.Empty;
@@ -1025,7 +1025,7 @@ namespace ZalviVan
                         string vence = string.Empty;
                         string saldo = string.Empty;
 
-                        if (dt == null) { }
+                        if (dt == null || dt.Rows.Count == 0) { }
                         else
                         {
                             // Only the first layaway row is used. Dates use the short date format
