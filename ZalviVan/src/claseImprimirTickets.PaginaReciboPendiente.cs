@@ -11,8 +11,8 @@ namespace ZalviVan
         /// <summary>
         /// Sums the per-line currency-one amounts as base plus IVA and IEPS, minus the withheld
         /// ISR, IVA and IEPS. With base 100, IVA 16 and retained IVA 10.67, the result is 105.33.
-        /// Rows are read only when pendiente is false, so every listed column must exist and be
-        /// convertible to decimal for those rows.
+        /// With pendiente true the pending-ticket columns (detp_ prefix) are read instead of the
+        /// sale columns (det_ prefix); every listed column must exist and be convertible to decimal.
         /// </summary>
         private decimal CalcularTotalM1(DataTable dtdetalleticket, bool pendiente)
         {
@@ -23,18 +23,16 @@ namespace ZalviVan
             decimal TotalRetisr = 0;
             decimal TotalRetiva = 0;
             decimal TotalRetieps = 0;
+            string p = pendiente ? "detp_" : "det_";
             foreach (DataRow rw in dtdetalleticket.Rows)
             {
-                if (pendiente == false)
-                {
-                    TotalSinImp += Convert.ToDecimal(rw["det_importeunitariom1"]);
-                    TotalDeImp += Convert.ToDecimal(rw["det_descuentoimporteunitariom1"]);
-                    TotalIva += Convert.ToDecimal(rw["det_ivasm1"]);
-                    TotalIeps += Convert.ToDecimal(rw["det_iepsm1"]);
-                    TotalRetisr += Convert.ToDecimal(rw["det_retisrm1"]);
-                    TotalRetiva += Convert.ToDecimal(rw["det_retivam1"]);
-                    TotalRetieps += Convert.ToDecimal(rw["det_retiepm1"]);
-                }
+                TotalSinImp += Convert.ToDecimal(rw[p + "importeunitariom1"]);
+                TotalDeImp += Convert.ToDecimal(rw[p + "descuentoimporteunitariom1"]);
+                TotalIva += Convert.ToDecimal(rw[p + "ivasm1"]);
+                TotalIeps += Convert.ToDecimal(rw[p + "iepsm1"]);
+                TotalRetisr += Convert.ToDecimal(rw[p + "retisrm1"]);
+                TotalRetiva += Convert.ToDecimal(rw[p + "retivam1"]);
+                TotalRetieps += Convert.ToDecimal(rw[p + "retiepm1"]);
             }
             return TotalSinImp + TotalIva + TotalIeps - TotalRetisr - TotalRetiva - TotalRetieps;
         }
@@ -50,18 +48,16 @@ namespace ZalviVan
             decimal TotalRetisr = 0;
             decimal TotalRetiva = 0;
             decimal TotalRetieps = 0;
+            string p = pendiente ? "detp_" : "det_";
             foreach (DataRow rw in dtdetalleticket.Rows)
             {
-                if (pendiente == false)
-                {
-                    TotalSinImp += Convert.ToDecimal(rw["det_importeunitariom2"]);
-                    TotalDeImp += Convert.ToDecimal(rw["det_descuentoimporteunitariom2"]);
-                    TotalIva += Convert.ToDecimal(rw["det_ivasm2"]);
-                    TotalIeps += Convert.ToDecimal(rw["det_iepsm2"]);
-                    TotalRetisr += Convert.ToDecimal(rw["det_retisrm2"]);
-                    TotalRetiva += Convert.ToDecimal(rw["det_retivam2"]);
-                    TotalRetieps += Convert.ToDecimal(rw["det_retiepm2"]); 
-                }
+                TotalSinImp += Convert.ToDecimal(rw[p + "importeunitariom2"]);
+                TotalDeImp += Convert.ToDecimal(rw[p + "descuentoimporteunitariom2"]);
+                TotalIva += Convert.ToDecimal(rw[p + "ivasm2"]);
+                TotalIeps += Convert.ToDecimal(rw[p + "iepsm2"]);
+                TotalRetisr += Convert.ToDecimal(rw[p + "retisrm2"]);
+                TotalRetiva += Convert.ToDecimal(rw[p + "retivam2"]);
+                TotalRetieps += Convert.ToDecimal(rw[p + "retiepm2"]); 
             }
             return TotalSinImp + TotalIva + TotalIeps - TotalRetisr - TotalRetiva - TotalRetieps;
         }
