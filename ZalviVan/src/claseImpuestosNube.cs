@@ -322,8 +322,8 @@ namespace ZalviVan
 
             foreach (DataRow dr in LeerArticulosImpuestos(IdArticulo, IdSucursal).Rows)
             {
-                // imp_tasa is read through Convert.ToInt32 and then widened to decimal.
-                decimal tasa = Convert.ToInt32(dr["imp_tasa"]);
+                // imp_tasa is read through Convert.ToDecimal so fractional rates are kept.
+                decimal tasa = Convert.ToDecimal(dr["imp_tasa"]);
                 tasas.Add(tasa);
             }
 
