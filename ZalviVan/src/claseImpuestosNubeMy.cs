@@ -311,8 +311,8 @@ namespace ZalviVan
 
             foreach (DataRow dr in LeerArticulosImpuestos(IdArticulo, IdSucursal).Rows)
             {
-                // The rate goes through Convert.ToInt32 before becoming decimal.
-                decimal tasa = Convert.ToInt32(dr["imp_tasa"]);
+                // The rate goes through Convert.ToDecimal, keeping its fractional part.
+                decimal tasa = Convert.ToDecimal(dr["imp_tasa"]);
                 tasas.Add(tasa);
             }
 
