@@ -377,13 +377,12 @@ namespace ZalviVan
                 b.AppendFormat("{0}, ", det_idarticulo).AppendLine();
                 b.AppendFormat("'{0}', ", EscaparTexto(det_codigo)).AppendLine();
                 b.AppendFormat("'{0}', ", EscaparTexto(det_codigoingresado)).AppendLine();
-                // Decimals are formatted with the current culture; under a culture using a comma
-                // as decimal separator, 1.5 would be written as 1,5 and split into two values in
-                // the VALUES list.
-                b.AppendFormat("{0}, ", det_cantidad).AppendLine();
-                b.AppendFormat("{0}, ", det_cantidad2).AppendLine();
-                b.AppendFormat("{0}, ", det_nuevacantidad).AppendLine();
-                b.AppendFormat("{0}, ", det_nuevacantidad2).AppendLine();
+                // Decimals are formatted with the invariant culture, so 1.5 is written with a point
+                // on every machine and stays a single value in the VALUES list.
+                b.AppendFormat(CultureInfo.InvariantCulture, "{0}, ", det_cantidad).AppendLine();
+                b.AppendFormat(CultureInfo.InvariantCulture, "{0}, ", det_cantidad2).AppendLine();
+                b.AppendFormat(CultureInfo.InvariantCulture, "{0}, ", det_nuevacantidad).AppendLine();
+                b.AppendFormat(CultureInfo.InvariantCulture, "{0}, ", det_nuevacantidad2).AppendLine();
                 b.AppendFormat("{0}, ", det_idumv).AppendLine();
                 b.AppendFormat("{0}", det_idumv2).AppendLine();
                 b.AppendLine(");");
@@ -488,10 +487,10 @@ namespace ZalviVan
             b.AppendFormat("{0},", idarticulo).AppendLine();
             b.AppendFormat("'{0}',", EscaparTexto(codigo)).AppendLine();
             b.AppendFormat("'{0}',", EscaparTexto(codigoingresado)).AppendLine();
-            b.AppendFormat("{0},", cantidad).AppendLine();
-            b.AppendFormat("{0},", cantidad2).AppendLine();
-            b.AppendFormat("{0},", nuevacantidad).AppendLine();
-            b.AppendFormat("{0},", nuevacantidad2).AppendLine();
+            b.AppendFormat(CultureInfo.InvariantCulture, "{0},", cantidad).AppendLine();
+            b.AppendFormat(CultureInfo.InvariantCulture, "{0},", cantidad2).AppendLine();
+            b.AppendFormat(CultureInfo.InvariantCulture, "{0},", nuevacantidad).AppendLine();
+            b.AppendFormat(CultureInfo.InvariantCulture, "{0},", nuevacantidad2).AppendLine();
             b.AppendFormat("{0},", idumv).AppendLine();
             b.AppendFormat("{0}", idumv2).AppendLine();
             b.AppendLine(");");
@@ -506,8 +505,8 @@ namespace ZalviVan
         {
             StringBuilder b = new StringBuilder();
             b.AppendLine("UPDATE almacenesajustesdetalletemp SET ");
-            b.AppendFormat("det_cantidad = {0}, ", cantidad).AppendLine();
-            b.AppendFormat("det_cantidad2 = {0} ", cantidad2).AppendLine();
+            b.AppendFormat(CultureInfo.InvariantCulture, "det_cantidad = {0}, ", cantidad).AppendLine();
+            b.AppendFormat(CultureInfo.InvariantCulture, "det_cantidad2 = {0} ", cantidad2).AppendLine();
             b.AppendFormat("WHERE det_idtemp = {0};", idtemp).AppendLine();
             return ClassC.EjecutarNonQuery(b.ToString(), cn);
         }
