@@ -537,10 +537,6 @@ namespace Versatil
             decimal cant = Convert.ToDecimal(DtTickDet.Rows[0]["ctd_cantidad"]);
             decimal descuento = Convert.ToDecimal(DtTickDet.Rows[0]["ctd_descuentoporciento"]);
 
-            // Example: quantity 3 at 12.345 gives 37.04. This amount is stored as typed, before
-            // any currency conversion.
-            decimal imp = Math.Round(cant * precioingresado, 2);
-
             decimal imppreciounitariom1 = 0, importem1 = 0, precioplanom2 = 0,
                 importeplanom2 = 0, costom1 = 0;
 
@@ -575,6 +571,10 @@ namespace Versatil
                     _tipocambioventa);
                 importem1 = Math.Round(cant * imppreciounitariom1, 2);
             }
+
+            // Example: quantity 3 at 12.345 gives 37.04. This amount is worked out from the price
+            // once it is in the sale currency.
+            decimal imp = Math.Round(cant * precioingresado, 2);
 
             // Without a positive cost no margin can be worked out, so the price is not stored.
             if (costom1 <= 0)
