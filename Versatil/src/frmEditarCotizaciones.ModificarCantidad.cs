@@ -437,8 +437,6 @@ namespace Versatil
             }
             decimal cantidad = Convert.ToDecimal(dt.Rows[0]["ctd_cantidad"]);
             decimal descuento = Convert.ToDecimal(dt.Rows[0]["ctd_descuentoporciento"]);
-            // This amount uses the price as entered, before any currency conversion below.
-            decimal importem1 = Math.Round(cantidad * precioingresado, 2);
             decimal m1unitario = 0;
             decimal importe_m1 = 0;
             decimal m2unitario = 0;
@@ -473,6 +471,7 @@ namespace Versatil
                 m1unitario = ClassAb.ConvertirMoneda(ClassM1Loc.Operacion, m2unitario, this._tipocambioventa);
                 importe_m1 = Math.Round(cantidad * m1unitario, 2);
             }
+            decimal importem1 = Math.Round(cantidad * precioingresado, 2);
             b = costotemp > 0;
             if (b == false)
             {
@@ -598,7 +597,6 @@ namespace Versatil
 
             decimal cantidad = Convert.ToDecimal(dt.Rows[0]["ctd_cantidad"]);
             decimal descuento = Convert.ToDecimal(dt.Rows[0]["ctd_descuentoporciento"]);
-            decimal importem1 = Math.Round(cantidad * precioingresado, 2);
             decimal m1unitario = 0;
             decimal importe_m1 = 0;
             decimal m2unitario = 0;
@@ -630,6 +628,7 @@ namespace Versatil
                 m1unitario = ClassAb.ConvertirMoneda(ClassM1Loc.Operacion, m2unitario, this._tipocambioventa);
                 importe_m1 = Math.Round(cantidad * m1unitario, 2);
             }
+            decimal importem1 = Math.Round(cantidad * precioingresado, 2);
             b = costotemp > 0;
             if (b == false)
             {
