@@ -153,5 +153,27 @@ namespace Versatil.Ventas.Tests
             Assert.True(acercade);
             Assert.Equal(0, idrecibo);
         }
+
+        /// <summary>
+        /// An open price typed in dollars on a peso sale: the line keeps the price and its amount
+        /// both in pesos (10 US$ at 17 gives 170.00 for one piece).
+        /// </summary>
+        [Fact]
+        public void PrecioAbiertoEnOtraMonedaGuardaElImporteEnLaMonedaDeVenta()
+        {
+            DataTable linea = null;
+            _e.Abrir(AbrirVentana, pv =>
+            {
+                Listo(pv);
+                Codigo(pv, "0001");
+                DataGridView detalle = Entorno.Control<DataGridView>(pv, "dgvDetalle");
+                int idtemp = Convert.ToInt32(detalle.Rows[0].Cells["dgvcIdTemp"].Value);
+                Assert.True((bool)Entorno.Llamar(pv, "SetPrecio", idtemp, 2, 10m));
+                linea = _e.Local("SELECT ctd_precioplano, ctd_importeplano FROM ticketsdetalletemporal WHERE ctd_idtemp = " + idtemp);
+            });
+
+            Assert.Equal(170m, Convert.ToDecimal(linea.Rows[0]["ctd_precioplano"]));
+            Assert.Equal(170m, Convert.ToDecimal(linea.Rows[0]["ctd_importeplano"]));
+        }
     }
 }
