@@ -72,10 +72,10 @@ namespace ZalviVan
             {
             }
 
-            // This UPDATE has no WHERE clause, so every row of sucursales gets the same id, the
-            // one taken from the current branch. It has to come before the two DROP COLUMN
-            // statements so that the statements stay in the same order inside the procedure.
-            Cadena = Cadena + "UPDATE sucursales SET suc_idregimenfiscal = " + clv + "; ";
+            // This UPDATE is applied only to the current branch's row of sucursales. It has to
+            // come before the two DROP COLUMN statements so that the statements stay in the same
+            // order inside the procedure.
+            Cadena = Cadena + "UPDATE sucursales SET suc_idregimenfiscal = " + clv + " WHERE suc_id = " + ClassO.IdSucursal + "; ";
             Cadena = Cadena + "ALTER TABLE sucursales DROP COLUMN IF EXISTS suc_claveregimen; ";
             Cadena = Cadena + "ALTER TABLE sucursales DROP COLUMN IF EXISTS suc_regimenfiscal; ";
 
