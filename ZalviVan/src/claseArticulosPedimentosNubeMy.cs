@@ -14,7 +14,7 @@ namespace ZalviVan
         public bool UpdatePedimentoDisponibleBool (long consecutivo, int idarticulopedimento , decimal cantidad)
         {
             MySqlCommand Comando = new MySqlCommand(
-                string.Format(
+                string.Format(System.Globalization.CultureInfo.InvariantCulture,
                     "UPDATE articulospedimentos SET " +
                         "artp_consecutivo = {0}, " +
                         "artp_disponible = artp_disponible + {1} " +
