@@ -95,6 +95,63 @@ namespace Versatil.Clientes.Tests
             return folios;
         }
 
+        /// <summary>
+        /// With nothing marked, SALDAR and CARGOS act on the selected account only: after settling
+        /// one account, a charge applied to the next selected account goes to that one.
+        /// </summary>
+        [Fact]
+        public void SinMarcadosCadaAccionVaALaCuentaSeleccionada()
+        {
+            long saldada = Cuentas.Credito(100m, DateTime.Now, 30);
+            long cargada = Cuentas.Credito(100m, DateTime.Now, 30);
+            _e.Abrir(() => new frmPorCobrarFiltros(), f => Entorno.Llamar(f, "Aceptar"));
+            Type t = typeof(frmLoader).Assembly.GetType("Versatil.claseTemporalv");
+            Func<string, object> v = p => t.GetProperty(p).GetValue(null, null);
+            _e.Abrir(() => new frmPorCobrar
+            {
+                _IdsClientes = (List<int>)v("ListaIdsCliente"), _IdVendedor = (int)v("IdEmpleado"), _Vendedor = (string)v("Empleado"),
+                _FechaReporte = (string)v("FechaReporte"), _FechaInicio = (DateTime)v("FechaInicio"), _FechaFin = (DateTime)v("FechaFin"),
+                _Documentos = (string)v("Documentos"), _FiltroReporte = (string)v("FiltroReporte"), _MonedaReporte = (string)v("MonedaReporte"),
+                _IdM1 = (int)v("IdMoneda1"), _IdM2 = (int)v("IdMoneda2"), _OrdenReporte = (string)v("OrdenReporte"), _ModoReporte = (string)v("ModoReporte")
+            }, f =>
+            {
+                // The account's row, looked for page by page from the first page the list reloads to.
+                Action<long> seleccionar = id =>
+                {
+                    DataGridView dgv = Entorno.Control<DataGridView>(f, "dgvPorCobrar");
+                    TextBox pagina = Entorno.Control<TextBox>(f, "txtPaginacion");
+                    string antes;
+                    do
+                    {
+                        foreach (DataGridViewRow r in dgv.Rows)
+                        {
+                            if (Convert.ToInt64(r.Cells["dgvcFolio"].Value) != id) { continue; }
+                            dgv.ClearSelection();
+                            r.Selected = true;
+                            return;
+                        }
+                        antes = pagina.Text;
+                        Entorno.Llamar(f, "BuscarPaginacion", "siguiente");
+                    }
+                    while (pagina.Text != antes);
+                    Assert.True(false, "account " + id + " not listed");
+                };
+                seleccionar(saldada);
+                _e.AlAbrir<frmAbonarPorCobrarLiquidar>(l => Entorno.Llamar(l, "Liquidar"));
+                Entorno.Llamar(f, "LiquidarPorCobrar");
+                seleccionar(cargada);
+                _e.AlAbrir<frmAbonarPorCobrarCargos>(c =>
+                {
+                    Entorno.Control<TextBox>(c, "txtCargo").Text = "50";
+                    Entorno.Llamar(c, "GuardarHistorial");
+                });
+                Entorno.Llamar(f, "AplicarCargosPorCobrar");
+            });
+
+            Assert.Equal(0m, _pc.SaldoPorCobrarSingle(saldada));
+            Assert.Equal(150m, _pc.SaldoPorCobrarSingle(cargada));
+        }
+
         decimal[] SaldosDelHistorial(long id)
         {
             List<decimal> saldos = new List<decimal>();
