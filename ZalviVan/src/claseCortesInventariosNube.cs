@@ -87,8 +87,8 @@ namespace ZalviVan
         {
             string sentencia;
             // Keeps only comma-separated tokens that parse as whole numbers before they go into
-            // IN(...). For example, " 3, x,7" becomes "3,7", so only digits and commas reach the
-            // SQL text.
+            // IN(...). For example, " 3, x,7" becomes "3,7", so only digits and commas (or NULL
+            // when none remain) reach the SQL text.
             string articulos = string.Join(",", (ListaArticulos ?? "").Split(',').Select(s => s.Trim()).Where(s => { long n; return long.TryParse(s, out n); }));
 
             sentencia = "SELECT * ";
@@ -97,7 +97,7 @@ namespace ZalviVan
             // Only the date part is compared, written as yyyy-MM-dd so the format does not depend
             // on the machine's culture settings.
             sentencia += " AND cori_fecha = '" + Fecha.ToString("yyyy-MM-dd") + "' ";
-            sentencia += " AND cori_idarticulo IN(" + articulos + ")";
+            sentencia += " AND cori_idarticulo IN(" + (articulos.Length > 0 ? articulos : "NULL") + ")";
 
             return ClassConexion.LeerTablaNube(sentencia);
         }
