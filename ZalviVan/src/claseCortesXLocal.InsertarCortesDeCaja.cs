@@ -60,7 +60,7 @@ namespace ZalviVan
 
                 int ctd_idarticulo = Convert.ToInt32(drTD["ctd_idarticulo"]);
 
-                string ctd_descripcion = drTD["ctd_descripcion"].ToString().Replace("'", "''").Replace("\\", string.Empty);
+                string ctd_descripcion = drTD["ctd_descripcion"].ToString();
 
                 decimal ctd_cantidad = Convert.ToDecimal(drTD["ctd_cantidad"], mexico);
 
@@ -224,7 +224,7 @@ namespace ZalviVan
 
                 int det_idarticulo = Convert.ToInt32(drDetcp["det_idarticulo"]);
 
-                string det_descripcion = drDetcp["det_descripcion"].ToString().Replace("'", "''").Replace("\\", string.Empty);
+                string det_descripcion = drDetcp["det_descripcion"].ToString();
 
                 decimal det_cantidad = Convert.ToDecimal(drDetcp["det_cantidad"], mexico);
 
@@ -398,7 +398,7 @@ namespace ZalviVan
 
                 int cor_idarticulo = Convert.ToInt32(drCortes["cor_idarticulo"]);
 
-                string cor_nombrearticulo = drCortes["cor_nombrearticulo"].ToString().Replace("'", "''").Replace("\\", string.Empty);
+                string cor_nombrearticulo = drCortes["cor_nombrearticulo"].ToString();
 
                 decimal cor_cantidadunidades = Convert.ToDecimal(drCortes["cor_cantidadunidades"]);
 
