@@ -2568,7 +2568,7 @@ namespace ZalviVan
             {
                 case "mes":
                     qq = qq + " AND YEAR(corz_horainicio) = " + anio.ToString();
-                    qq = qq + " AND MONTH(corz_horainicio) = " + mes.ToString();
+                    qq = qq + " AND MONTH(corz_horainicio) = " + mes.ToString() + " ";
                     break;
                 case "rango":
                 case "dia":
