@@ -109,7 +109,7 @@ namespace ZalviVan
             switch (filtrorep) {
                 case "mes":
                     query += " AND YEAR(corx_horainicio) = " + anio.ToString();
-                    query += " AND MONTH(corx_horainicio) = " + mes.ToString();
+                    query += " AND MONTH(corx_horainicio) = " + mes.ToString() + " ";
                     break;
                 case "dia":
                 // "dia" uses the range branch, so one day is read only when inicio and fin fall on
