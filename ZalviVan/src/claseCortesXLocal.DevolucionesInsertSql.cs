@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Text;
 using System.Windows.Forms;
@@ -22,6 +23,7 @@ namespace ZalviVan
             {
                 return string.Empty;
             }
+            HashSet<string> lineasBorradas = new HashSet<string>();
             foreach (DataRow dw in dtRetenciones.Rows)
             {
                 // Convert.ToInt32 and Convert.ToDecimal throw on DBNull, so a null in any of these
@@ -55,12 +57,12 @@ namespace ZalviVan
                 int enviado = 0;
 
                 //Se eliminan los registros existentes
-                sb.AppendLine(this.DeleteRetencionesSingleRC(idsucursal, idterminal, idticket, idtemp));
+                if (lineasBorradas.Add(idsucursal + "|" + idterminal + "|" + idticket + "|" + idtemp))
+                    sb.AppendLine(this.DeleteRetencionesSingleRC(idsucursal, idterminal, idticket, idtemp));
 
-                // The delete always comes before the insert, so running the script again replaces
-                // the retention line instead of adding a second copy. If two rows share the same
-                // branch, terminal and temp id, the second delete removes the first insert, and
-                // only the last such row is left.
+                // The delete comes before the line's first insert, so running the script again
+                // replaces the retention line instead of adding a second copy; rows sharing the
+                // same branch, terminal and temp id (several withholdings of one line) are all kept.
                 sb.AppendLine(this.InsertCortesRetencionesBaseRC(idsucursal, idterminal.ToString(), idticket.ToString(),
                     idtemp, fecha, idimpuesto, impuesto, m2, tipocambio, basee, retencion, total, basem1, retencionm1,
                     totalm1, basem2, retencionm2, totalm2, idarticulo, idcliente, idusuario, idvendedor, idmarca, idcla1,
@@ -153,7 +155,7 @@ namespace ZalviVan
             // MySqlHelper, and a null name becomes an empty string. Every other value is placed
             // unquoted, so idterminal and idticket must hold numeric text even though they arrive
             // as strings.
-            return string.Format(sql, idsucursal, idterminal, idticket, idtemp,
+            return string.Format(System.Globalization.CultureInfo.InvariantCulture, sql, idsucursal, idterminal, idticket, idtemp,
                 fecha.ToString("yyyy-MM-dd HH:mm:ss"), idimpuesto, MySqlHelper.EscapeString(impuesto ?? string.Empty), m2, tipocambio, basee, retencion, total,
                 basem1, retencionm1, totalm1, basem2, retencionm2, totalm2, idarticulo, idcliente, idusuario, idvendedor,
                 idmarca, idcla1, idcla2, idcortex, idcortez, reembolso, enviado);
