@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Text;
 
@@ -162,7 +163,7 @@ namespace ZalviVan
             cla1 = EscaparCadena(cla1);
             cla2 = EscaparCadena(cla2);
 
-            string strSQL = string.Format("INSERT cortes1 " +
+            string strSQL = string.Format(System.Globalization.CultureInfo.InvariantCulture, "INSERT cortes1 " +
                 "(" +
                 "cor_idtemp, " +
                 "cor_fecha, " +
@@ -501,7 +502,7 @@ namespace ZalviVan
             int idmoneda, decimal tipocambio, int idformapago,
             int reembolso, int enviado)
         {
-            return string.Format(SQL_INSERT_CORTEBASEFORMA + Environment.NewLine,
+            return string.Format(System.Globalization.CultureInfo.InvariantCulture, SQL_INSERT_CORTEBASEFORMA + Environment.NewLine,
                 idsucursal, idterminal, idticket, idtemp, fecha.ToString("yyyy-MM-dd HH:mm:ss"), idformapago,
                 idmoneda, tipocambio, cantidad, cantidadm1, idcortex, idcortez, reembolso,
                 enviado);
@@ -539,6 +540,7 @@ namespace ZalviVan
                 
 
             // Inserta cada row del datatable de Traslados
+            HashSet<string> lineasBorradas = new HashSet<string>();
             foreach (DataRow dr in dtTraslados.Rows)
             {
                 // Obtiene valores de cada fila
@@ -573,7 +575,8 @@ namespace ZalviVan
                 int cori_idcla2 = Convert.ToInt32(dr["cori_idcla2"]);
                 int lenviado = 0;
                 
-                sbInsert.AppendLine(DeleteTrasladosSingleRC(cori_idsucursal, cori_idterminal, idticket, cori_idtemp));
+                if (lineasBorradas.Add(cori_idsucursal + "|" + cori_idterminal + "|" + idticket + "|" + cori_idtemp))
+                    sbInsert.AppendLine(DeleteTrasladosSingleRC(cori_idsucursal, cori_idterminal, idticket, cori_idtemp));
                 
                 sbInsert.AppendLine(
                     InsertCortesImpuestosBaseRC(
@@ -600,7 +603,7 @@ namespace ZalviVan
         {
             impuesto = EscaparCadena(impuesto);
 
-            return string.Format(
+            return string.Format(System.Globalization.CultureInfo.InvariantCulture,
                 "INSERT cortes1ivasimpuestos " +
                 "(cori_idsucursal, " +
                 "cori_idterminal, " +
