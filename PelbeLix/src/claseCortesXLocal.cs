@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Drawing.Printing;
 using System.Globalization;
@@ -139,8 +140,8 @@ namespace PelbeLix
             query += ");" + System.Environment.NewLine;
             // Both times use a fixed year-month-day 24-hour text, so they do not depend on the
             // machine's date settings. For example, 5 March 2:07 pm becomes 2024-03-05 14:07:00.
-            // Decimal totals, however, are written with the current culture's number format.
-            query = String.Format(query, idcortex, idsucursal, idterminal, idcajeroinicio, cajeroinicio, idcajerofin, cajerofin, horainicio.ToString("yyyy-MM-dd HH:mm:ss"), horafin.ToString("yyyy-MM-dd HH:mm:ss"), totalrecibos, totalrecibosc, totalrecibosr, totalartc, totalartr, cerrado, idcortez, enviado);
+            // Decimal totals are written with the invariant culture, so always with a point.
+            query = String.Format(CultureInfo.InvariantCulture, query, idcortex, idsucursal, idterminal, idcajeroinicio, cajeroinicio, idcajerofin, cajerofin, horainicio.ToString("yyyy-MM-dd HH:mm:ss"), horafin.ToString("yyyy-MM-dd HH:mm:ss"), totalrecibos, totalrecibosc, totalrecibosr, totalartc, totalartr, cerrado, idcortez, enviado);
 
             return query;
         }
@@ -602,8 +603,8 @@ namespace PelbeLix
             query += "{78} ";
             query += ");" + System.Environment.NewLine;
             // The sale date uses the fixed year-month-day 24-hour text. All decimals are written
-            // by Format using the current culture's number format.
-            query = String.Format(query, idtemp, fecha.ToString("yyyy-MM-dd HH:mm:ss"), idsucursal, idterminal, idticket, idescalaprecio, margen, idarticulo, articulo, cantidad, um, cantidad2, um2, m2, tipocambio, precioplano, importeplano, costo, precio, preciounitario, importe, importeunitario, descuento, descuentounitario, descuentoimporte, descuentoimporteunitario, ivas, ieps, retisr, retiva, retieps, precioplanom1, importeplanom1, costom1, preciom1, preciounitariom1, importem1, importeunitariom1, descuentom1, descuentounitariom1, descuentoimportem1, descuentoimporteunitariom1, ivasm1, iepsm1, retisrm1, retivam1, retiepsm1, precioplanom2, importeplanom2, costom2, preciom2, preciounitariom2, importem2, importeunitariom2, descuentom2, descuentounitariom2, descuentoimportem2, descuentoimporteunitariom2, ivasm2, iepsm2, retisrm2, retivam2, retiepsm2, idcliente, cliente, idusuario, usuario, idvendedor, vendedor, idmarca, marca, idcla1, cla1, idcla2, cla2, posicion, idcortex, idcortez, enviado);
+            // by Format using the invariant culture's number format.
+            query = String.Format(CultureInfo.InvariantCulture, query, idtemp, fecha.ToString("yyyy-MM-dd HH:mm:ss"), idsucursal, idterminal, idticket, idescalaprecio, margen, idarticulo, articulo, cantidad, um, cantidad2, um2, m2, tipocambio, precioplano, importeplano, costo, precio, preciounitario, importe, importeunitario, descuento, descuentounitario, descuentoimporte, descuentoimporteunitario, ivas, ieps, retisr, retiva, retieps, precioplanom1, importeplanom1, costom1, preciom1, preciounitariom1, importem1, importeunitariom1, descuentom1, descuentounitariom1, descuentoimportem1, descuentoimporteunitariom1, ivasm1, iepsm1, retisrm1, retivam1, retiepsm1, precioplanom2, importeplanom2, costom2, preciom2, preciounitariom2, importem2, importeunitariom2, descuentom2, descuentounitariom2, descuentoimportem2, descuentoimporteunitariom2, ivasm2, iepsm2, retisrm2, retivam2, retiepsm2, idcliente, cliente, idusuario, usuario, idvendedor, vendedor, idmarca, marca, idcla1, cla1, idcla2, cla2, posicion, idcortex, idcortez, enviado);
 
             return query;
         }
@@ -1027,7 +1028,7 @@ namespace PelbeLix
             query += "{78}, ";
             query += "{79} ";
             query += ");" + System.Environment.NewLine;
-            query = String.Format(query, idtemp, fecha.ToString("yyyy-MM-dd HH:mm:ss"), idsucursal, idterminal, idticket, idescalaprecio, margen, idarticulo, articulo, cantidad, um, cantidad2, um2, m2, tipocambio, precioplano, importeplano, costo, precio, preciounitario, importe, importeunitario, descuento, descuentounitario, descuentoimporte, descuentoimporteunitario, ivas, ieps, retisr, retiva, retieps, precioplanom1, importeplanom1, costom1, preciom1, preciounitariom1, importem1, importeunitariom1, descuentom1, descuentounitariom1, descuentoimportem1, descuentoimporteunitariom1, ivasm1, iepsm1, retisrm1, retivam1, retiepsm1, precioplanom2, importeplanom2, costom2, preciom2, preciounitariom2, importem2, importeunitariom2, descuentom2, descuentounitariom2, descuentoimportem2, descuentoimporteunitariom2, ivasm2, iepsm2, retisrm2, retivam2, retiepsm2, idcliente, cliente, idusuario, usuario, idvendedor, vendedor, idmarca, marca, idcla1, cla1, idcla2, cla2, posicion, idcortex, idcortez, reembolso, enviado);
+            query = String.Format(CultureInfo.InvariantCulture, query, idtemp, fecha.ToString("yyyy-MM-dd HH:mm:ss"), idsucursal, idterminal, idticket, idescalaprecio, margen, idarticulo, articulo, cantidad, um, cantidad2, um2, m2, tipocambio, precioplano, importeplano, costo, precio, preciounitario, importe, importeunitario, descuento, descuentounitario, descuentoimporte, descuentoimporteunitario, ivas, ieps, retisr, retiva, retieps, precioplanom1, importeplanom1, costom1, preciom1, preciounitariom1, importem1, importeunitariom1, descuentom1, descuentounitariom1, descuentoimportem1, descuentoimporteunitariom1, ivasm1, iepsm1, retisrm1, retivam1, retiepsm1, precioplanom2, importeplanom2, costom2, preciom2, preciounitariom2, importem2, importeunitariom2, descuentom2, descuentounitariom2, descuentoimportem2, descuentoimporteunitariom2, ivasm2, iepsm2, retisrm2, retivam2, retiepsm2, idcliente, cliente, idusuario, usuario, idvendedor, vendedor, idmarca, marca, idcla1, cla1, idcla2, cla2, posicion, idcortex, idcortez, reembolso, enviado);
 
             return query;
         }
@@ -1389,7 +1390,7 @@ namespace PelbeLix
             query += "{78}, ";
             query += "{79} ";
             query += ");" + System.Environment.NewLine;
-            query = String.Format(query, idtemp, fecha.ToString("yyyy-MM-dd HH:mm:ss"), idsucursal, idterminal, idticket, idescalaprecio, margen, idarticulo, articulo, cantidad, um, cantidad2, um2, m2, tipocambio, precioplano, importeplano, costo, precio, preciounitario, importe, importeunitario, descuento, descuentounitario, descuentoimporte, descuentoimporteunitario, ivas, ieps, retisr, retiva, retieps, precioplanom1, importeplanom1, costom1, preciom1, preciounitariom1, importem1, importeunitariom1, descuentom1, descuentounitariom1, descuentoimportem1, descuentoimporteunitariom1, ivasm1, iepsm1, retisrm1, retivam1, retiepsm1, precioplanom2, importeplanom2, costom2, preciom2, preciounitariom2, importem2, importeunitariom2, descuentom2, descuentounitariom2, descuentoimportem2, descuentoimporteunitariom2, ivasm2, iepsm2, retisrm2, retivam2, retiepsm2, idcliente, cliente, idusuario, usuario, idvendedor, vendedor, idmarca, marca, idcla1, cla1, idcla2, cla2, posicion, idcortex, idcortez, reembolso, enviado);
+            query = String.Format(CultureInfo.InvariantCulture, query, idtemp, fecha.ToString("yyyy-MM-dd HH:mm:ss"), idsucursal, idterminal, idticket, idescalaprecio, margen, idarticulo, articulo, cantidad, um, cantidad2, um2, m2, tipocambio, precioplano, importeplano, costo, precio, preciounitario, importe, importeunitario, descuento, descuentounitario, descuentoimporte, descuentoimporteunitario, ivas, ieps, retisr, retiva, retieps, precioplanom1, importeplanom1, costom1, preciom1, preciounitariom1, importem1, importeunitariom1, descuentom1, descuentounitariom1, descuentoimportem1, descuentoimporteunitariom1, ivasm1, iepsm1, retisrm1, retivam1, retiepsm1, precioplanom2, importeplanom2, costom2, preciom2, preciounitariom2, importem2, importeunitariom2, descuentom2, descuentounitariom2, descuentoimportem2, descuentoimporteunitariom2, ivasm2, iepsm2, retisrm2, retivam2, retiepsm2, idcliente, cliente, idusuario, usuario, idvendedor, vendedor, idmarca, marca, idcla1, cla1, idcla2, cla2, posicion, idcortex, idcortez, reembolso, enviado);
 
             return query;
         }
@@ -1539,7 +1540,7 @@ namespace PelbeLix
             query += "{11}, ";
             query += "{12} ";
             query += ");" + System.Environment.NewLine;
-            query = String.Format(query, idsucursal, idterminal, idticket, idtemp, fecha.ToString("yyyy-MM-dd HH:mm:ss"), idforma, idmoneda, tipocambio, cantidad, cantidadm1, idcortex, idcortez, enviado);
+            query = String.Format(CultureInfo.InvariantCulture, query, idsucursal, idterminal, idticket, idtemp, fecha.ToString("yyyy-MM-dd HH:mm:ss"), idforma, idmoneda, tipocambio, cantidad, cantidadm1, idcortex, idcortez, enviado);
 
             return query;
         }
@@ -1748,7 +1749,7 @@ namespace PelbeLix
             query += "{12}, ";
             query += "{13} ";
             query += ");" + System.Environment.NewLine;
-            query = String.Format(query, idsucursal, idterminal, idticket, idtemp, fecha.ToString("yyyy-MM-dd HH:mm:ss"), idforma, idmoneda, tipocambio, cantidad, cantidadm1, idcortex, idcortez, reembolso, enviado);
+            query = String.Format(CultureInfo.InvariantCulture, query, idsucursal, idterminal, idticket, idtemp, fecha.ToString("yyyy-MM-dd HH:mm:ss"), idforma, idmoneda, tipocambio, cantidad, cantidadm1, idcortex, idcortez, reembolso, enviado);
 
             return query;
         }
@@ -1902,7 +1903,7 @@ namespace PelbeLix
             query += "{12}, ";
             query += "{13} ";
             query += ");" + System.Environment.NewLine;
-            query = String.Format(query, idsucursal, idterminal, idticket, idtemp, fecha.ToString("yyyy-MM-dd HH:mm:ss"), idforma, idmoneda, tipocambio, cantidad, cantidadm1, idcortex, idcortez, reembolso, enviado);
+            query = String.Format(CultureInfo.InvariantCulture, query, idsucursal, idterminal, idticket, idtemp, fecha.ToString("yyyy-MM-dd HH:mm:ss"), idforma, idmoneda, tipocambio, cantidad, cantidadm1, idcortex, idcortez, reembolso, enviado);
 
             return query;
         }
@@ -2112,7 +2113,7 @@ namespace PelbeLix
             query += "{29}, ";
             query += "{30} ";
             query += ");" + System.Environment.NewLine;
-            query = String.Format(query, idsucursal, idterminal, idticket, idtemp, fecha.ToString("yyyy-MM-dd HH:mm:ss"), idimpuesto, impuesto, m2, tipocambio, basee, baseacumulado, traslado, total, basem1, baseacumuladom1, trasladom1, totalm1, basem2, baseacumuladom2, trasladom2, totalm2, idarticulo, idcliente, idusuario, idvendedor, idmarca, idcla1, idcla2, idcortex, idcortez, enviado);
+            query = String.Format(CultureInfo.InvariantCulture, query, idsucursal, idterminal, idticket, idtemp, fecha.ToString("yyyy-MM-dd HH:mm:ss"), idimpuesto, impuesto, m2, tipocambio, basee, baseacumulado, traslado, total, basem1, baseacumuladom1, trasladom1, totalm1, basem2, baseacumuladom2, trasladom2, totalm2, idarticulo, idcliente, idusuario, idvendedor, idmarca, idcla1, idcla2, idcortex, idcortez, enviado);
 
             return query;
         }
@@ -2249,12 +2250,14 @@ namespace PelbeLix
 
 
         /// <summary>
-        /// Copies tax rows into cortes1ivasimpuestos. Each row is replaced on its own, keyed by
-        /// branch, terminal, receipt and line. The shift id is not part of this delete key.
+        /// Copies tax rows into cortes1ivasimpuestos. Each line is deleted once, before its first
+        /// row, keyed by branch, terminal, receipt and line, so all tax rows of one line are kept.
+        /// The shift id is not part of this delete key.
         /// </summary>
         public string InsertCortesTrasladosCR(DataTable dtTraslados)
         {
             string query = string.Empty;
+            HashSet<string> lineasBorradas = new HashSet<string>();
 
             foreach (DataRow dr in dtTraslados.Rows)
             {
@@ -2291,7 +2294,8 @@ namespace PelbeLix
                 int cori_reembolso = Convert.ToInt32(dr["cori_reembolso"]);
                 int enviado = 1;
 
-                string q = DeleteTrasladosSingleCR(cori_idsucursal, cori_idterminal, cori_idticket, cori_idtemp);
+                string q = lineasBorradas.Add(cori_idsucursal + "|" + cori_idterminal + "|" + cori_idticket + "|" + cori_idtemp)
+                    ? DeleteTrasladosSingleCR(cori_idsucursal, cori_idterminal, cori_idticket, cori_idtemp) : string.Empty;
                 q += InsertImpuestosBaseCR(cori_idsucursal, cori_idterminal.ToString(), cori_idticket.ToString(), cori_idtemp, cori_fecha, cori_idimpuesto, cori_impuesto, cori_m2, cori_tipocambio, cori_base, cori_baseacumulado, cori_traslado, cori_total, cori_basem1, cori_baseacumuladom1, cori_trasladom1, cori_totalm1, cori_basem2, cori_baseacumuladom2, cori_trasladom2, cori_totalm2, cori_idarticulo, cori_idcliente, cori_idusuario, cori_idvendedor, cori_idmarca, cori_idcla1, cori_idcla2, cori_idcortex, cori_idcortez, cori_reembolso, enviado);
 
                 query += q;
@@ -2376,7 +2380,7 @@ namespace PelbeLix
             query += "{30}, ";
             query += "{31} ";
             query += ");" + System.Environment.NewLine;
-            query = String.Format(query, idsucursal, idterminal, idticket, idtemp, fecha.ToString("yyyy-MM-dd HH:mm:ss"), idimpuesto, impuesto, m2, tipocambio, basee, baseacumulado, traslado, total, basem1, baseacumuladom1, trasladom1, totalm1, basem2, baseacumuladom2, trasladom2, totalm2, idarticulo, idcliente, idusuario, idvendedor, idmarca, idcla1, idcla2, idcortex, idcortez, reembolso, enviado);
+            query = String.Format(CultureInfo.InvariantCulture, query, idsucursal, idterminal, idticket, idtemp, fecha.ToString("yyyy-MM-dd HH:mm:ss"), idimpuesto, impuesto, m2, tipocambio, basee, baseacumulado, traslado, total, basem1, baseacumuladom1, trasladom1, totalm1, basem2, baseacumuladom2, trasladom2, totalm2, idarticulo, idcliente, idusuario, idvendedor, idmarca, idcla1, idcla2, idcortex, idcortez, reembolso, enviado);
 
             return query;
         }
@@ -2466,6 +2470,7 @@ namespace PelbeLix
         public string InsertCortesTrasladosDA(DataTable dtTraslados)
         {
             string query = string.Empty;
+            HashSet<string> lineasBorradas = new HashSet<string>();
 
             foreach (DataRow dr in dtTraslados.Rows)
             {
@@ -2502,7 +2507,8 @@ namespace PelbeLix
                 int cori_reembolso = Convert.ToInt32(dr["cori_reembolso"]);
                 int enviado = 1;
 
-                string q = DeleteTrasladosSingleDA(cori_idsucursal, cori_idterminal, cori_idticket, cori_idtemp);
+                string q = lineasBorradas.Add(cori_idsucursal + "|" + cori_idterminal + "|" + cori_idticket + "|" + cori_idtemp)
+                    ? DeleteTrasladosSingleDA(cori_idsucursal, cori_idterminal, cori_idticket, cori_idtemp) : string.Empty;
                 q += InsertImpuestosBaseDA(cori_idsucursal, cori_idterminal.ToString(), cori_idticket.ToString(), cori_idtemp, cori_fecha, cori_idimpuesto, cori_impuesto, cori_m2, cori_tipocambio, cori_base, cori_baseacumulado, cori_traslado, cori_total, cori_basem1, cori_baseacumuladom1, cori_trasladom1, cori_totalm1, cori_basem2, cori_baseacumuladom2, cori_trasladom2, cori_totalm2, cori_idarticulo, cori_idcliente, cori_idusuario, cori_idvendedor, cori_idmarca, cori_idcla1, cori_idcla2, cori_idcortex, cori_idcortez, cori_reembolso, enviado);
 
                 query += q;
@@ -2583,7 +2589,7 @@ namespace PelbeLix
             query += "{30}, ";
             query += "{31} ";
             query += ");" + System.Environment.NewLine;
-            query = String.Format(query, idsucursal, idterminal, idticket, idtemp, fecha.ToString("yyyy-MM-dd HH:mm:ss"), idimpuesto, impuesto, m2, tipocambio, basee, baseacumulado, traslado, total, basem1, baseacumuladom1, trasladom1, totalm1, basem2, baseacumuladom2, trasladom2, totalm2, idarticulo, idcliente, idusuario, idvendedor, idmarca, idcla1, idcla2, idcortex, idcortez, reembolso, enviado);
+            query = String.Format(CultureInfo.InvariantCulture, query, idsucursal, idterminal, idticket, idtemp, fecha.ToString("yyyy-MM-dd HH:mm:ss"), idimpuesto, impuesto, m2, tipocambio, basee, baseacumulado, traslado, total, basem1, baseacumuladom1, trasladom1, totalm1, basem2, baseacumuladom2, trasladom2, totalm2, idarticulo, idcliente, idusuario, idvendedor, idmarca, idcla1, idcla2, idcortex, idcortez, reembolso, enviado);
 
             return query;
         }
@@ -2666,12 +2672,14 @@ namespace PelbeLix
 
 
         /// <summary>
-        /// Copies withholding rows. Each row is replaced on its own, keyed by branch, terminal,
-        /// receipt and line, and written already marked as sent.
+        /// Copies withholding rows. Each line is deleted once, before its first row, keyed by
+        /// branch, terminal, receipt and line, so all withholdings of one line are kept; rows are
+        /// written already marked as sent.
         /// </summary>
         public string InsertCortesRetenciones(DataTable dtRetenciones)
         {
             string query = string.Empty;
+            HashSet<string> lineasBorradas = new HashSet<string>();
 
             foreach (DataRow dr in dtRetenciones.Rows)
             {
@@ -2704,7 +2712,8 @@ namespace PelbeLix
                 int corr_idcortez = Convert.ToInt32(dr["corr_idcortez"]);
                 int enviado = 1;
 
-                string q = DeleteRetencionesSingle(corr_idsucursal, corr_idterminal, corr_idticket, corr_idtemp);
+                string q = lineasBorradas.Add(corr_idsucursal + "|" + corr_idterminal + "|" + corr_idticket + "|" + corr_idtemp)
+                    ? DeleteRetencionesSingle(corr_idsucursal, corr_idterminal, corr_idticket, corr_idtemp) : string.Empty;
                 q += InsertRetencionesBase(corr_idsucursal, corr_idterminal.ToString(), corr_idticket.ToString(), corr_idtemp, corr_fecha, corr_idimpuesto, corr_impuesto, corr_m2, corr_tipocambio, corr_base, corr_retencion, corr_total, corr_basem1, corr_retencionm1, corr_totalm1, corr_basem2, corr_retencionm2, corr_totalm2, corr_idarticulo, corr_idcliente, corr_idusuario, corr_idvendedor, corr_idmarca, corr_idcla1, corr_idcla2, corr_idcortex, corr_idcortez, enviado);
 
                 query += q;
@@ -2781,7 +2790,7 @@ namespace PelbeLix
             query += "{26}, ";
             query += "{27} ";
             query += ");" + System.Environment.NewLine;
-            query = String.Format(query, idsucursal, idterminal, idticket, idtemp, fecha.ToString("yyyy-MM-dd HH:mm:ss"), idimpuesto, impuesto, m2, tipocambio, basee, retencion, total, basem1, retencionm1, totalm1, basem2, retencionm2, totalm2, idarticulo, idcliente, idusuario, idvendedor, idmarca, idcla1, idcla2, idcortex, idcortez, enviado);
+            query = String.Format(CultureInfo.InvariantCulture, query, idsucursal, idterminal, idticket, idtemp, fecha.ToString("yyyy-MM-dd HH:mm:ss"), idimpuesto, impuesto, m2, tipocambio, basee, retencion, total, basem1, retencionm1, totalm1, basem2, retencionm2, totalm2, idarticulo, idcliente, idusuario, idvendedor, idmarca, idcla1, idcla2, idcortex, idcortez, enviado);
 
             return query;
         }
