@@ -347,9 +347,9 @@ namespace ZalviVan
                 // default. The MySQL step sets the same column to '0'.
                 Mensaje = Mensaje + "    ALTER TABLE cfdisfacturasdetalle ADD det_descuentoimporte NVARCHAR(15) NULL DEFAULT '1' WITH VALUES; ";
                 Mensaje = Mensaje + "END " + Environment.NewLine;
-                // This renames the column by its old name inside the table-qualified brackets. The
-                // rename has no existence check around it, unlike the ADD blocks.
-                Mensaje = Mensaje + "EXEC sp_RENAME '[cfdisfacturasdetalle].[det_descuentounitimporte]' , 'det_descuentoimporteunitario', 'COLUMN';" + Environment.NewLine;
+                // This renames the column by its old name inside the table-qualified brackets. Like
+                // the ADD blocks, it runs only when the old column is present and the new one missing.
+                Mensaje = Mensaje + "IF EXISTS (SELECT * FROM INFORMATION_SCHEMA.COLUMNS WHERE [TABLE_NAME] = 'cfdisfacturasdetalle' AND [COLUMN_NAME] = 'det_descuentounitimporte') AND NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.COLUMNS WHERE [TABLE_NAME] = 'cfdisfacturasdetalle' AND [COLUMN_NAME] = 'det_descuentoimporteunitario') EXEC sp_RENAME '[cfdisfacturasdetalle].[det_descuentounitimporte]' , 'det_descuentoimporteunitario', 'COLUMN';" + Environment.NewLine;
                 Mensaje = Mensaje + "IF NOT EXISTS ";
                 Mensaje = Mensaje + "( ";
                 Mensaje = Mensaje + "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS ";
@@ -401,7 +401,7 @@ namespace ZalviVan
                 Mensaje = Mensaje + "BEGIN ";
                 Mensaje = Mensaje + "    ALTER TABLE cfdisnotasdecreditodetalle ADD det_descuentoimporte NVARCHAR(15) NULL DEFAULT '1' WITH VALUES; ";
                 Mensaje = Mensaje + "END " + Environment.NewLine;
-                Mensaje = Mensaje + "EXEC sp_RENAME '[cfdisnotasdecreditodetalle].[det_descuentounitimporte]' , 'det_descuentoimporteunitario', 'COLUMN';" + Environment.NewLine;
+                Mensaje = Mensaje + "IF EXISTS (SELECT * FROM INFORMATION_SCHEMA.COLUMNS WHERE [TABLE_NAME] = 'cfdisnotasdecreditodetalle' AND [COLUMN_NAME] = 'det_descuentounitimporte') AND NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.COLUMNS WHERE [TABLE_NAME] = 'cfdisnotasdecreditodetalle' AND [COLUMN_NAME] = 'det_descuentoimporteunitario') EXEC sp_RENAME '[cfdisnotasdecreditodetalle].[det_descuentounitimporte]' , 'det_descuentoimporteunitario', 'COLUMN';" + Environment.NewLine;
                 Mensaje = Mensaje + "IF NOT EXISTS ";
                 Mensaje = Mensaje + "( ";
                 Mensaje = Mensaje + "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS ";
