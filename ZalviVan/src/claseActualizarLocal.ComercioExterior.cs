@@ -470,9 +470,10 @@ namespace ZalviVan
 
                 foreach (DataRow dr in dt.Rows)
                 {
+                    // An item with no production area has nothing to copy, so it is skipped.
+                    if (dr["art_idareaproduccion"] == DBNull.Value)
+                        continue;
                     Int32 idarticulo = Convert.ToInt32(dr["art_id"]);
-                    // Convert.ToInt32 throws on a NULL area, which ends the loop with an
-                    // exception.
                     Int32 idarea = Convert.ToInt32(dr["art_idareaproduccion"]);
 
                     // One INSERT is issued per article. For example, 500 articles produce 500
