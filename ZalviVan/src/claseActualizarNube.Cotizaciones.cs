@@ -138,7 +138,7 @@ namespace ZalviVan
                 SQL += "    DROP INDEX IF EXISTS suc_id ON sucursales; " + Environment.NewLine;
                 // Values are copied before the old column goes. For example, a row with suc_id 7
                 // gets suc_idxxx 7 and keeps 7 after the rename.
-                SQL += "    UPDATE sucursales SET suc_idxxx = suc_id; " + Environment.NewLine;
+                SQL += "    EXEC sp_executesql N'UPDATE sucursales SET suc_idxxx = suc_id'; " + Environment.NewLine;
                 // Dropping suc_id is what frees the name for the rename below. It relies on the
                 // primary key having been removed by GuardarSql6_06062024.
                 SQL += "    ALTER TABLE sucursales DROP COLUMN suc_id; " + Environment.NewLine;
@@ -159,7 +159,7 @@ namespace ZalviVan
                 SQL += "    DROP INDEX IF EXISTS cot_id ON cotizaciones; " + Environment.NewLine;
                 // If the copy is skipped, the renamed cot_id is left NULL on every row. That is
                 // why the copy must come before the drop.
-                SQL += "    UPDATE cotizaciones SET cot_idxxx = cot_id; " + Environment.NewLine;
+                SQL += "    EXEC sp_executesql N'UPDATE cotizaciones SET cot_idxxx = cot_id'; " + Environment.NewLine;
                 SQL += "    ALTER TABLE cotizaciones DROP COLUMN cot_id; " + Environment.NewLine;
                 SQL += "    EXEC sp_rename 'cotizaciones.cot_idxxx', 'cot_id', 'COLUMN'; " + Environment.NewLine;
                 SQL += "    CREATE NONCLUSTERED INDEX cot_id ON cotizaciones(cot_id); " + Environment.NewLine;
