@@ -252,7 +252,7 @@ namespace ZalviVan
             consulta += " AND inv_idsucursal = " + IdSucursal.ToString();
             // The id list goes through ListaIds before it is spliced in, so only digits and commas
             // reach the NOT IN clause.
-            consulta += " AND inv_idarticulo NOT IN(" + ListaIds(ListaArticulosVendidos) + ") ";
+            consulta += ListaIds(ListaArticulosVendidos) == "" ? "" : " AND inv_idarticulo NOT IN(" + ListaIds(ListaArticulosVendidos) + ") ";
             consulta += " AND inv_ajuste > 0 ";
 
             if (Mes > 0) consulta += " AND MONTH(inv_fecha) = " + Mes.ToString();
@@ -283,7 +283,7 @@ namespace ZalviVan
             consulta += "WHERE inv_fecha BETWEEN '" + Inicio.ToString("yyyy-MM-dd") + "' ";
             consulta += " AND '" + Fin.ToString("yyyy-MM-dd") + " 23:59:59' ";
             consulta += " AND inv_idsucursal = " + IdSucursal.ToString();
-            consulta += " AND inv_idarticulo NOT IN(" + ListaIds(ListaArticulosVendidos) + ") ";
+            consulta += ListaIds(ListaArticulosVendidos) == "" ? "" : " AND inv_idarticulo NOT IN(" + ListaIds(ListaArticulosVendidos) + ") ";
 
             consulta += " AND inv_ajuste > 0 ";
 
