@@ -216,7 +216,7 @@ namespace ZalviVan
             sql += "ON inv_id = inv_idinventario ";
             sql += "WHERE YEAR(inv_fecha) = " + DateTime.Now.Year.ToString();
             sql += " AND inv_idsucursal = " + IdSucursal.ToString();
-            sql += " AND inv_idarticulo NOT IN(" + ListaIds(ListaArticulosVendidos) + ") ";
+            sql += ListaIds(ListaArticulosVendidos) == "" ? "" : " AND inv_idarticulo NOT IN(" + ListaIds(ListaArticulosVendidos) + ") ";
             sql += " AND inv_ajuste > 0 ";
             if (Mes > 0)
                 sql += " AND MONTH(inv_fecha) = " + Mes.ToString();
@@ -245,7 +245,7 @@ namespace ZalviVan
             sql += "WHERE DATE(inv_fecha) >= '" + Inicio.ToString("yyyy-MM-dd") + "' ";
             sql += " AND DATE(inv_fecha) <= '" + Fin.ToString("yyyy-MM-dd") + "' ";
             sql += " AND inv_idsucursal = " + IdSucursal.ToString();
-            sql += " AND inv_idarticulo NOT IN(" + ListaIds(ListaArticulosVendidos) + ") ";
+            sql += ListaIds(ListaArticulosVendidos) == "" ? "" : " AND inv_idarticulo NOT IN(" + ListaIds(ListaArticulosVendidos) + ") ";
             sql += " AND inv_ajuste > 0 ";
             sql += " GROUP BY ";
             sql += " inv_idsucursal, ";
