@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Text;
+using System.Globalization;
 using System.Data;
 using MySql.Data.MySqlClient;
 
@@ -349,16 +350,16 @@ namespace ZalviVan {
             Sql.AppendFormat("'{0}',", Texto(CantidadRecibida2)).AppendLine();
             Sql.AppendFormat("'{0}',", Texto(Descripcion)).AppendLine();
             Sql.AppendFormat("{0},", idumc).AppendLine();
-            Sql.AppendFormat("{0},", contenido).AppendLine();
+            Sql.AppendFormat(CultureInfo.InvariantCulture, "{0},", contenido).AppendLine();
             Sql.AppendFormat("{0},", idumv).AppendLine();
             Sql.AppendFormat("{0},", idumv2).AppendLine();
-            Sql.AppendFormat("{0},", cantidadfinal).AppendLine();
-            Sql.AppendFormat("{0},", Costo).AppendLine();
-            Sql.AppendFormat("{0},", iva).AppendLine();
-            Sql.AppendFormat("{0},", impuestos).AppendLine();
-            Sql.AppendFormat("{0},", CostoImporte).AppendLine();
-            Sql.AppendFormat("{0},", Precio).AppendLine();
-            Sql.AppendFormat("{0},", Importe).AppendLine();
+            Sql.AppendFormat(CultureInfo.InvariantCulture, "{0},", cantidadfinal).AppendLine();
+            Sql.AppendFormat(CultureInfo.InvariantCulture, "{0},", Costo).AppendLine();
+            Sql.AppendFormat(CultureInfo.InvariantCulture, "{0},", iva).AppendLine();
+            Sql.AppendFormat(CultureInfo.InvariantCulture, "{0},", impuestos).AppendLine();
+            Sql.AppendFormat(CultureInfo.InvariantCulture, "{0},", CostoImporte).AppendLine();
+            Sql.AppendFormat(CultureInfo.InvariantCulture, "{0},", Precio).AppendLine();
+            Sql.AppendFormat(CultureInfo.InvariantCulture, "{0},", Importe).AppendLine();
             Sql.AppendFormat("{0}", Idarticulo).AppendLine();
             Sql.AppendLine(");");
 
