@@ -341,7 +341,7 @@ namespace ZalviVan {
         }
 
         /// <summary>
-        /// The decimal is appended with current-culture formatting, so the separator must be a
+        /// The decimal is appended with invariant-culture formatting, so the separator is a
         /// period for the SQL to parse.
         /// </summary>
         public string DeclareAjusteNew(string variable, decimal valor) {
