@@ -446,7 +446,7 @@ namespace ZalviVan
                 // Values are copied before the old column is dropped. If the order is reversed,
                 // the ids are lost and the new almaju_id holds only the default 0 added in
                 // GuardarSql6_09112024.
-                sSql += "    UPDATE almacenesajustes SET almaju_idxxx = almaju_id; " + Environment.NewLine;
+                sSql += "    EXEC sp_executesql N'UPDATE almacenesajustes SET almaju_idxxx = almaju_id'; " + Environment.NewLine;
                 sSql += "    ALTER TABLE almacenesajustes DROP COLUMN almaju_id; " + Environment.NewLine;
                 // sp_rename takes the old name qualified by the table and the new name
                 // unqualified. The 'COLUMN' argument is required for column renames.
