@@ -176,7 +176,7 @@ namespace ZalviVan {
                 // The copy must run while art_id still exists; dropping art_id first would lose
                 // every product id, and the index named art_id has to go first or the column drop
                 // fails.
-                pSql.AppendLine("    UPDATE articulos SET art_idxxx = art_id; ");
+                pSql.AppendLine("    EXEC sp_executesql N'UPDATE articulos SET art_idxxx = art_id'; ");
                 // Dropping the old column removes whatever IDENTITY or key property it carried,
                 // which is how the product key is rebuilt as a plain INT.
                 pSql.AppendLine("    ALTER TABLE articulos DROP COLUMN art_id; ");
