@@ -29,7 +29,7 @@ namespace ZalviVan
             SbSql.AppendLine("    DROP INDEX IF EXISTS alm_id ON almacenesentradas; ");
             // The values are copied into the replacement column before the old column is dropped.
             // If these two lines are swapped, every row loses its id.
-            SbSql.AppendLine("    UPDATE almacenesentradas SET alm_idxxx = alm_id; ");
+            SbSql.AppendLine("    EXEC sp_executesql N'UPDATE almacenesentradas SET alm_idxxx = alm_id'; ");
             SbSql.AppendLine("    ALTER TABLE almacenesentradas DROP COLUMN alm_id; ");
             // After the rename the replacement column takes the old name, so queries that use
             // alm_id keep working. The index is then rebuilt under the same name on the new
@@ -46,7 +46,7 @@ namespace ZalviVan
             SbSql.AppendLine(") ");
             SbSql.AppendLine("BEGIN ");
             SbSql.AppendLine("    DROP INDEX IF EXISTS alm_id ON almacenessalidas; ");
-            SbSql.AppendLine("    UPDATE almacenessalidas SET alm_idxxx = alm_id; ");
+            SbSql.AppendLine("    EXEC sp_executesql N'UPDATE almacenessalidas SET alm_idxxx = alm_id'; ");
             SbSql.AppendLine("    ALTER TABLE almacenessalidas DROP COLUMN alm_id; ");
             SbSql.AppendLine("    EXEC sp_rename 'almacenessalidas.alm_idxxx', 'alm_id', 'COLUMN'; ");
             SbSql.AppendLine("    CREATE NONCLUSTERED INDEX alm_id ON almacenessalidas(alm_id); ");
@@ -60,7 +60,7 @@ namespace ZalviVan
             SbSql.AppendLine(") ");
             SbSql.AppendLine("BEGIN ");
             SbSql.AppendLine("    DROP INDEX IF EXISTS alm_id ON almacenestraspasos; ");
-            SbSql.AppendLine("    UPDATE almacenestraspasos SET alm_idxxx = alm_id; ");
+            SbSql.AppendLine("    EXEC sp_executesql N'UPDATE almacenestraspasos SET alm_idxxx = alm_id'; ");
             SbSql.AppendLine("    ALTER TABLE almacenestraspasos DROP COLUMN alm_id; ");
             SbSql.AppendLine("    EXEC sp_rename 'almacenestraspasos.alm_idxxx', 'alm_id', 'COLUMN'; ");
             SbSql.AppendLine("    CREATE NONCLUSTERED INDEX alm_id ON almacenestraspasos(alm_id); ");
@@ -245,7 +245,7 @@ namespace ZalviVan
             // The fil_id index is dropped first for the same reason as the other swaps: a
             // referenced column can't be dropped.
             SbSql.AppendLine("    DROP INDEX IF EXISTS fil_id ON articulosclasificacion2; ");
-            SbSql.AppendLine("    UPDATE articulosclasificacion2 SET fil_idxxx = fil_id; ");
+            SbSql.AppendLine("    EXEC sp_executesql N'UPDATE articulosclasificacion2 SET fil_idxxx = fil_id'; ");
             SbSql.AppendLine("    ALTER TABLE articulosclasificacion2 DROP COLUMN fil_id; ");
             SbSql.AppendLine("    EXEC sp_rename 'articulosclasificacion2.fil_idxxx', 'fil_id', 'COLUMN'; ");
             SbSql.AppendLine("    CREATE NONCLUSTERED INDEX fil_id ON articulosclasificacion2(fil_id); ");
