@@ -574,7 +574,7 @@ namespace ZalviVan
                 // artp_idxxx before artp_id is removed, the copy is renamed to artp_id, and the
                 // index is rebuilt under the old name.
                 SQL += "    DROP INDEX IF EXISTS artp_id ON articulospromociones; " + Environment.NewLine;
-                SQL += "    UPDATE articulospromociones SET artp_idxxx = artp_id; " + Environment.NewLine;
+                SQL += "    EXEC sp_executesql N'UPDATE articulospromociones SET artp_idxxx = artp_id'; " + Environment.NewLine;
                 SQL += "    ALTER TABLE articulospromociones DROP COLUMN artp_id; " + Environment.NewLine;
                 SQL += "    EXEC sp_rename 'articulospromociones.artp_idxxx', 'artp_id', 'COLUMN'; " + Environment.NewLine;
                 SQL += "    CREATE NONCLUSTERED INDEX artp_id ON articulospromociones(artp_id); " + Environment.NewLine;
