@@ -130,8 +130,8 @@ namespace ZalviVan
 
         public string SiguienteConsecutivo(string consecutivo)
         {
-            // If the table is empty, MAX returns NULL and the variable is set to NULL.
-            string CadenaSQL = "SET " + consecutivo + " = (SELECT MAX(amb_consecutivo) + 1 FROM ambientearticulos); " + System.Environment.NewLine;
+            // If the table is empty, MAX returns NULL, which IFNULL turns into 0 so the variable is set to 1.
+            string CadenaSQL = "SET " + consecutivo + " = (SELECT IFNULL(MAX(amb_consecutivo), 0) + 1 FROM ambientearticulos); " + System.Environment.NewLine;
             return CadenaSQL;
         }
         #endregion
