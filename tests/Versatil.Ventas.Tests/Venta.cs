@@ -175,5 +175,34 @@ namespace Versatil.Ventas.Tests
             Assert.Equal(170m, Convert.ToDecimal(linea.Rows[0]["ctd_precioplano"]));
             Assert.Equal(170m, Convert.ToDecimal(linea.Rows[0]["ctd_importeplano"]));
         }
+
+        /// <summary>
+        /// A layaway (APARTADO) ticket takes no stock out when charged: its pending stock row
+        /// carries quantity 0, where a normal ticket carries the line's quantity.
+        /// </summary>
+        [Fact]
+        public void UnApartadoNoSacaExistencia()
+        {
+            DataTable dt = new DataTable();
+            foreach (string c in new[] { "ctd_artprecio", "ctd_escalaprecio", "ctd_preciom1", "ctd_preciom2", "ctd_descripcion", "ctd_artumvimpre2" })
+                dt.Columns.Add(c, typeof(string));
+            foreach (string c in new[] { "ctd_idescalaprecio", "ctd_idarticulo", "ctd_idalmacenventa", "ctd_idalmacenespecial" })
+                dt.Columns.Add(c, typeof(int));
+            foreach (string c in new[] { "ctd_cantidad", "ctd_cantidad2", "ctd_cantidadventa", "ctd_cantidadespecial" })
+                dt.Columns.Add(c, typeof(decimal));
+            DataRow r = dt.NewRow();
+            r["ctd_artprecio"] = "116"; r["ctd_escalaprecio"] = "PUBLICO"; r["ctd_preciom1"] = "116"; r["ctd_preciom2"] = "116";
+            r["ctd_descripcion"] = "PIEZA"; r["ctd_artumvimpre2"] = "PZA";
+            r["ctd_idescalaprecio"] = 1; r["ctd_idarticulo"] = 1; r["ctd_idalmacenventa"] = 1; r["ctd_idalmacenespecial"] = 1;
+            r["ctd_cantidad"] = 3.5m; r["ctd_cantidad2"] = 0m; r["ctd_cantidadventa"] = 3.5m; r["ctd_cantidadespecial"] = 0m;
+            dt.Rows.Add(r);
+
+            claseArticulosaLocal art = new claseArticulosaLocal();
+            string normal = art.InsertArticuloInventarioPendienteEnCobrar(1, 1, 1, 1, false, DateTime.Now, 8, "VENTA", 1, dt, "NORMAL", false);
+            string apartado = art.InsertArticuloInventarioPendienteEnCobrar(1, 1, 1, 1, false, DateTime.Now, 8, "VENTA", 1, dt, "APARTADO", false);
+            Assert.Contains("'3.5'", normal);
+            Assert.DoesNotContain("'3.5'", apartado);
+            Assert.Contains("'0'", apartado);
+        }
     }
 }
