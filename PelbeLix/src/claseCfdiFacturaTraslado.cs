@@ -84,12 +84,18 @@ namespace PelbeLix
                 result += InsertCfdi(idlocal, idsucursal, idterminal, serie, folio, versioncfdi, tipofactura, idmotivocancelacion,
                     motivocancelacion, fechacancelacion, cancelable, statusprocesocancelacion, fechaprocesocancelacion,
                     uuidnumero, fechaemision, comentarios, idusuario, enviadoxemail, subido, statuss);
-                // Detail rows are looked up by local id only, but they are written using this
-                // row's branch and terminal.
+                // Detail rows are looked up by local id and then kept only for this row's branch
+                // and terminal. An invoice with no lines keeps only its header.
                 DataTable dtConceptos = LeerCfdiDetalle(idlocal);
-                // If the invoice has no detail rows, InsertCFDI_Detalle throws. The caller must
-                // make sure the invoice has lines.
-                result += InsertCFDI_Detalle(idlocal, idsucursal, idterminal, dtConceptos);
+                DataTable dtConceptosLlave = dtConceptos.Clone();
+                foreach (DataRow drDet in dtConceptos.Select("det_idsucursal = " + idsucursal + " AND det_idterminal = " + idterminal))
+                {
+                    dtConceptosLlave.ImportRow(drDet);
+                }
+                if (dtConceptosLlave.Rows.Count > 0)
+                {
+                    result += InsertCFDI_Detalle(idlocal, idsucursal, idterminal, dtConceptosLlave);
+                }
             }
             return result;
         }
