@@ -70,11 +70,16 @@ namespace PelbeLix
 
                 result += InsertCfdi(idlocal, idsucursal, idterminal, resumendetallado, serie, folio, versioncfdi, idcliente, razonsocialcliente, rfccliente, subtotal, totaliva, totalieps, total, idmoneda, idmotivocancelacion, motivocancelacion, fechacancelacion, cancelable, statusprocesocancelacion, fechaprocesocancelacion, uuidnumero, fechaemision, comentarios, idusuario, subido, status);
 
-                // Lines are read by idlocal alone, but they are written under all three keys of
-                // the header.
+                // Lines are read by idlocal and kept only for the header's branch and terminal,
+                // then written under all three keys of the header.
                 DataTable dt = LeerDetalle(idlocal);
+                DataTable dtLlave = dt.Clone();
+                foreach (DataRow drDet in dt.Select("det_idsucursallocal = " + idsucursal + " AND det_idterminallocal = " + idterminal))
+                {
+                    dtLlave.ImportRow(drDet);
+                }
 
-                result += InsertCFDI_Detalle(idlocal, idsucursal, idterminal, dt);
+                result += InsertCFDI_Detalle(idlocal, idsucursal, idterminal, dtLlave);
 
             }
 
