@@ -63,6 +63,16 @@ namespace ZalviVan
                 int cfd_subido = 1;
                 int cfd_status = Convert.ToInt32(dr["cfd_status"]);
 
+                // Line items and taxes are read again from the active cloud store, one call each,
+                // for every invoice in the loop. When ClassAb.DatatableWhithRows rejects the pair,
+                // this invoice is skipped and its local copy is left untouched.
+                DataTable dtDetalle = LeerDetalle(cfd_idlocal, cfd_idsucursal, cfd_idterminal);
+                DataTable dtTraslados = LeerTraslados(cfd_idlocal, cfd_idsucursal, cfd_idterminal);
+                if (!ClassAb.DatatableWhithRows(dtDetalle, dtTraslados))
+                {
+                    continue;
+                }
+
                 // The header, detail and tax rows for this key are deleted before the insert, so
                 // importing the same invoice again replaces it instead of duplicating it. The
                 // three deletes must stay ahead of InsertCfdi and the detail inserts below.
@@ -72,23 +82,8 @@ namespace ZalviVan
                 retorno += ClassGLoc.InsertCfdi(cfd_idlocal, cfd_idsucursal, cfd_idterminal, cfd_resumendetallado, cfd_serie, cfd_folio, cfd_version, cfd_idcliente, cfd_razonsocialcliente, cfd_rfccliente, cfd_subtotal, cfd_totaliva, cfd_totalieps, cfd_total, cfd_idmoneda, cfd_idmotivocancelacion, cfd_motivocancelacion, cfd_fechacancelacion, cfd_cancelable, cfd_statusprocesocancelacion, cfd_fechaprocesocancelacion, cfd_uuidnumero, cfd_fechaemision, cfd_comentarios, cfd_idusuario, cfd_subido, cfd_status);
 
 
-                // Line items and taxes are read again from the active cloud store, one call each,
-                // for every invoice in the loop.
-                DataTable dtDetalle = LeerDetalle(cfd_idlocal, cfd_idsucursal, cfd_idterminal);
-                DataTable dtTraslados = LeerTraslados(cfd_idlocal, cfd_idsucursal, cfd_idterminal);
-                // When ClassAb.DatatableWhithRows rejects the pair, the loop stops at this row.
-                // The method then returns an empty string, even if earlier rows produced messages,
-                // and later rows are not processed.
-                if (ClassAb.DatatableWhithRows(dtDetalle, dtTraslados))
-                {
-                    retorno += ClassGLoc.InsertCFDI_DetalleMM(cfd_idlocal, cfd_idsucursal, cfd_idterminal, dtDetalle);
-                    retorno += ClassGLoc.InsertCFDI_TrasladosMM(cfd_idlocal, cfd_idsucursal, cfd_idterminal, dtTraslados);
-                }
-                else
-                {
-                    retorno = string.Empty;
-                    break;
-                }
+                retorno += ClassGLoc.InsertCFDI_DetalleMM(cfd_idlocal, cfd_idsucursal, cfd_idterminal, dtDetalle);
+                retorno += ClassGLoc.InsertCFDI_TrasladosMM(cfd_idlocal, cfd_idsucursal, cfd_idterminal, dtTraslados);
             }
             return retorno;
         }
