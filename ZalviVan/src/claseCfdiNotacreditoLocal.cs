@@ -622,7 +622,7 @@ namespace ZalviVan
             // A null Moneda also passes this test and becomes '' after Escapar.
             if (Moneda != "todo")
             {
-                Select += " AND cfd_moneda = '" + Escapar(Moneda) + "' ";
+                Select += " AND mon_clavesat = '" + Escapar(Moneda) + "' ";
             }
 
             Select += " AND cfd_status IN(" + statuss + ") ";
@@ -652,7 +652,7 @@ namespace ZalviVan
 
             if (Moneda != "todo")
             {
-                Select += " AND cfd_moneda = '" + Escapar(Moneda) + "' ";
+                Select += " AND mon_clavesat = '" + Escapar(Moneda) + "' ";
             }
 
             Select += " AND cfd_status IN(" + statuss + ") ";
