@@ -166,7 +166,7 @@ namespace ZalviVan
             }
             if (Moneda != "todo")
             {
-                vSql = vSql + " AND cfd_moneda = '" + EscaparTexto(Moneda) + "' ";
+                vSql = vSql + " AND mon_clavesat = '" + EscaparTexto(Moneda) + "' ";
             }
             vSql = vSql + " AND cfd_status IN(" + ListaStatus(statuss) + ") ";
             vSql += " ORDER BY cfd_fechaemision DESC";
@@ -191,7 +191,7 @@ namespace ZalviVan
             }
             if (Moneda != "todo")
             {
-                vSql = vSql + " AND cfd_moneda = '" + EscaparTexto(Moneda) + "' ";
+                vSql = vSql + " AND mon_clavesat = '" + EscaparTexto(Moneda) + "' ";
             }
             vSql = vSql + " AND cfd_status IN(" + ListaStatus(statuss) + ") ";
             vSql += " ORDER BY cfd_fechaemision DESC";
