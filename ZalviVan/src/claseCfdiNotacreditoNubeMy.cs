@@ -150,7 +150,7 @@ namespace ZalviVan
                 Comando += " AND MONTH(cfd_fechaemision) = " + Mes;
             }
             if (Moneda != "todo") {
-                Comando += " AND cfd_moneda = '" + MySqlHelper.EscapeString(Moneda ?? "") + "' ";
+                Comando += " AND mon_clavesat = '" + MySqlHelper.EscapeString(Moneda ?? "") + "' ";
             }
             Comando += " AND cfd_status IN(" + ListaStatus(statuss) + ") ";
             Comando += " ORDER BY cfd_fechaemision DESC";
@@ -172,7 +172,7 @@ namespace ZalviVan
                 Comando += " AND cfd_idterminal = " + idterminal;
             }
             if (Moneda != "todo") {
-                Comando += " AND cfd_moneda = '" + MySqlHelper.EscapeString(Moneda ?? "") + "' ";
+                Comando += " AND mon_clavesat = '" + MySqlHelper.EscapeString(Moneda ?? "") + "' ";
             }
             Comando += " AND cfd_status IN(" + ListaStatus(statuss) + ") ";
             Comando += " ORDER BY cfd_fechaemision DESC";
