@@ -158,6 +158,7 @@ namespace ZalviVan
             // Both columns are strings, so the int id added below is stored as its text form.
             dtformato.Columns.Add("pac_id", typeof(string));
             dtformato.Columns.Add("pac_descripcion", typeof(string));
+            if (dt == null) return (dtformato);
             foreach (DataRow registro in dt.Rows)
             {
                 // Lee datos de la tabla original.
