@@ -22,7 +22,7 @@ namespace ZalviVan
 
         public string SiguienteConsecutivo(string consecutivo)
         {
-            return "SET " + consecutivo + " = (SELECT MAX(esc_consecutivo) + 1 FROM escalasdeprecio); " + Environment.NewLine;
+            return "SET " + consecutivo + " = (SELECT IFNULL(MAX(esc_consecutivo), 0) + 1 FROM escalasdeprecio); " + Environment.NewLine;
         }
 
         /// <summary>
