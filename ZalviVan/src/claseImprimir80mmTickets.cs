@@ -2267,23 +2267,21 @@ namespace ZalviVan
             decimal retivam1 = 0;
             decimal retiepm1 = 0;
 
+            string p = pendiente ? "detp_" : "det_";
             foreach (DataRow row in dtdetalleticket.Rows)
             {
-                if (!pendiente)
-                {
-                    subm1 += Convert.ToDecimal(row["det_importeunitariom1"]);
-                    descm1 += Convert.ToDecimal(row["det_descuentoimporteunitariom1"]);
-                    ivam1 += Convert.ToDecimal(row["det_ivasm1"]);
-                    iepsm1 += Convert.ToDecimal(row["det_iepsm1"]);
-                    retisrm1 += Convert.ToDecimal(row["det_retisrm1"]);
-                    retivam1 += Convert.ToDecimal(row["det_retivam1"]);
-                    retiepm1 += Convert.ToDecimal(row["det_retiepm1"]);
-                }
+                subm1 += Convert.ToDecimal(row[p + "importeunitariom1"]);
+                descm1 += Convert.ToDecimal(row[p + "descuentoimporteunitariom1"]);
+                ivam1 += Convert.ToDecimal(row[p + "ivasm1"]);
+                iepsm1 += Convert.ToDecimal(row[p + "iepsm1"]);
+                retisrm1 += Convert.ToDecimal(row[p + "retisrm1"]);
+                retivam1 += Convert.ToDecimal(row[p + "retivam1"]);
+                retiepm1 += Convert.ToDecimal(row[p + "retiepm1"]);
             }
 
             // The total is subtotal plus VAT and IEPS minus the three withholdings. Example: 100 +
             // 16 + 0 - (10 + 0 + 0) = 106. The discount sum does not enter the result. When
-            // pendiente is true no row is read and the result is 0.
+            // pendiente is true the pending-ticket columns (detp_ prefix) are read.
             return (subm1 + ivam1 + iepsm1) - (retisrm1 + retivam1 + retiepm1);
         }
 
@@ -2296,22 +2294,19 @@ namespace ZalviVan
             decimal retisrm2 = 0;
             decimal retivam2 = 0;
             decimal retiepm2 = 0;
+            string p = pendiente ? "detp_" : "det_";
             foreach (DataRow row in dtdetalleticket.Rows)
             {
-                if (!pendiente)
-                {
-                    subm2 += Convert.ToDecimal(row["det_importeunitariom2"]);
-                    descm2 += Convert.ToDecimal(row["det_descuentoimporteunitariom2"]);
-                    ivam2 += Convert.ToDecimal(row["det_ivasm2"]);
-                    iepsm2 += Convert.ToDecimal(row["det_iepsm2"]);
-                    retisrm2 += Convert.ToDecimal(row["det_retisrm2"]);
-                    retivam2 += Convert.ToDecimal(row["det_retivam2"]);
-                    retiepm2 += Convert.ToDecimal(row["det_retiepm2"]);
-                }
+                subm2 += Convert.ToDecimal(row[p + "importeunitariom2"]);
+                descm2 += Convert.ToDecimal(row[p + "descuentoimporteunitariom2"]);
+                ivam2 += Convert.ToDecimal(row[p + "ivasm2"]);
+                iepsm2 += Convert.ToDecimal(row[p + "iepsm2"]);
+                retisrm2 += Convert.ToDecimal(row[p + "retisrm2"]);
+                retivam2 += Convert.ToDecimal(row[p + "retivam2"]);
+                retiepm2 += Convert.ToDecimal(row[p + "retiepm2"]);
             }
 
             // Same formula in the second currency: (subtotal + VAT + IEPS) minus the withholdings.
-            // With pendiente true the result is 0.
             return (subm2 + ivam2 + iepsm2) - (retisrm2 + retivam2 + retiepm2);
         }
 
