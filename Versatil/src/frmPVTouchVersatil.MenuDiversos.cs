@@ -592,7 +592,7 @@ namespace Versatil
             bool vacio = false;
             int idx = 0;
 
-            bool r = ClassAb.GridWhithRows(dgvDetalle, 0);
+            bool r = ClassAb.GridWhithCellsSel(dgvDetalle, 0);
             if (r)
             {
                 r = ClassAv.Permisos(ClassO.Permisos, "quitararticuloscapturados");
