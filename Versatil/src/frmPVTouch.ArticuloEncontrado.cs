@@ -842,9 +842,8 @@ namespace Versatil
                 revisarpermiso = ClassAv.Permisos(ClassO.Permisos, "quitararticuloscapturados");
             }
 
-            // A user without the permission must pass authentication. That answer overrides the
-            // earlier confirmation.
-            if (ClassAb.GridWhithCellsSel(dgvDetalle) & !revisarpermiso)
+            // A user without the permission must pass authentication once the close is confirmed.
+            if (ClassAb.GridWhithCellsSel(dgvDetalle) & respuesta & !revisarpermiso)
             {
                 _Respuesta = false;
                 ClassAv.Autenticar("ADMINISTRADOR", "quitararticuloscapturados", "buscarpermiso", false, this);
