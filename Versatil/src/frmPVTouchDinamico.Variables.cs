@@ -1269,8 +1269,7 @@ namespace Versatil
             _idescalaprecio = ClassEscPreLoc.IdEscala;
             _escalaprecio = ClassEscPreLoc.Nombre;
             _idalmacenventa = ClassSucLoc.IdAlmacenVentas;
-            // Both the special-sales and the regular-sales warehouse take IdAlmacenVentas.
-            _idalmacenespecial = ClassSucLoc.IdAlmacenVentas;
+            _idalmacenespecial = ClassSucLoc.IdAlmacenEspecial;
             // ClassBasLoc is not assigned anywhere in this method, so it must already exist before
             // Inicializar runs.
             _idbascula = ClassBasLoc.BasculaActiva();
