@@ -180,9 +180,8 @@ namespace Versatil
                     // weight dialog produces is built here. With quantity 1.5 and price 20, that
                     // is "1.5|20".
                     claseTemporalv.Teclado = new string[1];
-                    // These decimals use the current culture's ToString, whereas the dialog paths
-                    // parse with the mexico culture; the two must agree on the decimal separator.
-                    claseTemporalv.Teclado[0] = cantidad.ToString() + "|" + precio.ToString();
+                    // Written with the mexico culture, which SetPesado parses it with.
+                    claseTemporalv.Teclado[0] = cantidad.ToString(mexico) + "|" + precio.ToString(mexico);
                     SetPesado(idarticulo, idtemp);
                 }
                 else
