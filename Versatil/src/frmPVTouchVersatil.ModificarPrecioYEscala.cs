@@ -466,7 +466,7 @@ namespace Versatil
                     // The keypad buffer is overwritten so SetPesado reads the same
                     // "quantity|price" format the scale dialog produces.
                     claseTemporalv.Teclado = new string[1];
-                    claseTemporalv.Teclado[0] = $"{cantidad.ToString()}|{precio.ToString()}";
+                    claseTemporalv.Teclado[0] = $"{cantidad.ToString(mexico)}|{precio.ToString(mexico)}";
                     _ = SetPesado(idarticulo, idtemp);
                 }
                 else ModificarPrecioDirectoNoPesado(idtemp, precio);
