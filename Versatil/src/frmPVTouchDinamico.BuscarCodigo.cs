@@ -454,7 +454,7 @@ namespace Versatil
                 string strV = (etiquetalectura.Substring((ClassBasEtiLoc.ValorInicio - 1), ClassBasEtiLoc.ValorLongitud));
                 string entero = strV.Substring(0, (strV.Length - ClassBasEtiLoc.ValorDecimales));
                 string decimales = strV.Substring(entero.Length, ClassBasEtiLoc.ValorDecimales);
-                decimal valor = Convert.ToDecimal(entero + "." + decimales);
+                decimal valor = Convert.ToDecimal(entero + "." + decimales, System.Globalization.CultureInfo.InvariantCulture);
                 switch (ClassBasEtiLoc.Valortipo)
                 {
                     case "PESO":
