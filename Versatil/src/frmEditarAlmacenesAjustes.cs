@@ -1378,9 +1378,7 @@ namespace Versatil
                 string valoretiqueta = etiquetalectura.Substring(ClassBasEtiLoc.ValorInicio - 1, ClassBasEtiLoc.ValorLongitud);
                 string parteentera = valoretiqueta.Substring(0, (valoretiqueta.Length - ClassBasEtiLoc.ValorDecimales));
                 string partedecimal = valoretiqueta.Substring(parteentera.Length, ClassBasEtiLoc.ValorDecimales);
-                // The dot is inserted explicitly, so this conversion relies on the current culture
-                // reading "." as the decimal separator.
-                decimal valoretiqueta2 = Convert.ToDecimal(parteentera + "." + partedecimal);
+                decimal valoretiqueta2 = Convert.ToDecimal(parteentera + "." + partedecimal, System.Globalization.CultureInfo.InvariantCulture);
                 switch (ClassBasEtiLoc.Valortipo)
                 {
                     case "PESO":
