@@ -1455,7 +1455,7 @@ namespace Versatil
                 // + "." + "234", which is 1.234.
                 string valorentero = lectvalor.Substring(0, lectvalor.Length - ClassBasEtiLoc.ValorDecimales);
                 string lectdecimales = lectvalor.Substring(valorentero.Length, ClassBasEtiLoc.ValorDecimales);
-                decimal valorfinal = Convert.ToDecimal(valorentero + "." + lectdecimales);
+                decimal valorfinal = Convert.ToDecimal(valorentero + "." + lectdecimales, System.Globalization.CultureInfo.InvariantCulture);
 
 
                 switch (ClassBasEtiLoc.Valortipo)
