@@ -204,5 +204,20 @@ namespace Versatil.Ventas.Tests
             Assert.DoesNotContain("'3.5'", apartado);
             Assert.Contains("'0'", apartado);
         }
+
+        /// <summary>Taking a line off with no cell of the detail selected takes nothing off.</summary>
+        [Fact]
+        public void QuitarSinCeldaSeleccionadaNoQuitaNada()
+        {
+            _e.Abrir(AbrirVentana, pv =>
+            {
+                Listo(pv);
+                Codigo(pv, "0001");
+                DataGridView detalle = Entorno.Control<DataGridView>(pv, "dgvDetalle");
+                detalle.ClearSelection();
+                Entorno.Llamar(pv, "BorrarDetalle");
+                Assert.Equal(1, detalle.Rows.Count);
+            });
+        }
     }
 }
