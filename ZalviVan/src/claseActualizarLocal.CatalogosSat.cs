@@ -871,10 +871,9 @@ namespace ZalviVan {
 					}
 				} catch (Exception) {
 				}
-				// There is no WHERE clause, so every row in zzsucursales gets the same id. That id
-				// is derived only from the current branch (ClassO.IdSucursal). The number is
-				// concatenated as plain digits from an int.
-				cCadenaSql = cCadenaSql + "UPDATE zzsucursales SET suc_idregimenfiscal = " + iNuevoReg.ToString() + "; ";
+				// Only the current branch's row gets the id derived from its regime
+				// (ClassO.IdSucursal). The numbers are concatenated as plain digits from ints.
+				cCadenaSql = cCadenaSql + "UPDATE zzsucursales SET suc_idregimenfiscal = " + iNuevoReg.ToString() + " WHERE suc_id = " + ClassO.IdSucursal.ToString() + "; ";
 
 				// The old regime columns are dropped only after the new id has been written. IF
 				// EXISTS lets these statements run even when a column is already gone.
