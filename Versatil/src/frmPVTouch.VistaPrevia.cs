@@ -23,27 +23,13 @@ namespace Versatil
         /// </summary>
         private void pbInicio_Click(object sender, EventArgs e)
         {
-            LimpiarFlowArticulos();
+            LimpiarFlow(flowArticulos);
             LimpiarFlow(flowA);
             LimpiarFlow(flowB);
             ClassTicTempVdSingle.ResetTablaTemp(_idsuco, _idtero);
             SetMenuDeTrabajoInicial();
         }
 
-        private void LimpiarFlowArticulos()
-        {
-            Font fuentebase = flowArticulos.Font;
-            List<Control> controles = flowArticulos.Controls.Cast<Control>().ToList();
-            List<Font> fuentes = controles.Select(c => c.Font).ToList();
-            flowArticulos.Controls.Clear();
-            for (int i = 0; i < controles.Count; i++)
-            {
-                Image fondo = controles[i].BackgroundImage;
-                controles[i].Dispose();
-                if (fuentes[i] != null && !ReferenceEquals(fuentes[i], fuentebase)) { fuentes[i].Dispose(); }
-                if (fondo != null) { fondo.Dispose(); }
-            }
-        }
         private void pbAgregarArticulo_Click(object sender, EventArgs e)
         {
             // The working menu is reset after adding, so the next pick starts from the top level.
@@ -148,7 +134,7 @@ namespace Versatil
         {
             // The panel is cleared before the empty check, so a query that returns no rows leaves
             // the grid blank rather than showing the previous list.
-            LimpiarFlowArticulos();
+            LimpiarFlow(flowArticulos);
             bool result = ClassAb.DatatableWhithRows(_dtclas);
             if (!result)
             {
@@ -184,7 +170,7 @@ namespace Versatil
             // added before the items, so they always sit in the first two cells of the grid, on
             // every page.
             this.Cursor = Cursors.WaitCursor;
-            LimpiarFlowArticulos();
+            LimpiarFlow(flowArticulos);
             AnteriorClas(mostrarpaginas);
             SiguienteClas(mostrarpaginas);
 
@@ -280,7 +266,7 @@ namespace Versatil
         /// </summary>
         private void PreviewArtBase()
         {
-            LimpiarFlowArticulos();
+            LimpiarFlow(flowArticulos);
             bool result = ClassAb.DatatableWhithRows(_dtclas);
             if (!result)
             {
@@ -305,7 +291,7 @@ namespace Versatil
         private void MostrarArt(DataTable dtArticulos, int inicio, bool mostrarpaginas)
         {
             this.Cursor = Cursors.WaitCursor;
-            LimpiarFlowArticulos();
+            LimpiarFlow(flowArticulos);
             AnteriorClas(mostrarpaginas);
             SiguienteClas(mostrarpaginas);
 
@@ -399,7 +385,7 @@ namespace Versatil
 
         private void PreviewVariantesBase()
         {
-            LimpiarFlowArticulos();
+            LimpiarFlow(flowArticulos);
             bool result = ClassAb.DatatableWhithRows(_dtclas);
             if (!result)
             {
@@ -424,7 +410,7 @@ namespace Versatil
         private void MostrarVariantes(DataTable dt, int inicio, bool mostrarpaginas)
         {
             this.Cursor = Cursors.WaitCursor;
-            LimpiarFlowArticulos();
+            LimpiarFlow(flowArticulos);
 
             // The menu title label goes in before the paging buttons, so on variant pages the
             // buttons follow the title.
