@@ -60,38 +60,50 @@ namespace Versatil.Clientes.Tests
         }
 
         /// <summary>
-        /// The folios CLIENTES > CREDITOS lists on all its pages: the filters accepted as they open,
-        /// then frmPorCobrar given their choice from claseTemporalv (internal, read by name) as
-        /// frmFrame.MostrarCreditos hands it on.
+        /// CLIENTES > CREDITOS: the filters accepted as they open, then frmPorCobrar given their
+        /// choice from claseTemporalv (internal, read by name) as frmFrame.MostrarCreditos hands it on.
         /// </summary>
-        List<long> Listadas()
+        void EnCreditos(Action<frmPorCobrar> hacer)
         {
             _e.Abrir(() => new frmPorCobrarFiltros(), f => Entorno.Llamar(f, "Aceptar"));
             Type t = typeof(frmLoader).Assembly.GetType("Versatil.claseTemporalv");
             Func<string, object> v = p => t.GetProperty(p).GetValue(null, null);
             Assert.True((bool)v("Seleccionado"));
-            List<long> folios = new List<long>();
             _e.Abrir(() => new frmPorCobrar
             {
                 _IdsClientes = (List<int>)v("ListaIdsCliente"), _IdVendedor = (int)v("IdEmpleado"), _Vendedor = (string)v("Empleado"),
                 _FechaReporte = (string)v("FechaReporte"), _FechaInicio = (DateTime)v("FechaInicio"), _FechaFin = (DateTime)v("FechaFin"),
                 _Documentos = (string)v("Documentos"), _FiltroReporte = (string)v("FiltroReporte"), _MonedaReporte = (string)v("MonedaReporte"),
                 _IdM1 = (int)v("IdMoneda1"), _IdM2 = (int)v("IdMoneda2"), _OrdenReporte = (string)v("OrdenReporte"), _ModoReporte = (string)v("ModoReporte")
-            }, f =>
+            }, hacer);
+        }
+
+        /// <summary>
+        /// Walks the list's rows page by page, from the page it shows, until <paramref name="fila"/>
+        /// answers true; false when no row did.
+        /// </summary>
+        static bool Recorrer(Form f, Func<DataGridViewRow, bool> fila)
+        {
+            TextBox pagina = Entorno.Control<TextBox>(f, "txtPaginacion");
+            string antes;
+            do
             {
-                TextBox pagina = Entorno.Control<TextBox>(f, "txtPaginacion");
-                string antes;
-                do
+                foreach (DataGridViewRow r in Entorno.Control<DataGridView>(f, "dgvPorCobrar").Rows)
                 {
-                    foreach (DataGridViewRow r in Entorno.Control<DataGridView>(f, "dgvPorCobrar").Rows)
-                    {
-                        folios.Add(Convert.ToInt64(r.Cells["dgvcFolio"].Value));
-                    }
-                    antes = pagina.Text;
-                    Entorno.Llamar(f, "BuscarPaginacion", "siguiente");
+                    if (fila(r)) { return true; }
                 }
-                while (pagina.Text != antes);
-            });
+                antes = pagina.Text;
+                Entorno.Llamar(f, "BuscarPaginacion", "siguiente");
+            }
+            while (pagina.Text != antes);
+            return false;
+        }
+
+        /// <summary>The folios CLIENTES > CREDITOS lists on all its pages.</summary>
+        List<long> Listadas()
+        {
+            List<long> folios = new List<long>();
+            EnCreditos(f => Recorrer(f, r => { folios.Add(Convert.ToInt64(r.Cells["dgvcFolio"].Value)); return false; }));
             return folios;
         }
 
@@ -104,38 +116,16 @@ namespace Versatil.Clientes.Tests
         {
             long saldada = Cuentas.Credito(100m, DateTime.Now, 30);
             long cargada = Cuentas.Credito(100m, DateTime.Now, 30);
-            _e.Abrir(() => new frmPorCobrarFiltros(), f => Entorno.Llamar(f, "Aceptar"));
-            Type t = typeof(frmLoader).Assembly.GetType("Versatil.claseTemporalv");
-            Func<string, object> v = p => t.GetProperty(p).GetValue(null, null);
-            _e.Abrir(() => new frmPorCobrar
+            EnCreditos(f =>
             {
-                _IdsClientes = (List<int>)v("ListaIdsCliente"), _IdVendedor = (int)v("IdEmpleado"), _Vendedor = (string)v("Empleado"),
-                _FechaReporte = (string)v("FechaReporte"), _FechaInicio = (DateTime)v("FechaInicio"), _FechaFin = (DateTime)v("FechaFin"),
-                _Documentos = (string)v("Documentos"), _FiltroReporte = (string)v("FiltroReporte"), _MonedaReporte = (string)v("MonedaReporte"),
-                _IdM1 = (int)v("IdMoneda1"), _IdM2 = (int)v("IdMoneda2"), _OrdenReporte = (string)v("OrdenReporte"), _ModoReporte = (string)v("ModoReporte")
-            }, f =>
-            {
-                // The account's row, looked for page by page from the first page the list reloads to.
-                Action<long> seleccionar = id =>
+                // The account's row, looked for from the first page the list reloads to.
+                Action<long> seleccionar = id => Assert.True(Recorrer(f, r =>
                 {
-                    DataGridView dgv = Entorno.Control<DataGridView>(f, "dgvPorCobrar");
-                    TextBox pagina = Entorno.Control<TextBox>(f, "txtPaginacion");
-                    string antes;
-                    do
-                    {
-                        foreach (DataGridViewRow r in dgv.Rows)
-                        {
-                            if (Convert.ToInt64(r.Cells["dgvcFolio"].Value) != id) { continue; }
-                            dgv.ClearSelection();
-                            r.Selected = true;
-                            return;
-                        }
-                        antes = pagina.Text;
-                        Entorno.Llamar(f, "BuscarPaginacion", "siguiente");
-                    }
-                    while (pagina.Text != antes);
-                    Assert.True(false, "account " + id + " not listed");
-                };
+                    if (Convert.ToInt64(r.Cells["dgvcFolio"].Value) != id) { return false; }
+                    r.DataGridView.ClearSelection();
+                    r.Selected = true;
+                    return true;
+                }), "account " + id + " not listed");
                 seleccionar(saldada);
                 _e.AlAbrir<frmAbonarPorCobrarLiquidar>(l => Entorno.Llamar(l, "Liquidar"));
                 Entorno.Llamar(f, "LiquidarPorCobrar");
