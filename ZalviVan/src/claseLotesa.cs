@@ -68,9 +68,8 @@ namespace ZalviVan
 
         /// <summary>
         /// idlote goes through ValorId, so it may be a literal number or a variable set by
-        /// SiguienteId in the same batch. The decimals are formatted with the current culture, so a
-        /// culture that uses a comma as the decimal separator would write 1,5 and add an extra
-        /// column value.
+        /// SiguienteId in the same batch. The decimals are formatted with the invariant culture, so
+        /// the decimal separator is always a period.
         /// </summary>
         public string InsertLote(string idlote, int idsucursal, int idterminal, int idarticulo, int idcla1, int idcla2, int idcompra, string folio, DateTime fabricacion, DateTime caducidad, decimal existenciainicial, decimal existenciaactual, int caducado, int statuss) {
             StringBuilder strb = new StringBuilder();
@@ -103,8 +102,8 @@ namespace ZalviVan
             // is kept.
             strb.AppendFormat("'{0}',", fabricacion.ToString("yyyy-MM-dd 00:00:00"));
             strb.AppendFormat("'{0}',", caducidad.ToString("yyyy-MM-dd 00:00:00"));
-            strb.AppendFormat("{0},", existenciainicial);
-            strb.AppendFormat("{0},", existenciaactual);
+            strb.AppendFormat(CultureInfo.InvariantCulture, "{0},", existenciainicial);
+            strb.AppendFormat(CultureInfo.InvariantCulture, "{0},", existenciaactual);
             strb.AppendFormat("{0},", caducado);
             strb.AppendFormat("{0}", statuss);
             strb.Append(");");
@@ -128,11 +127,11 @@ namespace ZalviVan
             strb.AppendFormat("alot_fabricacion = '{0}',", fabricacion.ToString("yyyy-MM-dd 00:00:00"));
             strb.AppendFormat("alot_caducidad = '{0}',", caducidad.ToString("yyyy-MM-dd 00:00:00"));
             if (sumar) {
-                strb.AppendFormat("alot_existenciainicial = alot_existenciainicial + {0},", existenciainicial);
-                strb.AppendFormat("alot_existenciaactual = alot_existenciaactual + {0},", existenciaactual);
+                strb.AppendFormat(CultureInfo.InvariantCulture, "alot_existenciainicial = alot_existenciainicial + {0},", existenciainicial);
+                strb.AppendFormat(CultureInfo.InvariantCulture, "alot_existenciaactual = alot_existenciaactual + {0},", existenciaactual);
             } else {
-                strb.AppendFormat("alot_existenciainicial = {0},", existenciainicial);
-                strb.AppendFormat("alot_existenciaactual = {0},", existenciaactual);
+                strb.AppendFormat(CultureInfo.InvariantCulture, "alot_existenciainicial = {0},", existenciainicial);
+                strb.AppendFormat(CultureInfo.InvariantCulture, "alot_existenciaactual = {0},", existenciaactual);
             }
             strb.AppendFormat("alot_caducado = {0} ", caducado);
             strb.AppendFormat("WHERE alot_id = {0};", idlote);
@@ -351,10 +350,10 @@ namespace ZalviVan
             switch (mesdiarango) {
                 case "dia":
                     if (fechafabricacion) {
-                        // CONVERT(DATE, ...) is SQL Server syntax and is emitted on both clouds.
-                        strb.AppendFormat(" AND CONVERT(DATE, alot_fabricacion) = '{0}' ", fechainicio.ToString("yyyy-MM-dd")).AppendLine();
+                        // CONVERT(DATE, ...) is SQL Server syntax; MySQL uses DATE(...).
+                        strb.AppendFormat(claseTemporal.NubeAmazon ? " AND DATE(alot_fabricacion) = '{0}' " : " AND CONVERT(DATE, alot_fabricacion) = '{0}' ", fechainicio.ToString("yyyy-MM-dd")).AppendLine();
                     } else {
-                        strb.AppendFormat(" AND CONVERT(DATE, alot_caducidad) = '{0}' ", fechainicio.ToString("yyyy-MM-dd")).AppendLine();
+                        strb.AppendFormat(claseTemporal.NubeAmazon ? " AND DATE(alot_caducidad) = '{0}' " : " AND CONVERT(DATE, alot_caducidad) = '{0}' ", fechainicio.ToString("yyyy-MM-dd")).AppendLine();
                     }
                     break;
                 case "rango":
