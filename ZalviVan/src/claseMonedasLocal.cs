@@ -185,7 +185,7 @@ namespace ZalviVan
             _SB.Append("WHERE mon_id = @mon_id");
             // --
             SqlCommand CmdA = new SqlCommand(_SB.ToString());
-            // All twelve values are parameters; a null Icono must be DBNull.Value for AddWithValue
+            // All twelve values are parameters; a null Icono must be DBNull.Value for the parameter
             // to accept it.
             CmdA.Parameters.AddWithValue("@mon_consecutivo", Consecutivo);
             CmdA.Parameters.AddWithValue("@mon_id", IdMoneda);
@@ -196,7 +196,7 @@ namespace ZalviVan
             CmdA.Parameters.AddWithValue("@mon_clavesat", ClaveSat);
             CmdA.Parameters.AddWithValue("@mon_decimales", Decimales);
             CmdA.Parameters.AddWithValue("@mon_operacion", Operacion);
-            CmdA.Parameters.AddWithValue("@mon_icono", Icono);
+            CmdA.Parameters.Add("@mon_icono", SqlDbType.VarBinary, -1).Value = (object)Icono ?? DBNull.Value;
             CmdA.Parameters.AddWithValue("@mon_activoencfdi", ActivoCfdi);
             CmdA.Parameters.AddWithValue("@mon_status", Statuss);
             // --
