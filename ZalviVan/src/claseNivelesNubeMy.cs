@@ -156,12 +156,13 @@ namespace ZalviVan
             // end the literal. A null value becomes an empty string, which gives '%%' and matches
             // every active name.
             sentenciaSelect = sentenciaSelect + "AND (niv_nombre LIKE '%" + MySqlHelper.EscapeString(Letra ?? "") + "%') ";
+            sentenciaSelect = sentenciaSelect + "ORDER BY niv_nombre ASC, niv_id ASC ";
 
             if (limite == true)
             {
                 // In MySQL, LIMIT a,b skips a rows and returns b rows. For example, inicio 20 and
-                // tamanio 10 returns rows 21 to 30. The query has no ORDER BY, so the order of
-                // pages is not fixed.
+                // tamanio 10 returns rows 21 to 30. The query is ordered by name and id, so the
+                // order of pages is fixed.
                 sentenciaSelect = sentenciaSelect + " LIMIT " + inicio.ToString() + "," + tamanio.ToString();
             }
             return ClassConexion.LeerTablaNubeMy(sentenciaSelect);
