@@ -271,9 +271,9 @@ namespace ZalviVan
             strSql += " INNER JOIN articulos ";
             strSql += " ON pcbd_idarticulo = art_id ";
             strSql += " INNER JOIN pedidosctebasico ";
-            // This join uses only the order id, not the branch. When all branches are read, detail
-            // lines from another branch with the same id can be counted under the wrong order.
-            strSql += " ON pcbd_idpedido = pedcb_id ";
+            // Detail lines must match on both id and branch, because order ids repeat across
+            // branches.
+            strSql += " ON pcbd_idpedido = pedcb_id AND pcbd_idsucursal = pedcb_idsucursal ";
             strSql += " INNER JOIN clientes ";
             strSql += " ON pedcb_idcliente = cli_id ";
             strSql += " WHERE DATE(pedcb_fechaentrega) >= '" + FechaInicio.ToString("yyyy-MM-dd") + "' ";
@@ -318,7 +318,7 @@ namespace ZalviVan
             strSql += " INNER JOIN articulos ";
             strSql += " ON pcbd_idarticulo = art_id ";
             strSql += " INNER JOIN pedidosctebasico ";
-            strSql += " ON pcbd_idpedido = pedcb_id ";
+            strSql += " ON pcbd_idpedido = pedcb_id AND pcbd_idsucursal = pedcb_idsucursal ";
             strSql += " WHERE DATE(pedcb_fechaentrega) >= '" + FechaInicio.ToString("yyyy-MM-dd") + "' ";
             strSql += " AND DATE(pedcb_fechaentrega) <= '" + FechaFin.ToString("yyyy-MM-dd") + "' ";
 
