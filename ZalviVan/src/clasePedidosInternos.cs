@@ -136,8 +136,9 @@ namespace ZalviVan
         }
 
         /// <summary>
-        /// Highest id in the selected store, meant to follow InsertPedido. With concurrent inserts
-        /// it can return another user's order.
+        /// Meant to follow InsertPedido. The MySQL store returns the id of the order this instance
+        /// inserted; the other store reads its highest id, which with concurrent inserts can be
+        /// another user's order.
         /// </summary>
         public int UltimoPedidoIngresado()
         {

@@ -14,6 +14,7 @@ namespace ZalviVan
     {
         //clases
         claseConexion ClassConexion = new claseConexion();
+        long lngUltimoIdPedido = 0;
 
         //constructor
         public clasePedidosInternosNubeMy() { }
@@ -70,7 +71,12 @@ namespace ZalviVan
             mscComando.Parameters.AddWithValue("@ped_comentarios", Comentarios);
             // The result reports only what the connection class returned. A false here gives the
             // caller no detail about which value was rejected.
+            lngUltimoIdPedido = 0;
             blnRetorno = ClassConexion.EjecutarComandoNubeMy(mscComando);
+            if (blnRetorno)
+            {
+                lngUltimoIdPedido = mscComando.LastInsertedId;
+            }
             return blnRetorno;
         }
         /// <summary>
@@ -143,9 +149,14 @@ namespace ZalviVan
         public int UltimoPedidoIngresado()
         {
             int intRetorno;
-            // The highest id is read as the one just inserted. This matches the caller's own
-            // insert only when no other session inserts in between. On an empty table MAX returns
-            // NULL, and the result then depends on how LeerIntNubeMy treats it.
+            // When this instance inserted an order, the id the server gave that insert is returned.
+            // Otherwise the highest id is read, which matches the caller's own insert only when no
+            // other session inserts in between. On an empty table MAX returns NULL, and the result
+            // then depends on how LeerIntNubeMy treats it.
+            if (lngUltimoIdPedido > 0)
+            {
+                return (int)lngUltimoIdPedido;
+            }
             string strSql = "SELECT MAX(ped_id) AS ped_id FROM pedidosinternos";
             intRetorno = ClassConexion.LeerIntNubeMy(strSql);
             return intRetorno;
