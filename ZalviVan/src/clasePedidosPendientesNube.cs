@@ -329,11 +329,11 @@ namespace ZalviVan
             }
 
 
-            sqlcomand += " ORDER BY pedp_fecha DESC ";
+            sqlcomand += " ORDER BY pedp_registros ";
 
             if (limite)
             {
-                sqlcomand += " OFFSET " + inicio.ToString() + " ROWS ";
+                sqlcomand += " OFFSET 0 ROWS ";
                 sqlcomand += " FETCH NEXT " + tamanio.ToString() + " ROWS ONLY ";
             }
 
@@ -504,11 +504,11 @@ namespace ZalviVan
             }
 
 
-            sqlcomand += " ORDER BY pedp_fecha DESC ";
+            sqlcomand += " ORDER BY pedp_registros ";
 
             if (limite)
             {
-                sqlcomand += " OFFSET " + inicio.ToString() + " ROWS ";
+                sqlcomand += " OFFSET 0 ROWS ";
                 sqlcomand += " FETCH NEXT " + tamanio.ToString() + " ROWS ONLY ";
             }
 
@@ -673,11 +673,11 @@ namespace ZalviVan
             }
 
 
-            sqlcomand += " ORDER BY pedp_fecha DESC ";
+            sqlcomand += " ORDER BY pedp_registros ";
 
             if (limite)
             {
-                sqlcomand += " OFFSET " + inicio.ToString() + " ROWS ";
+                sqlcomand += " OFFSET 0 ROWS ";
                 sqlcomand += " FETCH NEXT " + tamanio.ToString() + " ROWS ONLY ";
             }
 
