@@ -13,6 +13,9 @@ namespace ZalviVan
     {
         claseConexion ClassConexion = new claseConexion();
 
+        // Id assigned by the database to the last header inserted through this instance; 0 if none.
+        long ultimoIdInsertado = 0;
+
         //*****************  MArca los pedidos pendientes  ********************
         public Boolean InsertPedido(int idsucursal, int idcliente,
             int idvendedor, int idruta, DateTime fecha,
@@ -47,7 +50,13 @@ namespace ZalviVan
 
             // The Boolean result is whatever EjecutarComandoNubeMy reports; no exception from this
             // method signals a failed insert.
-            return ClassConexion.EjecutarComandoNubeMy(myCommand);
+            ultimoIdInsertado = 0;
+            Boolean resultado = ClassConexion.EjecutarComandoNubeMy(myCommand);
+            if (resultado && myCommand.LastInsertedId > 0)
+            {
+                ultimoIdInsertado = myCommand.LastInsertedId;
+            }
+            return resultado;
         }
 
 
@@ -101,9 +110,13 @@ namespace ZalviVan
         //Lee ultimo pedido ingresado
         public int UltimoPedidoIngresado()
         {
-            // Takes the highest id in the whole table, not the row this session inserted. If
-            // another client inserts in between, the caller gets that client's id. On an empty
+            // Returns the id the database assigned to the last header inserted through this
+            // instance. Without one, it takes the highest id in the whole table. On an empty
             // table MAX returns NULL, and the result then depends on LeerIntNubeMy.
+            if (ultimoIdInsertado > 0)
+            {
+                return (int)ultimoIdInsertado;
+            }
             string SQL_Comando = "SELECT MAX(pedp_id) AS pedp_id FROM pedidospendientes";
 
             return ClassConexion.LeerIntNubeMy(SQL_Comando);
