@@ -182,25 +182,25 @@ namespace ZalviVan
             sql = sql + "xco_id ";
             sql = sql + "FROM porcobrar ";
             //Fecha
-            sql = sql + "WHERE cfd_fecha BETWEEN '" + FechaInicio.ToString("yyyy-MM-dd") + "' ";
+            sql = sql + "WHERE xco_fecha BETWEEN '" + FechaInicio.ToString("yyyy-MM-dd") + "' ";
             sql = sql + "AND '" + FechaFin.ToString("yyyy-MM-dd") + " 23:59:59' ";
             //Cliente
-            sql = sql + "AND cfd_idcliente = " + IdCliente.ToString();
+            sql = sql + "AND xco_idcliente = " + IdCliente.ToString();
             //Moneda
-            sql = sql + " AND cfd_moneda = '" + (Moneda ?? "").Replace("'", "''") + "' ";
+            sql = sql + " AND xco_moneda = '" + (Moneda ?? "").Replace("'", "''") + "' ";
             //Saldo
             switch (Saldo)
             {
                 case "consaldo":
-                    sql = sql + " AND cfd_saldo > 0 ";
+                    sql = sql + " AND xco_saldo > 0 ";
                     break;
                 case "pagadas":
-                    sql = sql + " AND cfd_saldo = 0 ";
+                    sql = sql + " AND xco_saldo = 0 ";
                     break;
                 case "todos":
                     break;
             }
-            sql = sql + " ORDER BY cfd_fecha ASC";
+            sql = sql + " ORDER BY xco_fecha ASC";
 
             return ClassC.LeerTablaNube(sql);
         }
@@ -492,25 +492,25 @@ namespace ZalviVan
             sql = sql + "xco_id ";
             sql = sql + "FROM porcobrar ";
             //Fecha
-            sql = sql + "WHERE DATE(cfd_fecha) >= '" + FechaInicio.ToString("yyyy-MM-dd") + "' ";
-            sql = sql + "AND DATE(cfd_fecha) <= '" + FechaFin.ToString("yyyy-MM-dd") + "' ";
+            sql = sql + "WHERE DATE(xco_fecha) >= '" + FechaInicio.ToString("yyyy-MM-dd") + "' ";
+            sql = sql + "AND DATE(xco_fecha) <= '" + FechaFin.ToString("yyyy-MM-dd") + "' ";
             //Cliente
-            sql = sql + "AND cfd_idcliente = " + IdCliente.ToString();
+            sql = sql + "AND xco_idcliente = " + IdCliente.ToString();
             //Moneda
-            sql = sql + " AND cfd_moneda = '" + (Moneda ?? "").Replace("\\", "\\\\").Replace("'", "''") + "' ";
+            sql = sql + " AND xco_moneda = '" + (Moneda ?? "").Replace("\\", "\\\\").Replace("'", "''") + "' ";
             //Saldo
             switch (Saldo)
             {
                 case "consaldo":
-                    sql = sql + " AND cfd_saldo > 0 ";
+                    sql = sql + " AND xco_saldo > 0 ";
                     break;
                 case "pagadas":
-                    sql = sql + " AND cfd_saldo = 0 ";
+                    sql = sql + " AND xco_saldo = 0 ";
                     break;
                 case "todos":
                     break;
             }
-            sql = sql + " ORDER BY cfd_fecha ASC";
+            sql = sql + " ORDER BY xco_fecha ASC";
 
             return ClassC.LeerTablaNubeMy(sql);
         }
