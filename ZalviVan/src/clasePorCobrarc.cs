@@ -14,6 +14,15 @@ namespace ZalviVan
 
         public clasePorCobrarc() { }
 
+        private static string Esc(string texto)
+        {
+            if (texto == null)
+                return texto;
+            if (claseTemporal.NubeAmazon)
+                return MySql.Data.MySqlClient.MySqlHelper.EscapeString(texto);
+            return texto.Replace("'", "''");
+        }
+
         #region Métodos Predeterminados en C# 
 
         public string InsertPorCobrar(string idporcobrar, int idticket, int idticketsuc, int idticketter, string ticket, string sucursal, string terminal, int idfactura,
@@ -94,10 +103,10 @@ namespace ZalviVan
             sb.AppendFormat("{0}, ", vencido).AppendLine();
             sb.AppendFormat("{0}, ", diasvencidos).AppendLine();
             sb.AppendFormat("{0}, ", idcliente).AppendLine();
-            sb.AppendFormat("'{0}', ", cliente).AppendLine();
-            sb.AppendFormat("'{0}', ", clientecontacto).AppendLine();
-            sb.AppendFormat("'{0}', ", clientetelefono).AppendLine();
-            sb.AppendFormat("'{0}', ", clientedireccion).AppendLine();
+            sb.AppendFormat("'{0}', ", Esc(cliente)).AppendLine();
+            sb.AppendFormat("'{0}', ", Esc(clientecontacto)).AppendLine();
+            sb.AppendFormat("'{0}', ", Esc(clientetelefono)).AppendLine();
+            sb.AppendFormat("'{0}', ", Esc(clientedireccion)).AppendLine();
             sb.AppendFormat("{0}, ", idvendedor).AppendLine();
             sb.AppendFormat("'{0}', ", vendedor).AppendLine();
             sb.AppendFormat("{0}, ", idcajero).AppendLine();
@@ -173,7 +182,7 @@ namespace ZalviVan
             return string.Format(
                 "UPDATE porcobrar SET " +
                 "xco_sucursal = '{0}' " +
-                "WHERE xco_idticketsuc = {1}; ", nombresucursal, idsucursal);
+                "WHERE xco_idticketsuc = {1}; ", Esc(nombresucursal), idsucursal);
         }
 
         public string MarcarPorCobrar(long idporcobrar, int marca)
@@ -420,10 +429,10 @@ namespace ZalviVan
                 "'{18}', " +
                 "'{19}' " +
                 ");" + Environment.NewLine,
-                idporcobrar, idtemp, Fecha.ToString("yyyy-MM-dd HH:mm:ss"), referencia,
-                Cargo, Abono, Saldo, Recibido, FormaPago, Cuenta, IdMoneda, Moneda,
-                TipoCambio, IdUsuario, NombreUsuario, IdCliente, NombreCliente, IdCobrador,
-                NombreCobrador, Comision);
+                idporcobrar, idtemp, Fecha.ToString("yyyy-MM-dd HH:mm:ss"), Esc(referencia),
+                Cargo, Abono, Saldo, Recibido, Esc(FormaPago), Esc(Cuenta), IdMoneda, Moneda,
+                TipoCambio, IdUsuario, Esc(NombreUsuario), IdCliente, Esc(NombreCliente), IdCobrador,
+                Esc(NombreCobrador), Comision);
         }
 
         public string UpdatePorCobrarHistorial(long idporcobrar, string idtemp, DateTime fecha, string referencia, decimal cargo, decimal abono,
@@ -449,8 +458,8 @@ namespace ZalviVan
                 "xcoh_comisioncobranza = '{13}' " +
                 "WHERE xcoh_idporcobrar = {14} " +
                 " AND xcoh_idtemp = {15};" + Environment.NewLine,
-                fecha.ToString("yyyy-MM-dd HH:mm:ss"), referencia, cargo, abono, saldo, recibido, formapago, cuenta,
-                idmoneda, moneda, tipocambio, idcobrador, nombrecobrador, comision,
+                fecha.ToString("yyyy-MM-dd HH:mm:ss"), Esc(referencia), cargo, abono, saldo, recibido, Esc(formapago), Esc(cuenta),
+                idmoneda, moneda, tipocambio, idcobrador, Esc(nombrecobrador), comision,
                 idporcobrar, idtemp);
         }
 
@@ -459,7 +468,7 @@ namespace ZalviVan
         {
             var sb = new StringBuilder();
             sb.AppendLine("UPDATE porcobrarhistorial SET ");
-            sb.AppendFormat("xcoh_referencia = '{0}', ", referencia).AppendLine();
+            sb.AppendFormat("xcoh_referencia = '{0}', ", Esc(referencia)).AppendLine();
             sb.AppendFormat("xcoh_cargo = {0}, ", cargo).AppendLine();
             sb.AppendFormat("xcoh_abono = {0}, ", abono).AppendLine();
             sb.AppendFormat("xcoh_saldo = {0}, ", saldo).AppendLine();
