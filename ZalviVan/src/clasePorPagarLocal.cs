@@ -3,6 +3,7 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Text;
+using System.Globalization;
 
 namespace ZalviVan
 {
@@ -73,9 +74,9 @@ namespace ZalviVan
             // 2024-03-05 14:07:09. Anything finer than whole seconds is dropped.
             cmd.AppendFormat("'{0}', ", fabricacion.ToString("yyyy-MM-dd HH:mm:ss")).AppendLine();
             cmd.AppendFormat("'{0}', ", caducidad.ToString("yyyy-MM-dd HH:mm:ss")).AppendLine();
-            // The decimal is written with its default ToString form inside the SQL text.
-            cmd.AppendFormat("{0}, ", existenciainicial).AppendLine();
-            cmd.AppendFormat("{0});", existenciaactual).AppendLine();
+            // The decimal is written with the invariant culture inside the SQL text, so the separator is a dot.
+            cmd.AppendFormat(CultureInfo.InvariantCulture, "{0}, ", existenciainicial).AppendLine();
+            cmd.AppendFormat(CultureInfo.InvariantCulture, "{0});", existenciaactual).AppendLine();
 
             return cmd.ToString();
         } //InsertDetCompraLoteStr
