@@ -170,10 +170,8 @@ namespace ZalviVan
             sqlcom.Parameters.AddWithValue("@prov_cp", cp);
             sqlcom.Parameters.AddWithValue("@prov_referencia", referencia);
             sqlcom.Parameters.AddWithValue("@prov_observaciones", Observaciones);
-            // A null Foto is passed as a parameter with no value. The command may then fail with a
-            // missing-parameter error instead of storing NULL, so callers with no photo need to
-            // account for this.
-            sqlcom.Parameters.AddWithValue("@prov_foto", Foto);
+            // A null Foto is stored as NULL in prov_foto.
+            sqlcom.Parameters.Add("@prov_foto", SqlDbType.VarBinary).Value = (object)Foto ?? DBNull.Value;
             sqlcom.Parameters.AddWithValue("@prov_status", Statuss);
             return ClassConexion.EjecutarComandoLocal(sqlcom);
         }
