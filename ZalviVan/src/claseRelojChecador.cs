@@ -118,14 +118,14 @@ namespace ZalviVan
         }
 
         /// <summary>
-        /// The week number comes from the database's WEEK function, so its numbering rules are the
-        /// server's.
+        /// The week number comes from the database's DATEPART(week, ...) function, so its numbering
+        /// rules are the server's.
         /// </summary>
         public int LeerNumeroSemana(DateTime Fecha)
         {
             string comando = "SELECT ";
-            comando = comando + "WEEK('" + Fecha.ToString("yyyy-MM-dd") + "') AS num_semana ";
-            comando = comando + "FROM relojchecador ";
+            comando = comando + "DATEPART(week, '" + Fecha.ToString("yyyy-MM-dd") + "') AS num_semana ";
+            comando = comando + "FROM (SELECT 1 AS uno) AS t ";
             return ClassConexion.LeerIntServer(comando);
         }
 
@@ -211,15 +211,15 @@ namespace ZalviVan
         }
 
         /// <summary>
-        /// The week is matched with the same WEEK function as LeerNumeroSemana, so the two
-        /// numberings agree.
+        /// The week is matched with the same DATEPART(week, ...) function as LeerNumeroSemana, so
+        /// the two numberings agree.
         /// </summary>
         public DataTable LeerEmpleados(int IdEmpleado, int Anio, int NumeroSemana)
         {
             string Comando = "SELECT * ";
             Comando = Comando + "FROM relojchecador ";
             Comando = Comando + "WHERE YEAR(che_fecha) = " + Anio.ToString();
-            Comando = Comando + " AND WEEK(che_fecha) = " + NumeroSemana.ToString();
+            Comando = Comando + " AND DATEPART(week, che_fecha) = " + NumeroSemana.ToString();
             if (IdEmpleado > 0)
             {
                 Comando = Comando + " AND che_idempleado = " + IdEmpleado.ToString();
