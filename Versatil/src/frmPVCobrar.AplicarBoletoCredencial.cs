@@ -574,10 +574,11 @@ namespace Versatil
             wBol = ClassRestC.UpdateCuentaServicio(_IdCuentaRest, iservporcen, sservporcen, iservimporte, sservimporte, _IdFormaPagoServicioRest);
             if (!wBol) { return; }
 
-            // The server recalculates the totals, including the service charge, after the update.
-            // The account is then reloaded to read the new service amount (Servimpodeci).
+            // The server recalculates the totals, including the service charge, in the first
+            // currency (the bill's) after the update. The account is then reloaded to read the new
+            // service amount (Servimpodeci).
             wBol = ClassRestC.CalcularTotalesV(ClassRestC.IdCuenta, ClassRestC.Idsucursal, ClassRestC.Idterminal,
-                _monedamaster, _tipocambioventa, ClassM2Loc.Operacion, _idsuco, _idtero);
+                true, _tipocambioventa, ClassM2Loc.Operacion, _idsuco, _idtero);
             if (!wBol) { return; }
 
             ClassRestC = new claseRestCuentas(_IdCuentaRest);

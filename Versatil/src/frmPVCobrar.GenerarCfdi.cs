@@ -152,9 +152,9 @@ namespace Versatil
                 return;
             }
 
-            // Totals are recalculated in the master currency at the sale exchange rate before the
-            // account is read again.
-            if (!ClassRestC.CalcularTotalesV(ClassRestC.IdCuenta, ClassRestC.Idsucursal, ClassRestC.Idterminal, _monedamaster, _tipocambioventa, ClassM2Loc.Operacion, _idsuco, _idtero))
+            // Totals are recalculated in the first currency, the bill's currency, at the sale
+            // exchange rate before the account is read again.
+            if (!ClassRestC.CalcularTotalesV(ClassRestC.IdCuenta, ClassRestC.Idsucursal, ClassRestC.Idterminal, true, _tipocambioventa, ClassM2Loc.Operacion, _idsuco, _idtero))
             {
                 return;
             }

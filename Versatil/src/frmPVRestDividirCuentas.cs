@@ -145,7 +145,7 @@ namespace Versatil
             // First currency is the main one; the second's rate and operation convert.
             foreach (long idcuenta in new[] { _idcuenta, idnueva })
             {
-                ClassRestC.CalcularTotalesV(idcuenta, ClassRestC.Idsucursal, ClassRestC.Idterminal, false, ClassM2Loc.TipoCambio, ClassM2Loc.Operacion, ClassO.IdSucursal, ClassO.IdTerminal);
+                ClassRestC.CalcularTotalesV(idcuenta, ClassRestC.Idsucursal, ClassRestC.Idterminal, true, ClassM2Loc.TipoCambio, ClassM2Loc.Operacion, ClassO.IdSucursal, ClassO.IdTerminal);
             }
             switch (_Ventana)
             {

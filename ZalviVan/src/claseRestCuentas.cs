@@ -1050,9 +1050,8 @@ namespace ZalviVan
             //Multipliczacion de la cantidad por el precio unitario base moneda 1
             decimal _cantidad = ClassAb.Dec0(dr["cued_cantidad"].ToString());
             decimal _costum2 = ClassAb.Dec0(dr["cued_costom1"].ToString());
-            // The return value of ConvertirMoneda is not assigned, so _costum2 keeps the value
-            // parsed from cued_costom1.
-            ClassAb.ConvertirMoneda(operacionm2, _costum2, tipocambio);
+            // The cost parsed from cued_costom1 is converted to the second currency.
+            _costum2 = ClassAb.ConvertirMoneda(operacionm2, _costum2, tipocambio);
             decimal _margenporciento = decimal.One + Convert.ToDecimal(dr["cued_margen"]) / 100m;
             decimal _preciom2 = Math.Round(_costum2 * _margenporciento, 6);
             // The M2 amount multiplies the already rounded M2 price by the quantity, while M1
@@ -1264,9 +1263,9 @@ namespace ZalviVan
                 //Multipliczacion de la cantidad por el precio unitario m2
                 decimal _cantidad = ClassAb.Dec0(dr["cued_cantidad"].ToString());
                 decimal _costum2 = ClassAb.Dec0(dr["cued_costom1"].ToString());
-                // As in the detail version, the converted value is not kept, so _costum2 remains
-                // the value read from cued_costom1.
-                ClassAb.ConvertirMoneda(operacionm2, _costum2, tipocambio);
+                // As in the detail version, the cost read from cued_costom1 is converted to the
+                // second currency.
+                _costum2 = ClassAb.ConvertirMoneda(operacionm2, _costum2, tipocambio);
                 decimal _margenporciento = decimal.One + Convert.ToDecimal(dr["cued_margen"]) / 100m;
                 decimal _preciom2 = Math.Round(_costum2 * _margenporciento, 6);
                 decimal _importem2 = Math.Round(_cantidad * _preciom2, 6);
