@@ -909,7 +909,7 @@ namespace ZalviVan
             sql = sql + "rep_idcliente ";
             sql = sql + " FROM tablarepventas ";
             sql = sql + " WHERE ";
-            sql = sql + " rep_ordenar >= " + cantidad;
+            sql = sql + " rep_ordenar >= " + cantidad.ToString(System.Globalization.CultureInfo.InvariantCulture);
 
             return ClassC.LeerTablaSpeculum(sql);
         }
