@@ -12,6 +12,14 @@ namespace ZalviVan
         public claseSucursalesa()
         {
         }
+        private static string Esc(string valor)
+        {
+            if (valor == null)
+                return null;
+            if (claseTemporal.NubeAmazon)
+                return MySql.Data.MySqlClient.MySqlHelper.EscapeString(valor);
+            return valor.Replace("'", "''");
+        }
         public string InsertSucursalStr(string Consecutivo, int IdSucursal, string Nombre, string NombreInterno, string razonsocial, string rfc, string atravesadquiriente,
             string telefonos, string email, string callefiscal, string numextfiscal, string numintfiscal, string coloniafiscal, string localidadfiscal, string municipiofiscal, 
             string estadofiscal, string paisfiscal, string cpfiscal, string referenciafiscal, string calleexpedicion, string numextexpedicion, string numintexpedicion, 
@@ -161,12 +169,12 @@ namespace ZalviVan
              string logotipoimg = ClassAb.ByteArrayToStringImage(logotipo);
             string logtipticketimg = ClassAb.ByteArrayToStringImage(logotipoticket);
 
-            strSql = string.Format(strSql, Consecutivo, IdSucursal, Nombre, NombreInterno, razonsocial, rfc, atravesadquiriente, (int)0, telefonos, email,
-                callefiscal, numextfiscal, numintfiscal, coloniafiscal, localidadfiscal, municipiofiscal, estadofiscal, paisfiscal, cpfiscal, referenciafiscal,
-                calleexpedicion, numextexpedicion, numintexpedicion, coloniaexpedicion, localidadexpedicion, municipioexpedicion, estadoexpedicion, paisexpedicion, cpexpedicion, referenciaexpedicion,
-                logotipoimg, logtipticketimg, servidorcorreo, puertocorreo, cuentacorreo, passcorreo, sslcorreo, autenticacioncorreo, servidorcorreocfd, puertocorreocfd,
-                cuentacorreocfd, passcorreocfd, sslcorreocfd, autenticacioncorreocfd, servidorcorreocot, puertocorreocot, cuentacorreocot, passcorreocot, sslcorreocot, autenticacioncorreocot, idregimenfiscal, idalmacencedis,
-                idalmacenprincipal, idalmacenventas, idalmacennofacturado, IdEmpresa, idpermisosict, numeropermisosict, Sunday, Monday, Tuesday, Wednesday, Thursday, Friday, Saturday, Statuss);
+            strSql = string.Format(strSql, Consecutivo, IdSucursal, Esc(Nombre), Esc(NombreInterno), Esc(razonsocial), Esc(rfc), Esc(atravesadquiriente), (int)0, Esc(telefonos), Esc(email),
+                Esc(callefiscal), Esc(numextfiscal), Esc(numintfiscal), Esc(coloniafiscal), Esc(localidadfiscal), Esc(municipiofiscal), Esc(estadofiscal), Esc(paisfiscal), Esc(cpfiscal), Esc(referenciafiscal),
+                Esc(calleexpedicion), Esc(numextexpedicion), Esc(numintexpedicion), Esc(coloniaexpedicion), Esc(localidadexpedicion), Esc(municipioexpedicion), Esc(estadoexpedicion), Esc(paisexpedicion), Esc(cpexpedicion), Esc(referenciaexpedicion),
+                logotipoimg, logtipticketimg, Esc(servidorcorreo), Esc(puertocorreo), Esc(cuentacorreo), Esc(passcorreo), sslcorreo, autenticacioncorreo, Esc(servidorcorreocfd), Esc(puertocorreocfd),
+                Esc(cuentacorreocfd), Esc(passcorreocfd), sslcorreocfd, autenticacioncorreocfd, Esc(servidorcorreocot), Esc(puertocorreocot), Esc(cuentacorreocot), Esc(passcorreocot), sslcorreocot, autenticacioncorreocot, idregimenfiscal, idalmacencedis,
+                idalmacenprincipal, idalmacenventas, idalmacennofacturado, IdEmpresa, idpermisosict, Esc(numeropermisosict), Sunday, Monday, Tuesday, Wednesday, Thursday, Friday, Saturday, Statuss);
 
             return strSql;
         }
@@ -283,13 +291,13 @@ namespace ZalviVan
                  "suc_saturday = {61} " +
                  "WHERE suc_id = {62};" + Environment.NewLine;
 
-            strSql = string.Format(strSql, Consecutivo, Nombre, NombreInterno, razonsocial, rfc, atravesadquiriente, (int)0, telefonos, email,
-                callefiscal, numextfiscal, numintfiscal, coloniafiscal, localidadfiscal, municipiofiscal, estadofiscal, paisfiscal, cpfiscal, referenciafiscal,
-                calleexpedicion, numextexpedicion, numintexpedicion, coloniaexpedicion, localidadexpedicion, municipioexpedicion, estadoexpedicion, paisexpedicion, cpexpedicion, referenciaexpedicion,
-                servidorcorreo, puertocorreo, cuentacorreo, passcorreo, sslcorreo, autenticacioncorreo, servidorcorreocfd, puertocorreocfd,
-                cuentacorreocfd, passcorreocfd, sslcorreocfd, autenticacioncorreocfd, servidorcorreocot, puertocorreocot, cuentacorreocot, passcorreocot, sslcorreocot,
+            strSql = string.Format(strSql, Consecutivo, Esc(Nombre), Esc(NombreInterno), Esc(razonsocial), Esc(rfc), Esc(atravesadquiriente), (int)0, Esc(telefonos), Esc(email),
+                Esc(callefiscal), Esc(numextfiscal), Esc(numintfiscal), Esc(coloniafiscal), Esc(localidadfiscal), Esc(municipiofiscal), Esc(estadofiscal), Esc(paisfiscal), Esc(cpfiscal), Esc(referenciafiscal),
+                Esc(calleexpedicion), Esc(numextexpedicion), Esc(numintexpedicion), Esc(coloniaexpedicion), Esc(localidadexpedicion), Esc(municipioexpedicion), Esc(estadoexpedicion), Esc(paisexpedicion), Esc(cpexpedicion), Esc(referenciaexpedicion),
+                Esc(servidorcorreo), Esc(puertocorreo), Esc(cuentacorreo), Esc(passcorreo), sslcorreo, autenticacioncorreo, Esc(servidorcorreocfd), Esc(puertocorreocfd),
+                Esc(cuentacorreocfd), Esc(passcorreocfd), sslcorreocfd, autenticacioncorreocfd, Esc(servidorcorreocot), Esc(puertocorreocot), Esc(cuentacorreocot), Esc(passcorreocot), sslcorreocot,
                 autenticacioncorreocot, idregimenfiscal, idalmacencedis, idalmacenprincipal, idalmacenventas, idalmacennofacturado, IdEmpresa, idpermisosict, 
-                numeropermisosict, Sunday, Monday, Tuesday, Wednesday, Thursday, Friday, Saturday, IdSucursal);
+                Esc(numeropermisosict), Sunday, Monday, Tuesday, Wednesday, Thursday, Friday, Saturday, IdSucursal);
 
             return strSql;
         }
@@ -540,9 +548,9 @@ namespace ZalviVan
                 "{23}" +
                 ");" + Environment.NewLine;
 
-            strSql = string.Format(strSql, consecutivo, idsucursal, iddireccion, direccion, idubicacion, tipoubicacion,
-                razonsocial, rfc, calle, numext, numint, colonia, coloniaclave, estado, estadoclave, 
-                municipio, municipioclave, localidad, localidadclave, pais, paisclave, cp, referencia, statuss);
+            strSql = string.Format(strSql, consecutivo, idsucursal, iddireccion, Esc(direccion), idubicacion, Esc(tipoubicacion),
+                Esc(razonsocial), Esc(rfc), Esc(calle), Esc(numext), Esc(numint), Esc(colonia), Esc(coloniaclave), Esc(estado), Esc(estadoclave), 
+                Esc(municipio), Esc(municipioclave), Esc(localidad), Esc(localidadclave), Esc(pais), Esc(paisclave), Esc(cp), Esc(referencia), statuss);
             return strSql;
         }
         public string UpdateDireccion(string consecutivo,int iddireccion, string direccion,
@@ -573,9 +581,9 @@ namespace ZalviVan
                 "sucd_referencia = '{18}' " +
                 "WHERE sucd_iddireccion = '{19}';" + Environment.NewLine;
 
-            strSql = string.Format(strSql, consecutivo, direccion,
-                razonsocial, rfc, calle, numext, numint, colonia, coloniaclave, estado, estadoclave,
-                municipio, municipioclave, localidad, localidadclave, pais, paisclave, cp, referencia, iddireccion);
+            strSql = string.Format(strSql, consecutivo, Esc(direccion),
+                Esc(razonsocial), Esc(rfc), Esc(calle), Esc(numext), Esc(numint), Esc(colonia), Esc(coloniaclave), Esc(estado), Esc(estadoclave),
+                Esc(municipio), Esc(municipioclave), Esc(localidad), Esc(localidadclave), Esc(pais), Esc(paisclave), Esc(cp), Esc(referencia), iddireccion);
             return strSql;
         }
 
@@ -702,9 +710,9 @@ namespace ZalviVan
                 "{16}" +
                 ");" + Environment.NewLine;
 
-            strSql = string.Format(strSql, consecutivo, idsucursal, idvehiculo, idconfiguracionvehicular, configuracionvehicularclave,
-                modelo, anio, peso, placas, segurocivil, polizacivil, seguromedioambiente, polizamedioambiente, 
-                segurocarga, polizacarga, primaseguro, statuss);
+            strSql = string.Format(strSql, consecutivo, idsucursal, idvehiculo, idconfiguracionvehicular, Esc(configuracionvehicularclave),
+                Esc(modelo), anio, peso, Esc(placas), Esc(segurocivil), Esc(polizacivil), Esc(seguromedioambiente), Esc(polizamedioambiente), 
+                Esc(segurocarga), Esc(polizacarga), primaseguro, statuss);
             return strSql;
         }
         public string UpdateVehiculo(string consecutivo, int idsucursal, int idvehiculo, int idconfiguracionvehicular, string configuracionvehicularclave,
