@@ -220,7 +220,7 @@ namespace ZalviVan
             Comando.Parameters.AddWithValue("@talu_idcliente", IdCliente);
             Comando.Parameters.AddWithValue("@talu_cliente", Cliente);
             Comando.Parameters.AddWithValue("@talu_ultimacotizacion", UltimaCotizacion);
-            Comando.Parameters.AddWithValue("@talu_foto", Foto);
+            Comando.Parameters.Add("@talu_foto", SqlDbType.VarBinary, -1).Value = (object)Foto ?? DBNull.Value;
             Comando.Parameters.AddWithValue("@talu_observaciones", Observaciones);
             Comando.Parameters.AddWithValue("@talu_status", Statuss);
 
