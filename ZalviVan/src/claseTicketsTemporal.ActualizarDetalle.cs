@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
+using System.Globalization;
 using System.Text;
 using System.Text.Json;
 using ZalviVan;
@@ -146,12 +147,12 @@ namespace ZalviVan
             sb.AppendLine("@ctd_codigoingresado,"); //12
             sb.AppendLine("@ctd_descripcion,"); //13
             // The quantities are the first decimals written into the text. Every decimal from here
-            // on is formatted with the default AppendFormat conversion and is not bound as a
+            // on is formatted with the invariant culture and is not bound as a
             // parameter.
-            sb.AppendFormat("{0},", cantidad).AppendLine(); //14
-            sb.AppendFormat("{0},", cantidad2).AppendLine(); //15
+            sb.AppendFormat(CultureInfo.InvariantCulture, "{0},", cantidad).AppendLine(); //14
+            sb.AppendFormat(CultureInfo.InvariantCulture, "{0},", cantidad2).AppendLine(); //15
             sb.AppendFormat("{0},", idarticulo).AppendLine(); //16
-            sb.AppendFormat("{0},", artprecio).AppendLine(); //17
+            sb.AppendFormat(CultureInfo.InvariantCulture, "{0},", artprecio).AppendLine(); //17
             sb.AppendLine("@ctd_artumvimpre,"); //18
             sb.AppendLine("@ctd_artumvimpre2,"); //19
             sb.AppendLine("@ctd_artumvclave,"); //20
@@ -163,60 +164,60 @@ namespace ZalviVan
             sb.AppendFormat("{0},", artidcla2).AppendLine(); //26
             sb.AppendLine("@ctd_cla2,"); //27
             sb.AppendFormat("{0},", artidcla3).AppendLine(); //28
-            sb.AppendFormat("{0},", margen).AppendLine(); //29
-            sb.AppendFormat("{0},", descuentoporciento).AppendLine(); //30
+            sb.AppendFormat(CultureInfo.InvariantCulture, "{0},", margen).AppendLine(); //29
+            sb.AppendFormat(CultureInfo.InvariantCulture, "{0},", descuentoporciento).AppendLine(); //30
             sb.AppendFormat("{0},", m2).AppendLine(); //31
-            sb.AppendFormat("{0},", tipocambio).AppendLine(); //32
-            sb.AppendFormat("{0},", precioplano).AppendLine(); //33
-            sb.AppendFormat("{0},", importeplano).AppendLine(); //34
-            sb.AppendFormat("{0},", costo).AppendLine(); //35
-            sb.AppendFormat("{0},", precio).AppendLine(); //36
-            sb.AppendFormat("{0},", preciounitario).AppendLine(); //37
-            sb.AppendFormat("{0},", importe).AppendLine(); //38
-            sb.AppendFormat("{0},", importeunitario).AppendLine(); //39
-            sb.AppendFormat("{0},", descuento).AppendLine(); //40
-            sb.AppendFormat("{0},", descuentounitario).AppendLine(); //41
-            sb.AppendFormat("{0},", descuentoimporte).AppendLine(); //42
-            sb.AppendFormat("{0},", descuentoimporteunitario).AppendLine(); //43
-            sb.AppendFormat("{0},", ivas).AppendLine(); //44
-            sb.AppendFormat("{0},", ieps).AppendLine(); //45
-            sb.AppendFormat("{0},", retisr).AppendLine(); //46
-            sb.AppendFormat("{0},", retiva).AppendLine(); //47
-            sb.AppendFormat("{0},", retiep).AppendLine(); //48
-            sb.AppendFormat("{0},", precioplanom1).AppendLine(); //49
-            sb.AppendFormat("{0},", importeplanom1).AppendLine(); //50
-            sb.AppendFormat("{0},", costom1).AppendLine(); //51
-            sb.AppendFormat("{0},", preciom1).AppendLine(); //52
-            sb.AppendFormat("{0},", preciounitariom1).AppendLine(); //53
-            sb.AppendFormat("{0},", importem1).AppendLine(); //54
-            sb.AppendFormat("{0},", importeunitariom1).AppendLine(); //55
-            sb.AppendFormat("{0},", descuentom1).AppendLine(); //56
-            sb.AppendFormat("{0},", descuentounitariom1).AppendLine(); //57
-            sb.AppendFormat("{0},", descuentoimportem1).AppendLine(); //58
-            sb.AppendFormat("{0},", descuentoimporteunitariom1).AppendLine(); //59
-            sb.AppendFormat("{0},", ivasm1).AppendLine(); //60
-            sb.AppendFormat("{0},", iepsm1).AppendLine(); //61
-            sb.AppendFormat("{0},", retisrm1).AppendLine(); //62
-            sb.AppendFormat("{0},", retivam1).AppendLine(); //63
-            sb.AppendFormat("{0},", retiepm1).AppendLine(); //64
-            sb.AppendFormat("{0},", importesaldom1).AppendLine(); //65
-            sb.AppendFormat("{0},", precioplanom2).AppendLine(); //66
-            sb.AppendFormat("{0},", importeplanom2).AppendLine(); //67
-            sb.AppendFormat("{0},", costom2).AppendLine(); //68
-            sb.AppendFormat("{0},", preciom2).AppendLine(); //69
-            sb.AppendFormat("{0},", preciounitariom2).AppendLine(); //70
-            sb.AppendFormat("{0},", importem2).AppendLine(); //71
-            sb.AppendFormat("{0},", importeunitariom2).AppendLine(); //72
-            sb.AppendFormat("{0},", descuentom2).AppendLine(); //73
-            sb.AppendFormat("{0},", descuentounitariom2).AppendLine(); //74
-            sb.AppendFormat("{0},", descuentoimportem2).AppendLine(); //75
-            sb.AppendFormat("{0},", descuentoimporteunitariom2).AppendLine(); //76
-            sb.AppendFormat("{0},", ivasm2).AppendLine(); //77
-            sb.AppendFormat("{0},", iepsm2).AppendLine(); //78
-            sb.AppendFormat("{0},", retisrm2).AppendLine(); //79
-            sb.AppendFormat("{0},", retivam2).AppendLine(); //80
-            sb.AppendFormat("{0},", retiepm2).AppendLine(); //81
-            sb.AppendFormat("{0},", importesaldom2).AppendLine(); //82
+            sb.AppendFormat(CultureInfo.InvariantCulture, "{0},", tipocambio).AppendLine(); //32
+            sb.AppendFormat(CultureInfo.InvariantCulture, "{0},", precioplano).AppendLine(); //33
+            sb.AppendFormat(CultureInfo.InvariantCulture, "{0},", importeplano).AppendLine(); //34
+            sb.AppendFormat(CultureInfo.InvariantCulture, "{0},", costo).AppendLine(); //35
+            sb.AppendFormat(CultureInfo.InvariantCulture, "{0},", precio).AppendLine(); //36
+            sb.AppendFormat(CultureInfo.InvariantCulture, "{0},", preciounitario).AppendLine(); //37
+            sb.AppendFormat(CultureInfo.InvariantCulture, "{0},", importe).AppendLine(); //38
+            sb.AppendFormat(CultureInfo.InvariantCulture, "{0},", importeunitario).AppendLine(); //39
+            sb.AppendFormat(CultureInfo.InvariantCulture, "{0},", descuento).AppendLine(); //40
+            sb.AppendFormat(CultureInfo.InvariantCulture, "{0},", descuentounitario).AppendLine(); //41
+            sb.AppendFormat(CultureInfo.InvariantCulture, "{0},", descuentoimporte).AppendLine(); //42
+            sb.AppendFormat(CultureInfo.InvariantCulture, "{0},", descuentoimporteunitario).AppendLine(); //43
+            sb.AppendFormat(CultureInfo.InvariantCulture, "{0},", ivas).AppendLine(); //44
+            sb.AppendFormat(CultureInfo.InvariantCulture, "{0},", ieps).AppendLine(); //45
+            sb.AppendFormat(CultureInfo.InvariantCulture, "{0},", retisr).AppendLine(); //46
+            sb.AppendFormat(CultureInfo.InvariantCulture, "{0},", retiva).AppendLine(); //47
+            sb.AppendFormat(CultureInfo.InvariantCulture, "{0},", retiep).AppendLine(); //48
+            sb.AppendFormat(CultureInfo.InvariantCulture, "{0},", precioplanom1).AppendLine(); //49
+            sb.AppendFormat(CultureInfo.InvariantCulture, "{0},", importeplanom1).AppendLine(); //50
+            sb.AppendFormat(CultureInfo.InvariantCulture, "{0},", costom1).AppendLine(); //51
+            sb.AppendFormat(CultureInfo.InvariantCulture, "{0},", preciom1).AppendLine(); //52
+            sb.AppendFormat(CultureInfo.InvariantCulture, "{0},", preciounitariom1).AppendLine(); //53
+            sb.AppendFormat(CultureInfo.InvariantCulture, "{0},", importem1).AppendLine(); //54
+            sb.AppendFormat(CultureInfo.InvariantCulture, "{0},", importeunitariom1).AppendLine(); //55
+            sb.AppendFormat(CultureInfo.InvariantCulture, "{0},", descuentom1).AppendLine(); //56
+            sb.AppendFormat(CultureInfo.InvariantCulture, "{0},", descuentounitariom1).AppendLine(); //57
+            sb.AppendFormat(CultureInfo.InvariantCulture, "{0},", descuentoimportem1).AppendLine(); //58
+            sb.AppendFormat(CultureInfo.InvariantCulture, "{0},", descuentoimporteunitariom1).AppendLine(); //59
+            sb.AppendFormat(CultureInfo.InvariantCulture, "{0},", ivasm1).AppendLine(); //60
+            sb.AppendFormat(CultureInfo.InvariantCulture, "{0},", iepsm1).AppendLine(); //61
+            sb.AppendFormat(CultureInfo.InvariantCulture, "{0},", retisrm1).AppendLine(); //62
+            sb.AppendFormat(CultureInfo.InvariantCulture, "{0},", retivam1).AppendLine(); //63
+            sb.AppendFormat(CultureInfo.InvariantCulture, "{0},", retiepm1).AppendLine(); //64
+            sb.AppendFormat(CultureInfo.InvariantCulture, "{0},", importesaldom1).AppendLine(); //65
+            sb.AppendFormat(CultureInfo.InvariantCulture, "{0},", precioplanom2).AppendLine(); //66
+            sb.AppendFormat(CultureInfo.InvariantCulture, "{0},", importeplanom2).AppendLine(); //67
+            sb.AppendFormat(CultureInfo.InvariantCulture, "{0},", costom2).AppendLine(); //68
+            sb.AppendFormat(CultureInfo.InvariantCulture, "{0},", preciom2).AppendLine(); //69
+            sb.AppendFormat(CultureInfo.InvariantCulture, "{0},", preciounitariom2).AppendLine(); //70
+            sb.AppendFormat(CultureInfo.InvariantCulture, "{0},", importem2).AppendLine(); //71
+            sb.AppendFormat(CultureInfo.InvariantCulture, "{0},", importeunitariom2).AppendLine(); //72
+            sb.AppendFormat(CultureInfo.InvariantCulture, "{0},", descuentom2).AppendLine(); //73
+            sb.AppendFormat(CultureInfo.InvariantCulture, "{0},", descuentounitariom2).AppendLine(); //74
+            sb.AppendFormat(CultureInfo.InvariantCulture, "{0},", descuentoimportem2).AppendLine(); //75
+            sb.AppendFormat(CultureInfo.InvariantCulture, "{0},", descuentoimporteunitariom2).AppendLine(); //76
+            sb.AppendFormat(CultureInfo.InvariantCulture, "{0},", ivasm2).AppendLine(); //77
+            sb.AppendFormat(CultureInfo.InvariantCulture, "{0},", iepsm2).AppendLine(); //78
+            sb.AppendFormat(CultureInfo.InvariantCulture, "{0},", retisrm2).AppendLine(); //79
+            sb.AppendFormat(CultureInfo.InvariantCulture, "{0},", retivam2).AppendLine(); //80
+            sb.AppendFormat(CultureInfo.InvariantCulture, "{0},", retiepm2).AppendLine(); //81
+            sb.AppendFormat(CultureInfo.InvariantCulture, "{0},", importesaldom2).AppendLine(); //82
             sb.AppendFormat("{0},", idticketpendiente).AppendLine(); //83
             sb.AppendFormat("{0},", idticketpendienteterminal).AppendLine(); //84
             sb.AppendFormat("{0},", idescalaprecio).AppendLine(); //85
@@ -234,8 +235,8 @@ namespace ZalviVan
             sb.AppendFormat("{0},", idobjetoimpuesto).AppendLine(); //95
             sb.AppendFormat("{0},", idalmacenventa).AppendLine(); //96
             sb.AppendFormat("{0},", idalmacenespecial).AppendLine(); //97
-            sb.AppendFormat("{0},", cantidadventa).AppendLine(); //98
-            sb.AppendFormat("{0},", cantidadespecial).AppendLine(); //99
+            sb.AppendFormat(CultureInfo.InvariantCulture, "{0},", cantidadventa).AppendLine(); //98
+            sb.AppendFormat(CultureInfo.InvariantCulture, "{0},", cantidadespecial).AppendLine(); //99
             // This is the last value, so it has no comma before the closing parenthesis on the
             // next line.
             sb.AppendFormat("{0}", tipopreciomayoreo).AppendLine(); //100
