@@ -57,9 +57,10 @@ namespace ZalviVan
                 int idarticulo = Convert.ToInt32(rRef["ctd_idarticulo"]);
                 ResetTablasTempDetImpRet(idtemp, idsuco, idtero);
                 // The offer runs before the totals so that the margin and prices it writes can be
-                // used by the calculation below. The totals read rRef from dtRef, however, which
-                // was loaded before SetOferta ran.
+                // used by the calculation below. rRef came from dtRef, loaded before SetOferta ran,
+                // so its margin is refreshed from the stored line first.
                 SetOferta(idtemp, idsuco, operacion2, tipocambio);
+                rRef["ctd_margen"] = LeerCTicketDet(idtemp).Rows[0]["ctd_margen"];
                 string liimp = LeerCTicketDetImpuestoLista(idtemp);
                 DataTable dtImpuestosTraslados = ClassImpueLoc.LeerImpuestosPorIds(liimp);
                 CalcularTotalRenglonBase(idtemp, rRef, dtImpuestosTraslados);
