@@ -2,6 +2,7 @@ using System;
 using System.Globalization;
 using System.Linq;
 using System.Text;
+using System.Threading;
 using System.Data;
 using System.Data.SqlClient;
 
@@ -180,6 +181,8 @@ namespace ZalviVan
             )
         {
             StringBuilder strInsertar = new StringBuilder();
+            CultureInfo culturaPrevia = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
 
             // The column list and the VALUES list are matched by position. Adding or moving a
             // column means changing both lists in the same place.
@@ -392,6 +395,7 @@ namespace ZalviVan
             strInsertar.AppendFormat("{0}", tipopreciomayoreo).AppendLine();
             strInsertar.AppendLine(");");
 
+            Thread.CurrentThread.CurrentCulture = culturaPrevia;
             SqlCommand cmd = new SqlCommand(strInsertar.ToString());
             // A null string is stored as an empty string, not as NULL.
             cmd.Parameters.AddWithValue("@ctd_codigo", codigo ?? string.Empty);
