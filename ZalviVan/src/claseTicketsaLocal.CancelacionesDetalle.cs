@@ -173,7 +173,7 @@ namespace ZalviVan
                 string descuentom1 = row["det_descuentom1"].ToString();
                 string descuentounitariom1 = row["det_descuentounitariom1"].ToString();
                 string descuentoimportem1 = row["det_descuentoimportem1"].ToString();
-                string descuentounitarioimportem1 = row["det_descuentounitariom1"].ToString();
+                string descuentounitarioimportem1 = row["det_descuentoimporteunitariom1"].ToString();
                 string ivasm1 = row["det_ivasm1"].ToString();
                 string iepsm1 = row["det_iepsm1"].ToString();
                 string retisrm1 = row["det_retisrm1"].ToString();
@@ -189,7 +189,7 @@ namespace ZalviVan
                 string descuentom2 = row["det_descuentom2"].ToString();
                 string descuentounitariom2 = row["det_descuentounitariom2"].ToString();
                 string descuentoimportem2 = row["det_descuentoimportem2"].ToString();
-                string descuentounitarioimportem2 = row["det_descuentounitariom2"].ToString();
+                string descuentounitarioimportem2 = row["det_descuentoimporteunitariom2"].ToString();
                 string ivasm2 = row["det_ivasm2"].ToString();
                 string iepsm2 = row["det_iepsm2"].ToString();
                 string retisrm2 = row["det_retisrm2"].ToString();
@@ -277,7 +277,7 @@ namespace ZalviVan
                 string descuentom1 = row["det_descuentom1"].ToString();
                 string descuentounitariom1 = row["det_descuentounitariom1"].ToString();
                 string descuentoimportem1 = row["det_descuentoimportem1"].ToString();
-                string descuentounitarioimportem1 = row["det_descuentounitariom1"].ToString();
+                string descuentounitarioimportem1 = row["det_descuentoimporteunitariom1"].ToString();
                 string ivasm1 = row["det_ivasm1"].ToString();
                 string iepsm1 = row["det_iepsm1"].ToString();
                 string retisrm1 = row["det_retisrm1"].ToString();
@@ -293,7 +293,7 @@ namespace ZalviVan
                 string descuentom2 = row["det_descuentom2"].ToString();
                 string descuentounitariom2 = row["det_descuentounitariom2"].ToString();
                 string descuentoimportem2 = row["det_descuentoimportem2"].ToString();
-                string descuentounitarioimportem2 = row["det_descuentounitariom2"].ToString();
+                string descuentounitarioimportem2 = row["det_descuentoimporteunitariom2"].ToString();
                 string ivasm2 = row["det_ivasm2"].ToString();
                 string iepsm2 = row["det_iepsm2"].ToString();
                 string retisrm2 = row["det_retisrm2"].ToString();
