@@ -316,7 +316,7 @@ namespace ZalviVan
                 string det_descuentom1 = row["det_descuentom1"].ToString();
                 string det_descuentounitariom1 = row["det_descuentounitariom1"].ToString();
                 string det_descuentoimportem1 = row["det_descuentoimportem1"].ToString();
-                string det_descuentoimporteunitariom1 = row["det_descuentounitariom1"].ToString();
+                string det_descuentoimporteunitariom1 = row["det_descuentoimporteunitariom1"].ToString();
                 string det_ivasm1 = row["det_ivasm1"].ToString();
                 string det_iepsm1 = row["det_iepsm1"].ToString();
                 string det_retisrm1 = row["det_retisrm1"].ToString();
@@ -332,7 +332,7 @@ namespace ZalviVan
                 string det_descuentom2 = row["det_descuentom2"].ToString();
                 string det_descuentounitariom2 = row["det_descuentounitariom2"].ToString();
                 string det_descuentoimportem2 = row["det_descuentoimportem2"].ToString();
-                string det_descuentoimporteunitariom2 = row["det_descuentounitariom2"].ToString();
+                string det_descuentoimporteunitariom2 = row["det_descuentoimporteunitariom2"].ToString();
                 string det_ivasm2 = row["det_ivasm2"].ToString();
                 string det_iepsm2 = row["det_iepsm2"].ToString();
                 string det_retisrm2 = row["det_retisrm2"].ToString();
