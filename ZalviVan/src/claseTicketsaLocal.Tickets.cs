@@ -635,6 +635,10 @@ idserver, idticket);
                 {
                     query += " tic_idsucursal IN(" + sucursales + ") " + Environment.NewLine;
                 }
+                else
+                {
+                    query += " 1 = 1 " + Environment.NewLine;
+                }
                 
                 if(terminales.Trim().Length > 0)
                 {
