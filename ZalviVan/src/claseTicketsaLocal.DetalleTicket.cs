@@ -314,7 +314,7 @@ namespace ZalviVan
                 string descuentom1 = row["det_descuentom1"].ToString();
                 string descuentounitariom1 = row["det_descuentounitariom1"].ToString();
                 string descuentoimportem1 = row["det_descuentoimportem1"].ToString();
-                string descuentoimporteunitariom1 = row["det_descuentounitariom1"].ToString();
+                string descuentoimporteunitariom1 = row["det_descuentoimporteunitariom1"].ToString();
                 string ivasm1 = row["det_ivasm1"].ToString();
                 string iepsm1 = row["det_iepsm1"].ToString();
                 string retisrm1 = row["det_retisrm1"].ToString();
@@ -330,7 +330,7 @@ namespace ZalviVan
                 string descuentom2 = row["det_descuentom2"].ToString();
                 string descuentounitariom2 = row["det_descuentounitariom2"].ToString();
                 string descuentoimportem2 = row["det_descuentoimportem2"].ToString();
-                string descuentoimporteunitariom2 = row["det_descuentounitariom2"].ToString();
+                string descuentoimporteunitariom2 = row["det_descuentoimporteunitariom2"].ToString();
                 string ivasm2 = row["det_ivasm2"].ToString();
                 string iepsm2 = row["det_iepsm2"].ToString();
                 string retisrm2 = row["det_retisrm2"].ToString();
