@@ -370,6 +370,10 @@ namespace ZalviVan
                 {
                     LeerSQL = LeerSQL + " tic_idsucursal IN(" + sucursales + ") " + System.Environment.NewLine;
                 }
+                else
+                {
+                    LeerSQL = LeerSQL + " 1 = 1 " + System.Environment.NewLine;
+                }
 
                 if (terminales.Trim().Length > 0)
                 {
@@ -1595,7 +1599,7 @@ namespace ZalviVan
 
             LeerSQL = LeerSQL + " FROM ticketscp ";
             LeerSQL = LeerSQL + " INNER JOIN ticketsdetallecp ";
-            LeerSQL = LeerSQL + " ON tic_id = det_idticket ";
+            LeerSQL = LeerSQL + " ON tic_id = det_idticket AND tic_idsucursal = det_idsucursal AND tic_idterminal = det_idterminal ";
 
             LeerSQL = LeerSQL + " WHERE YEAR(tic_fecha) = " + anio.ToString();
             LeerSQL = LeerSQL + " AND MONTH(tic_fecha) = " + mes.ToString();
@@ -2076,7 +2080,8 @@ namespace ZalviVan
             LeerSQL = LeerSQL + "ON tic_idmoneda = mon_id ";
 
             LeerSQL = LeerSQL + "WHERE tic_idsucursal = " + idsucursal.ToString();
-            LeerSQL = LeerSQL + " AND tic_idcancelado = " + idticket.ToString();
+            LeerSQL = LeerSQL + " AND (tic_idcancelado = " + idticket.ToString();
+            LeerSQL = LeerSQL + " OR tic_total LIKE '%" + TextoSql(letra) + "%') ";
 
             if (idterminal > 0)
             {
@@ -2484,7 +2489,7 @@ namespace ZalviVan
             LeerSQL = LeerSQL + "empl_nombre ";
             LeerSQL = LeerSQL + " FROM tickets ";
             LeerSQL = LeerSQL + " INNER JOIN ticketsdetalle ";
-            LeerSQL = LeerSQL + " ON tic_id = det_idticket ";
+            LeerSQL = LeerSQL + " ON tic_id = det_idticket AND tic_idsucursal = det_idsucursal AND tic_idterminal = det_idterminal ";
             LeerSQL = LeerSQL + " INNER JOIN articulos ";
             LeerSQL = LeerSQL + " ON art_id = det_idarticulo ";
             LeerSQL = LeerSQL + " INNER JOIN articuloscomisiones ";
