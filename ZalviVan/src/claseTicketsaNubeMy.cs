@@ -331,6 +331,10 @@ namespace ZalviVan
                 {
                     cadena += " tic_idsucursal IN(" + sucursales + ") " + Environment.NewLine;
                 }
+                else
+                {
+                    cadena += " 1 = 1 " + Environment.NewLine;
+                }
 
                 if (terminales.Trim().Length > 0)
                 {
@@ -927,7 +931,12 @@ namespace ZalviVan
 
         public int LeerIdCantRecibidaMayor(int idsucursal, int idterminal, int idticket)
         {
-            return Convert.ToInt32(LeerCantidadRecibida(idsucursal, idterminal, idticket).Rows[0]["ticr_idformapago"]);
+            DataTable tabla = LeerCantidadRecibida(idsucursal, idterminal, idticket);
+            if (tabla == null || tabla.Rows.Count == 0)
+            {
+                return 0;
+            }
+            return Convert.ToInt32(tabla.Rows[0]["ticr_idformapago"]);
         }
 
 
@@ -1436,7 +1445,7 @@ namespace ZalviVan
             cadena += "det_idtemp ";
             cadena += " FROM ticketscp ";
             cadena += " INNER JOIN ticketsdetallecp ";
-            cadena += " ON tic_id = det_idticket ";
+            cadena += " ON tic_id = det_idticket AND tic_idsucursal = det_idsucursal AND tic_idterminal = det_idterminal ";
             cadena += " WHERE YEAR(tic_fecha) = " + anio.ToString();
             cadena += " AND MONTH(tic_fecha) = " + mes.ToString();
             cadena += " ORDER BY det_idtemp ASC ";
@@ -2267,7 +2276,7 @@ namespace ZalviVan
             cadena += "empl_nombre ";
             cadena += " FROM tickets ";
             cadena += " INNER JOIN ticketsdetalle ";
-            cadena += " ON tic_id = det_idticket ";
+            cadena += " ON tic_id = det_idticket AND tic_idsucursal = det_idsucursal AND tic_idterminal = det_idterminal ";
             cadena += " INNER JOIN articulos ";
             cadena += " ON art_id = det_idarticulo ";
             cadena += " INNER JOIN articuloscomisiones ";
