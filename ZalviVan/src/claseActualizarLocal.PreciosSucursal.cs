@@ -67,7 +67,7 @@ public partial class claseActualizarLocal
             _cadenasql += "IF NOT EXISTS ";
             _cadenasql += "( ";
             _cadenasql += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS ";
-            _cadenasql += "    WHERE [TABLE_NAME] = 'ticketsdetalle' AND [COLUMN_NAME] = 'tic_retencionisr' ";
+            _cadenasql += "    WHERE [TABLE_NAME] = 'ticketsdetalle' AND [COLUMN_NAME] = 'det_ivas' ";
             _cadenasql += ") ";
             _cadenasql += "BEGIN ";
 
