@@ -1,6 +1,7 @@
 using System;
 using System.Text;
 using System.Data;
+using System.Globalization;
 
 namespace ZalviVan
 {
@@ -292,10 +293,10 @@ namespace ZalviVan
             sb.AppendFormat("{0},", idarticuloinsumo).AppendLine();
             sb.AppendFormat("{0},", idsucursal).AppendLine();
             sb.AppendFormat("{0},", idhorario).AppendLine();
-            // The decimals are formatted with the current culture. Under a comma-decimal culture,
-            // 12.5 becomes "12,5", which SQL reads as two values.
-            sb.AppendFormat("{0},", precio).AppendLine();
-            sb.AppendFormat("{0}", precionuevo).AppendLine();
+            // The decimals are formatted with the invariant culture, so 12.5 stays "12.5" under
+            // any thread culture.
+            sb.AppendFormat(CultureInfo.InvariantCulture, "{0},", precio).AppendLine();
+            sb.AppendFormat(CultureInfo.InvariantCulture, "{0}", precionuevo).AppendLine();
             sb.AppendLine(");");
 
             return sb.ToString();
@@ -310,7 +311,7 @@ namespace ZalviVan
             StringBuilder sb = new StringBuilder();
 
             sb.AppendLine("UPDATE articulosvarextrasprecios SET ");
-            sb.AppendFormat("avep_precio = {0} ", precio).AppendLine();
+            sb.AppendFormat(CultureInfo.InvariantCulture, "avep_precio = {0} ", precio).AppendLine();
             sb.AppendFormat("WHERE avep_idarticulo = {0} ", idarticulo).AppendLine();
             sb.AppendFormat("AND avep_idarticuloinsumo  = {0} ", idarticuloinsumo).AppendLine();
             sb.AppendFormat("AND avep_idsucursal  = {0} ", idsucursal).AppendLine();
