@@ -51,11 +51,17 @@ namespace VersatilChecadorDp5300
             Resultado = ClassSucJalmeniaLoc.LeerSucIniImpoNube(ClassJalmenia.IdSucursal) == false;
             // Iniciado records that this call set the flag, so only this call clears it.
             if (Resultado) { Resultado = ClassSucJalmeniaLoc.UpdateSucIniImpoNube(ClassJalmenia.IdSucursal, 1); Iniciado = Resultado; }
-            if (Resultado) { Resultado = ImportandoEmpleadosBase(); }
-            // The flag is cleared even when the import failed, and the result of clearing it
-            // replaces the import result. A failed import followed by a successful reset returns
-            // true.
-            if (Iniciado == true) { Resultado = ClassSucJalmeniaLoc.UpdateSucIniImpoNube(ClassJalmenia.IdSucursal, 0); }
+            try
+            {
+                if (Resultado) { Resultado = ImportandoEmpleadosBase(); }
+            }
+            finally
+            {
+                // The flag is cleared even when the import failed, and the result of clearing it
+                // replaces the import result. A failed import followed by a successful reset returns
+                // true.
+                if (Iniciado == true) { Resultado = ClassSucJalmeniaLoc.UpdateSucIniImpoNube(ClassJalmenia.IdSucursal, 0); }
+            }
             return Resultado;
         }
 
