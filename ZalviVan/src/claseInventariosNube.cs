@@ -177,7 +177,7 @@ namespace ZalviVan
         {
             string consulta = "SELECT ";
             consulta += "inv_idsucursal, ";
-            consulta += "inv_costounitario, ";
+            consulta += "MAX(inv_costounitario) AS inv_costounitario, ";
             consulta += "inv_idarticulo AS invd_idarticulo ";
             consulta += "FROM inventarios ";
             consulta += "INNER JOIN inventariosdetalle ";
@@ -209,10 +209,10 @@ namespace ZalviVan
             consulta += "inv_idsucursal, ";
             consulta += "SUM(inv_ajuste) AS invd_ajuste, ";
             consulta += "inv_nombre AS invd_nombre, ";
-            // The amount is the sum of the adjustments multiplied by the sum of the unit costs
-            // across the grouped rows. Example: two rows with ajuste 2 and 3 and costs 10 and 12
-            // give 5 * 22 = 110.
-            consulta += "SUM(inv_ajuste) * SUM(inv_costounitario) AS invd_costoimporte, ";
+            // The amount is the sum, across the grouped rows, of each adjustment multiplied by its
+            // unit cost. Example: two rows with ajuste 2 and 3 and costs 10 and 12
+            // give 2 * 10 + 3 * 12 = 56.
+            consulta += "SUM(inv_ajuste * inv_costounitario) AS invd_costoimporte, ";
             consulta += "inv_idarticulo AS invd_idarticulo ";
             consulta += "FROM inventarios ";
             consulta += "INNER JOIN inventariosdetalle ";
@@ -243,7 +243,7 @@ namespace ZalviVan
             consulta += "inv_idsucursal, ";
             consulta += "SUM(inv_ajuste) AS invd_ajuste, ";
             consulta += "inv_nombre AS invd_nombre, ";
-            consulta += "SUM(inv_ajuste) * SUM(inv_costounitario) AS invd_costoimporte, ";
+            consulta += "SUM(inv_ajuste * inv_costounitario) AS invd_costoimporte, ";
             consulta += "inv_idarticulo AS invd_idarticulo ";
             consulta += "FROM inventarios ";
             consulta += "INNER JOIN inventariosdetalle ";
@@ -275,7 +275,7 @@ namespace ZalviVan
             consulta += "inv_idsucursal, ";
             consulta += "SUM(inv_ajuste) AS invd_ajuste, ";
             consulta += "inv_nombre AS invd_nombre, ";
-            consulta += "SUM(inv_ajuste) * SUM(inv_costounitario) AS invd_costoimporte, ";
+            consulta += "SUM(inv_ajuste * inv_costounitario) AS invd_costoimporte, ";
             consulta += "inv_idarticulo AS invd_idarticulo ";
             consulta += "FROM inventarios ";
             consulta += "INNER JOIN inventariosdetalle ";
