@@ -179,9 +179,9 @@ namespace ZalviVan
             sql += "inv_idsucursal, ";
             sql += "SUM(inv_ajuste) AS invd_ajuste, ";
             sql += "inv_nombre AS invd_nombre, ";
-            // The cost figure multiplies the two sums. For example, adjustments 2 and 3 with unit
-            // costs 10 and 10 give 5 × 20 = 100.
-            sql += "SUM(inv_ajuste) * SUM(inv_costounitario) AS invd_costoimporte, ";
+            // The cost figure sums each adjustment times its unit cost. For example, adjustments 2
+            // and 3 with unit costs 10 and 10 give 20 + 30 = 50.
+            sql += "SUM(inv_ajuste * inv_costounitario) AS invd_costoimporte, ";
             sql += "inv_idarticulo AS invd_idarticulo ";
             sql += "FROM inventarios ";
             sql += "INNER JOIN inventariosdetalle ";
@@ -209,7 +209,7 @@ namespace ZalviVan
             sql += "inv_idsucursal, ";
             sql += "SUM(inv_ajuste) AS invd_ajuste, ";
             sql += "inv_nombre AS invd_nombre, ";
-            sql += "SUM(inv_ajuste) * SUM(inv_costounitario) AS invd_costoimporte, ";
+            sql += "SUM(inv_ajuste * inv_costounitario) AS invd_costoimporte, ";
             sql += "inv_idarticulo AS invd_idarticulo ";
             sql += "FROM inventarios ";
             sql += "INNER JOIN inventariosdetalle ";
@@ -237,7 +237,7 @@ namespace ZalviVan
             sql += "inv_idsucursal, ";
             sql += "SUM(inv_ajuste) AS invd_ajuste, ";
             sql += "inv_nombre AS invd_nombre, ";
-            sql += "SUM(inv_ajuste) * SUM(inv_costounitario) AS invd_costoimporte, ";
+            sql += "SUM(inv_ajuste * inv_costounitario) AS invd_costoimporte, ";
             sql += "inv_idarticulo AS invd_idarticulo ";
             sql += "FROM inventarios ";
             sql += "INNER JOIN inventariosdetalle ";
