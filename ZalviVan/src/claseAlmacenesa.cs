@@ -773,7 +773,7 @@ namespace ZalviVan
             sb.AppendFormat("{0},", idarticulo);
             sb.AppendFormat("{0},", idalmacen);
             sb.AppendFormat("{0},", idsucursal);
-            sb.AppendFormat("{0}", existencia);
+            sb.AppendFormat(System.Globalization.CultureInfo.InvariantCulture, "{0}", existencia);
             sb.AppendLine(");");
             return sb.ToString();
         }
@@ -782,7 +782,7 @@ namespace ZalviVan
         {
             StringBuilder sb = new StringBuilder();
             sb.AppendLine($"UPDATE almacenesexistenciaslotes SET ");
-            sb.AppendFormat("ael_existencia = ael_existencia + {0} ", existencia).AppendLine();
+            sb.AppendFormat(System.Globalization.CultureInfo.InvariantCulture, "ael_existencia = ael_existencia + {0} ", existencia).AppendLine();
             sb.AppendFormat("WHERE ael_idlote = {0} ", idlote).AppendLine();
             sb.AppendFormat("AND ael_idalmacen = {0};", idalmacen).AppendLine();
             return sb.ToString();
