@@ -11,6 +11,7 @@ namespace ZalviVan
     public class clasePedidosProveedoresNubeMy
     {
         claseConexion ClassConexion = new claseConexion();
+        long lngUltimoIdPedido = 0;
 
         public clasePedidosProveedoresNubeMy()
         { }
@@ -64,7 +65,13 @@ namespace ZalviVan
             command.Parameters.AddWithValue("@ped_mostrartotal", MostrarTotales);
             command.Parameters.AddWithValue("@ped_usuario", Usuario);
             command.Parameters.AddWithValue("@ped_observaciones", Observaciones);
-            return ClassConexion.EjecutarComandoNubeMy(command);
+            lngUltimoIdPedido = 0;
+            bool blnRetorno = ClassConexion.EjecutarComandoNubeMy(command);
+            if (blnRetorno)
+            {
+                lngUltimoIdPedido = command.LastInsertedId;
+            }
+            return blnRetorno;
         }
         /// <summary>
         /// Supplier id and name are not in SET, so an update keeps the original supplier.
@@ -127,11 +134,17 @@ namespace ZalviVan
             return ClassConexion.LeerIntNubeMy(query) + 1;
         }
         /// <summary>
-        /// Same query without the +1, giving the id of the most recently inserted order.
+        /// The id the server gave the order this instance inserted. Without one, the same query
+        /// without the +1, which matches the caller's own insert only when no other session
+        /// inserts in between.
         /// </summary>
         public int UltimoPedidoIngresado()
         {
             string query;
+            if (lngUltimoIdPedido > 0)
+            {
+                return (int)lngUltimoIdPedido;
+            }
 
             //Seleccionar
             query = "SELECT MAX(ped_id) AS ped_id FROM pedidos";
