@@ -82,5 +82,38 @@ namespace Versatil.Clientes.Tests
 
             Assert.Equal(new[] { "PEDIDOS: DESEA SALIR ?" }, mensajes);
         }
+
+        /// <summary>
+        /// A basic order taken in frmEditarPedidosCteBasico and another branch's order with the
+        /// same id (ids count per branch): the branch's production list, read as
+        /// frmSetRepPedidoCteBasico reads it, sums only the branch's own lines.
+        /// </summary>
+        [Fact]
+        public void LaListaDeProduccionDeUnaSucursalNoSumaOtraConElMismoId()
+        {
+            claseMireDor o = new claseMireDor(1);
+            DateTime entrega = DateTime.Today.AddDays(400 + new Random().Next(3000));
+            string nota = Entorno.Unico("PRODUCCION");
+            List<string> mensajes = _e.Abrir(() => new frmEditarPedidosCteBasico { _IdPedido = 0, _IdSucursal = o.IdSucursal }, f =>
+            {
+                Entorno.Llamar(f, "BuscarCodigo", "0001");
+                DataGridView dgv = Entorno.Control<DataGridView>(f, "dgvDetalle");
+                dgv.Rows[0].Cells["dgvcCantidad"].Value = "2";
+                Entorno.Llamar(f, "ModificarLocal", 0, dgv.Columns["dgvcCantidad"].Index);
+                dgv.Rows[0].Cells["dgvcComentarios"].Value = nota;
+                Entorno.Control<DateTimePicker>(f, "dtpFechaDeEntrega").Value = entrega;
+                Entorno.Llamar(f, "GuardarPedido");
+            });
+            Assert.Equal(new[] { "PEDIDOS: DESEA CONTINUAR ?", "PEDIDOS: PEDIDO INGRESADO" }, mensajes);
+            DataRow linea = _e.Nube("SELECT pcbd_idpedido, pcbd_um FROM pedidosctebasicodetalle WHERE pcbd_observaciones = '" + nota + "'").Rows[0];
+            long idpedido = Convert.ToInt64(linea["pcbd_idpedido"]);
+            _e.NubeEjecutar("INSERT INTO pedidosctebasico (pedcb_id, pedcb_idsucursal, pedcb_fecha, pedcb_fechaentrega) VALUES (" + idpedido + ", 99, NOW(), '2000-01-01')");
+            _e.NubeEjecutar("INSERT INTO pedidosctebasicodetalle (pcbd_idpedido, pcbd_idsucursal, pcbd_idarticulo, pcbd_cantidad, pcbd_um, pcbd_observaciones) VALUES (" + idpedido + ", 99, 1, 7, '" + linea["pcbd_um"] + "', '" + nota + "')");
+
+            DataTable articulos = new clasePedidosCteBasico().LeerDetallePedidoProduccionDiferentesArticulos(o.IdSucursal, string.Empty, entrega, entrega);
+
+            DataRow fila = Assert.Single(articulos.Rows.Cast<DataRow>(), r => Convert.ToString(r["pcbd_observaciones"]) == nota);
+            Assert.Equal(2m, Convert.ToDecimal(fila["pcbd_cantidad"]));
+        }
     }
 }
