@@ -239,6 +239,33 @@ namespace Versatil.Compras.Tests
             }
         }
 
+        // ----------------------------------------------------------------- orders: the new id
+
+        /// <summary>
+        /// Internal, pending and supplier orders as their editors save them: the header, then the
+        /// id its lines go under. Another terminal's order saved in between does not take that id.
+        /// </summary>
+        [Fact]
+        public void ElIdDeUnPedidoNuevoEsElSuyoAunqueOtraTerminalGuardeEnMedio()
+        {
+            string nota = Unico("PEDIDO PROPIO");
+
+            clasePedidosInternos interno = new clasePedidosInternos();
+            Assert.True(interno.InsertPedido(DateTime.Now, 1, "EMPRESA", 1, "MATRIZ", 1, "ADMINISTRADOR", nota));
+            _e.NubeEjecutar("INSERT INTO pedidosinternos (ped_idsucursal, ped_comentarios) VALUES (1, 'OTRA TERMINAL')");
+            Assert.Equal(Convert.ToInt32(_e.Nube("SELECT ped_id FROM pedidosinternos WHERE ped_comentarios = '" + nota + "'").Rows[0][0]), interno.UltimoPedidoIngresado());
+
+            clasePedidosPendientes pendiente = new clasePedidosPendientes();
+            Assert.True(pendiente.InsertPedido(1, 1, 1, 1, DateTime.Now, nota, 1));
+            _e.NubeEjecutar("INSERT INTO pedidospendientes (pedp_idsucursal, pedp_observaciones) VALUES (1, 'OTRA TERMINAL')");
+            Assert.Equal(Convert.ToInt32(_e.Nube("SELECT pedp_id FROM pedidospendientes WHERE pedp_observaciones = '" + nota + "'").Rows[0][0]), pendiente.UltimoPedidoIngresado());
+
+            clasePedidosProveedores proveedor = new clasePedidosProveedores();
+            Assert.True(proveedor.InsertPedidos(1, "PROVEEDOR", 1, "MATRIZ", 1, "ALMACEN", DateTime.Now, 0, 0, 0, 0, 0, "ADMINISTRADOR", nota));
+            _e.NubeEjecutar("INSERT INTO pedidos (ped_idsucursal, ped_observaciones) VALUES (1, 'OTRA TERMINAL')");
+            Assert.Equal(Convert.ToInt32(_e.Nube("SELECT ped_id FROM pedidos WHERE ped_observaciones = '" + nota + "'").Rows[0][0]), proveedor.UltimoPedidoIngresado());
+        }
+
         // ----------------------------------------------------------------- time clock
 
         /// <summary>
