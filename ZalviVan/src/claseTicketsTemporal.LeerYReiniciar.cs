@@ -486,7 +486,7 @@ namespace ZalviVan
 
             sqle = "SELECT * ";
             sqle += "FROM ticketsdetalletemporal ";
-            sqle += "WHERE ctd_idalmacen = " + idalmacen;
+            sqle += "WHERE ctd_idalmacenespecial = " + idalmacen;
             sqle += " ORDER BY ";
             sqle += " ctd_posicion ASC, ";
             sqle += " ctd_subposicion ASC;";
