@@ -145,6 +145,11 @@ namespace Versatil.Ventas.Tests
             long idnueva = Convert.ToInt64(cuenta.Rows[2]["cue_id"]);
             Assert.Single(_e.Servidor("SELECT cued_posicion FROM restcuentasdetalle WHERE cued_idcuenta = " + idcuenta).Rows);
             Assert.Equal(2, _e.Servidor("SELECT cued_posicion FROM restcuentasdetalle WHERE cued_idcuenta = " + idnueva).Rows.Count);
+            // The split recalculated both bills: a line's second-currency amount is its amount
+            // converted at the second currency's rate (DIVISION by 17 in the seed), to the cent.
+            ZalviVan.claseMonedasLocal m2 = new ZalviVan.claseMonedasLocal(new ZalviVan.claseMonedasLocal().LeerMonedaDosId());
+            Assert.All(_e.Servidor("SELECT cued_importeunitario, cued_importeunitariom2 FROM restcuentasdetalle WHERE cued_idcuenta = " + idnueva).Rows.Cast<DataRow>(),
+                r => Assert.InRange(Convert.ToDecimal(r["cued_importeunitariom2"]) - new ZalviVan.claseAssortedBase().ConvertirMoneda(m2.Operacion, Convert.ToDecimal(r["cued_importeunitario"]), m2.TipoCambio), -0.01m, 0.01m));
 
             // The board's dialog of an existing bill (its tile's pencil): on the second bill
             // MODIFICAR COMANDAS takes 0001 from 3 to 2 on the keypad of a click on its CANTIDAD
