@@ -177,6 +177,38 @@ namespace Versatil.Ventas.Tests
         }
 
         /// <summary>
+        /// An offer put on an article whose line is already in the sale: recalculating every line
+        /// at the sale's exchange rate (as choosing a customer does) stores the offer's price
+        /// (116.00 less 10%: 104.40) and, as the discount, the 11.60 taken off.
+        /// </summary>
+        [Fact]
+        public void OfertaRecalculadaAlTipoDeCambioGuardaElPrecioConDescuento()
+        {
+            int idpieza = new claseArticulosaLocal().LeerIdArticuloPorCodigo("0001");
+            string oferta = "UPDATE zzsucursalespreciosarticulos SET spre_descuento = {0} WHERE spre_idsucursal = 1 AND spre_idarticulo = " + idpieza;
+            DataTable linea = null;
+            try
+            {
+                _e.Abrir(AbrirVentana, pv =>
+                {
+                    Listo(pv);
+                    Codigo(pv, "0001");
+                    int idtemp = Convert.ToInt32(Entorno.Control<DataGridView>(pv, "dgvDetalle").Rows[0].Cells["dgvcIdTemp"].Value);
+                    Assert.True(_e.EjecutarLocal(string.Format(oferta, 10)));
+                    Entorno.Campo<claseTicketsTemporal>(pv, "ClassTicTempLoc").CalcularTotalRenglonAll(Entorno.Campo<int>(pv, "_idsuco"), Entorno.Campo<int>(pv, "_idtero"),
+                        false, Entorno.Campo<claseMonedasLocal>(pv, "ClassM2Loc").Operacion, Entorno.Campo<decimal>(pv, "_tipocambioventa"));
+                    linea = _e.Local("SELECT ctd_precio, ctd_importe, ctd_descuento FROM ticketsdetalletemporal WHERE ctd_idtemp = " + idtemp);
+                });
+            }
+            finally
+            {
+                _e.EjecutarLocal(string.Format(oferta, 0));
+            }
+
+            Assert.Equal(new[] { 104.40m, 104.40m, 11.60m }, linea.Rows[0].ItemArray.Select(Convert.ToDecimal).ToArray());
+        }
+
+        /// <summary>
         /// A layaway (APARTADO) ticket takes no stock out when charged: its pending stock row
         /// carries quantity 0, where a normal ticket carries the line's quantity.
         /// </summary>
