@@ -1886,7 +1886,8 @@ namespace ZalviVan
             cadena += "INNER JOIN monedas ";
             cadena += "ON tic_idmoneda = mon_id ";
             cadena += "WHERE tic_idsucursal = " + IdSucursal.ToString();
-            cadena += " AND tic_idcancelado = " + id.ToString();
+            cadena += " AND (tic_idcancelado = " + id.ToString();
+            cadena += " OR tic_total LIKE '%" + Escapar(Letra) + "%') ";
             if (IdTerminal > 0)
             {
                 cadena += " AND tic_idterminal = " + IdTerminal.ToString();
