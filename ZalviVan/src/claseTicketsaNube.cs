@@ -1036,7 +1036,12 @@ namespace ZalviVan
         }
         public int LeerIdCantRecibidaMayor(int idsucursal, int idterminal, int idticket)
         {
-            int IdFormaMayor = Convert.ToInt32(LeerCantidadRecibida(idsucursal, idterminal, idticket).Rows[0]["ticr_idformapago"]);
+            DataTable tabla = LeerCantidadRecibida(idsucursal, idterminal, idticket);
+            if (tabla == null || tabla.Rows.Count == 0)
+            {
+                return 0;
+            }
+            int IdFormaMayor = Convert.ToInt32(tabla.Rows[0]["ticr_idformapago"]);
             return IdFormaMayor;
         }
 
