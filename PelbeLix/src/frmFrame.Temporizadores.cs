@@ -228,13 +228,19 @@ namespace PelbeLix
                 continuar = ClassSucOLoc.UpdateSucIniImpoNube(_idsucursal, 1);
                 iniciado = continuar;
             }
-            if (continuar == true)
+            try
             {
-                ImportandoNubeAll();
+                if (continuar == true)
+                {
+                    ImportandoNubeAll();
+                }
             }
-            if (iniciado == true)
+            finally
             {
-                ClassSucOLoc.UpdateSucIniImpoNube(_idsucursal, 0);
+                if (iniciado == true)
+                {
+                    ClassSucOLoc.UpdateSucIniImpoNube(_idsucursal, 0);
+                }
             }
             bgImpNube.ReportProgress(100);
         }
