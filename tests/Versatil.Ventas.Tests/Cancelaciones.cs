@@ -102,6 +102,59 @@ namespace Versatil.Ventas.Tests
         }
 
         /// <summary>
+        /// A ticket of two items on offer (10% off): its cancellation keeps each line's discount
+        /// figures, the amount of the line's unit discount as well as the unit discount.
+        /// </summary>
+        [Fact]
+        public void CancelarTicketConDescuentoCopiaLosDescuentos()
+        {
+            Assert.True(_e.EjecutarLocal("UPDATE zzsucursalespreciosarticulos SET spre_descuento = 10 WHERE spre_idarticulo = 1 AND spre_idsucursal = 1"));
+            try
+            {
+                DateTime desde = DateTime.Now.AddSeconds(-1);
+                int idticket = VentaEnEfectivo("2*0001");
+                DataRow t = _e.Local("SELECT * FROM tickets WHERE tic_idsucursal = 1 AND tic_idterminal = 1 AND tic_id = " + idticket + " AND tic_fecha >= '" + desde.ToString("yyyy-MM-dd HH:mm:ss") + "'").Rows[0];
+                _e.Abrir(() => new frmMenuCancelarTicket
+                {
+                    _TipoTicket = t["tic_tipoticket"].ToString(),
+                    _TipoCancelacion = "cancelacionticket",
+                    _IdReciboSeleccionado = idticket,
+                    _IdSucursalSeleccionado = 1,
+                    _IdTerminalSeleccionado = 1,
+                    _NombreClienteMaster = t["tic_cliente"].ToString(),
+                    _IdClienteMaster = Convert.ToInt32(t["tic_idcliente"]),
+                    _IdDireccionMaster = Convert.ToInt32(t["tic_iddireccion"]),
+                    _IdVendedorMaster = Convert.ToInt32(t["tic_idvendedor"]),
+                    _Subtotal = t["tic_subtotal"].ToString(),
+                    _Iva = t["tic_iva"].ToString(),
+                    _Total = t["tic_total"].ToString(),
+                    _MontoAbonado = Convert.ToDecimal(t["tic_total"]),
+                    _IdMoneda = Convert.ToInt32(t["tic_idmoneda"]),
+                    _TipoCambio = Convert.ToDecimal(t["tic_tipocambio"])
+                }, f =>
+                {
+                    Entorno.Llamar(f, "SeleccionarCancelacion", "REEMBOLSORECIBO");
+                    Entorno.Llamar(f, "CancelarTicket");
+                });
+
+                string columnas = "det_descuentounitariom1, det_descuentoimporteunitariom1, det_descuentounitariom2, det_descuentoimporteunitariom2";
+                DataRow vendido = _e.Local("SELECT " + columnas + " FROM ticketsdetalle WHERE det_idsucursal = 1 AND det_idterminal = 1 AND det_idticket = " + idticket).Rows[0];
+                DataRow cancelado = _e.Local("SELECT " + columnas + " FROM ticketscanceladosdetalle INNER JOIN ticketscancelados ON tic_idcancelado = det_idcancelado AND tic_idsucursal = det_idsucursal AND tic_idterminal = det_idterminal"
+                    + " WHERE tic_idsucursal = 1 AND tic_idterminal = 1 AND tic_idticket = " + idticket + " AND tic_fecha >= '" + desde.ToString("yyyy-MM-dd HH:mm:ss") + "'").Rows[0];
+                // Two units: the line's discount amount is twice the unit discount.
+                Assert.NotEqual(Convert.ToDecimal(vendido["det_descuentounitariom1"]), Convert.ToDecimal(vendido["det_descuentoimporteunitariom1"]));
+                foreach (string c in columnas.Split(new[] { ", " }, StringSplitOptions.None))
+                {
+                    Assert.Equal(Convert.ToDecimal(vendido[c]), Convert.ToDecimal(cancelado[c]));
+                }
+            }
+            finally
+            {
+                _e.EjecutarLocal("UPDATE zzsucursalespreciosarticulos SET spre_descuento = 0 WHERE spre_idarticulo = 1 AND spre_idsucursal = 1");
+            }
+        }
+
+        /// <summary>
         /// One item brought back: scanned at the sale window and returned with a refund (Devolución);
         /// the return is recorded with its amount and the item goes back to the stock.
         /// </summary>
