@@ -231,5 +231,45 @@ namespace Checador.Tests
             Assert.Equal("09:00", horario["hor_entrada"].ToString());
             Assert.Equal("1800", horario["hor_salidavalue"].ToString());
         }
+
+        /// <summary>
+        /// An import that fails part way (a cloud employee without a leaving date) still releases
+        /// the branch's import flag, so the next import runs.
+        /// </summary>
+        [Fact]
+        public void UnaImportacionFallidaLiberaLaMarcaDeLaSucursal()
+        {
+            claseConexion cc = new claseConexion();
+            Assert.True(cc.SetParametrosJalmeniaLocalRadix());
+            Assert.True(cc.SetParametrosJalmeniaNube());
+            int idsucursal = Convert.ToInt32(new claseSucursalesJalmeniaLocal().LeerSucursalDeInicio().Rows[0]["suc_idsucursal"]);
+            Assert.True(cc.SetParametrosNSLE(idsucursal));
+
+            claseEmpleados nube = new claseEmpleados();
+            long consecutivo = nube.SiguienteConsecutivo();
+            Assert.True(nube.InsertEmpleado(consecutivo, "EMPLEADO SIN BAJA", "M", "CAJERO", "", "", "", "", DateTime.Today, new DateTime(1900, 1, 1), new DateTime(2099, 12, 31),
+                new byte[0], "", 0, "", "", 0, "SINBAJA", 0, 0, 0, 0, 0, 0, 1, new byte[0], 0, 1, "SUCURSAL MATRIZ", 0, 0, "", 0, 0, 0, 1));
+            string nubeDb = new claseAssortedBase().Cnube;
+            Assert.True(cc.EjecutarNonQuery("UPDATE empleados SET empl_fechabaja = NULL WHERE empl_nombre = 'EMPLEADO SIN BAJA'", nubeDb));
+            try
+            {
+                _bases.EnHiloUI(() =>
+                {
+                    using (frmLoaderImportandoDB loader = new frmLoaderImportandoDB())
+                    {
+                        loader.InfoPorImportar = "EMPLEADOS";
+                        loader.ImportarExpress = true;
+                        loader.ShowDialog();
+                    }
+                }, "the import");
+
+                Assert.False(new claseSucursalesJalmeniaLocal().LeerSucIniImpoNube(idsucursal));
+            }
+            finally
+            {
+                cc.EjecutarNonQuery("DELETE FROM empleados WHERE empl_nombre = 'EMPLEADO SIN BAJA'", nubeDb);
+                new claseSucursalesJalmeniaLocal().UpdateSucIniImpoNube(idsucursal, 0);
+            }
+        }
     }
 }
