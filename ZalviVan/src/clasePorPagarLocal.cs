@@ -219,7 +219,7 @@ namespace ZalviVan
             cmd.AppendFormat("{0}, ", idalmacen).AppendLine();
             cmd.AppendFormat("'{0}', ", EscaparTexto(lote)).AppendLine();
             cmd.AppendFormat("'{0}', ", EscaparTexto(loteidv)).AppendLine();
-            cmd.AppendFormat("{0});", existencia).AppendLine();
+            cmd.AppendFormat(CultureInfo.InvariantCulture, "{0});", existencia).AppendLine();
 
             // The command is built with no connection. ClassC.EjecutarComandoSpeculum runs it and
             // returns its Boolean result.
@@ -264,7 +264,7 @@ namespace ZalviVan
             cmd.AppendFormat("'{0}', ", EscaparTexto(almacen)).AppendLine();
             cmd.AppendFormat("'{0}', ", EscaparTexto(lote)).AppendLine();
             cmd.AppendFormat("'{0}', ", EscaparTexto(loteidv)).AppendLine();
-            cmd.AppendFormat("{0});", existencia).AppendLine();
+            cmd.AppendFormat(CultureInfo.InvariantCulture, "{0});", existencia).AppendLine();
 
             return cmd.ToString();
         } //InsertDetCompraLoteAlmaStr
