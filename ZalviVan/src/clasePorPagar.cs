@@ -950,8 +950,8 @@ namespace ZalviVan
             sbQry.AppendFormat("'{0}', ", EscaparTexto(loteidv)).AppendLine();
             sbQry.AppendFormat("'{0}', ", fabricacion.ToString("yyyy-MM-dd HH:mm:ss")).AppendLine();
             sbQry.AppendFormat("'{0}', ", caducidad.ToString("yyyy-MM-dd HH:mm:ss")).AppendLine();
-            sbQry.AppendFormat("{0}, ", existenciainicial).AppendLine();
-            sbQry.AppendFormat("{0});", existenciaactual).AppendLine();
+            sbQry.AppendFormat(System.Globalization.CultureInfo.InvariantCulture, "{0}, ", existenciainicial).AppendLine();
+            sbQry.AppendFormat(System.Globalization.CultureInfo.InvariantCulture, "{0});", existenciaactual).AppendLine();
             return sbQry.ToString();
         }
 
