@@ -166,6 +166,28 @@ namespace Versatil.Clientes.Tests
             Assert.Equal(0m, _pc.SaldoPorCobrarSingle(id));
         }
 
+        /// <summary>
+        /// A payment's comment is stored as typed in its history line, an apostrophe and a
+        /// backslash included.
+        /// </summary>
+        [Fact]
+        public void UnAbonoGuardaSuComentarioComoSeEscribio()
+        {
+            long id = Cuentas.Credito(100m, DateTime.Now, 30);
+            const string comentario = "DEPOSITO DE D'ANGELO, FOLIO 12\\B";
+
+            List<string> mensajes = _e.Abrir(() => new frmAbonarPorCobrar { _IdPorCobrar = id }, f =>
+            {
+                Entorno.Control<TextBox>(f, "txtAbono").Text = "40.00";
+                Entorno.Control<TextBox>(f, "txtComentarios").Text = comentario;
+                Entorno.Llamar(f, "GuardarAbono");
+            });
+
+            Assert.Contains("POR COBRAR: ABONO APLICADO", mensajes);
+            Assert.Equal(60m, _pc.SaldoPorCobrarSingle(id));
+            Assert.Equal(comentario, _e.Nube("SELECT xcoh_cuenta FROM porcobrarhistorial WHERE xcoh_idporcobrar = " + id + " AND xcoh_abono > 0").Rows[0][0].ToString());
+        }
+
         [Fact]
         public void UnCargoDebeSerUnNumeroMayorACero()
         {
