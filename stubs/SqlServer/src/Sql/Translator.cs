@@ -578,6 +578,7 @@ namespace SqlServerStandIn.Sql
             {
                 case "day": case "dd": case "d": return "DAY";
                 case "weekday": case "dw": case "w": return "WEEKDAY";
+                case "week": case "wk": case "ww": return "WEEK";
                 case "hour": case "hh": return "HOUR";
                 case "minute": case "mi": case "n": return "MINUTE";
                 case "millisecond": case "ms": return "MILLISECOND";
@@ -650,6 +651,8 @@ namespace SqlServerStandIn.Sql
                         switch (part)
                         {
                             case "WEEKDAY": return "DAYOFWEEK(" + d + ")";
+                            // SQL Server's week under DATEFIRST 7: week 1 holds January 1st, each week begins on Sunday.
+                            case "WEEK": return "((DAYOFYEAR(" + d + ") + DAYOFWEEK(MAKEDATE(YEAR(" + d + "), 1)) - 2) DIV 7 + 1)";
                         }
                         break;
                     }
