@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;
 using Xunit;
@@ -63,6 +64,37 @@ namespace Versatil.Reportes.Tests
             // CUPS queue PDF); its export button writes it to the PDF file named in the save dialog.
             Assert.Contains("7:45", Entorno.Impreso(desde, nombre));
             Assert.Contains("7:45", _e.Exportado());
+        }
+
+        /// <summary>
+        /// CHECADOR ADMIN, SEMANA ACTUAL and SEMANA ANTERIOR: each lists the entries of its week, as
+        /// the server numbers the weeks.
+        /// </summary>
+        [Fact]
+        public void LasSemanasDelChecadorListanLasChecadasDeCadaSemana()
+        {
+            int empleado = Entorno.IdUnico();
+            DateTime hoy = DateTime.Now.Date.AddHours(9), antes = hoy.AddDays(-7);
+            string columnas = "INSERT INTO relojchecador (che_idempleado, che_nombreempleado, che_fecha, che_tipo, che_minitostrabajados) VALUES (" + empleado + ", 'EMPLEADO " + empleado + "', '";
+            _e.ServidorEjecutar(columnas + hoy.ToString("yyyy-MM-dd HH:mm:ss") + "', 1, 0)");
+            _e.ServidorEjecutar(columnas + antes.ToString("yyyy-MM-dd HH:mm:ss") + "', 1, 0)");
+
+            var semanas = new Dictionary<string, List<DateTime>>();
+            _e.Abrir(() => new frmRelojChecadorAdmin(), f =>
+            {
+                foreach (string semana in new[] { "actual", "anterior" })
+                {
+                    Entorno.Llamar(f, "SeleccionarSemanas", semana);
+                    semanas[semana] = new List<DateTime>();
+                    foreach (DataGridViewRow r in Entorno.Control<DataGridView>(f, "dgvEmpleados").Rows)
+                    {
+                        if (Convert.ToString(r.Cells["dgvcIdEmpleado"].Value) == empleado.ToString()) { semanas[semana].Add((DateTime)r.Tag); }
+                    }
+                }
+            });
+
+            Assert.Equal(new[] { hoy }, semanas["actual"]);
+            Assert.Equal(new[] { antes }, semanas["anterior"]);
         }
     }
 }
