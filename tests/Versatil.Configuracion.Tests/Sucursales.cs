@@ -130,6 +130,37 @@ namespace Versatil.Configuracion.Tests
             Assert.Equal("6F", nueva["suct_numero"] + nueva["suct_letra"].ToString());
         }
 
+        /// <summary>
+        /// MODIFICAR saves a branch's street with an apostrophe as typed.
+        /// </summary>
+        [Fact]
+        public void UnaSucursalGuardaSuCalleConApostrofo()
+        {
+            string sucursal = Entorno.Unico("SUCURSAL");
+            Assert.Contains("SUCURSALES: SUCURSAL INGRESADA", NuevaSucursal(sucursal, 1));
+            int idsucursal = Convert.ToInt32(new claseSucursalesJalmeniaLocal().LeerSucursales(1).Rows.Cast<DataRow>().Single(r => r["suc_nombre"].ToString() == sucursal)["suc_id"]);
+            const string calle = "PASEO D'ARTAGNAN";
+
+            List<string> modificada = _e.Abrir(() => new frmSucursales(), f =>
+            {
+                DataGridView dgv = Entorno.Control<DataGridView>(f, "dgvSucursales");
+                dgv.CurrentCell = dgv.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt32(r.Cells["dgvcIdSucursal"].Value) == idsucursal).Cells["dgvcNombre"];
+                Entorno.Llamar(f, "ModificarSucursal");
+            }, new Dictionary<Type, Action<Form>>
+            {
+                [typeof(frmEditarSucursales)] = d =>
+                {
+                    Entorno.Control<TextBox>(d, "txtCalle").Text = calle;
+                    Entorno.Control<TextBox>(d, "txtCP").Text = "06000";
+                    Entorno.Control<TextBox>(d, "txtCPExpedicion").Text = "06000";
+                    Entorno.Llamar(d, "GuardarSucursal");
+                    if (!d.IsDisposed && d.Visible) { d.Close(); }
+                },
+            });
+            Assert.Contains("SUCURSALES: SUCURSAL MODIFICADA", modificada);
+            Assert.Equal(calle, new claseSucursalesaLocal(idsucursal).CalleFiscal);
+        }
+
         static List<DataRow> Terminales(int idsucursal) =>
             new claseSucursalesTerminalesLocal().LeerTerminales(idsucursal).Rows.Cast<DataRow>().OrderBy(r => Convert.ToInt32(r["suct_numero"])).ToList();
 
