@@ -310,7 +310,7 @@ namespace ZalviVan
                  "suc_status = {3} " +
                  "WHERE suc_id = {4};" + Environment.NewLine;
 
-            strSql = string.Format(strSql, sucursal, Consecutivo, IdEmpresa, Statuss, IdSucursal);
+            strSql = string.Format(strSql, Esc(sucursal), Consecutivo, IdEmpresa, Statuss, IdSucursal);
 
             return strSql;
         }
@@ -822,7 +822,7 @@ namespace ZalviVan
                 "{7}" +
                 ");" + Environment.NewLine;
 
-            strSql = string.Format(strSql, consecutivo, idsucursal, idremolque, idsubtiporemolque, subtiporemolqueclave, modelo, placas, statuss);
+            strSql = string.Format(strSql, consecutivo, idsucursal, idremolque, idsubtiporemolque, subtiporemolqueclave, Esc(modelo), Esc(placas), statuss);
             return strSql;
         }
         public string UpdateRemolques(string consecutivo, int idsucursal, int idremolque, int idsubtiporemolque, string subtiporemolqueclave, string modelo, string placas)
@@ -838,7 +838,7 @@ namespace ZalviVan
                 "sucr_placas = '{5}' " +
                 "WHERE sucr_idremolque = {6};" + Environment.NewLine;
 
-            strSql = string.Format(strSql, consecutivo, idsucursal, idsubtiporemolque, subtiporemolqueclave, modelo, placas,idremolque);
+            strSql = string.Format(strSql, consecutivo, idsucursal, idsubtiporemolque, subtiporemolqueclave, Esc(modelo), Esc(placas),idremolque);
             return strSql;
         }
 
