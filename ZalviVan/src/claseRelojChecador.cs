@@ -125,7 +125,6 @@ namespace ZalviVan
         {
             string comando = "SELECT ";
             comando = comando + "DATEPART(week, '" + Fecha.ToString("yyyy-MM-dd") + "') AS num_semana ";
-            comando = comando + "FROM (SELECT 1 AS uno) AS t ";
             return ClassConexion.LeerIntServer(comando);
         }
 
