@@ -23,10 +23,11 @@ namespace Versatil.Clientes.Tests
             Entorno.CorteAbierto();
         }
 
-        List<string> Abonar(long id, string abono) =>
+        List<string> Abonar(long id, string abono, string comentario = "") =>
             _e.Abrir(() => new frmAbonarPorCobrar { _IdPorCobrar = id }, f =>
             {
                 Entorno.Control<TextBox>(f, "txtAbono").Text = abono;
+                Entorno.Control<TextBox>(f, "txtComentarios").Text = comentario;
                 Entorno.Llamar(f, "GuardarAbono");
             });
 
@@ -44,9 +45,12 @@ namespace Versatil.Clientes.Tests
             Assert.Equal(500m, _pc.SaldoPorCobrarSingle(id));
             Assert.Contains(id, Listadas());
 
-            Assert.Contains("POR COBRAR: ABONO APLICADO", Abonar(id, "200.00"));
+            // The payment's comment is stored as typed, an apostrophe and a backslash included.
+            const string comentario = "DEPOSITO DE D'ANGELO, FOLIO 12\\B";
+            Assert.Contains("POR COBRAR: ABONO APLICADO", Abonar(id, "200.00", comentario));
             Assert.Equal(300m, _pc.SaldoPorCobrarSingle(id));
             Assert.Equal(200m, _pc.AbonadoPorCobrarSingle(id));
+            Assert.Equal(comentario, _e.Nube("SELECT xcoh_cuenta FROM porcobrarhistorial WHERE xcoh_idporcobrar = " + id + " AND xcoh_abono > 0").Rows[0][0].ToString());
 
             Assert.Contains("POR COBRAR: CARGOS APLICADOS", Cargar(id, "50"));
             Assert.Equal(350m, _pc.SaldoPorCobrarSingle(id));
@@ -164,28 +168,6 @@ namespace Versatil.Clientes.Tests
             // The whole balance is a valid payment.
             Assert.Contains("POR COBRAR: ABONO APLICADO", Abonar(id, "100.00"));
             Assert.Equal(0m, _pc.SaldoPorCobrarSingle(id));
-        }
-
-        /// <summary>
-        /// A payment's comment is stored as typed in its history line, an apostrophe and a
-        /// backslash included.
-        /// </summary>
-        [Fact]
-        public void UnAbonoGuardaSuComentarioComoSeEscribio()
-        {
-            long id = Cuentas.Credito(100m, DateTime.Now, 30);
-            const string comentario = "DEPOSITO DE D'ANGELO, FOLIO 12\\B";
-
-            List<string> mensajes = _e.Abrir(() => new frmAbonarPorCobrar { _IdPorCobrar = id }, f =>
-            {
-                Entorno.Control<TextBox>(f, "txtAbono").Text = "40.00";
-                Entorno.Control<TextBox>(f, "txtComentarios").Text = comentario;
-                Entorno.Llamar(f, "GuardarAbono");
-            });
-
-            Assert.Contains("POR COBRAR: ABONO APLICADO", mensajes);
-            Assert.Equal(60m, _pc.SaldoPorCobrarSingle(id));
-            Assert.Equal(comentario, _e.Nube("SELECT xcoh_cuenta FROM porcobrarhistorial WHERE xcoh_idporcobrar = " + id + " AND xcoh_abono > 0").Rows[0][0].ToString());
         }
 
         [Fact]

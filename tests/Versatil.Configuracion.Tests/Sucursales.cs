@@ -89,8 +89,9 @@ namespace Versatil.Configuracion.Tests
                 Assert.Single(_e.Nube("SELECT emp_impresora1 FROM sucursalesimpresoras WHERE emp_idsucursal = " + idsucursal).Rows.Cast<DataRow>())[0].ToString());
             Assert.Equal(new[] { "SUCURSALES: NOMBRE YA EXISTE" }, NuevaSucursal(sucursal, idempresa));
 
-            // MODIFICAR opens the branch's data (frmEditarSucursales), which are saved.
+            // MODIFICAR opens the branch's data (frmEditarSucursales), which are saved as typed.
             string telefono = "55" + DateTime.Now.ToString("HHmmssff");
+            const string calle = "PASEO D'ARTAGNAN";
             List<string> modificada = _e.Abrir(() => new frmSucursales(), f =>
             {
                 DataGridView dgv = Entorno.Control<DataGridView>(f, "dgvSucursales");
@@ -102,6 +103,7 @@ namespace Versatil.Configuracion.Tests
                 [typeof(frmEditarSucursales)] = d =>
                 {
                     Entorno.Control<TextBox>(d, "txtTelefono").Text = telefono;
+                    Entorno.Control<TextBox>(d, "txtCalle").Text = calle;
                     Entorno.Control<TextBox>(d, "txtCP").Text = "06000";
                     Entorno.Control<TextBox>(d, "txtCPExpedicion").Text = "06000";
                     Entorno.Llamar(d, "GuardarSucursal");
@@ -110,6 +112,7 @@ namespace Versatil.Configuracion.Tests
             });
             Assert.Contains("SUCURSALES: SUCURSAL MODIFICADA", modificada);
             Assert.Equal(telefono, new claseSucursalesaLocal(idsucursal).Telefonos);
+            Assert.Equal(calle, new claseSucursalesaLocal(idsucursal).CalleFiscal);
 
             // TERMINALES: the new branch chosen in the list gets its sixth terminal.
             string observaciones = Entorno.Unico("CAJA");
@@ -128,37 +131,6 @@ namespace Versatil.Configuracion.Tests
             Assert.Equal(new[] { "1A", "2B", "3C", "4D", "5E", "6F" }, listadas);
             DataRow nueva = Terminales(idsucursal).Single(r => r["suct_observaciones"].ToString() == observaciones);
             Assert.Equal("6F", nueva["suct_numero"] + nueva["suct_letra"].ToString());
-        }
-
-        /// <summary>
-        /// MODIFICAR saves a branch's street with an apostrophe as typed.
-        /// </summary>
-        [Fact]
-        public void UnaSucursalGuardaSuCalleConApostrofo()
-        {
-            string sucursal = Entorno.Unico("SUCURSAL");
-            Assert.Contains("SUCURSALES: SUCURSAL INGRESADA", NuevaSucursal(sucursal, 1));
-            int idsucursal = Convert.ToInt32(new claseSucursalesJalmeniaLocal().LeerSucursales(1).Rows.Cast<DataRow>().Single(r => r["suc_nombre"].ToString() == sucursal)["suc_id"]);
-            const string calle = "PASEO D'ARTAGNAN";
-
-            List<string> modificada = _e.Abrir(() => new frmSucursales(), f =>
-            {
-                DataGridView dgv = Entorno.Control<DataGridView>(f, "dgvSucursales");
-                dgv.CurrentCell = dgv.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt32(r.Cells["dgvcIdSucursal"].Value) == idsucursal).Cells["dgvcNombre"];
-                Entorno.Llamar(f, "ModificarSucursal");
-            }, new Dictionary<Type, Action<Form>>
-            {
-                [typeof(frmEditarSucursales)] = d =>
-                {
-                    Entorno.Control<TextBox>(d, "txtCalle").Text = calle;
-                    Entorno.Control<TextBox>(d, "txtCP").Text = "06000";
-                    Entorno.Control<TextBox>(d, "txtCPExpedicion").Text = "06000";
-                    Entorno.Llamar(d, "GuardarSucursal");
-                    if (!d.IsDisposed && d.Visible) { d.Close(); }
-                },
-            });
-            Assert.Contains("SUCURSALES: SUCURSAL MODIFICADA", modificada);
-            Assert.Equal(calle, new claseSucursalesaLocal(idsucursal).CalleFiscal);
         }
 
         static List<DataRow> Terminales(int idsucursal) =>

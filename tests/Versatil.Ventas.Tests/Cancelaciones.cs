@@ -54,8 +54,20 @@ namespace Versatil.Ventas.Tests
             _e.Local("SELECT art_idarticulo, art_cantidad, art_restar FROM articulosinventariopendiente WHERE art_idsucursal = 1 AND art_idterminal = 1 AND art_movimiento = 'DEVOLUCION'"
                 + " AND art_idticketcancel = " + idticketcancel + " AND art_fecha = '" + Convert.ToDateTime(fecha).ToString("yyyy-MM-dd HH:mm:ss") + "'");
 
+        /// <summary>
+        /// A ticket of two items on offer (10% off), cancelled with a refund: the cancellation keeps
+        /// each line's discount figures, the amount of the line's unit discount as well as the unit
+        /// discount.
+        /// </summary>
         [Fact]
         public void CancelarTicketCobrado()
+        {
+            Assert.True(_e.EjecutarLocal("UPDATE zzsucursalespreciosarticulos SET spre_descuento = 10 WHERE spre_idarticulo = 1 AND spre_idsucursal = 1"));
+            try { CancelarTicketCobradoConOferta(); }
+            finally { _e.EjecutarLocal("UPDATE zzsucursalespreciosarticulos SET spre_descuento = 0 WHERE spre_idarticulo = 1 AND spre_idsucursal = 1"); }
+        }
+
+        void CancelarTicketCobradoConOferta()
         {
             DateTime desde = DateTime.Now.AddSeconds(-1);
             int idticket = VentaEnEfectivo("2*0001");
@@ -99,58 +111,15 @@ namespace Versatil.Ventas.Tests
             Assert.Single(devuelto.Rows);
             Assert.Equal(2m, Convert.ToDecimal(devuelto.Rows[0]["art_cantidad"]));
             Assert.Equal(0, Convert.ToInt32(devuelto.Rows[0]["art_restar"]));
-        }
 
-        /// <summary>
-        /// A ticket of two items on offer (10% off): its cancellation keeps each line's discount
-        /// figures, the amount of the line's unit discount as well as the unit discount.
-        /// </summary>
-        [Fact]
-        public void CancelarTicketConDescuentoCopiaLosDescuentos()
-        {
-            Assert.True(_e.EjecutarLocal("UPDATE zzsucursalespreciosarticulos SET spre_descuento = 10 WHERE spre_idarticulo = 1 AND spre_idsucursal = 1"));
-            try
+            string columnas = "det_descuentounitariom1, det_descuentoimporteunitariom1, det_descuentounitariom2, det_descuentoimporteunitariom2";
+            DataRow vendido = _e.Local("SELECT " + columnas + " FROM ticketsdetalle WHERE det_idsucursal = 1 AND det_idterminal = 1 AND det_idticket = " + idticket).Rows[0];
+            DataRow lineacancelada = _e.Local("SELECT " + columnas + " FROM ticketscanceladosdetalle WHERE det_idsucursal = 1 AND det_idterminal = 1 AND det_idcancelado = " + cancelado.Rows[0]["tic_idcancelado"]).Rows[0];
+            // Two units: the line's discount amount is twice the unit discount.
+            Assert.NotEqual(Convert.ToDecimal(vendido["det_descuentounitariom1"]), Convert.ToDecimal(vendido["det_descuentoimporteunitariom1"]));
+            foreach (string c in columnas.Split(new[] { ", " }, StringSplitOptions.None))
             {
-                DateTime desde = DateTime.Now.AddSeconds(-1);
-                int idticket = VentaEnEfectivo("2*0001");
-                DataRow t = _e.Local("SELECT * FROM tickets WHERE tic_idsucursal = 1 AND tic_idterminal = 1 AND tic_id = " + idticket + " AND tic_fecha >= '" + desde.ToString("yyyy-MM-dd HH:mm:ss") + "'").Rows[0];
-                _e.Abrir(() => new frmMenuCancelarTicket
-                {
-                    _TipoTicket = t["tic_tipoticket"].ToString(),
-                    _TipoCancelacion = "cancelacionticket",
-                    _IdReciboSeleccionado = idticket,
-                    _IdSucursalSeleccionado = 1,
-                    _IdTerminalSeleccionado = 1,
-                    _NombreClienteMaster = t["tic_cliente"].ToString(),
-                    _IdClienteMaster = Convert.ToInt32(t["tic_idcliente"]),
-                    _IdDireccionMaster = Convert.ToInt32(t["tic_iddireccion"]),
-                    _IdVendedorMaster = Convert.ToInt32(t["tic_idvendedor"]),
-                    _Subtotal = t["tic_subtotal"].ToString(),
-                    _Iva = t["tic_iva"].ToString(),
-                    _Total = t["tic_total"].ToString(),
-                    _MontoAbonado = Convert.ToDecimal(t["tic_total"]),
-                    _IdMoneda = Convert.ToInt32(t["tic_idmoneda"]),
-                    _TipoCambio = Convert.ToDecimal(t["tic_tipocambio"])
-                }, f =>
-                {
-                    Entorno.Llamar(f, "SeleccionarCancelacion", "REEMBOLSORECIBO");
-                    Entorno.Llamar(f, "CancelarTicket");
-                });
-
-                string columnas = "det_descuentounitariom1, det_descuentoimporteunitariom1, det_descuentounitariom2, det_descuentoimporteunitariom2";
-                DataRow vendido = _e.Local("SELECT " + columnas + " FROM ticketsdetalle WHERE det_idsucursal = 1 AND det_idterminal = 1 AND det_idticket = " + idticket).Rows[0];
-                DataRow cancelado = _e.Local("SELECT " + columnas + " FROM ticketscanceladosdetalle INNER JOIN ticketscancelados ON tic_idcancelado = det_idcancelado AND tic_idsucursal = det_idsucursal AND tic_idterminal = det_idterminal"
-                    + " WHERE tic_idsucursal = 1 AND tic_idterminal = 1 AND tic_idticket = " + idticket + " AND tic_fecha >= '" + desde.ToString("yyyy-MM-dd HH:mm:ss") + "'").Rows[0];
-                // Two units: the line's discount amount is twice the unit discount.
-                Assert.NotEqual(Convert.ToDecimal(vendido["det_descuentounitariom1"]), Convert.ToDecimal(vendido["det_descuentoimporteunitariom1"]));
-                foreach (string c in columnas.Split(new[] { ", " }, StringSplitOptions.None))
-                {
-                    Assert.Equal(Convert.ToDecimal(vendido[c]), Convert.ToDecimal(cancelado[c]));
-                }
-            }
-            finally
-            {
-                _e.EjecutarLocal("UPDATE zzsucursalespreciosarticulos SET spre_descuento = 0 WHERE spre_idarticulo = 1 AND spre_idsucursal = 1");
+                Assert.Equal(Convert.ToDecimal(vendido[c]), Convert.ToDecimal(lineacancelada[c]));
             }
         }
 
