@@ -16,12 +16,12 @@ namespace PelbeLix
         {
             long ConsecutivoNumero;
             long.TryParse(Consecutivo, out ConsecutivoNumero);
-            string asd = "SELECT * ";
-            asd += "FROM ambientecortesz ";
+            string sql = "SELECT * ";
+            sql += "FROM ambientecortesz ";
             // Only rows newer than the last import: with a local maximum of 41, rows 42 and up
             // come back. The number is a parsed long, so nothing but digits reaches the SQL.
-            asd += "WHERE amb_consecutivo > " + ConsecutivoNumero;
-            return ClassC.LeerTablaNube(asd);
+            sql += "WHERE amb_consecutivo > " + ConsecutivoNumero;
+            return ClassC.LeerTablaNube(sql);
         }
     }
 }

@@ -16,11 +16,11 @@ namespace PelbeLix
         {
             long ConsecutivoNumero;
             long.TryParse(Consecutivo, out ConsecutivoNumero);
-            string asd = "SELECT * ";
-            asd += "FROM ambientecortesz ";
+            string sql = "SELECT * ";
+            sql += "FROM ambientecortesz ";
             // A failed parse leaves 0, which returns the whole table.
-            asd += "WHERE amb_consecutivo > " + ConsecutivoNumero;
-            return ClassC.LeerTablaNubeMy(asd);
+            sql += "WHERE amb_consecutivo > " + ConsecutivoNumero;
+            return ClassC.LeerTablaNubeMy(sql);
         }
     }
 }

@@ -19,31 +19,31 @@ namespace PelbeLix
             int DesglosarImpuesto, string LeyendaSinIva, string NumeroDecimales, string Observaciones, int guardaren, int Statuss)
         {
             // Column names, placeholders and parameters must match one for one.
-            string asd = "INSERT zzambientecotizaciones ";
-            asd += "(amb_consecutivo, ";
-            asd += "amb_idsucursal, ";
-            asd += "amb_tiporeporte, ";
-            asd += "amb_leyendagarantia, ";
-            asd += "amb_coniva, ";
-            asd += "amb_desglosarimpuesto, ";
-            asd += "amb_leyendasiniva, ";
-            asd += "amb_numerodecimales, ";
-            asd += "amb_observaciones, ";
-            asd += "amb_guardaren, ";
-            asd += "amb_status) ";
-            asd += "VALUES ";
-            asd += "(@amb_consecutivo, ";
-            asd += "@amb_idsucursal, ";
-            asd += "@amb_tiporeporte, ";
-            asd += "@amb_leyendagarantia, ";
-            asd += "@amb_coniva, ";
-            asd += "@amb_desglosarimpuesto, ";
-            asd += "@amb_leyendasiniva, ";
-            asd += "@amb_numerodecimales, ";
-            asd += "@amb_observaciones, ";
-            asd += "@amb_guardaren, ";
-            asd += "@amb_status)";
-            SqlCommand aux = new SqlCommand(asd);
+            string sql = "INSERT zzambientecotizaciones ";
+            sql += "(amb_consecutivo, ";
+            sql += "amb_idsucursal, ";
+            sql += "amb_tiporeporte, ";
+            sql += "amb_leyendagarantia, ";
+            sql += "amb_coniva, ";
+            sql += "amb_desglosarimpuesto, ";
+            sql += "amb_leyendasiniva, ";
+            sql += "amb_numerodecimales, ";
+            sql += "amb_observaciones, ";
+            sql += "amb_guardaren, ";
+            sql += "amb_status) ";
+            sql += "VALUES ";
+            sql += "(@amb_consecutivo, ";
+            sql += "@amb_idsucursal, ";
+            sql += "@amb_tiporeporte, ";
+            sql += "@amb_leyendagarantia, ";
+            sql += "@amb_coniva, ";
+            sql += "@amb_desglosarimpuesto, ";
+            sql += "@amb_leyendasiniva, ";
+            sql += "@amb_numerodecimales, ";
+            sql += "@amb_observaciones, ";
+            sql += "@amb_guardaren, ";
+            sql += "@amb_status)";
+            SqlCommand aux = new SqlCommand(sql);
             aux.Parameters.AddWithValue("@amb_consecutivo", Consecutivo);
             aux.Parameters.AddWithValue("@amb_idsucursal", IdSucursal);
             aux.Parameters.AddWithValue("@amb_tiporeporte", TipoReporte);
@@ -62,9 +62,9 @@ namespace PelbeLix
         // Metodos para eliminar el ambiente local por IdSucursal
         public bool DeleteAmbiente(int IdSucursal)
         {
-            string asd = "DELETE FROM zzambientecotizaciones ";
-            asd += "WHERE amb_idsucursal = @amb_idsucursal";
-            SqlCommand aux = new SqlCommand(asd);
+            string sql = "DELETE FROM zzambientecotizaciones ";
+            sql += "WHERE amb_idsucursal = @amb_idsucursal";
+            SqlCommand aux = new SqlCommand(sql);
             aux.Parameters.AddWithValue("@amb_idsucursal", IdSucursal);
             return ClassConexion.EjecutarComandoLocal(aux);
         }
@@ -72,10 +72,10 @@ namespace PelbeLix
         // Metodo para leer el ultimo consecutivo del ambiente local
         public string LeerUltimaImportacion()
         {
-            string asd = "SELECT ";
-            asd += "MAX(amb_consecutivo) AS amb_consecutivo ";
-            asd += "FROM zzambientecotizaciones ";
-            return ClassConexion.LeerStringLocal(asd, true);
+            string sql = "SELECT ";
+            sql += "MAX(amb_consecutivo) AS amb_consecutivo ";
+            sql += "FROM zzambientecotizaciones ";
+            return ClassConexion.LeerStringLocal(sql, true);
         }
     }
 }

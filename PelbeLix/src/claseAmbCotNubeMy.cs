@@ -20,31 +20,31 @@ namespace PelbeLix
         public bool InsertAmbiente(long Consecutivo, int IdSucursal, string TipoReporte, string LeyendaGarantia, int ConIva,
             int DesglosarImpuesto, string LeyendaSinIva, string NumeroDecimales, string Observaciones, int guardaren, int Statuss)
         {
-            string asd = "INSERT ambientecotizaciones ";
-            asd += "(amb_consecutivo, ";
-            asd += "amb_idsucursal, ";
-            asd += "amb_tiporeporte, ";
-            asd += "amb_leyendagarantia, ";
-            asd += "amb_coniva, ";
-            asd += "amb_desglosarimpuesto, ";
-            asd += "amb_leyendasiniva, ";
-            asd += "amb_numerodecimales, ";
-            asd += "amb_observaciones, ";
-            asd += "amb_guardaren, ";
-            asd += "amb_status) ";
-            asd += "VALUES ";
-            asd += "(@amb_consecutivo, ";
-            asd += "@amb_idsucursal, ";
-            asd += "@amb_tiporeporte, ";
-            asd += "@amb_leyendagarantia, ";
-            asd += "@amb_coniva, ";
-            asd += "@amb_desglosarimpuesto, ";
-            asd += "@amb_leyendasiniva, ";
-            asd += "@amb_numerodecimales, ";
-            asd += "@amb_observaciones, ";
-            asd += "@amb_guardaren, ";
-            asd += "@amb_status)";
-            MySqlCommand aux = new MySqlCommand(asd);
+            string sql = "INSERT ambientecotizaciones ";
+            sql += "(amb_consecutivo, ";
+            sql += "amb_idsucursal, ";
+            sql += "amb_tiporeporte, ";
+            sql += "amb_leyendagarantia, ";
+            sql += "amb_coniva, ";
+            sql += "amb_desglosarimpuesto, ";
+            sql += "amb_leyendasiniva, ";
+            sql += "amb_numerodecimales, ";
+            sql += "amb_observaciones, ";
+            sql += "amb_guardaren, ";
+            sql += "amb_status) ";
+            sql += "VALUES ";
+            sql += "(@amb_consecutivo, ";
+            sql += "@amb_idsucursal, ";
+            sql += "@amb_tiporeporte, ";
+            sql += "@amb_leyendagarantia, ";
+            sql += "@amb_coniva, ";
+            sql += "@amb_desglosarimpuesto, ";
+            sql += "@amb_leyendasiniva, ";
+            sql += "@amb_numerodecimales, ";
+            sql += "@amb_observaciones, ";
+            sql += "@amb_guardaren, ";
+            sql += "@amb_status)";
+            MySqlCommand aux = new MySqlCommand(sql);
             aux.Parameters.AddWithValue("@amb_consecutivo", Consecutivo);
             aux.Parameters.AddWithValue("@amb_idsucursal", IdSucursal);
             aux.Parameters.AddWithValue("@amb_tiporeporte", TipoReporte);
@@ -62,10 +62,10 @@ namespace PelbeLix
         // Metodos para leer el siguiente consecutivo del ambiente
         public long SiguienteConsecutivo()
         {
-            string asd = "SELECT ";
-            asd += "MAX(amb_consecutivo) AS amb_consecutivo ";
-            asd += "FROM ambientecotizaciones ";
-            long Consecutivo = ClassConexion.LeerLongNubeMy(asd);
+            string sql = "SELECT ";
+            sql += "MAX(amb_consecutivo) AS amb_consecutivo ";
+            sql += "FROM ambientecotizaciones ";
+            long Consecutivo = ClassConexion.LeerLongNubeMy(sql);
             Consecutivo = Consecutivo + 1;
             return Consecutivo;
         }
@@ -75,10 +75,10 @@ namespace PelbeLix
         {
             long ConsecutivoNumero;
             long.TryParse(Consecutivo, out ConsecutivoNumero);
-            string asd = "SELECT * ";
-            asd += "FROM ambientecotizaciones ";
-            asd += "WHERE amb_consecutivo > " + ConsecutivoNumero;
-            return ClassConexion.LeerTablaNubeMy(asd);
+            string sql = "SELECT * ";
+            sql += "FROM ambientecotizaciones ";
+            sql += "WHERE amb_consecutivo > " + ConsecutivoNumero;
+            return ClassConexion.LeerTablaNubeMy(sql);
         }
     }
 }

@@ -17,21 +17,21 @@ namespace PelbeLix
         /// </summary>
         public bool InsertAmbiente(long consecutivo, int idsucursal, decimal numerobolasharina, decimal numerosacosharina, decimal numeropaquetesharina)
         {
-            string asd = "INSERT zzambienteespecial ";
-            asd += "(amb_consecutivo, ";
-            asd += "amb_idsucursal, ";
-            asd += "amb_numerobolasharina, ";
-            asd += "amb_numerosacosharina, ";
-            asd += "amb_numeropaquetesharina) ";
-            asd += "VALUES ";
-            asd += "(";
-            asd += "@amb_consecutivo, ";
-            asd += "@amb_idsucursal, ";
-            asd += "@amb_numerobolasharina, ";
-            asd += "@amb_numerosacosharina, ";
-            asd += "@amb_numeropaquetesharina ";
-            asd += ");";
-            SqlCommand aux = new SqlCommand(asd);
+            string sql = "INSERT zzambienteespecial ";
+            sql += "(amb_consecutivo, ";
+            sql += "amb_idsucursal, ";
+            sql += "amb_numerobolasharina, ";
+            sql += "amb_numerosacosharina, ";
+            sql += "amb_numeropaquetesharina) ";
+            sql += "VALUES ";
+            sql += "(";
+            sql += "@amb_consecutivo, ";
+            sql += "@amb_idsucursal, ";
+            sql += "@amb_numerobolasharina, ";
+            sql += "@amb_numerosacosharina, ";
+            sql += "@amb_numeropaquetesharina ";
+            sql += ");";
+            SqlCommand aux = new SqlCommand(sql);
             aux.Parameters.AddWithValue("@amb_consecutivo", consecutivo);
             aux.Parameters.AddWithValue("@amb_idsucursal", idsucursal);
             aux.Parameters.AddWithValue("@amb_numerobolasharina", numerobolasharina);
@@ -43,9 +43,9 @@ namespace PelbeLix
         // Metodos para eliminar el ambiente local por idsucursal
         public bool DeleteAmbiente(int idsucursal)
         {
-            string asd = "DELETE FROM zzambienteespecial ";
-            asd += "WHERE amb_idsucursal = @amb_idsucursal";
-            SqlCommand aux = new SqlCommand(asd);
+            string sql = "DELETE FROM zzambienteespecial ";
+            sql += "WHERE amb_idsucursal = @amb_idsucursal";
+            SqlCommand aux = new SqlCommand(sql);
             aux.Parameters.AddWithValue("@amb_idsucursal", idsucursal);
             return ClassConexion.EjecutarComandoLocal(aux);
         }
@@ -53,10 +53,10 @@ namespace PelbeLix
         // Metodo para leer el ultimo consecutivo del ambiente local
         public string LeerUltimaImportacion()
         {
-            string asd = "SELECT ";
-            asd += "MAX(amb_consecutivo) AS amb_consecutivo ";
-            asd += "FROM zzambienteespecial ";
-            return ClassConexion.LeerStringLocal(asd, true);
+            string sql = "SELECT ";
+            sql += "MAX(amb_consecutivo) AS amb_consecutivo ";
+            sql += "FROM zzambienteespecial ";
+            return ClassConexion.LeerStringLocal(sql, true);
         }
     }
 }

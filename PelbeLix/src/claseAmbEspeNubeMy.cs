@@ -16,11 +16,11 @@ namespace PelbeLix
         {
             long ConsecutivoNumero;
             long.TryParse(Consecutivo, out ConsecutivoNumero);
-            string asd = "SELECT * ";
-            asd += "FROM ambienteespecial ";
+            string sql = "SELECT * ";
+            sql += "FROM ambienteespecial ";
             // Only rows newer than the last import; a non-numeric input reads everything.
-            asd += "WHERE amb_consecutivo > " + ConsecutivoNumero;
-            return ClassConexion.LeerTablaNubeMy(asd);
+            sql += "WHERE amb_consecutivo > " + ConsecutivoNumero;
+            return ClassConexion.LeerTablaNubeMy(sql);
         }
     }
 }

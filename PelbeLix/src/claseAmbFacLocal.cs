@@ -17,43 +17,43 @@ namespace PelbeLix
         {
             // Column list, placeholders and parameters must stay aligned; a missing parameter
             // makes the command fail when run.
-            string asd = "INSERT zzambientefacturas ";
-            asd += "(amb_consecutivo, ";
-            asd += "amb_idsucursal, ";
-            asd += "amb_tiporeporte, ";
-            asd += "amb_tipoimpresion, ";
-            asd += "amb_cargaracredito, ";
-            asd += "amb_mostrargarantia, ";
-            asd += "amb_imprimirpagare, ";
-            asd += "amb_numerodecimales, ";
-            asd += "amb_autocopiacorreo, ";
-            asd += "amb_mostrarvehiculotaller, ";
-            asd += "amb_mostraradenda, ";
-            asd += "amb_observaciones, ";
-            asd += "amb_notacreditopordevoluciones, ";
-            asd += "amb_mostrarcancelacionesencorte, ";
-            asd += "amb_enviarpdfresumen, ";
-            asd += "amb_enviarpdfdetalle, ";
-            asd += "amb_status) ";
-            asd += "VALUES ";
-            asd += "(@amb_consecutivo, ";
-            asd += "@amb_idsucursal, ";
-            asd += "@amb_tiporeporte, ";
-            asd += "@amb_tipoimpresion, ";
-            asd += "@amb_cargaracredito, ";
-            asd += "@amb_mostrargarantia, ";
-            asd += "@amb_imprimirpagare, ";
-            asd += "@amb_numerodecimales, ";
-            asd += "@amb_autocopiacorreo, ";
-            asd += "@amb_mostrarvehiculotaller, ";
-            asd += "@amb_mostraradenda, ";
-            asd += "@amb_observaciones, ";
-            asd += "@amb_notacreditopordevoluciones, ";
-            asd += "@amb_mostrarcancelacionesencorte, ";
-            asd += "@amb_enviarpdfresumen, ";
-            asd += "@amb_enviarpdfdetalle, ";
-            asd += "@amb_status)";
-            SqlCommand aux = new SqlCommand(asd);
+            string sql = "INSERT zzambientefacturas ";
+            sql += "(amb_consecutivo, ";
+            sql += "amb_idsucursal, ";
+            sql += "amb_tiporeporte, ";
+            sql += "amb_tipoimpresion, ";
+            sql += "amb_cargaracredito, ";
+            sql += "amb_mostrargarantia, ";
+            sql += "amb_imprimirpagare, ";
+            sql += "amb_numerodecimales, ";
+            sql += "amb_autocopiacorreo, ";
+            sql += "amb_mostrarvehiculotaller, ";
+            sql += "amb_mostraradenda, ";
+            sql += "amb_observaciones, ";
+            sql += "amb_notacreditopordevoluciones, ";
+            sql += "amb_mostrarcancelacionesencorte, ";
+            sql += "amb_enviarpdfresumen, ";
+            sql += "amb_enviarpdfdetalle, ";
+            sql += "amb_status) ";
+            sql += "VALUES ";
+            sql += "(@amb_consecutivo, ";
+            sql += "@amb_idsucursal, ";
+            sql += "@amb_tiporeporte, ";
+            sql += "@amb_tipoimpresion, ";
+            sql += "@amb_cargaracredito, ";
+            sql += "@amb_mostrargarantia, ";
+            sql += "@amb_imprimirpagare, ";
+            sql += "@amb_numerodecimales, ";
+            sql += "@amb_autocopiacorreo, ";
+            sql += "@amb_mostrarvehiculotaller, ";
+            sql += "@amb_mostraradenda, ";
+            sql += "@amb_observaciones, ";
+            sql += "@amb_notacreditopordevoluciones, ";
+            sql += "@amb_mostrarcancelacionesencorte, ";
+            sql += "@amb_enviarpdfresumen, ";
+            sql += "@amb_enviarpdfdetalle, ";
+            sql += "@amb_status)";
+            SqlCommand aux = new SqlCommand(sql);
             aux.Parameters.AddWithValue("@amb_consecutivo", Consecutivo);
             aux.Parameters.AddWithValue("@amb_idsucursal", IdSucursal);
             aux.Parameters.AddWithValue("@amb_tiporeporte", TipoReporte);
@@ -77,9 +77,9 @@ namespace PelbeLix
         // Metodos para eliminar el ambiente local por IdSucursal
         public bool DeleteAmbiente(int IdSucursal)
         {
-            string asd = "DELETE FROM zzambientefacturas ";
-            asd += "WHERE amb_idsucursal = @amb_idsucursal";
-            SqlCommand aux = new SqlCommand(asd);
+            string sql = "DELETE FROM zzambientefacturas ";
+            sql += "WHERE amb_idsucursal = @amb_idsucursal";
+            SqlCommand aux = new SqlCommand(sql);
             aux.Parameters.AddWithValue("@amb_idsucursal", IdSucursal);
             return ClassC.EjecutarComandoLocal(aux);
         }
@@ -87,10 +87,10 @@ namespace PelbeLix
         // Metodo para leer el ultimo consecutivo del ambiente local
         public string LeerUltimaImportacion()
         {
-            string asd = "SELECT ";
-            asd += "MAX(amb_consecutivo) AS amb_consecutivo ";
-            asd += "FROM zzambientefacturas ";
-            return ClassC.LeerStringLocal(asd, true);
+            string sql = "SELECT ";
+            sql += "MAX(amb_consecutivo) AS amb_consecutivo ";
+            sql += "FROM zzambientefacturas ";
+            return ClassC.LeerStringLocal(sql, true);
         }
     }
 }

@@ -17,11 +17,11 @@ namespace PelbeLix
         {
             long ConsecutivoNumero;
             long.TryParse(Consecutivo, out ConsecutivoNumero);
-            string asd = "SELECT * ";
-            asd += "FROM ambientefacturas ";
+            string sql = "SELECT * ";
+            sql += "FROM ambientefacturas ";
             // Only rows newer than the last import; a non-numeric input reads everything.
-            asd += "WHERE amb_consecutivo > " + ConsecutivoNumero;
-            return ClassC.LeerTablaNubeMy(asd);
+            sql += "WHERE amb_consecutivo > " + ConsecutivoNumero;
+            return ClassC.LeerTablaNubeMy(sql);
         }
     }
 }
