@@ -23,14 +23,14 @@ namespace PelbeLix
         /// </summary>
         private bool ImportandoArticulosPlantillasBase()
         {
-            bool tdbOk = true;
+            bool exito = true;
             claseArticulosPlantillasaLocal CArticulosPlantillasLoc = new claseArticulosPlantillasaLocal();
             claseArticulosPlantillasa CArticulosPlantillas = new claseArticulosPlantillasa();
 
             string ultimoConsecutivo = CArticulosPlantillasLoc.LeerUltimaImportacion();
             DataTable tbl = CArticulosPlantillas.LeerModoProtegido(ultimoConsecutivo);
-            bool tgo = ClassA.DatatableWhithRows(tbl);
-            if (tgo)
+            bool Registros = ClassA.DatatableWhithRows(tbl);
+            if (Registros)
             {
                 foreach (DataRow row in tbl.Rows)
                 {
@@ -50,17 +50,17 @@ namespace PelbeLix
                     // cloud row again replaces the local row instead of duplicating it. On the
                     // first failure the loop stops and returns false. Rows already written stay as
                     // they are.
-                    tdbOk = CArticulosPlantillasLoc.DeleteArticuloFiltro(id);
-                    if (tdbOk)
+                    exito = CArticulosPlantillasLoc.DeleteArticuloFiltro(id);
+                    if (exito)
                     {
-                        tdbOk = CArticulosPlantillasLoc.InsertArticuloFiltro(consecutivo,id, idcliente, nombrecliente, idcategoria,
+                        exito = CArticulosPlantillasLoc.InsertArticuloFiltro(consecutivo,id, idcliente, nombrecliente, idcategoria,
                             nombrecategoria,descripcionplantilla,status);
                     }
-                    if (tdbOk == false)
+                    if (exito == false)
                         break;
                 }
             }
-            return tdbOk;
+            return exito;
         }
 
         /// <summary>
@@ -69,14 +69,14 @@ namespace PelbeLix
         /// </summary>
         private bool ImportandoArticulosPlantillasDetalleBase()
         {
-            bool tdbOk = true;
+            bool exito = true;
             claseArticulosPlantillasaLocal CArticulosPlantillasLoc = new claseArticulosPlantillasaLocal();
             claseArticulosPlantillasa CArticulosPlantillas = new claseArticulosPlantillasa();
 
             string ultimoConsecutivo = CArticulosPlantillasLoc.LeerUltimaImportacionDetalle();
             DataTable tbl = CArticulosPlantillas.LeerModoProtegidoDetalle(ultimoConsecutivo);
-            bool tgo = ClassA.DatatableWhithRows(tbl);
-            if (tgo)
+            bool Registros = ClassA.DatatableWhithRows(tbl);
+            if (Registros)
             {
                 List<int> idPlantillaList = new List<int>();
                 foreach (DataRow row in tbl.Rows)
@@ -91,14 +91,14 @@ namespace PelbeLix
                 // Detail lines are deleted by template id, so deleting inside the insert loop
                 // would remove lines already inserted for the same template. For example, three
                 // cloud rows for template 5 would leave only the last one.
-                foreach (int idplantila in idPlantillaList)
+                foreach (int idplantilla in idPlantillaList)
                 {
-                    tdbOk= CArticulosPlantillasLoc.DeleteArticuloFiltroDetalle(idplantila);
-                    if (tdbOk == false)
+                    exito= CArticulosPlantillasLoc.DeleteArticuloFiltroDetalle(idplantilla);
+                    if (exito == false)
                         break;
                 }
 
-                if (tdbOk)
+                if (exito)
                 {
                     foreach (DataRow row in tbl.Rows)
                     {
@@ -112,14 +112,14 @@ namespace PelbeLix
                         string margen = row["plad_margen"].ToString();
                         int idarticulo = Convert.ToInt32(row["plad_idarticulo"]);
 
-                        tdbOk = CArticulosPlantillasLoc.InsertArticuloFiltroDetalle(consecutivo, idplantilla, nombrearticulo, cantidad,
+                        exito = CArticulosPlantillasLoc.InsertArticuloFiltroDetalle(consecutivo, idplantilla, nombrearticulo, cantidad,
                             unidaddemedida, preciounitario, costom1, margen,idarticulo);
-                        if (tdbOk == false)
+                        if (exito == false)
                             break;
                     }
                 }
             }
-            return tdbOk;
+            return exito;
         }
 
         /// <summary>
@@ -127,14 +127,14 @@ namespace PelbeLix
         /// </summary>
         private bool ImportandoArticulosPlantillasCategoriasBase()
         {
-            bool tdbOk = true;
+            bool exito = true;
             claseArticulosPlantillasCategoriasLocal CArticulosPlantillasCategoriasLoc = new claseArticulosPlantillasCategoriasLocal();
             claseArticulosPlantillasCategorias CArticulosPlantillaCategorias = new claseArticulosPlantillasCategorias();
 
             string ultimoConsecutivo = CArticulosPlantillasCategoriasLoc.LeerUltimaImportacion();
             DataTable tbl = CArticulosPlantillaCategorias.LeerModoProtegido(ultimoConsecutivo);
-            bool tgo = ClassA.DatatableWhithRows(tbl);
-            if (tgo)
+            bool Registros = ClassA.DatatableWhithRows(tbl);
+            if (Registros)
             {
                 foreach (DataRow row in tbl.Rows)
                 {
@@ -143,16 +143,16 @@ namespace PelbeLix
                     string descripcion = row["catp_descripcion"].ToString();
                     int status = Convert.ToInt32(row["catp_status"]);
 
-                    tdbOk = CArticulosPlantillasCategoriasLoc.DeleteCategoria(id);
-                    if (tdbOk)
+                    exito = CArticulosPlantillasCategoriasLoc.DeleteCategoria(id);
+                    if (exito)
                     {
-                        tdbOk = CArticulosPlantillasCategoriasLoc.InsertCategoria(consecutivo,id, descripcion, status);
+                        exito = CArticulosPlantillasCategoriasLoc.InsertCategoria(consecutivo,id, descripcion, status);
                     }
-                    if (tdbOk == false)
+                    if (exito == false)
                         break;
                 }
             }
-            return tdbOk;
+            return exito;
         }
 
         /// <summary>
@@ -160,14 +160,14 @@ namespace PelbeLix
         /// </summary>
         private bool ImportandoVehiculosBase()
         {
-            bool tdbOk = true;
+            bool exito = true;
             claseTallerVehiculosLocal CVehiLoc = new claseTallerVehiculosLocal();
             claseTallerVehiculos CVehi = new claseTallerVehiculos();
 
             string ultimoConsecutivo = CVehiLoc.LeerUltimaImportacion();
             DataTable tbl = CVehi.LeerModoProtegido(ultimoConsecutivo);
-            bool tgo = ClassA.DatatableWhithRows(tbl);
-            if (tgo)
+            bool Registros = ClassA.DatatableWhithRows(tbl);
+            if (Registros)
             {
                 foreach (DataRow row in tbl.Rows)
                 {
@@ -209,18 +209,18 @@ namespace PelbeLix
                     string observaciones = row["talu_observaciones"].ToString(); 
                     int status = Convert.ToInt32(row["talu_status"]);
 
-                    tdbOk = CVehiLoc.DeleteVehiculo(id);
-                    if (tdbOk)
+                    exito = CVehiLoc.DeleteVehiculo(id);
+                    if (exito)
                     {
-                        tdbOk = CVehiLoc.InsertVehiculo(consecutivo,id, descripcion,descripcionreporte,marca,modelo,
+                        exito = CVehiLoc.InsertVehiculo(consecutivo,id, descripcion,descripcionreporte,marca,modelo,
                             puertas,anio,motor,cilindros,placas,serie,color,transmision,traccion,noeconomico,noinventario,
                             nounidad,oficialia,idcliente,cliente,ultimacotizacion,foto,observaciones,status);
                     }
-                    if (tdbOk == false)
+                    if (exito == false)
                         break;
                 }
             }
-            return tdbOk;
+            return exito;
         }
 
         /// <summary>
@@ -229,14 +229,14 @@ namespace PelbeLix
         /// </summary>
         private bool ImportandoFormasDePagoBase()
         {
-            bool tdbOk = true;
+            bool exito = true;
             claseCat33_FormaDePagoLocal CCat33FDpLoc = new claseCat33_FormaDePagoLocal();
             claseCat33_FormaDePago CCat33FDp = new claseCat33_FormaDePago();
 
             string ultimoConsecutivo = CCat33FDpLoc.LeerUltimaImportacion();
             DataTable tbl = CCat33FDp.LeerModoProtegido(ultimoConsecutivo);
-            bool tgo = ClassA.DatatableWhithRows(tbl);
-            if (tgo)
+            bool Registros = ClassA.DatatableWhithRows(tbl);
+            if (Registros)
             {
                 foreach (DataRow row in tbl.Rows)
                 {
@@ -261,13 +261,13 @@ namespace PelbeLix
                     int favorito = Convert.ToInt32(row["cat_favorito"]);
                     int status = Convert.ToInt32(row["cat_status"]);
 
-                    tdbOk = CCat33FDpLoc.UpdateFormaDePago(consecutivo, id, clave, descripcionsat,descripcioninterna,
+                    exito = CCat33FDpLoc.UpdateFormaDePago(consecutivo, id, clave, descripcionsat,descripcioninterna,
                         cargo, idarticulocargo, imagen ,activoenventa,activoencfdi,favorito,status);
-                    if (tdbOk == false)
+                    if (exito == false)
                         break;
                 }
             }
-            return tdbOk;
+            return exito;
         }
 
         /// <summary>
@@ -276,7 +276,7 @@ namespace PelbeLix
         /// </summary>
         private bool ImportandoEmpleadosBase()
         {
-            bool tdbOk = true;
+            bool exito = true;
             claseEmpleadosLocal CEmpleLoc = new claseEmpleadosLocal();
             claseEmpleados CEmple = new claseEmpleados();
             claseEmpleadosPermisosLocal CEmplePermLoc = new claseEmpleadosPermisosLocal();
@@ -285,8 +285,8 @@ namespace PelbeLix
             //Insertamos el empleado
             string ultimoConsecutivo = CEmpleLoc.LeerUltimaImportacionEmpleado();
             DataTable tbl = CEmple.LeerModoProtegidoEmpleados(ultimoConsecutivo);
-            bool tgo = ClassA.DatatableWhithRows(tbl);
-            if (tgo)
+            bool Registros = ClassA.DatatableWhithRows(tbl);
+            if (Registros)
             {
                 foreach (DataRow row in tbl.Rows)
                 {
@@ -343,43 +343,43 @@ namespace PelbeLix
                     int agenda = Convert.ToInt32(row["empl_agenda"]);
                     int idhorario = Convert.ToInt32(row["empl_idhorario"]);
                     int status = Convert.ToInt32(row["empl_status"]);
-                    tdbOk = CEmpleLoc.DeleteEmpleado(id);
-                    if (tdbOk)
+                    exito = CEmpleLoc.DeleteEmpleado(id);
+                    if (exito)
                     {
                         // The employee is inserted with consecutivo 0. The real value is written
                         // by UpdateEmpleado only after the dependent rows were copied. The
                         // argument order differs from the read order: nombrecorto comes before a,
                         // r, g, b, and vernombre comes after bold and white.
-                        tdbOk = CEmpleLoc.InsertEmpleado(0, id, nombre, genero, puesto, direccion,
+                        exito = CEmpleLoc.InsertEmpleado(0, id, nombre, genero, puesto, direccion,
                             telefono, celular, correo, fechaingreso, fechabaja, fechavigencia, foto, observaciones,
                             usuariodesistema, password, passwordrapido, comandero, nombrecorto, a, r, g, b, bold, white,
                             vernombre, imagen, imagenstretch, idsucursal, nombresucursal, universal, idperfil, perfil,
                             idareaproduccion, agenda, idhorario, status);
                     }
-                    if (tdbOk)
+                    if (exito)
                     {
                         DataTable tblpermisos = CEmplePerm.LeerPermisos(id);
                         bool tblpermisosok = ClassA.DatatableWhithRows(tblpermisos);
                         // Local permissions are always removed, and cloud permissions are
                         // inserted when any exist.
-                        tdbOk = CEmplePermLoc.DeletePermisos(id);
+                        exito = CEmplePermLoc.DeletePermisos(id);
                         if (tblpermisosok)
                         {
-                            if (tdbOk)
+                            if (exito)
                             {
                                 foreach (DataRow rowpermisos in tblpermisos.Rows)
                                 {
                                     id = Convert.ToInt32(rowpermisos["per_idempleado"]);
                                     string permiso = rowpermisos["per_permiso"].ToString();
-                                    tdbOk = CEmplePermLoc.InsertPermisos(id, permiso);
-                                    if (tdbOk == false)
+                                    exito = CEmplePermLoc.InsertPermisos(id, permiso);
+                                    if (exito == false)
                                         break;
                                 }
                             }
                         }
                     }
 
-                    if (tdbOk)
+                    if (exito)
                     {
                         DataTable tblDedos = CEmple.LeerEmpleadosDedos(id);
                         bool tblDedosok = ClassA.DatatableWhithRows(tblDedos);
@@ -387,8 +387,8 @@ namespace PelbeLix
                         // ded_dedobyte is stored as a zero-length array.
                         if (tblDedosok)
                         {
-                            tdbOk = CEmpleLoc.DeleteEmpleadosDedos(id);
-                            if (tdbOk)
+                            exito = CEmpleLoc.DeleteEmpleadosDedos(id);
+                            if (exito)
                             {
                                 foreach (DataRow rowdedos in tblDedos.Rows)
                                 {
@@ -402,8 +402,8 @@ namespace PelbeLix
                                     {
 
                                     }
-                                    tdbOk = CEmpleLoc.InsertEmpleadoDedo(idempleado, dedobyte);
-                                    if (tdbOk == false)
+                                    exito = CEmpleLoc.InsertEmpleadoDedo(idempleado, dedobyte);
+                                    if (exito == false)
                                         break;
                                 }
                             }
@@ -411,14 +411,14 @@ namespace PelbeLix
                     }
 
 
-                    if (tdbOk)
+                    if (exito)
                     {
                         DataTable tblHorario = CEmple.LeerHorarioEmpleado(id);
                         bool tblHorariook = ClassA.DatatableWhithRows(tblHorario);
                         if (tblHorariook)
                         {
-                            tdbOk = CEmpleLoc.DeleteHorario(id);
-                            if (tdbOk)
+                            exito = CEmpleLoc.DeleteHorario(id);
+                            if (exito)
                             {
                                 foreach (DataRow rowHorario in tblHorario.Rows)
                                 {
@@ -428,20 +428,20 @@ namespace PelbeLix
                         }
                     }
 
-                    if (tdbOk)
+                    if (exito)
                     {
-                        // Reached only when tdbOk is still true, so the consecutivo is stored only
+                        // Reached only when exito is still true, so the consecutivo is stored only
                         // for an employee whose permissions, fingerprints and schedule steps all
                         // succeeded.
                         CEmpleLoc.UpdateEmpleado(id, consecutivo);
                     }
 
-                    if (tdbOk == false)
+                    if (exito == false)
                         break;
                 }
             }
 
-            return tdbOk;
+            return exito;
         }
 
         /// <summary>
@@ -450,7 +450,7 @@ namespace PelbeLix
         /// </summary>
         private bool ImportandoEmpleadosPerfilesBase()
         {
-            bool tdbOk = true;
+            bool exito = true;
             claseEmpleadosPerfilesLocal CPerfLoc = new claseEmpleadosPerfilesLocal();
             claseEmpleadosPerfiles CPerf = new claseEmpleadosPerfiles();
             claseEmpleadosPerfilesPermisosLocal CPerfPermLoc = new claseEmpleadosPerfilesPermisosLocal();
@@ -458,8 +458,8 @@ namespace PelbeLix
 
             string ultimoConsecutivo = CPerfLoc.LeerUltimaImportacion();
             DataTable tbl = CPerf.LeerModoProtegido(ultimoConsecutivo);
-            bool tgo = ClassA.DatatableWhithRows(tbl);
-            if (tgo)
+            bool Registros = ClassA.DatatableWhithRows(tbl);
+            if (Registros)
             {
                 foreach (DataRow row in tbl.Rows)
                 {
@@ -467,21 +467,21 @@ namespace PelbeLix
                     int id = Convert.ToInt32(row["per_id"]);
                     string nombre = row["per_nombre"].ToString();
                     int status = Convert.ToInt32(row["per_status"]);
-                    tdbOk = CPerfLoc.DeletePerfil(id);
-                    if (tdbOk)
+                    exito = CPerfLoc.DeletePerfil(id);
+                    if (exito)
                     {
-                        tdbOk = CPerfLoc.InsertPerfil(consecutivo,id, nombre, status);
+                        exito = CPerfLoc.InsertPerfil(consecutivo,id, nombre, status);
                     }
 
-                    if (tdbOk)
+                    if (exito)
                     {
                         DataTable tblPermisos = CPerfPerm.LeerPermisos(id);
                         bool tblPermisosOk = ClassA.DatatableWhithRows(tblPermisos);
                         // As with employees, local profile permissions are always removed.
-                        tdbOk = CPerfPermLoc.DeletePermisos(id);
+                        exito = CPerfPermLoc.DeletePermisos(id);
                         if (tblPermisosOk)
                         {
-                            if (tdbOk)
+                            if (exito)
                             {
                                 foreach (DataRow rowPerm in tblPermisos.Rows)
                                 {
@@ -489,20 +489,20 @@ namespace PelbeLix
                                     string permiso = rowPerm["perp_permiso"].ToString();
                                     // Each permission is stored under the profile id from the
                                     // outer row, not under a column of the permission row.
-                                    tdbOk = CPerfPermLoc.InsertPermisos(id, seccion, permiso);
-                                    if (tdbOk == false)
+                                    exito = CPerfPermLoc.InsertPermisos(id, seccion, permiso);
+                                    if (exito == false)
                                         break;
                                 }
                             }
                         }
                     }
 
-                    if (tdbOk == false)
+                    if (exito == false)
                         break;
                 }
             }
 
-            return tdbOk;
+            return exito;
         }
 
         /// <summary>
@@ -510,14 +510,14 @@ namespace PelbeLix
         /// </summary>
         private bool ImportandoAreasDeProduccionBase()
         {
-            bool tdbOk = true;
+            bool exito = true;
             claseAreasProduccionLocal CAreaProLoc = new claseAreasProduccionLocal();
             claseAreasProduccion CAreaPro = new claseAreasProduccion();
 
             string ultimoConsecutivo = CAreaProLoc.LeerUltimaImportacion();
             DataTable tbl = CAreaPro.LeerModoProtegido(ultimoConsecutivo);
-            bool tgo = ClassA.DatatableWhithRows(tbl);
-            if (tgo)
+            bool Registros = ClassA.DatatableWhithRows(tbl);
+            if (Registros)
             {
                 foreach (DataRow row in tbl.Rows)
                 {
@@ -526,17 +526,17 @@ namespace PelbeLix
                     string nombre = row["are_nombre"].ToString();
                     int mostrarencitas = Convert.ToInt32(row["are_mostrarencitas"]);
                     int status = Convert.ToInt32(row["are_status"]);
-                    tdbOk = CAreaProLoc.DeleteArea(id);
-                    if (tdbOk)
+                    exito = CAreaProLoc.DeleteArea(id);
+                    if (exito)
                     {
-                        tdbOk = CAreaProLoc.InsertArea(consecutivo, id, nombre,mostrarencitas,status);
+                        exito = CAreaProLoc.InsertArea(consecutivo, id, nombre,mostrarencitas,status);
                     }
-                    if (tdbOk == false)
+                    if (exito == false)
                         break;
                 }
             }
 
-            return tdbOk;
+            return exito;
         }
 
         /// <summary>
@@ -544,14 +544,14 @@ namespace PelbeLix
         /// </summary>
         private bool ImportandoRecursosBase()
         {
-            bool tdbOk = true;
+            bool exito = true;
             claseRecursosLocal CRecuLoc = new claseRecursosLocal();
             claseRecursos CRecu = new claseRecursos();
 
             string ultimoConsecutivo = CRecuLoc.LeerUltimaImportacion();
             DataTable tbl = CRecu.LeerModoProtegido(ultimoConsecutivo);
-            bool tgo = ClassA.DatatableWhithRows(tbl);
-            if (tgo)
+            bool Registros = ClassA.DatatableWhithRows(tbl);
+            if (Registros)
             {
                 foreach (DataRow row in tbl.Rows)
                 {
@@ -560,17 +560,17 @@ namespace PelbeLix
                     string nombre = row["rec_nombre"].ToString();
                     int idtiporecurso = Convert.ToInt32(row["rec_idtiporecurso"]);
                     int status = Convert.ToInt32(row["rec_status"]);
-                    tdbOk = CRecuLoc.DeleteRecurso(id);
-                    if (tdbOk)
+                    exito = CRecuLoc.DeleteRecurso(id);
+                    if (exito)
                     {
-                        tdbOk = CRecuLoc.InsertRecurso(consecutivo, id, nombre, idtiporecurso, status);
+                        exito = CRecuLoc.InsertRecurso(consecutivo, id, nombre, idtiporecurso, status);
                     }
-                    if (tdbOk == false)
+                    if (exito == false)
                         break;
                 }
             }
 
-            return tdbOk;
+            return exito;
         }
 
         /// <summary>
@@ -578,14 +578,14 @@ namespace PelbeLix
         /// </summary>
         private bool ImportandoRecursosTiposBase()
         {
-            bool tdbOk = true;
+            bool exito = true;
             claseRecursosTiposLocal CRecuTipoLoc = new claseRecursosTiposLocal();
             claseRecursosTipos CRecuTi = new claseRecursosTipos();
 
             string ultimoConsecutivo = CRecuTipoLoc.LeerUltimaImportacion();
             DataTable tbl = CRecuTi.LeerModoProtegido(ultimoConsecutivo);
-            bool tgo = ClassA.DatatableWhithRows(tbl);
-            if (tgo)
+            bool Registros = ClassA.DatatableWhithRows(tbl);
+            if (Registros)
             {
                 foreach (DataRow row in tbl.Rows)
                 {
@@ -593,17 +593,17 @@ namespace PelbeLix
                     int id = Convert.ToInt32(row["rect_id"]);
                     string nombre = row["rect_nombre"].ToString();
                     int status = Convert.ToInt32(row["rect_status"]);
-                    tdbOk = CRecuTipoLoc.DeleteRecursoTipo(id);
-                    if (tdbOk)
+                    exito = CRecuTipoLoc.DeleteRecursoTipo(id);
+                    if (exito)
                     {
-                        tdbOk = CRecuTipoLoc.InsertRecursoTipo(consecutivo, id, nombre, status);
+                        exito = CRecuTipoLoc.InsertRecursoTipo(consecutivo, id, nombre, status);
                     }
-                    if (tdbOk == false)
+                    if (exito == false)
                         break;
                 }
             }
 
-            return tdbOk;
+            return exito;
         }
 
         /// <summary>
@@ -611,59 +611,59 @@ namespace PelbeLix
         /// </summary>
         private bool ImportandoFormatoRecibosBase()
         {
-            bool tdbOk = true;
+            bool exito = true;
             claseTicketsLocal CTickLoc = new claseTicketsLocal();
             claseTickets CTick = new claseTickets();
 
             // Eliminamos todos los formatos para insertar uno nuevo
             string ultimoConsecutivo = CTickLoc.LeerUltimaImportacionFormatoTickets();
             DataTable tbl = CTick.LeerModoProtegidoRecibo(ultimoConsecutivo);
-            bool tgo = ClassA.DatatableWhithRows(tbl);
-            if (tgo)
+            bool Registros = ClassA.DatatableWhithRows(tbl);
+            if (Registros)
             {
                 List<int> ListaDeSucursales = new List<int>();
                 foreach (DataRow rowf in tbl.Rows)
                 {
-                    int idSUc = Convert.ToInt32(rowf["for_idsucursal"]);
-                    if (ListaDeSucursales.Contains(idSUc) == false)
+                    int idsucursal = Convert.ToInt32(rowf["for_idsucursal"]);
+                    if (ListaDeSucursales.Contains(idsucursal) == false)
                     {
-                        ListaDeSucursales.Add(idSUc);
+                        ListaDeSucursales.Add(idsucursal);
                     }
                 }
 
                 // Each branch that appears in the cloud rows is deleted once before any insert.
                 // Deleting per row would drop lines already inserted for the same branch. Branches
                 // that have no cloud rows keep their local format.
-                foreach (int emsurcusal in ListaDeSucursales)
+                foreach (int idsucursal in ListaDeSucursales)
                 {
-                    tdbOk = CTickLoc.DeleteFormatoTicket(emsurcusal);
+                    exito = CTickLoc.DeleteFormatoTicket(idsucursal);
                 }
 
                 //Insertamos la nueva configuración
-                if (tdbOk)
+                if (exito)
                 {
                     foreach (DataRow row in tbl.Rows)
                     {
                         long consecutivo = Convert.ToInt64(row["for_consecutivo"]);
                         int id = Convert.ToInt32(row["for_id"]);
-                        int idSurcusal = Convert.ToInt32(row["for_idsucursal"]);
+                        int idsucursal = Convert.ToInt32(row["for_idsucursal"]);
                         string texto = row["for_texto"].ToString();
                         string letra = row["for_letra"].ToString();
                         string tamanio = row["for_tamanio"].ToString();
-                        string estlo = row["for_estilo"].ToString();
+                        string estilo = row["for_estilo"].ToString();
                         string unidades = row["for_unidades"].ToString();
                         string margenizq = row["for_margenizq"].ToString();
                         string columnas = row["for_columnas"].ToString();
                         string lugar = row["for_lugar"].ToString();
-                        tdbOk = CTickLoc.InsertFormatoTicket(consecutivo, id,idSurcusal, texto, letra, tamanio
-                            , estlo, unidades, margenizq, columnas, lugar);
-                        if (tdbOk == false)
+                        exito = CTickLoc.InsertFormatoTicket(consecutivo, id,idsucursal, texto, letra, tamanio
+                            , estilo, unidades, margenizq, columnas, lugar);
+                        if (exito == false)
                             break;
                     }
                 }
             }
 
-            return tdbOk;
+            return exito;
         }
 
         /// <summary>
@@ -671,58 +671,58 @@ namespace PelbeLix
         /// </summary>
         private bool ImportandoFormatoPrecuentaBase()
         {
-            bool tdbOk = true;
+            bool exito = true;
             claseTicketsLocal CTickLoc = new claseTicketsLocal();
             claseTickets CTick = new claseTickets();
 
             // Eliminamos todos los formatos para insertar uno nuevo
             string ultimoConsecutivo = CTickLoc.LeerUltimaImportacionPrecuenta();
             DataTable tbl = CTick.LeerModoProtegidoPrecuenta(ultimoConsecutivo);
-            bool tgo = ClassA.DatatableWhithRows(tbl);
-            if (tgo)
+            bool Registros = ClassA.DatatableWhithRows(tbl);
+            if (Registros)
             {
                 List<int> ListaDeSucursales = new List<int>();
                 foreach (DataRow rowf in tbl.Rows)
                 {
-                    int idSUc = Convert.ToInt32(rowf["for_idsucursal"]);
-                    if (ListaDeSucursales.Contains(idSUc) == false)
+                    int idsucursal = Convert.ToInt32(rowf["for_idsucursal"]);
+                    if (ListaDeSucursales.Contains(idsucursal) == false)
                     {
-                        ListaDeSucursales.Add(idSUc);
+                        ListaDeSucursales.Add(idsucursal);
                     }
                 }
 
                 // Each branch in the result is cleared once before the inserts. Deleting per row
                 // would remove lines already inserted for that branch.
-                foreach (int emsurcusal in ListaDeSucursales)
+                foreach (int idsucursal in ListaDeSucursales)
                 {
-                    tdbOk = CTickLoc.DeleteFormatoPrecuenta(emsurcusal);
+                    exito = CTickLoc.DeleteFormatoPrecuenta(idsucursal);
                 }
 
                 //Insertamos la nueva configuración
-                if (tdbOk)
+                if (exito)
                 {
                     foreach (DataRow row in tbl.Rows)
                     {
                         long consecutivo = Convert.ToInt64(row["for_consecutivo"]);
                         int id = Convert.ToInt32(row["for_id"]);
-                        int idSurcusal = Convert.ToInt32(row["for_idsucursal"]);
+                        int idsucursal = Convert.ToInt32(row["for_idsucursal"]);
                         string texto = row["for_texto"].ToString();
                         string letra = row["for_letra"].ToString();
                         string tamanio = row["for_tamanio"].ToString();
-                        string estlo = row["for_estilo"].ToString();
+                        string estilo = row["for_estilo"].ToString();
                         string unidades = row["for_unidades"].ToString();
                         string margenizq = row["for_margenizq"].ToString();
                         string columnas = row["for_columnas"].ToString();
                         string lugar = row["for_lugar"].ToString();
-                        tdbOk = CTickLoc.InsertFormatoPrecuenta(consecutivo, id, idSurcusal, texto, letra, tamanio
-                            , estlo, unidades, margenizq, columnas, lugar);
-                        if (tdbOk == false)
+                        exito = CTickLoc.InsertFormatoPrecuenta(consecutivo, id, idsucursal, texto, letra, tamanio
+                            , estilo, unidades, margenizq, columnas, lugar);
+                        if (exito == false)
                             break;
                     }
                 }
             }
 
-            return tdbOk;
+            return exito;
         }
 
         /// <summary>
@@ -730,58 +730,58 @@ namespace PelbeLix
         /// </summary>
         private bool ImportandoFormatoFacturacionBase()
         {
-            bool tdbOk = true;
+            bool exito = true;
             claseTicketsLocal CTickLoc = new claseTicketsLocal();
             claseTickets CTick = new claseTickets();
 
             // Eliminamos todos los formatos para insertar uno nuevo
             string ultimoConsecutivo = CTickLoc.LeerUltimaImportacionFacturacion();
             DataTable tbl = CTick.LeerModoProtegidoFacturacion(ultimoConsecutivo);
-            bool tgo = ClassA.DatatableWhithRows(tbl);
-            if (tgo)
+            bool Registros = ClassA.DatatableWhithRows(tbl);
+            if (Registros)
             {
                 List<int> ListaDeSucursales = new List<int>();
                 foreach (DataRow rowf in tbl.Rows)
                 {
-                    int idSUc = Convert.ToInt32(rowf["for_idsucursal"]);
-                    if (ListaDeSucursales.Contains(idSUc) == false)
+                    int idsucursal = Convert.ToInt32(rowf["for_idsucursal"]);
+                    if (ListaDeSucursales.Contains(idsucursal) == false)
                     {
-                        ListaDeSucursales.Add(idSUc);
+                        ListaDeSucursales.Add(idsucursal);
                     }
                 }
 
                 // Each branch in the result is cleared once before the inserts. Deleting per row
                 // would remove lines already inserted for that branch.
-                foreach (int emsurcusal in ListaDeSucursales)
+                foreach (int idsucursal in ListaDeSucursales)
                 {
-                    tdbOk = CTickLoc.DeleteFormatoFacturacion(emsurcusal);
+                    exito = CTickLoc.DeleteFormatoFacturacion(idsucursal);
                 }
 
                 //Insertamos la nueva configuración
-                if (tdbOk)
+                if (exito)
                 {
                     foreach (DataRow row in tbl.Rows)
                     {
                         long consecutivo = Convert.ToInt64(row["for_consecutivo"]);
                         int id = Convert.ToInt32(row["for_id"]);
-                        int idSurcusal = Convert.ToInt32(row["for_idsucursal"]);
+                        int idsucursal = Convert.ToInt32(row["for_idsucursal"]);
                         string texto = row["for_texto"].ToString();
                         string letra = row["for_letra"].ToString();
                         string tamanio = row["for_tamanio"].ToString();
-                        string estlo = row["for_estilo"].ToString();
+                        string estilo = row["for_estilo"].ToString();
                         string unidades = row["for_unidades"].ToString();
                         string margenizq = row["for_margenizq"].ToString();
                         string columnas = row["for_columnas"].ToString();
                         string lugar = row["for_lugar"].ToString();
-                        tdbOk = CTickLoc.InsertFormatoFacturacion(consecutivo, id, idSurcusal, texto, letra, tamanio
-                            , estlo, unidades, margenizq, columnas, lugar);
-                        if (tdbOk == false)
+                        exito = CTickLoc.InsertFormatoFacturacion(consecutivo, id, idsucursal, texto, letra, tamanio
+                            , estilo, unidades, margenizq, columnas, lugar);
+                        if (exito == false)
                             break;
                     }
                 }
             }
 
-            return tdbOk;
+            return exito;
         }
 
         /// <summary>
@@ -790,14 +790,14 @@ namespace PelbeLix
         /// </summary>
         private bool ImportandoPromocionesBase()
         {
-            bool tdbOk = true;
+            bool exito = true;
             claseArticulosaLocal CArtLoc = new claseArticulosaLocal();
             claseArticulosa CArt = new claseArticulosa();
 
             string ultimoConsecutivo = CArtLoc.LeerUltimaImpoPromocion();
             DataTable tbl = CArt.LeerModoProtegidoPromocion(ultimoConsecutivo);
-            bool tgo = ClassA.DatatableWhithRows(tbl);
-            if (tgo)
+            bool Registros = ClassA.DatatableWhithRows(tbl);
+            if (Registros)
             {
                 foreach (DataRow row in tbl.Rows)
                 {
@@ -808,8 +808,8 @@ namespace PelbeLix
                     int activo = Convert.ToInt32(row["artp_activo"]);
                     int status= Convert.ToInt32(row["artp_status"]);
 
-                    tdbOk = CArtLoc.DeletePromocionHorario(id);
-                    if (tdbOk)
+                    exito = CArtLoc.DeletePromocionHorario(id);
+                    if (exito)
                     {
                         DataTable tblhorarios = CArt.LeerPromocionHorarioTodas(id);
                         // Unlike employee permissions, an empty schedule list from the cloud still
@@ -833,18 +833,18 @@ namespace PelbeLix
                             int activoh= Convert.ToInt32(rowh["artph_activo"]);
                             int statush = Convert.ToInt32(rowh["artph_status"]);
 
-                            tdbOk = CArtLoc.InsertPromocionHorario(idpromocion, idsucursal, inicio,fin,domingo,lunes,
+                            exito = CArtLoc.InsertPromocionHorario(idpromocion, idsucursal, inicio,fin,domingo,lunes,
                                 martes,miercoles,jueves,viernes,sabado,cantidada,cantidadb,activoh,statush);
-                            if (tdbOk == false)
+                            if (exito == false)
                                 break;
                         }
                     }
 
-                    if (tdbOk)
+                    if (exito)
                     {
-                        tdbOk = CArtLoc.DeletePromocionDetalle(id);
+                        exito = CArtLoc.DeletePromocionDetalle(id);
                     }
-                    if (tdbOk)
+                    if (exito)
                     {
                         DataTable tbldetalle = CArt.LeerPromocionDetalle(id);
                         foreach (DataRow rowd in tbldetalle.Rows)
@@ -854,9 +854,9 @@ namespace PelbeLix
                             int idarticulo = Convert.ToInt32(rowd["artpd_idarticulo"]);
                             Decimal porciento = Convert.ToDecimal(rowd["artpd_porciento"]);
 
-                            tdbOk = CArtLoc.InsertPromocionDetalle(idpromocion, idsucursal,
+                            exito = CArtLoc.InsertPromocionDetalle(idpromocion, idsucursal,
                                 idarticulo,porciento);
-                            if (tdbOk == false)
+                            if (exito == false)
                                 break;
                         }
                     }
@@ -864,23 +864,23 @@ namespace PelbeLix
                     // The header is deleted and re-inserted last. A failure while copying
                     // schedules or details breaks out before this point, and the previous header
                     // stays in place.
-                    if (tdbOk)
+                    if (exito)
                     {
-                        tdbOk = CArtLoc.DeletePromocion(id);
+                        exito = CArtLoc.DeletePromocion(id);
                     }
 
-                    if (tdbOk)
+                    if (exito)
                     {
                         // The argument order here is id then consecutivo, the reverse of the other
                         // Insert calls in this file.
-                        tdbOk = CArtLoc.InsertPromocion(id,consecutivo, nombre, tipopromo, activo, status);
+                        exito = CArtLoc.InsertPromocion(id,consecutivo, nombre, tipopromo, activo, status);
                     }
-                    if (tdbOk == false)
+                    if (exito == false)
                         break;
                 }
             }
 
-            return tdbOk;
+            return exito;
         }
 
         /// <summary>
@@ -889,13 +889,13 @@ namespace PelbeLix
         /// </summary>
         private bool ImportandoFrasesDelDiaBase()
         {
-            bool tdbOk = true;
+            bool exito = true;
             claseFraseDelDia CFrasDia = new claseFraseDelDia();
 
             string ultimoConsecutivo = CFrasDia.LeerUltimaImportacion();
             DataTable tbl = CFrasDia.LeerModoProtegido(ultimoConsecutivo);
-            bool tgo = ClassA.DatatableWhithRows(tbl);
-            if (tgo)
+            bool Registros = ClassA.DatatableWhithRows(tbl);
+            if (Registros)
             {
                 string filasql = string.Empty;
                 foreach (DataRow row in tbl.Rows)
@@ -913,10 +913,10 @@ namespace PelbeLix
                 // The procedure name is built from the branch and terminal. For example, branch 3
                 // and terminal 2 give "frasediansps3t2".
                 string spname = "frasediansps" + ClassO.IdSucursal.ToString() + "t" + ClassO.IdTerminal.ToString();
-                tdbOk = ClassA.LlamarSp(spname, filasql, "local");
+                exito = ClassA.LlamarSp(spname, filasql, "local");
             }
 
-            return tdbOk;
+            return exito;
         }
 
         #endregion
@@ -930,12 +930,12 @@ namespace PelbeLix
         /// </summary>
         public bool UpdateTipoCambioRestComandero()
         {
-            bool nop = true;
+            bool exito = true;
             claseMireDor CCOrg = new claseMireDor(1);
             claseMonedas CMon = new claseMonedas();
             claseMonedasLocal CMonLoc = new claseMonedasLocal();
-            bool tgo = this.NubeActualizadaNube();
-            if (tgo)
+            bool continuar = this.NubeActualizadaNube();
+            if (continuar)
             {
                 switch (CCOrg.VentanaVenta)
                 {
@@ -946,17 +946,17 @@ namespace PelbeLix
                             string tipocambio = CMon.LeerTipoCambio(idMonNoIgual);
                             // A null or empty rate gives false and leaves the local rate
                             // untouched.
-                            nop = (tipocambio != null) ? (tipocambio.Length > 0) : false;
-                            if (nop)
+                            exito = (tipocambio != null) ? (tipocambio.Length > 0) : false;
+                            if (exito)
                             {
-                                nop = CMonLoc.UpdateTipoCambio(idMonNoIgual, tipocambio);
+                                exito = CMonLoc.UpdateTipoCambio(idMonNoIgual, tipocambio);
                             }
                             #endregion
                         }
                         break;
                 }
             }
-            return nop;
+            return exito;
         }
         #endregion
 
@@ -971,8 +971,8 @@ namespace PelbeLix
             claseTicketsLocal CTickLoc = new claseTicketsLocal();
             bool segunda = false;
             DataTable tbl = CTickLoc.LeerTicketCancelNoEnviados(idsucursal, idterminal,true, 0, 10, "clocal");
-            bool tgo = ClassA.DatatableWhithRows(tbl);
-            if (tgo)
+            bool continuar = ClassA.DatatableWhithRows(tbl);
+            if (continuar)
             {
                 do
                 {
@@ -980,28 +980,28 @@ namespace PelbeLix
                     // For example, branch 4 and terminal 1 give "nvsticcs4t1". The same name is
                     // used for the cloud call and the local call.
                     string spname = "nvsticcs" + idsucursal.ToString() + "t" + idterminal.ToString();
-                    tgo = ClassA.LlamarSp(spname, filasql, "nube");
-                    if (tgo)
+                    continuar = ClassA.LlamarSp(spname, filasql, "nube");
+                    if (continuar)
                     {
                         // Rows are marked as sent only after the cloud call succeeds. If marking
                         // fails, the loop ends and the same rows are still unsent, so they go up
                         // again on a later run.
                         filasql= CTickLoc.UpdateTicketCancelEnviado(tbl);
-                        tgo = ClassA.LlamarSp(spname, filasql, "local");
+                        continuar = ClassA.LlamarSp(spname, filasql, "local");
                     }
-                    if (tgo)
+                    if (continuar)
                     {
                         // Reading again with the same 0 and 10 relies on the rows just marked no
                         // longer appearing among the unsent ones. Otherwise the same batch would
                         // be sent on every pass.
                         tbl = CTickLoc.LeerTicketCancelNoEnviados(idsucursal, idterminal, true, 0, 10, "clocal");
-                        tgo = ClassA.DatatableWhithRows(tbl);
+                        continuar = ClassA.DatatableWhithRows(tbl);
                     }
-                    if (tgo)
+                    if (continuar)
                     {
                         segunda = NubeActualizadaNube();
                     }
-                } while (segunda == true && tgo == true);
+                } while (segunda == true && continuar == true);
             }
         }
 
@@ -1014,31 +1014,31 @@ namespace PelbeLix
             claseTicketsLocal CTickLoc = new claseTicketsLocal();
             bool segunda = false;
             DataTable tbl = CTickLoc.LeerTicketsDevNoEnviados(idsucursal, idterminal,true, 0, 10, "clocal");
-            bool tgo = ClassA.DatatableWhithRows(tbl);
-            if (tgo)
+            bool continuar = ClassA.DatatableWhithRows(tbl);
+            if (continuar)
             {
                 do
                 {
                     string filasql = CTickLoc.InsertTicketDev(tbl, "clocal");
                     string spname = "nvsticds" + idsucursal.ToString() + "t" + idterminal.ToString();
-                    tgo = ClassA.LlamarSp(spname, filasql, "nube");
-                    if (tgo)
+                    continuar = ClassA.LlamarSp(spname, filasql, "nube");
+                    if (continuar)
                     {
                         // Rows are marked only after the cloud insert succeeds. A failure here
                         // leaves them unsent for a later run.
                         filasql = CTickLoc.UpdateTicketDevEnviado(tbl);
-                        tgo = ClassA.LlamarSp(spname, filasql, "local");
+                        continuar = ClassA.LlamarSp(spname, filasql, "local");
                     }
-                    if (tgo)
+                    if (continuar)
                     {
                         tbl = CTickLoc.LeerTicketsDevNoEnviados(idsucursal, idterminal, true, 0, 10, "clocal");
-                        tgo = ClassA.DatatableWhithRows(tbl);
+                        continuar = ClassA.DatatableWhithRows(tbl);
                     }
-                    if (tgo)
+                    if (continuar)
                     {
                         segunda = NubeActualizadaNube();
                     }
-                } while (segunda == true && tgo == true);
+                } while (segunda == true && continuar == true);
             }
         }
 
