@@ -17,11 +17,11 @@ namespace PelbeLix
            claseAmbComprasLocal classloc = new claseAmbComprasLocal();
            // The local marker of the last import limits the cloud read to records changed since
            // then.
-           string keyselect1 = classloc.LeerUltimaImportacion();
-           DataTable dtimp = classnub.LeerModoProtegido(keyselect1);
+           string ultimoConsecutivo = classloc.LeerUltimaImportacion();
+           DataTable dtimp = classnub.LeerModoProtegido(ultimoConsecutivo);
            // With no rows, or no table, the loop is skipped and the method reports true.
-           bool okok = ClassA.DatatableWhithRows(dtimp);
-           if (okok == true)
+           bool Registros = ClassA.DatatableWhithRows(dtimp);
+           if (Registros == true)
            {
                foreach (DataRow drimp in dtimp.Rows)
                {
@@ -64,10 +64,10 @@ namespace PelbeLix
            bool Resultado = true;
            claseAmbEspe classnub = new claseAmbEspe();
            claseAmbEspeLocal classloc = new claseAmbEspeLocal();
-           string keyselect1 = classloc.LeerUltimaImportacion();
-           DataTable dtimp = classnub.LeerModoProtegido(keyselect1);
-           bool okok = ClassA.DatatableWhithRows(dtimp);
-           if (okok == true)
+           string ultimoConsecutivo = classloc.LeerUltimaImportacion();
+           DataTable dtimp = classnub.LeerModoProtegido(ultimoConsecutivo);
+           bool Registros = ClassA.DatatableWhithRows(dtimp);
+           if (Registros == true)
            {
                foreach (DataRow drimp in dtimp.Rows)
                {
@@ -117,10 +117,10 @@ namespace PelbeLix
            string resultado = string.Empty;
            claseAmbTiempoAire classnub = new claseAmbTiempoAire();
            claseAmbTiempoAireLocal classloc = new claseAmbTiempoAireLocal();
-           string keyselect1 = classloc.LeerUltimaImportacion();
-           DataTable dtimp = classnub.LeerModoProtegido(keyselect1);
-           bool okok = ClassA.DatatableWhithRows(dtimp);
-           if (okok == true)
+           string ultimoConsecutivo = classloc.LeerUltimaImportacion();
+           DataTable dtimp = classnub.LeerModoProtegido(ultimoConsecutivo);
+           bool Registros = ClassA.DatatableWhithRows(dtimp);
+           if (Registros == true)
            {
                foreach (DataRow drimp in dtimp.Rows)
                {
@@ -153,10 +153,10 @@ namespace PelbeLix
            bool Resultado = true;
            claseCorreosMonitoresLocal classloc = new claseCorreosMonitoresLocal();
            claseCorreosMonitores classnub = new claseCorreosMonitores();
-           string keyselect1 = classloc.LeerUltimaImportacion();
-           DataTable dtimp = classnub.LeerModoProtegido(keyselect1);
-           bool okok = ClassA.DatatableWhithRows(dtimp);
-           if (okok == true)
+           string ultimoConsecutivo = classloc.LeerUltimaImportacion();
+           DataTable dtimp = classnub.LeerModoProtegido(ultimoConsecutivo);
+           bool Registros = ClassA.DatatableWhithRows(dtimp);
+           if (Registros == true)
            {
                foreach (DataRow drimp in dtimp.Rows)
                {
@@ -186,10 +186,10 @@ namespace PelbeLix
            bool Resultado = true;
            claseArticulosClasificacionesLocal classloc = new claseArticulosClasificacionesLocal();
            claseArticulosClasificaciones classnub = new claseArticulosClasificaciones();
-           string keyselect1 = classloc.LeerUltimaImportacion();
-           DataTable dtimp = classnub.LeerModoProtegido(keyselect1);
-           bool okok = ClassA.DatatableWhithRows(dtimp);
-           if (okok == true)
+           string ultimoConsecutivo = classloc.LeerUltimaImportacion();
+           DataTable dtimp = classnub.LeerModoProtegido(ultimoConsecutivo);
+           bool Registros = ClassA.DatatableWhithRows(dtimp);
+           if (Registros == true)
            {
                foreach (DataRow drimp in dtimp.Rows)
                {
@@ -220,10 +220,10 @@ namespace PelbeLix
            bool Resultado = true;
            claseArticulosCla1Local classloc = new claseArticulosCla1Local();
            claseArticulosCla1 classnub = new claseArticulosCla1();
-           string keyselect1 = classloc.LeerUltimaImportacion();
-           DataTable dtimp = classnub.LeerModoProtegido(keyselect1);
-           bool okok = ClassA.DatatableWhithRows(dtimp);
-           if (okok == true)
+           string ultimoConsecutivo = classloc.LeerUltimaImportacion();
+           DataTable dtimp = classnub.LeerModoProtegido(ultimoConsecutivo);
+           bool Registros = ClassA.DatatableWhithRows(dtimp);
+           if (Registros == true)
            {
                foreach (DataRow drimp in dtimp.Rows)
                {
@@ -300,10 +300,10 @@ namespace PelbeLix
            claseArticulosCla2Local classloc = new claseArticulosCla2Local();
            claseImpuestos classimpnub = new claseImpuestos();
            claseImpuestosLocal classimploc = new claseImpuestosLocal();
-           string keyselect1 = classloc.LeerUltimaImportacion();
-           DataTable dtimp = classnub.LeerModoProtegido(keyselect1);
-           bool okok = ClassA.DatatableWhithRows(dtimp);
-           if (okok == true)
+           string ultimoConsecutivo = classloc.LeerUltimaImportacion();
+           DataTable dtimp = classnub.LeerModoProtegido(ultimoConsecutivo);
+           bool Registros = ClassA.DatatableWhithRows(dtimp);
+           if (Registros == true)
            {
                foreach (DataRow drimp in dtimp.Rows)
                {
@@ -351,8 +351,8 @@ namespace PelbeLix
                    insexe += classloc.InsertCla2(fil_consecutivo, fil_id, fil_idfiltros1, fil_nombre, fil_comisionventa, fil_comisiontipo, fil_caracterrecibo, fil_nombrecorto, fil_a, fil_r, fil_g, fil_b, fil_bold, fil_white, fil_vernombre, fil_imagen, fil_imagenstretch, fil_posicion, fil_activoenventa, fil_gruporestaurant, fil_idobjetoimpuesto, fil_margenutilidad, fil_porcientoespecial, fil_factor2, fil_factor3, fil_factor4, fil_idredondeo, fil_status);
                    //cla2 impuestos
                    DataTable dtimpcremnub = classimpnub.LeerCla2Impuestos(fil_id);
-                   okok = ClassA.DatatableWhithRows(dtimpcremnub);
-                   if (okok == true)
+                   Registros = ClassA.DatatableWhithRows(dtimpcremnub);
+                   if (Registros == true)
                    {
                        // The category's existing local tax links are deleted before the cloud set
                        // is inserted, so links dropped in the cloud do not stay behind. This
@@ -367,10 +367,10 @@ namespace PelbeLix
                        }
                    }
 
-                   // At this point okok holds the tax-row check for the current category, not the
+                   // At this point Registros holds the tax-row check for the current category, not the
                    // outer table check. The category's statements join the batch either way; its
                    // local tax links are replaced only when that check passed.
-                   if (okok == true)
+                   if (Registros == true)
                    {
                        resultado += insexe;
                    }
@@ -414,10 +414,10 @@ namespace PelbeLix
            claseArticulosCla3 classnub = new claseArticulosCla3();
            claseArticulosCla3Local classloc = new claseArticulosCla3Local();
 
-           string keyselect1 = classloc.LeerUltimaImportacion();
-           DataTable dtimp = classnub.LeerModoProtegido(keyselect1);
-           bool okok = ClassA.DatatableWhithRows(dtimp);
-           if (okok == true)
+           string ultimoConsecutivo = classloc.LeerUltimaImportacion();
+           DataTable dtimp = classnub.LeerModoProtegido(ultimoConsecutivo);
+           bool Registros = ClassA.DatatableWhithRows(dtimp);
+           if (Registros == true)
            {
                foreach (DataRow drimp in dtimp.Rows)
                {
@@ -460,10 +460,10 @@ namespace PelbeLix
            bool Resultado = true;
            claseMarcasLocal classloc = new claseMarcasLocal();
            claseMarcas classnub = new claseMarcas();
-           string keyselect1 = classloc.LeerUltimaImportacion();
-           DataTable dtimp = classnub.LeerModoProtegido(keyselect1);
-           bool okok = ClassA.DatatableWhithRows(dtimp);
-           if (okok == true)
+           string ultimoConsecutivo = classloc.LeerUltimaImportacion();
+           DataTable dtimp = classnub.LeerModoProtegido(ultimoConsecutivo);
+           bool Registros = ClassA.DatatableWhithRows(dtimp);
+           if (Registros == true)
            {
                foreach (DataRow drimp in dtimp.Rows)
                {
@@ -492,10 +492,10 @@ namespace PelbeLix
            bool Resultado = true;
            claseProveedoresLocal classloc = new claseProveedoresLocal();
            claseProveedores classnub = new claseProveedores();
-           string keyselect1 = classloc.LeerUltimaImportacion();
-           DataTable dtimp = classnub.LeerModoProtegido(keyselect1);
-           bool okok = ClassA.DatatableWhithRows(dtimp);
-           if (okok == true)
+           string ultimoConsecutivo = classloc.LeerUltimaImportacion();
+           DataTable dtimp = classnub.LeerModoProtegido(ultimoConsecutivo);
+           bool Registros = ClassA.DatatableWhithRows(dtimp);
+           if (Registros == true)
            {
                foreach (DataRow drimp in dtimp.Rows)
                {
@@ -553,10 +553,10 @@ namespace PelbeLix
            bool Resultado = true;
            claseImpuestosLocal classloc = new claseImpuestosLocal();
            claseImpuestos classnub = new claseImpuestos();
-           string keyselect1 = classloc.LeerUltimaImportacion();
-           DataTable dtimp = classnub.LeerModoProtegido(keyselect1);
-           bool okok = ClassA.DatatableWhithRows(dtimp);
-           if (okok == true)
+           string ultimoConsecutivo = classloc.LeerUltimaImportacion();
+           DataTable dtimp = classnub.LeerModoProtegido(ultimoConsecutivo);
+           bool Registros = ClassA.DatatableWhithRows(dtimp);
+           if (Registros == true)
            {
                foreach (DataRow drimp in dtimp.Rows)
                {
@@ -592,10 +592,10 @@ namespace PelbeLix
            bool Resultado = true;
            claseImpuestosRetencionesLocal classloc = new claseImpuestosRetencionesLocal();
            claseImpuestosRetenciones classnub = new claseImpuestosRetenciones();
-           string keyselect1 = classloc.LeerUltimaImportacion();
-           DataTable dtimp = classnub.LeerModoProtegidoImpRet(keyselect1);
-           bool okok = ClassA.DatatableWhithRows(dtimp);
-           if (okok == true)
+           string ultimoConsecutivo = classloc.LeerUltimaImportacion();
+           DataTable dtimp = classnub.LeerModoProtegidoImpRet(ultimoConsecutivo);
+           bool Registros = ClassA.DatatableWhithRows(dtimp);
+           if (Registros == true)
            {
                foreach (DataRow drimp in dtimp.Rows)
                {
@@ -629,10 +629,10 @@ namespace PelbeLix
            bool Resultado = true;
            claseMonedasLocal classloc = new claseMonedasLocal();
            claseMonedas classnub = new claseMonedas();
-           string keyselect1 = classloc.LeerUltimaImportacion();
-           DataTable dtimp = classnub.LeerModoProtegido(keyselect1);
-           bool okok = ClassA.DatatableWhithRows(dtimp);
-           if (okok == true)
+           string ultimoConsecutivo = classloc.LeerUltimaImportacion();
+           DataTable dtimp = classnub.LeerModoProtegido(ultimoConsecutivo);
+           bool Registros = ClassA.DatatableWhithRows(dtimp);
+           if (Registros == true)
            {
                foreach (DataRow drimp in dtimp.Rows)
                {
@@ -674,10 +674,10 @@ namespace PelbeLix
            bool Resultado = true;
            claseUmLocal classloc = new claseUmLocal();
            claseUm classnub = new claseUm();
-           string keyselect1 = classloc.LeerUltimaImportacion();
-           DataTable dtimp = classnub.LeerModoProtegido(keyselect1);
-           bool okok = ClassA.DatatableWhithRows(dtimp);
-           if (okok == true)
+           string ultimoConsecutivo = classloc.LeerUltimaImportacion();
+           DataTable dtimp = classnub.LeerModoProtegido(ultimoConsecutivo);
+           bool Registros = ClassA.DatatableWhithRows(dtimp);
+           if (Registros == true)
            {
                foreach (DataRow drimp in dtimp.Rows)
                {
@@ -713,10 +713,10 @@ namespace PelbeLix
            claseEscalasDePrecio classnub = new claseEscalasDePrecio();
            // This marker is separate from the first- and second-level filter markers read in the
            // next two methods.
-           string keyselect1 = classloc.LeerUltimaImportacionEscala();
-           DataTable dtimp = classnub.LeerModoProtegidoEscala(keyselect1);
-           bool okok = ClassA.DatatableWhithRows(dtimp);
-           if (okok == true)
+           string ultimoConsecutivo = classloc.LeerUltimaImportacionEscala();
+           DataTable dtimp = classnub.LeerModoProtegidoEscala(ultimoConsecutivo);
+           bool Registros = ClassA.DatatableWhithRows(dtimp);
+           if (Registros == true)
            {
                foreach (DataRow drimp in dtimp.Rows)
                {
@@ -747,10 +747,10 @@ namespace PelbeLix
            bool Resultado = true;
            claseEscalasDePrecioLocal classloc = new claseEscalasDePrecioLocal();
            claseEscalasDePrecio classnub = new claseEscalasDePrecio();
-           string keyselect1 = classloc.LeerUltimaImportacionCla1();
-           DataTable dtimp = classnub.LeerModoProtegidoCla1(keyselect1);
-           bool okok = ClassA.DatatableWhithRows(dtimp);
-           if (okok == true)
+           string ultimoConsecutivo = classloc.LeerUltimaImportacionCla1();
+           DataTable dtimp = classnub.LeerModoProtegidoCla1(ultimoConsecutivo);
+           bool Registros = ClassA.DatatableWhithRows(dtimp);
+           if (Registros == true)
            {
                foreach (DataRow drimp in dtimp.Rows)
                {
@@ -782,10 +782,10 @@ namespace PelbeLix
            bool Resultado = true;
            claseEscalasDePrecioLocal classloc = new claseEscalasDePrecioLocal();
            claseEscalasDePrecio classnub = new claseEscalasDePrecio();
-           string keyselect1 = classloc.LeerUltimaImportacionCla2();
-           DataTable dtimp = classnub.LeerModoProtegidoCla2(keyselect1);
-           bool okok = ClassA.DatatableWhithRows(dtimp);
-           if (okok == true)
+           string ultimoConsecutivo = classloc.LeerUltimaImportacionCla2();
+           DataTable dtimp = classnub.LeerModoProtegidoCla2(ultimoConsecutivo);
+           bool Registros = ClassA.DatatableWhithRows(dtimp);
+           if (Registros == true)
            {
                foreach (DataRow drimp in dtimp.Rows)
                {
@@ -816,10 +816,10 @@ namespace PelbeLix
            bool Resultado = true;
            claseEscalasDescuento classnub = new claseEscalasDescuento();
            claseEscalasDescuentoLocal classloc = new claseEscalasDescuentoLocal();
-           string keyselect1 = classloc.LeerUltimaImportacionEscala();
-           DataTable dtimp = classnub.LeerModoProtegidoEscala(keyselect1);
-           bool okok = ClassA.DatatableWhithRows(dtimp);
-           if (okok == true)
+           string ultimoConsecutivo = classloc.LeerUltimaImportacionEscala();
+           DataTable dtimp = classnub.LeerModoProtegidoEscala(ultimoConsecutivo);
+           bool Registros = ClassA.DatatableWhithRows(dtimp);
+           if (Registros == true)
            {
                foreach (DataRow drimp in dtimp.Rows)
                {
@@ -849,11 +849,11 @@ namespace PelbeLix
        private bool ImportandoEscalasDescuentoFija()
        {
            string spname = "impescdescfns" + ClassO.IdSucursal.ToString() + "t" + ClassO.IdTerminal.ToString();
-           string scebaestr = ImportandoEscalasDescuentoFijaBase();
+           string sql = ImportandoEscalasDescuentoFijaBase();
            // An empty batch means nothing changed: the procedure is not called and the step
            // counts as successful, as in ImportandoAlmacenNubeAll.
            bool Resultado = true;
-           if (scebaestr.Length > 0) { Resultado = ClassA.LlamarSp(spname, scebaestr, "local"); }
+           if (sql.Length > 0) { Resultado = ClassA.LlamarSp(spname, sql, "local"); }
            return Resultado;
        }
        /// <summary>
@@ -865,10 +865,10 @@ namespace PelbeLix
            string resultado = string.Empty;
            claseEscalasDescuentoFija classnub = new claseEscalasDescuentoFija();
            claseEscalasDescuentoFijaLocal classloc = new claseEscalasDescuentoFijaLocal();
-           string keyselect1 = classloc.LeerUltimaImportacionEscala();
-           DataTable dtimp = classnub.LeerModoProtegidoEscala(keyselect1);
-           bool okok = ClassA.DatatableWhithRows(dtimp);
-           if (okok == true)
+           string ultimoConsecutivo = classloc.LeerUltimaImportacionEscala();
+           DataTable dtimp = classnub.LeerModoProtegidoEscala(ultimoConsecutivo);
+           bool Registros = ClassA.DatatableWhithRows(dtimp);
+           if (Registros == true)
            {
                foreach (DataRow drimp in dtimp.Rows)
                {
@@ -884,10 +884,10 @@ namespace PelbeLix
                    resultado += classloc.DeleteEscala(edf_id);
                    resultado += classnub.InsertEscala(edf_id, edf_consecutivo, edf_nombre, edf_status);
                    DataTable dtimpdetnub = classnub.LeerEscalaDetalle(edf_iddato);
-                   okok = ClassA.DatatableWhithRows(dtimpdetnub);
+                   Registros = ClassA.DatatableWhithRows(dtimpdetnub);
                    // Local detail lines are replaced only when the cloud has at least one. A scale
                    // with no cloud detail keeps whatever detail it already had locally.
-                   if (okok == true)
+                   if (Registros == true)
                    {
                        // All local detail lines of the scale are deleted first, so lines removed
                        // in the cloud disappear before the current set is inserted.
@@ -915,10 +915,10 @@ namespace PelbeLix
            bool Resultado = true;
            claseHorariosLocal classloc = new claseHorariosLocal();
            claseHorarios classnub = new claseHorarios();
-           string keyselect1 = classloc.LeerUltimaImportacion();
-           DataTable dtimp = classnub.LeerModoProtegido(keyselect1);
-           bool okok = ClassA.DatatableWhithRows(dtimp);
-           if (okok == true)
+           string ultimoConsecutivo = classloc.LeerUltimaImportacion();
+           DataTable dtimp = classnub.LeerModoProtegido(ultimoConsecutivo);
+           bool Registros = ClassA.DatatableWhithRows(dtimp);
+           if (Registros == true)
            {
                foreach (DataRow drimp in dtimp.Rows)
                {
@@ -950,10 +950,10 @@ namespace PelbeLix
            bool Resultado = true;
            clasePreciosPorHorarioLocal classloc = new clasePreciosPorHorarioLocal();
            clasePreciosPorHorario classnub = new clasePreciosPorHorario();
-           string keyselect1 = classloc.LeerUltimaImportacion();
-           DataTable dtimp = classnub.LeerModoProtegido(keyselect1);
-           bool okok = ClassA.DatatableWhithRows(dtimp);
-           if (okok == true)
+           string ultimoConsecutivo = classloc.LeerUltimaImportacion();
+           DataTable dtimp = classnub.LeerModoProtegido(ultimoConsecutivo);
+           bool Registros = ClassA.DatatableWhithRows(dtimp);
+           if (Registros == true)
            {
                foreach (DataRow drimp in dtimp.Rows)
                {
