@@ -354,7 +354,7 @@ namespace PelbeLix
                 int articulo = Convert.ToInt32(row["exi_idarticulo"]);
                 int almacen = Convert.ToInt32(row["exi_idalmacen"]);
                 decimal actual = Convert.ToDecimal(row["exi_existencia"]);
-                decimal almacen2 = Convert.ToDecimal(row["exi_existencia2"]);
+                decimal existencia2 = Convert.ToDecimal(row["exi_existencia2"]);
                 decimal min = Convert.ToDecimal(row["exi_minimo"]);
                 decimal max = Convert.ToDecimal(row["exi_maximo"]);
                 decimal ent = Convert.ToDecimal(row["exi_entradas"]);
@@ -365,16 +365,16 @@ namespace PelbeLix
                 string ubi = (row["exi_ubicacion"].ToString());
 
                 // These columns have no cloud source and are always written with fixed values:
-                // zero for auto and the four promo amounts, plus the fixed fecha text.
-                int auto = 0;
-                decimal promo = decimal.Zero;
-                decimal promo2 = decimal.Zero;
-                decimal promoCompra = decimal.Zero;
-                decimal promoCompra2 = decimal.Zero;
-                string fecha = "0000_0000";
+                // zero for marcado, both new stocks and both differences, plus the fixed caja text.
+                int marcado = 0;
+                decimal nuevaexistencia = decimal.Zero;
+                decimal nuevaexistencia2 = decimal.Zero;
+                decimal diferencia = decimal.Zero;
+                decimal diferencia2 = decimal.Zero;
+                string caja = "0000_0000";
 
-                sql += ClassAlmLoc.InsertAlmacenExistenciaStr(articulo, almacen, actual, almacen2, min, max,
-                    ent, sal, dv, dc, nun, ubi, auto, promo, promo2, promoCompra, promoCompra2, fecha);
+                sql += ClassAlmLoc.InsertAlmacenExistenciaStr(articulo, almacen, actual, existencia2, min, max,
+                    ent, sal, dv, dc, nun, ubi, marcado, nuevaexistencia, nuevaexistencia2, diferencia, diferencia2, caja);
 
             }
 
