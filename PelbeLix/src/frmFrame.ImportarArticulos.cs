@@ -144,13 +144,13 @@ namespace PelbeLix
                 Byte[] img = new Byte[0];
                 // A missing image becomes a zero-length array, as in the image import.
                 try { img = (Byte[])(row["artt_imagen"]); } catch (Exception) { }
-                int imgtretch = Convert.ToInt32(row["artt_imagenstretch"]);
+                int imgstretch = Convert.ToInt32(row["artt_imagenstretch"]);
                 int pos = Convert.ToInt32(row["artt_posicion"]);
                 int pos2 = Convert.ToInt32(row["artt_posicioncla2"]);
                 int stat = Convert.ToInt32(row["artt_status"]);
 
                 sql += ClassArtTouch.InsertArticuloStr(articulo, cla1, cla2, cla3, fav, ncorto,
-                    a, r, g, b, bold, white, vern, img, imgtretch, pos, pos2, stat);
+                    a, r, g, b, bold, white, vern, img, imgstretch, pos, pos2, stat);
 
             }
 
@@ -270,7 +270,7 @@ namespace PelbeLix
                 int articulopater = Convert.ToInt32(row["artv_idarticulopater"]);
                 int articuloinv = Convert.ToInt32(row["artv_idarticuloinv"]);
                 int articuloimp = Convert.ToInt32(row["artv_idarticuloimpuestos"]);
-                int classificacion = Convert.ToInt32(row["artv_idcla"]);
+                int clasificacion = Convert.ToInt32(row["artv_idcla"]);
                 string nombre = (row["artv_nombre"].ToString());
                 string cantidad = (row["artv_cantidad"].ToString());
                 string precioneto = (row["artv_precioneto"].ToString());
@@ -284,12 +284,12 @@ namespace PelbeLix
                 int white = Convert.ToInt32(row["artv_white"]);
                 int vern = Convert.ToInt32(row["artv_vernombre"]);
                 Byte[] img = ClassA.ColumnToByteArray(row, "artv_imagen");
-                int imgtretch = Convert.ToInt32(row["artv_imagenstretch"]);
+                int imgstretch = Convert.ToInt32(row["artv_imagenstretch"]);
                 int pos = Convert.ToInt32(row["artv_posicioncla"]);
                 int stat = Convert.ToInt32(row["artv_status"]);
 
-                sql += ClassArtVar.InsertVarianteStr(id, articulopater, articuloinv, articuloimp, classificacion,
-                    nombre, cantidad, precioneto, activa, ncorto, a, r, g, b, bold, white, vern, img, imgtretch,
+                sql += ClassArtVar.InsertVarianteStr(id, articulopater, articuloinv, articuloimp, clasificacion,
+                    nombre, cantidad, precioneto, activa, ncorto, a, r, g, b, bold, white, vern, img, imgstretch,
                     pos, stat);
             }
 
@@ -311,7 +311,7 @@ namespace PelbeLix
                 int articulopater = Convert.ToInt32(row["artvc_idarticulopater"]);
                 int articuloinv = Convert.ToInt32(row["artvc_idarticuloinv"]);
                 int articuloimp = Convert.ToInt32(row["artvc_idarticuloimpuestos"]);
-                int classificacion = Convert.ToInt32(row["artvc_idcla"]);
+                int clasificacion = Convert.ToInt32(row["artvc_idcla"]);
                 string nombre = (row["artvc_nombre"].ToString());
                 string cantidad = (row["artvc_cantidad"].ToString());
                 string precioneto = (row["artvc_precioneto"].ToString());
@@ -328,13 +328,13 @@ namespace PelbeLix
                 int white = Convert.ToInt32(row["artvc_white"]);
                 int vern = Convert.ToInt32(row["artvc_vernombre"]);
                 Byte[] img = ClassA.ColumnToByteArray(row, "artvc_imagen");
-                int imgtretch = Convert.ToInt32(row["artvc_imagenstretch"]);
+                int imgstretch = Convert.ToInt32(row["artvc_imagenstretch"]);
                 int pos = Convert.ToInt32(row["artvc_posicioncla"]);
                 int stat = Convert.ToInt32(row["artvc_status"]);
 
-                sql += ClassArtVar.InsertVarianteStr(id, articulopater, articuloinv, articuloimp, classificacion,
+                sql += ClassArtVar.InsertVarianteStr(id, articulopater, articuloinv, articuloimp, clasificacion,
                     nombre, cantidad, precioneto, con, sin, general, activa, ncorto, a, r, g, b, bold,
-                    white, vern, img, imgtretch, pos, stat);
+                    white, vern, img, imgstretch, pos, stat);
             }
 
             return sql;
