@@ -36,7 +36,7 @@ namespace PelbeLix
             {
                 // Any failure, including a bad connection string, a timeout or an SQL error, is
                 // swallowed and reported only as a false return.
-                string xmen = Ex.ToString();
+                string mensaje = Ex.ToString();
             }
             return bolResult;
         }
@@ -66,7 +66,7 @@ namespace PelbeLix
             }
             catch (Exception ex)
             {
-                string forro = ex.ToString();
+                string mensaje = ex.ToString();
             }
             return bolResult;
         }
@@ -97,7 +97,7 @@ namespace PelbeLix
             }
             catch (Exception Ex)
             {
-                string xmen = Ex.ToString();
+                string mensaje = Ex.ToString();
             }
             return vboolRes;
         }
@@ -245,7 +245,7 @@ namespace PelbeLix
                 
             } catch(Exception Ex)
             {
-                string xmen = Ex.ToString();
+                string mensaje = Ex.ToString();
             }
             return bolResult;
         }
@@ -274,7 +274,7 @@ namespace PelbeLix
             }
             catch (Exception ex)
             {
-                string forro = ex.ToString();
+                string mensaje = ex.ToString();
             }
             return bolResult;
         }
@@ -301,7 +301,7 @@ namespace PelbeLix
             }
             catch (Exception Ex)
             {
-                string xmen = Ex.ToString();
+                string mensaje = Ex.ToString();
             }
             return vboolRes;
         }
