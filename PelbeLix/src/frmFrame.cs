@@ -414,8 +414,8 @@ namespace PelbeLix
                                     // The detail table is read without a row check. An empty table
                                     // skips the loop, leaves Flag true and marks the master sent
                                     // with no detail rows.
-                                    DataTable rs1RSE = ClassCxLoc.LeerEnvasesDetalle(masterid);
-                                    foreach (DataRow row1 in rs1RSE.Rows)
+                                    DataTable rs1 = ClassCxLoc.LeerEnvasesDetalle(masterid);
+                                    foreach (DataRow row1 in rs1.Rows)
                                     {
                                         #region original
                                         int iddetalle = Convert.ToInt32(row1["esdd_idmaster"]);
@@ -466,8 +466,8 @@ namespace PelbeLix
                     if (NubeActualizada)
                     {
                         //Pagos de Cliente a Cuenta de Credito
-                        DataTable rs1 = ClassCxLoc.LeerAbonoCreditoXNoEnviadosANube(); Boolean ZZ1 = ClassA.DatatableWhithRows(rs1);
-                        if (ZZ1)
+                        DataTable rs1 = ClassCxLoc.LeerAbonoCreditoXNoEnviadosANube(); Boolean HayPendientes = ClassA.DatatableWhithRows(rs1);
+                        if (HayPendientes)
                         {
                             foreach (DataRow row1 in rs1.Rows)
                             {
@@ -513,8 +513,8 @@ namespace PelbeLix
                     if (NubeActualizada)
                     {
                         //AbonoApartado
-                        DataTable rs1 = ClassCxLoc.LeerAbonoApartadoXNoEnviadosANube(); Boolean ZZ1 = ClassA.DatatableWhithRows(rs1);
-                        if (ZZ1)
+                        DataTable rs1 = ClassCxLoc.LeerAbonoApartadoXNoEnviadosANube(); Boolean HayPendientes = ClassA.DatatableWhithRows(rs1);
+                        if (HayPendientes)
                         {
                             foreach (DataRow row1 in rs1.Rows)
                             {
@@ -557,8 +557,8 @@ namespace PelbeLix
                     if (NubeActualizada)
                     {
                         //AbonoDomicilio
-                        DataTable rs1 = ClassCxLoc.LeerAbonoDomicilioXNoEnviadosANube(); Boolean ZZ1 = ClassA.DatatableWhithRows(rs1);
-                        if (ZZ1)
+                        DataTable rs1 = ClassCxLoc.LeerAbonoDomicilioXNoEnviadosANube(); Boolean HayPendientes = ClassA.DatatableWhithRows(rs1);
+                        if (HayPendientes)
                         {
                             foreach (DataRow row1 in rs1.Rows)
                             {
@@ -601,8 +601,8 @@ namespace PelbeLix
                     if (NubeActualizada)
                     {
                         //AbonoFactura
-                        DataTable rs1 = ClassCxLoc.LeerAbonoFacturaXNoEnviadosANube(); Boolean ZZ1 = ClassA.DatatableWhithRows(rs1);
-                        if (ZZ1)
+                        DataTable rs1 = ClassCxLoc.LeerAbonoFacturaXNoEnviadosANube(); Boolean HayPendientes = ClassA.DatatableWhithRows(rs1);
+                        if (HayPendientes)
                         {
                             foreach (DataRow row1 in rs1.Rows)
                             {
