@@ -108,7 +108,7 @@ namespace PelbeLix
                 bool detalleExistsIm = ClassA.DatatableWhithRows(dtTicketsDetIm);
                 bool detallesPedExist = ClassA.DatatableWhithRows(dtTicketsPed);
                 bool totalesExists = ClassA.DatatableWhithRows(dtTicketsFormas);
-                bool retencionesExits = ClassA.DatatableWhithRows(dtTicketFormasRecibida);
+                bool recibidaExists = ClassA.DatatableWhithRows(dtTicketFormasRecibida);
                 bool trasladosExists = ClassA.DatatableWhithRows(dtTicketsIvaImp);
 
                 // Pedimentos, received amounts and withholdings are optional. A ticket counts as
@@ -1845,27 +1845,27 @@ namespace PelbeLix
                 int Tidtemp = Convert.ToInt32(dr["ticdai_idtemp"]);
                 int Tidimpuesto = Convert.ToInt32(dr["ticdai_idimpuesto"]);
 
-                string saveQ = "INSERT ticketscanceladosdetivasimpuestos ";
-                saveQ += "(ticdai_idcancelado, ";
-                saveQ += "ticdai_idsucursal, ";
-                saveQ += "ticdai_idterminal, ";
-                saveQ += "ticdai_idtemp, ";
-                saveQ += "ticdai_idimpuesto) ";
-                saveQ += "VALUES ";
-                saveQ += "(";
-                saveQ += "{0}, ";
-                saveQ += "{1}, ";
-                saveQ += "{2}, ";
-                saveQ += "{3}, ";
-                saveQ += "{4} ";
-                saveQ += ");" + Environment.NewLine;
-                saveQ = String.Format(saveQ,
+                string q = "INSERT ticketscanceladosdetivasimpuestos ";
+                q += "(ticdai_idcancelado, ";
+                q += "ticdai_idsucursal, ";
+                q += "ticdai_idterminal, ";
+                q += "ticdai_idtemp, ";
+                q += "ticdai_idimpuesto) ";
+                q += "VALUES ";
+                q += "(";
+                q += "{0}, ";
+                q += "{1}, ";
+                q += "{2}, ";
+                q += "{3}, ";
+                q += "{4} ";
+                q += ");" + Environment.NewLine;
+                q = String.Format(q,
                     TidTicket,
                     TidSucursal,
                     TidTerminal,
                     Tidtemp,
                     Tidimpuesto);
-                query = query + saveQ;
+                query = query + q;
             }
             return query;
         }
