@@ -25,7 +25,7 @@ namespace PelbeLix
         /// </summary>
         public string InsertCfdiMM(DataTable dtCfdi)
         {
-            string slqQuery = string.Empty;
+            string sqlQuery = string.Empty;
 
 
             // Each row is handled on its own. Its statements are appended to the shared script, so
@@ -88,14 +88,14 @@ namespace PelbeLix
                 // terminal) before inserting them again. Running the script a second time for the
                 // same invoice therefore replaces its rows instead of duplicating them. Keep the
                 // deletes ahead of the inserts.
-                slqQuery += BorrarCfdiSingle(cfd_idlocal, cfd_idsucursal, cfd_idterminal);
-                slqQuery += BorrarCfdiDetSingle(cfd_idlocal, cfd_idsucursal, cfd_idterminal);
-                slqQuery += BorrarCfdiDetImpSingle(cfd_idlocal, cfd_idsucursal, cfd_idterminal);
-                slqQuery += BorrarCfdiTrasladosSingle(cfd_idlocal, cfd_idsucursal, cfd_idterminal);
-                slqQuery += BorrarCfdiRetencionesSingle(cfd_idlocal, cfd_idsucursal, cfd_idterminal);
-                slqQuery += BorrarCfdiDetPedimenSingle(cfd_idlocal, cfd_idsucursal, cfd_idterminal);
+                sqlQuery += BorrarCfdiSingle(cfd_idlocal, cfd_idsucursal, cfd_idterminal);
+                sqlQuery += BorrarCfdiDetSingle(cfd_idlocal, cfd_idsucursal, cfd_idterminal);
+                sqlQuery += BorrarCfdiDetImpSingle(cfd_idlocal, cfd_idsucursal, cfd_idterminal);
+                sqlQuery += BorrarCfdiTrasladosSingle(cfd_idlocal, cfd_idsucursal, cfd_idterminal);
+                sqlQuery += BorrarCfdiRetencionesSingle(cfd_idlocal, cfd_idsucursal, cfd_idterminal);
+                sqlQuery += BorrarCfdiDetPedimenSingle(cfd_idlocal, cfd_idsucursal, cfd_idterminal);
 
-                slqQuery += InsertCfdi(cfd_idlocal,
+                sqlQuery += InsertCfdi(cfd_idlocal,
                         cfd_idsucursal,
                         cfd_idterminal,
                         cfd_idticket,
@@ -151,22 +151,22 @@ namespace PelbeLix
                 // invoice's sucursal and terminal. So every child row takes the parent's branch
                 // and terminal, whatever it held locally.
                 DataTable dtConceptos = LeerCfdiDetalle(cfd_idlocal);
-                slqQuery += InsertCFDI_Detalle(cfd_idlocal, cfd_idsucursal, cfd_idterminal, dtConceptos);
+                sqlQuery += InsertCFDI_Detalle(cfd_idlocal, cfd_idsucursal, cfd_idterminal, dtConceptos);
 
                 DataTable dtImpuestos = LeerCfdiDetImpuestos(cfd_idlocal);
-                slqQuery += InsertCFDI_DetImp(cfd_idlocal, cfd_idsucursal, cfd_idterminal, dtImpuestos);
+                sqlQuery += InsertCFDI_DetImp(cfd_idlocal, cfd_idsucursal, cfd_idterminal, dtImpuestos);
 
                 DataTable dtTraslados = LeerCfdiTraslados(cfd_idlocal);
-                slqQuery += InsertCFDI_Traslados(cfd_idlocal, cfd_idsucursal, cfd_idterminal, dtTraslados);
+                sqlQuery += InsertCFDI_Traslados(cfd_idlocal, cfd_idsucursal, cfd_idterminal, dtTraslados);
 
                 DataTable dtRetenciones = LeerCfdiRetenciones(cfd_idlocal);
-                slqQuery += InsertCFDI_Retenciones(cfd_idlocal, cfd_idsucursal, cfd_idterminal, dtRetenciones);
+                sqlQuery += InsertCFDI_Retenciones(cfd_idlocal, cfd_idsucursal, cfd_idterminal, dtRetenciones);
 
                 DataTable dtPedimentos = LeerCfdiPedimentos(cfd_idlocal);
-                slqQuery += InsertCFDI_Pedimentos(cfd_idlocal, cfd_idsucursal, cfd_idterminal, dtPedimentos);
+                sqlQuery += InsertCFDI_Pedimentos(cfd_idlocal, cfd_idsucursal, cfd_idterminal, dtPedimentos);
             }
 
-            return slqQuery;
+            return sqlQuery;
         }
 
         /// <summary>
