@@ -402,9 +402,9 @@ namespace PelbeLix
                         // For branch 3 and terminal 7 this gives "@almajus3t7". The declaration
                         // goes in front of the insert script so the script built by InsertAjustes
                         // can use the variable inside the same call.
-                        string mnmVariable = "@almajus" + ClassO.IdSucursal + "t" + ClassO.IdTerminal;
-                        string strCompleto = ClassA.VariableDeclarar(mnmVariable, "INT");
-                        strCompleto += ClassInv.InsertAjustes(dtTickets, mnmVariable);
+                        string nombrevar = "@almajus" + ClassO.IdSucursal + "t" + ClassO.IdTerminal;
+                        string strCompleto = ClassA.VariableDeclarar(nombrevar, "INT");
+                        strCompleto += ClassInv.InsertAjustes(dtTickets, nombrevar);
                         string nombrequery = "vnsaes" + ClassO.IdSucursal + "t" + ClassO.IdTerminal;
                         exitoso = ClassA.LlamarSp(nombrequery, strCompleto, "nube");
                         if (exitoso)
