@@ -615,12 +615,12 @@ namespace PelbeLix
                     ICodigos = dtArtistr.Rows.Count;
                 }
 
-                DataTable dtAttributos = ClassAA.LeerAtributosTabla(art_id);
-                DTwithRows = ClassA.DatatableWhithRows(dtAttributos);
+                DataTable dtAtributos = ClassAA.LeerAtributosTabla(art_id);
+                DTwithRows = ClassA.DatatableWhithRows(dtAtributos);
                 if (DTwithRows)
                 {
-                    rtaString += IngresarArticuloAtributos(dtAttributos);
-                    IAtributos = dtAttributos.Rows.Count;
+                    rtaString += IngresarArticuloAtributos(dtAtributos);
+                    IAtributos = dtAtributos.Rows.Count;
                 }
 
                 DataTable dtImpuestos = ClassI.LeerArticulosImpuestosTabla(art_id);
