@@ -45,7 +45,7 @@ namespace PelbeLix{
         /// </summary>
         public Int64 SiguienteConsecutivo()
         {
-            Int64 num = (long) 0;
+            Int64 num = 0;
             if (claseTemporal.NubeAmazon){
                 num = this.ClassAmbGlobMy.SiguienteConsecutivo();
             }else{
