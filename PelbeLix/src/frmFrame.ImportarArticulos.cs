@@ -458,15 +458,15 @@ namespace PelbeLix
                     long consfil = Convert.ToInt64(filter["artf_consecutivo"]);
                     int idfil = Convert.ToInt32(filter["artf_id"]);
                     string nomfil = (filter["artf_nombre"].ToString());
-                    int posfil = Convert.ToInt32(filter["artf_activox"]);
-                    int negfil = Convert.ToInt32(filter["artf_activoz"]);
+                    int activoxfil = Convert.ToInt32(filter["artf_activox"]);
+                    int activozfil = Convert.ToInt32(filter["artf_activoz"]);
                     int favfil = Convert.ToInt32(filter["artf_favorito"]);
                     int statfil = Convert.ToInt32(filter["artf_status"]);
 
                     // Delete comes before insert, so a filter that already exists locally is
                     // replaced instead of duplicated.
                     string sqlfil = ClassArtFiltrosEspLoc.DeleteFiltroStr(idfil);
-                    sqlfil += ClassArtFiltrosEspLoc.InsertFiltroStr(consfil, idfil, nomfil, posfil, negfil,
+                    sqlfil += ClassArtFiltrosEspLoc.InsertFiltroStr(consfil, idfil, nomfil, activoxfil, activozfil,
                         favfil, statfil);
 
                     // Details are deleted whether or not new ones exist, so a filter's local
