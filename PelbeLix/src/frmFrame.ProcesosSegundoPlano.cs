@@ -179,8 +179,8 @@ namespace PelbeLix
                     string artc_compracontenido = dr["artc_compracontenido"].ToString();
                     string artc_compraumv = dr["artc_compraumv"].ToString();
                     string artc_compramoneda = dr["artc_compramoneda"].ToString();
-                    string artc_artc_compracosto = dr["artc_compracosto"].ToString();
-                    string artc_artc_compracostoant = dr["artc_compracostoant"].ToString();
+                    string artc_compracosto = dr["artc_compracosto"].ToString();
+                    string artc_compracostoant = dr["artc_compracostoant"].ToString();
                     string artc_ventaprecio = dr["artc_ventaprecio"].ToString();
                     string artc_ventaprecioant = dr["artc_ventaprecioant"].ToString();
                     int artc_escala = Convert.ToInt32(dr["artc_idescala"]);
@@ -200,7 +200,7 @@ namespace PelbeLix
                         // id. ncar only counts rows actually added.
                         string idtempcardexcar = "@nidtempcar" + ncar.ToString();
                         queryNube += ClassArtN.SiguienteIdTempKardex(idtempcardexcar);
-                        queryNube += ClassArtN.InsertKardex(idtempcardexcar, fecha, idmovimiento, movimiento, idsucursal, sucursal, idterminal, terminal, idusuario, usuario, idcliente, cliente, idticket, ticket, idticketcancel, ticketcancel, idfactura, factura, idnotacredito, notacredito, idcotizacion, idcompra, idinventario, idtraspasoentrada, idtraspasosalida, idarticulo, articulo, codigo, codigoalterno, compraumc, compracontenido, compraumv, clavesat, compracosto, margen, ventaprecio, moneda, marca, cla1, cla2, existenciaant, existenciaaju, existenciafin, existenciaant2, existenciaaju2, existenciafin2, artc_compraumc, artc_compracontenido, artc_compraumv, artc_compramoneda, artc_artc_compracosto, artc_artc_compracostoant, artc_ventaprecio, artc_ventaprecioant, artc_escala, artc_escalades, artc_escalaprecio, artc_observaciones, artc_subido);
+                        queryNube += ClassArtN.InsertKardex(idtempcardexcar, fecha, idmovimiento, movimiento, idsucursal, sucursal, idterminal, terminal, idusuario, usuario, idcliente, cliente, idticket, ticket, idticketcancel, ticketcancel, idfactura, factura, idnotacredito, notacredito, idcotizacion, idcompra, idinventario, idtraspasoentrada, idtraspasosalida, idarticulo, articulo, codigo, codigoalterno, compraumc, compracontenido, compraumv, clavesat, compracosto, margen, ventaprecio, moneda, marca, cla1, cla2, existenciaant, existenciaaju, existenciafin, existenciaant2, existenciaaju2, existenciafin2, artc_compraumc, artc_compracontenido, artc_compraumv, artc_compramoneda, artc_compracosto, artc_compracostoant, artc_ventaprecio, artc_ventaprecioant, artc_escala, artc_escalades, artc_escalaprecio, artc_observaciones, artc_subido);
                         queryLocal += ClassArtL.UpdateArticuloKardex(idtemp, idsucursal, idterminal, idarticulo);
                         bgSubirKardex.ReportProgress(1);
                     }
