@@ -31,8 +31,8 @@ namespace PelbeLix{
         {
             System.Data.DataTable dt = LeerJalmenia(idorigo);
 
-            bool dtt = this.ClassA.DatatableWhithRows(dt);
-            if (dtt)
+            bool Registros = this.ClassA.DatatableWhithRows(dt);
+            if (Registros)
             {
                 IdSucursal = Convert.ToInt32(dt.Rows[0]["ori_idsucursal"]);
                 IdTerminal = Convert.ToInt32(dt.Rows[0]["ori_idterminal"]);
