@@ -24,47 +24,36 @@ namespace PelbeLix
             // flag follows the same split.
             if (claseTemporal.NubeAmazon)
             {
-                string str2 = str;
                 // The leading DROP clears a scratch table left behind by an earlier run that
                 // stopped before its final DROP. Without it, filling the scratch table would add
                 // to old rows.
-                str = str2 + "DROP TABLE IF EXISTS sucursalesimpresoras" + idterminal.ToString() + ";" + Environment.NewLine;
-                string str3 = str;
+                str = str + "DROP TABLE IF EXISTS sucursalesimpresoras" + idterminal.ToString() + ";" + Environment.NewLine;
                 // LIKE gives the scratch table the same columns in the same order as the live
                 // table. The later INSERT ... SELECT * with no column list depends on that order.
-                str = str3 + "CREATE TABLE sucursalesimpresoras" + idterminal.ToString() + " LIKE sucursalesimpresoras;" + Environment.NewLine;
-                string str4 = str;
-                str = str4 + "INSERT INTO sucursalesimpresoras" + idterminal.ToString() + " SELECT * FROM sucursalesimpresoras WHERE emp_idsucursal = " + idsucheredar.ToString() + ";" + Environment.NewLine;
-                string str5 = str;
+                str = str + "CREATE TABLE sucursalesimpresoras" + idterminal.ToString() + " LIKE sucursalesimpresoras;" + Environment.NewLine;
+                str = str + "INSERT INTO sucursalesimpresoras" + idterminal.ToString() + " SELECT * FROM sucursalesimpresoras WHERE emp_idsucursal = " + idsucheredar.ToString() + ";" + Environment.NewLine;
                 // The consecutivo text is spliced into the SQL exactly as given, so it must
                 // already be a valid SQL literal. Every staged printer row gets that same
                 // emp_consecutivo along with the new branch id.
-                str = str5 + "UPDATE sucursalesimpresoras" + idterminal.ToString() + " SET emp_consecutivo = " + consecutivo + ", emp_idsucursal = " + idsucursal.ToString() + ";" + Environment.NewLine;
-                string str6 = str;
+                str = str + "UPDATE sucursalesimpresoras" + idterminal.ToString() + " SET emp_consecutivo = " + consecutivo + ", emp_idsucursal = " + idsucursal.ToString() + ";" + Environment.NewLine;
                 // Only one printer row goes back into the live table, even when the source branch
                 // has several. With no ORDER BY, MySQL decides which row that is.
-                str = str6 + "INSERT INTO sucursalesimpresoras SELECT * FROM sucursalesimpresoras" + idterminal.ToString() + " LIMIT 1;" + Environment.NewLine;
-                string str7 = str;
-                str = str7 + "DROP TABLE IF EXISTS sucursalesimpresoras" + idterminal.ToString() + ";" + Environment.NewLine;
+                str = str + "INSERT INTO sucursalesimpresoras SELECT * FROM sucursalesimpresoras" + idterminal.ToString() + " LIMIT 1;" + Environment.NewLine;
+                str = str + "DROP TABLE IF EXISTS sucursalesimpresoras" + idterminal.ToString() + ";" + Environment.NewLine;
             }
             else
             {
-                string str8 = str;
                 // SELECT INTO fails when the target table already exists, so this DROP must stay
                 // ahead of it.
-                str = str8 + "DROP TABLE IF EXISTS sucursalesimpresoras" + idterminal.ToString() + ";" + Environment.NewLine;
-                string str9 = str;
+                str = str + "DROP TABLE IF EXISTS sucursalesimpresoras" + idterminal.ToString() + ";" + Environment.NewLine;
                 // SELECT INTO creates the scratch table from the live table's columns, so this
                 // path needs no separate CREATE step.
-                str = str9 + "SELECT * INTO sucursalesimpresoras" + idterminal.ToString() + " FROM sucursalesimpresoras WHERE emp_idsucursal = " + idsucheredar.ToString() + ";" + Environment.NewLine;
-                string str10 = str;
-                str = str10 + "UPDATE sucursalesimpresoras" + idterminal.ToString() + " SET emp_consecutivo = " + consecutivo + ", emp_idsucursal = " + idsucursal.ToString() + ";" + Environment.NewLine;
-                string str11 = str;
+                str = str + "SELECT * INTO sucursalesimpresoras" + idterminal.ToString() + " FROM sucursalesimpresoras WHERE emp_idsucursal = " + idsucheredar.ToString() + ";" + Environment.NewLine;
+                str = str + "UPDATE sucursalesimpresoras" + idterminal.ToString() + " SET emp_consecutivo = " + consecutivo + ", emp_idsucursal = " + idsucursal.ToString() + ";" + Environment.NewLine;
                 // Same single-row rule as the MySQL script. TOP(1) without ORDER BY lets SQL
                 // Server choose the row.
-                str = str11 + "INSERT INTO sucursalesimpresoras SELECT TOP(1) * FROM sucursalesimpresoras" + idterminal.ToString() + ";" + Environment.NewLine;
-                string str12 = str;
-                str = str12 + "DROP TABLE IF EXISTS sucursalesimpresoras" + idterminal.ToString() + ";" + Environment.NewLine;
+                str = str + "INSERT INTO sucursalesimpresoras SELECT TOP(1) * FROM sucursalesimpresoras" + idterminal.ToString() + ";" + Environment.NewLine;
+                str = str + "DROP TABLE IF EXISTS sucursalesimpresoras" + idterminal.ToString() + ";" + Environment.NewLine;
             }
             return str;
         }
@@ -80,37 +69,26 @@ namespace PelbeLix
             string str = string.Empty;
             if (claseTemporal.NubeAmazon)
             {
-                string str2 = str;
-                str = str2 + "DROP TABLE IF EXISTS sucursalespreciosarticulos" + idterminal.ToString() + ";" + Environment.NewLine;
-                string str3 = str;
-                str = str3 + "CREATE TABLE sucursalespreciosarticulos" + idterminal.ToString() + " LIKE sucursalespreciosarticulos;" + Environment.NewLine;
-                string str4 = str;
-                str = str4 + "INSERT INTO sucursalespreciosarticulos" + idterminal.ToString() + " SELECT * FROM sucursalespreciosarticulos WHERE spre_idsucursal = " + idsucheredar.ToString() + ";" + Environment.NewLine;
-                string str5 = str;
+                str = str + "DROP TABLE IF EXISTS sucursalespreciosarticulos" + idterminal.ToString() + ";" + Environment.NewLine;
+                str = str + "CREATE TABLE sucursalespreciosarticulos" + idterminal.ToString() + " LIKE sucursalespreciosarticulos;" + Environment.NewLine;
+                str = str + "INSERT INTO sucursalespreciosarticulos" + idterminal.ToString() + " SELECT * FROM sucursalespreciosarticulos WHERE spre_idsucursal = " + idsucheredar.ToString() + ";" + Environment.NewLine;
                 // Every staged row is moved to the new branch, and no other column is changed. Any
                 // other key values are carried over unchanged from the source rows.
-                str = str5 + "UPDATE sucursalespreciosarticulos" + idterminal.ToString() + " SET spre_idsucursal = " + idsucursal.ToString() + ";" + Environment.NewLine;
-                string str6 = str;
+                str = str + "UPDATE sucursalespreciosarticulos" + idterminal.ToString() + " SET spre_idsucursal = " + idsucursal.ToString() + ";" + Environment.NewLine;
                 // The INSERT has no column list and relies on the scratch table matching the live
                 // table's column order. Rows already stored under idsucursal are not removed
                 // first. Running the script twice for the same branch adds the rows again unless a
                 // key on the table rejects them.
-                str = str6 + "INSERT INTO sucursalespreciosarticulos SELECT * FROM sucursalespreciosarticulos" + idterminal.ToString() + ";" + Environment.NewLine;
-                string str7 = str;
-                str = str7 + "DROP TABLE IF EXISTS sucursalespreciosarticulos" + idterminal.ToString() + ";" + Environment.NewLine;
+                str = str + "INSERT INTO sucursalespreciosarticulos SELECT * FROM sucursalespreciosarticulos" + idterminal.ToString() + ";" + Environment.NewLine;
+                str = str + "DROP TABLE IF EXISTS sucursalespreciosarticulos" + idterminal.ToString() + ";" + Environment.NewLine;
             }
             else
             {
-                string str8 = str;
-                str = str8 + "DROP TABLE IF EXISTS sucursalespreciosarticulos" + idterminal.ToString() + ";" + Environment.NewLine;
-                string str9 = str;
-                str = str9 + "SELECT * INTO sucursalespreciosarticulos" + idterminal.ToString() + " FROM sucursalespreciosarticulos WHERE spre_idsucursal = " + idsucheredar.ToString() + ";" + Environment.NewLine;
-                string str10 = str;
-                str = str10 + "UPDATE sucursalespreciosarticulos" + idterminal.ToString() + " SET spre_idsucursal = " + idsucursal.ToString() + ";" + Environment.NewLine;
-                string str11 = str;
-                str = str11 + "INSERT INTO sucursalespreciosarticulos SELECT * FROM sucursalespreciosarticulos" + idterminal.ToString() + ";" + Environment.NewLine;
-                string str12 = str;
-                str = str12 + "DROP TABLE IF EXISTS sucursalespreciosarticulos" + idterminal.ToString() + ";" + Environment.NewLine;
+                str = str + "DROP TABLE IF EXISTS sucursalespreciosarticulos" + idterminal.ToString() + ";" + Environment.NewLine;
+                str = str + "SELECT * INTO sucursalespreciosarticulos" + idterminal.ToString() + " FROM sucursalespreciosarticulos WHERE spre_idsucursal = " + idsucheredar.ToString() + ";" + Environment.NewLine;
+                str = str + "UPDATE sucursalespreciosarticulos" + idterminal.ToString() + " SET spre_idsucursal = " + idsucursal.ToString() + ";" + Environment.NewLine;
+                str = str + "INSERT INTO sucursalespreciosarticulos SELECT * FROM sucursalespreciosarticulos" + idterminal.ToString() + ";" + Environment.NewLine;
+                str = str + "DROP TABLE IF EXISTS sucursalespreciosarticulos" + idterminal.ToString() + ";" + Environment.NewLine;
             }
             return str;
         }
@@ -125,31 +103,20 @@ namespace PelbeLix
             string str = string.Empty;
             if (claseTemporal.NubeAmazon)
             {
-                string str2 = str;
-                str = str2 + "DROP TABLE IF EXISTS escalasdeprecioarticulos" + idterminal.ToString() + ";" + Environment.NewLine;
-                string str3 = str;
-                str = str3 + "CREATE TABLE escalasdeprecioarticulos" + idterminal.ToString() + " LIKE escalasdeprecioarticulos;" + Environment.NewLine;
-                string str4 = str;
-                str = str4 + "INSERT INTO escalasdeprecioarticulos" + idterminal.ToString() + " SELECT * FROM escalasdeprecioarticulos WHERE esca_idsucursal = " + idsucheredar.ToString() + ";" + Environment.NewLine;
-                string str5 = str;
-                str = str5 + "UPDATE escalasdeprecioarticulos" + idterminal.ToString() + " SET esca_idsucursal = " + idsucursal.ToString() + ";" + Environment.NewLine;
-                string str6 = str;
-                str = str6 + "INSERT INTO escalasdeprecioarticulos SELECT * FROM escalasdeprecioarticulos" + idterminal.ToString() + ";" + Environment.NewLine;
-                string str7 = str;
-                str = str7 + "DROP TABLE IF EXISTS escalasdeprecioarticulos" + idterminal.ToString() + ";" + Environment.NewLine;
+                str = str + "DROP TABLE IF EXISTS escalasdeprecioarticulos" + idterminal.ToString() + ";" + Environment.NewLine;
+                str = str + "CREATE TABLE escalasdeprecioarticulos" + idterminal.ToString() + " LIKE escalasdeprecioarticulos;" + Environment.NewLine;
+                str = str + "INSERT INTO escalasdeprecioarticulos" + idterminal.ToString() + " SELECT * FROM escalasdeprecioarticulos WHERE esca_idsucursal = " + idsucheredar.ToString() + ";" + Environment.NewLine;
+                str = str + "UPDATE escalasdeprecioarticulos" + idterminal.ToString() + " SET esca_idsucursal = " + idsucursal.ToString() + ";" + Environment.NewLine;
+                str = str + "INSERT INTO escalasdeprecioarticulos SELECT * FROM escalasdeprecioarticulos" + idterminal.ToString() + ";" + Environment.NewLine;
+                str = str + "DROP TABLE IF EXISTS escalasdeprecioarticulos" + idterminal.ToString() + ";" + Environment.NewLine;
             }
             else
             {
-                string str8 = str;
-                str = str8 + "DROP TABLE IF EXISTS escalasdeprecioarticulos" + idterminal.ToString() + ";" + Environment.NewLine;
-                string str9 = str;
-                str = str9 + "SELECT * INTO escalasdeprecioarticulos" + idterminal.ToString() + " FROM escalasdeprecioarticulos WHERE esca_idsucursal = " + idsucheredar.ToString() + ";" + Environment.NewLine;
-                string str10 = str;
-                str = str10 + "UPDATE escalasdeprecioarticulos" + idterminal.ToString() + " SET esca_idsucursal = " + idsucursal.ToString() + ";" + Environment.NewLine;
-                string str11 = str;
-                str = str11 + "INSERT INTO escalasdeprecioarticulos SELECT * FROM escalasdeprecioarticulos" + idterminal.ToString() + ";" + Environment.NewLine;
-                string str12 = str;
-                str = str12 + "DROP TABLE IF EXISTS escalasdeprecioarticulos" + idterminal.ToString() + ";" + Environment.NewLine;
+                str = str + "DROP TABLE IF EXISTS escalasdeprecioarticulos" + idterminal.ToString() + ";" + Environment.NewLine;
+                str = str + "SELECT * INTO escalasdeprecioarticulos" + idterminal.ToString() + " FROM escalasdeprecioarticulos WHERE esca_idsucursal = " + idsucheredar.ToString() + ";" + Environment.NewLine;
+                str = str + "UPDATE escalasdeprecioarticulos" + idterminal.ToString() + " SET esca_idsucursal = " + idsucursal.ToString() + ";" + Environment.NewLine;
+                str = str + "INSERT INTO escalasdeprecioarticulos SELECT * FROM escalasdeprecioarticulos" + idterminal.ToString() + ";" + Environment.NewLine;
+                str = str + "DROP TABLE IF EXISTS escalasdeprecioarticulos" + idterminal.ToString() + ";" + Environment.NewLine;
             }
             return str;
         }
@@ -164,31 +131,20 @@ namespace PelbeLix
             string str = string.Empty;
             if (claseTemporal.NubeAmazon)
             {
-                string s = str;
-                str = s + "DROP TABLE IF EXISTS articuloscomisiones" + idterminal.ToString() + ";" + Environment.NewLine;
-                string str3 = str;
-                str = str3 + "CREATE TABLE articuloscomisiones" + idterminal.ToString() + " LIKE articuloscomisiones;" + Environment.NewLine;
-                string str4 = str;
-                str = str4 + "INSERT INTO articuloscomisiones" + idterminal.ToString() + " SELECT * FROM articuloscomisiones WHERE artc_idsucursal = " + idsucheredar.ToString() + ";" + Environment.NewLine;
-                string str5 = str;
-                str = str5 + "UPDATE articuloscomisiones" + idterminal.ToString() + " SET artc_idsucursal = " + idsucursal.ToString() + ";" + Environment.NewLine;
-                string str6 = str;
-                str = str6 + "INSERT INTO articuloscomisiones SELECT * FROM articuloscomisiones" + idterminal.ToString() + ";" + Environment.NewLine;
-                string str7 = str;
-                str = str7 + "DROP TABLE IF EXISTS articuloscomisiones" + idterminal.ToString() + ";" + Environment.NewLine;
+                str = str + "DROP TABLE IF EXISTS articuloscomisiones" + idterminal.ToString() + ";" + Environment.NewLine;
+                str = str + "CREATE TABLE articuloscomisiones" + idterminal.ToString() + " LIKE articuloscomisiones;" + Environment.NewLine;
+                str = str + "INSERT INTO articuloscomisiones" + idterminal.ToString() + " SELECT * FROM articuloscomisiones WHERE artc_idsucursal = " + idsucheredar.ToString() + ";" + Environment.NewLine;
+                str = str + "UPDATE articuloscomisiones" + idterminal.ToString() + " SET artc_idsucursal = " + idsucursal.ToString() + ";" + Environment.NewLine;
+                str = str + "INSERT INTO articuloscomisiones SELECT * FROM articuloscomisiones" + idterminal.ToString() + ";" + Environment.NewLine;
+                str = str + "DROP TABLE IF EXISTS articuloscomisiones" + idterminal.ToString() + ";" + Environment.NewLine;
             }
             else
             {
-                string s = str;
-                str = s + "DROP TABLE IF EXISTS articuloscomisiones" + idterminal.ToString() + ";" + Environment.NewLine;
-                string str3 = str;
-                str = str3 + "SELECT * INTO articuloscomisiones" + idterminal.ToString() + " FROM articuloscomisiones WHERE artc_idsucursal = " + idsucheredar.ToString() + ";" + Environment.NewLine;
-                string str4 = str;
-                str = str4 + "UPDATE articuloscomisiones" + idterminal.ToString() + " SET artc_idsucursal = " + idsucursal.ToString() + ";" + Environment.NewLine;
-                string str5 = str;
-                str = str5 + "INSERT INTO articuloscomisiones SELECT * FROM articuloscomisiones" + idterminal.ToString() + ";" + Environment.NewLine;
-                string str6 = str;
-                str = str6 + "DROP TABLE IF EXISTS articuloscomisiones" + idterminal.ToString() + ";" + Environment.NewLine;
+                str = str + "DROP TABLE IF EXISTS articuloscomisiones" + idterminal.ToString() + ";" + Environment.NewLine;
+                str = str + "SELECT * INTO articuloscomisiones" + idterminal.ToString() + " FROM articuloscomisiones WHERE artc_idsucursal = " + idsucheredar.ToString() + ";" + Environment.NewLine;
+                str = str + "UPDATE articuloscomisiones" + idterminal.ToString() + " SET artc_idsucursal = " + idsucursal.ToString() + ";" + Environment.NewLine;
+                str = str + "INSERT INTO articuloscomisiones SELECT * FROM articuloscomisiones" + idterminal.ToString() + ";" + Environment.NewLine;
+                str = str + "DROP TABLE IF EXISTS articuloscomisiones" + idterminal.ToString() + ";" + Environment.NewLine;
             }
             return str;
         }
@@ -203,31 +159,20 @@ namespace PelbeLix
             string str = string.Empty;
             if (claseTemporal.NubeAmazon)
             {
-                string s = str;
-                str = s + "DROP TABLE IF EXISTS articulospromocionesdetalle" + idterminal.ToString() + ";" + Environment.NewLine;
-                string str3 = str;
-                str = str3 + "CREATE TABLE articulospromocionesdetalle" + idterminal.ToString() + " LIKE articulospromocionesdetalle;" + Environment.NewLine;
-                string str4 = str;
-                str = str4 + "INSERT INTO articulospromocionesdetalle" + idterminal.ToString() + " SELECT * FROM articulospromocionesdetalle WHERE artpd_idsucursal = " + idsucheredar.ToString() + ";" + Environment.NewLine;
-                string str5 = str;
-                str = str5 + "UPDATE articulospromocionesdetalle" + idterminal.ToString() + " SET artpd_idsucursal = " + idsucursal.ToString() + ";" + Environment.NewLine;
-                string str6 = str;
-                str = str6 + "INSERT INTO articulospromocionesdetalle SELECT * FROM articulospromocionesdetalle" + idterminal.ToString() + ";" + Environment.NewLine;
-                string str7 = str;
-                str = str7 + "DROP TABLE IF EXISTS articulospromocionesdetalle" + idterminal.ToString() + ";" + Environment.NewLine;
+                str = str + "DROP TABLE IF EXISTS articulospromocionesdetalle" + idterminal.ToString() + ";" + Environment.NewLine;
+                str = str + "CREATE TABLE articulospromocionesdetalle" + idterminal.ToString() + " LIKE articulospromocionesdetalle;" + Environment.NewLine;
+                str = str + "INSERT INTO articulospromocionesdetalle" + idterminal.ToString() + " SELECT * FROM articulospromocionesdetalle WHERE artpd_idsucursal = " + idsucheredar.ToString() + ";" + Environment.NewLine;
+                str = str + "UPDATE articulospromocionesdetalle" + idterminal.ToString() + " SET artpd_idsucursal = " + idsucursal.ToString() + ";" + Environment.NewLine;
+                str = str + "INSERT INTO articulospromocionesdetalle SELECT * FROM articulospromocionesdetalle" + idterminal.ToString() + ";" + Environment.NewLine;
+                str = str + "DROP TABLE IF EXISTS articulospromocionesdetalle" + idterminal.ToString() + ";" + Environment.NewLine;
             }
             else
             {
-                string s = str;
-                str = s + "DROP TABLE IF EXISTS articulospromocionesdetalle" + idterminal.ToString() + ";" + Environment.NewLine;
-                string str3 = str;
-                str = str3 + "SELECT * INTO articulospromocionesdetalle" + idterminal.ToString() + " FROM articulospromocionesdetalle WHERE artpd_idsucursal = " + idsucheredar.ToString() + ";" + Environment.NewLine;
-                string str4 = str;
-                str = str4 + "UPDATE articulospromocionesdetalle" + idterminal.ToString() + " SET artpd_idsucursal = " + idsucursal.ToString() + ";" + Environment.NewLine;
-                string str5 = str;
-                str = str5 + "INSERT INTO articulospromocionesdetalle SELECT * FROM articulospromocionesdetalle" + idterminal.ToString() + ";" + Environment.NewLine;
-                string str6 = str;
-                str = str6 + "DROP TABLE IF EXISTS articulospromocionesdetalle" + idterminal.ToString() + ";" + Environment.NewLine;
+                str = str + "DROP TABLE IF EXISTS articulospromocionesdetalle" + idterminal.ToString() + ";" + Environment.NewLine;
+                str = str + "SELECT * INTO articulospromocionesdetalle" + idterminal.ToString() + " FROM articulospromocionesdetalle WHERE artpd_idsucursal = " + idsucheredar.ToString() + ";" + Environment.NewLine;
+                str = str + "UPDATE articulospromocionesdetalle" + idterminal.ToString() + " SET artpd_idsucursal = " + idsucursal.ToString() + ";" + Environment.NewLine;
+                str = str + "INSERT INTO articulospromocionesdetalle SELECT * FROM articulospromocionesdetalle" + idterminal.ToString() + ";" + Environment.NewLine;
+                str = str + "DROP TABLE IF EXISTS articulospromocionesdetalle" + idterminal.ToString() + ";" + Environment.NewLine;
             }
             return str;
         }
@@ -241,31 +186,20 @@ namespace PelbeLix
             string str = string.Empty;
             if (claseTemporal.NubeAmazon)
             {
-                string s = str;
-                str = s + "DROP TABLE IF EXISTS articulospromocioneshorarios" + idterminal.ToString() + ";" + Environment.NewLine;
-                string str3 = str;
-                str = str3 + "CREATE TABLE articulospromocioneshorarios" + idterminal.ToString() + " LIKE articulospromocioneshorarios;" + Environment.NewLine;
-                string str4 = str;
-                str = str4 + "INSERT INTO articulospromocioneshorarios" + idterminal.ToString() + " SELECT * FROM articulospromocioneshorarios WHERE artph_idsucursal = " + idsucheredar.ToString() + ";" + Environment.NewLine;
-                string str5 = str;
-                str = str5 + "UPDATE articulospromocioneshorarios" + idterminal.ToString() + " SET artph_idsucursal = " + idsucursal.ToString() + ";" + Environment.NewLine;
-                string str6 = str;
-                str = str6 + "INSERT INTO articulospromocioneshorarios SELECT * FROM articulospromocioneshorarios" + idterminal.ToString() + ";" + Environment.NewLine;
-                string str7 = str;
-                str = str7 + "DROP TABLE IF EXISTS articulospromocioneshorarios" + idterminal.ToString() + ";" + Environment.NewLine;
+                str = str + "DROP TABLE IF EXISTS articulospromocioneshorarios" + idterminal.ToString() + ";" + Environment.NewLine;
+                str = str + "CREATE TABLE articulospromocioneshorarios" + idterminal.ToString() + " LIKE articulospromocioneshorarios;" + Environment.NewLine;
+                str = str + "INSERT INTO articulospromocioneshorarios" + idterminal.ToString() + " SELECT * FROM articulospromocioneshorarios WHERE artph_idsucursal = " + idsucheredar.ToString() + ";" + Environment.NewLine;
+                str = str + "UPDATE articulospromocioneshorarios" + idterminal.ToString() + " SET artph_idsucursal = " + idsucursal.ToString() + ";" + Environment.NewLine;
+                str = str + "INSERT INTO articulospromocioneshorarios SELECT * FROM articulospromocioneshorarios" + idterminal.ToString() + ";" + Environment.NewLine;
+                str = str + "DROP TABLE IF EXISTS articulospromocioneshorarios" + idterminal.ToString() + ";" + Environment.NewLine;
             }
             else
             {
-                string s = str;
-                str = s + "DROP TABLE IF EXISTS articulospromocioneshorarios" + idterminal.ToString() + ";" + Environment.NewLine;
-                string str3 = str;
-                str = str3 + "SELECT * INTO articulospromocioneshorarios" + idterminal.ToString() + " FROM articulospromocioneshorarios WHERE artph_idsucursal = " + idsucheredar.ToString() + ";" + Environment.NewLine;
-                string str4 = str;
-                str = str4 + "UPDATE articulospromocioneshorarios" + idterminal.ToString() + " SET artph_idsucursal = " + idsucursal.ToString() + ";" + Environment.NewLine;
-                string str5 = str;
-                str = str5 + "INSERT INTO articulospromocioneshorarios SELECT * FROM articulospromocioneshorarios" + idterminal.ToString() + ";" + Environment.NewLine;
-                string str6 = str;
-                str = str6 + "DROP TABLE IF EXISTS articulospromocioneshorarios" + idterminal.ToString() + ";" + Environment.NewLine;
+                str = str + "DROP TABLE IF EXISTS articulospromocioneshorarios" + idterminal.ToString() + ";" + Environment.NewLine;
+                str = str + "SELECT * INTO articulospromocioneshorarios" + idterminal.ToString() + " FROM articulospromocioneshorarios WHERE artph_idsucursal = " + idsucheredar.ToString() + ";" + Environment.NewLine;
+                str = str + "UPDATE articulospromocioneshorarios" + idterminal.ToString() + " SET artph_idsucursal = " + idsucursal.ToString() + ";" + Environment.NewLine;
+                str = str + "INSERT INTO articulospromocioneshorarios SELECT * FROM articulospromocioneshorarios" + idterminal.ToString() + ";" + Environment.NewLine;
+                str = str + "DROP TABLE IF EXISTS articulospromocioneshorarios" + idterminal.ToString() + ";" + Environment.NewLine;
             }
             return str;
         }
@@ -279,34 +213,23 @@ namespace PelbeLix
             string str = string.Empty;
             if (claseTemporal.NubeAmazon)
             {
-                string s = str;
-                str = s + "DROP TABLE IF EXISTS articulosclasificacion2impuestos" + idterminal.ToString() + ";" + Environment.NewLine;
-                string str3 = str;
-                str = str3 + "CREATE TABLE articulosclasificacion2impuestos" + idterminal.ToString() + " LIKE articulosclasificacion2impuestos;" + Environment.NewLine;
-                string str4 = str;
-                str = str4 + "INSERT INTO articulosclasificacion2impuestos" + idterminal.ToString() + " SELECT * FROM articulosclasificacion2impuestos WHERE fil_idsucursal = " + idsucheredar.ToString() + ";" + Environment.NewLine;
-                string str5 = str;
-                str = str5 + "UPDATE articulosclasificacion2impuestos" + idterminal.ToString() + " SET fil_idsucursal = " + idsucursal.ToString() + ";" + Environment.NewLine;
-                string str6 = str;
-                str = str6 + "INSERT INTO articulosclasificacion2impuestos SELECT * FROM articulosclasificacion2impuestos" + idterminal.ToString() + ";" + Environment.NewLine;
-                string str7 = str;
-                str = str7 + "DROP TABLE IF EXISTS articulosclasificacion2impuestos" + idterminal.ToString() + ";" + Environment.NewLine;
+                str = str + "DROP TABLE IF EXISTS articulosclasificacion2impuestos" + idterminal.ToString() + ";" + Environment.NewLine;
+                str = str + "CREATE TABLE articulosclasificacion2impuestos" + idterminal.ToString() + " LIKE articulosclasificacion2impuestos;" + Environment.NewLine;
+                str = str + "INSERT INTO articulosclasificacion2impuestos" + idterminal.ToString() + " SELECT * FROM articulosclasificacion2impuestos WHERE fil_idsucursal = " + idsucheredar.ToString() + ";" + Environment.NewLine;
+                str = str + "UPDATE articulosclasificacion2impuestos" + idterminal.ToString() + " SET fil_idsucursal = " + idsucursal.ToString() + ";" + Environment.NewLine;
+                str = str + "INSERT INTO articulosclasificacion2impuestos SELECT * FROM articulosclasificacion2impuestos" + idterminal.ToString() + ";" + Environment.NewLine;
+                str = str + "DROP TABLE IF EXISTS articulosclasificacion2impuestos" + idterminal.ToString() + ";" + Environment.NewLine;
             }
             else
             {
-                string s = str;
-                str = s + "DROP TABLE IF EXISTS articulosclasificacion2impuestos" + idterminal.ToString() + ";" + Environment.NewLine;
-                string str3 = str;
-                str = str3 + "SELECT * INTO articulosclasificacion2impuestos" + idterminal.ToString() + " FROM articulosclasificacion2impuestos WHERE fil_idsucursal = " + idsucheredar.ToString() + ";" + Environment.NewLine;
-                string str4 = str;
+                str = str + "DROP TABLE IF EXISTS articulosclasificacion2impuestos" + idterminal.ToString() + ";" + Environment.NewLine;
+                str = str + "SELECT * INTO articulosclasificacion2impuestos" + idterminal.ToString() + " FROM articulosclasificacion2impuestos WHERE fil_idsucursal = " + idsucheredar.ToString() + ";" + Environment.NewLine;
                 // On SQL Server, fil_consecutivo is set to 0 in every staged row before
                 // reinsertion. The MySQL script above keeps the values copied from the source
                 // branch, so the two databases end up with different fil_consecutivo contents.
-                str = str4 + "UPDATE articulosclasificacion2impuestos" + idterminal.ToString() + " SET fil_consecutivo=0, fil_idsucursal = " + idsucursal.ToString() + ";" + Environment.NewLine;
-                string str5 = str;
-                str = str5 + "INSERT INTO articulosclasificacion2impuestos SELECT * FROM articulosclasificacion2impuestos" + idterminal.ToString() + ";" + Environment.NewLine;
-                string str6 = str;
-                str = str6 + "DROP TABLE IF EXISTS articulosclasificacion2impuestos" + idterminal.ToString() + ";" + Environment.NewLine;
+                str = str + "UPDATE articulosclasificacion2impuestos" + idterminal.ToString() + " SET fil_consecutivo=0, fil_idsucursal = " + idsucursal.ToString() + ";" + Environment.NewLine;
+                str = str + "INSERT INTO articulosclasificacion2impuestos SELECT * FROM articulosclasificacion2impuestos" + idterminal.ToString() + ";" + Environment.NewLine;
+                str = str + "DROP TABLE IF EXISTS articulosclasificacion2impuestos" + idterminal.ToString() + ";" + Environment.NewLine;
             }
             return str;
         }
@@ -320,31 +243,20 @@ namespace PelbeLix
             string str = string.Empty;
             if (claseTemporal.NubeAmazon)
             {
-                string s = str;
-                str = s + "DROP TABLE IF EXISTS articulosimpuestos" + idterminal.ToString() + ";" + Environment.NewLine;
-                string str3 = str;
-                str = str3 + "CREATE TABLE articulosimpuestos" + idterminal.ToString() + " LIKE articulosimpuestos;" + Environment.NewLine;
-                string str4 = str;
-                str = str4 + "INSERT INTO articulosimpuestos" + idterminal.ToString() + " SELECT * FROM articulosimpuestos WHERE arti_idsucursal = " + idsucheredar.ToString() + ";" + Environment.NewLine;
-                string str5 = str;
-                str = str5 + "UPDATE articulosimpuestos" + idterminal.ToString() + " SET arti_idsucursal = " + idsucursal.ToString() + ";" + Environment.NewLine;
-                string str6 = str;
-                str = str6 + "INSERT INTO articulosimpuestos SELECT * FROM articulosimpuestos" + idterminal.ToString() + ";" + Environment.NewLine;
-                string str7 = str;
-                str = str7 + "DROP TABLE IF EXISTS articulosimpuestos" + idterminal.ToString() + ";" + Environment.NewLine;
+                str = str + "DROP TABLE IF EXISTS articulosimpuestos" + idterminal.ToString() + ";" + Environment.NewLine;
+                str = str + "CREATE TABLE articulosimpuestos" + idterminal.ToString() + " LIKE articulosimpuestos;" + Environment.NewLine;
+                str = str + "INSERT INTO articulosimpuestos" + idterminal.ToString() + " SELECT * FROM articulosimpuestos WHERE arti_idsucursal = " + idsucheredar.ToString() + ";" + Environment.NewLine;
+                str = str + "UPDATE articulosimpuestos" + idterminal.ToString() + " SET arti_idsucursal = " + idsucursal.ToString() + ";" + Environment.NewLine;
+                str = str + "INSERT INTO articulosimpuestos SELECT * FROM articulosimpuestos" + idterminal.ToString() + ";" + Environment.NewLine;
+                str = str + "DROP TABLE IF EXISTS articulosimpuestos" + idterminal.ToString() + ";" + Environment.NewLine;
             }
             else
             {
-                string s = str;
-                str = s + "DROP TABLE IF EXISTS articulosimpuestos" + idterminal.ToString() + ";" + Environment.NewLine;
-                string str3 = str;
-                str = str3 + "SELECT * INTO articulosimpuestos" + idterminal.ToString() + " FROM articulosimpuestos WHERE arti_idsucursal = " + idsucheredar.ToString() + ";" + Environment.NewLine;
-                string str4 = str;
-                str = str4 + "UPDATE articulosimpuestos" + idterminal.ToString() + " SET arti_idsucursal = " + idsucursal.ToString() + ";" + Environment.NewLine;
-                string str5 = str;
-                str = str5 + "INSERT INTO articulosimpuestos SELECT * FROM articulosimpuestos" + idterminal.ToString() + ";" + Environment.NewLine;
-                string str6 = str;
-                str = str6 + "DROP TABLE IF EXISTS articulosimpuestos" + idterminal.ToString() + ";" + Environment.NewLine;
+                str = str + "DROP TABLE IF EXISTS articulosimpuestos" + idterminal.ToString() + ";" + Environment.NewLine;
+                str = str + "SELECT * INTO articulosimpuestos" + idterminal.ToString() + " FROM articulosimpuestos WHERE arti_idsucursal = " + idsucheredar.ToString() + ";" + Environment.NewLine;
+                str = str + "UPDATE articulosimpuestos" + idterminal.ToString() + " SET arti_idsucursal = " + idsucursal.ToString() + ";" + Environment.NewLine;
+                str = str + "INSERT INTO articulosimpuestos SELECT * FROM articulosimpuestos" + idterminal.ToString() + ";" + Environment.NewLine;
+                str = str + "DROP TABLE IF EXISTS articulosimpuestos" + idterminal.ToString() + ";" + Environment.NewLine;
             }
             return str;
         }
@@ -358,31 +270,20 @@ namespace PelbeLix
             string str = string.Empty;
             if (claseTemporal.NubeAmazon)
             {
-                string s = str;
-                str = s + "DROP TABLE IF EXISTS articulosretenciones" + idterminal.ToString() + ";" + Environment.NewLine;
-                string str3 = str;
-                str = str3 + "CREATE TABLE articulosretenciones" + idterminal.ToString() + " LIKE articulosretenciones;" + Environment.NewLine;
-                string str4 = str;
-                str = str4 + "INSERT INTO articulosretenciones" + idterminal.ToString() + " SELECT * FROM articulosretenciones WHERE artr_idsucursal = " + idsucheredar.ToString() + ";" + Environment.NewLine;
-                string str5 = str;
-                str = str5 + "UPDATE articulosretenciones" + idterminal.ToString() + " SET artr_idsucursal = " + idsucursal.ToString() + ";" + Environment.NewLine;
-                string str6 = str;
-                str = str6 + "INSERT INTO articulosretenciones SELECT * FROM articulosretenciones" + idterminal.ToString() + ";" + Environment.NewLine;
-                string str7 = str;
-                str = str7 + "DROP TABLE IF EXISTS articulosretenciones" + idterminal.ToString() + ";" + Environment.NewLine;
+                str = str + "DROP TABLE IF EXISTS articulosretenciones" + idterminal.ToString() + ";" + Environment.NewLine;
+                str = str + "CREATE TABLE articulosretenciones" + idterminal.ToString() + " LIKE articulosretenciones;" + Environment.NewLine;
+                str = str + "INSERT INTO articulosretenciones" + idterminal.ToString() + " SELECT * FROM articulosretenciones WHERE artr_idsucursal = " + idsucheredar.ToString() + ";" + Environment.NewLine;
+                str = str + "UPDATE articulosretenciones" + idterminal.ToString() + " SET artr_idsucursal = " + idsucursal.ToString() + ";" + Environment.NewLine;
+                str = str + "INSERT INTO articulosretenciones SELECT * FROM articulosretenciones" + idterminal.ToString() + ";" + Environment.NewLine;
+                str = str + "DROP TABLE IF EXISTS articulosretenciones" + idterminal.ToString() + ";" + Environment.NewLine;
             }
             else
             {
-                string s = str;
-                str = s + "DROP TABLE IF EXISTS articulosretenciones" + idterminal.ToString() + ";" + Environment.NewLine;
-                string str3 = str;
-                str = str3 + "SELECT * INTO articulosretenciones" + idterminal.ToString() + " FROM articulosretenciones WHERE artr_idsucursal = " + idsucheredar.ToString() + ";" + Environment.NewLine;
-                string str4 = str;
-                str = str4 + "UPDATE articulosretenciones" + idterminal.ToString() + " SET artr_idsucursal = " + idsucursal.ToString() + ";" + Environment.NewLine;
-                string str5 = str;
-                str = str5 + "INSERT INTO articulosretenciones SELECT * FROM articulosretenciones" + idterminal.ToString() + ";" + Environment.NewLine;
-                string str6 = str;
-                str = str6 + "DROP TABLE IF EXISTS articulosretenciones" + idterminal.ToString() + ";" + Environment.NewLine;
+                str = str + "DROP TABLE IF EXISTS articulosretenciones" + idterminal.ToString() + ";" + Environment.NewLine;
+                str = str + "SELECT * INTO articulosretenciones" + idterminal.ToString() + " FROM articulosretenciones WHERE artr_idsucursal = " + idsucheredar.ToString() + ";" + Environment.NewLine;
+                str = str + "UPDATE articulosretenciones" + idterminal.ToString() + " SET artr_idsucursal = " + idsucursal.ToString() + ";" + Environment.NewLine;
+                str = str + "INSERT INTO articulosretenciones SELECT * FROM articulosretenciones" + idterminal.ToString() + ";" + Environment.NewLine;
+                str = str + "DROP TABLE IF EXISTS articulosretenciones" + idterminal.ToString() + ";" + Environment.NewLine;
             }
             return str;
         }
@@ -397,12 +298,10 @@ namespace PelbeLix
             claseAlmacenesa almacenes = new claseAlmacenesa();
             string str = string.Empty;
             string name = sucursal + idsucursal.ToString() + "a" + idalmacen.ToString();
-            string str3 = str;
             // The insert text is placed ahead of the ClonarExistenciasStr text, so the script
             // creates warehouse idalmacen before the statements that use its id.
-            str = str3 + almacenes.InsertAlmacenStr(consecutivo, idalmacen, name, idsucursal, 1);
-            string str4 = str;
-            str = str4 + almacenes.ClonarExistenciasStr(idalmacen);
+            str = str + almacenes.InsertAlmacenStr(consecutivo, idalmacen, name, idsucursal, 1);
+            str = str + almacenes.ClonarExistenciasStr(idalmacen);
             return str;
         }
 
