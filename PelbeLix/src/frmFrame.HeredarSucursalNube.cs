@@ -424,15 +424,15 @@ namespace PelbeLix
         /// </summary>
         private string AmbArticulosLoc(int idsucursal, int idsucheredar)
         {
-            string str3 = string.Empty + ("DROP TABLE IF EXISTS zzambientearticulos" + idsucursal.ToString() + ";") + Environment.NewLine;
-            string str4 = str3 + ("SELECT * INTO zzambientearticulos" + idsucursal.ToString() + " FROM zzambientearticulos WHERE amb_idsucursal = " + idsucheredar.ToString() + ";") + Environment.NewLine;
+            string str = string.Empty + ("DROP TABLE IF EXISTS zzambientearticulos" + idsucursal.ToString() + ";") + Environment.NewLine;
+            str = str + ("SELECT * INTO zzambientearticulos" + idsucursal.ToString() + " FROM zzambientearticulos WHERE amb_idsucursal = " + idsucheredar.ToString() + ";") + Environment.NewLine;
             // amb_consecutivo is reset to 0 in the staged rows, and the branch id is rewritten,
             // before anything goes back into the live table.
-            string str5 = str4 + ("UPDATE zzambientearticulos" + idsucursal.ToString() + " SET amb_consecutivo=0, amb_idsucursal = " + idsucursal.ToString() + ";") + Environment.NewLine;
+            str = str + ("UPDATE zzambientearticulos" + idsucursal.ToString() + " SET amb_consecutivo=0, amb_idsucursal = " + idsucursal.ToString() + ";") + Environment.NewLine;
             // Only one row is inserted back. A source branch with several rows contributes just
             // one, chosen by SQL Server because there is no ORDER BY.
-            string str6 = str5 + "INSERT INTO zzambientearticulos SELECT TOP(1) * FROM zzambientearticulos" + idsucursal.ToString() + ";" + Environment.NewLine;
-            return (str6 + ("DROP TABLE IF EXISTS zzambientearticulos" + idsucursal.ToString() + ";") + Environment.NewLine);
+            str = str + "INSERT INTO zzambientearticulos SELECT TOP(1) * FROM zzambientearticulos" + idsucursal.ToString() + ";" + Environment.NewLine;
+            return (str + ("DROP TABLE IF EXISTS zzambientearticulos" + idsucursal.ToString() + ";") + Environment.NewLine);
         }
 
         /// <summary>
@@ -440,11 +440,11 @@ namespace PelbeLix
         /// </summary>
         private string AmbClientesLoc(int idsucursal, int idsucheredar)
         {
-            string str3 = string.Empty + ("DROP TABLE IF EXISTS zzambienteclientes" + idsucursal.ToString() + ";") + Environment.NewLine;
-            string str4 = str3 + ("SELECT * INTO zzambienteclientes" + idsucursal.ToString() + " FROM zzambienteclientes WHERE amb_idsucursal = " + idsucheredar.ToString() + ";") + Environment.NewLine;
-            string str5 = str4 + ("UPDATE zzambienteclientes" + idsucursal.ToString() + " SET amb_consecutivo=0, amb_idsucursal = " + idsucursal.ToString() + ";") + Environment.NewLine;
-            string str6 = str5 + "INSERT INTO zzambienteclientes SELECT TOP(1) * FROM zzambienteclientes" + idsucursal.ToString() + ";" + Environment.NewLine;
-            return (str6 + ("DROP TABLE IF EXISTS zzambienteclientes" + idsucursal.ToString() + ";") + Environment.NewLine);
+            string str = string.Empty + ("DROP TABLE IF EXISTS zzambienteclientes" + idsucursal.ToString() + ";") + Environment.NewLine;
+            str = str + ("SELECT * INTO zzambienteclientes" + idsucursal.ToString() + " FROM zzambienteclientes WHERE amb_idsucursal = " + idsucheredar.ToString() + ";") + Environment.NewLine;
+            str = str + ("UPDATE zzambienteclientes" + idsucursal.ToString() + " SET amb_consecutivo=0, amb_idsucursal = " + idsucursal.ToString() + ";") + Environment.NewLine;
+            str = str + "INSERT INTO zzambienteclientes SELECT TOP(1) * FROM zzambienteclientes" + idsucursal.ToString() + ";" + Environment.NewLine;
+            return (str + ("DROP TABLE IF EXISTS zzambienteclientes" + idsucursal.ToString() + ";") + Environment.NewLine);
         }
 
         /// <summary>
@@ -452,11 +452,11 @@ namespace PelbeLix
         /// </summary>
         private string AmbCortexLoc(int idsucursal, int idsucheredar)
         {
-            string str3 = string.Empty + ("DROP TABLE IF EXISTS zzambientecortesx" + idsucursal.ToString() + ";") + Environment.NewLine;
-            string str4 = str3 + ("SELECT * INTO zzambientecortesx" + idsucursal.ToString() + " FROM zzambientecortesx WHERE amb_idsucursal = " + idsucheredar.ToString() + ";") + Environment.NewLine;
-            string str5 = str4 + ("UPDATE zzambientecortesx" + idsucursal.ToString() + " SET amb_consecutivo=0, amb_idsucursal = " + idsucursal.ToString() + ";") + Environment.NewLine;
-            string str6 = str5 + "INSERT INTO zzambientecortesx SELECT TOP(1) * FROM zzambientecortesx" + idsucursal.ToString() + ";" + Environment.NewLine;
-            return (str6 + ("DROP TABLE IF EXISTS zzambientecortesx" + idsucursal.ToString() + ";") + Environment.NewLine);
+            string str = string.Empty + ("DROP TABLE IF EXISTS zzambientecortesx" + idsucursal.ToString() + ";") + Environment.NewLine;
+            str = str + ("SELECT * INTO zzambientecortesx" + idsucursal.ToString() + " FROM zzambientecortesx WHERE amb_idsucursal = " + idsucheredar.ToString() + ";") + Environment.NewLine;
+            str = str + ("UPDATE zzambientecortesx" + idsucursal.ToString() + " SET amb_consecutivo=0, amb_idsucursal = " + idsucursal.ToString() + ";") + Environment.NewLine;
+            str = str + "INSERT INTO zzambientecortesx SELECT TOP(1) * FROM zzambientecortesx" + idsucursal.ToString() + ";" + Environment.NewLine;
+            return (str + ("DROP TABLE IF EXISTS zzambientecortesx" + idsucursal.ToString() + ";") + Environment.NewLine);
         }
 
         /// <summary>
@@ -464,11 +464,11 @@ namespace PelbeLix
         /// </summary>
         private string AmbCortezLoc(int idsucursal, int idsucheredar)
         {
-            string str3 = string.Empty + ("DROP TABLE IF EXISTS zzambientecortesz" + idsucursal.ToString() + ";") + Environment.NewLine;
-            string str4 = str3 + ("SELECT * INTO zzambientecortesz" + idsucursal.ToString() + " FROM zzambientecortesz WHERE amb_idsucursal = " + idsucheredar.ToString() + ";") + Environment.NewLine;
-            string str5 = str4 + ("UPDATE zzambientecortesz" + idsucursal.ToString() + " SET amb_consecutivo=0, amb_idsucursal = " + idsucursal.ToString() + ";") + Environment.NewLine;
-            string str6 = str5 + "INSERT INTO zzambientecortesz SELECT TOP(1) * FROM zzambientecortesz" + idsucursal.ToString() + ";" + Environment.NewLine;
-            return (str6 + ("DROP TABLE IF EXISTS zzambientecortesz" + idsucursal.ToString() + ";") + Environment.NewLine);
+            string str = string.Empty + ("DROP TABLE IF EXISTS zzambientecortesz" + idsucursal.ToString() + ";") + Environment.NewLine;
+            str = str + ("SELECT * INTO zzambientecortesz" + idsucursal.ToString() + " FROM zzambientecortesz WHERE amb_idsucursal = " + idsucheredar.ToString() + ";") + Environment.NewLine;
+            str = str + ("UPDATE zzambientecortesz" + idsucursal.ToString() + " SET amb_consecutivo=0, amb_idsucursal = " + idsucursal.ToString() + ";") + Environment.NewLine;
+            str = str + "INSERT INTO zzambientecortesz SELECT TOP(1) * FROM zzambientecortesz" + idsucursal.ToString() + ";" + Environment.NewLine;
+            return (str + ("DROP TABLE IF EXISTS zzambientecortesz" + idsucursal.ToString() + ";") + Environment.NewLine);
         }
 
         /// <summary>
@@ -476,11 +476,11 @@ namespace PelbeLix
         /// </summary>
         private string AmbCotizacionesLoc(int idsucursal, int idsucheredar)
         {
-            string str3 = string.Empty + ("DROP TABLE IF EXISTS zzambientecotizaciones" + idsucursal.ToString() + ";") + Environment.NewLine;
-            string str4 = str3 + ("SELECT * INTO zzambientecotizaciones" + idsucursal.ToString() + " FROM zzambientecotizaciones WHERE amb_idsucursal = " + idsucheredar.ToString() + ";") + Environment.NewLine;
-            string str5 = str4 + ("UPDATE zzambientecotizaciones" + idsucursal.ToString() + " SET amb_consecutivo=0, amb_idsucursal = " + idsucursal.ToString() + ";") + Environment.NewLine;
-            string str6 = str5 + "INSERT INTO zzambientecotizaciones SELECT TOP(1) * FROM zzambientecotizaciones" + idsucursal.ToString() + ";" + Environment.NewLine;
-            return (str6 + ("DROP TABLE IF EXISTS zzambientecotizaciones" + idsucursal.ToString() + ";") + Environment.NewLine);
+            string str = string.Empty + ("DROP TABLE IF EXISTS zzambientecotizaciones" + idsucursal.ToString() + ";") + Environment.NewLine;
+            str = str + ("SELECT * INTO zzambientecotizaciones" + idsucursal.ToString() + " FROM zzambientecotizaciones WHERE amb_idsucursal = " + idsucheredar.ToString() + ";") + Environment.NewLine;
+            str = str + ("UPDATE zzambientecotizaciones" + idsucursal.ToString() + " SET amb_consecutivo=0, amb_idsucursal = " + idsucursal.ToString() + ";") + Environment.NewLine;
+            str = str + "INSERT INTO zzambientecotizaciones SELECT TOP(1) * FROM zzambientecotizaciones" + idsucursal.ToString() + ";" + Environment.NewLine;
+            return (str + ("DROP TABLE IF EXISTS zzambientecotizaciones" + idsucursal.ToString() + ";") + Environment.NewLine);
         }
 
         /// <summary>
@@ -488,11 +488,11 @@ namespace PelbeLix
         /// </summary>
         private string AmbFacturasLoc(int idsucursal, int idsucheredar)
         {
-            string str3 = string.Empty + ("DROP TABLE IF EXISTS zzambientefacturas" + idsucursal.ToString() + ";") + Environment.NewLine;
-            string str4 = str3 + ("SELECT * INTO zzambientefacturas" + idsucursal.ToString() + " FROM zzambientefacturas WHERE amb_idsucursal = " + idsucheredar.ToString() + ";") + Environment.NewLine;
-            string str5 = str4 + ("UPDATE zzambientefacturas" + idsucursal.ToString() + " SET amb_consecutivo=0, amb_idsucursal = " + idsucursal.ToString() + ";") + Environment.NewLine;
-            string str6 = str5 + "INSERT INTO zzambientefacturas SELECT TOP(1) * FROM zzambientefacturas" + idsucursal.ToString() + ";" + Environment.NewLine;
-            return (str6 + ("DROP TABLE IF EXISTS zzambientefacturas" + idsucursal.ToString() + ";") + Environment.NewLine);
+            string str = string.Empty + ("DROP TABLE IF EXISTS zzambientefacturas" + idsucursal.ToString() + ";") + Environment.NewLine;
+            str = str + ("SELECT * INTO zzambientefacturas" + idsucursal.ToString() + " FROM zzambientefacturas WHERE amb_idsucursal = " + idsucheredar.ToString() + ";") + Environment.NewLine;
+            str = str + ("UPDATE zzambientefacturas" + idsucursal.ToString() + " SET amb_consecutivo=0, amb_idsucursal = " + idsucursal.ToString() + ";") + Environment.NewLine;
+            str = str + "INSERT INTO zzambientefacturas SELECT TOP(1) * FROM zzambientefacturas" + idsucursal.ToString() + ";" + Environment.NewLine;
+            return (str + ("DROP TABLE IF EXISTS zzambientefacturas" + idsucursal.ToString() + ";") + Environment.NewLine);
         }
 
         /// <summary>
@@ -500,11 +500,11 @@ namespace PelbeLix
         /// </summary>
         private string AmbGlobalLoc(int idsucursal, int idsucheredar)
         {
-            string str3 = string.Empty + ("DROP TABLE IF EXISTS zzambienteglobal" + idsucursal.ToString() + ";") + Environment.NewLine;
-            string str4 = str3 + ("SELECT * INTO zzambienteglobal" + idsucursal.ToString() + " FROM zzambienteglobal WHERE amb_idsucursal = " + idsucheredar.ToString() + ";") + Environment.NewLine;
-            string str5 = str4 + ("UPDATE zzambienteglobal" + idsucursal.ToString() + " SET amb_consecutivo=0, amb_idsucursal = " + idsucursal.ToString() + ";") + Environment.NewLine;
-            string str6 = str5 + "INSERT INTO zzambienteglobal SELECT TOP(1) * FROM zzambienteglobal" + idsucursal.ToString() + ";" + Environment.NewLine;
-            return (str6 + ("DROP TABLE IF EXISTS zzambienteglobal" + idsucursal.ToString() + ";") + Environment.NewLine);
+            string str = string.Empty + ("DROP TABLE IF EXISTS zzambienteglobal" + idsucursal.ToString() + ";") + Environment.NewLine;
+            str = str + ("SELECT * INTO zzambienteglobal" + idsucursal.ToString() + " FROM zzambienteglobal WHERE amb_idsucursal = " + idsucheredar.ToString() + ";") + Environment.NewLine;
+            str = str + ("UPDATE zzambienteglobal" + idsucursal.ToString() + " SET amb_consecutivo=0, amb_idsucursal = " + idsucursal.ToString() + ";") + Environment.NewLine;
+            str = str + "INSERT INTO zzambienteglobal SELECT TOP(1) * FROM zzambienteglobal" + idsucursal.ToString() + ";" + Environment.NewLine;
+            return (str + ("DROP TABLE IF EXISTS zzambienteglobal" + idsucursal.ToString() + ";") + Environment.NewLine);
         }
     }
 }
