@@ -614,311 +614,311 @@ namespace PelbeLix
 
             // One progress tick follows each step that actually ran. A failure stops the ticks at
             // that point.
-            bool haveData = ImportandoAlmacenNubeAll(ClassO.IdSucursal, ClassO.IdTerminal);
+            bool exito = ImportandoAlmacenNubeAll(ClassO.IdSucursal, ClassO.IdTerminal);
             bgImpNube.ReportProgress(1);
 
-            if (haveData)
+            if (exito)
             {
-                haveData = ImportandoAmbienteGlobalBase();
+                exito = ImportandoAmbienteGlobalBase();
                 this.bgImpNube.ReportProgress(1);
             }
 
-            if (haveData)
+            if (exito)
             {
-                haveData = ImportandoAmbienteVentasBase();
+                exito = ImportandoAmbienteVentasBase();
                 this.bgImpNube.ReportProgress(1);
             }
 
-            if (haveData)
+            if (exito)
             {
-                haveData = ImportandoAmbienteCorteZBase();
+                exito = ImportandoAmbienteCorteZBase();
                 this.bgImpNube.ReportProgress(1);
             }
 
-            if (haveData)
+            if (exito)
             {
-                haveData = ImportandoAmbienteCorteXBase();
+                exito = ImportandoAmbienteCorteXBase();
                 bgImpNube.ReportProgress(1);
             }
 
-            if (haveData)
+            if (exito)
             {
-                haveData = ImportandoAmbienteArticulosBase();
+                exito = ImportandoAmbienteArticulosBase();
                 bgImpNube.ReportProgress(1);
             }
 
-            if (haveData)
+            if (exito)
             {
-                haveData = ImportandoAmbientePedProveedorBase();
+                exito = ImportandoAmbientePedProveedorBase();
                 bgImpNube.ReportProgress(1);
             }
 
-            if (haveData)
+            if (exito)
             {
-                haveData = ImportandoAmbientePedInternosBase();
+                exito = ImportandoAmbientePedInternosBase();
                 bgImpNube.ReportProgress(1);
             }
 
-            if (haveData)
+            if (exito)
             {
-                haveData = ImportandoAmbienteCotizacionesBase();
+                exito = ImportandoAmbienteCotizacionesBase();
                 bgImpNube.ReportProgress(1);
             }
 
-            if (haveData)
+            if (exito)
             {
-                haveData = ImportandoAmbienteFacturasBase();
+                exito = ImportandoAmbienteFacturasBase();
                 bgImpNube.ReportProgress(1);
             }
 
-            if (haveData)
+            if (exito)
             {
-                haveData = ImportandoAmbientePedimentosBase();
+                exito = ImportandoAmbientePedimentosBase();
                 bgImpNube.ReportProgress(1);
             }
 
-            if (haveData)
+            if (exito)
             {
-                haveData = ImportandoAmbienteUsuariosBase();
+                exito = ImportandoAmbienteUsuariosBase();
                 bgImpNube.ReportProgress(1);
             }
 
-            if (haveData)
+            if (exito)
             {
-                haveData = ImportandoAmbienteClientesBase();
+                exito = ImportandoAmbienteClientesBase();
                 bgImpNube.ReportProgress(1);
             }
 
-            if (haveData)
+            if (exito)
             {
-                haveData = ImportandoAmbienteRestaurantBase();
+                exito = ImportandoAmbienteRestaurantBase();
                 bgImpNube.ReportProgress(1);
             }
 
-            if (haveData)
+            if (exito)
             {
-                haveData = ImportandoAmbienteComprasBase();
+                exito = ImportandoAmbienteComprasBase();
                 bgImpNube.ReportProgress(1);
             }
 
-            if (haveData)
+            if (exito)
             {
-                haveData = ImportandoAmbienteEspecialBase();
+                exito = ImportandoAmbienteEspecialBase();
                 bgImpNube.ReportProgress(1);
             }
 
-            if (haveData)
+            if (exito)
             {
-                haveData = ImportandoAmbienteAll(ClassO.IdSucursal, ClassO.IdTerminal);
+                exito = ImportandoAmbienteAll(ClassO.IdSucursal, ClassO.IdTerminal);
                 bgImpNube.ReportProgress(1);
             }
 
-            if (haveData)
+            if (exito)
             {
-                haveData = ImportandoCorreosMonitoresBase();
+                exito = ImportandoCorreosMonitoresBase();
                 bgImpNube.ReportProgress(1);
             }
 
-            if (haveData)
+            if (exito)
             {
-                haveData = ImportandoClasificacionesBase();
+                exito = ImportandoClasificacionesBase();
                 bgImpNube.ReportProgress(1);
             }
 
-            if (haveData)
+            if (exito)
             {
-                haveData = ImportandoCla1Base();
+                exito = ImportandoCla1Base();
                 bgImpNube.ReportProgress(1);
             }
 
-            if (haveData)
+            if (exito)
             {
-                haveData = ImportandoCla2NubeAll();
+                exito = ImportandoCla2NubeAll();
                 bgImpNube.ReportProgress(1);
             }
 
-            if (haveData)
+            if (exito)
             {
-                haveData = ImportandoCla3NubeAll();
+                exito = ImportandoCla3NubeAll();
                 bgImpNube.ReportProgress(1);
             }
 
-            if (haveData)
+            if (exito)
             {
-                haveData = ImportandoMarcasBase();
+                exito = ImportandoMarcasBase();
                 bgImpNube.ReportProgress(1);
             }
 
-            if (haveData)
+            if (exito)
             {
-                haveData = ImportandoProveedoresBase();
+                exito = ImportandoProveedoresBase();
                 bgImpNube.ReportProgress(1);
             }
 
-            if (haveData)
+            if (exito)
             {
-                haveData = ImportandoImpuestosBase();
+                exito = ImportandoImpuestosBase();
                 bgImpNube.ReportProgress(1);
             }
 
-            if (haveData)
+            if (exito)
             {
-                haveData = ImportandoRetencionesBase();
+                exito = ImportandoRetencionesBase();
                 bgImpNube.ReportProgress(1);
             }
 
-            if (haveData)
+            if (exito)
             {
-                haveData = ImportandoMonedasBase();
+                exito = ImportandoMonedasBase();
                 bgImpNube.ReportProgress(1);
             }
 
-            if (haveData)
+            if (exito)
             {
-                haveData = ImportandoUnidadesDeMedidaBase();
+                exito = ImportandoUnidadesDeMedidaBase();
                 bgImpNube.ReportProgress(1);
             }
 
-            if (haveData)
+            if (exito)
             {
-                haveData = ImportandoEscalasBase();
+                exito = ImportandoEscalasBase();
                 bgImpNube.ReportProgress(1);
             }
 
-            if (haveData)
+            if (exito)
             {
-                haveData = ImportandoEscalasCla1Base();
+                exito = ImportandoEscalasCla1Base();
                 bgImpNube.ReportProgress(1);
             }
 
-            if (haveData)
+            if (exito)
             {
-                haveData = ImportandoEscalasCla2Base();
+                exito = ImportandoEscalasCla2Base();
                 bgImpNube.ReportProgress(1);
             }
 
-            if (haveData)
+            if (exito)
             {
-                haveData = ImportandoEscalasDescuentoBase();
+                exito = ImportandoEscalasDescuentoBase();
                 bgImpNube.ReportProgress(1);
             }
 
-            if (haveData)
+            if (exito)
             {
-                haveData = ImportandoEscalasDescuentoFija();
+                exito = ImportandoEscalasDescuentoFija();
                 bgImpNube.ReportProgress(1);
             }
 
-            if (haveData)
+            if (exito)
             {
-                haveData = ImportandoHorariosBase();
+                exito = ImportandoHorariosBase();
                 bgImpNube.ReportProgress(1);
             }
 
-            if (haveData)
+            if (exito)
             {
-                haveData = ImportandoHorariosDePrecioBase();
+                exito = ImportandoHorariosDePrecioBase();
                 bgImpNube.ReportProgress(1);
             }
 
-            if (haveData)
+            if (exito)
             {
-                haveData = ImportandoArticulosPlantillasBase();
+                exito = ImportandoArticulosPlantillasBase();
                 bgImpNube.ReportProgress(1);
             }
 
-            if (haveData)
+            if (exito)
             {
-                haveData = ImportandoArticulosPlantillasDetalleBase();
+                exito = ImportandoArticulosPlantillasDetalleBase();
                 bgImpNube.ReportProgress(1);
             }
 
-            if (haveData)
+            if (exito)
             {
-                haveData = ImportandoArticulosPlantillasCategoriasBase();
+                exito = ImportandoArticulosPlantillasCategoriasBase();
                 bgImpNube.ReportProgress(1);
             }
 
-            if (haveData)
+            if (exito)
             {
-                haveData = ImportandoVehiculosBase();
+                exito = ImportandoVehiculosBase();
                 bgImpNube.ReportProgress(1);
             }
 
-            if (haveData)
+            if (exito)
             {
-                haveData = ImportandoFormasDePagoBase();
+                exito = ImportandoFormasDePagoBase();
                 bgImpNube.ReportProgress(1);
             }
 
-            if (haveData)
+            if (exito)
             {
-                haveData = ImportandoEmpleadosBase();
+                exito = ImportandoEmpleadosBase();
                 bgImpNube.ReportProgress(1);
             }
 
-            if (haveData)
+            if (exito)
             {
-                haveData = ImportandoEmpleadosPerfilesBase();
+                exito = ImportandoEmpleadosPerfilesBase();
                 bgImpNube.ReportProgress(1);
             }
 
-            if (haveData)
+            if (exito)
             {
-                haveData = ImportandoAreasDeProduccionBase();
+                exito = ImportandoAreasDeProduccionBase();
                 bgImpNube.ReportProgress(1);
             }
 
-            if (haveData)
+            if (exito)
             {
-                haveData = ImportandoRecursosBase();
+                exito = ImportandoRecursosBase();
                 bgImpNube.ReportProgress(1);
             }
 
-            if (haveData)
+            if (exito)
             {
-                haveData = ImportandoRecursosTiposBase();
+                exito = ImportandoRecursosTiposBase();
                 bgImpNube.ReportProgress(1);
             }
 
-            if (haveData)
+            if (exito)
             {
-                haveData = ImportandoFormatoRecibosBase();
+                exito = ImportandoFormatoRecibosBase();
                 bgImpNube.ReportProgress(1);
             }
 
-            if (haveData)
+            if (exito)
             {
-                haveData = ImportandoFormatoPrecuentaBase();
+                exito = ImportandoFormatoPrecuentaBase();
                 bgImpNube.ReportProgress(1);
             }
 
-            if (haveData)
+            if (exito)
             {
-                haveData = ImportandoFormatoFacturacionBase();
+                exito = ImportandoFormatoFacturacionBase();
                 bgImpNube.ReportProgress(1);
             }
 
-            if (haveData)
+            if (exito)
             {
-                haveData = ImportandoPromocionesBase();
+                exito = ImportandoPromocionesBase();
                 bgImpNube.ReportProgress(1);
             }
 
-            if (haveData)
+            if (exito)
             {
-                haveData = ImportandoFrasesDelDiaBase();
+                exito = ImportandoFrasesDelDiaBase();
                 bgImpNube.ReportProgress(1);
             }
 
-            if (haveData)
+            if (exito)
             {
-                haveData = UpdateTipoCambioRestComandero();
+                exito = UpdateTipoCambioRestComandero();
                 bgImpNube.ReportProgress(1);
             }
 
             // True only if every step succeeded.
-            return haveData;
+            return exito;
         }
 
         /// <summary>
@@ -927,7 +927,7 @@ namespace PelbeLix
         /// </summary>
         private bool ImportandoAlmacenNubeAll(int idsucursal, int idterminal)
         {
-            bool haveData = true;
+            bool exito = true;
 
             string spName = "nimpalms" + idsucursal.ToString() +
                       "t" + idterminal.ToString();
@@ -937,10 +937,10 @@ namespace PelbeLix
             bool newRecords = sql.Length > 0;
             if (newRecords)
             {
-                haveData = ClassA.LlamarSp(spName, sql, "local");
+                exito = ClassA.LlamarSp(spName, sql, "local");
             }
 
-            return haveData;
+            return exito;
         }
 
         /// <summary>
@@ -999,9 +999,9 @@ namespace PelbeLix
         /// </summary>
         private bool ImportandoAmbienteGlobalBase()
         {
-            // Starts true, so an empty cloud result counts as success. HaveData below differs only
-            // in case and holds whether rows were returned.
-            bool haveData = true;
+            // Starts true, so an empty cloud result counts as success. HaveData below holds
+            // whether rows were returned.
+            bool exito = true;
 
             claseAmbGlob ClassAmbGlob = new claseAmbGlob();
             claseAmbGlobLocal ClassAmbGlobLoc = new claseAmbGlobLocal();
@@ -1022,24 +1022,24 @@ namespace PelbeLix
                     int status = Convert.ToInt32(amb["amb_status"]);
 
                     // The insert runs only if the delete for the same branch succeeded.
-                    haveData = ClassAmbGlobLoc.DeleteAmbiente(sucursal);
+                    exito = ClassAmbGlobLoc.DeleteAmbiente(sucursal);
 
-                    if (haveData)
+                    if (exito)
                     {
-                        haveData = ClassAmbGlobLoc.InsertAmbiente(consecutivo, sucursal, linkventana,
+                        exito = ClassAmbGlobLoc.InsertAmbiente(consecutivo, sucursal, linkventana,
                             ctzupdate, status);
                     }
 
                     // Stops at the first failed row. Rows already processed stay applied, and
                     // false is returned.
-                    if (!haveData)
+                    if (!exito)
                     {
                         break;
                     }
                 }
             }
 
-            return haveData;
+            return exito;
         }
 
 
