@@ -1017,8 +1017,8 @@ namespace PelbeLix
                 {
                     long consecutivo = Convert.ToInt64(amb["amb_consecutivo"]);
                     int sucursal = Convert.ToInt32(amb["amb_idsucursal"]);
-                    int linkventana = Convert.ToInt32(amb["amb_mostrarventanatablero"]);
-                    int ctzupdate = Convert.ToInt32(amb["amb_buscaractualizaciones"]);
+                    int tablero = Convert.ToInt32(amb["amb_mostrarventanatablero"]);
+                    int buscaractualizaciones = Convert.ToInt32(amb["amb_buscaractualizaciones"]);
                     int status = Convert.ToInt32(amb["amb_status"]);
 
                     // The insert runs only if the delete for the same branch succeeded.
@@ -1026,8 +1026,8 @@ namespace PelbeLix
 
                     if (exito)
                     {
-                        exito = ClassAmbGlobLoc.InsertAmbiente(consecutivo, sucursal, linkventana,
-                            ctzupdate, status);
+                        exito = ClassAmbGlobLoc.InsertAmbiente(consecutivo, sucursal, tablero,
+                            buscaractualizaciones, status);
                     }
 
                     // Stops at the first failed row. Rows already processed stay applied, and
