@@ -17,9 +17,9 @@ namespace ZalviVan
             // Every step reuses the procedure name "upsql", so the previous definition must be
             // removed before the new one can be saved. IF EXISTS keeps this from failing on a
             // database that has no such procedure yet.
-            Boolean bo0012 = this.ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
+            Boolean exito = this.ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
 
-            if (bo0012)
+            if (exito)
             {
                 // This step moves the id values into esd_idxxx. It then drops esd_id and renames
                 // esd_idxxx back to esd_id, so the column ends up with the old values under the
@@ -49,24 +49,24 @@ namespace ZalviVan
                 
                 // The text is only saved here. Nothing in the body runs until LlamarSpLocal calls
                 // the procedure.
-                bo0012 = this.ClassC.GuardarSpLocal(Sql);
+                exito = this.ClassC.GuardarSpLocal(Sql);
 
-                if (bo0012)
+                if (exito)
                 {
-                    bo0012 = this.ClassC.LlamarSpLocal("upsql");
+                    exito = this.ClassC.LlamarSpLocal("upsql");
                 }
             }
 
-            return bo0012;            
+            return exito;            
         }
 
         public Boolean GuardarSql6_01022024v13()
         {                        
             string Sql = string.Empty;
                         
-            Boolean bo0013 = this.ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
+            Boolean exito = this.ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
 
-            if (bo0013)
+            if (exito)
             {
                 // This step removes the primary key of cortesxenvases. It must run before
                 // GuardarSql6_01022024v14, which drops esd_id from the same table, because a
@@ -93,24 +93,24 @@ namespace ZalviVan
                 Sql = Sql + "END " + System.Environment.NewLine;                
                 Sql = Sql + this.ClassC.FinSql("6-01022024v13");
 
-                bo0013 = this.ClassC.GuardarSpLocal(Sql);
+                exito = this.ClassC.GuardarSpLocal(Sql);
                 
-                if (bo0013)
+                if (exito)
                 {
-                    bo0013 = this.ClassC.LlamarSpLocal("upsql");
+                    exito = this.ClassC.LlamarSpLocal("upsql");
                 }
             }
 
-            return bo0013;
+            return exito;
         }
 
         public Boolean GuardarSql6_01022024v14()
         {                        
             string Sql = string.Empty;
                         
-            Boolean bo0014 = this.ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
+            Boolean exito = this.ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
                         
-            if (bo0014)
+            if (exito)
             {
                 // This does the same copy, drop, rename and index sequence as v12, applied to
                 // cortesxenvases.esd_id. It needs esd_idxxx to exist and the primary key to be
@@ -129,24 +129,24 @@ namespace ZalviVan
                 Sql = Sql + "CREATE NONCLUSTERED INDEX esd_id ON cortesxenvases(esd_id); " + System.Environment.NewLine;
                 Sql = Sql + this.ClassC.FinSql("6-01022024v14");
 
-                bo0014 = this.ClassC.GuardarSpLocal(Sql);
+                exito = this.ClassC.GuardarSpLocal(Sql);
                 
-                if (bo0014)
+                if (exito)
                 {
-                    bo0014 = this.ClassC.LlamarSpLocal("upsql");
+                    exito = this.ClassC.LlamarSpLocal("upsql");
                 }
             }
 
-            return bo0014;            
+            return exito;            
         }
 
         public Boolean GuardarSql6_01022024v15()
         {                        
             string Sql = string.Empty;
                         
-            Boolean bo0015 = this.ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
+            Boolean exito = this.ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
 
-            if (bo0015)
+            if (exito)
             {
                 // This drops the primary key of cortesxabonosacredito, so that v16 can drop
                 // acre_id. The name lookup and the NULL guard work as in v13.
@@ -163,24 +163,24 @@ namespace ZalviVan
                 Sql = Sql + "END " + System.Environment.NewLine;                
                 Sql = Sql + this.ClassC.FinSql("6-01022024v15");
 
-                bo0015 = this.ClassC.GuardarSpLocal(Sql);
+                exito = this.ClassC.GuardarSpLocal(Sql);
                 
-                if (bo0015)
+                if (exito)
                 {
-                    bo0015 = this.ClassC.LlamarSpLocal("upsql");
+                    exito = this.ClassC.LlamarSpLocal("upsql");
                 }
             }
 
-            return bo0015;
+            return exito;
         }
 
         public Boolean GuardarSql6_01022024v16()
         {                        
             string Sql = string.Empty;
                         
-            Boolean bo0016 = this.ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
+            Boolean exito = this.ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
 
-            if (bo0016)
+            if (exito)
             {
                 // This moves acre_id through acre_idxxx and recreates its index. The single-run
                 // and precondition rules from v12 apply.
@@ -198,24 +198,24 @@ namespace ZalviVan
                 Sql = Sql + "CREATE NONCLUSTERED INDEX acre_id ON cortesxabonosacredito(acre_id); " + System.Environment.NewLine;
                 Sql = Sql + this.ClassC.FinSql("6-01022024v16");
 
-                bo0016 = this.ClassC.GuardarSpLocal(Sql);
+                exito = this.ClassC.GuardarSpLocal(Sql);
                 
-                if (bo0016)
+                if (exito)
                 {
-                    bo0016 = this.ClassC.LlamarSpLocal("upsql");
+                    exito = this.ClassC.LlamarSpLocal("upsql");
                 }
             }
 
-            return bo0016;            
+            return exito;            
         }
 
         public Boolean GuardarSql6_01022024v17()
         {                        
             string Sql = string.Empty;
                         
-            Boolean bo0017 = this.ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
+            Boolean exito = this.ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
 
-            if (bo0017)
+            if (exito)
             {
                 // This drops the primary key of cortesxabonosapartado ahead of v18.
                 Sql = this.ClassC.InicioSql("upsql");                
@@ -231,24 +231,24 @@ namespace ZalviVan
                 Sql = Sql + "END " + System.Environment.NewLine;                
                 Sql = Sql + this.ClassC.FinSql("6-01022024v17");
                 
-                bo0017 = this.ClassC.GuardarSpLocal(Sql);
+                exito = this.ClassC.GuardarSpLocal(Sql);
                 
-                if (bo0017)
+                if (exito)
                 {
-                    bo0017 = this.ClassC.LlamarSpLocal("upsql");
+                    exito = this.ClassC.LlamarSpLocal("upsql");
                 }
             }
 
-            return bo0017;
+            return exito;
         }
 
         public Boolean GuardarSql6_01022024v18()
         {                        
             string Sql = string.Empty;
                         
-            Boolean bo0018 = this.ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
+            Boolean exito = this.ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
                         
-            if (bo0018)
+            if (exito)
             {
                 // This moves aapa_id through aapa_idxxx and indexes it. It must follow v17.
                 Sql = this.ClassC.InicioSql("upsql");                
@@ -265,24 +265,24 @@ namespace ZalviVan
                 Sql = Sql + "CREATE NONCLUSTERED INDEX aapa_id ON cortesxabonosapartado(aapa_id); " + System.Environment.NewLine;
                 Sql = Sql + this.ClassC.FinSql("6-01022024v18");
                 
-                bo0018 = this.ClassC.GuardarSpLocal(Sql);
+                exito = this.ClassC.GuardarSpLocal(Sql);
                 
-                if (bo0018)
+                if (exito)
                 {
-                    bo0018 = this.ClassC.LlamarSpLocal("upsql");
+                    exito = this.ClassC.LlamarSpLocal("upsql");
                 }
             }
 
-            return bo0018;            
+            return exito;            
         }
 
         public Boolean GuardarSql6_01022024v19()
         {                        
             string Sql = string.Empty;
 
-            Boolean bo0019 = this.ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
+            Boolean exito = this.ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
 
-            if (bo0019)
+            if (exito)
             {
                 // This drops the primary key of cortesxabonosdomicilio ahead of v20.
                 Sql = this.ClassC.InicioSql("upsql");                
@@ -298,24 +298,24 @@ namespace ZalviVan
                 Sql = Sql + "END " + System.Environment.NewLine;                
                 Sql = Sql + this.ClassC.FinSql("6-01022024v19");
                 
-                bo0019 = this.ClassC.GuardarSpLocal(Sql);
+                exito = this.ClassC.GuardarSpLocal(Sql);
                 
-                if (bo0019)
+                if (exito)
                 {
-                    bo0019 = this.ClassC.LlamarSpLocal("upsql");
+                    exito = this.ClassC.LlamarSpLocal("upsql");
                 }
             }
 
-            return bo0019;
+            return exito;
         }
 
         public Boolean GuardarSql6_01022024v20()
         {                        
             string Sql = string.Empty;
             
-            Boolean bo0020 = this.ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
+            Boolean exito = this.ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
 
-            if (bo0020)
+            if (exito)
             {
                 // This moves adom_id through adom_idxxx and indexes it. It must follow v19.
                 Sql = this.ClassC.InicioSql("upsql");                
@@ -332,24 +332,24 @@ namespace ZalviVan
                 Sql = Sql + "CREATE NONCLUSTERED INDEX adom_id ON cortesxabonosdomicilio(adom_id); " + System.Environment.NewLine;
                 Sql = Sql + this.ClassC.FinSql("6-01022024v20");
                 
-                bo0020 = this.ClassC.GuardarSpLocal(Sql);
+                exito = this.ClassC.GuardarSpLocal(Sql);
                 
-                if (bo0020)
+                if (exito)
                 {
-                    bo0020 = this.ClassC.LlamarSpLocal("upsql");
+                    exito = this.ClassC.LlamarSpLocal("upsql");
                 }
             }
 
-            return bo0020;
+            return exito;
         }
 
         public Boolean GuardarSql6_01022024v21()
         {                        
             string Sql = string.Empty;
                         
-            Boolean bo0021 = this.ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
+            Boolean exito = this.ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
             
-            if (bo0021)
+            if (exito)
             {
                 // This drops the primary key of cortesxabonosfacturas ahead of v22.
                 Sql = this.ClassC.InicioSql("upsql");                
@@ -365,24 +365,24 @@ namespace ZalviVan
                 Sql = Sql + "END " + System.Environment.NewLine;                
                 Sql = Sql + this.ClassC.FinSql("6-01022024v21");
 
-                bo0021 = this.ClassC.GuardarSpLocal(Sql);
+                exito = this.ClassC.GuardarSpLocal(Sql);
                 
-                if (bo0021)
+                if (exito)
                 {
-                    bo0021 = this.ClassC.LlamarSpLocal("upsql");
+                    exito = this.ClassC.LlamarSpLocal("upsql");
                 }
             }
             
-            return bo0021;
+            return exito;
         }
 
         public Boolean GuardarSql6_01022024v22()
         {                        
             string Sql = string.Empty;
                         
-            Boolean bo0022 = this.ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
+            Boolean exito = this.ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
 
-            if (bo0022)
+            if (exito)
             {
                 // This moves acfd_id through acfd_idxxx and indexes it. It must follow v21.
                 Sql = this.ClassC.InicioSql("upsql");                
@@ -399,24 +399,24 @@ namespace ZalviVan
                 Sql = Sql + "CREATE NONCLUSTERED INDEX acfd_id ON cortesxabonosfacturas(acfd_id); " + System.Environment.NewLine;
                 Sql = Sql + this.ClassC.FinSql("6-01022024v22");
 
-                bo0022 = this.ClassC.GuardarSpLocal(Sql);
+                exito = this.ClassC.GuardarSpLocal(Sql);
                 
-                if (bo0022)
+                if (exito)
                 {
-                    bo0022 = this.ClassC.LlamarSpLocal("upsql");
+                    exito = this.ClassC.LlamarSpLocal("upsql");
                 }
             }
 
-            return bo0022;
+            return exito;
         }
 
         public Boolean GuardarSql6_01022024v23()
         {                        
             string Sql = string.Empty;
             
-            Boolean bo0023 = this.ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
+            Boolean exito = this.ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
 
-            if (bo0023)
+            if (exito)
             {
                 // This drops the primary key of ticketspendientes ahead of v24.
                 Sql = this.ClassC.InicioSql("upsql");                
@@ -432,24 +432,24 @@ namespace ZalviVan
                 Sql = Sql + "END " + System.Environment.NewLine;                
                 Sql = Sql + this.ClassC.FinSql("6-01022024v23");
 
-                bo0023 = this.ClassC.GuardarSpLocal(Sql);
+                exito = this.ClassC.GuardarSpLocal(Sql);
                 
-                if (bo0023)
+                if (exito)
                 {
-                    bo0023 = this.ClassC.LlamarSpLocal("upsql");
+                    exito = this.ClassC.LlamarSpLocal("upsql");
                 }
             }
 
-            return bo0023;
+            return exito;
         }
 
         public Boolean GuardarSql6_01022024v24()
         {                        
             string Sql = string.Empty;
                         
-            Boolean bo0024 = this.ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
+            Boolean exito = this.ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
                         
-            if (bo0024)
+            if (exito)
             {
                 // This moves ticp_id through ticp_idxxx and indexes it. It must follow v23.
                 Sql = this.ClassC.InicioSql("upsql");                
@@ -466,24 +466,24 @@ namespace ZalviVan
                 Sql = Sql + "CREATE NONCLUSTERED INDEX ticp_id ON ticketspendientes(ticp_id); " + System.Environment.NewLine;
                 Sql = Sql + this.ClassC.FinSql("6-01022024v24");
 
-                bo0024 = this.ClassC.GuardarSpLocal(Sql);
+                exito = this.ClassC.GuardarSpLocal(Sql);
                 
-                if (bo0024)
+                if (exito)
                 {
-                    bo0024 = this.ClassC.LlamarSpLocal("upsql");
+                    exito = this.ClassC.LlamarSpLocal("upsql");
                 }
             }
 
-            return bo0024;
+            return exito;
         }
 
         public Boolean GuardarSql6_01022024v25()
         {                        
             string Sql = string.Empty;
             
-            Boolean bo0025 = this.ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
+            Boolean exito = this.ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
 
-            if (bo0025)
+            if (exito)
             {
                 // The column is added only when it is missing, so this step can be run again
                 // without error.
@@ -500,24 +500,24 @@ namespace ZalviVan
                 Sql = Sql + "END " + System.Environment.NewLine;
                 Sql = Sql + this.ClassC.FinSql("6-01022024v25");
 
-                bo0025 = this.ClassC.GuardarSpLocal(Sql);
+                exito = this.ClassC.GuardarSpLocal(Sql);
                 
-                if (bo0025)
+                if (exito)
                 {
-                    bo0025 = this.ClassC.LlamarSpLocal("upsql");
+                    exito = this.ClassC.LlamarSpLocal("upsql");
                 }
             }
 
-            return bo0025;
+            return exito;
         }
 
         public Boolean GuardarSql6_01022024v26()
         {                        
             string Sql = string.Empty;
             
-            Boolean bo0026 = this.ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
+            Boolean exito = this.ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
 
-            if (bo0026)
+            if (exito)
             {
                 // This is the same guarded add as v25, for the second name column on cortes.
                 Sql = this.ClassC.InicioSql("upsql");                
@@ -531,24 +531,24 @@ namespace ZalviVan
                 Sql = Sql + "END " + System.Environment.NewLine;
                 Sql = Sql + this.ClassC.FinSql("6-01022024v26");
                 
-                bo0026 = this.ClassC.GuardarSpLocal(Sql);
+                exito = this.ClassC.GuardarSpLocal(Sql);
                 
-                if (bo0026)
+                if (exito)
                 {
-                    bo0026 = this.ClassC.LlamarSpLocal("upsql");
+                    exito = this.ClassC.LlamarSpLocal("upsql");
                 }
             }
 
-            return bo0026;
+            return exito;
         }
 
         public Boolean GuardarSql6_01022024v27()
         {                        
             string Sql = string.Empty;
             
-            Boolean bo0027 = this.ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
+            Boolean exito = this.ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
 
-            if (bo0027)
+            if (exito)
             {
                 // Every row of ticketsdetalle has its m1 columns overwritten from the base
                 // columns, because the UPDATE has no WHERE. Running it again recopies the current
@@ -567,24 +567,24 @@ namespace ZalviVan
                 Sql = Sql + "det_retiepm1 = det_retiep; " + System.Environment.NewLine;
                 Sql = Sql + this.ClassC.FinSql("6-01022024v27");
 
-                bo0027 = this.ClassC.GuardarSpLocal(Sql);
+                exito = this.ClassC.GuardarSpLocal(Sql);
                 
-                if (bo0027)
+                if (exito)
                 {
-                    bo0027 = this.ClassC.LlamarSpLocal("upsql");
+                    exito = this.ClassC.LlamarSpLocal("upsql");
                 }
             }
 
-            return bo0027;
+            return exito;
         }
 
         public Boolean GuardarSql6_03022024()
         {                        
             string Sql = string.Empty;
             
-            Boolean bo0028 = this.ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
+            Boolean exito = this.ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
 
-            if (bo0028)
+            if (exito)
             {
                 // This is the same unconditional copy as v27, here from the base amount columns of
                 // cortes into their m1 counterparts.
@@ -601,48 +601,48 @@ namespace ZalviVan
                 Sql = Sql + "cor_retiepm1 = cor_retiep; " + System.Environment.NewLine;
                 Sql = Sql + this.ClassC.FinSql("6-03022024");
 
-                bo0028 = this.ClassC.GuardarSpLocal(Sql);
+                exito = this.ClassC.GuardarSpLocal(Sql);
                 
-                if (bo0028)
+                if (exito)
                 {
-                    bo0028 = this.ClassC.LlamarSpLocal("upsql");
+                    exito = this.ClassC.LlamarSpLocal("upsql");
                 }
             }
 
-            return bo0028;
+            return exito;
         }
 
         public Boolean GuardarSql6_12022024()
         {                        
             string Sql = string.Empty;
                         
-            Boolean bo0029 = this.ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
+            Boolean exito = this.ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
 
-            if (bo0029)
+            if (exito)
             {
                 // The body is empty apart from the frame, so this step only records the version
                 // passed to FinSql.
                 Sql = this.ClassC.InicioSql("upsql");                
                 Sql = Sql + this.ClassC.FinSql("6-12022024");
 
-                bo0029 = this.ClassC.GuardarSpLocal(Sql);
+                exito = this.ClassC.GuardarSpLocal(Sql);
                 
-                if (bo0029)
+                if (exito)
                 {
-                    bo0029 = this.ClassC.LlamarSpLocal("upsql");
+                    exito = this.ClassC.LlamarSpLocal("upsql");
                 }
             }
 
-            return bo0029;
+            return exito;
         }
 
         public Boolean GuardarSql6_25022024()
         {                        
             string Sql = string.Empty;
                         
-            Boolean bo0029 = this.ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
+            Boolean exito = this.ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
 
-            if (bo0029)
+            if (exito)
             {
                 // Only amb_imprimirventasm1 is checked, yet four columns are added inside the
                 // block. The presence of that one column is taken to mean all four exist. If only
@@ -678,47 +678,47 @@ namespace ZalviVan
                 Sql = Sql + "END " + System.Environment.NewLine;
                 Sql = Sql + this.ClassC.FinSql("6-25022024");
 
-                bo0029 = this.ClassC.GuardarSpLocal(Sql);
+                exito = this.ClassC.GuardarSpLocal(Sql);
                 
-                if (bo0029)
+                if (exito)
                 {
-                    bo0029 = this.ClassC.LlamarSpLocal("upsql");
+                    exito = this.ClassC.LlamarSpLocal("upsql");
                 }
             }
 
-            return bo0029;
+            return exito;
         }
 
         public Boolean GuardarSql6_04032024()
         {                        
             string Sql = string.Empty;
                         
-            Boolean bo0030 = this.ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
+            Boolean exito = this.ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
 
-            if (bo0030)
+            if (exito)
             {
                 // This is an empty step that only records the version.
                 Sql = this.ClassC.InicioSql("upsql");                
                 Sql = Sql + this.ClassC.FinSql("6-04032024");
 
-                bo0030 = this.ClassC.GuardarSpLocal(Sql);
+                exito = this.ClassC.GuardarSpLocal(Sql);
                 
-                if (bo0030)
+                if (exito)
                 {
-                    bo0030 = this.ClassC.LlamarSpLocal("upsql");
+                    exito = this.ClassC.LlamarSpLocal("upsql");
                 }
             }
 
-            return bo0030;
+            return exito;
         }
 
         public Boolean GuardarSql6_07032024()
         {                        
             string Sql = string.Empty;
             
-            Boolean bo0031 = this.ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
+            Boolean exito = this.ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
 
-            if (bo0031)
+            if (exito)
             {
                 // The three guarded blocks are independent, so a column that already exists does
                 // not stop the others from being added.
@@ -760,15 +760,15 @@ namespace ZalviVan
                 Sql = Sql + "END " + System.Environment.NewLine;
                 Sql = Sql + this.ClassC.FinSql("6-07032024");
 
-                bo0031 = this.ClassC.GuardarSpLocal(Sql);
+                exito = this.ClassC.GuardarSpLocal(Sql);
                 
-                if (bo0031)
+                if (exito)
                 {
-                    bo0031 = this.ClassC.LlamarSpLocal("upsql");
+                    exito = this.ClassC.LlamarSpLocal("upsql");
                 }
             }
 
-            return bo0031;
+            return exito;
         }
     }
 }
