@@ -73,13 +73,13 @@ namespace ZalviVan
             if (dtDomicilios.Rows[0]["cfdd_coloniaexpedicion"].ToString().Length > 0) { cDom = cDom + dtDomicilios.Rows[0]["cfdd_coloniaexpedicion"].ToString(); }
             if (CP_EMPRESA.Length > 0) { cDom = cDom + " CP " + CP_EMPRESA; }
             cDom = cDom + System.Environment.NewLine;
-            String mio = dtDomicilios.Rows[0]["cfdd_municipioexpedicion"].ToString();
-            String loc = dtDomicilios.Rows[0]["cfdd_localidadexpedicion"].ToString();
+            String empresamunicipio = dtDomicilios.Rows[0]["cfdd_municipioexpedicion"].ToString();
+            String empresalocalidad = dtDomicilios.Rows[0]["cfdd_localidadexpedicion"].ToString();
             // Locality is prefixed only when it differs from the municipality, so the same name is
             // not printed twice. This issuer version is not trimmed, unlike the receiver one, so
             // an empty locality leaves a leading space.
-            if (mio != loc) { mio = loc + " " + mio; }
-            cDom = cDom + mio;
+            if (empresamunicipio != empresalocalidad) { empresamunicipio = empresalocalidad + " " + empresamunicipio; }
+            cDom = cDom + empresamunicipio;
             if (dtDomicilios.Rows[0]["cfdd_estadoexpedicion"].ToString().Length > 0) { cDom = cDom + " " + dtDomicilios.Rows[0]["cfdd_estadoexpedicion"].ToString(); }
             if (dtDomicilios.Rows[0]["cfdd_paisexpedicion"].ToString().Length > 0) { cDom = cDom + " " + dtDomicilios.Rows[0]["cfdd_paisexpedicion"].ToString(); }
             cDom = cDom + System.Environment.NewLine;
@@ -104,12 +104,12 @@ namespace ZalviVan
             if (dtDomicilios.Rows[0]["cfdd_coloniafacturar"].ToString().Length > 0) { rDom = rDom + dtDomicilios.Rows[0]["cfdd_coloniafacturar"].ToString(); }
             if (dtDomicilios.Rows[0]["cfdd_cpfacturar"].ToString().Length > 0) { rDom = rDom + " CP " + dtDomicilios.Rows[0]["cfdd_cpfacturar"].ToString(); }
             rDom = rDom + System.Environment.NewLine;
-            String mio2 = dtDomicilios.Rows[0]["cfdd_municipiofacturar"].ToString();
-            String loc2 = dtDomicilios.Rows[0]["cfdd_localidadfacturar"].ToString();
+            String municipiocliente = dtDomicilios.Rows[0]["cfdd_municipiofacturar"].ToString();
+            String localidadcliente = dtDomicilios.Rows[0]["cfdd_localidadfacturar"].ToString();
             // Trim drops the leading space when the locality is empty but differs from the
             // municipality.
-            if (mio2 != loc2) { mio2 = (loc2 + " " + mio2).Trim(); }
-            rDom = rDom + mio2;
+            if (municipiocliente != localidadcliente) { municipiocliente = (localidadcliente + " " + municipiocliente).Trim(); }
+            rDom = rDom + municipiocliente;
             if (dtDomicilios.Rows[0]["cfdd_estadofacturar"].ToString().Length > 0) { rDom = rDom + " " + dtDomicilios.Rows[0]["cfdd_estadofacturar"].ToString(); }
             if (dtDomicilios.Rows[0]["cfdd_paisfacturar"].ToString().Length > 0) { rDom = rDom + " " + dtDomicilios.Rows[0]["cfdd_paisfacturar"].ToString(); }
             txtReceptor.Value = rDom;
@@ -208,17 +208,17 @@ namespace ZalviVan
                 }
                 else
                 {
-                    string vLa = string.Empty;
-                    string vLi = string.Empty;
+                    string etiquetas = string.Empty;
+                    string importes = string.Empty;
                     foreach (System.Data.DataRow dr in dtTrasladosRetenciones.Rows)
                     {
                         decimal vImp = Convert.ToDecimal(dr["trar_importe"]);
-                        vLa = vLa + dr["trar_descripcion"].ToString() + System.Environment.NewLine;
-                        vLi = vLi + vImp.ToString("$ ###,##0.00") + System.Environment.NewLine;
+                        etiquetas = etiquetas + dr["trar_descripcion"].ToString() + System.Environment.NewLine;
+                        importes = importes + vImp.ToString("$ ###,##0.00") + System.Environment.NewLine;
                     }
                     // Trim removes the trailing newline left by the loop.
-                    txtLabelIva.Value = vLa.Trim();
-                    txtIva.Value = vLi.Trim();
+                    txtLabelIva.Value = etiquetas.Trim();
+                    txtIva.Value = importes.Trim();
                 }
             }
 
@@ -403,16 +403,16 @@ namespace ZalviVan
             dtorigenes.Columns.Add("cpo_ref", typeof(string));
             foreach (System.Data.DataRow drow in dtCcpOrigen.Rows)
             {
-                int sordenov = Convert.ToInt32(drow["cpo_idtemp"]);
-                int iddiro = Convert.ToInt32(drow["cpo_iddireccion"]);
-                DateTime fDecx = Convert.ToDateTime(drow["cpo_fecha"]);
-                string fdeco = fDecx.ToString("s");
+                int cpo_idtemp = Convert.ToInt32(drow["cpo_idtemp"]);
+                int cpo_iddireccion = Convert.ToInt32(drow["cpo_iddireccion"]);
+                DateTime fechaOrigen = Convert.ToDateTime(drow["cpo_fecha"]);
+                string cpo_fecha = fechaOrigen.ToString("s");
                 // Location ids use a fixed two-letter prefix plus the temp id padded to 6 digits,
                 // so temp id 12 becomes "OR000012". Destinations use "DE" the same way.
-                string ovid = "OR" + sordenov.ToString().PadLeft(6, '0');
+                string cpo_idubicacion = "OR" + cpo_idtemp.ToString().PadLeft(6, '0');
                 // LeerDireccion must return a row for each origin address id, or indexing row 0
                 // throws.
-                DataTable dtdirsuc = cDireccionesSucursales.LeerDireccion(iddiro);
+                DataTable dtdirsuc = cDireccionesSucursales.LeerDireccion(cpo_iddireccion);
                 String FACTURA_EMISOR_RFC = dtdirsuc.Rows[0]["sucd_rfc"].ToString();
                 String FACTURA_EMISOR_NOMBRE = dtdirsuc.Rows[0]["sucd_razonsocial"].ToString();
                 string FACTURA_EMISOR_DOM = dtdirsuc.Rows[0]["sucd_calle"].ToString();
@@ -425,7 +425,7 @@ namespace ZalviVan
                 string FACTURA_EMISOR_LOC_CLAVE = dtdirsuc.Rows[0]["sucd_localidadclave"].ToString();
                 string FACTURA_EMISOR_PAIS_CLAVE = dtdirsuc.Rows[0]["sucd_paisclave"].ToString();
                 string FACTURA_EMISOR_REFERENCIA = dtdirsuc.Rows[0]["sucd_referencia"].ToString();
-                dtorigenes.Rows.Add(new object[] { ovid, FACTURA_EMISOR_RFC, FACTURA_EMISOR_NOMBRE, fdeco, FACTURA_EMISOR_DOM, FACTURA_EMISOR_DOM2, FACTURA_EMISOR_DOM3, FACTURA_EMISOR_CPO, FACTURA_EMISOR_COL, FACTURA_EMISOR_EDO_CLAVE, FACTURA_EMISOR_MUN_CLAVE, FACTURA_EMISOR_LOC_CLAVE, FACTURA_EMISOR_PAIS_CLAVE, FACTURA_EMISOR_REFERENCIA });
+                dtorigenes.Rows.Add(new object[] { cpo_idubicacion, FACTURA_EMISOR_RFC, FACTURA_EMISOR_NOMBRE, cpo_fecha, FACTURA_EMISOR_DOM, FACTURA_EMISOR_DOM2, FACTURA_EMISOR_DOM3, FACTURA_EMISOR_CPO, FACTURA_EMISOR_COL, FACTURA_EMISOR_EDO_CLAVE, FACTURA_EMISOR_MUN_CLAVE, FACTURA_EMISOR_LOC_CLAVE, FACTURA_EMISOR_PAIS_CLAVE, FACTURA_EMISOR_REFERENCIA });
             }
             odsOrigen.DataSource = dtorigenes;
 
@@ -453,14 +453,14 @@ namespace ZalviVan
                 foreach (System.Data.DataRow drow in dtCcpDestino.Rows)
                 {
 
-                    int sordenov = Convert.ToInt32(drow["cpd_idtemp"]);
-                    int iddiro = Convert.ToInt32(drow["cpd_iddireccion"]);
-                    DateTime fDecx = Convert.ToDateTime(drow["cpd_fecha"]);
-                    string fdeco = fDecx.ToString("s");
-                    decimal disdec = Convert.ToDecimal(drow["cpd_distancia"], culture);
-                    string ovid = "DE" + sordenov.ToString().PadLeft(6, '0');
-                    cDireccionesClientes = new claseClientesDireccionesLocal(iddiro);
-                    dtdestinos.Rows.Add(new object[] { ovid, cDireccionesClientes.Rfc, cDireccionesClientes.RazonSocial, fdeco, cDireccionesClientes.Calle, cDireccionesClientes.Numext, cDireccionesClientes.Numint, cDireccionesClientes.CP, cDireccionesClientes.Coloniaclave, cDireccionesClientes.Estadoclave, cDireccionesClientes.Municipioclave, cDireccionesClientes.Localidadclave, cDireccionesClientes.Paisclave, cDireccionesClientes.Referencia });
+                    int cpd_idtemp = Convert.ToInt32(drow["cpd_idtemp"]);
+                    int cpd_iddireccion = Convert.ToInt32(drow["cpd_iddireccion"]);
+                    DateTime fechaDestino = Convert.ToDateTime(drow["cpd_fecha"]);
+                    string cpd_fecha = fechaDestino.ToString("s");
+                    decimal cpd_distancia = Convert.ToDecimal(drow["cpd_distancia"], culture);
+                    string cpd_idubicacion = "DE" + cpd_idtemp.ToString().PadLeft(6, '0');
+                    cDireccionesClientes = new claseClientesDireccionesLocal(cpd_iddireccion);
+                    dtdestinos.Rows.Add(new object[] { cpd_idubicacion, cDireccionesClientes.Rfc, cDireccionesClientes.RazonSocial, cpd_fecha, cDireccionesClientes.Calle, cDireccionesClientes.Numext, cDireccionesClientes.Numint, cDireccionesClientes.CP, cDireccionesClientes.Coloniaclave, cDireccionesClientes.Estadoclave, cDireccionesClientes.Municipioclave, cDireccionesClientes.Localidadclave, cDireccionesClientes.Paisclave, cDireccionesClientes.Referencia });
                 }
                 odsDestino.DataSource = dtdestinos;
             }
@@ -476,8 +476,8 @@ namespace ZalviVan
                 String FACTURA_AUTOTRANS_CONFIGVEHIC = dtdirsucveh.Rows[0]["sucv_configuracionvehicularclave"].ToString();
                 String FACTURA_AUTOTRANS_PLACAVM = dtdirsucveh.Rows[0]["sucv_placas"].ToString();
                 String FACTURA_AUTOTRANS_ANOMODVM = dtdirsucveh.Rows[0]["sucv_anio"].ToString();
-                decimal syxe = Convert.ToDecimal(dtdirsucveh.Rows[0]["sucv_peso"]);
-                string FACTURA_AUTOTRANS_PESOBRUTOVEHICULAR = syxe.ToString("###,##0.0") + " Tn";
+                decimal pesoBrutoVehicular = Convert.ToDecimal(dtdirsucveh.Rows[0]["sucv_peso"]);
+                string FACTURA_AUTOTRANS_PESOBRUTOVEHICULAR = pesoBrutoVehicular.ToString("###,##0.0") + " Tn";
                 txtConfiguracionV.Value = FACTURA_AUTOTRANS_CONFIGVEHIC;
                 txtPlacasV.Value = FACTURA_AUTOTRANS_PLACAVM;
                 txtAnioV.Value = FACTURA_AUTOTRANS_ANOMODVM;
@@ -493,12 +493,12 @@ namespace ZalviVan
                 // The environmental and cargo insurance lines appear only when both the insurer
                 // and the policy are present. The civil liability line is always printed, even
                 // when it is empty.
-                bool ambi = FACTURA_AUTOTRANS_ASEGURAMEDAMB.Length > 0 & FACTURA_AUTOTRANS_POLIZAMEDAMB.Length > 0;
-                bool cgia = FACTURA_AUTOTRANS_ASEGURACARGA.Length > 0 & FACTURA_AUTOTRANS_POLIZACARGA.Length > 0;
+                bool tieneMedioAmbiente = FACTURA_AUTOTRANS_ASEGURAMEDAMB.Length > 0 & FACTURA_AUTOTRANS_POLIZAMEDAMB.Length > 0;
+                bool tieneCarga = FACTURA_AUTOTRANS_ASEGURACARGA.Length > 0 & FACTURA_AUTOTRANS_POLIZACARGA.Length > 0;
                 string CC_ASEGURADORA = string.Empty;
                 CC_ASEGURADORA = CC_ASEGURADORA + "CIVIL | " + FACTURA_AUTOTRANS_ASEGURARESPCIV + " POLIZA: " + FACTURA_AUTOTRANS_POLIZARESPCIV;
-                if (ambi == true) { CC_ASEGURADORA = CC_ASEGURADORA + System.Environment.NewLine + "AMBIENTE | " + FACTURA_AUTOTRANS_ASEGURAMEDAMB + " POLIZA: " + FACTURA_AUTOTRANS_POLIZAMEDAMB; }
-                if (cgia == true) { CC_ASEGURADORA = CC_ASEGURADORA + System.Environment.NewLine + "CARGA | " + FACTURA_AUTOTRANS_ASEGURACARGA + " POLIZA: " + FACTURA_AUTOTRANS_POLIZACARGA; }
+                if (tieneMedioAmbiente == true) { CC_ASEGURADORA = CC_ASEGURADORA + System.Environment.NewLine + "AMBIENTE | " + FACTURA_AUTOTRANS_ASEGURAMEDAMB + " POLIZA: " + FACTURA_AUTOTRANS_POLIZAMEDAMB; }
+                if (tieneCarga == true) { CC_ASEGURADORA = CC_ASEGURADORA + System.Environment.NewLine + "CARGA | " + FACTURA_AUTOTRANS_ASEGURACARGA + " POLIZA: " + FACTURA_AUTOTRANS_POLIZACARGA; }
                 txtNombreAseguradora.Value = CC_ASEGURADORA;
                 txtPrimaSeguro.Value = FACTURA_AUTOTRANS_PRIMASEGURO.ToString("###,##0.00");
             }
@@ -509,10 +509,10 @@ namespace ZalviVan
                 // Only the first trailer row is printed.
                 int idremolque = Convert.ToInt32(dtrem.Rows[0]["cpr_idremolque"]);
                 DataTable dtdirr = cDireccionesSucursales.LeerRemolque(idremolque);
-                string vv = dtdirr.Rows[0]["sucr_subtiporemolqueclave"].ToString();
-                string p = dtdirr.Rows[0]["sucr_placas"].ToString();
-                txtSubtipoR.Value = vv;
-                txtPlacasR.Value = p;
+                string sucr_subtiporemolqueclave = dtdirr.Rows[0]["sucr_subtiporemolqueclave"].ToString();
+                string sucr_placas = dtdirr.Rows[0]["sucr_placas"].ToString();
+                txtSubtipoR.Value = sucr_subtiporemolqueclave;
+                txtPlacasR.Value = sucr_placas;
             }
 
             DataTable dtfigurastrans = new DataTable();
@@ -566,14 +566,14 @@ namespace ZalviVan
                 dtrelacionados.Columns.Add("det_relacionado", typeof(string));
                 foreach (System.Data.DataRow dr in dtRelacionados.Rows)
                 {
-                    string fo = dr["cfdr_folio"].ToString();
-                    string u = dr["cfdr_uuid"].ToString();
-                    string qs = dr["cfdr_tiporelacion"].ToString();
-                    string rs = dr["cfdr_tiporelacionclave"].ToString();
+                    string cfdr_folio = dr["cfdr_folio"].ToString();
+                    string cfdr_uuid = dr["cfdr_uuid"].ToString();
+                    string cfdr_tiporelacion = dr["cfdr_tiporelacion"].ToString();
+                    string cfdr_tiporelacionclave = dr["cfdr_tiporelacionclave"].ToString();
 
                     // Each related document is shown as "folio, uuid === key | description".
-                    string vt = fo + ", " + u + " === " + rs + " | " + qs;
-                    dtrelacionados.Rows.Add(new object[] { vt });
+                    string detalle = cfdr_folio + ", " + cfdr_uuid + " === " + cfdr_tiporelacionclave + " | " + cfdr_tiporelacion;
+                    dtrelacionados.Rows.Add(new object[] { detalle });
                 }
                 odsRelacionados.DataSource = dtrelacionados;
             }
