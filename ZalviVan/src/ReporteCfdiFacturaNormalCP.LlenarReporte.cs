@@ -250,9 +250,9 @@ namespace ZalviVan
                 PUnitario = Math.Round(PUnitario, cSucursal.NumeroDecimales);
                 ImpUnit = Math.Round(ImpUnit, cSucursal.NumeroDecimales);
                 DescUnit = Math.Round(DescUnit, cSucursal.NumeroDecimales);
-                string pre = PUnitario.ToString("###,##0.00####");
-                string par = ImpUnit.ToString("###,##0.00####");
-                string des = DescUnit.ToString("###,##0.00####");
+                string precioUnitario = PUnitario.ToString("###,##0.00####");
+                string importeUnitario = ImpUnit.ToString("###,##0.00####");
+                string descuentoUnitario = DescUnit.ToString("###,##0.00####");
 
                 cArticulos = new claseArticulosaLocal(IDARTICULO, idsucursal, 1);
                 string Codigo = cArticulos.Codigo;
@@ -263,9 +263,9 @@ namespace ZalviVan
                 string Unidad = cArticulos.UmVclave + "-" + cArticulos.UmVimpre;
 
                 // A zero discount prints as an empty cell rather than "0.00".
-                if (DescUnit == decimal.Zero) { des = string.Empty; }
+                if (DescUnit == decimal.Zero) { descuentoUnitario = string.Empty; }
 
-                dtconcepto.Rows.Add(new object[] { idtemp, vC, Unidad, Claveprodserv, Codigo, Descripcion, pre, par, des });
+                dtconcepto.Rows.Add(new object[] { idtemp, vC, Unidad, Claveprodserv, Codigo, Descripcion, precioUnitario, importeUnitario, descuentoUnitario });
             }
 
             // When there are no customs entries the built table is bound as is. Otherwise it is
@@ -596,8 +596,8 @@ namespace ZalviVan
             String METODOPAGODESCR = dtCfdi.Rows[0]["cfd_metododepago"].ToString();
             String USOCFDICLAVE = dtCfdi.Rows[0]["cfd_usocfdiclave"].ToString();
             String USOCFDIDESCR = dtCfdi.Rows[0]["cfd_usocfdi"].ToString();
-            string cc = dtCfdi.Rows[0]["cfd_condiciones"].ToString();
-            string rv = dtCfdi.Rows[0]["cfd_referenciacuenta"].ToString();
+            string condiciones = dtCfdi.Rows[0]["cfd_condiciones"].ToString();
+            string referencia = dtCfdi.Rows[0]["cfd_referenciacuenta"].ToString();
 
             txtFolioFiscal.Value = uuidd;
             txtFechaEmisionCertificacion.Value = fechaV + " | " + fechatimbrado;
@@ -606,16 +606,16 @@ namespace ZalviVan
             txtMetodoDePago.Value = METODOPAGOCLAVE + " | " + METODOPAGODESCR;
             txtUsoCfdi.Value = USOCFDICLAVE + " | " + USOCFDIDESCR;
             txtMoneda.Value = MONEDA_CLAVE + " | " + MONEDA_DESCR + " | TC " + TIPOCAMBIO;
-            txtCondiciones.Value = cc;
-            txtReferencia.Value = rv;
+            txtCondiciones.Value = condiciones;
+            txtReferencia.Value = referencia;
 
 
 
             // The verification link is built from the waybill id, the first origin date and the
             // stamping date. These are inserted as given, with no URL encoding.
-            string d = "https://verificacfdi.facturaelectronica.sat.gob.mx/verificaccp/default.aspx?IdCCP={0}&FechaOrig={1}&FechaTimb={2}";
+            string url = "https://verificacfdi.facturaelectronica.sat.gob.mx/verificaccp/default.aspx?IdCCP={0}&FechaOrig={1}&FechaTimb={2}";
             string[] strings = new string[] { CC_IDCCP, FACTURA_FECHA, fechatimbrado };
-            d = string.Format(d, strings);
+            url = string.Format(url, strings);
 
             var encoder = new QrCodeImgControl();
             // Level Q lets the code still be read with roughly a quarter of its modules damaged,
@@ -623,7 +623,7 @@ namespace ZalviVan
             // image.
             encoder.ErrorCorrectLevel = ErrorCorrectionLevel.Q;
             encoder.Size = new Size(200, 200);
-            encoder.Text = d;
+            encoder.Text = url;
             pbCBB.Value = encoder.Image;
 
             // Seals and the original chain are long unbroken strings. They are wrapped at 120
