@@ -326,8 +326,7 @@ namespace ZalviVan
                             // idartped, or indexing row 0 throws.
                             int idpedimento = Convert.ToInt32(dtapp.Rows[0]["artp_idpedimento"]);
                             cPedimentos = new clasePedimentosa(idpedimento);
-                            string vnp = cPedimentos.NumeroPedimento;
-                            Descripcion = Descripcion + System.Environment.NewLine + "Pedimento: " + vnp + " Aduana: " + cPedimentos.Aduana + " Fecha: " + cPedimentos.Fecha.ToString("d");
+                            Descripcion = Descripcion + System.Environment.NewLine + "Pedimento: " + cPedimentos.NumeroPedimento + " Aduana: " + cPedimentos.Aduana + " Fecha: " + cPedimentos.Fecha.ToString("d");
                         }
                         db.Rows.Add(new object[] { idtemp, vC, Unidad, Claveprodserv, Codigo, Descripcion, PUnitario, ImpUnit, DescUnit });
                     }
