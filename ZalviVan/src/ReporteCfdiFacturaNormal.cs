@@ -610,7 +610,7 @@ namespace ZalviVan
 			txtReferencia.Value = referencia;
 
 			if (isCancelada) {
-				string contructorString = "https://verificacfdi.facturaelectronica.sat.gob.mx/default.aspx?&id={0}&re={1}&rr={2}&tt={3}&fe={4}";
+				string urlQr = "https://verificacfdi.facturaelectronica.sat.gob.mx/default.aspx?&id={0}&re={1}&rr={2}&tt={3}&fe={4}";
 				// The verification QR carries only the last 8 characters of the CFDI seal. A seal
 				// shorter than 8 characters gives a negative start index, and Substring then
 				// throws.
@@ -621,14 +621,14 @@ namespace ZalviVan
 				// rr=receiver RFC, tt=total, fe=seal tail.
 				object[] qrdata = new object[] { uuidd, rfcEmpresa, rfcCliente, stringtotal, tfe };
 
-				contructorString = string.Format(contructorString, qrdata);
+				urlQr = string.Format(urlQr, qrdata);
 
 				Gma.QrCodeNet.Encoding.Windows.Forms.QrCodeImgControl qRCodigo = new Gma.QrCodeNet.Encoding.Windows.Forms.QrCodeImgControl();
 				// Error correction level Q at 200×200 px. The picture box scales it proportionally
 				// into 4×4 cm.
 				qRCodigo.ErrorCorrectLevel = Gma.QrCodeNet.Encoding.ErrorCorrectionLevel.Q;
 				qRCodigo.Size = new System.Drawing.Size(200, 200);
-				qRCodigo.Text = contructorString;
+				qRCodigo.Text = urlQr;
 
 				pbCBB.Value = qRCodigo.Image;
 

@@ -218,13 +218,13 @@ namespace ZalviVan
             {
                 // The verification QR carries the UUID, both RFCs, the total and the last 8 characters
                 // of the CFDI seal.
-                string contructorString = "https://verificacfdi.facturaelectronica.sat.gob.mx/default.aspx?&id={0}&re={1}&rr={2}&tt={3}&fe={4}";
+                string urlQr = "https://verificacfdi.facturaelectronica.sat.gob.mx/default.aspx?&id={0}&re={1}&rr={2}&tt={3}&fe={4}";
                 string tfe = sellocfdi.Substring(sellocfdi.Length - 8);
-                contructorString = string.Format(contructorString, new object[] { uuidd, rfcEmpresa, rfcCliente, stringtotal, tfe });
+                urlQr = string.Format(urlQr, new object[] { uuidd, rfcEmpresa, rfcCliente, stringtotal, tfe });
                 Gma.QrCodeNet.Encoding.Windows.Forms.QrCodeImgControl qRCodigo = new Gma.QrCodeNet.Encoding.Windows.Forms.QrCodeImgControl();
                 qRCodigo.ErrorCorrectLevel = Gma.QrCodeNet.Encoding.ErrorCorrectionLevel.Q;
                 qRCodigo.Size = new System.Drawing.Size(200, 200);
-                qRCodigo.Text = contructorString;
+                qRCodigo.Text = urlQr;
                 pbCBB.Value = qRCodigo.Image;
 
                 txtSelloCfdi.Value = classBase.FormatearStringRecibo(sellocfdi, 48);
