@@ -197,8 +197,8 @@ namespace ZalviVan
                         string cadena2 = string.Empty;
                         foreach (System.Data.DataRow dr in dtIvasImpuestos.Rows)
                         {
-                            decimal de2 = Convert.ToDecimal(dr["tici_trasladom1"]);
-                            cadena2 = cadena2 + de2.ToString("###,##0.00") + System.Environment.NewLine;
+                            decimal traslado = Convert.ToDecimal(dr["tici_trasladom1"]);
+                            cadena2 = cadena2 + traslado.ToString("###,##0.00") + System.Environment.NewLine;
                         }
                         txtIVA.Value = cadena2.Trim();
                     }
@@ -315,25 +315,25 @@ namespace ZalviVan
                     // Because txtComentarios uses a monospaced font, the figures line up in a
                     // column. For example "CARGO " plus 14 characters is 20, padded with 20 spaces
                     // on the left.
-                    String sholder1 = "ANTERIOR " + saldoanterior.ToString("###,##0.00").PadLeft(14);
-                    String sholder2 = "CARGO " + cargo.ToString("###,##0.00").PadLeft(14);
-                    String sholder3 = "SALDO " + saldoglobal.ToString("###,##0.00").PadLeft(14);
+                    String lineaAnterior = "ANTERIOR " + saldoanterior.ToString("###,##0.00").PadLeft(14);
+                    String lineaCargo = "CARGO " + cargo.ToString("###,##0.00").PadLeft(14);
+                    String lineaSaldo = "SALDO " + saldoglobal.ToString("###,##0.00").PadLeft(14);
 
-                    comentarios = comentarios + sholder1.PadLeft(40) + salto;
-                    comentarios = comentarios + sholder2.PadLeft(40) + salto;
-                    comentarios = comentarios + sholder3.PadLeft(40) + salto + salto;
+                    comentarios = comentarios + lineaAnterior.PadLeft(40) + salto;
+                    comentarios = comentarios + lineaCargo.PadLeft(40) + salto;
+                    comentarios = comentarios + lineaSaldo.PadLeft(40) + salto + salto;
                     comentarios = comentarios + "*** SALDO CREDITO ACTUAL ***" + salto;
                     // Only currencies with a positive balance are listed; zero or negative
                     // balances are omitted.
                     if (saldomoneda1 > 0)
                     {
-                        String sholder = monedauno.Descripcion + ": " + saldomoneda1.ToString("###,##0.00").PadLeft(14);
-                        comentarios = comentarios + sholder.PadLeft(40) + salto;
+                        String lineaMoneda = monedauno.Descripcion + ": " + saldomoneda1.ToString("###,##0.00").PadLeft(14);
+                        comentarios = comentarios + lineaMoneda.PadLeft(40) + salto;
                     }
                     if (saldomoneda2 > 0)
                     {
-                        String sholder = monedados.Descripcion + ": " + saldomoneda2.ToString("###,##0.00").PadLeft(14);
-                        comentarios = comentarios + sholder.PadLeft(40) + salto;
+                        String lineaMoneda = monedados.Descripcion + ": " + saldomoneda2.ToString("###,##0.00").PadLeft(14);
+                        comentarios = comentarios + lineaMoneda.PadLeft(40) + salto;
                     }
                     comentarios = comentarios + salto;
                     comentarios = comentarios + "CLIENTE: " + cliente + salto;
@@ -378,13 +378,13 @@ namespace ZalviVan
                         comentarios = comentarios + "SALDO GLOBAL:" + salto;
                         if (saldo1 > 0)
                         {
-                            String sholder = monedauno.Descripcion + ": " + saldo1.ToString("###,##0.00").PadLeft(14);
-                            comentarios = comentarios + sholder.PadLeft(40) + salto;
+                            String lineaMoneda = monedauno.Descripcion + ": " + saldo1.ToString("###,##0.00").PadLeft(14);
+                            comentarios = comentarios + lineaMoneda.PadLeft(40) + salto;
                         }
                         if (saldo2 > 0)
                         {
-                            String sholder = monedados.Descripcion + ": " + saldo2.ToString("###,##0.00").PadLeft(14);
-                            comentarios = comentarios + sholder.PadLeft(40) + salto;
+                            String lineaMoneda = monedados.Descripcion + ": " + saldo2.ToString("###,##0.00").PadLeft(14);
+                            comentarios = comentarios + lineaMoneda.PadLeft(40) + salto;
                         }
 
                     }

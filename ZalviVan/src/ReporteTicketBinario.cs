@@ -191,27 +191,27 @@ namespace ZalviVan {
             // Only these three ticket types show the balance block. For every other type, txtSaldo
             // and txtTipoTicket keep the hidden state set in InitializeComponent.
             if (tipoticket == "CREDITO" || tipoticket == "APARTADO" || tipoticket == "DOMICILIO") {
-                string iicadena;
-                string caad;
-                string saldot;
-                string subiva;
+                string lineaAnterior;
+                string lineaCargo;
+                string lineaSaldo;
+                string saldos;
 
                 // PadLeft(14) right-aligns each amount in a fixed width. With the monospaced font
                 // on txtSaldo, the three amounts line up, for example "CARGO" followed by "
                 // 350.50".
-                iicadena = "SALDO ANTERIOR " + saldoant.ToString("###,##0.00").PadLeft(14);
-                caad = "CARGO " + cargo.ToString("###,##0.00").PadLeft(14);
-                saldot = "SALDO " + saldo_total.ToString("###,##0.00").PadLeft(14);
-                subiva = string.Empty;
+                lineaAnterior = "SALDO ANTERIOR " + saldoant.ToString("###,##0.00").PadLeft(14);
+                lineaCargo = "CARGO " + cargo.ToString("###,##0.00").PadLeft(14);
+                lineaSaldo = "SALDO " + saldo_total.ToString("###,##0.00").PadLeft(14);
+                saldos = string.Empty;
 
-                subiva = subiva + iicadena + System.Environment.NewLine;
-                subiva = subiva + caad + System.Environment.NewLine;
-                subiva = subiva + saldot;
+                saldos = saldos + lineaAnterior + System.Environment.NewLine;
+                saldos = saldos + lineaCargo + System.Environment.NewLine;
+                saldos = saldos + lineaSaldo;
 
                 this.txtTipoTicket.Visible = true;
                 this.txtSaldo.Visible = true;
                 this.txtTipoTicket.Value = "SALDO " + tipoticket;
-                this.txtSaldo.Value = subiva;
+                this.txtSaldo.Value = saldos;
 
             }
 
@@ -291,10 +291,10 @@ namespace ZalviVan {
                 string cantidad2 = cantidad2p.ToString("###,##0.###");
                 decimal importep = System.Convert.ToDecimal(dr["det_importe"]);
                 string importe = importep.ToString("###,##0.00");
-                decimal preuniap = System.Convert.ToDecimal(dr["det_preciounitario"]);
-                string preciounitario = preuniap.ToString("###,##0.00");
-                decimal importeunitario = System.Convert.ToDecimal(dr["det_importeunitario"]);
-                string imuni = importeunitario.ToString("###,##0.00");
+                decimal preciounitariop = System.Convert.ToDecimal(dr["det_preciounitario"]);
+                string preciounitario = preciounitariop.ToString("###,##0.00");
+                decimal importeunitariop = System.Convert.ToDecimal(dr["det_importeunitario"]);
+                string importeunitario = importeunitariop.ToString("###,##0.00");
 
                 string codigo_true = codigo;
                 // When an alternate code exists, it is stacked above the main code in the same
@@ -306,12 +306,12 @@ namespace ZalviVan {
                 // Tax included without breakdown prints det_precio and det_importe.
                 if (coniva) {
                     if (desglosar) {
-                        sqlprod_print.Rows.Add(cantidad, cantidad2, dr["det_unidaddemedida"], dr["det_unidaddemedida2"], codigo_true, dr["det_descripcion"], preciounitario, imuni);
+                        sqlprod_print.Rows.Add(cantidad, cantidad2, dr["det_unidaddemedida"], dr["det_unidaddemedida2"], codigo_true, dr["det_descripcion"], preciounitario, importeunitario);
                     } else {
                         sqlprod_print.Rows.Add(cantidad, cantidad2, dr["det_unidaddemedida"], dr["det_unidaddemedida2"], codigo_true, dr["det_descripcion"], precio, importe);
                     }
                 } else {
-                    sqlprod_print.Rows.Add(cantidad, cantidad2, dr["det_unidaddemedida"], dr["det_unidaddemedida2"], codigo_true, dr["det_descripcion"], preciounitario, imuni);
+                    sqlprod_print.Rows.Add(cantidad, cantidad2, dr["det_unidaddemedida"], dr["det_unidaddemedida2"], codigo_true, dr["det_descripcion"], preciounitario, importeunitario);
                 }
             }
             this.objectDataSource1.DataSource = sqlprod_print;
