@@ -277,7 +277,7 @@ namespace ZalviVan
             string rfcemisorctaben = dtCfdi.Rows[0]["cfd_rfcemisorctaben"].ToString();
             string ctabeneficiario = dtCfdi.Rows[0]["cfd_ctabeneficiario"].ToString();
             string cadenapago = dtCfdi.Rows[0]["cfd_cadenapago"].ToString();
-            string selllopago = dtCfdi.Rows[0]["cfd_sellopago"].ToString();
+            string sellopago = dtCfdi.Rows[0]["cfd_sellopago"].ToString();
 
             // The whole bank panel depends on the payer account RFC alone. The remaining bank
             // fields are still assigned below, but they are not seen while that RFC is empty.
@@ -439,7 +439,7 @@ namespace ZalviVan
 
             txtTipoCadenaSpei.Value = tipocadenastring;
             txtCadenaSpei.Value = cadenapago;
-            txtSelloSpei.Value = selllopago;
+            txtSelloSpei.Value = sellopago;
 
             // objFacturas
             objFacturas.DataSource = dtConceptos;
