@@ -43,14 +43,14 @@ namespace ZalviVan
         public claseArticulosProveedoresLocal(int idarticulo, int idproveedor)
         {
             //Leer ArticulosProveedores
-            DataTable dtardr = LeerArticulosProveedores(idarticulo, idproveedor);
+            DataTable dt = LeerArticulosProveedores(idarticulo, idproveedor);
             // When the read returns null the properties keep their defaults: empty strings, zero
             // ids and a last purchase of 1900-01-01.
-            if (dtardr != null)
+            if (dt != null)
             {
                 // The filter is on both article and supplier, so normally one row comes back; if
                 // several match, the last row read sets the properties.
-                foreach (DataRow rProveedor in dtardr.Rows)
+                foreach (DataRow rProveedor in dt.Rows)
                 {
                     Codigo = rProveedor["artp_codigo"].ToString();
                     Nombre = rProveedor["artp_nombre"].ToString();
