@@ -481,7 +481,6 @@ namespace ZalviVan
         public DataTable SiguienteCorteZNube(int idsucursal, int idterminal)
         {
             string il = ClassC.CondicionIf();
-            string r = ClassAb.Cnube;
             StringBuilder qmid = new StringBuilder();
             qmid.AppendLine("SELECT * FROM ");
             qmid.AppendLine("(");
@@ -503,7 +502,7 @@ namespace ZalviVan
             qmid.AppendLine(") AS V ");
             // Keeps the next-id row first and the ver_id row second.
             qmid.AppendLine("ORDER BY V.col_x ASC");
-            return ClassC.LeerDataTable(qmid.ToString(), r);
+            return ClassC.LeerDataTable(qmid.ToString(), ClassAb.Cnube);
         }
 
         /// <summary>

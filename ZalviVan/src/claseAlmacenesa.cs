@@ -508,8 +508,7 @@ namespace ZalviVan
             sb.AppendLine($"WHERE alm_status = 1 ");
             sb.AppendFormat("AND exi_idarticulo IN({0}) ", articulos).AppendLine();
             sb.AppendFormat("AND exi_idalmacen = {0};", idalmacen).AppendLine();
-            string c = ClassAb.Cnube;
-            return ClassC.LeerDataTable(sb.ToString(), c);
+            return ClassC.LeerDataTable(sb.ToString(), ClassAb.Cnube);
         }
 
         /// <summary>
@@ -548,8 +547,7 @@ namespace ZalviVan
             sb.AppendLine($"WHERE alm_status = 1 ");
             sb.AppendFormat("AND exi_idarticulo = {0} ", idarticulo).AppendLine();
             sb.AppendFormat("AND exi_idalmacen = {0};", idalmacen).AppendLine();
-            string c = ClassAb.Cnube;
-            return ClassC.LeerDataTable(sb.ToString(), c);
+            return ClassC.LeerDataTable(sb.ToString(), ClassAb.Cnube);
         }
 
         /// <summary>

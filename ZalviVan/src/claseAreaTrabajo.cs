@@ -112,8 +112,7 @@ namespace ZalviVan
             sql.AppendLine("aret_nombre ");
             sql.AppendLine("FROM areasdetrabajo ");
             sql.AppendFormat("WHERE aret_nombre = '{0}';", (areat ?? string.Empty).Replace("'", "''")).AppendLine();
-            string cnube = ClassAb.Cnube;
-            DataTable dt = ClassC.LeerDataTable(sql.ToString(), cnube);
+            DataTable dt = ClassC.LeerDataTable(sql.ToString(), ClassAb.Cnube);
             return ClassAb.DatatableWhithRows(dt);
         }
 
@@ -194,8 +193,7 @@ namespace ZalviVan
             sql.AppendLine("SELECT * ");
             sql.AppendLine("FROM areasdetrabajo ");
             sql.AppendFormat("WHERE aret_consecutivo > {0};", consecutivo).AppendLine();
-            string cnube = ClassAb.Cnube;
-            return ClassC.LeerDataTable(sql.ToString(), cnube);
+            return ClassC.LeerDataTable(sql.ToString(), ClassAb.Cnube);
         }
 
     }
