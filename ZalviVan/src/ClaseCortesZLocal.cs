@@ -35,11 +35,11 @@ namespace ZalviVan
         {
             // Loads one row by id. When no row exists, IdCorteZ stays 0 and FechaInicio stays
             // DateTime.MinValue.
-            DataTable B = LeerCorteZSingle(idcortez);
-            if (ClassAb.DatatableWhithRows(B))
+            DataTable dt = LeerCorteZSingle(idcortez);
+            if (ClassAb.DatatableWhithRows(dt))
             {
-                IdCorteZ = Convert.ToInt32(B.Rows[0]["corz_id"]);
-                FechaInicio = Convert.ToDateTime(B.Rows[0]["corz_horainicio"]);
+                IdCorteZ = Convert.ToInt32(dt.Rows[0]["corz_id"]);
+                FechaInicio = Convert.ToDateTime(dt.Rows[0]["corz_horainicio"]);
             }
         }
 
@@ -54,38 +54,38 @@ namespace ZalviVan
         /// </summary>
         public DataTable LeerCortesZ(int idsucursal, int idterminal, string texto, bool limite, int inicio, int tamanio, int idsuco, int idtero)
         {
-            DataTable T = new DataTable();
+            DataTable Dt = new DataTable();
             if (claseTemporal.FacturaGlobalVersatilActivar)
             {
-                T = LeerCortesZFgv(idsucursal, idterminal, texto, limite, inicio, tamanio);
-                return T;
+                Dt = LeerCortesZFgv(idsucursal, idterminal, texto, limite, inicio, tamanio);
+                return Dt;
             }
             // The single & evaluates both comparisons, and for bools the result is the same as
             // with &&.
             if (idsuco == idsucursal & idtero == idterminal) 
             {
-                T = LeerCortesZ(idsucursal, idterminal, texto, limite, inicio, tamanio);
-                return T;
+                Dt = LeerCortesZ(idsucursal, idterminal, texto, limite, inicio, tamanio);
+                return Dt;
             }
-            T = ClassCz.LeerCortesZ(idsucursal, idterminal, texto, limite, inicio, tamanio);
-            return T;
+            Dt = ClassCz.LeerCortesZ(idsucursal, idterminal, texto, limite, inicio, tamanio);
+            return Dt;
         }
 
         public DataTable LeerCortesZ(int idsucursal, int idterminal, int anio, int mes, int idsuco, int idtero)
         {
-            DataTable T = new DataTable();
+            DataTable Dt = new DataTable();
             if (claseTemporal.FacturaGlobalVersatilActivar)
             {
-                T = LeerCortesZFgv(idsucursal, idterminal, anio, mes);
-                return T;
+                Dt = LeerCortesZFgv(idsucursal, idterminal, anio, mes);
+                return Dt;
             }
             if (idsuco == idsucursal & idtero == idterminal)
             {
-                T = LeerCortesZ(idsucursal, idterminal, anio, mes);
-                return T;
+                Dt = LeerCortesZ(idsucursal, idterminal, anio, mes);
+                return Dt;
             }
-            T = ClassCz.LeerCortesZ(idsucursal, idterminal, anio, mes);
-            return T;
+            Dt = ClassCz.LeerCortesZ(idsucursal, idterminal, anio, mes);
+            return Dt;
         }
 
         /// <summary>
@@ -95,55 +95,55 @@ namespace ZalviVan
         /// </summary>
         public DataTable LeerCortesZtwice(int idsucursal, int idterminal, int anio, int mes, int idsuco, int idtero)
         {
-            DataTable T = new DataTable();
+            DataTable Dt = new DataTable();
             if (claseTemporal.FacturaGlobalVersatilActivar)
             {
-                T = LeerCortesZFgv(idsucursal, idterminal, anio, mes);
-                return T;
+                Dt = LeerCortesZFgv(idsucursal, idterminal, anio, mes);
+                return Dt;
             }
             if (idsuco == idsucursal & idtero == idterminal)
             {
-                T = LeerCortesZ(idsucursal, idterminal, anio, mes);
-                if (ClassAb.DatatableWhithRows(T))
+                Dt = LeerCortesZ(idsucursal, idterminal, anio, mes);
+                if (ClassAb.DatatableWhithRows(Dt))
                 {
-                    return T;
+                    return Dt;
                 }
                 else 
                 {
                     // The fallback reads the current closing by id only, without checking its
                     // branch, terminal or month.
                     int idcajeroz = ClassOf.ActualCorteZ(1);
-                    T = LeerCorteZSingle(idcajeroz);
+                    Dt = LeerCorteZSingle(idcajeroz);
                 }
-                return T;
+                return Dt;
             }
-            T = ClassCz.LeerCortesZ(idsucursal, idterminal, anio, mes);
-            if (ClassAb.DatatableWhithRows(T))
+            Dt = ClassCz.LeerCortesZ(idsucursal, idterminal, anio, mes);
+            if (ClassAb.DatatableWhithRows(Dt))
             {
-                return T;
+                return Dt;
             }
             else
             {
-                T = ClassCz.LeerCorteZMaximo(idsucursal, idterminal);
+                Dt = ClassCz.LeerCorteZMaximo(idsucursal, idterminal);
             }
-            return T;
+            return Dt;
         }
 
         public DataTable LeerCortesZ(int idsucursal, int idterminal, DateTime inicio, DateTime fin, int idsuco, int idtero)
         {
-            DataTable T = new DataTable();
+            DataTable Dt = new DataTable();
             if (claseTemporal.FacturaGlobalVersatilActivar)
             {
-                T = LeerCortesZFgv(idsucursal, idterminal, inicio, fin);
-                return T;
+                Dt = LeerCortesZFgv(idsucursal, idterminal, inicio, fin);
+                return Dt;
             }
             if (idsuco == idsucursal & idtero == idterminal)
             {
-                T = LeerCortesZ(idsucursal, idterminal, inicio, fin);
-                return T;
+                Dt = LeerCortesZ(idsucursal, idterminal, inicio, fin);
+                return Dt;
             }
-            T = ClassCz.LeerCortesZ(idsucursal, idterminal, inicio, fin);
-            return T;
+            Dt = ClassCz.LeerCortesZ(idsucursal, idterminal, inicio, fin);
+            return Dt;
         }
 
         /// <summary>
@@ -153,7 +153,7 @@ namespace ZalviVan
         /// </summary>
         public string InsertCortesz(DataTable dtCortesz)
         {
-            string qmid = String.Empty;
+            string sentencia = String.Empty;
             foreach (DataRow r in dtCortesz.Rows)
             {
                 int idcortez = Convert.ToInt32(r["corz_id"]);
@@ -180,15 +180,15 @@ namespace ZalviVan
                 // closing row is replaced. Other child tables are not touched here.
                 if (bandeja1 == 1) 
                 {
-                    qmid += DeleteRetiros(idsucursal, idterminal, idcortez);
-                    qmid += DeleteRetirosBoveda(idsucursal, idterminal, idcortez);
-                    qmid += DeletePagoaProveedores(idsucursal, idterminal, idcortez);
-                    qmid += DeleteValeaEmpleados(idsucursal, idterminal, idcortez);
+                    sentencia += DeleteRetiros(idsucursal, idterminal, idcortez);
+                    sentencia += DeleteRetirosBoveda(idsucursal, idterminal, idcortez);
+                    sentencia += DeletePagoaProveedores(idsucursal, idterminal, idcortez);
+                    sentencia += DeleteValeaEmpleados(idsucursal, idterminal, idcortez);
                 }
                 // The delete must come before the insert so that a closing already present at the
                 // destination does not produce a duplicate key.
-                qmid += DeleteCorteZSingle(idsucursal, idterminal, idcortez);
-                qmid += InsertCorteszBase(
+                sentencia += DeleteCorteZSingle(idsucursal, idterminal, idcortez);
+                sentencia += InsertCorteszBase(
                     idcortez, 
                     idsucursal, 
                     idterminal, 
@@ -207,7 +207,7 @@ namespace ZalviVan
                     enviado,
                     bandeja1);
             }
-            return qmid;
+            return sentencia;
         }
 
         /// <summary>
@@ -234,52 +234,52 @@ namespace ZalviVan
             int enviado,
             int b1)
         {
-            StringBuilder qup = new StringBuilder();
-            qup.AppendLine("INSERT cortesz (");
-            qup.AppendLine("corz_id, ");
-            qup.AppendLine("corz_idsucursal, ");
-            qup.AppendLine("corz_idterminal, ");
-            qup.AppendLine("corz_idcajeroinicio, ");
-            qup.AppendLine("corz_cajeroinicio, ");
-            qup.AppendLine("corz_idcajerofin, ");
-            qup.AppendLine("corz_cajerofin, ");
-            qup.AppendLine("corz_horainicio, ");
-            qup.AppendLine("corz_horafin, ");
-            qup.AppendLine("corz_totalrecibos, ");
-            qup.AppendLine("corz_totalrecibosc, ");
-            qup.AppendLine("corz_totalrecibosr, ");
-            qup.AppendLine("corz_totalartc, ");
-            qup.AppendLine("corz_totalartr, ");
-            qup.AppendLine("corz_cerrado, ");
-            qup.AppendLine("corz_enviado, ");
-            qup.AppendLine("corz_b1");
-            qup.AppendLine(") VALUES (");
-            qup.AppendFormat("{0},", idcortez).AppendLine();
-            qup.AppendFormat("{0},", idsucursal).AppendLine();
-            qup.AppendFormat("{0},", idterminal).AppendLine();
-            qup.AppendFormat("{0},", idcajeroinicio).AppendLine();
+            StringBuilder sentencia = new StringBuilder();
+            sentencia.AppendLine("INSERT cortesz (");
+            sentencia.AppendLine("corz_id, ");
+            sentencia.AppendLine("corz_idsucursal, ");
+            sentencia.AppendLine("corz_idterminal, ");
+            sentencia.AppendLine("corz_idcajeroinicio, ");
+            sentencia.AppendLine("corz_cajeroinicio, ");
+            sentencia.AppendLine("corz_idcajerofin, ");
+            sentencia.AppendLine("corz_cajerofin, ");
+            sentencia.AppendLine("corz_horainicio, ");
+            sentencia.AppendLine("corz_horafin, ");
+            sentencia.AppendLine("corz_totalrecibos, ");
+            sentencia.AppendLine("corz_totalrecibosc, ");
+            sentencia.AppendLine("corz_totalrecibosr, ");
+            sentencia.AppendLine("corz_totalartc, ");
+            sentencia.AppendLine("corz_totalartr, ");
+            sentencia.AppendLine("corz_cerrado, ");
+            sentencia.AppendLine("corz_enviado, ");
+            sentencia.AppendLine("corz_b1");
+            sentencia.AppendLine(") VALUES (");
+            sentencia.AppendFormat("{0},", idcortez).AppendLine();
+            sentencia.AppendFormat("{0},", idsucursal).AppendLine();
+            sentencia.AppendFormat("{0},", idterminal).AppendLine();
+            sentencia.AppendFormat("{0},", idcajeroinicio).AppendLine();
             // Single quotes inside the name are doubled so the literal stays closed, for example
             // O'Neil becomes 'O''Neil'. A null name is written as an empty string.
-            qup.AppendFormat("'{0}',", (cajeroinicio ?? string.Empty).Replace("'", "''")).AppendLine();
-            qup.AppendFormat("{0},", idcajerofin).AppendLine();
-            qup.AppendFormat("'{0}',", (cajerofin ?? string.Empty).Replace("'", "''")).AppendLine();
+            sentencia.AppendFormat("'{0}',", (cajeroinicio ?? string.Empty).Replace("'", "''")).AppendLine();
+            sentencia.AppendFormat("{0},", idcajerofin).AppendLine();
+            sentencia.AppendFormat("'{0}',", (cajerofin ?? string.Empty).Replace("'", "''")).AppendLine();
             // Dates are written as text in the year-month-day, 24-hour form, for example
             // 2024-03-05 17:08:09 for 5:08:09 PM.
-            qup.AppendFormat("'{0}',", horainicio.ToString("yyyy-MM-dd HH:mm:ss")).AppendLine();
-            qup.AppendFormat("'{0}',", horafin.ToString("yyyy-MM-dd HH:mm:ss")).AppendLine();
+            sentencia.AppendFormat("'{0}',", horainicio.ToString("yyyy-MM-dd HH:mm:ss")).AppendLine();
+            sentencia.AppendFormat("'{0}',", horafin.ToString("yyyy-MM-dd HH:mm:ss")).AppendLine();
             // totalrecibos arrives as decimal here, but InsertCortesz passes an int count, which
             // converts implicitly.
-            qup.AppendFormat("{0},", totalrecibos).AppendLine();
-            qup.AppendFormat("{0},", totalrecibosc).AppendLine();
-            qup.AppendFormat("{0},", totalrecibosr).AppendLine();
-            qup.AppendFormat("{0},", totalartc).AppendLine();
-            qup.AppendFormat("{0},", totalartr).AppendLine();
-            qup.AppendFormat("{0},", cerrado).AppendLine();
-            qup.AppendFormat("{0},", enviado).AppendLine();
+            sentencia.AppendFormat("{0},", totalrecibos).AppendLine();
+            sentencia.AppendFormat("{0},", totalrecibosc).AppendLine();
+            sentencia.AppendFormat("{0},", totalrecibosr).AppendLine();
+            sentencia.AppendFormat("{0},", totalartc).AppendLine();
+            sentencia.AppendFormat("{0},", totalartr).AppendLine();
+            sentencia.AppendFormat("{0},", cerrado).AppendLine();
+            sentencia.AppendFormat("{0},", enviado).AppendLine();
             // The last value has no trailing comma because it closes the VALUES list.
-            qup.AppendFormat("{0}", b1).AppendLine();
-            qup.AppendLine(");");
-            return qup.ToString();
+            sentencia.AppendFormat("{0}", b1).AppendLine();
+            sentencia.AppendLine(");");
+            return sentencia.ToString();
         }
 
         /// <summary>
@@ -318,11 +318,11 @@ namespace ZalviVan
             }
             // Removing the first character turns ",5,7" into "5,7" for the IN list.
             folios = folios.Substring(1);
-            StringBuilder qup = new StringBuilder();
-            qup.AppendLine("UPDATE cortesz SET ");
-            qup.AppendFormat("corz_enviado = {0} ", enviado).AppendLine();
-            qup.AppendFormat("WHERE corz_id IN({0});", folios).AppendLine();
-            return qup.ToString();
+            StringBuilder sentencia = new StringBuilder();
+            sentencia.AppendLine("UPDATE cortesz SET ");
+            sentencia.AppendFormat("corz_enviado = {0} ", enviado).AppendLine();
+            sentencia.AppendFormat("WHERE corz_id IN({0});", folios).AppendLine();
+            return sentencia.ToString();
         }
 
         /// <summary>
@@ -397,24 +397,24 @@ namespace ZalviVan
             int enviado,
             string dbname)
         {
-            StringBuilder qup = new StringBuilder();
-            qup.AppendLine("UPDATE cortesz SET ");
-            qup.AppendFormat("corz_idcajerofin = {0}, ", idcajerofin).AppendLine();
-            qup.AppendFormat("corz_cajerofin = '{0}', ", (cajerofin ?? string.Empty).Replace("'", "''")).AppendLine();
-            qup.AppendFormat("corz_horafin = '{0}', ", horafin.ToString("yyyy-MM-dd HH:mm:ss")).AppendLine();
-            qup.AppendFormat("corz_totalrecibos = {0}, ", totalrecibos).AppendLine();
-            qup.AppendFormat("corz_totalrecibosc = {0}, ", totalrecibosc).AppendLine();
-            qup.AppendFormat("corz_totalrecibosr = {0}, ", totalrecibosr).AppendLine();
-            qup.AppendFormat("corz_totalartc = {0}, ", totalartc).AppendLine();
-            qup.AppendFormat("corz_totalartr = {0}, ", totalartr).AppendLine();
+            StringBuilder sentencia = new StringBuilder();
+            sentencia.AppendLine("UPDATE cortesz SET ");
+            sentencia.AppendFormat("corz_idcajerofin = {0}, ", idcajerofin).AppendLine();
+            sentencia.AppendFormat("corz_cajerofin = '{0}', ", (cajerofin ?? string.Empty).Replace("'", "''")).AppendLine();
+            sentencia.AppendFormat("corz_horafin = '{0}', ", horafin.ToString("yyyy-MM-dd HH:mm:ss")).AppendLine();
+            sentencia.AppendFormat("corz_totalrecibos = {0}, ", totalrecibos).AppendLine();
+            sentencia.AppendFormat("corz_totalrecibosc = {0}, ", totalrecibosc).AppendLine();
+            sentencia.AppendFormat("corz_totalrecibosr = {0}, ", totalrecibosr).AppendLine();
+            sentencia.AppendFormat("corz_totalartc = {0}, ", totalartc).AppendLine();
+            sentencia.AppendFormat("corz_totalartr = {0}, ", totalartr).AppendLine();
             // The closed flag is written as a constant, not taken from a parameter, so this method
             // can only close a closing, never reopen one.
-            qup.AppendFormat("corz_cerrado = {0}, ", 1).AppendLine();
-            qup.AppendFormat("corz_enviado = {0} ", enviado).AppendLine();
-            qup.AppendFormat("WHERE corz_idsucursal = {0} ", idsucursal).AppendLine();
-            qup.AppendFormat("AND corz_idterminal = {0} ", idterminal).AppendLine();
-            qup.AppendFormat("AND corz_id = {0};", idcortez).AppendLine();
-            return ClassC.EjecutarNonQuery(qup.ToString(), dbname);
+            sentencia.AppendFormat("corz_cerrado = {0}, ", 1).AppendLine();
+            sentencia.AppendFormat("corz_enviado = {0} ", enviado).AppendLine();
+            sentencia.AppendFormat("WHERE corz_idsucursal = {0} ", idsucursal).AppendLine();
+            sentencia.AppendFormat("AND corz_idterminal = {0} ", idterminal).AppendLine();
+            sentencia.AppendFormat("AND corz_id = {0};", idcortez).AppendLine();
+            return ClassC.EjecutarNonQuery(sentencia.ToString(), dbname);
         }
 
         /// <summary>
@@ -433,18 +433,18 @@ namespace ZalviVan
             int enviado,
             string dbname)
         {
-            StringBuilder qup = new StringBuilder();
-            qup.AppendLine("UPDATE cortesz SET ");
-            qup.AppendFormat("corz_totalrecibos = {0}, ", totalrecibos).AppendLine();
-            qup.AppendFormat("corz_totalrecibosc = {0}, ", totalrecibosc).AppendLine();
-            qup.AppendFormat("corz_totalrecibosr = {0}, ", totalrecibosr).AppendLine();
-            qup.AppendFormat("corz_totalartc = {0}, ", totalartc).AppendLine();
-            qup.AppendFormat("corz_totalartr = {0}, ", totalartr).AppendLine();
-            qup.AppendFormat("corz_enviado = {0} ", enviado).AppendLine();
-            qup.AppendFormat("WHERE corz_idsucursal = {0} ", idsucursal).AppendLine();
-            qup.AppendFormat("AND corz_idterminal = {0} ", idterminal).AppendLine();
-            qup.AppendFormat("AND corz_id = {0};", idcortez).AppendLine();
-            return ClassC.EjecutarNonQuery(qup.ToString(), dbname);
+            StringBuilder sentencia = new StringBuilder();
+            sentencia.AppendLine("UPDATE cortesz SET ");
+            sentencia.AppendFormat("corz_totalrecibos = {0}, ", totalrecibos).AppendLine();
+            sentencia.AppendFormat("corz_totalrecibosc = {0}, ", totalrecibosc).AppendLine();
+            sentencia.AppendFormat("corz_totalrecibosr = {0}, ", totalrecibosr).AppendLine();
+            sentencia.AppendFormat("corz_totalartc = {0}, ", totalartc).AppendLine();
+            sentencia.AppendFormat("corz_totalartr = {0}, ", totalartr).AppendLine();
+            sentencia.AppendFormat("corz_enviado = {0} ", enviado).AppendLine();
+            sentencia.AppendFormat("WHERE corz_idsucursal = {0} ", idsucursal).AppendLine();
+            sentencia.AppendFormat("AND corz_idterminal = {0} ", idterminal).AppendLine();
+            sentencia.AppendFormat("AND corz_id = {0};", idcortez).AppendLine();
+            return ClassC.EjecutarNonQuery(sentencia.ToString(), dbname);
         }
 
         /// <summary>
@@ -453,11 +453,11 @@ namespace ZalviVan
         /// </summary>
         public string UpdateCorte(int idcortez, int enviado)
         {
-            StringBuilder qup = new StringBuilder();
-            qup.AppendLine("UPDATE cortesz SET ");
-            qup.AppendFormat("corz_enviado = {0} ", enviado).AppendLine();
-            qup.AppendFormat("WHERE corz_id = {0};", idcortez).AppendLine();
-            return qup.ToString();
+            StringBuilder sentencia = new StringBuilder();
+            sentencia.AppendLine("UPDATE cortesz SET ");
+            sentencia.AppendFormat("corz_enviado = {0} ", enviado).AppendLine();
+            sentencia.AppendFormat("WHERE corz_id = {0};", idcortez).AppendLine();
+            return sentencia.ToString();
         }
 
         /// <summary>
@@ -465,12 +465,12 @@ namespace ZalviVan
         /// </summary>
         public string UpdateCorte(int idsucursal, int idterminal, int enviado)
         {
-            StringBuilder qup = new StringBuilder();
-            qup.AppendLine("UPDATE cortesz SET ");
-            qup.AppendFormat("corz_enviado = {0} ", enviado).AppendLine();
-            qup.AppendFormat("WHERE corz_idsucursal = {0} ", idsucursal).AppendLine();
-            qup.AppendFormat("AND corz_idterminal = {0};", idterminal).AppendLine();
-            return qup.ToString();
+            StringBuilder sentencia = new StringBuilder();
+            sentencia.AppendLine("UPDATE cortesz SET ");
+            sentencia.AppendFormat("corz_enviado = {0} ", enviado).AppendLine();
+            sentencia.AppendFormat("WHERE corz_idsucursal = {0} ", idsucursal).AppendLine();
+            sentencia.AppendFormat("AND corz_idterminal = {0};", idterminal).AppendLine();
+            return sentencia.ToString();
         }
 
         /// <summary>
@@ -480,29 +480,29 @@ namespace ZalviVan
         /// </summary>
         public DataTable SiguienteCorteZNube(int idsucursal, int idterminal)
         {
-            string il = ClassC.CondicionIf();
-            StringBuilder qmid = new StringBuilder();
-            qmid.AppendLine("SELECT * FROM ");
-            qmid.AppendLine("(");
+            string condicion = ClassC.CondicionIf();
+            StringBuilder sentencia = new StringBuilder();
+            sentencia.AppendLine("SELECT * FROM ");
+            sentencia.AppendLine("(");
             // The placeholder in front of MAX takes the null-replacement function name for the
             // cloud dialect from ClassC.CondicionIf. With no closings yet it yields 0 + 1 = 1;
             // with a maximum of 41 it yields 42.
-            qmid.AppendFormat(
+            sentencia.AppendFormat(
             "SELECT {0}(MAX(corz_id), 0) + 1 AS corz_id, 0 AS col_x FROM cortesz " +
             "WHERE corz_idsucursal = {1} " +
-            "AND corz_idterminal = {2}", il, idsucursal, idterminal).AppendLine();
+            "AND corz_idterminal = {2}", condicion, idsucursal, idterminal).AppendLine();
             // The constant col_x differs between the two selects, so UNION never merges them into
             // one row, even when the next id equals ver_id.
-            qmid.AppendLine("UNION "); //COMBINE TWO DATA TABLES WHEN THEY WILL HAVE THE SAME COLUMN STRUCTURE
+            sentencia.AppendLine("UNION "); //COMBINE TWO DATA TABLES WHEN THEY WILL HAVE THE SAME COLUMN STRUCTURE
             // UNION takes column names from the first select, so this value also comes back under
             // corz_id, not tic_id.
-            qmid.AppendFormat(
+            sentencia.AppendFormat(
             "SELECT {0}(ver_id, 0) AS tic_id, 1 AS col_x FROM versatile",
-            il).AppendLine();
-            qmid.AppendLine(") AS V ");
+            condicion).AppendLine();
+            sentencia.AppendLine(") AS V ");
             // Keeps the next-id row first and the ver_id row second.
-            qmid.AppendLine("ORDER BY V.col_x ASC");
-            return ClassC.LeerDataTable(qmid.ToString(), ClassAb.Cnube);
+            sentencia.AppendLine("ORDER BY V.col_x ASC");
+            return ClassC.LeerDataTable(sentencia.ToString(), ClassAb.Cnube);
         }
 
         /// <summary>
@@ -565,15 +565,15 @@ namespace ZalviVan
                 // The new id comes from the counter in ClassOf, not from MAX(corz_id) on the
                 // table.
                 acumulacorte = ClassOf.SiguienteCortez(1);
-                StringBuilder qmid = new StringBuilder();
+                StringBuilder sentencia = new StringBuilder();
                 // The insert and the counter update are sent as one script, so the row and the
                 // counter are submitted together instead of in two separate calls.
-                qmid.AppendLine(InsertCorteszBase(acumulacorte, idsucursal, idterminal, idcajeroinicio, cajeroinicio, idcajerofin, cajerofin, horainicio, horafin, totalrecibos, totalrecibosc, totalrecibosr, totalartc, totalartr, cerrado, enviado, maxdcortezdisponible));
-                qmid.AppendLine(ClassOf.UpdateCortez(1));
+                sentencia.AppendLine(InsertCorteszBase(acumulacorte, idsucursal, idterminal, idcajeroinicio, cajeroinicio, idcajerofin, cajerofin, horainicio, horafin, totalrecibos, totalrecibosc, totalrecibosr, totalartc, totalartr, cerrado, enviado, maxdcortezdisponible));
+                sentencia.AppendLine(ClassOf.UpdateCortez(1));
                 // The name passed to LlamarSp is built from the station, for example branch 3
                 // terminal 2 gives "czs3t2".
                 string estaciondia = "czs" + idsucursal.ToString() + "t" + idterminal.ToString();
-                ClassC.LlamarSp(estaciondia, qmid.ToString(), "local");
+                ClassC.LlamarSp(estaciondia, sentencia.ToString(), "local");
             }
             // Either the existing open id or the newly reserved one.
             return acumulacorte;
@@ -614,24 +614,24 @@ namespace ZalviVan
         /// </summary>
         public int CorteZMax(int idsucursal, int idterminal, string dbname)
         {
-            StringBuilder qup = new StringBuilder();
+            StringBuilder sentencia = new StringBuilder();
             // Any other dbname leaves the query empty, and that empty text is what is passed to
             // LeerDataInt.
             switch (dbname)
             {
                 case "clocal":
                 case "cnube":
-                    qup.AppendFormat(
+                    sentencia.AppendFormat(
                         "SELECT ISNULL(MAX(corz_id), 0) AS corz_id FROM cortesz WHERE corz_idsucursal = {0} AND corz_idterminal = {1};",
                         idsucursal, idterminal);
                     break;
                 case "cnubemy":
-                    qup.AppendFormat(
+                    sentencia.AppendFormat(
                         "SELECT IFNULL(MAX(corz_id), 0) AS corz_id FROM cortesz WHERE corz_idsucursal = {0} AND corz_idterminal = {1};",
                         idsucursal, idterminal);
                     break;
             }
-            return ClassC.LeerDataInt(qup.ToString(), dbname);
+            return ClassC.LeerDataInt(sentencia.ToString(), dbname);
         }
 
         /// <summary>
@@ -640,22 +640,22 @@ namespace ZalviVan
         /// </summary>
         public DataTable LeerCorteZSingle(int idcortez)
         {
-            StringBuilder qup = new StringBuilder();
-            qup.AppendLine("SELECT * ");
-            qup.AppendLine("FROM cortesz ");
-            qup.AppendFormat("WHERE corz_id = {0};", idcortez).AppendLine();
-            return ClassC.LeerTablaLocal(qup.ToString());
+            StringBuilder sentencia = new StringBuilder();
+            sentencia.AppendLine("SELECT * ");
+            sentencia.AppendLine("FROM cortesz ");
+            sentencia.AppendFormat("WHERE corz_id = {0};", idcortez).AppendLine();
+            return ClassC.LeerTablaLocal(sentencia.ToString());
         }
 
         public DataTable LeerCorteZSingle(int idsucursal, int idterminal, int idcortez, string dbname)
         {
-            StringBuilder qup = new StringBuilder();
-            qup.AppendLine("SELECT * ");
-            qup.AppendLine("FROM cortesz ");
-            qup.AppendFormat("WHERE corz_idsucursal = {0} ", idsucursal).AppendLine();
-            qup.AppendFormat("AND corz_idterminal = {0} ", idterminal).AppendLine();
-            qup.AppendFormat("AND corz_id = {0};", idcortez).AppendLine();
-            return ClassC.LeerDataTable(qup.ToString(), dbname);
+            StringBuilder sentencia = new StringBuilder();
+            sentencia.AppendLine("SELECT * ");
+            sentencia.AppendLine("FROM cortesz ");
+            sentencia.AppendFormat("WHERE corz_idsucursal = {0} ", idsucursal).AppendLine();
+            sentencia.AppendFormat("AND corz_idterminal = {0} ", idterminal).AppendLine();
+            sentencia.AppendFormat("AND corz_id = {0};", idcortez).AppendLine();
+            return ClassC.LeerDataTable(sentencia.ToString(), dbname);
         }
 
         /// <summary>
@@ -664,20 +664,20 @@ namespace ZalviVan
         /// </summary>
         public DataTable LeerCortesZ(int idsucursal, int idterminal, int anio, int mes) 
         {
-            string qq = "SELECT * ";
-            qq = qq + "FROM cortesz ";
-            qq = qq + "WHERE corz_idsucursal = " + idsucursal.ToString();
-            qq = qq + " AND YEAR(corz_horainicio) = " + anio.ToString();
+            string sentencia = "SELECT * ";
+            sentencia = sentencia + "FROM cortesz ";
+            sentencia = sentencia + "WHERE corz_idsucursal = " + idsucursal.ToString();
+            sentencia = sentencia + " AND YEAR(corz_horainicio) = " + anio.ToString();
             if (mes > 0)
             {
-                qq = qq + " AND MONTH(corz_horainicio) = " + mes.ToString();
+                sentencia = sentencia + " AND MONTH(corz_horainicio) = " + mes.ToString();
             }
             if (idterminal > 0) 
             {
-                qq = qq + " AND corz_idterminal = " + idterminal.ToString();
+                sentencia = sentencia + " AND corz_idterminal = " + idterminal.ToString();
             }
-            qq = qq + " ORDER BY corz_id DESC ";
-            return ClassC.LeerTablaLocal(qq);
+            sentencia = sentencia + " ORDER BY corz_id DESC ";
+            return ClassC.LeerTablaLocal(sentencia);
         }
 
         /// <summary>
@@ -686,24 +686,24 @@ namespace ZalviVan
         public DataTable LeerCortesZ(int idsucursal, int idterminal, string texto, bool limite, int inicio, int tamanio) 
         {
             int idcorte = ClassAb.Int32v0(texto);
-            string qq = "SELECT * ";
-            qq = qq + "FROM cortesz ";
-            qq = qq + "WHERE corz_id = " + idcorte.ToString();
-            qq = qq + " AND corz_idsucursal = " + idsucursal.ToString();
+            string sentencia = "SELECT * ";
+            sentencia = sentencia + "FROM cortesz ";
+            sentencia = sentencia + "WHERE corz_id = " + idcorte.ToString();
+            sentencia = sentencia + " AND corz_idsucursal = " + idsucursal.ToString();
             if (idterminal > 0) 
             {
-                qq = qq + " AND corz_idterminal = " + idterminal.ToString();
+                sentencia = sentencia + " AND corz_idterminal = " + idterminal.ToString();
             }
-            qq = qq + " ORDER BY corz_id DESC ";
+            sentencia = sentencia + " ORDER BY corz_id DESC ";
             // OFFSET/FETCH is SQL Server syntax and only works after ORDER BY, which is why the
             // ORDER BY clause precedes it. With inicio 20 and tamanio 10 it returns rows 21 to 30.
             if (limite)
             {
-                qq = qq + " OFFSET " + inicio.ToString() + " ROWS ";
-                qq = qq + " FETCH NEXT " + tamanio.ToString() + " ROWS ONLY ";
+                sentencia = sentencia + " OFFSET " + inicio.ToString() + " ROWS ";
+                sentencia = sentencia + " FETCH NEXT " + tamanio.ToString() + " ROWS ONLY ";
             }
 
-            return ClassC.LeerTablaLocal(qq);
+            return ClassC.LeerTablaLocal(sentencia);
         }
 
         /// <summary>
@@ -712,17 +712,17 @@ namespace ZalviVan
         /// </summary>
         public DataTable LeerCortesZ(int idsucursal, int idterminal, DateTime Inicio, DateTime Fin)
         {
-            string qq = "SELECT * ";
-            qq = qq + "FROM cortesz ";
-            qq = qq + "WHERE corz_idsucursal = " + idsucursal.ToString();
-            qq = qq + " AND (corz_horainicio BETWEEN '" + Inicio.ToString("yyyy-MM-dd") + "' ";
-            qq = qq + " AND '" + Fin.ToString("yyyy-MM-dd") + " 23:59:59') ";
+            string sentencia = "SELECT * ";
+            sentencia = sentencia + "FROM cortesz ";
+            sentencia = sentencia + "WHERE corz_idsucursal = " + idsucursal.ToString();
+            sentencia = sentencia + " AND (corz_horainicio BETWEEN '" + Inicio.ToString("yyyy-MM-dd") + "' ";
+            sentencia = sentencia + " AND '" + Fin.ToString("yyyy-MM-dd") + " 23:59:59') ";
             if (idterminal > 0)
             {
-                qq = qq + " AND corz_idterminal = " + idterminal.ToString();
+                sentencia = sentencia + " AND corz_idterminal = " + idterminal.ToString();
             }
-            qq = qq + " ORDER BY corz_id DESC";
-            return ClassC.LeerTablaLocal(qq);
+            sentencia = sentencia + " ORDER BY corz_id DESC";
+            return ClassC.LeerTablaLocal(sentencia);
         }
 
         /// <summary>
@@ -737,12 +737,12 @@ namespace ZalviVan
             int tamanio,
             string conexion)
         {
-            string qq = "SELECT * ";
-            qq = qq + "FROM cortesz ";
-            qq = qq + "WHERE corz_enviado = 0 ";
-            qq = qq + " AND corz_idsucursal = " + idsucursal.ToString();
-            qq = qq + " AND corz_idterminal = " + idterminal.ToString();
-            qq = qq + " ORDER BY corz_horainicio ASC ";
+            string sentencia = "SELECT * ";
+            sentencia = sentencia + "FROM cortesz ";
+            sentencia = sentencia + "WHERE corz_enviado = 0 ";
+            sentencia = sentencia + " AND corz_idsucursal = " + idsucursal.ToString();
+            sentencia = sentencia + " AND corz_idterminal = " + idterminal.ToString();
+            sentencia = sentencia + " ORDER BY corz_horainicio ASC ";
             // For a connection name other than the three listed, no paging clause is added and
             // every unsent row is returned.
             switch (conexion)
@@ -751,8 +751,8 @@ namespace ZalviVan
                 case "cnube":
                     if (limite)
                     {
-                        qq = qq + " OFFSET " + inicio.ToString() + " ROWS ";
-                        qq = qq + " FETCH NEXT " + tamanio.ToString() + " ROWS ONLY ";
+                        sentencia = sentencia + " OFFSET " + inicio.ToString() + " ROWS ";
+                        sentencia = sentencia + " FETCH NEXT " + tamanio.ToString() + " ROWS ONLY ";
                     }
                     break;
                 // MySQL paging uses LIMIT offset,count. With inicio 20 and tamanio 10 it gives
@@ -760,11 +760,11 @@ namespace ZalviVan
                 case "cnubemy":
                     if (limite)
                     {
-                        qq = qq + " LIMIT " + inicio.ToString() + "," + tamanio.ToString();
+                        sentencia = sentencia + " LIMIT " + inicio.ToString() + "," + tamanio.ToString();
                     }
                     break;
             }
-            return ClassC.LeerDataTable(qq, conexion);
+            return ClassC.LeerDataTable(sentencia, conexion);
         }
 
         #region FACTURA GLOBAL VERSATIL
@@ -775,21 +775,21 @@ namespace ZalviVan
         /// </summary>
         public DataTable LeerCortesZFgv(int idsucursal, int idterminal, string texto, bool limite, int inicio, int tamanio)
         {
-            StringBuilder qup = new StringBuilder();
+            StringBuilder sentencia = new StringBuilder();
             switch (claseTemporal.FacturaGlobalVersatilMotor)
             {
                 case Fgv.Nube:
                 case Fgv.Local:
-                    qup.AppendLine(LeerCortesZFgvBase(idsucursal, idterminal, texto, limite, inicio, tamanio, 
+                    sentencia.AppendLine(LeerCortesZFgvBase(idsucursal, idterminal, texto, limite, inicio, tamanio, 
                         Dbs.Sql));
                     break;
                 case Fgv.NubeMy:
                 case Fgv.NubeMyLocal:
-                    qup.AppendLine(LeerCortesZFgvBase(idsucursal, idterminal, texto, limite, inicio, tamanio,
+                    sentencia.AppendLine(LeerCortesZFgvBase(idsucursal, idterminal, texto, limite, inicio, tamanio,
                         Dbs.MySql));
                     break;
             }
-            return ClassC.LeerDataTableFgv(qup.ToString());
+            return ClassC.LeerDataTableFgv(sentencia.ToString());
         }
 
         /// <summary>
@@ -799,21 +799,21 @@ namespace ZalviVan
         public string LeerCortesZFgvBase(int idsucursal, int idterminal, string texto, bool limite, int inicio, int tamanio, Dbs db)
         {
             int idcorte = ClassAb.Int32v0(texto);
-            StringBuilder qup = new StringBuilder();
-            qup.AppendLine("SELECT * ");
-            qup.AppendLine("FROM cortesz ");
-            qup.AppendFormat("WHERE corz_id = {0} ", idcorte).AppendLine();
-            qup.AppendFormat("AND corz_idsucursal = {0} ", idsucursal).AppendLine();
+            StringBuilder sentencia = new StringBuilder();
+            sentencia.AppendLine("SELECT * ");
+            sentencia.AppendLine("FROM cortesz ");
+            sentencia.AppendFormat("WHERE corz_id = {0} ", idcorte).AppendLine();
+            sentencia.AppendFormat("AND corz_idsucursal = {0} ", idsucursal).AppendLine();
             if (idterminal > 0)
             {
-                qup.AppendFormat("AND corz_idterminal = {0} ", idterminal).AppendLine();
+                sentencia.AppendFormat("AND corz_idterminal = {0} ", idterminal).AppendLine();
             }
-            qup.AppendLine("ORDER BY corz_id DESC ");
+            sentencia.AppendLine("ORDER BY corz_id DESC ");
             if (limite)
             {
-                qup.AppendLine(ClassC.QueryLimite(inicio, tamanio, db));
+                sentencia.AppendLine(ClassC.QueryLimite(inicio, tamanio, db));
             }
-            return qup.ToString();
+            return sentencia.ToString();
         }
 
         /// <summary>
@@ -822,56 +822,56 @@ namespace ZalviVan
         /// </summary>
         public DataTable LeerCortesZFgv(int idsucursal, int idterminal, int anio, int mes)
         {
-            StringBuilder qup = new StringBuilder();
+            StringBuilder sentencia = new StringBuilder();
             switch (claseTemporal.FacturaGlobalVersatilMotor)
             {
                 case Fgv.Nube:
                 case Fgv.Local:
                 case Fgv.NubeMy:
                 case Fgv.NubeMyLocal:
-                    qup.AppendLine(LeerCortesZFgvBase(idsucursal, idterminal, anio, mes));
+                    sentencia.AppendLine(LeerCortesZFgvBase(idsucursal, idterminal, anio, mes));
                     break;
             }
-            return ClassC.LeerDataTableFgv(qup.ToString());
+            return ClassC.LeerDataTableFgv(sentencia.ToString());
         }
 
         public string LeerCortesZFgvBase(int idsucursal, int idterminal, int anio, int mes)
         {
-            StringBuilder qup = new StringBuilder();
-            qup.AppendLine("SELECT * ");
-            qup.AppendLine("FROM cortesz ");
-            qup.AppendFormat("WHERE corz_idsucursal = {0} ", idsucursal).AppendLine();
-            qup.AppendFormat("AND YEAR(corz_horainicio) = {0} ", anio).AppendLine();
+            StringBuilder sentencia = new StringBuilder();
+            sentencia.AppendLine("SELECT * ");
+            sentencia.AppendLine("FROM cortesz ");
+            sentencia.AppendFormat("WHERE corz_idsucursal = {0} ", idsucursal).AppendLine();
+            sentencia.AppendFormat("AND YEAR(corz_horainicio) = {0} ", anio).AppendLine();
             if (mes > 0)
             {
-                qup.AppendFormat("AND MONTH(corz_horainicio) = {0} ", mes).AppendLine();
+                sentencia.AppendFormat("AND MONTH(corz_horainicio) = {0} ", mes).AppendLine();
             }
             if (idterminal > 0)
             {
-                qup.AppendFormat("AND corz_idterminal = {0} ", idterminal).AppendLine();
+                sentencia.AppendFormat("AND corz_idterminal = {0} ", idterminal).AppendLine();
             }
-            qup.AppendLine("ORDER BY corz_id DESC;");
-            return qup.ToString();
+            sentencia.AppendLine("ORDER BY corz_id DESC;");
+            return sentencia.ToString();
         }
 
 
         public DataTable LeerCortesZFgv(int idsucursal, int idterminal, DateTime inicio, DateTime fin)
         {
-            StringBuilder qup = new StringBuilder();
+            StringBuilder sentencia = new StringBuilder();
             switch (claseTemporal.FacturaGlobalVersatilMotor)
             {
                 case Fgv.Nube:
                 case Fgv.Local:
-                    qup.AppendLine(LeerCortesZFgvBase(idsucursal, idterminal, inicio, fin,
+                    sentencia.AppendLine(LeerCortesZFgvBase(idsucursal, idterminal, inicio, fin,
                         Dbs.Sql));
                     break;
                 case Fgv.NubeMy:
                 case Fgv.NubeMyLocal:
-                    qup.AppendLine(LeerCortesZFgvBase(idsucursal, idterminal, inicio, fin,
+                    sentencia.AppendLine(LeerCortesZFgvBase(idsucursal, idterminal, inicio, fin,
                         Dbs.MySql));
                     break;
             }
-            return ClassC.LeerDataTableFgv(qup.ToString());
+            return ClassC.LeerDataTableFgv(sentencia.ToString());
         }
 
         /// <summary>
@@ -880,18 +880,18 @@ namespace ZalviVan
         /// </summary>
         public string LeerCortesZFgvBase(int idsucursal, int idterminal, DateTime inicio, DateTime fin, Dbs db)
         {
-            StringBuilder qup = new StringBuilder();
-            qup.AppendLine("SELECT * ");
-            qup.AppendLine("FROM cortesz ");
-            qup.AppendFormat("WHERE corz_idsucursal = {0} ", idsucursal).AppendLine();
-            qup.AppendLine("AND ");
-            qup.AppendLine( ClassC.QueryFecha("corz_horainicio", inicio, fin, db) );
+            StringBuilder sentencia = new StringBuilder();
+            sentencia.AppendLine("SELECT * ");
+            sentencia.AppendLine("FROM cortesz ");
+            sentencia.AppendFormat("WHERE corz_idsucursal = {0} ", idsucursal).AppendLine();
+            sentencia.AppendLine("AND ");
+            sentencia.AppendLine( ClassC.QueryFecha("corz_horainicio", inicio, fin, db) );
             if (idterminal > 0)
             {
-                qup.AppendFormat("AND corz_idterminal = {0} ", idterminal).AppendLine();
+                sentencia.AppendFormat("AND corz_idterminal = {0} ", idterminal).AppendLine();
             }
-            qup.AppendLine("ORDER BY corz_id DESC;");
-            return qup.ToString();
+            sentencia.AppendLine("ORDER BY corz_id DESC;");
+            return sentencia.ToString();
         }
 
         #endregion
@@ -905,31 +905,31 @@ namespace ZalviVan
         /// </summary>
         public DataTable LeerArticulosZ(int idcortez, int IdCla1, int IdCla2)
         {
-            string qq = "SELECT ";
-            qq = qq + "SUM(cor_cantidadunidades) AS cor_cantidadunidades, ";
-            qq = qq + "MAX(cor_precio) AS cor_precio, ";
-            qq = qq + "SUM(cor_importe) AS cor_importe, ";
-            qq = qq + "cor_idsucursal, ";
-            qq = qq + "cor_idarticulo, ";
-            qq = qq + "cor_nombrearticulo, ";
-            qq = qq + "cor_umimpresion, ";
-            qq = qq + "art_factor ";
-            qq = qq + "FROM cortes ";
+            string sentencia = "SELECT ";
+            sentencia = sentencia + "SUM(cor_cantidadunidades) AS cor_cantidadunidades, ";
+            sentencia = sentencia + "MAX(cor_precio) AS cor_precio, ";
+            sentencia = sentencia + "SUM(cor_importe) AS cor_importe, ";
+            sentencia = sentencia + "cor_idsucursal, ";
+            sentencia = sentencia + "cor_idarticulo, ";
+            sentencia = sentencia + "cor_nombrearticulo, ";
+            sentencia = sentencia + "cor_umimpresion, ";
+            sentencia = sentencia + "art_factor ";
+            sentencia = sentencia + "FROM cortes ";
             // The inner join drops cut lines whose article has no row in zzarticulos.
-            qq = qq + "INNER JOIN zzarticulos ";
-            qq = qq + "ON cor_idarticulo = art_id ";
-            qq = qq + "WHERE cor_idcortez = " + idcortez.ToString();
-            qq = qq + " AND cor_idfiltro1 = " + IdCla1.ToString();
-            qq = qq + " AND cor_idfiltro2 = " + IdCla2.ToString();
-            qq = qq + " GROUP BY ";
-            qq = qq + " cor_idsucursal, ";
-            qq = qq + " cor_idarticulo, ";
-            qq = qq + " cor_nombrearticulo, ";
-            qq = qq + " cor_umimpresion, ";
-            qq = qq + "art_factor ";
-            qq = qq + " ORDER BY ";
-            qq = qq + " cor_importe DESC";
-            return ClassC.LeerTablaLocal(qq);
+            sentencia = sentencia + "INNER JOIN zzarticulos ";
+            sentencia = sentencia + "ON cor_idarticulo = art_id ";
+            sentencia = sentencia + "WHERE cor_idcortez = " + idcortez.ToString();
+            sentencia = sentencia + " AND cor_idfiltro1 = " + IdCla1.ToString();
+            sentencia = sentencia + " AND cor_idfiltro2 = " + IdCla2.ToString();
+            sentencia = sentencia + " GROUP BY ";
+            sentencia = sentencia + " cor_idsucursal, ";
+            sentencia = sentencia + " cor_idarticulo, ";
+            sentencia = sentencia + " cor_nombrearticulo, ";
+            sentencia = sentencia + " cor_umimpresion, ";
+            sentencia = sentencia + "art_factor ";
+            sentencia = sentencia + " ORDER BY ";
+            sentencia = sentencia + " cor_importe DESC";
+            return ClassC.LeerTablaLocal(sentencia);
         }
 
         /// <summary>
@@ -938,31 +938,31 @@ namespace ZalviVan
         /// </summary>
         public DataTable LeerArticulosZ(int idcortez, int IdCla1, int IdCla2, string idsarticulo)
         {
-            string qq = "SELECT ";
-            qq = qq + "SUM(cor_cantidadunidades) AS cor_cantidadunidades, ";
-            qq = qq + "MAX(cor_precio) AS cor_precio, ";
-            qq = qq + "SUM(cor_importe) AS cor_importe, ";
-            qq = qq + "cor_idsucursal, ";
-            qq = qq + "cor_idarticulo, ";
-            qq = qq + "cor_nombrearticulo, ";
-            qq = qq + "cor_umimpresion, ";
-            qq = qq + "art_factor ";
-            qq = qq + "FROM cortes ";
-            qq = qq + "INNER JOIN zzarticulos ";
-            qq = qq + "ON cor_idarticulo = art_id ";
-            qq = qq + "WHERE cor_idcortez = " + idcortez.ToString();
-            qq = qq + " AND cor_idfiltro1 = " + IdCla1.ToString();
-            qq = qq + " AND cor_idfiltro2 = " + IdCla2.ToString();
-            qq = qq + " AND cor_idarticulo IN(" + ListaEnteros(idsarticulo) + ") ";
-            qq = qq + " GROUP BY ";
-            qq = qq + " cor_idsucursal, ";
-            qq = qq + " cor_idarticulo, ";
-            qq = qq + " cor_nombrearticulo, ";
-            qq = qq + " cor_umimpresion, ";
-            qq = qq + " art_factor ";
-            qq = qq + " ORDER BY ";
-            qq = qq + " cor_importe DESC";
-            return ClassC.LeerTablaLocal(qq);
+            string sentencia = "SELECT ";
+            sentencia = sentencia + "SUM(cor_cantidadunidades) AS cor_cantidadunidades, ";
+            sentencia = sentencia + "MAX(cor_precio) AS cor_precio, ";
+            sentencia = sentencia + "SUM(cor_importe) AS cor_importe, ";
+            sentencia = sentencia + "cor_idsucursal, ";
+            sentencia = sentencia + "cor_idarticulo, ";
+            sentencia = sentencia + "cor_nombrearticulo, ";
+            sentencia = sentencia + "cor_umimpresion, ";
+            sentencia = sentencia + "art_factor ";
+            sentencia = sentencia + "FROM cortes ";
+            sentencia = sentencia + "INNER JOIN zzarticulos ";
+            sentencia = sentencia + "ON cor_idarticulo = art_id ";
+            sentencia = sentencia + "WHERE cor_idcortez = " + idcortez.ToString();
+            sentencia = sentencia + " AND cor_idfiltro1 = " + IdCla1.ToString();
+            sentencia = sentencia + " AND cor_idfiltro2 = " + IdCla2.ToString();
+            sentencia = sentencia + " AND cor_idarticulo IN(" + ListaEnteros(idsarticulo) + ") ";
+            sentencia = sentencia + " GROUP BY ";
+            sentencia = sentencia + " cor_idsucursal, ";
+            sentencia = sentencia + " cor_idarticulo, ";
+            sentencia = sentencia + " cor_nombrearticulo, ";
+            sentencia = sentencia + " cor_umimpresion, ";
+            sentencia = sentencia + " art_factor ";
+            sentencia = sentencia + " ORDER BY ";
+            sentencia = sentencia + " cor_importe DESC";
+            return ClassC.LeerTablaLocal(sentencia);
         }
 
         /// <summary>
@@ -971,47 +971,47 @@ namespace ZalviVan
         /// </summary>
         public DataTable LeerArticulosZ(int idcortez)
         {
-            string qq = "SELECT ";
-            qq = qq + "SUM(cor_cantidadunidades) AS cor_cantidadunidades, ";
-            qq = qq + "SUM(cor_importe) AS cor_importe, ";
-            qq = qq + "cor_idsucursal, ";
-            qq = qq + "cor_idsucursal, ";
-            qq = qq + "cor_idarticulo, ";
-            qq = qq + "cor_nombrearticulo ";
-            qq = qq + "FROM cortes ";
-            qq = qq + "WHERE cor_idcortez = " + idcortez.ToString();
-            qq = qq + " GROUP BY ";
-            qq = qq + " cor_idsucursal, ";
-            qq = qq + " cor_idarticulo, ";
-            qq = qq + " cor_nombrearticulo ";
-            qq = qq + " ORDER BY ";
-            qq = qq + " cor_importe DESC";
-            return ClassC.LeerTablaLocal(qq);
+            string sentencia = "SELECT ";
+            sentencia = sentencia + "SUM(cor_cantidadunidades) AS cor_cantidadunidades, ";
+            sentencia = sentencia + "SUM(cor_importe) AS cor_importe, ";
+            sentencia = sentencia + "cor_idsucursal, ";
+            sentencia = sentencia + "cor_idsucursal, ";
+            sentencia = sentencia + "cor_idarticulo, ";
+            sentencia = sentencia + "cor_nombrearticulo ";
+            sentencia = sentencia + "FROM cortes ";
+            sentencia = sentencia + "WHERE cor_idcortez = " + idcortez.ToString();
+            sentencia = sentencia + " GROUP BY ";
+            sentencia = sentencia + " cor_idsucursal, ";
+            sentencia = sentencia + " cor_idarticulo, ";
+            sentencia = sentencia + " cor_nombrearticulo ";
+            sentencia = sentencia + " ORDER BY ";
+            sentencia = sentencia + " cor_importe DESC";
+            return ClassC.LeerTablaLocal(sentencia);
         }
 
         public DataTable LeerArticulosZ(int idcortez, string idsarticulo)
         {
-            string qq = "SELECT ";
-            qq = qq + "SUM(cor_cantidadunidades) AS cor_cantidadunidades, ";
-            qq = qq + "SUM(cor_importe) AS cor_importe, ";
-            qq = qq + "cor_idsucursal, ";
-            qq = qq + "cor_idsucursal, ";
-            qq = qq + "cor_idarticulo, ";
-            qq = qq + "cor_nombrearticulo, ";
-            qq = qq + "art_factor ";
-            qq = qq + "FROM cortes ";
-            qq = qq + "INNER JOIN zzarticulos ";
-            qq = qq + "ON cor_idarticulo = art_id ";
-            qq = qq + "WHERE cor_idcortez = " + idcortez.ToString();
-            qq = qq + " AND cor_idarticulo IN(" + ListaEnteros(idsarticulo) + ") ";
-            qq = qq + " GROUP BY ";
-            qq = qq + " cor_idsucursal, ";
-            qq = qq + " cor_idarticulo, ";
-            qq = qq + " cor_nombrearticulo, ";
-            qq = qq + " art_factor ";
-            qq = qq + " ORDER BY ";
-            qq = qq + " cor_importe DESC";
-            return ClassC.LeerTablaLocal(qq);
+            string sentencia = "SELECT ";
+            sentencia = sentencia + "SUM(cor_cantidadunidades) AS cor_cantidadunidades, ";
+            sentencia = sentencia + "SUM(cor_importe) AS cor_importe, ";
+            sentencia = sentencia + "cor_idsucursal, ";
+            sentencia = sentencia + "cor_idsucursal, ";
+            sentencia = sentencia + "cor_idarticulo, ";
+            sentencia = sentencia + "cor_nombrearticulo, ";
+            sentencia = sentencia + "art_factor ";
+            sentencia = sentencia + "FROM cortes ";
+            sentencia = sentencia + "INNER JOIN zzarticulos ";
+            sentencia = sentencia + "ON cor_idarticulo = art_id ";
+            sentencia = sentencia + "WHERE cor_idcortez = " + idcortez.ToString();
+            sentencia = sentencia + " AND cor_idarticulo IN(" + ListaEnteros(idsarticulo) + ") ";
+            sentencia = sentencia + " GROUP BY ";
+            sentencia = sentencia + " cor_idsucursal, ";
+            sentencia = sentencia + " cor_idarticulo, ";
+            sentencia = sentencia + " cor_nombrearticulo, ";
+            sentencia = sentencia + " art_factor ";
+            sentencia = sentencia + " ORDER BY ";
+            sentencia = sentencia + " cor_importe DESC";
+            return ClassC.LeerTablaLocal(sentencia);
         }
 
         /// <summary>
@@ -1020,31 +1020,31 @@ namespace ZalviVan
         /// </summary>
         public DataTable LeerArticulosZUtilidadCla2(int idcortez)
         {
-            StringBuilder qup = new StringBuilder();
-            qup.AppendLine("SELECT ");
-            qup.AppendLine("SUM(cor_cantidadunidades) AS cor_cantidadunidades, ");
-            qup.AppendLine("SUM(cor_importe) AS cor_importe, ");
-            qup.AppendLine("SUM(cor_cantidadunidades * cor_costo) AS cor_costo, ");
-            qup.AppendLine("SUM(cor_importe - (cor_cantidadunidades * cor_costo)) AS cor_utilidad, ");
-            qup.AppendLine("cor_idfiltro1, ");
-            qup.AppendLine("cor_idfiltro2, ");
-            qup.AppendLine("zzarticulosclasificacion1.fil_nombre AS cor_cla1, ");
-            qup.AppendLine("zzarticulosclasificacion2.fil_nombre as cor_cla2 ");
-            qup.AppendLine("FROM cortes ");
+            StringBuilder sentencia = new StringBuilder();
+            sentencia.AppendLine("SELECT ");
+            sentencia.AppendLine("SUM(cor_cantidadunidades) AS cor_cantidadunidades, ");
+            sentencia.AppendLine("SUM(cor_importe) AS cor_importe, ");
+            sentencia.AppendLine("SUM(cor_cantidadunidades * cor_costo) AS cor_costo, ");
+            sentencia.AppendLine("SUM(cor_importe - (cor_cantidadunidades * cor_costo)) AS cor_utilidad, ");
+            sentencia.AppendLine("cor_idfiltro1, ");
+            sentencia.AppendLine("cor_idfiltro2, ");
+            sentencia.AppendLine("zzarticulosclasificacion1.fil_nombre AS cor_cla1, ");
+            sentencia.AppendLine("zzarticulosclasificacion2.fil_nombre as cor_cla2 ");
+            sentencia.AppendLine("FROM cortes ");
             // Both inner joins drop lines whose classification has no name row.
-            qup.AppendLine("INNER JOIN zzarticulosclasificacion1 ");
-            qup.AppendLine("ON cor_idfiltro1 = zzarticulosclasificacion1.fil_id ");
-            qup.AppendLine("INNER JOIN zzarticulosclasificacion2 ");
-            qup.AppendLine("ON cor_idfiltro2 = zzarticulosclasificacion2.fil_id ");
-            qup.AppendFormat("WHERE cor_idcortez = {0} ", idcortez).AppendLine();
-            qup.AppendLine("GROUP BY ");
-            qup.AppendLine("cor_idfiltro1, ");
-            qup.AppendLine("cor_idfiltro2, ");
-            qup.AppendLine("zzarticulosclasificacion1.fil_nombre, ");
-            qup.AppendLine("zzarticulosclasificacion2.fil_nombre ");
-            qup.AppendLine("ORDER BY ");
-            qup.AppendLine("cor_utilidad DESC;");
-            return ClassC.LeerTablaLocal(qup.ToString());
+            sentencia.AppendLine("INNER JOIN zzarticulosclasificacion1 ");
+            sentencia.AppendLine("ON cor_idfiltro1 = zzarticulosclasificacion1.fil_id ");
+            sentencia.AppendLine("INNER JOIN zzarticulosclasificacion2 ");
+            sentencia.AppendLine("ON cor_idfiltro2 = zzarticulosclasificacion2.fil_id ");
+            sentencia.AppendFormat("WHERE cor_idcortez = {0} ", idcortez).AppendLine();
+            sentencia.AppendLine("GROUP BY ");
+            sentencia.AppendLine("cor_idfiltro1, ");
+            sentencia.AppendLine("cor_idfiltro2, ");
+            sentencia.AppendLine("zzarticulosclasificacion1.fil_nombre, ");
+            sentencia.AppendLine("zzarticulosclasificacion2.fil_nombre ");
+            sentencia.AppendLine("ORDER BY ");
+            sentencia.AppendLine("cor_utilidad DESC;");
+            return ClassC.LeerTablaLocal(sentencia.ToString());
         }
 
         #endregion
@@ -1056,48 +1056,48 @@ namespace ZalviVan
         /// </summary>
         public DataTable LeerCla1ZDiferentes(int idcortez)
         {
-            string qq = "SELECT DISTINCT ";
-            qq = qq + "cor_idfiltro1 ";
-            qq = qq + "FROM cortes ";
-            qq = qq + "WHERE cor_idcortez = " + idcortez.ToString();
-            return ClassC.LeerTablaLocal(qq);
+            string sentencia = "SELECT DISTINCT ";
+            sentencia = sentencia + "cor_idfiltro1 ";
+            sentencia = sentencia + "FROM cortes ";
+            sentencia = sentencia + "WHERE cor_idcortez = " + idcortez.ToString();
+            return ClassC.LeerTablaLocal(sentencia);
         }
 
         public DataTable LeerCla1Z(int idcortez)
         {
-            string qq = "SELECT ";
-            qq = qq + "cor_idfiltro1, ";
-            qq = qq + "SUM(cor_importe) AS cor_importe ";
-            qq = qq + "FROM cortes ";
-            qq = qq + "WHERE cor_idcortez = " + idcortez.ToString();
-            qq = qq + " GROUP BY cor_idfiltro1 ";
-            qq = qq + " ORDER BY cor_importe DESC";
-            return ClassC.LeerTablaLocal(qq);
+            string sentencia = "SELECT ";
+            sentencia = sentencia + "cor_idfiltro1, ";
+            sentencia = sentencia + "SUM(cor_importe) AS cor_importe ";
+            sentencia = sentencia + "FROM cortes ";
+            sentencia = sentencia + "WHERE cor_idcortez = " + idcortez.ToString();
+            sentencia = sentencia + " GROUP BY cor_idfiltro1 ";
+            sentencia = sentencia + " ORDER BY cor_importe DESC";
+            return ClassC.LeerTablaLocal(sentencia);
         }
 
         public DataTable LeerCla2ZDiferentes(int idcortez, int IdCla1)
         {
-            string qq = "SELECT DISTINCT ";
-            qq = qq + "cor_idfiltro2 ";
-            qq = qq + "FROM cortes ";
-            qq = qq + "WHERE cor_idcortez = " + idcortez.ToString();
-            qq = qq + " AND cor_idfiltro1 = " + IdCla1.ToString();
-            return ClassC.LeerTablaLocal(qq);
+            string sentencia = "SELECT DISTINCT ";
+            sentencia = sentencia + "cor_idfiltro2 ";
+            sentencia = sentencia + "FROM cortes ";
+            sentencia = sentencia + "WHERE cor_idcortez = " + idcortez.ToString();
+            sentencia = sentencia + " AND cor_idfiltro1 = " + IdCla1.ToString();
+            return ClassC.LeerTablaLocal(sentencia);
         }
 
         public DataTable LeerCla2Z(int idcortez, int IdCla1)
         {
-            string qq = "SELECT ";
-            qq = qq + "cor_idfiltro2, ";
-            qq = qq + "SUM(cor_importe) AS cor_importe ";
-            qq = qq + "FROM cortes ";
-            qq = qq + "WHERE cor_idcortez = " + idcortez.ToString();
-            qq = qq + " AND cor_idfiltro1 = " + IdCla1.ToString();
-            qq = qq + " GROUP BY ";
-            qq = qq + " cor_idfiltro2 ";
-            qq = qq + " ORDER BY ";
-            qq = qq + " cor_importe DESC";
-            return ClassC.LeerTablaLocal(qq);
+            string sentencia = "SELECT ";
+            sentencia = sentencia + "cor_idfiltro2, ";
+            sentencia = sentencia + "SUM(cor_importe) AS cor_importe ";
+            sentencia = sentencia + "FROM cortes ";
+            sentencia = sentencia + "WHERE cor_idcortez = " + idcortez.ToString();
+            sentencia = sentencia + " AND cor_idfiltro1 = " + IdCla1.ToString();
+            sentencia = sentencia + " GROUP BY ";
+            sentencia = sentencia + " cor_idfiltro2 ";
+            sentencia = sentencia + " ORDER BY ";
+            sentencia = sentencia + " cor_importe DESC";
+            return ClassC.LeerTablaLocal(sentencia);
         }
 
         /// <summary>
@@ -1106,19 +1106,19 @@ namespace ZalviVan
         /// </summary>
         public DataTable LeerCla2Z(int idcortez)
         {
-            string qq = "SELECT ";
-            qq = qq + "cor_idfiltro1, ";
-            qq = qq + "cor_idfiltro2, ";
-            qq = qq + "SUM(cor_importe) AS cor_importe ";
-            qq = qq + "FROM cortes ";
-            qq = qq + "WHERE cor_idcortez = " + idcortez.ToString();
-            qq = qq + " GROUP BY ";
-            qq = qq + " cor_idfiltro1, ";
-            qq = qq + " cor_idfiltro2 ";
-            qq = qq + " ORDER BY ";
-            qq = qq + " cor_idfiltro1 ASC, ";
-            qq = qq + " cor_importe DESC";
-            return ClassC.LeerTablaLocal(qq);
+            string sentencia = "SELECT ";
+            sentencia = sentencia + "cor_idfiltro1, ";
+            sentencia = sentencia + "cor_idfiltro2, ";
+            sentencia = sentencia + "SUM(cor_importe) AS cor_importe ";
+            sentencia = sentencia + "FROM cortes ";
+            sentencia = sentencia + "WHERE cor_idcortez = " + idcortez.ToString();
+            sentencia = sentencia + " GROUP BY ";
+            sentencia = sentencia + " cor_idfiltro1, ";
+            sentencia = sentencia + " cor_idfiltro2 ";
+            sentencia = sentencia + " ORDER BY ";
+            sentencia = sentencia + " cor_idfiltro1 ASC, ";
+            sentencia = sentencia + " cor_importe DESC";
+            return ClassC.LeerTablaLocal(sentencia);
         }
 
         #endregion
@@ -1127,50 +1127,50 @@ namespace ZalviVan
 
         public DataTable LeerClientesZ(int idcortez)
         {
-            string qq = "SELECT ";
-            qq = qq + "SUM(cor_importe) AS cor_importe, ";
-            qq = qq + "cor_idcliente, ";
-            qq = qq + "cor_nombrecliente ";
-            qq = qq + "FROM cortes ";
-            qq = qq + "WHERE cor_idcortez = " + idcortez.ToString();
-            qq = qq + " GROUP BY ";
-            qq = qq + " cor_idcliente, ";
-            qq = qq + " cor_nombrecliente ";
-            qq = qq + " ORDER BY ";
-            qq = qq + " cor_importe DESC";
-            return ClassC.LeerTablaLocal(qq);
+            string sentencia = "SELECT ";
+            sentencia = sentencia + "SUM(cor_importe) AS cor_importe, ";
+            sentencia = sentencia + "cor_idcliente, ";
+            sentencia = sentencia + "cor_nombrecliente ";
+            sentencia = sentencia + "FROM cortes ";
+            sentencia = sentencia + "WHERE cor_idcortez = " + idcortez.ToString();
+            sentencia = sentencia + " GROUP BY ";
+            sentencia = sentencia + " cor_idcliente, ";
+            sentencia = sentencia + " cor_nombrecliente ";
+            sentencia = sentencia + " ORDER BY ";
+            sentencia = sentencia + " cor_importe DESC";
+            return ClassC.LeerTablaLocal(sentencia);
         }
 
         public DataTable LeerVendedoresZ(int idcortez)
         {
-            string qq = "SELECT ";
-            qq = qq + "SUM(cor_importe) AS cor_importe, ";
-            qq = qq + "cor_idvendedor, ";
-            qq = qq + "cor_nombrevendedor ";
-            qq = qq + "FROM cortes ";
-            qq = qq + "WHERE cor_idcortez = " + idcortez.ToString();
-            qq = qq + " GROUP BY ";
-            qq = qq + " cor_idvendedor, ";
-            qq = qq + " cor_nombrevendedor ";
-            qq = qq + " ORDER BY ";
-            qq = qq + " cor_importe DESC";
-            return ClassC.LeerTablaLocal(qq);
+            string sentencia = "SELECT ";
+            sentencia = sentencia + "SUM(cor_importe) AS cor_importe, ";
+            sentencia = sentencia + "cor_idvendedor, ";
+            sentencia = sentencia + "cor_nombrevendedor ";
+            sentencia = sentencia + "FROM cortes ";
+            sentencia = sentencia + "WHERE cor_idcortez = " + idcortez.ToString();
+            sentencia = sentencia + " GROUP BY ";
+            sentencia = sentencia + " cor_idvendedor, ";
+            sentencia = sentencia + " cor_nombrevendedor ";
+            sentencia = sentencia + " ORDER BY ";
+            sentencia = sentencia + " cor_importe DESC";
+            return ClassC.LeerTablaLocal(sentencia);
         }
 
         public DataTable LeerCajerosZ(int idcortez)
         {
-            string qq = "SELECT ";
-            qq = qq + "SUM(cor_importe) AS cor_importe, ";
-            qq = qq + "cor_idcajero, ";
-            qq = qq + "cor_nombrecajero ";
-            qq = qq + "FROM cortes ";
-            qq = qq + "WHERE cor_idcortez = " + idcortez.ToString();
-            qq = qq + " GROUP BY ";
-            qq = qq + " cor_idcajero, ";
-            qq = qq + " cor_nombrecajero ";
-            qq = qq + " ORDER BY ";
-            qq = qq + " cor_importe DESC";
-            return ClassC.LeerTablaLocal(qq);
+            string sentencia = "SELECT ";
+            sentencia = sentencia + "SUM(cor_importe) AS cor_importe, ";
+            sentencia = sentencia + "cor_idcajero, ";
+            sentencia = sentencia + "cor_nombrecajero ";
+            sentencia = sentencia + "FROM cortes ";
+            sentencia = sentencia + "WHERE cor_idcortez = " + idcortez.ToString();
+            sentencia = sentencia + " GROUP BY ";
+            sentencia = sentencia + " cor_idcajero, ";
+            sentencia = sentencia + " cor_nombrecajero ";
+            sentencia = sentencia + " ORDER BY ";
+            sentencia = sentencia + " cor_importe DESC";
+            return ClassC.LeerTablaLocal(sentencia);
         }
 
         #endregion
@@ -1188,15 +1188,15 @@ namespace ZalviVan
             int idcla2,
             int reembolso)
         {
-            string qq = "SELECT ";
-            qq = qq + "ISNULL(SUM(cor_importem1), 0) AS cor_importem1 ";
-            qq = qq + "FROM cortes1 ";
-            qq = qq + "WHERE cor_idcortez = " + idcortez.ToString();
-            qq = qq + " AND cor_idsucursal = " + idsucursal.ToString();
-            qq = qq + " AND cor_idterminal = " + idterminal.ToString();
-            qq = qq + " AND cor_idfiltro2 = " + idcla2.ToString();
-            qq = qq + " AND cor_reembolso = " + reembolso.ToString();
-            return ClassC.LeerDecimalLocal(qq);
+            string sentencia = "SELECT ";
+            sentencia = sentencia + "ISNULL(SUM(cor_importem1), 0) AS cor_importem1 ";
+            sentencia = sentencia + "FROM cortes1 ";
+            sentencia = sentencia + "WHERE cor_idcortez = " + idcortez.ToString();
+            sentencia = sentencia + " AND cor_idsucursal = " + idsucursal.ToString();
+            sentencia = sentencia + " AND cor_idterminal = " + idterminal.ToString();
+            sentencia = sentencia + " AND cor_idfiltro2 = " + idcla2.ToString();
+            sentencia = sentencia + " AND cor_reembolso = " + reembolso.ToString();
+            return ClassC.LeerDecimalLocal(sentencia);
         }
 
         /// <summary>
@@ -1205,22 +1205,22 @@ namespace ZalviVan
         /// </summary>
         public DataTable LeerCancelRecZUtilidadCla2(int idsucursal, int idterminal, int idcortez)
         {
-            StringBuilder qup = new StringBuilder();
-            qup.AppendLine("SELECT ");
-            qup.AppendLine("SUM(cor_cantidadunidades) AS cor_cantidadunidades, ");
-            qup.AppendLine("SUM(cor_importe) AS cor_importe, ");
-            qup.AppendLine("SUM(cor_cantidadunidades * cor_costo) AS cor_costo, ");
-            qup.AppendLine("SUM(cor_importe - (cor_cantidadunidades * cor_costo)) AS cor_utilidad, ");
-            qup.AppendLine("cor_idfiltro2 ");
-            qup.AppendLine("FROM cortes1 ");
+            StringBuilder sentencia = new StringBuilder();
+            sentencia.AppendLine("SELECT ");
+            sentencia.AppendLine("SUM(cor_cantidadunidades) AS cor_cantidadunidades, ");
+            sentencia.AppendLine("SUM(cor_importe) AS cor_importe, ");
+            sentencia.AppendLine("SUM(cor_cantidadunidades * cor_costo) AS cor_costo, ");
+            sentencia.AppendLine("SUM(cor_importe - (cor_cantidadunidades * cor_costo)) AS cor_utilidad, ");
+            sentencia.AppendLine("cor_idfiltro2 ");
+            sentencia.AppendLine("FROM cortes1 ");
             // These fragments are appended without line breaks. The trailing space in each one
             // keeps the clauses apart when they are joined.
-            qup.AppendFormat("WHERE cor_idsucursal = {0} ", idsucursal);
-            qup.AppendFormat("AND cor_idterminal = {0} ", idterminal);
-            qup.AppendFormat("AND cor_idcortez = {0} ", idcortez);
-            qup.AppendLine("GROUP BY ");
-            qup.AppendLine("cor_idfiltro2;");
-            return ClassC.LeerTablaLocal(qup.ToString());
+            sentencia.AppendFormat("WHERE cor_idsucursal = {0} ", idsucursal);
+            sentencia.AppendFormat("AND cor_idterminal = {0} ", idterminal);
+            sentencia.AppendFormat("AND cor_idcortez = {0} ", idcortez);
+            sentencia.AppendLine("GROUP BY ");
+            sentencia.AppendLine("cor_idfiltro2;");
+            return ClassC.LeerTablaLocal(sentencia.ToString());
         }
 
         /// <summary>
@@ -1234,29 +1234,29 @@ namespace ZalviVan
             int idcla1,
             int idcla2)
         {
-            string qq = "SELECT ";
-            qq = qq + "SUM(cor_cantidadunidades) AS cor_cantidadunidades, ";
-            qq = qq + "SUM(cor_importe) AS cor_importe, ";
-            qq = qq + "cor_idsucursal, ";
-            qq = qq + "cor_idarticulo, ";
-            qq = qq + "cor_nombrearticulo ";
-            qq = qq + "FROM cortes1 ";
-            qq = qq + "WHERE cor_idcortez = " + idcortez.ToString();
-            qq = qq + " AND cor_idsucursal = " + idsucursal.ToString();
-            qq = qq + " AND cor_idfiltro1 = " + idcla1.ToString();
-            qq = qq + " AND cor_idfiltro2 = " + idcla2.ToString();
-            qq = qq + " AND cor_idarticulo = " + idarticulo.ToString();
+            string sentencia = "SELECT ";
+            sentencia = sentencia + "SUM(cor_cantidadunidades) AS cor_cantidadunidades, ";
+            sentencia = sentencia + "SUM(cor_importe) AS cor_importe, ";
+            sentencia = sentencia + "cor_idsucursal, ";
+            sentencia = sentencia + "cor_idarticulo, ";
+            sentencia = sentencia + "cor_nombrearticulo ";
+            sentencia = sentencia + "FROM cortes1 ";
+            sentencia = sentencia + "WHERE cor_idcortez = " + idcortez.ToString();
+            sentencia = sentencia + " AND cor_idsucursal = " + idsucursal.ToString();
+            sentencia = sentencia + " AND cor_idfiltro1 = " + idcla1.ToString();
+            sentencia = sentencia + " AND cor_idfiltro2 = " + idcla2.ToString();
+            sentencia = sentencia + " AND cor_idarticulo = " + idarticulo.ToString();
             if (idterminal > 0)
             {
-                qq = qq + " AND cor_idterminal = " + idterminal.ToString();
+                sentencia = sentencia + " AND cor_idterminal = " + idterminal.ToString();
             }
-            qq = qq + " GROUP BY ";
-            qq = qq + " cor_idsucursal, ";
-            qq = qq + " cor_idarticulo, ";
-            qq = qq + " cor_nombrearticulo ";
-            qq = qq + " ORDER BY ";
-            qq = qq + " cor_importe DESC";
-            return ClassC.LeerTablaLocal(qq);
+            sentencia = sentencia + " GROUP BY ";
+            sentencia = sentencia + " cor_idsucursal, ";
+            sentencia = sentencia + " cor_idarticulo, ";
+            sentencia = sentencia + " cor_nombrearticulo ";
+            sentencia = sentencia + " ORDER BY ";
+            sentencia = sentencia + " cor_importe DESC";
+            return ClassC.LeerTablaLocal(sentencia);
         }
 
         #endregion
@@ -1270,15 +1270,15 @@ namespace ZalviVan
             int idcla2,
             int reembolso)
         {
-            string qq = "SELECT ";
-            qq = qq + "ISNULL(SUM(cor_importem1), 0) AS cor_importem1 ";
-            qq = qq + "FROM cortes2 ";
-            qq = qq + "WHERE cor_idcortez = " + idcortez.ToString();
-            qq = qq + " AND cor_idsucursal = " + idsucursal.ToString();
-            qq = qq + " AND cor_idterminal = " + idterminal.ToString();
-            qq = qq + " AND cor_idfiltro2 = " + idcla2.ToString();
-            qq = qq + " AND cor_reembolso = " + reembolso.ToString();
-            return ClassC.LeerDecimalLocal(qq);
+            string sentencia = "SELECT ";
+            sentencia = sentencia + "ISNULL(SUM(cor_importem1), 0) AS cor_importem1 ";
+            sentencia = sentencia + "FROM cortes2 ";
+            sentencia = sentencia + "WHERE cor_idcortez = " + idcortez.ToString();
+            sentencia = sentencia + " AND cor_idsucursal = " + idsucursal.ToString();
+            sentencia = sentencia + " AND cor_idterminal = " + idterminal.ToString();
+            sentencia = sentencia + " AND cor_idfiltro2 = " + idcla2.ToString();
+            sentencia = sentencia + " AND cor_reembolso = " + reembolso.ToString();
+            return ClassC.LeerDecimalLocal(sentencia);
         }
 
         /// <summary>
@@ -1287,20 +1287,20 @@ namespace ZalviVan
         /// </summary>
         public DataTable LeerDevArtZUtilidadCla2(int idsucursal, int idterminal, int idcortez)
         {
-            StringBuilder qup = new StringBuilder();
-            qup.AppendLine("SELECT ");
-            qup.AppendLine("SUM(cor_cantidadunidades) AS cor_cantidadunidades, ");
-            qup.AppendLine("SUM(cor_importe) AS cor_importe, ");
-            qup.AppendLine("SUM(cor_cantidadunidades * cor_costo) AS cor_costo, ");
-            qup.AppendLine("SUM(cor_importe - (cor_cantidadunidades * cor_costo)) AS cor_utilidad, ");
-            qup.AppendLine("cor_idfiltro2 ");
-            qup.AppendLine("FROM cortes2 ");
-            qup.AppendFormat("WHERE cor_idsucursal = {0} ", idsucursal);
-            qup.AppendFormat("AND cor_idterminal = {0} ", idterminal);
-            qup.AppendFormat("AND cor_idcortez = {0} ", idcortez);
-            qup.AppendLine("GROUP BY ");
-            qup.AppendLine("cor_idfiltro2;");
-            return ClassC.LeerTablaLocal(qup.ToString());
+            StringBuilder sentencia = new StringBuilder();
+            sentencia.AppendLine("SELECT ");
+            sentencia.AppendLine("SUM(cor_cantidadunidades) AS cor_cantidadunidades, ");
+            sentencia.AppendLine("SUM(cor_importe) AS cor_importe, ");
+            sentencia.AppendLine("SUM(cor_cantidadunidades * cor_costo) AS cor_costo, ");
+            sentencia.AppendLine("SUM(cor_importe - (cor_cantidadunidades * cor_costo)) AS cor_utilidad, ");
+            sentencia.AppendLine("cor_idfiltro2 ");
+            sentencia.AppendLine("FROM cortes2 ");
+            sentencia.AppendFormat("WHERE cor_idsucursal = {0} ", idsucursal);
+            sentencia.AppendFormat("AND cor_idterminal = {0} ", idterminal);
+            sentencia.AppendFormat("AND cor_idcortez = {0} ", idcortez);
+            sentencia.AppendLine("GROUP BY ");
+            sentencia.AppendLine("cor_idfiltro2;");
+            return ClassC.LeerTablaLocal(sentencia.ToString());
         }
 
         public DataTable LeerDevArtZstx12(
@@ -1311,29 +1311,29 @@ namespace ZalviVan
             int idcla1,
             int idcla2)
         {
-            string qq = "SELECT ";
-            qq = qq + "SUM(cor_cantidadunidades) AS cor_cantidadunidades, ";
-            qq = qq + "SUM(cor_importe) AS cor_importe, ";
-            qq = qq + "cor_idsucursal, ";
-            qq = qq + "cor_idarticulo, ";
-            qq = qq + "cor_nombrearticulo ";
-            qq = qq + "FROM cortes2 ";
-            qq = qq + "WHERE cor_idcortez = " + idcortez.ToString();
-            qq = qq + " AND cor_idsucursal = " + idsucursal.ToString();
-            qq = qq + " AND cor_idfiltro1 = " + idcla1.ToString();
-            qq = qq + " AND cor_idfiltro2 = " + idcla2.ToString();
-            qq = qq + " AND cor_idarticulo = " + idarticulo.ToString();
+            string sentencia = "SELECT ";
+            sentencia = sentencia + "SUM(cor_cantidadunidades) AS cor_cantidadunidades, ";
+            sentencia = sentencia + "SUM(cor_importe) AS cor_importe, ";
+            sentencia = sentencia + "cor_idsucursal, ";
+            sentencia = sentencia + "cor_idarticulo, ";
+            sentencia = sentencia + "cor_nombrearticulo ";
+            sentencia = sentencia + "FROM cortes2 ";
+            sentencia = sentencia + "WHERE cor_idcortez = " + idcortez.ToString();
+            sentencia = sentencia + " AND cor_idsucursal = " + idsucursal.ToString();
+            sentencia = sentencia + " AND cor_idfiltro1 = " + idcla1.ToString();
+            sentencia = sentencia + " AND cor_idfiltro2 = " + idcla2.ToString();
+            sentencia = sentencia + " AND cor_idarticulo = " + idarticulo.ToString();
             if (idterminal > 0)
             {
-                qq = qq + " AND cor_idterminal = " + idterminal.ToString();
+                sentencia = sentencia + " AND cor_idterminal = " + idterminal.ToString();
             }
-            qq = qq + " GROUP BY ";
-            qq = qq + " cor_idsucursal, ";
-            qq = qq + " cor_idarticulo, ";
-            qq = qq + " cor_nombrearticulo ";
-            qq = qq + " ORDER BY ";
-            qq = qq + " cor_importe DESC";
-            return ClassC.LeerTablaLocal(qq);
+            sentencia = sentencia + " GROUP BY ";
+            sentencia = sentencia + " cor_idsucursal, ";
+            sentencia = sentencia + " cor_idarticulo, ";
+            sentencia = sentencia + " cor_nombrearticulo ";
+            sentencia = sentencia + " ORDER BY ";
+            sentencia = sentencia + " cor_importe DESC";
+            return ClassC.LeerTablaLocal(sentencia);
         }
 
         #endregion
@@ -1346,18 +1346,18 @@ namespace ZalviVan
         /// </summary>
         public DataTable LeerCortesServicio(int idsucursal, int idterminal, int idcortez, string conexion)
         {
-            StringBuilder qup = new StringBuilder();
-            qup.AppendLine("SELECT ");
-            qup.AppendLine("cat_descripcioninterna, ");
-            qup.AppendLine("ISNULL(SUM(cors_importem1), 0) AS cors_importem1 ");
-            qup.AppendLine("FROM cortesservicios ");
-            qup.AppendLine("INNER JOIN zzcat33formadepago ");
-            qup.AppendLine("ON cors_idformapago = cat_id ");
-            qup.AppendFormat("WHERE cors_idsucursal = {0} ", idsucursal).AppendLine();
-            qup.AppendFormat("AND cors_idterminal = {0} ", idterminal).AppendLine();
-            qup.AppendFormat("AND cors_idcortez = {0} ", idcortez).AppendLine();
-            qup.AppendLine("GROUP BY cat_descripcioninterna;");
-            return ClassC.LeerDataTable(qup.ToString(), conexion);
+            StringBuilder sentencia = new StringBuilder();
+            sentencia.AppendLine("SELECT ");
+            sentencia.AppendLine("cat_descripcioninterna, ");
+            sentencia.AppendLine("ISNULL(SUM(cors_importem1), 0) AS cors_importem1 ");
+            sentencia.AppendLine("FROM cortesservicios ");
+            sentencia.AppendLine("INNER JOIN zzcat33formadepago ");
+            sentencia.AppendLine("ON cors_idformapago = cat_id ");
+            sentencia.AppendFormat("WHERE cors_idsucursal = {0} ", idsucursal).AppendLine();
+            sentencia.AppendFormat("AND cors_idterminal = {0} ", idterminal).AppendLine();
+            sentencia.AppendFormat("AND cors_idcortez = {0} ", idcortez).AppendLine();
+            sentencia.AppendLine("GROUP BY cat_descripcioninterna;");
+            return ClassC.LeerDataTable(sentencia.ToString(), conexion);
         }
 
         #endregion
@@ -1369,19 +1369,19 @@ namespace ZalviVan
         /// </summary>
         public DataTable LeerCortesServicioLibre(int idsucursal, int idterminal, int idcortez, string conexion)
         {
-            StringBuilder qup = new StringBuilder();
-            qup.AppendLine("SELECT ");
-            qup.AppendLine("cat_descripcioninterna, ");
-            qup.AppendLine("ISNULL(SUM(sl_importem1), 0) AS sl_importem1 ");
-            qup.AppendLine("FROM cortesxservicioslibres ");
-            qup.AppendLine("INNER JOIN zzcat33formadepago ");
-            qup.AppendLine("ON sl_idformapago = cat_id ");
-            qup.AppendLine("WHERE sl_status = 1 ");
-            qup.AppendFormat("AND sl_idsucursal = {0} ", idsucursal).AppendLine();
-            qup.AppendFormat("AND sl_idterminal = {0} ", idterminal).AppendLine();
-            qup.AppendFormat("AND sl_idcortez = {0} ", idcortez).AppendLine();
-            qup.AppendLine("GROUP BY cat_descripcioninterna;");
-            return ClassC.LeerDataTable(qup.ToString(), conexion);
+            StringBuilder sentencia = new StringBuilder();
+            sentencia.AppendLine("SELECT ");
+            sentencia.AppendLine("cat_descripcioninterna, ");
+            sentencia.AppendLine("ISNULL(SUM(sl_importem1), 0) AS sl_importem1 ");
+            sentencia.AppendLine("FROM cortesxservicioslibres ");
+            sentencia.AppendLine("INNER JOIN zzcat33formadepago ");
+            sentencia.AppendLine("ON sl_idformapago = cat_id ");
+            sentencia.AppendLine("WHERE sl_status = 1 ");
+            sentencia.AppendFormat("AND sl_idsucursal = {0} ", idsucursal).AppendLine();
+            sentencia.AppendFormat("AND sl_idterminal = {0} ", idterminal).AppendLine();
+            sentencia.AppendFormat("AND sl_idcortez = {0} ", idcortez).AppendLine();
+            sentencia.AppendLine("GROUP BY cat_descripcioninterna;");
+            return ClassC.LeerDataTable(sentencia.ToString(), conexion);
         }
 
         #endregion
@@ -1394,65 +1394,65 @@ namespace ZalviVan
         /// </summary>
         public DataTable LeerCla1ImpuestosZ(int idcortez)
         {
-            string qq = "SELECT ";
-            qq = qq + "cori_idcla1, ";
-            qq = qq + "cori_idimpuesto, ";
-            qq = qq + "cori_impuesto, ";
-            qq = qq + "SUM(cori_basem1) AS cori_basem1, ";
-            qq = qq + "SUM(cori_baseacumuladom1) AS cori_baseacumuladom1, ";
-            qq = qq + "SUM(cori_trasladom1) AS cori_trasladom1, ";
-            qq = qq + "SUM(cori_totalm1) AS cori_totalm1 ";
-            qq = qq + "FROM cortesivasimpuestos ";
-            qq = qq + "WHERE cori_idcortez = " + idcortez.ToString();
-            qq = qq + " GROUP BY ";
-            qq = qq + " cori_idcla1, ";
-            qq = qq + " cori_idimpuesto, ";
-            qq = qq + " cori_impuesto ";
-            qq = qq + " ORDER BY ";
-            qq = qq + " cori_idcla1 ASC, ";
-            qq = qq + " cori_idimpuesto ASC";
-            return ClassC.LeerTablaLocal(qq);
+            string sentencia = "SELECT ";
+            sentencia = sentencia + "cori_idcla1, ";
+            sentencia = sentencia + "cori_idimpuesto, ";
+            sentencia = sentencia + "cori_impuesto, ";
+            sentencia = sentencia + "SUM(cori_basem1) AS cori_basem1, ";
+            sentencia = sentencia + "SUM(cori_baseacumuladom1) AS cori_baseacumuladom1, ";
+            sentencia = sentencia + "SUM(cori_trasladom1) AS cori_trasladom1, ";
+            sentencia = sentencia + "SUM(cori_totalm1) AS cori_totalm1 ";
+            sentencia = sentencia + "FROM cortesivasimpuestos ";
+            sentencia = sentencia + "WHERE cori_idcortez = " + idcortez.ToString();
+            sentencia = sentencia + " GROUP BY ";
+            sentencia = sentencia + " cori_idcla1, ";
+            sentencia = sentencia + " cori_idimpuesto, ";
+            sentencia = sentencia + " cori_impuesto ";
+            sentencia = sentencia + " ORDER BY ";
+            sentencia = sentencia + " cori_idcla1 ASC, ";
+            sentencia = sentencia + " cori_idimpuesto ASC";
+            return ClassC.LeerTablaLocal(sentencia);
         }
 
         public DataTable LeerCla2ImpuestosZ(int idcortez)
         {
-            string qq = "SELECT ";
-            qq = qq + "cori_idcla1, ";
-            qq = qq + "cori_idcla2, ";
-            qq = qq + "cori_idimpuesto, ";
-            qq = qq + "cori_impuesto, ";
-            qq = qq + "SUM(cori_basem1) AS cori_basem1, ";
-            qq = qq + "SUM(cori_baseacumuladom1) AS cori_baseacumuladom1, ";
-            qq = qq + "SUM(cori_trasladom1) AS cori_trasladom1, ";
-            qq = qq + "SUM(cori_totalm1) AS cori_totalm1 ";
-            qq = qq + "FROM cortesivasimpuestos ";
-            qq = qq + "WHERE cori_idcortez = " + idcortez.ToString();
-            qq = qq + " GROUP BY ";
-            qq = qq + " cori_idcla1, ";
-            qq = qq + " cori_idcla2, ";
-            qq = qq + " cori_idimpuesto, ";
-            qq = qq + " cori_impuesto ";
-            qq = qq + " ORDER BY ";
-            qq = qq + " cori_idcla1 ASC, ";
-            qq = qq + " cori_idcla2 ASC";
-            return ClassC.LeerTablaLocal(qq);
+            string sentencia = "SELECT ";
+            sentencia = sentencia + "cori_idcla1, ";
+            sentencia = sentencia + "cori_idcla2, ";
+            sentencia = sentencia + "cori_idimpuesto, ";
+            sentencia = sentencia + "cori_impuesto, ";
+            sentencia = sentencia + "SUM(cori_basem1) AS cori_basem1, ";
+            sentencia = sentencia + "SUM(cori_baseacumuladom1) AS cori_baseacumuladom1, ";
+            sentencia = sentencia + "SUM(cori_trasladom1) AS cori_trasladom1, ";
+            sentencia = sentencia + "SUM(cori_totalm1) AS cori_totalm1 ";
+            sentencia = sentencia + "FROM cortesivasimpuestos ";
+            sentencia = sentencia + "WHERE cori_idcortez = " + idcortez.ToString();
+            sentencia = sentencia + " GROUP BY ";
+            sentencia = sentencia + " cori_idcla1, ";
+            sentencia = sentencia + " cori_idcla2, ";
+            sentencia = sentencia + " cori_idimpuesto, ";
+            sentencia = sentencia + " cori_impuesto ";
+            sentencia = sentencia + " ORDER BY ";
+            sentencia = sentencia + " cori_idcla1 ASC, ";
+            sentencia = sentencia + " cori_idcla2 ASC";
+            return ClassC.LeerTablaLocal(sentencia);
         }
 
         public DataTable LeerImpuestosZTotal(int idcortez)
         {
-            string qq = "SELECT ";
-            qq = qq + "cori_idimpuesto, ";
-            qq = qq + "cori_impuesto, ";
-            qq = qq + "SUM(cori_basem1) AS cori_basem1, ";
-            qq = qq + "SUM(cori_baseacumuladom1) AS cori_baseacumuladom1, ";
-            qq = qq + "SUM(cori_trasladom1) AS cori_trasladom1, ";
-            qq = qq + "SUM(cori_totalm1) AS cori_totalm1 ";
-            qq = qq + "FROM cortesivasimpuestos ";
-            qq = qq + "WHERE cori_idcortez = " + idcortez.ToString();
-            qq = qq + " GROUP BY ";
-            qq = qq + " cori_idimpuesto, ";
-            qq = qq + " cori_impuesto ";
-            return ClassC.LeerTablaLocal(qq);
+            string sentencia = "SELECT ";
+            sentencia = sentencia + "cori_idimpuesto, ";
+            sentencia = sentencia + "cori_impuesto, ";
+            sentencia = sentencia + "SUM(cori_basem1) AS cori_basem1, ";
+            sentencia = sentencia + "SUM(cori_baseacumuladom1) AS cori_baseacumuladom1, ";
+            sentencia = sentencia + "SUM(cori_trasladom1) AS cori_trasladom1, ";
+            sentencia = sentencia + "SUM(cori_totalm1) AS cori_totalm1 ";
+            sentencia = sentencia + "FROM cortesivasimpuestos ";
+            sentencia = sentencia + "WHERE cori_idcortez = " + idcortez.ToString();
+            sentencia = sentencia + " GROUP BY ";
+            sentencia = sentencia + " cori_idimpuesto, ";
+            sentencia = sentencia + " cori_impuesto ";
+            return ClassC.LeerTablaLocal(sentencia);
         }
 
         /// <summary>
@@ -1460,37 +1460,37 @@ namespace ZalviVan
         /// </summary>
         public DataTable LeerImpuestosZTotal2(int idcortez, string idtickets)
         {
-            string qq = "SELECT ";
-            qq = qq + "cori_idimpuesto, ";
-            qq = qq + "cori_impuesto, ";
-            qq = qq + "SUM(cori_basem1) AS cori_basem1, ";
-            qq = qq + "SUM(cori_baseacumuladom1) AS cori_baseacumuladom1, ";
-            qq = qq + "SUM(cori_trasladom1) AS cori_trasladom1, ";
-            qq = qq + "SUM(cori_totalm1) AS cori_totalm1 ";
-            qq = qq + "FROM cortesivasimpuestos ";
-            qq = qq + "WHERE cori_idcortez = " + idcortez.ToString();
-            qq = qq + " AND cori_idticket IN(" + ListaEnteros(idtickets) + ") ";
-            qq = qq + " GROUP BY ";
-            qq = qq + " cori_idimpuesto, ";
-            qq = qq + " cori_impuesto ";
-            return ClassC.LeerTablaLocal(qq);
+            string sentencia = "SELECT ";
+            sentencia = sentencia + "cori_idimpuesto, ";
+            sentencia = sentencia + "cori_impuesto, ";
+            sentencia = sentencia + "SUM(cori_basem1) AS cori_basem1, ";
+            sentencia = sentencia + "SUM(cori_baseacumuladom1) AS cori_baseacumuladom1, ";
+            sentencia = sentencia + "SUM(cori_trasladom1) AS cori_trasladom1, ";
+            sentencia = sentencia + "SUM(cori_totalm1) AS cori_totalm1 ";
+            sentencia = sentencia + "FROM cortesivasimpuestos ";
+            sentencia = sentencia + "WHERE cori_idcortez = " + idcortez.ToString();
+            sentencia = sentencia + " AND cori_idticket IN(" + ListaEnteros(idtickets) + ") ";
+            sentencia = sentencia + " GROUP BY ";
+            sentencia = sentencia + " cori_idimpuesto, ";
+            sentencia = sentencia + " cori_impuesto ";
+            return ClassC.LeerTablaLocal(sentencia);
         }
 
         public DataTable LeerImpuestosZTotalii(int idcortez)
         {
-            string qq = "SELECT ";
-            qq = qq + "cori_idimpuesto, ";
-            qq = qq + "cori_impuesto, ";
-            qq = qq + "SUM(cori_basem1) AS cori_basem1, ";
-            qq = qq + "SUM(cori_baseacumuladom1) AS cori_baseacumuladom1, ";
-            qq = qq + "SUM(cori_trasladom1) AS cori_trasladom1, ";
-            qq = qq + "SUM(cori_totalm1) AS cori_totalm1 ";
-            qq = qq + "FROM cortesivasimpuestos ";
-            qq = qq + "WHERE cori_idcortez = " + idcortez.ToString();
-            qq = qq + " GROUP BY ";
-            qq = qq + " cori_idimpuesto, ";
-            qq = qq + " cori_impuesto ";
-            return ClassC.LeerTablaLocal(qq);
+            string sentencia = "SELECT ";
+            sentencia = sentencia + "cori_idimpuesto, ";
+            sentencia = sentencia + "cori_impuesto, ";
+            sentencia = sentencia + "SUM(cori_basem1) AS cori_basem1, ";
+            sentencia = sentencia + "SUM(cori_baseacumuladom1) AS cori_baseacumuladom1, ";
+            sentencia = sentencia + "SUM(cori_trasladom1) AS cori_trasladom1, ";
+            sentencia = sentencia + "SUM(cori_totalm1) AS cori_totalm1 ";
+            sentencia = sentencia + "FROM cortesivasimpuestos ";
+            sentencia = sentencia + "WHERE cori_idcortez = " + idcortez.ToString();
+            sentencia = sentencia + " GROUP BY ";
+            sentencia = sentencia + " cori_idimpuesto, ";
+            sentencia = sentencia + " cori_impuesto ";
+            return ClassC.LeerTablaLocal(sentencia);
         }
 
         /// <summary>
@@ -1499,19 +1499,19 @@ namespace ZalviVan
         /// </summary>
         public DataTable LeerImpuestosCRzTotalii(int idcortez, int reembolso)
         {
-            string qq = "SELECT ";
-            qq = qq + "cori_idimpuesto, ";
-            qq = qq + "cori_impuesto, ";
-            qq = qq + "SUM(cori_basem1) AS cori_basem1, ";
-            qq = qq + "SUM(cori_trasladom1) AS cori_trasladom1, ";
-            qq = qq + "SUM(cori_totalm1) AS cori_totalm1 ";
-            qq = qq + "FROM cortes1ivasimpuestos ";
-            qq = qq + "WHERE cori_idcortez = " + idcortez.ToString();
-            qq = qq + " AND cori_reembolso = " + reembolso.ToString();
-            qq = qq + " GROUP BY ";
-            qq = qq + " cori_idimpuesto, ";
-            qq = qq + " cori_impuesto ";
-            return ClassC.LeerTablaLocal(qq);
+            string sentencia = "SELECT ";
+            sentencia = sentencia + "cori_idimpuesto, ";
+            sentencia = sentencia + "cori_impuesto, ";
+            sentencia = sentencia + "SUM(cori_basem1) AS cori_basem1, ";
+            sentencia = sentencia + "SUM(cori_trasladom1) AS cori_trasladom1, ";
+            sentencia = sentencia + "SUM(cori_totalm1) AS cori_totalm1 ";
+            sentencia = sentencia + "FROM cortes1ivasimpuestos ";
+            sentencia = sentencia + "WHERE cori_idcortez = " + idcortez.ToString();
+            sentencia = sentencia + " AND cori_reembolso = " + reembolso.ToString();
+            sentencia = sentencia + " GROUP BY ";
+            sentencia = sentencia + " cori_idimpuesto, ";
+            sentencia = sentencia + " cori_impuesto ";
+            return ClassC.LeerTablaLocal(sentencia);
         }
 
         /// <summary>
@@ -1520,19 +1520,19 @@ namespace ZalviVan
         /// </summary>
         public DataTable LeerImpuestosDAzTotalii(int idcortez, int reembolso)
         {
-            string qq = "SELECT ";
-            qq = qq + "cori_idimpuesto, ";
-            qq = qq + "cori_impuesto, ";
-            qq = qq + "SUM(cori_basem1) AS cori_basem1, ";
-            qq = qq + "SUM(cori_trasladom1) AS cori_trasladom1, ";
-            qq = qq + "SUM(cori_totalm1) AS cori_totalm1 ";
-            qq = qq + "FROM cortes2ivasimpuestos ";
-            qq = qq + "WHERE cori_idcortez = " + idcortez.ToString();
-            qq = qq + " AND cori_reembolso = " + reembolso.ToString();
-            qq = qq + " GROUP BY ";
-            qq = qq + " cori_idimpuesto, ";
-            qq = qq + " cori_impuesto ";
-            return ClassC.LeerTablaLocal(qq);
+            string sentencia = "SELECT ";
+            sentencia = sentencia + "cori_idimpuesto, ";
+            sentencia = sentencia + "cori_impuesto, ";
+            sentencia = sentencia + "SUM(cori_basem1) AS cori_basem1, ";
+            sentencia = sentencia + "SUM(cori_trasladom1) AS cori_trasladom1, ";
+            sentencia = sentencia + "SUM(cori_totalm1) AS cori_totalm1 ";
+            sentencia = sentencia + "FROM cortes2ivasimpuestos ";
+            sentencia = sentencia + "WHERE cori_idcortez = " + idcortez.ToString();
+            sentencia = sentencia + " AND cori_reembolso = " + reembolso.ToString();
+            sentencia = sentencia + " GROUP BY ";
+            sentencia = sentencia + " cori_idimpuesto, ";
+            sentencia = sentencia + " cori_impuesto ";
+            return ClassC.LeerTablaLocal(sentencia);
         }
 
         #endregion
@@ -1545,12 +1545,12 @@ namespace ZalviVan
         /// </summary>
         public decimal LeerFormaPagoZ(int idcortez, int idfp)
         {
-            string qq = "SELECT ";
-            qq = qq + "SUM(corf_cantidadm1) AS corf_cantidadm1 ";
-            qq = qq + "FROM cortesformapago ";
-            qq = qq + "WHERE corf_idcortez = " + idcortez.ToString();
-            qq = qq + " AND corf_idformapago = " + idfp.ToString();
-            return ClassC.LeerDecimalLocal(qq);
+            string sentencia = "SELECT ";
+            sentencia = sentencia + "SUM(corf_cantidadm1) AS corf_cantidadm1 ";
+            sentencia = sentencia + "FROM cortesformapago ";
+            sentencia = sentencia + "WHERE corf_idcortez = " + idcortez.ToString();
+            sentencia = sentencia + " AND corf_idformapago = " + idfp.ToString();
+            return ClassC.LeerDecimalLocal(sentencia);
         }
 
         /// <summary>
@@ -1559,98 +1559,98 @@ namespace ZalviVan
         /// </summary>
         public DataTable LeerFormaPagoZMostrar(int idcortez, int idfp)
         {
-            string qq = "SELECT ";
-            qq = qq + "SUM(corf_cantidad) AS corf_cantidad, ";
-            qq = qq + "SUM(corf_cantidadm1) AS corf_cantidadm1, ";
-            qq = qq + "corf_idformapago, ";
-            qq = qq + "corf_idmoneda, ";
-            qq = qq + "cat_descripcioninterna, ";
-            qq = qq + "mon_descripcion ";
-            qq = qq + "FROM cortesformapago ";
-            qq = qq + "INNER JOIN zzcat33formadepago ";
-            qq = qq + "ON corf_idformapago = cat_id ";
-            qq = qq + "INNER JOIN zzmonedas ";
-            qq = qq + "ON corf_idmoneda = mon_id ";
-            qq = qq + " WHERE corf_idcortez = " + idcortez.ToString();
-            qq = qq + " AND corf_idformapago = " + idfp.ToString();
-            qq = qq + " GROUP BY ";
-            qq = qq + " corf_idmoneda, ";
-            qq = qq + " mon_descripcion, ";
-            qq = qq + " corf_idformapago, ";
-            qq = qq + " cat_descripcioninterna";
+            string sentencia = "SELECT ";
+            sentencia = sentencia + "SUM(corf_cantidad) AS corf_cantidad, ";
+            sentencia = sentencia + "SUM(corf_cantidadm1) AS corf_cantidadm1, ";
+            sentencia = sentencia + "corf_idformapago, ";
+            sentencia = sentencia + "corf_idmoneda, ";
+            sentencia = sentencia + "cat_descripcioninterna, ";
+            sentencia = sentencia + "mon_descripcion ";
+            sentencia = sentencia + "FROM cortesformapago ";
+            sentencia = sentencia + "INNER JOIN zzcat33formadepago ";
+            sentencia = sentencia + "ON corf_idformapago = cat_id ";
+            sentencia = sentencia + "INNER JOIN zzmonedas ";
+            sentencia = sentencia + "ON corf_idmoneda = mon_id ";
+            sentencia = sentencia + " WHERE corf_idcortez = " + idcortez.ToString();
+            sentencia = sentencia + " AND corf_idformapago = " + idfp.ToString();
+            sentencia = sentencia + " GROUP BY ";
+            sentencia = sentencia + " corf_idmoneda, ";
+            sentencia = sentencia + " mon_descripcion, ";
+            sentencia = sentencia + " corf_idformapago, ";
+            sentencia = sentencia + " cat_descripcioninterna";
 
-            return ClassC.LeerTablaLocal(qq);
+            return ClassC.LeerTablaLocal(sentencia);
         }
 
         public DataTable LeerFormaPagoZMostrarTodas(int idcortez)
         {
-            string qq = "SELECT ";
-            qq = qq + "SUM(corf_cantidadm1) AS corf_cantidadm1, ";
+            string sentencia = "SELECT ";
+            sentencia = sentencia + "SUM(corf_cantidadm1) AS corf_cantidadm1, ";
 
-            qq = qq + "corf_idformapago, ";
-            qq = qq + "corf_idmoneda, ";
-            qq = qq + "cat_descripcioninterna, ";
-            qq = qq + "mon_descripcion ";
-            qq = qq + "FROM cortesformapago ";
-            qq = qq + "INNER JOIN zzcat33formadepago ";
-            qq = qq + "ON corf_idformapago = cat_id ";
-            qq = qq + "INNER JOIN zzmonedas ";
-            qq = qq + "ON corf_idmoneda = mon_id ";
-            qq = qq + " WHERE corf_idcortez = " + idcortez.ToString();
-            qq = qq + " GROUP BY ";
-            qq = qq + " corf_idformapago, ";
-            qq = qq + " cat_descripcioninterna, ";
-            qq = qq + " corf_idmoneda, ";
-            qq = qq + " mon_descripcion ";
+            sentencia = sentencia + "corf_idformapago, ";
+            sentencia = sentencia + "corf_idmoneda, ";
+            sentencia = sentencia + "cat_descripcioninterna, ";
+            sentencia = sentencia + "mon_descripcion ";
+            sentencia = sentencia + "FROM cortesformapago ";
+            sentencia = sentencia + "INNER JOIN zzcat33formadepago ";
+            sentencia = sentencia + "ON corf_idformapago = cat_id ";
+            sentencia = sentencia + "INNER JOIN zzmonedas ";
+            sentencia = sentencia + "ON corf_idmoneda = mon_id ";
+            sentencia = sentencia + " WHERE corf_idcortez = " + idcortez.ToString();
+            sentencia = sentencia + " GROUP BY ";
+            sentencia = sentencia + " corf_idformapago, ";
+            sentencia = sentencia + " cat_descripcioninterna, ";
+            sentencia = sentencia + " corf_idmoneda, ";
+            sentencia = sentencia + " mon_descripcion ";
 
-            return ClassC.LeerTablaLocal(qq);
+            return ClassC.LeerTablaLocal(sentencia);
         }
 
         public decimal LeerFormaPagoZOtros(int idcortez, int idfp)
         {
-            string qq = "SELECT ";
-            qq = qq + "SUM(corf_cantidadm1) AS corf_cantidadm1 ";
-            qq = qq + "FROM cortesformapago ";
-            qq = qq + "WHERE corf_idcortez = " + idcortez.ToString();
+            string sentencia = "SELECT ";
+            sentencia = sentencia + "SUM(corf_cantidadm1) AS corf_cantidadm1 ";
+            sentencia = sentencia + "FROM cortesformapago ";
+            sentencia = sentencia + "WHERE corf_idcortez = " + idcortez.ToString();
             // Excludes the requested method together with the fixed codes 9001 to 9007, so those
             // codes never count as other methods.
-            qq = qq + " AND corf_idformapago NOT IN(" + idfp.ToString() + ",9001,9002,9003,9004,9005,9006,9007)";
-            return ClassC.LeerDecimalLocal(qq);
+            sentencia = sentencia + " AND corf_idformapago NOT IN(" + idfp.ToString() + ",9001,9002,9003,9004,9005,9006,9007)";
+            return ClassC.LeerDecimalLocal(sentencia);
         }
 
         public DataTable LeerFormaPagoZOtrosMostrar(int idcortez, int idfp)
         {
-            string qq = "SELECT ";
-            qq = qq + "SUM(corf_cantidadm1) AS corf_cantidadm1, ";
-            qq = qq + "corf_idformapago, ";
-            qq = qq + "corf_idmoneda, ";
-            qq = qq + "cat_descripcioninterna, ";
-            qq = qq + "mon_descripcion ";
-            qq = qq + "FROM cortesformapago ";
-            qq = qq + "INNER JOIN zzcat33formadepago ";
-            qq = qq + "ON corf_idformapago = cat_id ";
-            qq = qq + "INNER JOIN zzmonedas ";
-            qq = qq + "ON corf_idmoneda = mon_id ";
-            qq = qq + " WHERE corf_idcortez = " + idcortez.ToString();
-            qq = qq + " AND corf_idformapago NOT IN(" + idfp.ToString() + ",9001,9002,9003,9004,9005,9006,9007)";
-            qq = qq + " GROUP BY ";
-            qq = qq + " corf_idformapago, ";
-            qq = qq + " cat_descripcioninterna, ";
-            qq = qq + " corf_idmoneda, ";
-            qq = qq + " mon_descripcion";
-            return ClassC.LeerTablaLocal(qq);
+            string sentencia = "SELECT ";
+            sentencia = sentencia + "SUM(corf_cantidadm1) AS corf_cantidadm1, ";
+            sentencia = sentencia + "corf_idformapago, ";
+            sentencia = sentencia + "corf_idmoneda, ";
+            sentencia = sentencia + "cat_descripcioninterna, ";
+            sentencia = sentencia + "mon_descripcion ";
+            sentencia = sentencia + "FROM cortesformapago ";
+            sentencia = sentencia + "INNER JOIN zzcat33formadepago ";
+            sentencia = sentencia + "ON corf_idformapago = cat_id ";
+            sentencia = sentencia + "INNER JOIN zzmonedas ";
+            sentencia = sentencia + "ON corf_idmoneda = mon_id ";
+            sentencia = sentencia + " WHERE corf_idcortez = " + idcortez.ToString();
+            sentencia = sentencia + " AND corf_idformapago NOT IN(" + idfp.ToString() + ",9001,9002,9003,9004,9005,9006,9007)";
+            sentencia = sentencia + " GROUP BY ";
+            sentencia = sentencia + " corf_idformapago, ";
+            sentencia = sentencia + " cat_descripcioninterna, ";
+            sentencia = sentencia + " corf_idmoneda, ";
+            sentencia = sentencia + " mon_descripcion";
+            return ClassC.LeerTablaLocal(sentencia);
         }
 
         public decimal LeerFormaPagoZTotal(int idsucursal, int idterminal, int idcortez, string dbname)
         {
-            StringBuilder qup = new StringBuilder();
-            qup.AppendLine("SELECT ");
-            qup.AppendLine("SUM(corf_cantidadm1) AS corf_cantidadm1 ");
-            qup.AppendLine("FROM cortesformapago ");
-            qup.AppendFormat("WHERE corf_idsucursal = {0} ", idsucursal).AppendLine();
-            qup.AppendFormat("AND corf_idterminal = {0} ", idterminal).AppendLine();
-            qup.AppendFormat("AND corf_idcortez = {0};", idcortez).AppendLine();
-            return ClassC.LeerDataDecimal(qup.ToString(), dbname);
+            StringBuilder sentencia = new StringBuilder();
+            sentencia.AppendLine("SELECT ");
+            sentencia.AppendLine("SUM(corf_cantidadm1) AS corf_cantidadm1 ");
+            sentencia.AppendLine("FROM cortesformapago ");
+            sentencia.AppendFormat("WHERE corf_idsucursal = {0} ", idsucursal).AppendLine();
+            sentencia.AppendFormat("AND corf_idterminal = {0} ", idterminal).AppendLine();
+            sentencia.AppendFormat("AND corf_idcortez = {0};", idcortez).AppendLine();
+            return ClassC.LeerDataDecimal(sentencia.ToString(), dbname);
         }
 
         /// <summary>
@@ -1659,13 +1659,13 @@ namespace ZalviVan
         /// </summary>
         public decimal LeerFormaPagoContadoZTotalPositivo(int idcortez)
         {
-            string qq = "SELECT ";
-            qq = qq + "SUM(corf_cantidadm1) AS corf_cantidadm1 ";
-            qq = qq + "FROM cortesformapago ";
-            qq = qq + "WHERE corf_cantidadm1 > 0 ";
-            qq = qq + " AND corf_idcortez = " + idcortez.ToString();
-            qq = qq + " AND corf_idformapago NOT IN(9001,9002,9003,9004,9005,9006,9007)";
-            return Math.Abs(ClassC.LeerDecimalLocal(qq));
+            string sentencia = "SELECT ";
+            sentencia = sentencia + "SUM(corf_cantidadm1) AS corf_cantidadm1 ";
+            sentencia = sentencia + "FROM cortesformapago ";
+            sentencia = sentencia + "WHERE corf_cantidadm1 > 0 ";
+            sentencia = sentencia + " AND corf_idcortez = " + idcortez.ToString();
+            sentencia = sentencia + " AND corf_idformapago NOT IN(9001,9002,9003,9004,9005,9006,9007)";
+            return Math.Abs(ClassC.LeerDecimalLocal(sentencia));
         }
 
         /// <summary>
@@ -1674,23 +1674,23 @@ namespace ZalviVan
         /// </summary>
         public decimal LeerFormaPagoContadoZTotal(int idcortez)
         {
-            string qq = "SELECT ";
-            qq = qq + "SUM(corf_cantidadm1) AS corf_cantidadm1 ";
-            qq = qq + "FROM cortesformapago ";
-            qq = qq + "WHERE corf_idcortez = " + idcortez.ToString();
-            qq = qq + " AND corf_idformapago NOT IN(9001,9002,9003,9004,9005,9006,9007)";
-            return Math.Abs(ClassC.LeerDecimalLocal(qq));
+            string sentencia = "SELECT ";
+            sentencia = sentencia + "SUM(corf_cantidadm1) AS corf_cantidadm1 ";
+            sentencia = sentencia + "FROM cortesformapago ";
+            sentencia = sentencia + "WHERE corf_idcortez = " + idcortez.ToString();
+            sentencia = sentencia + " AND corf_idformapago NOT IN(9001,9002,9003,9004,9005,9006,9007)";
+            return Math.Abs(ClassC.LeerDecimalLocal(sentencia));
         }
 
         public decimal LeerFPContadoZTotalPositivo(int idcortez, int idfp)
         {
-            string qq = "SELECT ";
-            qq = qq + "SUM(corf_cantidadm1) AS corf_cantidadm1 ";
-            qq = qq + "FROM cortesformapago ";
-            qq = qq + "WHERE corf_cantidadm1 > 0 ";
-            qq = qq + " AND corf_idcortez = " + idcortez.ToString();
-            qq = qq + " AND corf_idformapago = " + idfp.ToString();
-            return Math.Abs(ClassC.LeerDecimalLocal(qq));
+            string sentencia = "SELECT ";
+            sentencia = sentencia + "SUM(corf_cantidadm1) AS corf_cantidadm1 ";
+            sentencia = sentencia + "FROM cortesformapago ";
+            sentencia = sentencia + "WHERE corf_cantidadm1 > 0 ";
+            sentencia = sentencia + " AND corf_idcortez = " + idcortez.ToString();
+            sentencia = sentencia + " AND corf_idformapago = " + idfp.ToString();
+            return Math.Abs(ClassC.LeerDecimalLocal(sentencia));
         }
 
         /// <summary>
@@ -1699,14 +1699,14 @@ namespace ZalviVan
         /// </summary>
         public decimal LeerFPContadoZTotPosMoneda(int idcortez, int idfp, int idmoneda)
         {
-            string qq = "SELECT ";
-            qq = qq + "SUM(corf_cantidad) AS corf_cantidad ";
-            qq = qq + "FROM cortesformapago ";
-            qq = qq + "WHERE corf_cantidad > 0 ";
-            qq = qq + " AND corf_idcortez = " + idcortez.ToString();
-            qq = qq + " AND corf_idformapago = " + idfp.ToString();
-            qq = qq + " AND corf_idmoneda = " + idmoneda.ToString();
-            return ClassC.LeerDecimalLocal(qq);
+            string sentencia = "SELECT ";
+            sentencia = sentencia + "SUM(corf_cantidad) AS corf_cantidad ";
+            sentencia = sentencia + "FROM cortesformapago ";
+            sentencia = sentencia + "WHERE corf_cantidad > 0 ";
+            sentencia = sentencia + " AND corf_idcortez = " + idcortez.ToString();
+            sentencia = sentencia + " AND corf_idformapago = " + idfp.ToString();
+            sentencia = sentencia + " AND corf_idmoneda = " + idmoneda.ToString();
+            return ClassC.LeerDecimalLocal(sentencia);
         }
 
         #region MONEDAS EXTRANJERAS CORTE Z
@@ -1728,44 +1728,44 @@ namespace ZalviVan
 
         public decimal LeerFormaPagoCreditoZTotal(int idcortez, int idfp)
         {
-            string qq = LeerFormaPagoZTotalBase(idcortez, idfp);
-            return ClassC.LeerDecimalLocal(qq);
+            string sentencia = LeerFormaPagoZTotalBase(idcortez, idfp);
+            return ClassC.LeerDecimalLocal(sentencia);
         }
 
         public decimal LeerFormaPagoApartadoZTotal(int idcortez, int idfp)
         {
-            string qq = LeerFormaPagoZTotalBase(idcortez, idfp);
-            return ClassC.LeerDecimalLocal(qq);
+            string sentencia = LeerFormaPagoZTotalBase(idcortez, idfp);
+            return ClassC.LeerDecimalLocal(sentencia);
         }
 
         public decimal LeerFormaPagoDomicilioZTotal(int idcortez, int idfp)
         {
-            string qq = LeerFormaPagoZTotalBase(idcortez, idfp);
-            return ClassC.LeerDecimalLocal(qq);
+            string sentencia = LeerFormaPagoZTotalBase(idcortez, idfp);
+            return ClassC.LeerDecimalLocal(sentencia);
         }
 
         public decimal LeerFormaPagoAfavorZTotal(int idcortez, int idfp)
         {
-            string qq = LeerFormaPagoZTotalBase(idcortez, idfp);
-            return ClassC.LeerDecimalLocal(qq);
+            string sentencia = LeerFormaPagoZTotalBase(idcortez, idfp);
+            return ClassC.LeerDecimalLocal(sentencia);
         }
 
         public decimal LeerFormaPagoCredencialZTotal(int idcortez, int idfp)
         {
-            string qq = LeerFormaPagoZTotalBase(idcortez, idfp);
-            return ClassC.LeerDecimalLocal(qq);
+            string sentencia = LeerFormaPagoZTotalBase(idcortez, idfp);
+            return ClassC.LeerDecimalLocal(sentencia);
         }
 
         public decimal LeerFormaPagoBoletoZTotal(int idcortez, int idfp)
         {
-            string qq = LeerFormaPagoZTotalBase(idcortez, idfp);
-            return ClassC.LeerDecimalLocal(qq);
+            string sentencia = LeerFormaPagoZTotalBase(idcortez, idfp);
+            return ClassC.LeerDecimalLocal(sentencia);
         }
 
         public decimal LeerFormaPagoDepositoZTotal(int idcortez, int idfp)
         {
-            string qq = LeerFormaPagoZTotalBase(idcortez, idfp);
-            return ClassC.LeerDecimalLocal(qq);
+            string sentencia = LeerFormaPagoZTotalBase(idcortez, idfp);
+            return ClassC.LeerDecimalLocal(sentencia);
         }
 
         #endregion
@@ -1780,33 +1780,33 @@ namespace ZalviVan
         /// </summary>
         public decimal LeerCRzTotal(int idsucursal, int idterminal, int idcortez, int reembolso, string dbname)
         {
-            StringBuilder qup = new StringBuilder();
-            qup.AppendLine("SELECT ");
-            qup.AppendLine("SUM(corf_cantidadm1) AS corf_cantidadm1 ");
-            qup.AppendLine("FROM cortes1formapago ");
-            qup.AppendFormat("WHERE corf_idsucursal = {0} ", idsucursal).AppendLine();
-            qup.AppendFormat("AND corf_idterminal = {0} ", idterminal).AppendLine();
-            qup.AppendFormat("AND corf_idcortez = {0} ", idcortez).AppendLine();
-            qup.AppendFormat("AND corf_reembolso = {0};", reembolso).AppendLine();
-            return ClassC.LeerDataDecimal(qup.ToString(), dbname);
+            StringBuilder sentencia = new StringBuilder();
+            sentencia.AppendLine("SELECT ");
+            sentencia.AppendLine("SUM(corf_cantidadm1) AS corf_cantidadm1 ");
+            sentencia.AppendLine("FROM cortes1formapago ");
+            sentencia.AppendFormat("WHERE corf_idsucursal = {0} ", idsucursal).AppendLine();
+            sentencia.AppendFormat("AND corf_idterminal = {0} ", idterminal).AppendLine();
+            sentencia.AppendFormat("AND corf_idcortez = {0} ", idcortez).AppendLine();
+            sentencia.AppendFormat("AND corf_reembolso = {0};", reembolso).AppendLine();
+            return ClassC.LeerDataDecimal(sentencia.ToString(), dbname);
         }
 
         public DataTable LeerCRzMostrar(int idcortez, int reembolso)
         {
-            string qq = "SELECT ";
-            qq = qq + "SUM(corf_cantidadm1) AS corf_cantidadm1, ";
-            qq = qq + "corf_idformapago, ";
-            qq = qq + "cat_descripcioninterna ";
-            qq = qq + "FROM cortes1formapago ";
-            qq = qq + "INNER JOIN zzcat33formadepago ";
-            qq = qq + "ON corf_idformapago = cat_id ";
-            qq = qq + " WHERE corf_idcortez = " + idcortez.ToString();
-            qq = qq + " AND corf_reembolso = " + reembolso.ToString();
-            qq = qq + " GROUP BY ";
-            qq = qq + " corf_idformapago, ";
-            qq = qq + " cat_descripcioninterna  ";
+            string sentencia = "SELECT ";
+            sentencia = sentencia + "SUM(corf_cantidadm1) AS corf_cantidadm1, ";
+            sentencia = sentencia + "corf_idformapago, ";
+            sentencia = sentencia + "cat_descripcioninterna ";
+            sentencia = sentencia + "FROM cortes1formapago ";
+            sentencia = sentencia + "INNER JOIN zzcat33formadepago ";
+            sentencia = sentencia + "ON corf_idformapago = cat_id ";
+            sentencia = sentencia + " WHERE corf_idcortez = " + idcortez.ToString();
+            sentencia = sentencia + " AND corf_reembolso = " + reembolso.ToString();
+            sentencia = sentencia + " GROUP BY ";
+            sentencia = sentencia + " corf_idformapago, ";
+            sentencia = sentencia + " cat_descripcioninterna  ";
 
-            return ClassC.LeerTablaLocal(qq);
+            return ClassC.LeerTablaLocal(sentencia);
         }
 
         public decimal LeerCRzTotalArqueo(
@@ -1817,16 +1817,16 @@ namespace ZalviVan
             int idformapago,
             string dbname)
         {
-            StringBuilder qup = new StringBuilder();
-            qup.AppendLine("SELECT ");
-            qup.AppendLine("SUM(corf_cantidadm1) AS corf_cantidadm1 ");
-            qup.AppendLine("FROM cortes1formapago ");
-            qup.AppendFormat("WHERE corf_idformapago = {0} ", idformapago).AppendLine();
-            qup.AppendFormat("AND corf_idsucursal = {0} ", idsucursal).AppendLine();
-            qup.AppendFormat("AND corf_idterminal = {0} ", idterminal).AppendLine();
-            qup.AppendFormat("AND corf_idcortez = {0} ", idcortez).AppendLine();
-            qup.AppendFormat("AND corf_reembolso = {0};", reembolso).AppendLine();
-            return ClassC.LeerDataDecimal(qup.ToString(), dbname);
+            StringBuilder sentencia = new StringBuilder();
+            sentencia.AppendLine("SELECT ");
+            sentencia.AppendLine("SUM(corf_cantidadm1) AS corf_cantidadm1 ");
+            sentencia.AppendLine("FROM cortes1formapago ");
+            sentencia.AppendFormat("WHERE corf_idformapago = {0} ", idformapago).AppendLine();
+            sentencia.AppendFormat("AND corf_idsucursal = {0} ", idsucursal).AppendLine();
+            sentencia.AppendFormat("AND corf_idterminal = {0} ", idterminal).AppendLine();
+            sentencia.AppendFormat("AND corf_idcortez = {0} ", idcortez).AppendLine();
+            sentencia.AppendFormat("AND corf_reembolso = {0};", reembolso).AppendLine();
+            return ClassC.LeerDataDecimal(sentencia.ToString(), dbname);
         }
 
         /// <summary>
@@ -1834,24 +1834,24 @@ namespace ZalviVan
         /// </summary>
         public decimal LeerCRzTotalFG(int idcortez, int reembolso)
         {
-            string qq = "SELECT ";
-            qq = qq + "SUM(corf_cantidadm1) AS corf_cantidadm1 ";
-            qq = qq + "FROM cortes1formapago ";
-            qq = qq + "WHERE corf_idticket = 0 ";
-            qq = qq + " AND corf_idcortez = " + idcortez.ToString();
-            qq = qq + " AND corf_reembolso = " + reembolso.ToString();
-            return ClassC.LeerDecimalLocal(qq);
+            string sentencia = "SELECT ";
+            sentencia = sentencia + "SUM(corf_cantidadm1) AS corf_cantidadm1 ";
+            sentencia = sentencia + "FROM cortes1formapago ";
+            sentencia = sentencia + "WHERE corf_idticket = 0 ";
+            sentencia = sentencia + " AND corf_idcortez = " + idcortez.ToString();
+            sentencia = sentencia + " AND corf_reembolso = " + reembolso.ToString();
+            return ClassC.LeerDecimalLocal(sentencia);
         }
 
         public decimal LeerCRz(int idcortez, int idfp, int reembolso)
         {
-            string qq = "SELECT ";
-            qq = qq + "SUM(corf_cantidadm1) AS corf_cantidadm1 ";
-            qq = qq + "FROM cortes1formapago ";
-            qq = qq + "WHERE corf_idcortez = " + idcortez.ToString();
-            qq = qq + " AND corf_idformapago = " + idfp.ToString();
-            qq = qq + " AND corf_reembolso = " + reembolso.ToString();
-            return ClassC.LeerDecimalLocal(qq);
+            string sentencia = "SELECT ";
+            sentencia = sentencia + "SUM(corf_cantidadm1) AS corf_cantidadm1 ";
+            sentencia = sentencia + "FROM cortes1formapago ";
+            sentencia = sentencia + "WHERE corf_idcortez = " + idcortez.ToString();
+            sentencia = sentencia + " AND corf_idformapago = " + idfp.ToString();
+            sentencia = sentencia + " AND corf_reembolso = " + reembolso.ToString();
+            return ClassC.LeerDecimalLocal(sentencia);
         }
 
         #endregion
@@ -1863,33 +1863,33 @@ namespace ZalviVan
         /// </summary>
         public decimal LeerDAzTotal(int idsucursal, int idterminal, int idcortez, int reembolso, string dbname)
         {
-            StringBuilder qup = new StringBuilder();
-            qup.AppendLine("SELECT ");
-            qup.AppendLine("ISNULL(SUM(corf_cantidadm1), 0) AS corf_cantidadm1 ");
-            qup.AppendLine("FROM cortes2formapago ");
-            qup.AppendFormat("WHERE corf_idsucursal = {0} ", idsucursal).AppendLine();
-            qup.AppendFormat("AND corf_idterminal = {0} ", idterminal).AppendLine();
-            qup.AppendFormat("AND corf_idcortez = {0} ", idcortez).AppendLine();
-            qup.AppendFormat("AND corf_reembolso = {0};", reembolso).AppendLine();
-            return ClassC.LeerDataDecimal(qup.ToString(), dbname);
+            StringBuilder sentencia = new StringBuilder();
+            sentencia.AppendLine("SELECT ");
+            sentencia.AppendLine("ISNULL(SUM(corf_cantidadm1), 0) AS corf_cantidadm1 ");
+            sentencia.AppendLine("FROM cortes2formapago ");
+            sentencia.AppendFormat("WHERE corf_idsucursal = {0} ", idsucursal).AppendLine();
+            sentencia.AppendFormat("AND corf_idterminal = {0} ", idterminal).AppendLine();
+            sentencia.AppendFormat("AND corf_idcortez = {0} ", idcortez).AppendLine();
+            sentencia.AppendFormat("AND corf_reembolso = {0};", reembolso).AppendLine();
+            return ClassC.LeerDataDecimal(sentencia.ToString(), dbname);
         }
 
         public DataTable LeerDAzMostrar(int idcortez, int reembolso)
         {
-            string qq = "SELECT ";
-            qq = qq + "SUM(corf_cantidadm1) AS corf_cantidadm1, ";
-            qq = qq + "corf_idformapago, ";
-            qq = qq + "cat_descripcioninterna ";
-            qq = qq + "FROM cortes2formapago ";
-            qq = qq + "INNER JOIN zzcat33formadepago ";
-            qq = qq + "ON corf_idformapago = cat_id ";
-            qq = qq + " WHERE corf_idcortez = " + idcortez.ToString();
-            qq = qq + " AND corf_reembolso = " + reembolso.ToString();
-            qq = qq + " GROUP BY ";
-            qq = qq + " corf_idformapago, ";
-            qq = qq + " cat_descripcioninterna  ";
+            string sentencia = "SELECT ";
+            sentencia = sentencia + "SUM(corf_cantidadm1) AS corf_cantidadm1, ";
+            sentencia = sentencia + "corf_idformapago, ";
+            sentencia = sentencia + "cat_descripcioninterna ";
+            sentencia = sentencia + "FROM cortes2formapago ";
+            sentencia = sentencia + "INNER JOIN zzcat33formadepago ";
+            sentencia = sentencia + "ON corf_idformapago = cat_id ";
+            sentencia = sentencia + " WHERE corf_idcortez = " + idcortez.ToString();
+            sentencia = sentencia + " AND corf_reembolso = " + reembolso.ToString();
+            sentencia = sentencia + " GROUP BY ";
+            sentencia = sentencia + " corf_idformapago, ";
+            sentencia = sentencia + " cat_descripcioninterna  ";
 
-            return ClassC.LeerTablaLocal(qq);
+            return ClassC.LeerTablaLocal(sentencia);
         }
 
         public decimal LeerDAzTotalArqueo(
@@ -1900,38 +1900,38 @@ namespace ZalviVan
             int idformapago,
             string dbname)
         {
-            StringBuilder qup = new StringBuilder();
-            qup.AppendLine("SELECT ");
-            qup.AppendLine("ISNULL(SUM(corf_cantidadm1), 0) AS corf_cantidadm1 ");
-            qup.AppendLine("FROM cortes2formapago ");
-            qup.AppendFormat("WHERE corf_idformapago = {0} ", idformapago).AppendLine();
-            qup.AppendFormat("AND corf_idsucursal = {0} ", idsucursal).AppendLine();
-            qup.AppendFormat("AND corf_idterminal = {0} ", idterminal).AppendLine();
-            qup.AppendFormat("AND corf_idcortez = {0} ", idcortez).AppendLine();
-            qup.AppendFormat("AND corf_reembolso = {0};", reembolso).AppendLine();
-            return ClassC.LeerDataDecimal(qup.ToString(), dbname);
+            StringBuilder sentencia = new StringBuilder();
+            sentencia.AppendLine("SELECT ");
+            sentencia.AppendLine("ISNULL(SUM(corf_cantidadm1), 0) AS corf_cantidadm1 ");
+            sentencia.AppendLine("FROM cortes2formapago ");
+            sentencia.AppendFormat("WHERE corf_idformapago = {0} ", idformapago).AppendLine();
+            sentencia.AppendFormat("AND corf_idsucursal = {0} ", idsucursal).AppendLine();
+            sentencia.AppendFormat("AND corf_idterminal = {0} ", idterminal).AppendLine();
+            sentencia.AppendFormat("AND corf_idcortez = {0} ", idcortez).AppendLine();
+            sentencia.AppendFormat("AND corf_reembolso = {0};", reembolso).AppendLine();
+            return ClassC.LeerDataDecimal(sentencia.ToString(), dbname);
         }
 
         public decimal LeerDAzTotalFG(int idcortez, int reembolso)
         {
-            string qq = "SELECT ";
-            qq = qq + "SUM(corf_cantidadm1) AS corf_cantidadm1 ";
-            qq = qq + "FROM cortes2formapago ";
-            qq = qq + "WHERE corf_idticket = 0 ";
-            qq = qq + " AND corf_idcortez = " + idcortez.ToString();
-            qq = qq + " AND corf_reembolso = " + reembolso.ToString();
-            return ClassC.LeerDecimalLocal(qq);
+            string sentencia = "SELECT ";
+            sentencia = sentencia + "SUM(corf_cantidadm1) AS corf_cantidadm1 ";
+            sentencia = sentencia + "FROM cortes2formapago ";
+            sentencia = sentencia + "WHERE corf_idticket = 0 ";
+            sentencia = sentencia + " AND corf_idcortez = " + idcortez.ToString();
+            sentencia = sentencia + " AND corf_reembolso = " + reembolso.ToString();
+            return ClassC.LeerDecimalLocal(sentencia);
         }
 
         public decimal LeerDAz(int idcortez, int idfp, int reembolso)
         {
-            string qq = "SELECT ";
-            qq = qq + "ISNULL(SUM(corf_cantidadm1), 0) AS corf_cantidadm1 ";
-            qq = qq + "FROM cortes2formapago ";
-            qq = qq + "WHERE corf_idcortez = " + idcortez.ToString();
-            qq = qq + " AND corf_idformapago = " + idfp.ToString();
-            qq = qq + " AND corf_reembolso = " + reembolso.ToString();
-            return ClassC.LeerDecimalLocal(qq);
+            string sentencia = "SELECT ";
+            sentencia = sentencia + "ISNULL(SUM(corf_cantidadm1), 0) AS corf_cantidadm1 ";
+            sentencia = sentencia + "FROM cortes2formapago ";
+            sentencia = sentencia + "WHERE corf_idcortez = " + idcortez.ToString();
+            sentencia = sentencia + " AND corf_idformapago = " + idfp.ToString();
+            sentencia = sentencia + " AND corf_reembolso = " + reembolso.ToString();
+            return ClassC.LeerDecimalLocal(sentencia);
         }
 
         #endregion
@@ -1944,52 +1944,52 @@ namespace ZalviVan
         /// </summary>
         public decimal LeerEntradaZ(int idcortez, int idfp)
         {
-            string qq = "SELECT ";
-            qq = qq + "SUM(esd_cantidadm1) AS esd_cantidadm1 ";
-            qq = qq + "FROM cortesxentradasdedinero ";
-            qq = qq + "WHERE esd_status = 1 ";
-            qq = qq + " AND esd_idcortez = " + idcortez.ToString();
-            qq = qq + " AND esd_idformapago = " + idfp.ToString();
-            return ClassC.LeerDecimalLocal(qq);
+            string sentencia = "SELECT ";
+            sentencia = sentencia + "SUM(esd_cantidadm1) AS esd_cantidadm1 ";
+            sentencia = sentencia + "FROM cortesxentradasdedinero ";
+            sentencia = sentencia + "WHERE esd_status = 1 ";
+            sentencia = sentencia + " AND esd_idcortez = " + idcortez.ToString();
+            sentencia = sentencia + " AND esd_idformapago = " + idfp.ToString();
+            return ClassC.LeerDecimalLocal(sentencia);
         }
 
         public decimal LeerEntradaZTotal(int idcortez)
         {
-            string qq = "SELECT ";
-            qq = qq + "SUM(esd_cantidadm1) AS esd_cantidadm1 ";
-            qq = qq + "FROM cortesxentradasdedinero ";
-            qq = qq + "WHERE esd_status = 1 ";
-            qq = qq + " AND esd_idcortez = " + idcortez.ToString();
-            return ClassC.LeerDecimalLocal(qq);
+            string sentencia = "SELECT ";
+            sentencia = sentencia + "SUM(esd_cantidadm1) AS esd_cantidadm1 ";
+            sentencia = sentencia + "FROM cortesxentradasdedinero ";
+            sentencia = sentencia + "WHERE esd_status = 1 ";
+            sentencia = sentencia + " AND esd_idcortez = " + idcortez.ToString();
+            return ClassC.LeerDecimalLocal(sentencia);
         }
 
         public decimal LeerEntradaZOtros(int idcortez, int idfp)
         {
-            string qq = "SELECT ";
-            qq = qq + "SUM(esd_cantidadm1) AS esd_cantidadm1 ";
-            qq = qq + "FROM cortesxentradasdedinero ";
-            qq = qq + "WHERE esd_status = 1 ";
-            qq = qq + " AND esd_idcortez = " + idcortez.ToString();
-            qq = qq + " AND esd_idformapago NOT IN(" + idfp.ToString() + ")";
-            return ClassC.LeerDecimalLocal(qq);
+            string sentencia = "SELECT ";
+            sentencia = sentencia + "SUM(esd_cantidadm1) AS esd_cantidadm1 ";
+            sentencia = sentencia + "FROM cortesxentradasdedinero ";
+            sentencia = sentencia + "WHERE esd_status = 1 ";
+            sentencia = sentencia + " AND esd_idcortez = " + idcortez.ToString();
+            sentencia = sentencia + " AND esd_idformapago NOT IN(" + idfp.ToString() + ")";
+            return ClassC.LeerDecimalLocal(sentencia);
         }
 
         public DataTable LeerEntradaZMostrar(int idcortez)
         {
-            string qq = "SELECT ";
-            qq = qq + "SUM(esd_cantidadm1) AS esd_cantidadm1, ";
-            qq = qq + "esd_idformapago, ";
-            qq = qq + "esd_formapago, ";
-            qq = qq + "esd_motivo ";
-            qq = qq + "FROM cortesxentradasdedinero ";
-            qq = qq + "WHERE esd_status = 1 ";
-            qq = qq + " AND esd_idcortez = " + idcortez.ToString();
-            qq = qq + " GROUP BY ";
-            qq = qq + " esd_idformapago, ";
-            qq = qq + " esd_formapago, ";
-            qq = qq + " esd_motivo ";
+            string sentencia = "SELECT ";
+            sentencia = sentencia + "SUM(esd_cantidadm1) AS esd_cantidadm1, ";
+            sentencia = sentencia + "esd_idformapago, ";
+            sentencia = sentencia + "esd_formapago, ";
+            sentencia = sentencia + "esd_motivo ";
+            sentencia = sentencia + "FROM cortesxentradasdedinero ";
+            sentencia = sentencia + "WHERE esd_status = 1 ";
+            sentencia = sentencia + " AND esd_idcortez = " + idcortez.ToString();
+            sentencia = sentencia + " GROUP BY ";
+            sentencia = sentencia + " esd_idformapago, ";
+            sentencia = sentencia + " esd_formapago, ";
+            sentencia = sentencia + " esd_motivo ";
 
-            return ClassC.LeerTablaLocal(qq);
+            return ClassC.LeerTablaLocal(sentencia);
         }
 
         #endregion
@@ -1998,61 +1998,61 @@ namespace ZalviVan
 
         public decimal LeerRetiroZ(int idcortez, int idfp)
         {
-            string qq = "SELECT ";
-            qq = qq + "SUM(esd_cantidadm1) AS esd_cantidadm1 ";
-            qq = qq + "FROM cortesxretirosdedinero ";
-            qq = qq + "WHERE esd_status = 1 ";
-            qq = qq + " AND esd_idcortez = " + idcortez.ToString();
-            qq = qq + " AND esd_idformapago = " + idfp.ToString();
-            return ClassC.LeerDecimalLocal(qq);
+            string sentencia = "SELECT ";
+            sentencia = sentencia + "SUM(esd_cantidadm1) AS esd_cantidadm1 ";
+            sentencia = sentencia + "FROM cortesxretirosdedinero ";
+            sentencia = sentencia + "WHERE esd_status = 1 ";
+            sentencia = sentencia + " AND esd_idcortez = " + idcortez.ToString();
+            sentencia = sentencia + " AND esd_idformapago = " + idfp.ToString();
+            return ClassC.LeerDecimalLocal(sentencia);
         }
 
         public decimal LeerRetiroZTotal(int idcortez)
         {
-            string qq = "SELECT ";
-            qq = qq + "SUM(esd_cantidadm1) AS esd_cantidadm1 ";
-            qq = qq + "FROM cortesxretirosdedinero ";
-            qq = qq + "WHERE esd_status = 1 ";
-            qq = qq + " AND esd_idcortez = " + idcortez.ToString();
-            return ClassC.LeerDecimalLocal(qq);
+            string sentencia = "SELECT ";
+            sentencia = sentencia + "SUM(esd_cantidadm1) AS esd_cantidadm1 ";
+            sentencia = sentencia + "FROM cortesxretirosdedinero ";
+            sentencia = sentencia + "WHERE esd_status = 1 ";
+            sentencia = sentencia + " AND esd_idcortez = " + idcortez.ToString();
+            return ClassC.LeerDecimalLocal(sentencia);
         }
 
         public decimal LeerRetiroZOtros(int idcortez, int idfp)
         {
-            string qq = "SELECT ";
-            qq = qq + "SUM(esd_cantidadm1) AS esd_cantidadm1 ";
-            qq = qq + "FROM cortesxretirosdedinero ";
-            qq = qq + "WHERE esd_status = 1 ";
-            qq = qq + " AND esd_idcortez = " + idcortez.ToString();
-            qq = qq + " AND esd_idformapago NOT IN(" + idfp.ToString() + ")";
-            return ClassC.LeerDecimalLocal(qq);
+            string sentencia = "SELECT ";
+            sentencia = sentencia + "SUM(esd_cantidadm1) AS esd_cantidadm1 ";
+            sentencia = sentencia + "FROM cortesxretirosdedinero ";
+            sentencia = sentencia + "WHERE esd_status = 1 ";
+            sentencia = sentencia + " AND esd_idcortez = " + idcortez.ToString();
+            sentencia = sentencia + " AND esd_idformapago NOT IN(" + idfp.ToString() + ")";
+            return ClassC.LeerDecimalLocal(sentencia);
         }
 
         public DataTable LeerRetiroZMostrar(int idcortez)
         {
-            string qq = "SELECT ";
-            qq = qq + "SUM(esd_cantidadm1) AS esd_cantidadm1, ";
-            qq = qq + "esd_idformapago, ";
-            qq = qq + "esd_formapago, ";
-            qq = qq + "esd_motivo ";
-            qq = qq + "FROM cortesxretirosdedinero ";
-            qq = qq + "WHERE esd_status = 1 ";
-            qq = qq + " AND esd_idcortez = " + idcortez.ToString();
-            qq = qq + " GROUP BY ";
-            qq = qq + " esd_idformapago, ";
-            qq = qq + " esd_formapago, ";
-            qq = qq + " esd_motivo ";
+            string sentencia = "SELECT ";
+            sentencia = sentencia + "SUM(esd_cantidadm1) AS esd_cantidadm1, ";
+            sentencia = sentencia + "esd_idformapago, ";
+            sentencia = sentencia + "esd_formapago, ";
+            sentencia = sentencia + "esd_motivo ";
+            sentencia = sentencia + "FROM cortesxretirosdedinero ";
+            sentencia = sentencia + "WHERE esd_status = 1 ";
+            sentencia = sentencia + " AND esd_idcortez = " + idcortez.ToString();
+            sentencia = sentencia + " GROUP BY ";
+            sentencia = sentencia + " esd_idformapago, ";
+            sentencia = sentencia + " esd_formapago, ";
+            sentencia = sentencia + " esd_motivo ";
 
-            return ClassC.LeerTablaLocal(qq);
+            return ClassC.LeerTablaLocal(sentencia);
         }
 
         public DataTable LeerRetiroZTodos(int idcortez)
         {
-            string qq = "SELECT * ";
-            qq = qq + "FROM cortesxretirosdedinero ";
-            qq = qq + "WHERE esd_status = 1 ";
-            qq = qq + " AND esd_idcortez = " + idcortez.ToString();
-            return ClassC.LeerTablaLocal(qq);
+            string sentencia = "SELECT * ";
+            sentencia = sentencia + "FROM cortesxretirosdedinero ";
+            sentencia = sentencia + "WHERE esd_status = 1 ";
+            sentencia = sentencia + " AND esd_idcortez = " + idcortez.ToString();
+            return ClassC.LeerTablaLocal(sentencia);
         }
 
         #endregion
@@ -2061,34 +2061,34 @@ namespace ZalviVan
 
         public decimal LeerRetiroBovedaZ(int idcortez, int idfp)
         {
-            string qq = "SELECT ";
-            qq = qq + "SUM(esd_cantidadm1) AS esd_cantidadm1 ";
-            qq = qq + "FROM cortesxretirosdedineroboveda ";
-            qq = qq + "WHERE esd_status = 1 ";
-            qq = qq + " AND esd_idcortez = " + idcortez.ToString();
-            qq = qq + " AND esd_idformapago = " + idfp.ToString();
-            return ClassC.LeerDecimalLocal(qq);
+            string sentencia = "SELECT ";
+            sentencia = sentencia + "SUM(esd_cantidadm1) AS esd_cantidadm1 ";
+            sentencia = sentencia + "FROM cortesxretirosdedineroboveda ";
+            sentencia = sentencia + "WHERE esd_status = 1 ";
+            sentencia = sentencia + " AND esd_idcortez = " + idcortez.ToString();
+            sentencia = sentencia + " AND esd_idformapago = " + idfp.ToString();
+            return ClassC.LeerDecimalLocal(sentencia);
         }
 
         public decimal LeerRetiroBovedaZTotal(int idcortez)
         {
-            string qq = "SELECT ";
-            qq = qq + "SUM(esd_cantidadm1) AS esd_cantidadm1 ";
-            qq = qq + "FROM cortesxretirosdedineroboveda ";
-            qq = qq + "WHERE esd_status = 1 ";
-            qq = qq + " AND esd_idcortez = " + idcortez.ToString();
-            return ClassC.LeerDecimalLocal(qq);
+            string sentencia = "SELECT ";
+            sentencia = sentencia + "SUM(esd_cantidadm1) AS esd_cantidadm1 ";
+            sentencia = sentencia + "FROM cortesxretirosdedineroboveda ";
+            sentencia = sentencia + "WHERE esd_status = 1 ";
+            sentencia = sentencia + " AND esd_idcortez = " + idcortez.ToString();
+            return ClassC.LeerDecimalLocal(sentencia);
         }
 
         public decimal LeerRetiroBovedaZOtros(int idcortez, int idfp)
         {
-            string qq = "SELECT ";
-            qq = qq + "SUM(esd_cantidadm1) AS esd_cantidadm1 ";
-            qq = qq + "FROM cortesxretirosdedineroboveda ";
-            qq = qq + "WHERE esd_status = 1 ";
-            qq = qq + " AND esd_idcortez = " + idcortez.ToString();
-            qq = qq + " AND esd_idformapago NOT IN(" + idfp.ToString() + ")";
-            return ClassC.LeerDecimalLocal(qq);
+            string sentencia = "SELECT ";
+            sentencia = sentencia + "SUM(esd_cantidadm1) AS esd_cantidadm1 ";
+            sentencia = sentencia + "FROM cortesxretirosdedineroboveda ";
+            sentencia = sentencia + "WHERE esd_status = 1 ";
+            sentencia = sentencia + " AND esd_idcortez = " + idcortez.ToString();
+            sentencia = sentencia + " AND esd_idformapago NOT IN(" + idfp.ToString() + ")";
+            return ClassC.LeerDecimalLocal(sentencia);
         }
 
         /// <summary>
@@ -2096,15 +2096,15 @@ namespace ZalviVan
         /// </summary>
         public DataTable LeerRetiroBovedaZMostrar(int idcortez)
         {
-            string qq = "SELECT ";
-            qq = qq + "esd_cantidadm1, ";
-            qq = qq + "esd_idformapago, ";
-            qq = qq + "esd_formapago, ";
-            qq = qq + "esd_motivo ";
-            qq = qq + "FROM cortesxretirosdedineroboveda ";
-            qq = qq + "WHERE esd_status = 1 ";
-            qq = qq + " AND esd_idcortez = " + idcortez.ToString();
-            return ClassC.LeerTablaLocal(qq);
+            string sentencia = "SELECT ";
+            sentencia = sentencia + "esd_cantidadm1, ";
+            sentencia = sentencia + "esd_idformapago, ";
+            sentencia = sentencia + "esd_formapago, ";
+            sentencia = sentencia + "esd_motivo ";
+            sentencia = sentencia + "FROM cortesxretirosdedineroboveda ";
+            sentencia = sentencia + "WHERE esd_status = 1 ";
+            sentencia = sentencia + " AND esd_idcortez = " + idcortez.ToString();
+            return ClassC.LeerTablaLocal(sentencia);
         }
 
         /// <summary>
@@ -2112,11 +2112,11 @@ namespace ZalviVan
         /// </summary>
         public DataTable LeerRetiroBovedaXTodos(int idcortez)
         {
-            string qq = "SELECT * ";
-            qq = qq + "FROM cortesxretirosdedineroboveda ";
-            qq = qq + "WHERE esd_idcortez = " + idcortez.ToString();
-            qq = qq + " ORDER BY esd_folio ASC";
-            return ClassC.LeerTablaLocal(qq);
+            string sentencia = "SELECT * ";
+            sentencia = sentencia + "FROM cortesxretirosdedineroboveda ";
+            sentencia = sentencia + "WHERE esd_idcortez = " + idcortez.ToString();
+            sentencia = sentencia + " ORDER BY esd_folio ASC";
+            return ClassC.LeerTablaLocal(sentencia);
         }
 
         #endregion
@@ -2125,54 +2125,54 @@ namespace ZalviVan
 
         public decimal LeerPagoaProveedorZ(int idcortez, int idfp)
         {
-            string qq = "SELECT ";
-            qq = qq + "SUM(esd_cantidadm1) AS esd_cantidadm1 ";
-            qq = qq + "FROM cortesxpagosaproveedores ";
-            qq = qq + "WHERE esd_status = 1 ";
-            qq = qq + " AND esd_idcortez = " + idcortez.ToString();
-            qq = qq + " AND esd_idformapago = " + idfp.ToString();
-            return ClassC.LeerDecimalLocal(qq);
+            string sentencia = "SELECT ";
+            sentencia = sentencia + "SUM(esd_cantidadm1) AS esd_cantidadm1 ";
+            sentencia = sentencia + "FROM cortesxpagosaproveedores ";
+            sentencia = sentencia + "WHERE esd_status = 1 ";
+            sentencia = sentencia + " AND esd_idcortez = " + idcortez.ToString();
+            sentencia = sentencia + " AND esd_idformapago = " + idfp.ToString();
+            return ClassC.LeerDecimalLocal(sentencia);
         }
 
         public decimal LeerPagoaProveedorZTotal(int idcortez)
         {
-            string qq = "SELECT ";
-            qq = qq + "SUM(esd_cantidadm1) AS esd_cantidadm1 ";
-            qq = qq + "FROM cortesxpagosaproveedores ";
-            qq = qq + "WHERE esd_status = 1 ";
-            qq = qq + " AND esd_idcortez = " + idcortez.ToString();
-            return ClassC.LeerDecimalLocal(qq);
+            string sentencia = "SELECT ";
+            sentencia = sentencia + "SUM(esd_cantidadm1) AS esd_cantidadm1 ";
+            sentencia = sentencia + "FROM cortesxpagosaproveedores ";
+            sentencia = sentencia + "WHERE esd_status = 1 ";
+            sentencia = sentencia + " AND esd_idcortez = " + idcortez.ToString();
+            return ClassC.LeerDecimalLocal(sentencia);
         }
 
         public decimal LeerPagoaProveedorZOtros(int idcortez, int idfp)
         {
-            string qq = "SELECT ";
-            qq = qq + "SUM(esd_cantidadm1) AS esd_cantidadm1 ";
-            qq = qq + "FROM cortesxpagosaproveedores ";
-            qq = qq + "WHERE esd_status = 1 ";
-            qq = qq + " AND esd_idcortez = " + idcortez.ToString();
-            qq = qq + " AND esd_idformapago NOT IN(" + idfp.ToString() + ")";
-            return ClassC.LeerDecimalLocal(qq);
+            string sentencia = "SELECT ";
+            sentencia = sentencia + "SUM(esd_cantidadm1) AS esd_cantidadm1 ";
+            sentencia = sentencia + "FROM cortesxpagosaproveedores ";
+            sentencia = sentencia + "WHERE esd_status = 1 ";
+            sentencia = sentencia + " AND esd_idcortez = " + idcortez.ToString();
+            sentencia = sentencia + " AND esd_idformapago NOT IN(" + idfp.ToString() + ")";
+            return ClassC.LeerDecimalLocal(sentencia);
         }
 
         public DataTable LeerPagoaProveedorZMostrar(int idcortez)
         {
-            string qq = "SELECT ";
-            qq = qq + "SUM(esd_cantidadm1) AS esd_cantidadm1, ";
-            qq = qq + "esd_idformapago, ";
-            qq = qq + "esd_formapago, ";
-            qq = qq + "esd_proveedor, ";
-            qq = qq + "esd_motivo ";
-            qq = qq + "FROM cortesxpagosaproveedores ";
-            qq = qq + "WHERE esd_status = 1 ";
-            qq = qq + " AND esd_idcortez = " + idcortez.ToString();
-            qq = qq + " GROUP BY ";
-            qq = qq + " esd_idformapago, ";
-            qq = qq + " esd_formapago,  ";
-            qq = qq + " esd_proveedor, ";
-            qq = qq + " esd_motivo ";
+            string sentencia = "SELECT ";
+            sentencia = sentencia + "SUM(esd_cantidadm1) AS esd_cantidadm1, ";
+            sentencia = sentencia + "esd_idformapago, ";
+            sentencia = sentencia + "esd_formapago, ";
+            sentencia = sentencia + "esd_proveedor, ";
+            sentencia = sentencia + "esd_motivo ";
+            sentencia = sentencia + "FROM cortesxpagosaproveedores ";
+            sentencia = sentencia + "WHERE esd_status = 1 ";
+            sentencia = sentencia + " AND esd_idcortez = " + idcortez.ToString();
+            sentencia = sentencia + " GROUP BY ";
+            sentencia = sentencia + " esd_idformapago, ";
+            sentencia = sentencia + " esd_formapago,  ";
+            sentencia = sentencia + " esd_proveedor, ";
+            sentencia = sentencia + " esd_motivo ";
 
-            return ClassC.LeerTablaLocal(qq);
+            return ClassC.LeerTablaLocal(sentencia);
         }
 
         #endregion
@@ -2181,54 +2181,54 @@ namespace ZalviVan
 
         public decimal LeerValeaEmpleadoZ(int idcortez, int idfp)
         {
-            string qq = "SELECT ";
-            qq = qq + "SUM(esd_cantidadm1) AS esd_cantidadm1 ";
-            qq = qq + "FROM cortesxvalesaempleados ";
-            qq = qq + "WHERE esd_status = 1 ";
-            qq = qq + " AND esd_idcortez = " + idcortez.ToString();
-            qq = qq + " AND esd_idformapago = " + idfp.ToString();
-            return ClassC.LeerDecimalLocal(qq);
+            string sentencia = "SELECT ";
+            sentencia = sentencia + "SUM(esd_cantidadm1) AS esd_cantidadm1 ";
+            sentencia = sentencia + "FROM cortesxvalesaempleados ";
+            sentencia = sentencia + "WHERE esd_status = 1 ";
+            sentencia = sentencia + " AND esd_idcortez = " + idcortez.ToString();
+            sentencia = sentencia + " AND esd_idformapago = " + idfp.ToString();
+            return ClassC.LeerDecimalLocal(sentencia);
         }
 
         public decimal LeerValeaEmpleadoZTotal(int idcortez)
         {
-            string qq = "SELECT ";
-            qq = qq + "SUM(esd_cantidadm1) AS esd_cantidadm1 ";
-            qq = qq + "FROM cortesxvalesaempleados ";
-            qq = qq + "WHERE esd_status = 1 ";
-            qq = qq + " AND esd_idcortez = " + idcortez.ToString();
-            return ClassC.LeerDecimalLocal(qq);
+            string sentencia = "SELECT ";
+            sentencia = sentencia + "SUM(esd_cantidadm1) AS esd_cantidadm1 ";
+            sentencia = sentencia + "FROM cortesxvalesaempleados ";
+            sentencia = sentencia + "WHERE esd_status = 1 ";
+            sentencia = sentencia + " AND esd_idcortez = " + idcortez.ToString();
+            return ClassC.LeerDecimalLocal(sentencia);
         }
 
         public decimal LeerValeaEmpleadoZOtros(int idcortez, int idfp)
         {
-            string qq = "SELECT ";
-            qq = qq + "SUM(esd_cantidadm1) AS esd_cantidadm1 ";
-            qq = qq + "FROM cortesxvalesaempleados ";
-            qq = qq + "WHERE esd_status = 1 ";
-            qq = qq + " AND esd_idcortez = " + idcortez.ToString();
-            qq = qq + " AND esd_idformapago NOT IN(" + idfp.ToString() + ")";
-            return ClassC.LeerDecimalLocal(qq);
+            string sentencia = "SELECT ";
+            sentencia = sentencia + "SUM(esd_cantidadm1) AS esd_cantidadm1 ";
+            sentencia = sentencia + "FROM cortesxvalesaempleados ";
+            sentencia = sentencia + "WHERE esd_status = 1 ";
+            sentencia = sentencia + " AND esd_idcortez = " + idcortez.ToString();
+            sentencia = sentencia + " AND esd_idformapago NOT IN(" + idfp.ToString() + ")";
+            return ClassC.LeerDecimalLocal(sentencia);
         }
 
         public DataTable LeerValeaEmpleadoZMostrar(int idcortez)
         {
-            string qq = "SELECT ";
-            qq = qq + "SUM(esd_cantidadm1) AS esd_cantidadm1, ";
-            qq = qq + "esd_idformapago, ";
-            qq = qq + "esd_formapago, ";
-            qq = qq + "esd_empleado, ";
-            qq = qq + "esd_motivo ";
-            qq = qq + "FROM cortesxvalesaempleados ";
-            qq = qq + "WHERE esd_status = 1 ";
-            qq = qq + " AND esd_idcortez = " + idcortez.ToString();
-            qq = qq + " GROUP BY ";
-            qq = qq + " esd_idformapago, ";
-            qq = qq + " esd_formapago, ";
-            qq = qq + " esd_empleado, ";
-            qq = qq + " esd_motivo ";
+            string sentencia = "SELECT ";
+            sentencia = sentencia + "SUM(esd_cantidadm1) AS esd_cantidadm1, ";
+            sentencia = sentencia + "esd_idformapago, ";
+            sentencia = sentencia + "esd_formapago, ";
+            sentencia = sentencia + "esd_empleado, ";
+            sentencia = sentencia + "esd_motivo ";
+            sentencia = sentencia + "FROM cortesxvalesaempleados ";
+            sentencia = sentencia + "WHERE esd_status = 1 ";
+            sentencia = sentencia + " AND esd_idcortez = " + idcortez.ToString();
+            sentencia = sentencia + " GROUP BY ";
+            sentencia = sentencia + " esd_idformapago, ";
+            sentencia = sentencia + " esd_formapago, ";
+            sentencia = sentencia + " esd_empleado, ";
+            sentencia = sentencia + " esd_motivo ";
 
-            return ClassC.LeerTablaLocal(qq);
+            return ClassC.LeerTablaLocal(sentencia);
         }
 
         #endregion
@@ -2241,14 +2241,14 @@ namespace ZalviVan
         /// </summary>
         public DataTable LeerEnvasesDetZCantImpoArqueo(int idcortez, string Motivo)
         {
-            string qq = "SELECT ";
-            qq = qq + "SUM(esdd_cantidad) AS esdd_cantidad, ";
-            qq = qq + "SUM(esdd_importem1) AS esdd_importem1 ";
-            qq = qq + "FROM cortesxenvasesdetalle ";
-            qq = qq + "WHERE esdd_idcortez = " + idcortez.ToString();
-            qq = qq + " AND esdd_motivo = '" + (Motivo ?? string.Empty).Replace("'", "''") + "'";
+            string sentencia = "SELECT ";
+            sentencia = sentencia + "SUM(esdd_cantidad) AS esdd_cantidad, ";
+            sentencia = sentencia + "SUM(esdd_importem1) AS esdd_importem1 ";
+            sentencia = sentencia + "FROM cortesxenvasesdetalle ";
+            sentencia = sentencia + "WHERE esdd_idcortez = " + idcortez.ToString();
+            sentencia = sentencia + " AND esdd_motivo = '" + (Motivo ?? string.Empty).Replace("'", "''") + "'";
 
-            return ClassC.LeerTablaLocal(qq);
+            return ClassC.LeerTablaLocal(sentencia);
         }
 
         #endregion
@@ -2257,52 +2257,52 @@ namespace ZalviVan
 
         public decimal LeerAbonoCreditoZ(int idcortez, int idfp)
         {
-            string qq = "SELECT ";
-            qq = qq + "SUM(acre_cantidadm1) AS acre_cantidadm1 ";
-            qq = qq + "FROM cortesxabonosacredito ";
-            qq = qq + "WHERE acre_status = 1 ";
-            qq = qq + " AND acre_idcortez = " + idcortez.ToString();
-            qq = qq + " AND acre_idformapago = " + idfp.ToString();
-            return ClassC.LeerDecimalLocal(qq);
+            string sentencia = "SELECT ";
+            sentencia = sentencia + "SUM(acre_cantidadm1) AS acre_cantidadm1 ";
+            sentencia = sentencia + "FROM cortesxabonosacredito ";
+            sentencia = sentencia + "WHERE acre_status = 1 ";
+            sentencia = sentencia + " AND acre_idcortez = " + idcortez.ToString();
+            sentencia = sentencia + " AND acre_idformapago = " + idfp.ToString();
+            return ClassC.LeerDecimalLocal(sentencia);
         }
 
         public decimal LeerAbonoCreditoZTotal(int idcortez)
         {
-            string qq = "SELECT ";
-            qq = qq + "SUM(acre_cantidadm1) AS acre_cantidadm1 ";
-            qq = qq + "FROM cortesxabonosacredito ";
-            qq = qq + "WHERE acre_status = 1 ";
-            qq = qq + " AND acre_idcortez = " + idcortez.ToString();
-            return ClassC.LeerDecimalLocal(qq);
+            string sentencia = "SELECT ";
+            sentencia = sentencia + "SUM(acre_cantidadm1) AS acre_cantidadm1 ";
+            sentencia = sentencia + "FROM cortesxabonosacredito ";
+            sentencia = sentencia + "WHERE acre_status = 1 ";
+            sentencia = sentencia + " AND acre_idcortez = " + idcortez.ToString();
+            return ClassC.LeerDecimalLocal(sentencia);
         }
 
         public decimal LeerAbonoCreditoZOtros(int idcortez, int idfp)
         {
-            string qq = "SELECT ";
-            qq = qq + "SUM(acre_cantidadm1) AS acre_cantidadm1 ";
-            qq = qq + "FROM cortesxabonosacredito ";
-            qq = qq + "WHERE acre_status = 1 ";
-            qq = qq + " AND acre_idcortez = " + idcortez.ToString();
-            qq = qq + " AND acre_idformapago NOT IN(" + idfp.ToString() + ")";
-            return ClassC.LeerDecimalLocal(qq);
+            string sentencia = "SELECT ";
+            sentencia = sentencia + "SUM(acre_cantidadm1) AS acre_cantidadm1 ";
+            sentencia = sentencia + "FROM cortesxabonosacredito ";
+            sentencia = sentencia + "WHERE acre_status = 1 ";
+            sentencia = sentencia + " AND acre_idcortez = " + idcortez.ToString();
+            sentencia = sentencia + " AND acre_idformapago NOT IN(" + idfp.ToString() + ")";
+            return ClassC.LeerDecimalLocal(sentencia);
         }
 
         public DataTable LeerAbonoCreditoZMostrar(int idcortez)
         {
-            string qq = "SELECT ";
-            qq = qq + "SUM(acre_cantidadm1) AS acre_cantidadm1, ";
-            qq = qq + "acre_idformapago, ";
-            qq = qq + "acre_formapago, ";
-            qq = qq + "acre_cliente ";
-            qq = qq + "FROM cortesxabonosacredito ";
-            qq = qq + "WHERE acre_status = 1 ";
-            qq = qq + " AND acre_idcortez = " + idcortez.ToString();
-            qq = qq + " GROUP BY ";
-            qq = qq + " acre_idformapago, ";
-            qq = qq + " acre_formapago, ";
-            qq = qq + " acre_cliente ";
+            string sentencia = "SELECT ";
+            sentencia = sentencia + "SUM(acre_cantidadm1) AS acre_cantidadm1, ";
+            sentencia = sentencia + "acre_idformapago, ";
+            sentencia = sentencia + "acre_formapago, ";
+            sentencia = sentencia + "acre_cliente ";
+            sentencia = sentencia + "FROM cortesxabonosacredito ";
+            sentencia = sentencia + "WHERE acre_status = 1 ";
+            sentencia = sentencia + " AND acre_idcortez = " + idcortez.ToString();
+            sentencia = sentencia + " GROUP BY ";
+            sentencia = sentencia + " acre_idformapago, ";
+            sentencia = sentencia + " acre_formapago, ";
+            sentencia = sentencia + " acre_cliente ";
 
-            return ClassC.LeerTablaLocal(qq);
+            return ClassC.LeerTablaLocal(sentencia);
         }
 
         #endregion
@@ -2311,52 +2311,52 @@ namespace ZalviVan
 
         public decimal LeerAbonoApartadoZ(int idcortez, int idfp)
         {
-            string qq = "SELECT ";
-            qq = qq + "SUM(aapa_cantidadm1) AS aapa_cantidadm1 ";
-            qq = qq + "FROM cortesxabonosapartado ";
-            qq = qq + "WHERE aapa_status = 1 ";
-            qq = qq + " AND aapa_idcortez = " + idcortez.ToString();
-            qq = qq + " AND aapa_idformapago = " + idfp.ToString();
-            return ClassC.LeerDecimalLocal(qq);
+            string sentencia = "SELECT ";
+            sentencia = sentencia + "SUM(aapa_cantidadm1) AS aapa_cantidadm1 ";
+            sentencia = sentencia + "FROM cortesxabonosapartado ";
+            sentencia = sentencia + "WHERE aapa_status = 1 ";
+            sentencia = sentencia + " AND aapa_idcortez = " + idcortez.ToString();
+            sentencia = sentencia + " AND aapa_idformapago = " + idfp.ToString();
+            return ClassC.LeerDecimalLocal(sentencia);
         }
 
         public decimal LeerAbonoApartadoZTotal(int idcortez)
         {
-            string qq = "SELECT ";
-            qq = qq + "SUM(aapa_cantidadm1) AS aapa_cantidadm1 ";
-            qq = qq + "FROM cortesxabonosapartado ";
-            qq = qq + "WHERE aapa_status = 1 ";
-            qq = qq + " AND aapa_idcortez = " + idcortez.ToString();
-            return ClassC.LeerDecimalLocal(qq);
+            string sentencia = "SELECT ";
+            sentencia = sentencia + "SUM(aapa_cantidadm1) AS aapa_cantidadm1 ";
+            sentencia = sentencia + "FROM cortesxabonosapartado ";
+            sentencia = sentencia + "WHERE aapa_status = 1 ";
+            sentencia = sentencia + " AND aapa_idcortez = " + idcortez.ToString();
+            return ClassC.LeerDecimalLocal(sentencia);
         }
 
         public decimal LeerAbonoApartadoZOtros(int idcortez, int idfp)
         {
-            string qq = "SELECT ";
-            qq = qq + "SUM(aapa_cantidadm1) AS aapa_cantidadm1 ";
-            qq = qq + "FROM cortesxabonosapartado ";
-            qq = qq + "WHERE aapa_status = 1 ";
-            qq = qq + " AND aapa_idcortez = " + idcortez.ToString();
-            qq = qq + " AND aapa_idformapago NOT IN(" + idfp.ToString() + ")";
-            return ClassC.LeerDecimalLocal(qq);
+            string sentencia = "SELECT ";
+            sentencia = sentencia + "SUM(aapa_cantidadm1) AS aapa_cantidadm1 ";
+            sentencia = sentencia + "FROM cortesxabonosapartado ";
+            sentencia = sentencia + "WHERE aapa_status = 1 ";
+            sentencia = sentencia + " AND aapa_idcortez = " + idcortez.ToString();
+            sentencia = sentencia + " AND aapa_idformapago NOT IN(" + idfp.ToString() + ")";
+            return ClassC.LeerDecimalLocal(sentencia);
         }
 
         public DataTable LeerAbonoApartadoZMostrar(int idcortez)
         {
-            string qq = "SELECT ";
-            qq = qq + "SUM(aapa_cantidadm1) AS aapa_cantidadm1, ";
-            qq = qq + "aapa_idformapago, ";
-            qq = qq + "aapa_formapago, ";
-            qq = qq + "aapa_cliente ";
-            qq = qq + "FROM cortesxabonosapartado ";
-            qq = qq + "WHERE aapa_status = 1 ";
-            qq = qq + " AND aapa_idcortez = " + idcortez.ToString();
-            qq = qq + " GROUP BY ";
-            qq = qq + " aapa_idformapago, ";
-            qq = qq + " aapa_formapago, ";
-            qq = qq + " aapa_cliente ";
+            string sentencia = "SELECT ";
+            sentencia = sentencia + "SUM(aapa_cantidadm1) AS aapa_cantidadm1, ";
+            sentencia = sentencia + "aapa_idformapago, ";
+            sentencia = sentencia + "aapa_formapago, ";
+            sentencia = sentencia + "aapa_cliente ";
+            sentencia = sentencia + "FROM cortesxabonosapartado ";
+            sentencia = sentencia + "WHERE aapa_status = 1 ";
+            sentencia = sentencia + " AND aapa_idcortez = " + idcortez.ToString();
+            sentencia = sentencia + " GROUP BY ";
+            sentencia = sentencia + " aapa_idformapago, ";
+            sentencia = sentencia + " aapa_formapago, ";
+            sentencia = sentencia + " aapa_cliente ";
 
-            return ClassC.LeerTablaLocal(qq);
+            return ClassC.LeerTablaLocal(sentencia);
         }
 
         #endregion
@@ -2365,52 +2365,52 @@ namespace ZalviVan
 
         public decimal LeerAbonoDomicilioZ(int idcortez, int idfp)
         {
-            string qq = "SELECT ";
-            qq = qq + "SUM(adom_cantidadm1) AS adom_cantidadm1 ";
-            qq = qq + "FROM cortesxabonosdomicilio ";
-            qq = qq + "WHERE adom_status = 1 ";
-            qq = qq + " AND adom_idcortez = " + idcortez.ToString();
-            qq = qq + " AND adom_idformapago = " + idfp.ToString();
-            return ClassC.LeerDecimalLocal(qq);
+            string sentencia = "SELECT ";
+            sentencia = sentencia + "SUM(adom_cantidadm1) AS adom_cantidadm1 ";
+            sentencia = sentencia + "FROM cortesxabonosdomicilio ";
+            sentencia = sentencia + "WHERE adom_status = 1 ";
+            sentencia = sentencia + " AND adom_idcortez = " + idcortez.ToString();
+            sentencia = sentencia + " AND adom_idformapago = " + idfp.ToString();
+            return ClassC.LeerDecimalLocal(sentencia);
         }
 
         public decimal LeerAbonoDomicilioZTotal(int idcortez)
         {
-            string qq = "SELECT ";
-            qq = qq + "SUM(adom_cantidadm1) AS adom_cantidadm1 ";
-            qq = qq + "FROM cortesxabonosdomicilio ";
-            qq = qq + "WHERE adom_status = 1 ";
-            qq = qq + " AND adom_idcortez = " + idcortez.ToString();
-            return ClassC.LeerDecimalLocal(qq);
+            string sentencia = "SELECT ";
+            sentencia = sentencia + "SUM(adom_cantidadm1) AS adom_cantidadm1 ";
+            sentencia = sentencia + "FROM cortesxabonosdomicilio ";
+            sentencia = sentencia + "WHERE adom_status = 1 ";
+            sentencia = sentencia + " AND adom_idcortez = " + idcortez.ToString();
+            return ClassC.LeerDecimalLocal(sentencia);
         }
 
         public decimal LeerAbonoDomicilioZOtros(int idcortez, int idfp)
         {
-            string qq = "SELECT ";
-            qq = qq + "SUM(adom_cantidadm1) AS adom_cantidadm1 ";
-            qq = qq + "FROM cortesxabonosdomicilio ";
-            qq = qq + "WHERE adom_status = 1 ";
-            qq = qq + " AND adom_idcortez = " + idcortez.ToString();
-            qq = qq + " AND adom_idformapago NOT IN(" + idfp.ToString() + ")";
-            return ClassC.LeerDecimalLocal(qq);
+            string sentencia = "SELECT ";
+            sentencia = sentencia + "SUM(adom_cantidadm1) AS adom_cantidadm1 ";
+            sentencia = sentencia + "FROM cortesxabonosdomicilio ";
+            sentencia = sentencia + "WHERE adom_status = 1 ";
+            sentencia = sentencia + " AND adom_idcortez = " + idcortez.ToString();
+            sentencia = sentencia + " AND adom_idformapago NOT IN(" + idfp.ToString() + ")";
+            return ClassC.LeerDecimalLocal(sentencia);
         }
 
         public DataTable LeerAbonoDomicilioZMostrar(int idcortez)
         {
-            string qq = "SELECT ";
-            qq = qq + "SUM(adom_cantidadm1) AS adom_cantidadm1, ";
-            qq = qq + "adom_idformapago, ";
-            qq = qq + "adom_formapago, ";
-            qq = qq + "adom_cliente ";
-            qq = qq + "FROM cortesxabonosdomicilio ";
-            qq = qq + "WHERE adom_status = 1 ";
-            qq = qq + " AND adom_idcortez = " + idcortez.ToString();
-            qq = qq + " GROUP BY ";
-            qq = qq + " adom_idformapago, ";
-            qq = qq + " adom_formapago, ";
-            qq = qq + " adom_cliente ";
+            string sentencia = "SELECT ";
+            sentencia = sentencia + "SUM(adom_cantidadm1) AS adom_cantidadm1, ";
+            sentencia = sentencia + "adom_idformapago, ";
+            sentencia = sentencia + "adom_formapago, ";
+            sentencia = sentencia + "adom_cliente ";
+            sentencia = sentencia + "FROM cortesxabonosdomicilio ";
+            sentencia = sentencia + "WHERE adom_status = 1 ";
+            sentencia = sentencia + " AND adom_idcortez = " + idcortez.ToString();
+            sentencia = sentencia + " GROUP BY ";
+            sentencia = sentencia + " adom_idformapago, ";
+            sentencia = sentencia + " adom_formapago, ";
+            sentencia = sentencia + " adom_cliente ";
 
-            return ClassC.LeerTablaLocal(qq);
+            return ClassC.LeerTablaLocal(sentencia);
         }
 
         #endregion
@@ -2419,52 +2419,52 @@ namespace ZalviVan
 
         public decimal LeerAbonoFacturaZ(int idcortez, int idfp)
         {
-            string qq = "SELECT ";
-            qq = qq + "SUM(acfd_cantidadm1) AS acfd_cantidadm1 ";
-            qq = qq + "FROM cortesxabonosfacturas ";
-            qq = qq + "WHERE acfd_status = 1 ";
-            qq = qq + " AND acfd_idcortez = " + idcortez.ToString();
-            qq = qq + " AND acfd_idformapago = " + idfp.ToString();
-            return ClassC.LeerDecimalLocal(qq);
+            string sentencia = "SELECT ";
+            sentencia = sentencia + "SUM(acfd_cantidadm1) AS acfd_cantidadm1 ";
+            sentencia = sentencia + "FROM cortesxabonosfacturas ";
+            sentencia = sentencia + "WHERE acfd_status = 1 ";
+            sentencia = sentencia + " AND acfd_idcortez = " + idcortez.ToString();
+            sentencia = sentencia + " AND acfd_idformapago = " + idfp.ToString();
+            return ClassC.LeerDecimalLocal(sentencia);
         }
 
         public decimal LeerAbonoFacturaZTotal(int idcortez)
         {
-            string qq = "SELECT ";
-            qq = qq + "SUM(acfd_cantidadm1) AS acfd_cantidadm1 ";
-            qq = qq + "FROM cortesxabonosfacturas ";
-            qq = qq + "WHERE acfd_status = 1 ";
-            qq = qq + " AND acfd_idcortez = " + idcortez.ToString();
-            return ClassC.LeerDecimalLocal(qq);
+            string sentencia = "SELECT ";
+            sentencia = sentencia + "SUM(acfd_cantidadm1) AS acfd_cantidadm1 ";
+            sentencia = sentencia + "FROM cortesxabonosfacturas ";
+            sentencia = sentencia + "WHERE acfd_status = 1 ";
+            sentencia = sentencia + " AND acfd_idcortez = " + idcortez.ToString();
+            return ClassC.LeerDecimalLocal(sentencia);
         }
 
         public decimal LeerAbonoFacturaZOtros(int idcortez, int idfp)
         {
-            string qq = "SELECT ";
-            qq = qq + "SUM(acfd_cantidadm1) AS acfd_cantidadm1 ";
-            qq = qq + "FROM cortesxabonosfacturas ";
-            qq = qq + "WHERE acfd_status = 1 ";
-            qq = qq + " AND acfd_idcortez = " + idcortez.ToString();
-            qq = qq + " AND acfd_idformapago NOT IN(" + idfp.ToString() + ")";
-            return ClassC.LeerDecimalLocal(qq);
+            string sentencia = "SELECT ";
+            sentencia = sentencia + "SUM(acfd_cantidadm1) AS acfd_cantidadm1 ";
+            sentencia = sentencia + "FROM cortesxabonosfacturas ";
+            sentencia = sentencia + "WHERE acfd_status = 1 ";
+            sentencia = sentencia + " AND acfd_idcortez = " + idcortez.ToString();
+            sentencia = sentencia + " AND acfd_idformapago NOT IN(" + idfp.ToString() + ")";
+            return ClassC.LeerDecimalLocal(sentencia);
         }
 
         public DataTable LeerAbonoFacturaZMostrar(int idcortez)
         {
-            string qq = "SELECT ";
-            qq = qq + "SUM(acfd_cantidadm1) AS acfd_cantidadm1, ";
-            qq = qq + "acfd_idformapago, ";
-            qq = qq + "acfd_formapago, ";
-            qq = qq + "acfd_cliente ";
-            qq = qq + "FROM cortesxabonosfacturas ";
-            qq = qq + "WHERE acfd_status = 1 ";
-            qq = qq + " AND acfd_idcortez = " + idcortez.ToString();
-            qq = qq + " GROUP BY ";
-            qq = qq + " acfd_idformapago, ";
-            qq = qq + " acfd_formapago, ";
-            qq = qq + " acfd_cliente ";
+            string sentencia = "SELECT ";
+            sentencia = sentencia + "SUM(acfd_cantidadm1) AS acfd_cantidadm1, ";
+            sentencia = sentencia + "acfd_idformapago, ";
+            sentencia = sentencia + "acfd_formapago, ";
+            sentencia = sentencia + "acfd_cliente ";
+            sentencia = sentencia + "FROM cortesxabonosfacturas ";
+            sentencia = sentencia + "WHERE acfd_status = 1 ";
+            sentencia = sentencia + " AND acfd_idcortez = " + idcortez.ToString();
+            sentencia = sentencia + " GROUP BY ";
+            sentencia = sentencia + " acfd_idformapago, ";
+            sentencia = sentencia + " acfd_formapago, ";
+            sentencia = sentencia + " acfd_cliente ";
 
-            return ClassC.LeerTablaLocal(qq);
+            return ClassC.LeerTablaLocal(sentencia);
         }
 
         #endregion
@@ -2476,11 +2476,11 @@ namespace ZalviVan
         /// </summary>
         public decimal LeerTipoCambio(int idcortez)
         {
-            string qq = "SELECT ";
-            qq = qq + "MAX(ape_tipocambio) ";
-            qq = qq + "FROM cortesxaperturadecaja ";
-            qq = qq + "WHERE ape_idcortez = " + idcortez.ToString();
-            return ClassC.LeerDecimalLocal(qq);
+            string sentencia = "SELECT ";
+            sentencia = sentencia + "MAX(ape_tipocambio) ";
+            sentencia = sentencia + "FROM cortesxaperturadecaja ";
+            sentencia = sentencia + "WHERE ape_idcortez = " + idcortez.ToString();
+            return ClassC.LeerDecimalLocal(sentencia);
         }
 
         #endregion
@@ -2494,34 +2494,34 @@ namespace ZalviVan
         /// </summary>
         public DataTable LeerCortesResumenDiarioZ(int idcortez)
         {
-            string qq = "SELECT ";
-            qq = qq + "DATEADD(dd, DATEDIFF(dd, 0, cor_fecha),0) AS cor_fecha, ";
-            qq = qq + "SUM(cor_cantidadunidades) AS cor_cantidadunidades, ";
-            qq = qq + "SUM(cor_importeunitario) AS cor_importeunitario, ";
-            qq = qq + "SUM(cor_ivas) + SUM(cor_ieps) AS cor_ivas, ";
-            qq = qq + "SUM(cor_descuento) AS cor_descuento, ";
-            qq = qq + "SUM(cor_importe) AS cor_importe ";
-            qq = qq + "FROM cortes ";
-            qq = qq + "WHERE cor_idcortez = " + idcortez.ToString();
-            qq = qq + " GROUP BY DATEADD(dd, DATEDIFF(dd, 0, cor_fecha),0) ";
-            qq = qq + " ORDER BY DATEADD(dd, DATEDIFF(dd, 0, cor_fecha),0) ASC";
-            return ClassC.LeerTablaLocal(qq);
+            string sentencia = "SELECT ";
+            sentencia = sentencia + "DATEADD(dd, DATEDIFF(dd, 0, cor_fecha),0) AS cor_fecha, ";
+            sentencia = sentencia + "SUM(cor_cantidadunidades) AS cor_cantidadunidades, ";
+            sentencia = sentencia + "SUM(cor_importeunitario) AS cor_importeunitario, ";
+            sentencia = sentencia + "SUM(cor_ivas) + SUM(cor_ieps) AS cor_ivas, ";
+            sentencia = sentencia + "SUM(cor_descuento) AS cor_descuento, ";
+            sentencia = sentencia + "SUM(cor_importe) AS cor_importe ";
+            sentencia = sentencia + "FROM cortes ";
+            sentencia = sentencia + "WHERE cor_idcortez = " + idcortez.ToString();
+            sentencia = sentencia + " GROUP BY DATEADD(dd, DATEDIFF(dd, 0, cor_fecha),0) ";
+            sentencia = sentencia + " ORDER BY DATEADD(dd, DATEDIFF(dd, 0, cor_fecha),0) ASC";
+            return ClassC.LeerTablaLocal(sentencia);
         }
 
         public DataTable LeerCortesResumenDiarioZTotal(int idcortez)
         {
-            string qq = "SELECT ";
-            qq = qq + "DATEADD(dd, DATEDIFF(dd, 0, cor_fecha),0) AS cor_fecha, ";
-            qq = qq + "SUM(cor_cantidadunidades) AS cor_cantidadunidades, ";
-            qq = qq + "SUM(cor_importeunitario) AS cor_importeunitario, ";
-            qq = qq + "SUM(cor_ivas) + SUM(cor_ieps) AS cor_ivas, ";
-            qq = qq + "SUM(cor_descuento) AS cor_descuento, ";
-            qq = qq + "SUM(cor_importe) AS cor_importe ";
-            qq = qq + "FROM cortes ";
-            qq = qq + "WHERE cor_idcortez = " + idcortez.ToString();
-            qq = qq + " GROUP BY DATEADD(dd, DATEDIFF(dd, 0, cor_fecha),0) ";
-            qq = qq + " ORDER BY DATEADD(dd, DATEDIFF(dd, 0, cor_fecha),0) ASC";
-            return ClassC.LeerTablaLocal(qq);
+            string sentencia = "SELECT ";
+            sentencia = sentencia + "DATEADD(dd, DATEDIFF(dd, 0, cor_fecha),0) AS cor_fecha, ";
+            sentencia = sentencia + "SUM(cor_cantidadunidades) AS cor_cantidadunidades, ";
+            sentencia = sentencia + "SUM(cor_importeunitario) AS cor_importeunitario, ";
+            sentencia = sentencia + "SUM(cor_ivas) + SUM(cor_ieps) AS cor_ivas, ";
+            sentencia = sentencia + "SUM(cor_descuento) AS cor_descuento, ";
+            sentencia = sentencia + "SUM(cor_importe) AS cor_importe ";
+            sentencia = sentencia + "FROM cortes ";
+            sentencia = sentencia + "WHERE cor_idcortez = " + idcortez.ToString();
+            sentencia = sentencia + " GROUP BY DATEADD(dd, DATEDIFF(dd, 0, cor_fecha),0) ";
+            sentencia = sentencia + " ORDER BY DATEADD(dd, DATEDIFF(dd, 0, cor_fecha),0) ASC";
+            return ClassC.LeerTablaLocal(sentencia);
         }
 
         #endregion
@@ -2541,42 +2541,42 @@ namespace ZalviVan
             DateTime inicio,
             DateTime fin)
         {
-            string qq = "SELECT ";
-            qq = qq + "corz_id, ";
-            qq = qq + "corz_idsucursal, ";
-            qq = qq + "corz_idterminal, ";
-            qq = qq + "suc_nombreinterno, ";
-            qq = qq + "corz_cajeroinicio, ";
-            qq = qq + "corz_cajerofin, ";
-            qq = qq + "corz_horainicio, ";
-            qq = qq + "corz_horafin, ";
-            qq = qq + "corz_totalrecibos, ";
-            qq = qq + "corz_totalrecibosc, ";
-            qq = qq + "corz_totalrecibosr, ";
-            qq = qq + "corz_totalartc, ";
-            qq = qq + "corz_totalartr ";
-            qq = qq + "FROM cortesz ";
-            qq = qq + "INNER JOIN zzsucursales ";
-            qq = qq + "ON corz_idsucursal = suc_id ";
+            string sentencia = "SELECT ";
+            sentencia = sentencia + "corz_id, ";
+            sentencia = sentencia + "corz_idsucursal, ";
+            sentencia = sentencia + "corz_idterminal, ";
+            sentencia = sentencia + "suc_nombreinterno, ";
+            sentencia = sentencia + "corz_cajeroinicio, ";
+            sentencia = sentencia + "corz_cajerofin, ";
+            sentencia = sentencia + "corz_horainicio, ";
+            sentencia = sentencia + "corz_horafin, ";
+            sentencia = sentencia + "corz_totalrecibos, ";
+            sentencia = sentencia + "corz_totalrecibosc, ";
+            sentencia = sentencia + "corz_totalrecibosr, ";
+            sentencia = sentencia + "corz_totalartc, ";
+            sentencia = sentencia + "corz_totalartr ";
+            sentencia = sentencia + "FROM cortesz ";
+            sentencia = sentencia + "INNER JOIN zzsucursales ";
+            sentencia = sentencia + "ON corz_idsucursal = suc_id ";
             // An empty or invalid branch list matches no closings.
-            qq = qq + "WHERE corz_idsucursal IN(" + ListaEnteros(listasucs) + ") ";
+            sentencia = sentencia + "WHERE corz_idsucursal IN(" + ListaEnteros(listasucs) + ") ";
 
             // Any other filtrorep value adds no date filter and returns every closing of the
             // listed branches.
             switch (filtrorep)
             {
                 case "mes":
-                    qq = qq + " AND YEAR(corz_horainicio) = " + anio.ToString();
-                    qq = qq + " AND MONTH(corz_horainicio) = " + mes.ToString() + " ";
+                    sentencia = sentencia + " AND YEAR(corz_horainicio) = " + anio.ToString();
+                    sentencia = sentencia + " AND MONTH(corz_horainicio) = " + mes.ToString() + " ";
                     break;
                 case "rango":
                 case "dia":
-                    qq = qq + " AND corz_horainicio BETWEEN '" + inicio.ToString("yyyy-MM-dd") + "' ";
-                    qq = qq + " AND '" + fin.ToString("yyyy-MM-dd") + " 23:59:59' ";
+                    sentencia = sentencia + " AND corz_horainicio BETWEEN '" + inicio.ToString("yyyy-MM-dd") + "' ";
+                    sentencia = sentencia + " AND '" + fin.ToString("yyyy-MM-dd") + " 23:59:59' ";
                     break;
             }
-            qq = qq + "ORDER BY corz_idsucursal ASC, corz_idterminal ASC, corz_horainicio ASC ";
-            return ClassC.LeerTablaLocal(qq);
+            sentencia = sentencia + "ORDER BY corz_idsucursal ASC, corz_idterminal ASC, corz_horainicio ASC ";
+            return ClassC.LeerTablaLocal(sentencia);
         }
 
         /// <summary>
