@@ -11,8 +11,8 @@ namespace ZalviVan
             // Each stage returns false as soon as it fails, and the later stages are skipped. The
             // version string passed to FinSql is the one recorded as reached, so it must match
             // this method's step.
-            bool eje = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
-            if (!eje) { return false; }
+            bool exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
+            if (!exito) { return false; }
 
             StringBuilder SbSql = new StringBuilder();
             SbSql.AppendLine(ClassC.InicioSql("upsql"));
@@ -66,13 +66,13 @@ namespace ZalviVan
             SbSql.AppendLine("    CREATE NONCLUSTERED INDEX alm_id ON almacenestraspasos(alm_id); ");
             SbSql.AppendLine("END ");
             SbSql.Append(ClassC.FinSql("8-08052026"));
-            eje = ClassC.GuardarSpNube(SbSql.ToString());
-            if (!eje) { return false; }
+            exito = ClassC.GuardarSpNube(SbSql.ToString());
+            if (!exito) { return false; }
 
-            eje = ClassC.LlamarSpNube("upsql");
-            if (!eje) { return false; }
+            exito = ClassC.LlamarSpNube("upsql");
+            if (!exito) { return false; }
 
-            return eje;
+            return exito;
         }//public bool GuardarSql8_08052026()
         /// <summary>
         /// This step only records the version on MySQL. No schema change is paired with the SQL
@@ -83,18 +83,18 @@ namespace ZalviVan
             StringBuilder SbSql = new StringBuilder();
             SbSql.AppendLine(ClassC.InicioMy("upmy"));
             SbSql.Append(ClassC.FinMy("8-08052026"));
-            bool eje = ClassC.GuardarSpNubeMy(SbSql.ToString());
-            if (!eje) { return false; }
+            bool exito = ClassC.GuardarSpNubeMy(SbSql.ToString());
+            if (!exito) { return false; }
 
-            eje = ClassC.LlamarSpNubeMy("upmy");
-            if (!eje) { return false; }
+            exito = ClassC.LlamarSpNubeMy("upmy");
+            if (!exito) { return false; }
 
-            return eje;
+            return exito;
         }//public bool GuardarMy8_08052026()
         public bool GuardarSql8_09052026()
         {
-            bool eje = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
-            if (!eje) { return false; }
+            bool exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
+            if (!exito) { return false; }
 
             StringBuilder SbSql = new StringBuilder();
             SbSql.AppendLine(ClassC.InicioSql("upsql"));
@@ -109,13 +109,13 @@ namespace ZalviVan
             SbSql.AppendLine("    ALTER TABLE ambienteventas ADD amb_mostrarcolumnadescuento TINYINT NULL DEFAULT 0 WITH VALUES;");
             SbSql.AppendLine("END");
             SbSql.Append(ClassC.FinSql("8-09052026"));
-            eje = ClassC.GuardarSpNube(SbSql.ToString());
-            if (!eje) { return false; }
+            exito = ClassC.GuardarSpNube(SbSql.ToString());
+            if (!exito) { return false; }
 
-            eje = ClassC.LlamarSpNube("upsql");
-            if (!eje) { return false; }
+            exito = ClassC.LlamarSpNube("upsql");
+            if (!exito) { return false; }
 
-            return eje;
+            return exito;
         }//public bool GuardarSql8_09052026()
         public bool GuardarMy8_09052026()
         {
@@ -149,18 +149,18 @@ namespace ZalviVan
             SbSql.AppendLine("UPDATE ticketscanceladosdetalle SET ");
             SbSql.AppendLine("det_tipopreciomayoreo = 0;");
             SbSql.Append(ClassC.FinMy("8-09052026"));
-            bool eje = ClassC.GuardarSpNubeMy(SbSql.ToString());
-            if (!eje) { return false; }
+            bool exito = ClassC.GuardarSpNubeMy(SbSql.ToString());
+            if (!exito) { return false; }
 
-            eje = ClassC.LlamarSpNubeMy("upmy");
-            if (!eje) { return false; }
+            exito = ClassC.LlamarSpNubeMy("upmy");
+            if (!exito) { return false; }
 
-            return eje;
+            return exito;
         }//public bool GuardarMy8_09052026()
         public bool GuardarSql8_10052026()
         {
-            bool eje = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
-            if (!eje) { return false; }
+            bool exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
+            if (!exito) { return false; }
 
             StringBuilder SbSql = new StringBuilder();
             SbSql.AppendLine(ClassC.InicioSql("upsql"));
@@ -195,13 +195,13 @@ namespace ZalviVan
             SbSql.AppendLine("    EXEC sp_executesql @SQL_PKarticulosclasificacion2; ");
             SbSql.AppendLine("END ");
             SbSql.Append(ClassC.FinSql("8-10052026"));
-            eje = ClassC.GuardarSpNube(SbSql.ToString());
-            if (!eje) { return false; }
+            exito = ClassC.GuardarSpNube(SbSql.ToString());
+            if (!exito) { return false; }
 
-            eje = ClassC.LlamarSpNube("upsql");
-            if (!eje) { return false; }
+            exito = ClassC.LlamarSpNube("upsql");
+            if (!exito) { return false; }
 
-            return eje;
+            return exito;
         }//public bool GuardarSql8_10052026()
         public bool GuardarMy8_10052026()
         {
@@ -219,18 +219,18 @@ namespace ZalviVan
             // duplicate values are allowed.
             SbSql.AppendLine("CREATE INDEX IF NOT EXISTS fil_id ON articulosclasificacion2(fil_id); ");
             SbSql.Append(ClassC.FinMy("8-10052026"));
-            bool eje = ClassC.GuardarSpNubeMy(SbSql.ToString());
-            if (!eje) { return false; }
+            bool exito = ClassC.GuardarSpNubeMy(SbSql.ToString());
+            if (!exito) { return false; }
 
-            eje = ClassC.LlamarSpNubeMy("upmy");
-            if (!eje) { return false; }
+            exito = ClassC.LlamarSpNubeMy("upmy");
+            if (!exito) { return false; }
 
-            return eje;
+            return exito;
         }//public bool GuardarMy8_10052026()
         public bool GuardarSql8_11052026()
         {
-            bool eje = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
-            if (!eje) { return false; }
+            bool exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
+            if (!exito) { return false; }
 
             StringBuilder SbSql = new StringBuilder();
             SbSql.AppendLine(ClassC.InicioSql("upsql"));
@@ -285,13 +285,13 @@ namespace ZalviVan
             SbSql.AppendLine("CREATE NONCLUSTERED INDEX avdmd_idmenu ON articulosvardinmenusdet(avdmd_idmenu); ");
             SbSql.AppendLine("CREATE NONCLUSTERED INDEX avdmd_idarticulo ON articulosvardinmenusdet(avdmd_idarticulo); ");
             SbSql.Append(ClassC.FinSql("8-11052026"));
-            eje = ClassC.GuardarSpNube(SbSql.ToString());
-            if (!eje) { return false; }
+            exito = ClassC.GuardarSpNube(SbSql.ToString());
+            if (!exito) { return false; }
 
-            eje = ClassC.LlamarSpNube("upsql");
-            if (!eje) { return false; }
+            exito = ClassC.LlamarSpNube("upsql");
+            if (!exito) { return false; }
 
-            return eje;
+            return exito;
         }//public bool GuardarSql8_11052026()
         public bool GuardarMy8_11052026()
         {
@@ -329,18 +329,18 @@ namespace ZalviVan
             SbSql.AppendLine("    KEY avdmd_idarticulo (avdmd_idarticulo) ");
             SbSql.AppendLine(") ENGINE=INNODB DEFAULT CHARSET=utf8;");
             SbSql.Append(ClassC.FinMy("8-11052026"));
-            bool eje = ClassC.GuardarSpNubeMy(SbSql.ToString());
-            if (!eje) { return false; }
+            bool exito = ClassC.GuardarSpNubeMy(SbSql.ToString());
+            if (!exito) { return false; }
 
-            eje = ClassC.LlamarSpNubeMy("upmy");
-            if (!eje) { return false; }
+            exito = ClassC.LlamarSpNubeMy("upmy");
+            if (!exito) { return false; }
 
-            return eje;
+            return exito;
         }//public bool GuardarMy8_11052026()
         public bool GuardarSql8_12052026()
         {
-            bool eje = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
-            if (!eje) { return false; }
+            bool exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
+            if (!exito) { return false; }
 
             StringBuilder SbSql = new StringBuilder();
             SbSql.AppendLine(ClassC.InicioSql("upsql"));
@@ -387,13 +387,13 @@ namespace ZalviVan
             SbSql.AppendLine("); ");
             SbSql.AppendLine("CREATE NONCLUSTERED INDEX avep_idarticulo ON articulosvarextrasprecios(avep_idarticulo); ");
             SbSql.Append(ClassC.FinSql("8-12052026"));
-            eje = ClassC.GuardarSpNube(SbSql.ToString());
-            if (!eje) { return false; }
+            exito = ClassC.GuardarSpNube(SbSql.ToString());
+            if (!exito) { return false; }
 
-            eje = ClassC.LlamarSpNube("upsql");
-            if (!eje) { return false; }
+            exito = ClassC.LlamarSpNube("upsql");
+            if (!exito) { return false; }
 
-            return eje;
+            return exito;
         }//public bool GuardarSql8_12052026()
         public bool GuardarMy8_12052026()
         {
@@ -432,18 +432,18 @@ namespace ZalviVan
             SbSql.AppendLine("    KEY avep_idarticulo (avep_idarticulo) ");
             SbSql.AppendLine(") ENGINE=INNODB DEFAULT CHARSET=utf8;");
             SbSql.Append(ClassC.FinMy("8-12052026"));
-            bool eje = ClassC.GuardarSpNubeMy(SbSql.ToString());
-            if (!eje) { return false; }
+            bool exito = ClassC.GuardarSpNubeMy(SbSql.ToString());
+            if (!exito) { return false; }
 
-            eje = ClassC.LlamarSpNubeMy("upmy");
-            if (!eje) { return false; }
+            exito = ClassC.LlamarSpNubeMy("upmy");
+            if (!exito) { return false; }
 
-            return eje;
+            return exito;
         }//public bool GuardarMy8_12052026()
         public bool GuardarSql8_01062026()
         {
-            bool eje = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
-            if (!eje) { return false; }
+            bool exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
+            if (!exito) { return false; }
 
             StringBuilder SbSql = new StringBuilder();
             SbSql.AppendLine(ClassC.InicioSql("upsql"));
@@ -457,13 +457,13 @@ namespace ZalviVan
             SbSql.AppendLine("    ALTER TABLE articulos ADD art_etiquetas TINYINT NULL DEFAULT 0 WITH VALUES;");
             SbSql.AppendLine("END");
             SbSql.Append(ClassC.FinSql("8-01062026"));
-            eje = ClassC.GuardarSpNube(SbSql.ToString());
-            if (!eje) { return false; }
+            exito = ClassC.GuardarSpNube(SbSql.ToString());
+            if (!exito) { return false; }
 
-            eje = ClassC.LlamarSpNube("upsql");
-            if (!eje) { return false; }
+            exito = ClassC.LlamarSpNube("upsql");
+            if (!exito) { return false; }
 
-            return eje;
+            return exito;
         }//public bool GuardarSql8_01062026()
         public bool GuardarMy8_01062026()
         {
@@ -475,18 +475,18 @@ namespace ZalviVan
             SbSql.AppendLine("UPDATE articulos SET ");
             SbSql.AppendLine("art_etiquetas = 0;");
             SbSql.Append(ClassC.FinMy("8-01062026"));
-            bool eje = ClassC.GuardarSpNubeMy(SbSql.ToString());
-            if (!eje) { return false; }
+            bool exito = ClassC.GuardarSpNubeMy(SbSql.ToString());
+            if (!exito) { return false; }
 
-            eje = ClassC.LlamarSpNubeMy("upmy");
-            if (!eje) { return false; }
+            exito = ClassC.LlamarSpNubeMy("upmy");
+            if (!exito) { return false; }
 
-            return eje;
+            return exito;
         }//public bool GuardarMy8_01062026()
         public bool GuardarSql8_02062026()
         {
-            bool eje = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
-            if (!eje) { return false; }
+            bool exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
+            if (!exito) { return false; }
 
             StringBuilder SbSql = new StringBuilder();
             SbSql.AppendLine(ClassC.InicioSql("upsql"));
@@ -500,13 +500,13 @@ namespace ZalviVan
             SbSql.AppendLine("    ALTER TABLE tickets ADD tic_clienteetiqueta NVARCHAR(300) NULL DEFAULT '' WITH VALUES;");
             SbSql.AppendLine("END");
             SbSql.Append(ClassC.FinSql("8-02062026"));
-            eje = ClassC.GuardarSpNube(SbSql.ToString());
-            if (!eje) { return false; }
+            exito = ClassC.GuardarSpNube(SbSql.ToString());
+            if (!exito) { return false; }
 
-            eje = ClassC.LlamarSpNube("upsql");
-            if (!eje) { return false; }
+            exito = ClassC.LlamarSpNube("upsql");
+            if (!exito) { return false; }
 
-            return eje;
+            return exito;
         }//public bool GuardarSql8_02062026()
         public bool GuardarMy8_02062026()
         {
@@ -518,18 +518,18 @@ namespace ZalviVan
             SbSql.AppendLine("UPDATE tickets SET ");
             SbSql.AppendLine("tic_clienteetiqueta = '';");
             SbSql.Append(ClassC.FinMy("8-02062026"));
-            bool eje = ClassC.GuardarSpNubeMy(SbSql.ToString());
-            if (!eje) { return false; }
+            bool exito = ClassC.GuardarSpNubeMy(SbSql.ToString());
+            if (!exito) { return false; }
 
-            eje = ClassC.LlamarSpNubeMy("upmy");
-            if (!eje) { return false; }
+            exito = ClassC.LlamarSpNubeMy("upmy");
+            if (!exito) { return false; }
 
-            return eje;
+            return exito;
         }//public bool GuardarMy8_02062026()
         public bool GuardarSql8_03062026()
         {
-            bool eje = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
-            if (!eje) { return false; }
+            bool exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
+            if (!exito) { return false; }
 
             StringBuilder SbSql = new StringBuilder();
             SbSql.AppendLine(ClassC.InicioSql("upsql"));
@@ -560,13 +560,13 @@ namespace ZalviVan
             SbSql.AppendLine("    ALTER TABLE ticketscp ADD tic_clienteetiqueta NVARCHAR(300) NULL DEFAULT '' WITH VALUES;");
             SbSql.AppendLine("END");            
             SbSql.Append(ClassC.FinSql("8-03062026"));
-            eje = ClassC.GuardarSpNube(SbSql.ToString());
-            if (!eje) { return false; }
+            exito = ClassC.GuardarSpNube(SbSql.ToString());
+            if (!exito) { return false; }
 
-            eje = ClassC.LlamarSpNube("upsql");
-            if (!eje) { return false; }
+            exito = ClassC.LlamarSpNube("upsql");
+            if (!exito) { return false; }
 
-            return eje;
+            return exito;
         }//public bool GuardarSql8_03062026()
         public bool GuardarMy8_03062026()
         {
@@ -586,13 +586,13 @@ namespace ZalviVan
             SbSql.AppendLine("UPDATE ticketscp SET ");
             SbSql.AppendLine("tic_clienteetiqueta = '';");
             SbSql.Append(ClassC.FinMy("8-03062026"));
-            bool eje = ClassC.GuardarSpNubeMy(SbSql.ToString());
-            if (!eje) { return false; }
+            bool exito = ClassC.GuardarSpNubeMy(SbSql.ToString());
+            if (!exito) { return false; }
 
-            eje = ClassC.LlamarSpNubeMy("upmy");
-            if (!eje) { return false; }
+            exito = ClassC.LlamarSpNubeMy("upmy");
+            if (!exito) { return false; }
 
-            return eje;
+            return exito;
         }//public bool GuardarMy8_03062026()
         /// <summary>
         /// This step makes no schema change. It only rebuilds upsql so that the version is
@@ -600,20 +600,20 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarSql8_04062026()
         {
-            bool eje = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
-            if (!eje) { return false; }
+            bool exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
+            if (!exito) { return false; }
 
             StringBuilder SbSql = new StringBuilder();
             SbSql.AppendLine(ClassC.InicioSql("upsql"));
             
             SbSql.Append(ClassC.FinSql("8-04062026"));
-            eje = ClassC.GuardarSpNube(SbSql.ToString());
-            if (!eje) { return false; }
+            exito = ClassC.GuardarSpNube(SbSql.ToString());
+            if (!exito) { return false; }
 
-            eje = ClassC.LlamarSpNube("upsql");
-            if (!eje) { return false; }
+            exito = ClassC.LlamarSpNube("upsql");
+            if (!exito) { return false; }
 
-            return eje;
+            return exito;
         }//public bool GuardarSql8_04062026()
         /// <summary>
         /// This step only records the version on MySQL.
@@ -623,33 +623,33 @@ namespace ZalviVan
             StringBuilder SbSql = new StringBuilder();
             SbSql.AppendLine(ClassC.InicioMy("upmy"));
             SbSql.Append(ClassC.FinMy("8-04062026"));
-            bool eje = ClassC.GuardarSpNubeMy(SbSql.ToString());
-            if (!eje) { return false; }
+            bool exito = ClassC.GuardarSpNubeMy(SbSql.ToString());
+            if (!exito) { return false; }
 
-            eje = ClassC.LlamarSpNubeMy("upmy");
-            if (!eje) { return false; }
+            exito = ClassC.LlamarSpNubeMy("upmy");
+            if (!exito) { return false; }
 
-            return eje;
+            return exito;
         }//public bool GuardarMy8_04062026()
         /// <summary>
         /// Like the previous empty step, this one makes no change and only records the version.
         /// </summary>
         public bool GuardarSql8_05062026()
         {
-            bool eje = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
-            if (!eje) { return false; }
+            bool exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
+            if (!exito) { return false; }
 
             StringBuilder SbSql = new StringBuilder();
             SbSql.AppendLine(ClassC.InicioSql("upsql"));
             
             SbSql.Append(ClassC.FinSql("8-05062026"));
-            eje = ClassC.GuardarSpNube(SbSql.ToString());
-            if (!eje) { return false; }
+            exito = ClassC.GuardarSpNube(SbSql.ToString());
+            if (!exito) { return false; }
 
-            eje = ClassC.LlamarSpNube("upsql");
-            if (!eje) { return false; }
+            exito = ClassC.LlamarSpNube("upsql");
+            if (!exito) { return false; }
 
-            return eje;
+            return exito;
         }//public bool GuardarSql8_05062026()
         /// <summary>
         /// This step only records the version.
@@ -659,13 +659,13 @@ namespace ZalviVan
             StringBuilder SbSql = new StringBuilder();
             SbSql.AppendLine(ClassC.InicioMy("upmy"));
             SbSql.Append(ClassC.FinMy("8-05062026"));
-            bool eje = ClassC.GuardarSpNubeMy(SbSql.ToString());
-            if (!eje) { return false; }
+            bool exito = ClassC.GuardarSpNubeMy(SbSql.ToString());
+            if (!exito) { return false; }
 
-            eje = ClassC.LlamarSpNubeMy("upmy");
-            if (!eje) { return false; }
+            exito = ClassC.LlamarSpNubeMy("upmy");
+            if (!exito) { return false; }
 
-            return eje;
+            return exito;
         }//public bool GuardarMy8_05062026()
     }
 }

@@ -17,9 +17,9 @@ namespace ZalviVan
         {
             // The procedure is always named upsql, so the old one has to be dropped before the new
             // body is saved under the same name.
-            bool eje = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
+            bool exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
 
-            if (eje)
+            if (exito)
             {
                 // Everything appended to sql becomes the body of upsql, opened by InicioSql and
                 // closed by FinSql. Statements only run when the procedure is called, not while
@@ -172,15 +172,15 @@ namespace ZalviVan
                     sql = string.Empty;
                 }
 
-                eje = ClassC.GuardarSpNube(sql);
+                exito = ClassC.GuardarSpNube(sql);
 
-                if (eje)
+                if (exito)
                 {
-                    eje = ClassC.LlamarSpNube("upsql");
+                    exito = ClassC.LlamarSpNube("upsql");
                 }
             }
 
-            return eje;
+            return exito;
         }
 
         /// <summary>
@@ -290,14 +290,14 @@ namespace ZalviVan
                 sql = string.Empty;
             }
 
-            bool eje = ClassC.GuardarSpNubeMy(sql);
+            bool exito = ClassC.GuardarSpNubeMy(sql);
 
-            if (eje)
+            if (exito)
             {
-                eje = ClassC.LlamarSpNubeMy("upmy");
+                exito = ClassC.LlamarSpNubeMy("upmy");
             }
 
-            return eje;
+            return exito;
         }
 
         /// <summary>
@@ -306,9 +306,9 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarSql4_07112022()
         {
-            bool eje = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
+            bool exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
 
-            if (eje)
+            if (exito)
             {
                 string sql = ClassC.InicioSql("upsql");
 
@@ -373,15 +373,15 @@ namespace ZalviVan
 
                 sql += ClassC.FinSql("4-07112022");
 
-                eje = ClassC.GuardarSpNube(sql);
+                exito = ClassC.GuardarSpNube(sql);
 
-                if (eje)
+                if (exito)
                 {
-                    eje = ClassC.LlamarSpNube("upsql");
+                    exito = ClassC.LlamarSpNube("upsql");
                 }
             }
 
-            return eje;
+            return exito;
         }
 
         /// <summary>
@@ -425,14 +425,14 @@ namespace ZalviVan
 
             sql += ClassC.FinMy("4-07112022");
 
-            bool eje = ClassC.GuardarSpNubeMy(sql);
+            bool exito = ClassC.GuardarSpNubeMy(sql);
 
-            if (eje)
+            if (exito)
             {
-                eje = ClassC.LlamarSpNubeMy("upmy");
+                exito = ClassC.LlamarSpNubeMy("upmy");
             }
 
-            return eje;
+            return exito;
         }
 
         /// <summary>
@@ -441,23 +441,23 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarSql4_08112022()
         {
-            bool eje = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
+            bool exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
 
-            if (eje)
+            if (exito)
             {
                 string sql = ClassC.InicioSql("upsql");
 
                 sql += ClassC.FinSql("4-08112022");
 
-                eje = ClassC.GuardarSpNube(sql);
+                exito = ClassC.GuardarSpNube(sql);
 
-                if (eje)
+                if (exito)
                 {
-                    eje = ClassC.LlamarSpNube("upsql");
+                    exito = ClassC.LlamarSpNube("upsql");
                 }
             }
 
-            return eje;
+            return exito;
         }
 
         /// <summary>
@@ -469,14 +469,14 @@ namespace ZalviVan
 
             sql += ClassC.FinMy("4-08112022");
 
-            bool eje = ClassC.GuardarSpNubeMy(sql);
+            bool exito = ClassC.GuardarSpNubeMy(sql);
 
-            if (eje)
+            if (exito)
             {
-                eje = ClassC.LlamarSpNubeMy("upmy");
+                exito = ClassC.LlamarSpNubeMy("upmy");
             }
 
-            return eje;
+            return exito;
         }
 
 
@@ -486,9 +486,9 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarSql4_05122022()
         {
-            bool eje = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
+            bool exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
 
-            if (eje)
+            if (exito)
             {
                 string sql = ClassC.InicioSql("upsql");
 
@@ -653,15 +653,15 @@ namespace ZalviVan
 
                 sql += ClassC.FinSql("4-05122022");
 
-                eje = ClassC.GuardarSpNube(sql);
+                exito = ClassC.GuardarSpNube(sql);
 
-                if (eje)
+                if (exito)
                 {
-                    eje = ClassC.LlamarSpNube("upsql");
+                    exito = ClassC.LlamarSpNube("upsql");
                 }
             }
 
-            return eje;
+            return exito;
         }
 
         /// <summary>
@@ -759,14 +759,14 @@ namespace ZalviVan
 
             sql += ClassC.FinMy("4-05122022");
 
-            bool eje = ClassC.GuardarSpNubeMy(sql);
+            bool exito = ClassC.GuardarSpNubeMy(sql);
 
-            if (eje)
+            if (exito)
             {
-                eje = ClassC.LlamarSpNubeMy("upmy");
+                exito = ClassC.LlamarSpNubeMy("upmy");
             }
 
-            return eje;
+            return exito;
         }
 
     }
