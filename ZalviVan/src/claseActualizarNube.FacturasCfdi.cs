@@ -13,7 +13,7 @@ namespace ZalviVan
         public bool GuardarSql4_10022022()
         {
             bool blnSalida = false;
-            string strMamtto;
+            string strMantto;
 
             // Any previous upsql procedure must be removed first so that the new body can be
             // created under the same name. If the drop fails, nothing is built and the method
@@ -22,206 +22,206 @@ namespace ZalviVan
 
             if (blnSalida)
             {
-                strMamtto = ClassC.InicioSql("upsql"); //inicializar mantenimiento global
+                strMantto = ClassC.InicioSql("upsql"); //inicializar mantenimiento global
                 // Each column is added only if INFORMATION_SCHEMA does not already list it, so
                 // running the procedure again does not fail. WITH VALUES fills the default into
                 // rows that already exist instead of leaving them NULL.
-                strMamtto += "IF NOT EXISTS ";
-                strMamtto += "( ";
-                strMamtto += "    SELECT TOP 1 1 ";
-                strMamtto += "    FROM INFORMATION_SCHEMA.COLUMNS ";
-                strMamtto += "    WHERE [TABLE_NAME] = 'tickets' AND [COLUMN_NAME] = 'tic_saldoanterior' ";
-                strMamtto += ") ";
-                strMamtto += "BEGIN ";
-                strMamtto += "    ALTER TABLE tickets ADD tic_saldoanterior NVARCHAR(14) NULL DEFAULT '0' WITH VALUES; ";
-                strMamtto += "END ";
+                strMantto += "IF NOT EXISTS ";
+                strMantto += "( ";
+                strMantto += "    SELECT TOP 1 1 ";
+                strMantto += "    FROM INFORMATION_SCHEMA.COLUMNS ";
+                strMantto += "    WHERE [TABLE_NAME] = 'tickets' AND [COLUMN_NAME] = 'tic_saldoanterior' ";
+                strMantto += ") ";
+                strMantto += "BEGIN ";
+                strMantto += "    ALTER TABLE tickets ADD tic_saldoanterior NVARCHAR(14) NULL DEFAULT '0' WITH VALUES; ";
+                strMantto += "END ";
 
-                strMamtto += "IF NOT EXISTS ";
-                strMamtto += "( ";
-                strMamtto += "    SELECT TOP 1 1 ";
-                strMamtto += "    FROM INFORMATION_SCHEMA.COLUMNS ";
-                strMamtto += "    WHERE [TABLE_NAME] = 'tickets' AND [COLUMN_NAME] = 'tic_cargo' ";
-                strMamtto += ") ";
-                strMamtto += "BEGIN ";
-                strMamtto += "    ALTER TABLE tickets ADD tic_cargo NVARCHAR(14) NULL DEFAULT '0' WITH VALUES; ";
-                strMamtto += "END ";
+                strMantto += "IF NOT EXISTS ";
+                strMantto += "( ";
+                strMantto += "    SELECT TOP 1 1 ";
+                strMantto += "    FROM INFORMATION_SCHEMA.COLUMNS ";
+                strMantto += "    WHERE [TABLE_NAME] = 'tickets' AND [COLUMN_NAME] = 'tic_cargo' ";
+                strMantto += ") ";
+                strMantto += "BEGIN ";
+                strMantto += "    ALTER TABLE tickets ADD tic_cargo NVARCHAR(14) NULL DEFAULT '0' WITH VALUES; ";
+                strMantto += "END ";
 
-                strMamtto += "IF NOT EXISTS ";
-                strMamtto += "( ";
-                strMamtto += "    SELECT TOP 1 1 ";
-                strMamtto += "    FROM INFORMATION_SCHEMA.COLUMNS ";
-                strMamtto += "    WHERE [TABLE_NAME] = 'ticketscancelados' AND [COLUMN_NAME] = 'tic_saldoanterior' ";
-                strMamtto += ") ";
-                strMamtto += "BEGIN ";
-                strMamtto += "    ALTER TABLE ticketscancelados ADD tic_saldoanterior NVARCHAR(14) NULL DEFAULT '0' WITH VALUES; ";
-                strMamtto += "END ";
+                strMantto += "IF NOT EXISTS ";
+                strMantto += "( ";
+                strMantto += "    SELECT TOP 1 1 ";
+                strMantto += "    FROM INFORMATION_SCHEMA.COLUMNS ";
+                strMantto += "    WHERE [TABLE_NAME] = 'ticketscancelados' AND [COLUMN_NAME] = 'tic_saldoanterior' ";
+                strMantto += ") ";
+                strMantto += "BEGIN ";
+                strMantto += "    ALTER TABLE ticketscancelados ADD tic_saldoanterior NVARCHAR(14) NULL DEFAULT '0' WITH VALUES; ";
+                strMantto += "END ";
 
-                strMamtto += "IF NOT EXISTS ";
-                strMamtto += "( ";
-                strMamtto += "    SELECT TOP 1 1 ";
-                strMamtto += "    FROM INFORMATION_SCHEMA.COLUMNS ";
-                strMamtto += "    WHERE [TABLE_NAME] = 'ticketscancelados' AND [COLUMN_NAME] = 'tic_cargo' ";
-                strMamtto += ") ";
-                strMamtto += "BEGIN ";
-                strMamtto += "    ALTER TABLE ticketscancelados ADD tic_cargo NVARCHAR(14) NULL DEFAULT '0' WITH VALUES; ";
-                strMamtto += "END ";
+                strMantto += "IF NOT EXISTS ";
+                strMantto += "( ";
+                strMantto += "    SELECT TOP 1 1 ";
+                strMantto += "    FROM INFORMATION_SCHEMA.COLUMNS ";
+                strMantto += "    WHERE [TABLE_NAME] = 'ticketscancelados' AND [COLUMN_NAME] = 'tic_cargo' ";
+                strMantto += ") ";
+                strMantto += "BEGIN ";
+                strMantto += "    ALTER TABLE ticketscancelados ADD tic_cargo NVARCHAR(14) NULL DEFAULT '0' WITH VALUES; ";
+                strMantto += "END ";
 
-                strMamtto += "IF NOT EXISTS ";
-                strMamtto += "( ";
-                strMamtto += "    SELECT TOP 1 1 ";
-                strMamtto += "    FROM INFORMATION_SCHEMA.COLUMNS ";
-                strMamtto += "    WHERE [TABLE_NAME] = 'clientesdirecciones' AND [COLUMN_NAME] = 'clid_idregimen' ";
-                strMamtto += ") ";
-                strMamtto += "BEGIN ";
-                strMamtto += "    ALTER TABLE clientesdirecciones ADD clid_idregimen INT NULL DEFAULT 1 WITH VALUES; ";
-                strMamtto += "END ";
+                strMantto += "IF NOT EXISTS ";
+                strMantto += "( ";
+                strMantto += "    SELECT TOP 1 1 ";
+                strMantto += "    FROM INFORMATION_SCHEMA.COLUMNS ";
+                strMantto += "    WHERE [TABLE_NAME] = 'clientesdirecciones' AND [COLUMN_NAME] = 'clid_idregimen' ";
+                strMantto += ") ";
+                strMantto += "BEGIN ";
+                strMantto += "    ALTER TABLE clientesdirecciones ADD clid_idregimen INT NULL DEFAULT 1 WITH VALUES; ";
+                strMantto += "END ";
 
-                strMamtto += "DROP TABLE IF EXISTS cfdisfolios; ";
+                strMantto += "DROP TABLE IF EXISTS cfdisfolios; ";
 
-                strMamtto += "IF NOT EXISTS ";
-                strMamtto += "( ";
-                strMamtto += "    SELECT TOP 1 1 ";
-                strMamtto += "    FROM INFORMATION_SCHEMA.COLUMNS ";
-                strMamtto += "    WHERE [TABLE_NAME] = 'sucursales' AND [COLUMN_NAME] = 'suc_idregimenfiscal' ";
-                strMamtto += ") ";
-                strMamtto += "BEGIN ";
-                strMamtto += "    ALTER TABLE sucursales ADD suc_idregimenfiscal INT NULL DEFAULT 1 WITH VALUES; ";
-                strMamtto += "END ";
+                strMantto += "IF NOT EXISTS ";
+                strMantto += "( ";
+                strMantto += "    SELECT TOP 1 1 ";
+                strMantto += "    FROM INFORMATION_SCHEMA.COLUMNS ";
+                strMantto += "    WHERE [TABLE_NAME] = 'sucursales' AND [COLUMN_NAME] = 'suc_idregimenfiscal' ";
+                strMantto += ") ";
+                strMantto += "BEGIN ";
+                strMantto += "    ALTER TABLE sucursales ADD suc_idregimenfiscal INT NULL DEFAULT 1 WITH VALUES; ";
+                strMantto += "END ";
 
-                strMamtto += "IF NOT EXISTS ";
-                strMamtto += "( ";
-                strMamtto += "    SELECT TOP 1 1 ";
-                strMamtto += "    FROM INFORMATION_SCHEMA.COLUMNS ";
-                strMamtto += "    WHERE [TABLE_NAME] = 'sucursales' AND [COLUMN_NAME] = 'suc_atravesadquiriente' ";
-                strMamtto += ") ";
-                strMamtto += "BEGIN ";
-                strMamtto += "    ALTER TABLE sucursales ADD suc_atravesadquiriente NVARCHAR(30) NULL DEFAULT '' WITH VALUES; ";
-                strMamtto += "END ";
+                strMantto += "IF NOT EXISTS ";
+                strMantto += "( ";
+                strMantto += "    SELECT TOP 1 1 ";
+                strMantto += "    FROM INFORMATION_SCHEMA.COLUMNS ";
+                strMantto += "    WHERE [TABLE_NAME] = 'sucursales' AND [COLUMN_NAME] = 'suc_atravesadquiriente' ";
+                strMantto += ") ";
+                strMantto += "BEGIN ";
+                strMantto += "    ALTER TABLE sucursales ADD suc_atravesadquiriente NVARCHAR(30) NULL DEFAULT '' WITH VALUES; ";
+                strMantto += "END ";
 
-                strMamtto += "IF NOT EXISTS ";
-                strMamtto += "( ";
-                strMamtto += "    SELECT TOP 1 1 ";
-                strMamtto += "    FROM INFORMATION_SCHEMA.COLUMNS ";
-                strMamtto += "    WHERE [TABLE_NAME] = 'articulosclasificacion2' AND [COLUMN_NAME] = 'fil_idobjetoimpuesto' ";
-                strMamtto += ") ";
-                strMamtto += "BEGIN ";
-                strMamtto += "    ALTER TABLE articulosclasificacion2 ADD fil_idobjetoimpuesto INT NULL DEFAULT 1 WITH VALUES; ";
-                strMamtto += "END ";
+                strMantto += "IF NOT EXISTS ";
+                strMantto += "( ";
+                strMantto += "    SELECT TOP 1 1 ";
+                strMantto += "    FROM INFORMATION_SCHEMA.COLUMNS ";
+                strMantto += "    WHERE [TABLE_NAME] = 'articulosclasificacion2' AND [COLUMN_NAME] = 'fil_idobjetoimpuesto' ";
+                strMantto += ") ";
+                strMantto += "BEGIN ";
+                strMantto += "    ALTER TABLE articulosclasificacion2 ADD fil_idobjetoimpuesto INT NULL DEFAULT 1 WITH VALUES; ";
+                strMantto += "END ";
 
                 // IDENTITY_INSERT lets the fixed ids 21 and 22 be written explicitly. It must be
                 // turned OFF again, because only one table per session can have it ON. This insert
                 // has no existence check, so running it a second time tries to add ids 21 and 22
                 // again.
-                strMamtto += "SET IDENTITY_INSERT cat33formadepago ON; ";
-                strMamtto += "INSERT INTO cat33formadepago(cat_id,cat_consecutivo,cat_clave,cat_descripcionsat,cat_descripcioninterna,cat_cargo,cat_idarticulocargo,cat_imagen,cat_activoenventa,cat_activoencfdi,cat_pinpad,cat_favorito,cat_status) VALUES ";
-                strMamtto += "(21,0, N'30', N'Aplicacion de anticipos', N'Aplicacion de anticipos',0.00,0,0x,0,0,0,0,1), ";
-                strMamtto += "(22,0, N'31', N'Intermediario pagos', N'Intermediario pagos',0.00,0,0x,0,0,0,0,1); ";
-                strMamtto += "SET IDENTITY_INSERT cat33formadepago OFF; ";
+                strMantto += "SET IDENTITY_INSERT cat33formadepago ON; ";
+                strMantto += "INSERT INTO cat33formadepago(cat_id,cat_consecutivo,cat_clave,cat_descripcionsat,cat_descripcioninterna,cat_cargo,cat_idarticulocargo,cat_imagen,cat_activoenventa,cat_activoencfdi,cat_pinpad,cat_favorito,cat_status) VALUES ";
+                strMantto += "(21,0, N'30', N'Aplicacion de anticipos', N'Aplicacion de anticipos',0.00,0,0x,0,0,0,0,1), ";
+                strMantto += "(22,0, N'31', N'Intermediario pagos', N'Intermediario pagos',0.00,0,0x,0,0,0,0,1); ";
+                strMantto += "SET IDENTITY_INSERT cat33formadepago OFF; ";
                 // Sets cat_consecutivo to 1 on every payment form, including the two rows just
                 // inserted with 0.
-                strMamtto += "UPDATE cat33formadepago SET cat_consecutivo = 1; ";
+                strMantto += "UPDATE cat33formadepago SET cat_consecutivo = 1; ";
 
-                strMamtto += "IF NOT EXISTS ";
-                strMamtto += "( ";
-                strMamtto += "    SELECT TOP 1 1 ";
-                strMamtto += "    FROM INFORMATION_SCHEMA.COLUMNS ";
-                strMamtto += "    WHERE [TABLE_NAME] = 'cat33metododepago' AND [COLUMN_NAME] = 'cat_status' ";
-                strMamtto += ") ";
-                strMamtto += "BEGIN ";
-                strMamtto += "    ALTER TABLE cat33metododepago ADD cat_status TINYINT NULL DEFAULT 1 WITH VALUES; ";
-                strMamtto += "END ";
+                strMantto += "IF NOT EXISTS ";
+                strMantto += "( ";
+                strMantto += "    SELECT TOP 1 1 ";
+                strMantto += "    FROM INFORMATION_SCHEMA.COLUMNS ";
+                strMantto += "    WHERE [TABLE_NAME] = 'cat33metododepago' AND [COLUMN_NAME] = 'cat_status' ";
+                strMantto += ") ";
+                strMantto += "BEGIN ";
+                strMantto += "    ALTER TABLE cat33metododepago ADD cat_status TINYINT NULL DEFAULT 1 WITH VALUES; ";
+                strMantto += "END ";
                 // The index named cat_consecutivo is dropped before the column, because SQL Server
                 // refuses to drop a column that an index still depends on.
-                strMamtto += "DROP INDEX IF EXISTS cat_consecutivo ON cat33metododepago; ";
-                strMamtto += "ALTER TABLE cat33metododepago DROP COLUMN IF EXISTS cat_consecutivo; ";
+                strMantto += "DROP INDEX IF EXISTS cat_consecutivo ON cat33metododepago; ";
+                strMantto += "ALTER TABLE cat33metododepago DROP COLUMN IF EXISTS cat_consecutivo; ";
 
-                strMamtto += "IF NOT EXISTS ";
-                strMamtto += "( ";
-                strMamtto += "    SELECT TOP 1 1 ";
-                strMamtto += "    FROM INFORMATION_SCHEMA.COLUMNS ";
-                strMamtto += "    WHERE [TABLE_NAME] = 'cfdisfacturas' AND [COLUMN_NAME] = 'cfd_tipofactura' ";
-                strMamtto += ") ";
+                strMantto += "IF NOT EXISTS ";
+                strMantto += "( ";
+                strMantto += "    SELECT TOP 1 1 ";
+                strMantto += "    FROM INFORMATION_SCHEMA.COLUMNS ";
+                strMantto += "    WHERE [TABLE_NAME] = 'cfdisfacturas' AND [COLUMN_NAME] = 'cfd_tipofactura' ";
+                strMantto += ") ";
                 // The cfd_idlocal index is created inside the cfd_tipofactura guard, so it is
                 // built only on the run that adds that column and is not created a second time on
                 // later runs.
-                strMamtto += "BEGIN ";
-                strMamtto += "    CREATE NONCLUSTERED INDEX cfd_idlocal ON cfdisfacturas(cfd_idlocal,cfd_idsucursal,cfd_idterminal); ";
-                strMamtto += "    ALTER TABLE cfdisfacturas ADD cfd_tipofactura NVARCHAR(30) NULL DEFAULT 'cliente' WITH VALUES; ";
-                strMamtto += "END ";
-                strMamtto += "IF NOT EXISTS ";
-                strMamtto += "( ";
-                strMamtto += "    SELECT TOP 1 1 ";
-                strMamtto += "    FROM INFORMATION_SCHEMA.COLUMNS ";
-                strMamtto += "    WHERE [TABLE_NAME] = 'cfdisfacturas' AND [COLUMN_NAME] = 'cfd_resumendetallado' ";
-                strMamtto += ") ";
-                strMamtto += "BEGIN ";
-                strMamtto += "    ALTER TABLE cfdisfacturas ADD cfd_resumendetallado NVARCHAR(MAX) NULL DEFAULT '' WITH VALUES; ";
-                strMamtto += "END ";
+                strMantto += "BEGIN ";
+                strMantto += "    CREATE NONCLUSTERED INDEX cfd_idlocal ON cfdisfacturas(cfd_idlocal,cfd_idsucursal,cfd_idterminal); ";
+                strMantto += "    ALTER TABLE cfdisfacturas ADD cfd_tipofactura NVARCHAR(30) NULL DEFAULT 'cliente' WITH VALUES; ";
+                strMantto += "END ";
+                strMantto += "IF NOT EXISTS ";
+                strMantto += "( ";
+                strMantto += "    SELECT TOP 1 1 ";
+                strMantto += "    FROM INFORMATION_SCHEMA.COLUMNS ";
+                strMantto += "    WHERE [TABLE_NAME] = 'cfdisfacturas' AND [COLUMN_NAME] = 'cfd_resumendetallado' ";
+                strMantto += ") ";
+                strMantto += "BEGIN ";
+                strMantto += "    ALTER TABLE cfdisfacturas ADD cfd_resumendetallado NVARCHAR(MAX) NULL DEFAULT '' WITH VALUES; ";
+                strMantto += "END ";
 
                 // Each DROP COLUMN uses IF EXISTS, so running the procedure again after the
                 // columns are already gone does nothing.
-                strMamtto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_sucursal; ";
-                strMamtto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_version; ";
-                strMamtto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_tipo; ";
-                strMamtto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_nombreempresa; ";
-                strMamtto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_razonsocialempresa; ";
-                strMamtto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_rfcempresa; ";
-                strMamtto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_telefonoempresa; ";
-                strMamtto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_emailempresa; ";
-                strMamtto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_regimenfiscalempresaclave; ";
-                strMamtto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_regimenfiscalempresa; ";
-                strMamtto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_nombreempleado; ";
-                strMamtto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_kms; ";
-                strMamtto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_garantia; ";
-                strMamtto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_fingarantia; ";
-                strMamtto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_desglosariva; ";
-                strMamtto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_info; ";
-                strMamtto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_formadepago; ";
-                strMamtto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_formadepagoclave; ";
-                strMamtto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_metododepago; ";
-                strMamtto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_metododepagoclave; ";
-                strMamtto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_usocfdi; ";
-                strMamtto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_usocfdiclave; ";
-                strMamtto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_moneda; ";
-                strMamtto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_monedaclave; ";
-                strMamtto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_tipocambio; ";
-                strMamtto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_referenciacuenta; ";
-                strMamtto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_condiciones; ";
-                strMamtto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_selloacuse; ";
-                strMamtto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_xmlacuse; ";
-                strMamtto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_xmlacusebytes; ";
-                strMamtto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_leyendalibre; ";
-                strMamtto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_fechatimbrado; ";
-                strMamtto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_certificadosat; ";
-                strMamtto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_certificadoemisor; ";
-                strMamtto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_sellocfdi; ";
-                strMamtto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_sellosat; ";
-                strMamtto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_cadenaoriginal; ";
-                strMamtto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_xmlcfdi; ";
-                strMamtto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_xmlcfdibytes; ";
+                strMantto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_sucursal; ";
+                strMantto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_version; ";
+                strMantto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_tipo; ";
+                strMantto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_nombreempresa; ";
+                strMantto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_razonsocialempresa; ";
+                strMantto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_rfcempresa; ";
+                strMantto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_telefonoempresa; ";
+                strMantto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_emailempresa; ";
+                strMantto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_regimenfiscalempresaclave; ";
+                strMantto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_regimenfiscalempresa; ";
+                strMantto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_nombreempleado; ";
+                strMantto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_kms; ";
+                strMantto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_garantia; ";
+                strMantto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_fingarantia; ";
+                strMantto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_desglosariva; ";
+                strMantto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_info; ";
+                strMantto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_formadepago; ";
+                strMantto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_formadepagoclave; ";
+                strMantto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_metododepago; ";
+                strMantto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_metododepagoclave; ";
+                strMantto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_usocfdi; ";
+                strMantto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_usocfdiclave; ";
+                strMantto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_moneda; ";
+                strMantto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_monedaclave; ";
+                strMantto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_tipocambio; ";
+                strMantto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_referenciacuenta; ";
+                strMantto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_condiciones; ";
+                strMantto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_selloacuse; ";
+                strMantto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_xmlacuse; ";
+                strMantto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_xmlacusebytes; ";
+                strMantto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_leyendalibre; ";
+                strMantto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_fechatimbrado; ";
+                strMantto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_certificadosat; ";
+                strMantto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_certificadoemisor; ";
+                strMantto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_sellocfdi; ";
+                strMantto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_sellosat; ";
+                strMantto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_cadenaoriginal; ";
+                strMantto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_xmlcfdi; ";
+                strMantto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_xmlcfdibytes; ";
 
-                strMamtto += "IF NOT EXISTS ";
-                strMamtto += "( ";
-                strMamtto += "    SELECT TOP 1 1 ";
-                strMamtto += "    FROM INFORMATION_SCHEMA.COLUMNS ";
-                strMamtto += "    WHERE [TABLE_NAME] = 'cfdisfacturasdetalle' AND [COLUMN_NAME] = 'det_idlocal' ";
-                strMamtto += ") ";
-                strMamtto += "BEGIN ";
+                strMantto += "IF NOT EXISTS ";
+                strMantto += "( ";
+                strMantto += "    SELECT TOP 1 1 ";
+                strMantto += "    FROM INFORMATION_SCHEMA.COLUMNS ";
+                strMantto += "    WHERE [TABLE_NAME] = 'cfdisfacturasdetalle' AND [COLUMN_NAME] = 'det_idlocal' ";
+                strMantto += ") ";
+                strMantto += "BEGIN ";
                 // The three det_* columns are guarded only by the existence of det_idlocal. If
                 // det_idlocal exists but one of the other two does not, that column is never
                 // added.
-                strMamtto += "    ALTER TABLE cfdisfacturasdetalle ADD det_idlocal INT NULL DEFAULT 1 WITH VALUES; ";
-                strMamtto += "    ALTER TABLE cfdisfacturasdetalle ADD det_idsucursal INT NULL DEFAULT 1 WITH VALUES; ";
-                strMamtto += "    ALTER TABLE cfdisfacturasdetalle ADD det_idterminal INT NULL DEFAULT 1 WITH VALUES; ";
-                strMamtto += "END ";
+                strMantto += "    ALTER TABLE cfdisfacturasdetalle ADD det_idlocal INT NULL DEFAULT 1 WITH VALUES; ";
+                strMantto += "    ALTER TABLE cfdisfacturasdetalle ADD det_idsucursal INT NULL DEFAULT 1 WITH VALUES; ";
+                strMantto += "    ALTER TABLE cfdisfacturasdetalle ADD det_idterminal INT NULL DEFAULT 1 WITH VALUES; ";
+                strMantto += "END ";
 
-                strMamtto += "ALTER TABLE cfdisfacturasdetalle DROP COLUMN IF EXISTS det_claveprodser; ";
-                strMamtto += "ALTER TABLE cfdisfacturasdetalle DROP COLUMN IF EXISTS det_claveum; ";
+                strMantto += "ALTER TABLE cfdisfacturasdetalle DROP COLUMN IF EXISTS det_claveprodser; ";
+                strMantto += "ALTER TABLE cfdisfacturasdetalle DROP COLUMN IF EXISTS det_claveum; ";
 
                 // The version string passed here is expected to identify this layout step.
                 // GuardarMy4_10022022 passes the same value.
-                strMamtto += ClassC.FinSql("4-10022022"); //eliminar el archivo de la memoria
-                blnSalida = ClassC.GuardarSpNube(strMamtto); //crear el SP
+                strMantto += ClassC.FinSql("4-10022022"); //eliminar el archivo de la memoria
+                blnSalida = ClassC.GuardarSpNube(strMantto); //crear el SP
 
                 // Execution is attempted only if the procedure was stored, and the final result
                 // reflects whether that call succeeded.
@@ -239,108 +239,108 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarMy4_10022022()
         {
-            string strMamtto;
+            string strMantto;
             bool blnSalida;
 
             // Unlike the SQL Server path, no existing procedure is dropped before this one is
             // built.
-            strMamtto = ClassC.InicioMy("upmy"); //inicializar mantenimiento global
+            strMantto = ClassC.InicioMy("upmy"); //inicializar mantenimiento global
 
             // MySQL gets no DEFAULT on these columns, so the explicit UPDATE after each group of
             // additions sets the starting values. These UPDATEs have no WHERE clause, so a rerun
             // resets every row to those values again.
-            strMamtto += "ALTER TABLE tickets ADD COLUMN IF NOT EXISTS tic_saldoanterior VARCHAR(14) AFTER tic_cambio; ";
-            strMamtto += "ALTER TABLE tickets ADD COLUMN IF NOT EXISTS tic_cargo VARCHAR(14) AFTER tic_saldoanterior; ";
-            strMamtto += "UPDATE tickets SET tic_saldoanterior = '0', tic_cargo = '0'; ";
+            strMantto += "ALTER TABLE tickets ADD COLUMN IF NOT EXISTS tic_saldoanterior VARCHAR(14) AFTER tic_cambio; ";
+            strMantto += "ALTER TABLE tickets ADD COLUMN IF NOT EXISTS tic_cargo VARCHAR(14) AFTER tic_saldoanterior; ";
+            strMantto += "UPDATE tickets SET tic_saldoanterior = '0', tic_cargo = '0'; ";
 
-            strMamtto += "ALTER TABLE ticketscancelados ADD COLUMN IF NOT EXISTS tic_saldoanterior VARCHAR(14) AFTER tic_cambio; ";
-            strMamtto += "ALTER TABLE ticketscancelados ADD COLUMN IF NOT EXISTS tic_cargo VARCHAR(14) AFTER tic_saldoanterior; ";
-            strMamtto += "UPDATE ticketscancelados SET tic_saldoanterior = '0', tic_cargo = '0'; ";
+            strMantto += "ALTER TABLE ticketscancelados ADD COLUMN IF NOT EXISTS tic_saldoanterior VARCHAR(14) AFTER tic_cambio; ";
+            strMantto += "ALTER TABLE ticketscancelados ADD COLUMN IF NOT EXISTS tic_cargo VARCHAR(14) AFTER tic_saldoanterior; ";
+            strMantto += "UPDATE ticketscancelados SET tic_saldoanterior = '0', tic_cargo = '0'; ";
 
-            strMamtto += "ALTER TABLE clientesdirecciones ADD COLUMN IF NOT EXISTS clid_idregimen INT AFTER clid_rfc; ";
-            strMamtto += "UPDATE clientesdirecciones SET clid_idregimen = 1; ";
+            strMantto += "ALTER TABLE clientesdirecciones ADD COLUMN IF NOT EXISTS clid_idregimen INT AFTER clid_rfc; ";
+            strMantto += "UPDATE clientesdirecciones SET clid_idregimen = 1; ";
 
-            strMamtto += "DROP TABLE IF EXISTS cfdisfolios; ";
+            strMantto += "DROP TABLE IF EXISTS cfdisfolios; ";
 
-            strMamtto += "ALTER TABLE sucursales ADD COLUMN IF NOT EXISTS suc_idregimenfiscal INT AFTER suc_autenticacioncor; ";
+            strMantto += "ALTER TABLE sucursales ADD COLUMN IF NOT EXISTS suc_idregimenfiscal INT AFTER suc_autenticacioncor; ";
             // The AFTER suc_regimenfiscal position depends on that column still existing.
             // GuardarSql4_15022022 drops it only on the SQL Server side.
-            strMamtto += "ALTER TABLE sucursales ADD COLUMN IF NOT EXISTS suc_atravesadquiriente VARCHAR(30) AFTER suc_regimenfiscal; ";
-            strMamtto += "UPDATE sucursales SET suc_idregimenfiscal = 1, suc_atravesadquiriente = ''; ";
+            strMantto += "ALTER TABLE sucursales ADD COLUMN IF NOT EXISTS suc_atravesadquiriente VARCHAR(30) AFTER suc_regimenfiscal; ";
+            strMantto += "UPDATE sucursales SET suc_idregimenfiscal = 1, suc_atravesadquiriente = ''; ";
 
-            strMamtto += "ALTER TABLE articulosclasificacion2 ADD COLUMN IF NOT EXISTS fil_idobjetoimpuesto INT AFTER fil_gruporestaurant; ";            
-            strMamtto += "UPDATE articulosclasificacion2 SET fil_idobjetoimpuesto = 1; ";
+            strMantto += "ALTER TABLE articulosclasificacion2 ADD COLUMN IF NOT EXISTS fil_idobjetoimpuesto INT AFTER fil_gruporestaurant; ";            
+            strMantto += "UPDATE articulosclasificacion2 SET fil_idobjetoimpuesto = 1; ";
 
             // This is a plain INSERT with explicit ids 21 and 22 and no existence check.
             // cat_activoencfdi is 1 here but 0 in the SQL Server version.
-            strMamtto += "INSERT INTO cat33formadepago(cat_id,cat_consecutivo,cat_clave,cat_descripcionsat,cat_descripcioninterna,cat_cargo,cat_idarticulocargo,cat_imagen,cat_activoenventa,cat_activoencfdi,cat_pinpad,cat_favorito,cat_status) VALUES ";
-            strMamtto += "(21,0,'30','Aplicacion de anticipos','Aplicacion de anticipos',0.00,0,NULL,0,1,0,0,1), ";
-            strMamtto += "(22,0,'31','Intermediario pagos','Intermediario pagos',0.00,0,NULL,0,1,0,0,1); ";
-            strMamtto += "UPDATE cat33formadepago SET cat_consecutivo = 1;";            
+            strMantto += "INSERT INTO cat33formadepago(cat_id,cat_consecutivo,cat_clave,cat_descripcionsat,cat_descripcioninterna,cat_cargo,cat_idarticulocargo,cat_imagen,cat_activoenventa,cat_activoencfdi,cat_pinpad,cat_favorito,cat_status) VALUES ";
+            strMantto += "(21,0,'30','Aplicacion de anticipos','Aplicacion de anticipos',0.00,0,NULL,0,1,0,0,1), ";
+            strMantto += "(22,0,'31','Intermediario pagos','Intermediario pagos',0.00,0,NULL,0,1,0,0,1); ";
+            strMantto += "UPDATE cat33formadepago SET cat_consecutivo = 1;";            
             
-            strMamtto += "ALTER TABLE cat33metododepago ADD COLUMN IF NOT EXISTS cat_status TINYINT AFTER cat_favorito; ";
-            strMamtto += "ALTER TABLE cat33metododepago DROP COLUMN IF EXISTS cat_consecutivo; ";
-            strMamtto += "UPDATE cat33metododepago SET cat_status = 1;";
+            strMantto += "ALTER TABLE cat33metododepago ADD COLUMN IF NOT EXISTS cat_status TINYINT AFTER cat_favorito; ";
+            strMantto += "ALTER TABLE cat33metododepago DROP COLUMN IF EXISTS cat_consecutivo; ";
+            strMantto += "UPDATE cat33metododepago SET cat_status = 1;";
 
-            strMamtto += "ALTER TABLE cfdisfacturas ADD COLUMN IF NOT EXISTS cfd_tipofactura VARCHAR(30) AFTER cfd_folio; ";
-            strMamtto += "ALTER TABLE cfdisfacturas ADD COLUMN IF NOT EXISTS cfd_resumendetallado TEXT AFTER cfd_tipofactura; ";
+            strMantto += "ALTER TABLE cfdisfacturas ADD COLUMN IF NOT EXISTS cfd_tipofactura VARCHAR(30) AFTER cfd_folio; ";
+            strMantto += "ALTER TABLE cfdisfacturas ADD COLUMN IF NOT EXISTS cfd_resumendetallado TEXT AFTER cfd_tipofactura; ";
 
-            strMamtto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_sucursal; ";
-            strMamtto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_version; ";
-            strMamtto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_tipo; ";
-            strMamtto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_nombreempresa; ";
-            strMamtto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_razonsocialempresa; ";
-            strMamtto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_rfcempresa; ";
-            strMamtto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_telefonoempresa; ";
-            strMamtto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_emailempresa; ";
-            strMamtto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_regimenfiscalempresaclave; ";
-            strMamtto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_regimenfiscalempresa; ";
-            strMamtto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_nombreempleado; ";
-            strMamtto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_kms; ";
-            strMamtto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_garantia; ";
-            strMamtto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_fingarantia; ";
-            strMamtto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_desglosariva; ";
-            strMamtto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_info; ";
-            strMamtto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_formadepago; ";
-            strMamtto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_formadepagoclave; ";
-            strMamtto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_metododepago; ";
-            strMamtto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_metododepagoclave; ";
-            strMamtto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_usocfdi; ";
-            strMamtto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_usocfdiclave; ";
-            strMamtto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_moneda; ";
-            strMamtto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_monedaclave; ";
-            strMamtto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_tipocambio; ";
-            strMamtto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_referenciacuenta; ";
-            strMamtto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_condiciones; ";
-            strMamtto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_selloacuse; ";
-            strMamtto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_xmlacuse; ";
-            strMamtto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_xmlacusebytes; ";
-            strMamtto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_leyendalibre; ";
-            strMamtto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_fechatimbrado; ";
-            strMamtto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_certificadosat; ";
-            strMamtto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_certificadoemisor; ";
-            strMamtto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_sellocfdi; ";
-            strMamtto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_sellosat; ";
-            strMamtto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_cadenaoriginal; ";
-            strMamtto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_xmlcfdi; ";
-            strMamtto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_xmlcfdibytes; ";
+            strMantto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_sucursal; ";
+            strMantto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_version; ";
+            strMantto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_tipo; ";
+            strMantto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_nombreempresa; ";
+            strMantto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_razonsocialempresa; ";
+            strMantto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_rfcempresa; ";
+            strMantto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_telefonoempresa; ";
+            strMantto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_emailempresa; ";
+            strMantto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_regimenfiscalempresaclave; ";
+            strMantto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_regimenfiscalempresa; ";
+            strMantto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_nombreempleado; ";
+            strMantto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_kms; ";
+            strMantto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_garantia; ";
+            strMantto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_fingarantia; ";
+            strMantto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_desglosariva; ";
+            strMantto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_info; ";
+            strMantto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_formadepago; ";
+            strMantto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_formadepagoclave; ";
+            strMantto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_metododepago; ";
+            strMantto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_metododepagoclave; ";
+            strMantto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_usocfdi; ";
+            strMantto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_usocfdiclave; ";
+            strMantto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_moneda; ";
+            strMantto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_monedaclave; ";
+            strMantto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_tipocambio; ";
+            strMantto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_referenciacuenta; ";
+            strMantto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_condiciones; ";
+            strMantto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_selloacuse; ";
+            strMantto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_xmlacuse; ";
+            strMantto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_xmlacusebytes; ";
+            strMantto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_leyendalibre; ";
+            strMantto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_fechatimbrado; ";
+            strMantto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_certificadosat; ";
+            strMantto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_certificadoemisor; ";
+            strMantto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_sellocfdi; ";
+            strMantto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_sellosat; ";
+            strMantto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_cadenaoriginal; ";
+            strMantto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_xmlcfdi; ";
+            strMantto += "ALTER TABLE cfdisfacturas DROP COLUMN IF EXISTS cfd_xmlcfdibytes; ";
             // Fills the two new invoice columns with the same values that the SQL Server defaults
             // provide, 'cliente' and an empty string.
-            strMamtto += "UPDATE cfdisfacturas SET cfd_tipofactura = 'cliente', cfd_resumendetallado = '';";
+            strMantto += "UPDATE cfdisfacturas SET cfd_tipofactura = 'cliente', cfd_resumendetallado = '';";
 
-            strMamtto += "ALTER TABLE cfdisfacturasdetalle ADD COLUMN IF NOT EXISTS det_idlocal INT AFTER det_idcfdi; ";
-            strMamtto += "ALTER TABLE cfdisfacturasdetalle ADD COLUMN IF NOT EXISTS det_idsucursal INT AFTER det_idlocal; ";
-            strMamtto += "ALTER TABLE cfdisfacturasdetalle ADD COLUMN IF NOT EXISTS det_idterminal INT AFTER det_idsucursal; ";
-            strMamtto += "UPDATE cfdisfacturasdetalle SET det_idlocal = 1, det_idsucursal = 1, det_idterminal = 1; ";
+            strMantto += "ALTER TABLE cfdisfacturasdetalle ADD COLUMN IF NOT EXISTS det_idlocal INT AFTER det_idcfdi; ";
+            strMantto += "ALTER TABLE cfdisfacturasdetalle ADD COLUMN IF NOT EXISTS det_idsucursal INT AFTER det_idlocal; ";
+            strMantto += "ALTER TABLE cfdisfacturasdetalle ADD COLUMN IF NOT EXISTS det_idterminal INT AFTER det_idsucursal; ";
+            strMantto += "UPDATE cfdisfacturasdetalle SET det_idlocal = 1, det_idsucursal = 1, det_idterminal = 1; ";
             // The MySQL path also tries to drop cat_consecutivo from cfdisfacturasdetalle, which
             // the SQL Server path does not do. IF EXISTS keeps this from failing when the column
             // is absent.
-            strMamtto += "ALTER TABLE cfdisfacturasdetalle DROP COLUMN IF EXISTS cat_consecutivo; ";
-            strMamtto += "ALTER TABLE cfdisfacturasdetalle DROP COLUMN IF EXISTS det_claveprodser; ";
-            strMamtto += "ALTER TABLE cfdisfacturasdetalle DROP COLUMN IF EXISTS det_claveum; ";
+            strMantto += "ALTER TABLE cfdisfacturasdetalle DROP COLUMN IF EXISTS cat_consecutivo; ";
+            strMantto += "ALTER TABLE cfdisfacturasdetalle DROP COLUMN IF EXISTS det_claveprodser; ";
+            strMantto += "ALTER TABLE cfdisfacturasdetalle DROP COLUMN IF EXISTS det_claveum; ";
 
-            strMamtto += ClassC.FinMy("4-10022022"); //Eliminar el archivo de la memoria
-            blnSalida = ClassC.GuardarSpNubeMy(strMamtto); //crear el SP
+            strMantto += ClassC.FinMy("4-10022022"); //Eliminar el archivo de la memoria
+            blnSalida = ClassC.GuardarSpNubeMy(strMantto); //crear el SP
 
             if (blnSalida)//si el SP se creo, ejecutarlo
             {
@@ -356,13 +356,13 @@ namespace ZalviVan
         public bool GuardarSql4_15022022()
         {
             bool blnSalida = false;
-            string strMamtto;            
+            string strMantto;            
 
             blnSalida = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
 
             if (blnSalida)
             {
-                strMamtto = ClassC.InicioSql("upsql"); //inicializar mantenimiento global
+                strMantto = ClassC.InicioSql("upsql"); //inicializar mantenimiento global
                 // Fallback regime id: used when the lookup returns null, the code is not three
                 // characters, or the code is not one of the listed keys.
                 int suc_idregimenfiscal = 1;
@@ -522,12 +522,12 @@ namespace ZalviVan
                 // old code columns are dropped only after this update has been built
                 // in, so the id is taken from the local zzsucursales table and not from the cloud
                 // columns being removed.
-                strMamtto += "UPDATE sucursales SET suc_idregimenfiscal = " + suc_idregimenfiscal + " WHERE suc_id = " + ClassO.IdSucursal + "; ";
-                strMamtto += "ALTER TABLE sucursales DROP COLUMN IF EXISTS suc_claveregimen; ";
-                strMamtto += "ALTER TABLE sucursales DROP COLUMN IF EXISTS suc_regimenfiscal; ";
+                strMantto += "UPDATE sucursales SET suc_idregimenfiscal = " + suc_idregimenfiscal + " WHERE suc_id = " + ClassO.IdSucursal + "; ";
+                strMantto += "ALTER TABLE sucursales DROP COLUMN IF EXISTS suc_claveregimen; ";
+                strMantto += "ALTER TABLE sucursales DROP COLUMN IF EXISTS suc_regimenfiscal; ";
 
                 // Sets the PAC name only on the row whose pac_id is 1.
-                strMamtto += "UPDATE cfdispacs SET pac_pac = 'INVOICEONE' WHERE pac_id = 1; ";
+                strMantto += "UPDATE cfdispacs SET pac_pac = 'INVOICEONE' WHERE pac_id = 1; ";
 
                 // The rows are read from the cloud now, while the procedure is being built. Their
                 // ids are baked into the procedure text as literal UPDATE statements, so invoices
@@ -545,7 +545,7 @@ namespace ZalviVan
                     foreach (DataRow dr in dtLeer.Rows)
                     {
                         int cfd_id = Convert.ToInt32(dr["cfd_id"]);
-                        strMamtto += "UPDATE cfdisfacturas SET cfd_idlocal = " + cfd_id + " WHERE cfd_id = " + cfd_id + "; " + Environment.NewLine;
+                        strMantto += "UPDATE cfdisfacturas SET cfd_idlocal = " + cfd_id + " WHERE cfd_id = " + cfd_id + "; " + Environment.NewLine;
                     }
 
                     // Each invoice's lines are copied the invoice's local id, branch and terminal
@@ -556,23 +556,23 @@ namespace ZalviVan
                         int cfd_id = Convert.ToInt32(dr["cfd_id"]);
                         int cfd_idsucursal = Convert.ToInt32(dr["cfd_idsucursal"]);
                         int cfd_idterminal = Convert.ToInt32(dr["cfd_idterminal"]);
-                        strMamtto += "UPDATE cfdisfacturasdetalle SET det_idlocal = " + cfd_id + ", det_idsucursal = " + cfd_idsucursal + ", det_idterminal = " + cfd_idterminal + " WHERE det_idcfdi = " + cfd_id + "; " + Environment.NewLine;
+                        strMantto += "UPDATE cfdisfacturasdetalle SET det_idlocal = " + cfd_id + ", det_idsucursal = " + cfd_idsucursal + ", det_idterminal = " + cfd_idterminal + " WHERE det_idcfdi = " + cfd_id + "; " + Environment.NewLine;
                     }
                 }
 
                 // The old detail tables are dropped only after the link data has been moved onto
                 // cfdisfacturasdetalle.
-                strMamtto += "DROP TABLE IF EXISTS cfdisfacturasinfo; ";
-                strMamtto += "DROP TABLE IF EXISTS cfdisfacturastraslados; ";
-                strMamtto += "DROP TABLE IF EXISTS cfdisfacturasretenciones; ";
-                strMamtto += "DROP TABLE IF EXISTS cfdisfacturastrasladosretenciones; ";
-                strMamtto += "DROP TABLE IF EXISTS cfdisfacturasdomicilios; ";
-                strMamtto += "DROP TABLE IF EXISTS cfdisnotascreditoasociadas; ";
-                strMamtto += "DROP TABLE IF EXISTS cfdisfacturasrelacionados; ";
-                strMamtto += "DROP TABLE IF EXISTS cfdisfacturaspedimentos; ";
+                strMantto += "DROP TABLE IF EXISTS cfdisfacturasinfo; ";
+                strMantto += "DROP TABLE IF EXISTS cfdisfacturastraslados; ";
+                strMantto += "DROP TABLE IF EXISTS cfdisfacturasretenciones; ";
+                strMantto += "DROP TABLE IF EXISTS cfdisfacturastrasladosretenciones; ";
+                strMantto += "DROP TABLE IF EXISTS cfdisfacturasdomicilios; ";
+                strMantto += "DROP TABLE IF EXISTS cfdisnotascreditoasociadas; ";
+                strMantto += "DROP TABLE IF EXISTS cfdisfacturasrelacionados; ";
+                strMantto += "DROP TABLE IF EXISTS cfdisfacturaspedimentos; ";
 
-                strMamtto += ClassC.FinSql("4-15022022"); //eliminar el archivo de la memoria
-                blnSalida = ClassC.GuardarSpNube(strMamtto); //crear el SP
+                strMantto += ClassC.FinSql("4-15022022"); //eliminar el archivo de la memoria
+                blnSalida = ClassC.GuardarSpNube(strMantto); //crear el SP
 
                 if (blnSalida)//si el SP se creo, ejecutarlo
                 {
