@@ -180,20 +180,20 @@ namespace ZalviVan
             }
 
             Boolean DESGLOSAIVA = Convert.ToBoolean(dtCfdi.Rows[0]["cfd_desglosariva"]);
-            decimal d1 = Convert.ToDecimal(dtCfdi.Rows[0]["cfd_subtotal"], culture);
-            decimal d2 = Convert.ToDecimal(dtCfdi.Rows[0]["cfd_descuento"], culture);
+            decimal importe = Convert.ToDecimal(dtCfdi.Rows[0]["cfd_subtotal"], culture);
+            decimal descuento = Convert.ToDecimal(dtCfdi.Rows[0]["cfd_descuento"], culture);
             // The displayed subtotal is the amount net of discount. For example, 1,000.00 less
             // 100.00 shows 900.00, while the importe field keeps the gross 1,000.00.
-            decimal d4 = d1 - d2;
-            decimal t = Convert.ToDecimal(dtCfdi.Rows[0]["cfd_total"], culture);
-            string vTotal = t.ToString("0.##");
-            htmlImporte.Value = d1.ToString("$ ###,##0.00");
-            htmlDescuento.Value = d2.ToString("$ ###,##0.00");
-            htmlSubtotal.Value = d4.ToString("$ ###,##0.00");
-            htmlTotal.Value = t.ToString("$ ###,##0.00");
+            decimal subtotal = importe - descuento;
+            decimal total = Convert.ToDecimal(dtCfdi.Rows[0]["cfd_total"], culture);
+            string vTotal = total.ToString("0.##");
+            htmlImporte.Value = importe.ToString("$ ###,##0.00");
+            htmlDescuento.Value = descuento.ToString("$ ###,##0.00");
+            htmlSubtotal.Value = subtotal.ToString("$ ###,##0.00");
+            htmlTotal.Value = total.ToString("$ ###,##0.00");
             // The amount in words takes the raw decimal text of the total plus the name and symbol
             // of the chosen currency.
-            htmlCantidadLetra.Value = "SON: " + cBase.NumeroALetras(t.ToString(), MONEDA_DESCR2, MONEDA_SIMBOLO);
+            htmlCantidadLetra.Value = "SON: " + cBase.NumeroALetras(total.ToString(), MONEDA_DESCR2, MONEDA_SIMBOLO);
             htmlTotalLabel.Value = "TOTAL " + MONEDA_SIMBOLO;
 
             // The tax block is only filled when the invoice breaks out taxes. A single tax goes on
