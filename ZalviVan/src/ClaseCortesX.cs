@@ -31,17 +31,17 @@ namespace ZalviVan
         /// </summary>
         public string DeleteCorteXidZ(int idsucursal, int idterminal, int idcortez)
         {
-            String S;
+            String sentencia;
             // Rows are matched on corx_idcortez, using the value passed as idcortez, as the other
             // delete builders match on their *_idcortez column.
-            S = "DELETE FROM cortesx " + "WHERE corx_idcortez = {0} " +
+            sentencia = "DELETE FROM cortesx " + "WHERE corx_idcortez = {0} " +
                 " AND corx_idsucursal = {1} " +
                 " AND corx_idterminal = {2} ";
             // The int arguments are written as plain digits with no group separators, so the text
             // stays a valid numeric literal. A negative id comes out as "-5". Zero matches only
             // rows whose column really holds 0.
-            S = String.Format(S, idcortez, idsucursal, idterminal);
-            return S;
+            sentencia = String.Format(sentencia, idcortez, idsucursal, idterminal);
+            return sentencia;
         }
 
         /// <summary>
@@ -169,12 +169,12 @@ namespace ZalviVan
         /// </summary>
         public string DeleteCorteCaja(int idsucursal, int idterminal, int idcortez)
         {
-            String S;
-            S = "DELETE FROM cortes " + "WHERE cor_idcortez = {0} " +
+            String sentencia;
+            sentencia = "DELETE FROM cortes " + "WHERE cor_idcortez = {0} " +
                 " AND cor_idsucursal = {1} " +
                 " AND cor_idterminal = {2} ";
-            S = String.Format(S, idcortez, idsucursal, idterminal);
-            return S;
+            sentencia = String.Format(sentencia, idcortez, idsucursal, idterminal);
+            return sentencia;
         }
 
         /// <summary>
@@ -1122,12 +1122,12 @@ namespace ZalviVan
         /// </summary>
         public string DeleteCR(int idsucursal, int idterminal, int idcortez)
         {
-            String S;
-            S = "DELETE FROM cortes1 " + "WHERE cor_idcortez = {0} " +
+            String sentencia;
+            sentencia = "DELETE FROM cortes1 " + "WHERE cor_idcortez = {0} " +
                 " AND cor_idsucursal = {1} " +
                 " AND cor_idterminal = {2} ";
-            S = String.Format(S, idcortez, idsucursal, idterminal);
-            return S;
+            sentencia = String.Format(sentencia, idcortez, idsucursal, idterminal);
+            return sentencia;
         }
         /// <summary>
         /// Decimal result. The local starts at 0, but both branches overwrite it, so 0 is never
@@ -1254,12 +1254,12 @@ namespace ZalviVan
         /// </summary>
         public string DeleteDA(int idsucursal, int idterminal, int idcortez)
         {
-            String S;
-            S = "DELETE FROM cortes2 " + "WHERE cor_idcortez = {0} " +
+            String sentencia;
+            sentencia = "DELETE FROM cortes2 " + "WHERE cor_idcortez = {0} " +
                 " AND cor_idsucursal = {1} " +
                 " AND cor_idterminal = {2} ";
-            S = String.Format(S, idcortez, idsucursal, idterminal);
-            return S;
+            sentencia = String.Format(sentencia, idcortez, idsucursal, idterminal);
+            return sentencia;
         }
         /// <summary>
         /// Mirror of LeerCancelRecCla2Total for the returns members; the local 0 is always
@@ -1422,12 +1422,12 @@ namespace ZalviVan
         /// </summary>
         public String DeleteTraslados(int idsucursal, int idterminal, int idcortez)
         {
-            String S;
-            S = "DELETE FROM cortesivasimpuestos " + "WHERE cori_idcortez = {0} " +
+            String sentencia;
+            sentencia = "DELETE FROM cortesivasimpuestos " + "WHERE cori_idcortez = {0} " +
                 " AND cori_idsucursal = {1} " +
                 " AND cori_idterminal = {2} ";
-            S = String.Format(S, idcortez, idsucursal, idterminal);
-            return S;
+            sentencia = String.Format(sentencia, idcortez, idsucursal, idterminal);
+            return sentencia;
         }
         /// <summary>
         /// Per-cut form; the next two overloads cover a month and a date range.
@@ -1605,12 +1605,12 @@ namespace ZalviVan
         /// </summary>
         public String DeleteCRtras(int idsucursal, int idterminal, int idcortez)
         {
-            String S;
-            S = "DELETE FROM cortes1ivasimpuestos " + "WHERE cori_idcortez = {0} " +
+            String sentencia;
+            sentencia = "DELETE FROM cortes1ivasimpuestos " + "WHERE cori_idcortez = {0} " +
                 " AND cori_idsucursal = {1} " +
                 " AND cori_idterminal = {2} ";
-            S = String.Format(S, idcortez, idsucursal, idterminal);
-            return S;
+            sentencia = String.Format(sentencia, idcortez, idsucursal, idterminal);
+            return sentencia;
         }
         public DataTable LeerImpuestosCRxTotalii(int idsucursal, int idterminal, int idcortex, int reembolso)
         {
@@ -1632,12 +1632,12 @@ namespace ZalviVan
         /// </summary>
         public String DeleteDAtras(int idsucursal, int idterminal, int idcortez)
         {
-            String S;
-            S = "DELETE FROM cortes2ivasimpuestos " + "WHERE cori_idcortez = {0} " +
+            String sentencia;
+            sentencia = "DELETE FROM cortes2ivasimpuestos " + "WHERE cori_idcortez = {0} " +
                 " AND cori_idsucursal = {1} " +
                 " AND cori_idterminal = {2} ";
-            S = String.Format(S, idcortez, idsucursal, idterminal);
-            return S;
+            sentencia = String.Format(sentencia, idcortez, idsucursal, idterminal);
+            return sentencia;
         }
         public DataTable LeerImpuestosDAxTotalii(int idsucursal, int idterminal, int idcortex, int reembolso)
         {
@@ -1660,12 +1660,12 @@ namespace ZalviVan
         /// </summary>
         public String DeleteFormaPago(int idsucursal, int idterminal, int idcortez)
         {
-            String S;
-            S = "DELETE FROM cortesformapago " + "WHERE corf_idcortez = {0} " +
+            String sentencia;
+            sentencia = "DELETE FROM cortesformapago " + "WHERE corf_idcortez = {0} " +
                 " AND corf_idsucursal = {1} " +
                 " AND corf_idterminal = {2} ";
-            S = String.Format(S, idcortez, idsucursal, idterminal);
-            return S;
+            sentencia = String.Format(sentencia, idcortez, idsucursal, idterminal);
+            return sentencia;
         }
         /// <summary>
         /// Per-cut total for one payment type; the local 0 is always replaced by the back-end
@@ -2519,12 +2519,12 @@ namespace ZalviVan
         /// </summary>
         public String DeleteCRformas(int idsucursal, int idterminal, int idcortez)
         {
-            String S;
-            S = "DELETE FROM cortes1formapago " + "WHERE corf_idcortez = {0} " +
+            String sentencia;
+            sentencia = "DELETE FROM cortes1formapago " + "WHERE corf_idcortez = {0} " +
                 " AND corf_idsucursal = {1} " +
                 " AND corf_idterminal = {2} ";
-            S = String.Format(S, idcortez, idsucursal, idterminal);
-            return S;
+            sentencia = String.Format(sentencia, idcortez, idsucursal, idterminal);
+            return sentencia;
         }
         public decimal LeerCRxTotal(int idsucursal, int idterminal, int idcortex, int reembolso)
         {
@@ -2749,12 +2749,12 @@ namespace ZalviVan
         /// </summary>
         public String DeleteDAformas(int idsucursal, int idterminal, int idcortez)
         {
-            String S;
-            S = "DELETE FROM cortes2formapago " + "WHERE corf_idcortez = {0} " +
+            String sentencia;
+            sentencia = "DELETE FROM cortes2formapago " + "WHERE corf_idcortez = {0} " +
                 " AND corf_idsucursal = {1} " +
                 " AND corf_idterminal = {2} ";
-            S = String.Format(S, idcortez, idsucursal, idterminal);
-            return S;
+            sentencia = String.Format(sentencia, idcortez, idsucursal, idterminal);
+            return sentencia;
         }
         public decimal LeerDAxTotal(int idsucursal, int idterminal, int idcortex, int reembolso)
         {
@@ -2969,12 +2969,12 @@ namespace ZalviVan
         /// </summary>
         public String DeleteEntradaXidZ(int idsucursal, int idterminal, int idcortez)
         {
-            String S;
-            S = "DELETE FROM cortesxentradasdedinero " + "WHERE esd_idcortez = {0} " +
+            String sentencia;
+            sentencia = "DELETE FROM cortesxentradasdedinero " + "WHERE esd_idcortez = {0} " +
                 " AND esd_idsucursal = {1} " +
                 " AND esd_idterminal = {2} ";
-            S = String.Format(S, idcortez, idsucursal, idterminal);
-            return S;
+            sentencia = String.Format(sentencia, idcortez, idsucursal, idterminal);
+            return sentencia;
         }
         public DataTable LeerEntradaXSingle(int idsucursal, int idterminal, int IdEntrada)
         {
@@ -3156,12 +3156,12 @@ namespace ZalviVan
         /// </summary>
         public String DeleteRetiroXidZ(int idsucursal, int idterminal, int idcortez)
         {
-            String S;
-            S = "DELETE FROM cortesxretirosdedinero " + "WHERE esd_idcortez = {0} " +
+            String sentencia;
+            sentencia = "DELETE FROM cortesxretirosdedinero " + "WHERE esd_idcortez = {0} " +
                 " AND esd_idsucursal = {1} " +
                 " AND esd_idterminal = {2} ";
-            S = String.Format(S, idcortez, idsucursal, idterminal);
-            return S;
+            sentencia = String.Format(sentencia, idcortez, idsucursal, idterminal);
+            return sentencia;
         }
         public DataTable LeerRetiroXSingle(int idsucursal, int idterminal, int IdRetiro)
         {
@@ -3324,12 +3324,12 @@ namespace ZalviVan
         /// </summary>
         public String DeleteRetiroBovedaXidZ(int idsucursal, int idterminal, int idcortez)
         {
-            String S;
-            S = "DELETE FROM cortesxretirosdedineroboveda " + "WHERE esd_idcortez = {0} " +
+            String sentencia;
+            sentencia = "DELETE FROM cortesxretirosdedineroboveda " + "WHERE esd_idcortez = {0} " +
                 " AND esd_idsucursal = {1} " +
                 " AND esd_idterminal = {2} ";
-            S = String.Format(S, idcortez, idsucursal, idterminal);
-            return S;
+            sentencia = String.Format(sentencia, idcortez, idsucursal, idterminal);
+            return sentencia;
         }
         public DataTable LeerRetiroBovedaXSingle(int idsucursal, int idterminal, int IdRetiro)
         {
@@ -3543,12 +3543,12 @@ namespace ZalviVan
         /// </summary>
         public String DeletePagoaProveedoresXidZ(int idsucursal, int idterminal, int idcortez)
         {
-            String S;
-            S = "DELETE FROM cortesxpagosaproveedores " + "WHERE esd_idcortez = {0} " +
+            String sentencia;
+            sentencia = "DELETE FROM cortesxpagosaproveedores " + "WHERE esd_idcortez = {0} " +
                 " AND esd_idsucursal = {1} " +
                 " AND esd_idterminal = {2} ";
-            S = String.Format(S, idcortez, idsucursal, idterminal);
-            return S;
+            sentencia = String.Format(sentencia, idcortez, idsucursal, idterminal);
+            return sentencia;
         }
         public DataTable LeerPagoaProveedorXSingle(int idsucursal, int idterminal, int IdPago)
         {
@@ -3745,12 +3745,12 @@ namespace ZalviVan
         /// </summary>
         public String DeleteValeaEmpleadoXidZ(int idsucursal, int idterminal, int idcortez)
         {
-            String S;
-            S = "DELETE FROM cortesxvalesaempleados " + "WHERE esd_idcortez = {0} " +
+            String sentencia;
+            sentencia = "DELETE FROM cortesxvalesaempleados " + "WHERE esd_idcortez = {0} " +
                 " AND esd_idsucursal = {1} " +
                 " AND esd_idterminal = {2} ";
-            S = String.Format(S, idcortez, idsucursal, idterminal);
-            return S;
+            sentencia = String.Format(sentencia, idcortez, idsucursal, idterminal);
+            return sentencia;
         }
         public DataTable LeerValeaEmpleadoXSingle(int idsucursal, int idterminal, int IdVale)
         {
@@ -3946,12 +3946,12 @@ namespace ZalviVan
         /// </summary>
         public String DeleteEnvaseXidZ(int idsucursal, int idterminal, int idcortez)
         {
-            String S;
-            S = "DELETE FROM cortesxenvases " + "WHERE esd_idcortez = {0} " +
+            String sentencia;
+            sentencia = "DELETE FROM cortesxenvases " + "WHERE esd_idcortez = {0} " +
                 " AND esd_idsucursal = {1} " +
                 " AND esd_idterminal = {2} ";
-            S = String.Format(S, idcortez, idsucursal, idterminal);
-            return S;
+            sentencia = String.Format(sentencia, idcortez, idsucursal, idterminal);
+            return sentencia;
         }
         public DataTable LeerEnvaseSingle(int idsucursal, int idterminal, int IdDeposito)
         {
@@ -4058,12 +4058,12 @@ namespace ZalviVan
         /// </summary>
         public String DeleteAbonoCreditoXidZ(int idsucursal, int idterminal, int idcortez)
         {
-            String S;
-            S = "DELETE FROM cortesxabonosacredito " + "WHERE acre_idcortez = {0} " +
+            String sentencia;
+            sentencia = "DELETE FROM cortesxabonosacredito " + "WHERE acre_idcortez = {0} " +
                 " AND acre_idsucursal = {1} " +
                 " AND acre_idterminal = {2} ";
-            S = String.Format(S, idcortez, idsucursal, idterminal);
-            return S;
+            sentencia = String.Format(sentencia, idcortez, idsucursal, idterminal);
+            return sentencia;
         }
         public DataTable LeerAbonoCreditoXSingle(int idsucursal, int idterminal, int IdAbono)
         {
@@ -4249,12 +4249,12 @@ namespace ZalviVan
         /// </summary>
         public String DeleteAbonoApartadoXidZ(int idsucursal, int idterminal, int idcortez)
         {
-            String S;
-            S = "DELETE FROM cortesxabonosapartado " + "WHERE aapa_idcortez = {0} " +
+            String sentencia;
+            sentencia = "DELETE FROM cortesxabonosapartado " + "WHERE aapa_idcortez = {0} " +
                 " AND aapa_idsucursal = {1} " +
                 " AND aapa_idterminal = {2} ";
-            S = String.Format(S, idcortez, idsucursal, idterminal);
-            return S;
+            sentencia = String.Format(sentencia, idcortez, idsucursal, idterminal);
+            return sentencia;
         }
         public DataTable LeerAbonoApartadoXSingle(int idsucursal, int idterminal, int IdAbono)
         {
@@ -4436,12 +4436,12 @@ namespace ZalviVan
         /// </summary>
         public String DeleteAbonoDomicilioXidZ(int idsucursal, int idterminal, int idcortez)
         {
-            String S;
-            S = "DELETE FROM cortesxabonosdomicilio " + "WHERE adom_idcortez = {0} " +
+            String sentencia;
+            sentencia = "DELETE FROM cortesxabonosdomicilio " + "WHERE adom_idcortez = {0} " +
                 " AND adom_idsucursal = {1} " +
                 " AND adom_idterminal = {2} ";
-            S = String.Format(S, idcortez, idsucursal, idterminal);
-            return S;
+            sentencia = String.Format(sentencia, idcortez, idsucursal, idterminal);
+            return sentencia;
         }
         public DataTable LeerAbonoDomicilioXSingle(int idsucursal, int idterminal, int IdAbono)
         {
@@ -4624,12 +4624,12 @@ namespace ZalviVan
         /// </summary>
         public String DeleteAbonoFacturaXidZ(int idsucursal, int idterminal, int idcortez)
         {
-            String S;
-            S = "DELETE FROM cortesxabonosfacturas " + "WHERE acfd_idcortez = {0} " +
+            String sentencia;
+            sentencia = "DELETE FROM cortesxabonosfacturas " + "WHERE acfd_idcortez = {0} " +
                 " AND acfd_idsucursal = {1} " +
                 " AND acfd_idterminal = {2} ";
-            S = String.Format(S, idcortez, idsucursal, idterminal);
-            return S;
+            sentencia = String.Format(sentencia, idcortez, idsucursal, idterminal);
+            return sentencia;
         }
         public DataTable LeerAbonoFacturaXSingle(int idsucursal, int idterminal, int IdAbono)
         {
