@@ -92,15 +92,15 @@ namespace ZalviVan
             //
             InitializeComponent();
 
-            claseMonedasLocal mul = new claseMonedasLocal();
-            claseMonedasLocal mdl = new claseMonedasLocal();
+            claseMonedasLocal monedaUno = new claseMonedasLocal();
+            claseMonedasLocal monedaDos = new claseMonedasLocal();
             claseAssortedBase asb = new claseAssortedBase();
 
             // The two currency objects are reloaded by the ids the helpers return. Their
             // Descripcion and Simbolo drive the total label and the symbol passed to the amount in
             // words.
-            mul = new claseMonedasLocal(mul.LeerMonedaUnoId());
-            mdl = new claseMonedasLocal(mdl.LeerMonedaDosId());
+            monedaUno = new claseMonedasLocal(monedaUno.LeerMonedaUnoId());
+            monedaDos = new claseMonedasLocal(monedaDos.LeerMonedaDosId());
 
             // Any failure while assigning the logo is ignored, so the report still renders without
             // the picture.
@@ -245,13 +245,13 @@ namespace ZalviVan
             // The currency is matched by description against the first currency. Any document
             // currency that does not match, including an empty one, gets the second currency's
             // symbol.
-            if (monedadocumento == mul.Descripcion)
+            if (monedadocumento == monedaUno.Descripcion)
             {
-                tipomoneda = mul.Simbolo;
+                tipomoneda = monedaUno.Simbolo;
             }
             else
             {
-                tipomoneda = mdl.Simbolo;
+                tipomoneda = monedaDos.Simbolo;
             }
 
             htmlFolio.Value = dtCfdi.Rows[0]["cfd_serie"].ToString() + " " + dtCfdi.Rows[0]["cfd_folio"].ToString();

@@ -84,7 +84,7 @@ namespace ZalviVan {
             claseClientesDireccionesLocal direc = new claseClientesDireccionesLocal();
             claseMonedasLocal mon = new claseMonedasLocal();
             claseTicketsaLocal tl = new claseTicketsaLocal();
-            claseAssortedBase ez = new claseAssortedBase();
+            claseAssortedBase cBase = new claseAssortedBase();
             System.Data.DataTable dt = new System.Data.DataTable();
             System.Data.DataTable dt2 = new System.Data.DataTable();
             System.Data.DataTable dt3 = new System.Data.DataTable();
@@ -129,7 +129,7 @@ namespace ZalviVan {
             string folio = term.Numero.ToString();
             string serie_folio = serie + " " + folio;
             mon = new claseMonedasLocal(idmoneda);
-            string cantidad_letra = ez.NumeroALetras(total_cantidad, mon.Descripcion, mon.Simbolo);
+            string cantidad_letra = cBase.NumeroALetras(total_cantidad, mon.Descripcion, mon.Simbolo);
 
             try {
                 // Any failure while assigning the logo leaves the picture box empty, and the rest
@@ -263,7 +263,7 @@ namespace ZalviVan {
                 // The words must describe the subtotal, because that is the figure shown as TOTAL
                 // in this branch.
                 total_cantidad = subtotaln.ToString();
-                cantidad_letra = ez.NumeroALetras(total_cantidad, mon.Descripcion, mon.Simbolo);
+                cantidad_letra = cBase.NumeroALetras(total_cantidad, mon.Descripcion, mon.Simbolo);
             }
             this.htmlCantidadLetra.Value = "SON: " + cantidad_letra;
 
