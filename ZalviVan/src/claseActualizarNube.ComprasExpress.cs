@@ -14,9 +14,9 @@ namespace ZalviVan
         {
             // Dropping "upsql" first frees the name so the procedure can be saved again under it.
             // Every SQL Server step in this class reuses the same procedure name.
-            var Var1 = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
+            var exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
 
-            if (Var1)
+            if (exito)
             {
                 // The whole step is built as the body of one stored procedure and executed with a
                 // single call. So each statement below is SQL Server text and must be valid inside
@@ -143,12 +143,12 @@ namespace ZalviVan
                 // label.
                 vSql += ClassC.FinSql("5-12112023");
 
-                Var1 = ClassC.GuardarSpNube(vSql);
+                exito = ClassC.GuardarSpNube(vSql);
                 // The procedure is called only after it was saved, so a failed save never runs a
                 // stale body.
-                if (Var1) { Var1 = ClassC.LlamarSpNube("upsql"); }
+                if (exito) { exito = ClassC.LlamarSpNube("upsql"); }
             }
-            return Var1;
+            return exito;
         }
 
         /// <summary>
@@ -241,17 +241,17 @@ namespace ZalviVan
 
             vSql += ClassC.FinMy("5-12112023");
 
-            var Var1 = ClassC.GuardarSpNubeMy(vSql);
-            if (Var1) { Var1 = ClassC.LlamarSpNubeMy("upmy"); }
-            return Var1;
+            var exito = ClassC.GuardarSpNubeMy(vSql);
+            if (exito) { exito = ClassC.LlamarSpNubeMy("upmy"); }
+            return exito;
         }
 
         public Boolean GuardarSql5_19112023()
         {
             // Same pattern as the earlier SQL Server step: drop, rebuild, save, then call.
-            var Var1 = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
+            var exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
 
-            if (Var1)
+            if (exito)
             {
                 var vSql = ClassC.InicioSql("upsql");
 
@@ -267,10 +267,10 @@ namespace ZalviVan
 
                 vSql += ClassC.FinSql("5-19112023");
 
-                Var1 = ClassC.GuardarSpNube(vSql);
-                if (Var1) { Var1 = ClassC.LlamarSpNube("upsql"); }
+                exito = ClassC.GuardarSpNube(vSql);
+                if (exito) { exito = ClassC.LlamarSpNube("upsql"); }
             }
-            return Var1;
+            return exito;
         }
 
         public Boolean GuardarMy5_19112023()
@@ -285,16 +285,16 @@ namespace ZalviVan
 
             vSql += ClassC.FinMy("5-19112023");
 
-            var Var1 = ClassC.GuardarSpNubeMy(vSql);
-            if (Var1) { Var1 = ClassC.LlamarSpNubeMy("upmy"); }
-            return Var1;
+            var exito = ClassC.GuardarSpNubeMy(vSql);
+            if (exito) { exito = ClassC.LlamarSpNubeMy("upmy"); }
+            return exito;
         }
 
         public Boolean GuardarSql5_23112023()
         {
-            var Var1 = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
+            var exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
 
-            if (Var1)
+            if (exito)
             {
                 var vSql = ClassC.InicioSql("upsql");
 
@@ -436,10 +436,10 @@ namespace ZalviVan
 
                 vSql += ClassC.FinSql("5-23112023");
 
-                Var1 = ClassC.GuardarSpNube(vSql);
-                if (Var1) { Var1 = ClassC.LlamarSpNube("upsql"); }
+                exito = ClassC.GuardarSpNube(vSql);
+                if (exito) { exito = ClassC.LlamarSpNube("upsql"); }
             }
-            return Var1;
+            return exito;
         }
 
         public Boolean GuardarMy5_23112023()
@@ -529,16 +529,16 @@ namespace ZalviVan
 
             vSql += ClassC.FinMy("5-23112023");
 
-            var Var1 = ClassC.GuardarSpNubeMy(vSql);
-            if (Var1) { Var1 = ClassC.LlamarSpNubeMy("upmy"); }
-            return Var1;
+            var exito = ClassC.GuardarSpNubeMy(vSql);
+            if (exito) { exito = ClassC.LlamarSpNubeMy("upmy"); }
+            return exito;
         }
 
         public Boolean GuardarSql5_04122023()
         {
-            var Var1 = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
+            var exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
 
-            if (Var1)
+            if (exito)
             {
                 var vSql = ClassC.InicioSql("upsql");
 
@@ -564,10 +564,10 @@ namespace ZalviVan
 
                 vSql += ClassC.FinSql("5-04122023");
 
-                Var1 = ClassC.GuardarSpNube(vSql);
-                if (Var1) { Var1 = ClassC.LlamarSpNube("upsql"); }
+                exito = ClassC.GuardarSpNube(vSql);
+                if (exito) { exito = ClassC.LlamarSpNube("upsql"); }
             }
-            return Var1;
+            return exito;
         }
 
         public Boolean GuardarMy5_04122023()
@@ -596,9 +596,9 @@ namespace ZalviVan
 
             vSql += ClassC.FinMy("5-04122023");
 
-            var Var1 = ClassC.GuardarSpNubeMy(vSql);
-            if (Var1) { Var1 = ClassC.LlamarSpNubeMy("upmy"); }
-            return Var1;
+            var exito = ClassC.GuardarSpNubeMy(vSql);
+            if (exito) { exito = ClassC.LlamarSpNubeMy("upmy"); }
+            return exito;
         }
 
         /// <summary>
@@ -607,9 +607,9 @@ namespace ZalviVan
         /// </summary>
         public Boolean GuardarSql5_04122023v1()
         {
-            var Var1 = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
+            var exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
 
-            if (Var1)
+            if (exito)
             {
                 var vSql = ClassC.InicioSql("upsql");
 
@@ -627,10 +627,10 @@ namespace ZalviVan
 
                 vSql += ClassC.FinSql("5-04122023v1");
 
-                Var1 = ClassC.GuardarSpNube(vSql);
-                if (Var1) { Var1 = ClassC.LlamarSpNube("upsql"); }
+                exito = ClassC.GuardarSpNube(vSql);
+                if (exito) { exito = ClassC.LlamarSpNube("upsql"); }
             }
-            return Var1;
+            return exito;
         }
     }
 }
