@@ -239,14 +239,14 @@ namespace ZalviVan{
             // The label passed to FinMy identifies this step; the same form is used for the
             // 23102023 steps below.
             Comando += ClassC.FinMy("5-19102023");
-            bool Error = ClassC.GuardarSpNubeMy(Comando);
-            // Error is true when the procedure was stored, so the call runs only after a
+            bool exito = ClassC.GuardarSpNubeMy(Comando);
+            // exito is true when the procedure was stored, so the call runs only after a
             // successful save.
-            if (Error)
+            if (exito)
             {
-                Error = ClassC.LlamarSpNubeMy("upmy");
+                exito = ClassC.LlamarSpNubeMy("upmy");
             }
-            return Error;
+            return exito;
         }
         #endregion
 
@@ -258,8 +258,8 @@ namespace ZalviVan{
         /// </summary>
         public bool GuardarSql5_23102023 ()
         {
-            bool Error = ClassC.BorrarSpNube ("DROP PROCEDURE IF EXISTS upsql;");
-            if (Error)
+            bool exito = ClassC.BorrarSpNube ("DROP PROCEDURE IF EXISTS upsql;");
+            if (exito)
             {
                 string Comando = ClassC.InicioSql("upsql");
 
@@ -362,14 +362,14 @@ namespace ZalviVan{
                 Comando += "END " + Environment.NewLine;
 
                 Comando += ClassC.FinSql("5-23102023");
-                Error = ClassC.GuardarSpNube(Comando);
+                exito = ClassC.GuardarSpNube(Comando);
 
-                if (Error)
+                if (exito)
                 {
-                    Error = ClassC.LlamarSpNube("upsql");
+                    exito = ClassC.LlamarSpNube("upsql");
                 }
             }
-            return Error;
+            return exito;
         }
 
         /// <summary>
@@ -442,12 +442,12 @@ namespace ZalviVan{
             Comando += "UPDATE ambientearticulos SET amb_venderarticulosenm2 = 0; " + Environment.NewLine;
 
             Comando += ClassC.FinMy("5-23102023");
-            bool Error = ClassC.GuardarSpNubeMy(Comando);
-            if (Error)
+            bool exito = ClassC.GuardarSpNubeMy(Comando);
+            if (exito)
             {
-                Error = ClassC.LlamarSpNubeMy("upmy");
+                exito = ClassC.LlamarSpNubeMy("upmy");
             }
-            return Error;
+            return exito;
         }
         #endregion
 
