@@ -20,9 +20,9 @@ namespace ZalviVan
 
             // The old procedure must be gone before the new body is saved under the same name. If
             // this step reports false, nothing else runs and the method returns false.
-            bool b = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
+            bool exito = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
 
-            if (b == true)
+            if (exito == true)
             {
 
                 // The statements below are wrapped between InicioSql and FinSql. Anything appended
@@ -803,18 +803,18 @@ namespace ZalviVan
 
                 // The procedure is saved only after its whole text is built. A failure while
                 // saving leaves no procedure named upsql, because the old one was already dropped.
-                b = ClassC.GuardarSpLocal(cadsql.ToString());
+                exito = ClassC.GuardarSpLocal(cadsql.ToString());
 
-                if (b == true)
+                if (exito == true)
                 {
                     // The procedure runs only when the save succeeded. Its result becomes the
                     // return value.
-                    b = ClassC.LlamarSpLocal("upsql");
+                    exito = ClassC.LlamarSpLocal("upsql");
                 }
 
             }
 
-            return b;
+            return exito;
 
         }
 

@@ -11,8 +11,8 @@ namespace ZalviVan
 			// Every SQL Server step reuses the procedure name upsql, so the old procedure is
 			// dropped first. If the drop fails, the step returns false without building, saving or
 			// calling anything.
-			bool R = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
-			if (R)
+			bool exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
+			if (exito)
 			{
 				// The text built between InicioSql and FinSql becomes the procedure body. The tag
 				// passed to FinSql identifies this step and must match the region label.
@@ -169,11 +169,11 @@ namespace ZalviVan
 				// The procedure is saved and then called. A failed save skips the call, and the
 				// method returns whichever result came last.
 				C += ClassC.FinSql("5-31122023");
-				R = ClassC.GuardarSpNube(C);
-				if (R)
-					R = ClassC.LlamarSpNube("upsql");
+				exito = ClassC.GuardarSpNube(C);
+				if (exito)
+					exito = ClassC.LlamarSpNube("upsql");
 			}
-			return R;
+			return exito;
 		}
 		#endregion
 		#region Versatil My 5-31122023
@@ -268,17 +268,17 @@ namespace ZalviVan
 			C += ") ENGINE = INNODB DEFAULT CHARSET = utf8; " + Environment.NewLine;
 
 			C += ClassC.FinMy("5-31122023");
-			bool R = ClassC.GuardarSpNubeMy(C);
-			if (R)
-				R = ClassC.LlamarSpNubeMy("upmy");
-			return R;
+			bool exito = ClassC.GuardarSpNubeMy(C);
+			if (exito)
+				exito = ClassC.LlamarSpNubeMy("upmy");
+			return exito;
 		}
 		#endregion
 		#region Versatil Sql Server 6-09012024
 		public bool GuardarSql6_09012024()
 		{
-			bool R = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
-			if (R)
+			bool exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
+			if (exito)
 			{
 				string C = ClassC.InicioSql("upsql");
 				// The check looks only at art_catmatpeligroso. If that column exists while the
@@ -334,11 +334,11 @@ namespace ZalviVan
 				C += "ALTER TABLE cortes DROP COLUMN IF EXISTS cor_nombreproveedor; " + Environment.NewLine;
 				C += "ALTER TABLE cortes DROP COLUMN IF EXISTS cor_idticketcancelado; " + Environment.NewLine;
 				C += ClassC.FinSql("6-09012024");
-				R = ClassC.GuardarSpNube(C);
-				if (R)
-					R = ClassC.LlamarSpNube("upsql");
+				exito = ClassC.GuardarSpNube(C);
+				if (exito)
+					exito = ClassC.LlamarSpNube("upsql");
 			}
-			return R;
+			return exito;
 		}
 		#endregion
 		#region Versatil My 6-09012024
@@ -389,17 +389,17 @@ namespace ZalviVan
 			C += "ALTER TABLE cortes DROP COLUMN IF EXISTS cor_idticketcancelado; " + Environment.NewLine;
 
 			C += ClassC.FinMy("6-09012024");
-			bool R = ClassC.GuardarSpNubeMy(C);
-			if (R)
-				R = ClassC.LlamarSpNubeMy("upmy");
-			return R;
+			bool exito = ClassC.GuardarSpNubeMy(C);
+			if (exito)
+				exito = ClassC.LlamarSpNubeMy("upmy");
+			return exito;
 		}
 		#endregion
 		#region Versatil Sql Server 6-09012024v1
 		public bool GuardarSql6_09012024v1()
 		{
-			bool R = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
-			if (R)
+			bool exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
+			if (exito)
 			{
 				string C = ClassC.InicioSql("upsql");
 				// Before v2 maps the numeric ids to claves, id '0' is moved to '1', and the same
@@ -408,18 +408,18 @@ namespace ZalviVan
 				C += "UPDATE articulos SET art_idmoneda = 1 WHERE art_idmoneda = 0; " + Environment.NewLine;
 				C += "UPDATE articulos SET art_idmarca = 1 WHERE art_idmarca = 0; " + Environment.NewLine;
 				C += ClassC.FinSql("6-09012024v1");
-				R = ClassC.GuardarSpNube(C);
-				if (R)
-					R = ClassC.LlamarSpNube("upsql");
+				exito = ClassC.GuardarSpNube(C);
+				if (exito)
+					exito = ClassC.LlamarSpNube("upsql");
 			}
-			return R;
+			return exito;
 		}
 		#endregion
 		#region Versatil Sql Server 6-09012024v2
 		public bool GuardarSql6_09012024v2()
 		{
-			bool R = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
-			if (R)
+			bool exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
+			if (exito)
 			{
 				string C = ClassC.InicioSql("upsql");
 				// The loop reads the local database rather than the cloud. Only ids present
@@ -441,36 +441,36 @@ namespace ZalviVan
 					C += "UPDATE articulos SET art_catclaveprodserv = '" + (S ?? "").Replace("'", "''") + "' WHERE art_catclaveprodserv = '" + ID + "'; " + Environment.NewLine;
 				}
 				C += ClassC.FinSql("6-09012024v2");
-				R = ClassC.GuardarSpNube(C);
-				if (R)
-					R = ClassC.LlamarSpNube("upsql");
+				exito = ClassC.GuardarSpNube(C);
+				if (exito)
+					exito = ClassC.LlamarSpNube("upsql");
 			}
-			return R;
+			return exito;
 		}
 		#endregion
 		#region Versatil Sql Server 6-09012024v3
 		public bool GuardarSql6_09012024v3()
 		{
-			bool R = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
-			if (R)
+			bool exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
+			if (exito)
 			{
 				string C = ClassC.InicioSql("upsql");
 				// There is no WHERE clause, so every article is set to 'No', including any already
 				// marked.
 				C += "UPDATE articulos SET art_matpeligroso = 'No'; " + Environment.NewLine;
 				C += ClassC.FinSql("6-09012024v3");
-				R = ClassC.GuardarSpNube(C);
-				if (R)
-					R = ClassC.LlamarSpNube("upsql");
+				exito = ClassC.GuardarSpNube(C);
+				if (exito)
+					exito = ClassC.LlamarSpNube("upsql");
 			}
-			return R;
+			return exito;
 		}
 		#endregion
 		#region Versatil Sql Server 6-09012024v4
 		public bool GuardarSql6_09012024v4()
 		{
-			bool R = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
-			if (R)
+			bool exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
+			if (exito)
 			{
 				string C = ClassC.InicioSql("upsql");
 				C += "IF NOT EXISTS ";
@@ -485,18 +485,18 @@ namespace ZalviVan
 				C += "    ALTER TABLE ambientefacturas ADD amb_mostraradenda TINYINT NULL DEFAULT 0 WITH VALUES; ";
 				C += "END " + Environment.NewLine;
 				C += ClassC.FinSql("6-09012024v4");
-				R = ClassC.GuardarSpNube(C);
-				if (R)
-					R = ClassC.LlamarSpNube("upsql");
+				exito = ClassC.GuardarSpNube(C);
+				if (exito)
+					exito = ClassC.LlamarSpNube("upsql");
 			}
-			return R;
+			return exito;
 		}
 		#endregion
 		#region Versatil Sql Server 6-09012024v5
 		public bool GuardarSql6_09012024v5()
 		{
-			bool R = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
-			if (R)
+			bool exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
+			if (exito)
 			{
 				string C = ClassC.InicioSql("upsql");
 				C += "IF EXISTS ";
@@ -523,18 +523,18 @@ namespace ZalviVan
 				C += "CREATE NONCLUSTERED INDEX epafd_idsucursal ON escalasdeprecioarticulosfijadetalle(epafd_idescala, epafd_idsucursal); " + Environment.NewLine;
 				C += "CREATE NONCLUSTERED INDEX epafd_idarticulo ON escalasdeprecioarticulosfijadetalle(epafd_idescala, epafd_idsucursal, epafd_idarticulo); " + Environment.NewLine;
 				C += ClassC.FinSql("6-09012024v5");
-				R = ClassC.GuardarSpNube(C);
-				if (R)
-					R = ClassC.LlamarSpNube("upsql");
+				exito = ClassC.GuardarSpNube(C);
+				if (exito)
+					exito = ClassC.LlamarSpNube("upsql");
 			}
-			return R;
+			return exito;
 		}
 		#endregion
 		#region Versatil Sql Server 6-09012024v6
 		public bool GuardarSql6_09012024v6()
 		{
-			bool R = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
-			if (R)
+			bool exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
+			if (exito)
 			{
 				string C = ClassC.InicioSql("upsql");
 				C += "IF NOT EXISTS ";
@@ -546,18 +546,18 @@ namespace ZalviVan
 				C += "    ALTER TABLE cortes ADD cor_m2 TINYINT NULL DEFAULT 0 WITH VALUES; ";
 				C += "END " + Environment.NewLine;
 				C += ClassC.FinSql("6-09012024v6");
-				R = ClassC.GuardarSpNube(C);
-				if (R)
-					R = ClassC.LlamarSpNube("upsql");
+				exito = ClassC.GuardarSpNube(C);
+				if (exito)
+					exito = ClassC.LlamarSpNube("upsql");
 			}
-			return R;
+			return exito;
 		}
 		#endregion
 		#region Versatil Sql Server 6-09012024v7
 		public bool GuardarSql6_09012024v7()
 		{
-			bool R = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
-			if (R)
+			bool exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
+			if (exito)
 			{
 				string C = ClassC.InicioSql("upsql");
 				C += "IF NOT EXISTS ";
@@ -571,18 +571,18 @@ namespace ZalviVan
 				C += "    ALTER TABLE cortes ADD cor_tipocambio DECIMAL(14,4) NULL DEFAULT 1 WITH VALUES; ";
 				C += "END " + Environment.NewLine;
 				C += ClassC.FinSql("6-09012024v7");
-				R = ClassC.GuardarSpNube(C);
-				if (R)
-					R = ClassC.LlamarSpNube("upsql");
+				exito = ClassC.GuardarSpNube(C);
+				if (exito)
+					exito = ClassC.LlamarSpNube("upsql");
 			}
-			return R;
+			return exito;
 		}
 		#endregion
 		#region Versatil Sql Server 6-09012024v8
 		public bool GuardarSql6_09012024v8()
 		{
-			bool R = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
-			if (R)
+			bool exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
+			if (exito)
 			{
 				string C = ClassC.InicioSql("upsql");
 				C += "IF NOT EXISTS ";
@@ -595,11 +595,11 @@ namespace ZalviVan
 				C += "    ALTER TABLE cortes ADD cor_precioplano DECIMAL(12,2) NULL DEFAULT 1 WITH VALUES; ";
 				C += "END " + Environment.NewLine;
 				C += ClassC.FinSql("6-09012024v8");
-				R = ClassC.GuardarSpNube(C);
-				if (R)
-					R = ClassC.LlamarSpNube("upsql");
+				exito = ClassC.GuardarSpNube(C);
+				if (exito)
+					exito = ClassC.LlamarSpNube("upsql");
 			}
-			return R;
+			return exito;
 		}
 		#endregion
 	}

@@ -23,7 +23,7 @@ namespace ZalviVan
         public Boolean GuardarMy6_07032024v1()
         {
             string sql;
-            Boolean siguiente;
+            Boolean exito;
             //generar el script de la actualizacion
             sql = ClassC.InicioMy("upmy");
             // The drop discards every row already in cortes1, so running this update again leaves
@@ -150,15 +150,15 @@ namespace ZalviVan
             // step with its method when adding a new update.
             sql = sql + ClassC.FinMy("6-07032024v1");
             //guardar el script de la actualizacion
-            siguiente = ClassC.GuardarSpNubeMy(sql);
+            exito = ClassC.GuardarSpNubeMy(sql);
             //ejecutar la actualizacion
-            if (siguiente == true)
+            if (exito == true)
             {
                 // This runs only after a successful store. If storing fails, the previous "upmy"
                 // routine, whatever it is, is not executed by this method.
-                siguiente = ClassC.LlamarSpNubeMy("upmy");
+                exito = ClassC.LlamarSpNubeMy("upmy");
             }
-            return siguiente;
+            return exito;
         }
         /// <summary>
         /// Rebuilds cortes1ivasimpuestos, with one row per transferred tax per ticket line of a
@@ -167,7 +167,7 @@ namespace ZalviVan
         public Boolean GuardarMy6_07032024v2()
         {
             string sql;
-            Boolean siguiente;
+            Boolean exito;
             //generar el script de la actualizacion
             sql = ClassC.InicioMy("upmy");
             sql = sql + "DROP TABLE IF EXISTS cortes1ivasimpuestos; " + Environment.NewLine;
@@ -215,13 +215,13 @@ namespace ZalviVan
             sql = sql + ") ENGINE = INNODB DEFAULT CHARSET = utf8; " + Environment.NewLine;
             sql = sql + ClassC.FinMy("6-07032024v2");
             //guardar el script de la actualizacion
-            siguiente = ClassC.GuardarSpNubeMy(sql);
+            exito = ClassC.GuardarSpNubeMy(sql);
             //ejecutar la actualizacion
-            if (siguiente == true)
+            if (exito == true)
             {
-                siguiente = ClassC.LlamarSpNubeMy("upmy");
+                exito = ClassC.LlamarSpNubeMy("upmy");
             }
-            return siguiente;
+            return exito;
         }
         /// <summary>
         /// Rebuilds cortes1retenciones. It mirrors the tax table, but the amount column is
@@ -230,7 +230,7 @@ namespace ZalviVan
         public Boolean GuardarMy6_07032024v3()
         {
             string sql;
-            Boolean siguiente;
+            Boolean exito;
             //generar el script de la actualizacion
             sql = ClassC.InicioMy("upmy");
             sql = sql + "DROP TABLE IF EXISTS cortes1retenciones; " + Environment.NewLine;
@@ -274,13 +274,13 @@ namespace ZalviVan
             sql = sql + ") ENGINE = INNODB DEFAULT CHARSET = utf8; " + Environment.NewLine;
             sql = sql + ClassC.FinMy("6-07032024v3");
             //guardar el script de la actualizacion
-            siguiente = ClassC.GuardarSpNubeMy(sql);
+            exito = ClassC.GuardarSpNubeMy(sql);
             //ejecutar la actualizacion
-            if (siguiente == true)
+            if (exito == true)
             {
-                siguiente = ClassC.LlamarSpNubeMy("upmy");
+                exito = ClassC.LlamarSpNubeMy("upmy");
             }
-            return siguiente;
+            return exito;
         }
         /// <summary>
         /// Rebuilds cortes1servicios, the service-charge rows of a cash-up. It has only a base and
@@ -289,7 +289,7 @@ namespace ZalviVan
         public Boolean GuardarMy6_07032024v4()
         {
             string sql;
-            Boolean siguiente;
+            Boolean exito;
             //generar el script de la actualizacion
             sql = ClassC.InicioMy("upmy");
             sql = sql + "DROP TABLE IF EXISTS cortes1servicios; " + Environment.NewLine;
@@ -317,13 +317,13 @@ namespace ZalviVan
             sql = sql + ") ENGINE = INNODB DEFAULT CHARSET = utf8; " + Environment.NewLine;
             sql = sql + ClassC.FinMy("6-07032024v4");
             //guardar el script de la actualizacion
-            siguiente = ClassC.GuardarSpNubeMy(sql);
+            exito = ClassC.GuardarSpNubeMy(sql);
             //ejecutar la actualizacion
-            if (siguiente == true)
+            if (exito == true)
             {
-                siguiente = ClassC.LlamarSpNubeMy("upmy");
+                exito = ClassC.LlamarSpNubeMy("upmy");
             }
-            return siguiente;
+            return exito;
         }
         /// <summary>
         /// Rebuilds cortes1formapago, with one row per payment method used on a ticket, in the
@@ -332,7 +332,7 @@ namespace ZalviVan
         public Boolean GuardarMy6_07032024v5()
         {
             string sql;
-            Boolean siguiente;
+            Boolean exito;
             //generar el script de la actualizacion
             sql = ClassC.InicioMy("upmy");
             sql = sql + "DROP TABLE IF EXISTS cortes1formapago; " + Environment.NewLine;
@@ -363,13 +363,13 @@ namespace ZalviVan
             sql = sql + ") ENGINE = INNODB DEFAULT CHARSET = utf8; " + Environment.NewLine;
             sql = sql + ClassC.FinMy("6-07032024v5");
             //guardar el script de la actualizacion
-            siguiente = ClassC.GuardarSpNubeMy(sql);
+            exito = ClassC.GuardarSpNubeMy(sql);
             //ejecutar la actualizacion
-            if (siguiente == true)
+            if (exito == true)
             {
-                siguiente = ClassC.LlamarSpNubeMy("upmy");
+                exito = ClassC.LlamarSpNubeMy("upmy");
             }
-            return siguiente;
+            return exito;
         }
         /// <summary>
         /// Rebuilds cortes1comisiones, the per-item commission rows with client, cashier and seller
@@ -378,7 +378,7 @@ namespace ZalviVan
         public Boolean GuardarMy6_07032024v6()
         {
             string sql;
-            Boolean siguiente;
+            Boolean exito;
             //generar el script de la actualizacion
             sql = ClassC.InicioMy("upmy");
             sql = sql + "DROP TABLE IF EXISTS cortes1comisiones; " + Environment.NewLine;
@@ -416,13 +416,13 @@ namespace ZalviVan
             sql = sql + ") ENGINE = INNODB DEFAULT CHARSET = utf8; " + Environment.NewLine;
             sql = sql + ClassC.FinMy("6-07032024v6");
             //guardar el script de la actualizacion
-            siguiente = ClassC.GuardarSpNubeMy(sql);
+            exito = ClassC.GuardarSpNubeMy(sql);
             //ejecutar la actualizacion
-            if (siguiente == true)
+            if (exito == true)
             {
-                siguiente = ClassC.LlamarSpNubeMy("upmy");
+                exito = ClassC.LlamarSpNubeMy("upmy");
             }
-            return siguiente;
+            return exito;
         }
         /// <summary>
         /// Rebuilds cortes2 with exactly the same layout as cortes1. Any column change made to one
@@ -432,7 +432,7 @@ namespace ZalviVan
         public Boolean GuardarMy6_07032024v7()
         {
             string sql;
-            Boolean siguiente;
+            Boolean exito;
             //generar el script de la actualizacion
             sql = ClassC.InicioMy("upmy");
             sql = sql + "DROP TABLE IF EXISTS cortes2; " + Environment.NewLine;
@@ -527,13 +527,13 @@ namespace ZalviVan
             sql = sql + ") ENGINE = INNODB DEFAULT CHARSET = utf8; " + Environment.NewLine;
             sql = sql + ClassC.FinMy("6-07032024v7");
             //guardar el script de la actualizacion
-            siguiente = ClassC.GuardarSpNubeMy(sql);
+            exito = ClassC.GuardarSpNubeMy(sql);
             //ejecutar la actualizacion
-            if (siguiente == true)
+            if (exito == true)
             {
-                siguiente = ClassC.LlamarSpNubeMy("upmy");
+                exito = ClassC.LlamarSpNubeMy("upmy");
             }
-            return siguiente;
+            return exito;
         }
         /// <summary>
         /// Rebuilds cortes2ivasimpuestos, the counterpart of cortes1ivasimpuestos, with the same
@@ -542,7 +542,7 @@ namespace ZalviVan
         public Boolean GuardarMy6_07032024v8()
         {
             string sql;
-            Boolean siguiente;
+            Boolean exito;
             //generar el script de la actualizacion
             sql = ClassC.InicioMy("upmy");
             sql = sql + "DROP TABLE IF EXISTS cortes2ivasimpuestos; " + Environment.NewLine;
@@ -583,13 +583,13 @@ namespace ZalviVan
             sql = sql + ") ENGINE = INNODB DEFAULT CHARSET = utf8; " + Environment.NewLine;
             sql = sql + ClassC.FinMy("6-07032024v8");
             //guardar el script de la actualizacion
-            siguiente = ClassC.GuardarSpNubeMy(sql);
+            exito = ClassC.GuardarSpNubeMy(sql);
             //ejecutar la actualizacion
-            if (siguiente == true)
+            if (exito == true)
             {
-                siguiente = ClassC.LlamarSpNubeMy("upmy");
+                exito = ClassC.LlamarSpNubeMy("upmy");
             }
-            return siguiente;
+            return exito;
         }
         /// <summary>
         /// Rebuilds cortes2retenciones, the counterpart of cortes1retenciones.
@@ -597,7 +597,7 @@ namespace ZalviVan
         public Boolean GuardarMy6_07032024v9()
         {
             string sql;
-            Boolean siguiente;
+            Boolean exito;
             //generar el script de la actualizacion
             sql = ClassC.InicioMy("upmy");
             sql = sql + "DROP TABLE IF EXISTS cortes2retenciones; " + Environment.NewLine;
@@ -638,13 +638,13 @@ namespace ZalviVan
             sql = sql + ") ENGINE = INNODB DEFAULT CHARSET = utf8; " + Environment.NewLine;
             sql = sql + ClassC.FinMy("6-07032024v9");
             //guardar el script de la actualizacion
-            siguiente = ClassC.GuardarSpNubeMy(sql);
+            exito = ClassC.GuardarSpNubeMy(sql);
             //ejecutar la actualizacion
-            if (siguiente == true)
+            if (exito == true)
             {
-                siguiente = ClassC.LlamarSpNubeMy("upmy");
+                exito = ClassC.LlamarSpNubeMy("upmy");
             }
-            return siguiente;
+            return exito;
         }
         /// <summary>
         /// Rebuilds cortes2servicios, the counterpart of cortes1servicios, with the exchange rate
@@ -653,7 +653,7 @@ namespace ZalviVan
         public Boolean GuardarMy6_07032024v10()
         {
             string sql;
-            Boolean siguiente;
+            Boolean exito;
             //generar el script de la actualizacion
             sql = ClassC.InicioMy("upmy");
             sql = sql + "DROP TABLE IF EXISTS cortes2servicios; " + Environment.NewLine;
@@ -679,13 +679,13 @@ namespace ZalviVan
             sql = sql + ") ENGINE = INNODB DEFAULT CHARSET = utf8; " + Environment.NewLine;
             sql = sql + ClassC.FinMy("6-07032024v10");
             //guardar el script de la actualizacion
-            siguiente = ClassC.GuardarSpNubeMy(sql);
+            exito = ClassC.GuardarSpNubeMy(sql);
             //ejecutar la actualizacion
-            if (siguiente == true)
+            if (exito == true)
             {
-                siguiente = ClassC.LlamarSpNubeMy("upmy");
+                exito = ClassC.LlamarSpNubeMy("upmy");
             }
-            return siguiente;
+            return exito;
         }
         /// <summary>
         /// Rebuilds cortes2formapago, the counterpart of cortes1formapago. Each of the eleven
@@ -695,7 +695,7 @@ namespace ZalviVan
         public Boolean GuardarMy6_07032024v11()
         {
             string sql;
-            Boolean siguiente;
+            Boolean exito;
             //generar el script de la actualizacion
             sql = ClassC.InicioMy("upmy");
             sql = sql + "DROP TABLE IF EXISTS cortes2formapago; " + Environment.NewLine;
@@ -723,13 +723,13 @@ namespace ZalviVan
             sql = sql + ") ENGINE = INNODB DEFAULT CHARSET = utf8; " + Environment.NewLine;
             sql = sql + ClassC.FinMy("6-07032024v11");
             //guardar el script de la actualizacion
-            siguiente = ClassC.GuardarSpNubeMy(sql);
+            exito = ClassC.GuardarSpNubeMy(sql);
             //ejecutar la actualizacion
-            if (siguiente == true)
+            if (exito == true)
             {
-                siguiente = ClassC.LlamarSpNubeMy("upmy");
+                exito = ClassC.LlamarSpNubeMy("upmy");
             }
-            return siguiente;
+            return exito;
         }
     }
 }

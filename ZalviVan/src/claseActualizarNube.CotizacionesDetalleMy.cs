@@ -25,12 +25,12 @@ public partial class claseActualizarNube
         Sql += ClassC.FinMy("6-06062024v34");
         // If the procedure cannot be stored, it is not called, so a failed step leaves the schema
         // unchanged by this step.
-        bool R = ClassC.GuardarSpNubeMy(Sql);
-        if (R)
+        bool exito = ClassC.GuardarSpNubeMy(Sql);
+        if (exito)
         {
-            R = ClassC.LlamarSpNubeMy("upmy");
+            exito = ClassC.LlamarSpNubeMy("upmy");
         }
-        return R;
+        return exito;
     }
 
 
@@ -47,12 +47,12 @@ public partial class claseActualizarNube
         Sql += "ALTER TABLE cotizacionesdetalle ADD COLUMN IF NOT EXISTS cotd_descuentoimporteunitariom1 VARCHAR(14) AFTER cotd_descuentoimportem1; " + Environment.NewLine;
         Sql += "UPDATE cotizacionesdetalle SET cotd_descuentoimporteunitariom1 = '0'; " + Environment.NewLine;
         Sql += ClassC.FinMy("6-06062024v35");
-        bool R = ClassC.GuardarSpNubeMy(Sql);
-        if (R)
+        bool exito = ClassC.GuardarSpNubeMy(Sql);
+        if (exito)
         {
-            R = ClassC.LlamarSpNubeMy("upmy");
+            exito = ClassC.LlamarSpNubeMy("upmy");
         }
-        return R;
+        return exito;
     }
 
 
@@ -66,12 +66,12 @@ public partial class claseActualizarNube
         Sql += "ALTER TABLE cotizacionesdetalle ADD COLUMN IF NOT EXISTS cotd_ivasm1 VARCHAR(14) AFTER cotd_descuentoimporteunitariom1; " + Environment.NewLine;
         Sql += "UPDATE cotizacionesdetalle SET cotd_ivasm1 = '0'; " + Environment.NewLine;
         Sql += ClassC.FinMy("6-06062024v36");
-        bool R = ClassC.GuardarSpNubeMy(Sql);
-        if (R)
+        bool exito = ClassC.GuardarSpNubeMy(Sql);
+        if (exito)
         {
-            R = ClassC.LlamarSpNubeMy("upmy");
+            exito = ClassC.LlamarSpNubeMy("upmy");
         }
-        return R;
+        return exito;
     }
 
 
@@ -86,12 +86,12 @@ public partial class claseActualizarNube
         Sql += "ALTER TABLE cotizacionesdetalle ADD COLUMN IF NOT EXISTS cotd_iepsm1 VARCHAR(14) AFTER cotd_ivasm1; " + Environment.NewLine;
         Sql += "UPDATE cotizacionesdetalle SET cotd_iepsm1 = '0'; " + Environment.NewLine;
         Sql += ClassC.FinMy("6-06062024v37");
-        bool R = ClassC.GuardarSpNubeMy(Sql);
-        if (R)
+        bool exito = ClassC.GuardarSpNubeMy(Sql);
+        if (exito)
         {
-            R = ClassC.LlamarSpNubeMy("upmy");
+            exito = ClassC.LlamarSpNubeMy("upmy");
         }
-        return R;
+        return exito;
     }
 
 
@@ -105,12 +105,12 @@ public partial class claseActualizarNube
         Sql += "ALTER TABLE cotizacionesdetalle ADD COLUMN IF NOT EXISTS cotd_retisrm1 VARCHAR(14) AFTER cotd_iepsm1; " + Environment.NewLine;
         Sql += "UPDATE cotizacionesdetalle SET cotd_retisrm1 = '0'; " + Environment.NewLine;
         Sql += ClassC.FinMy("6-06062024v38");
-        bool R = ClassC.GuardarSpNubeMy(Sql);
-        if (R)
+        bool exito = ClassC.GuardarSpNubeMy(Sql);
+        if (exito)
         {
-            R = ClassC.LlamarSpNubeMy("upmy");
+            exito = ClassC.LlamarSpNubeMy("upmy");
         }
-        return R;
+        return exito;
     }
 
 
@@ -124,12 +124,12 @@ public partial class claseActualizarNube
         Sql += "ALTER TABLE cotizacionesdetalle ADD COLUMN IF NOT EXISTS cotd_retivam1 VARCHAR(14) AFTER cotd_retisrm1; " + Environment.NewLine;
         Sql += "UPDATE cotizacionesdetalle SET cotd_retivam1 = '0'; " + Environment.NewLine;
         Sql += ClassC.FinMy("6-06062024v39");
-        bool R = ClassC.GuardarSpNubeMy(Sql);
-        if (R)
+        bool exito = ClassC.GuardarSpNubeMy(Sql);
+        if (exito)
         {
-            R = ClassC.LlamarSpNubeMy("upmy");
+            exito = ClassC.LlamarSpNubeMy("upmy");
         }
-        return R;
+        return exito;
     }
 
 
@@ -144,12 +144,12 @@ public partial class claseActualizarNube
         Sql += "ALTER TABLE cotizacionesdetalle ADD COLUMN IF NOT EXISTS cotd_retiepm1 VARCHAR(14) AFTER cotd_retivam1; " + Environment.NewLine;
         Sql += "UPDATE cotizacionesdetalle SET cotd_retiepm1 = '0'; " + Environment.NewLine;
         Sql += ClassC.FinMy("6-06062024v40");
-        bool R = ClassC.GuardarSpNubeMy(Sql);
-        if (R)
+        bool exito = ClassC.GuardarSpNubeMy(Sql);
+        if (exito)
         {
-            R = ClassC.LlamarSpNubeMy("upmy");
+            exito = ClassC.LlamarSpNubeMy("upmy");
         }
-        return R;
+        return exito;
     }
 
     /// <summary>
@@ -164,12 +164,12 @@ public partial class claseActualizarNube
         // Every existing row gets '1'. A rerun overwrites any value stored since the first run.
         Sql += "UPDATE cotizacionesdetalle SET cotd_precioplanom2 = '1'; " + Environment.NewLine;
         Sql += ClassC.FinMy("6-06062024v41");
-        bool R = ClassC.GuardarSpNubeMy(Sql);
-        if (R)
+        bool exito = ClassC.GuardarSpNubeMy(Sql);
+        if (exito)
         {
-            R = ClassC.LlamarSpNubeMy("upmy");
+            exito = ClassC.LlamarSpNubeMy("upmy");
         }
-        return R;
+        return exito;
     }
 
     /// <summary>
@@ -182,12 +182,12 @@ public partial class claseActualizarNube
         Sql += "ALTER TABLE cotizacionesdetalle ADD COLUMN IF NOT EXISTS cotd_importeplanom2 VARCHAR(14) AFTER cotd_precioplanom2; " + Environment.NewLine;
         Sql += "UPDATE cotizacionesdetalle SET cotd_importeplanom2 = '1'; " + Environment.NewLine;
         Sql += ClassC.FinMy("6-06062024v42");
-        bool R = ClassC.GuardarSpNubeMy(Sql);
-        if (R)
+        bool exito = ClassC.GuardarSpNubeMy(Sql);
+        if (exito)
         {
-            R = ClassC.LlamarSpNubeMy("upmy");
+            exito = ClassC.LlamarSpNubeMy("upmy");
         }
-        return R;
+        return exito;
     }
 
     /// <summary>
@@ -200,12 +200,12 @@ public partial class claseActualizarNube
         Sql += "ALTER TABLE cotizacionesdetalle ADD COLUMN IF NOT EXISTS cotd_costom2 VARCHAR(14) AFTER cotd_importeplanom2; " + Environment.NewLine;
         Sql += "UPDATE cotizacionesdetalle SET cotd_costom2 = '1'; " + Environment.NewLine;
         Sql += ClassC.FinMy("6-06062024v43");
-        bool R = ClassC.GuardarSpNubeMy(Sql);
-        if (R)
+        bool exito = ClassC.GuardarSpNubeMy(Sql);
+        if (exito)
         {
-            R = ClassC.LlamarSpNubeMy("upmy");
+            exito = ClassC.LlamarSpNubeMy("upmy");
         }
-        return R;
+        return exito;
     }
 
     /// <summary>
@@ -218,12 +218,12 @@ public partial class claseActualizarNube
         Sql += "ALTER TABLE cotizacionesdetalle ADD COLUMN IF NOT EXISTS cotd_preciom2 VARCHAR(14) AFTER cotd_costom2; " + Environment.NewLine;
         Sql += "UPDATE cotizacionesdetalle SET cotd_preciom2 = '1'; " + Environment.NewLine;
         Sql += ClassC.FinMy("6-06062024v44");
-        bool R = ClassC.GuardarSpNubeMy(Sql);
-        if (R)
+        bool exito = ClassC.GuardarSpNubeMy(Sql);
+        if (exito)
         {
-            R = ClassC.LlamarSpNubeMy("upmy");
+            exito = ClassC.LlamarSpNubeMy("upmy");
         }
-        return R;
+        return exito;
     }
 
     /// <summary>
@@ -236,12 +236,12 @@ public partial class claseActualizarNube
         Sql += "ALTER TABLE cotizacionesdetalle ADD COLUMN IF NOT EXISTS cotd_preciounitariom2 VARCHAR(14) AFTER cotd_preciom2; " + Environment.NewLine;
         Sql += "UPDATE cotizacionesdetalle SET cotd_preciounitariom2 = '1'; " + Environment.NewLine;
         Sql += ClassC.FinMy("6-06062024v45");
-        bool R = ClassC.GuardarSpNubeMy(Sql);
-        if (R)
+        bool exito = ClassC.GuardarSpNubeMy(Sql);
+        if (exito)
         {
-            R = ClassC.LlamarSpNubeMy("upmy");
+            exito = ClassC.LlamarSpNubeMy("upmy");
         }
-        return R;
+        return exito;
     }
 
     /// <summary>
@@ -255,12 +255,12 @@ public partial class claseActualizarNube
         Sql += "ALTER TABLE cotizacionesdetalle ADD COLUMN IF NOT EXISTS cotd_importem2 VARCHAR(14) AFTER cotd_preciounitariom2; " + Environment.NewLine;
         Sql += "UPDATE cotizacionesdetalle SET cotd_importem2 = '1'; " + Environment.NewLine;
         Sql += ClassC.FinMy("6-06062024v46");
-        bool R = ClassC.GuardarSpNubeMy(Sql);
-        if (R)
+        bool exito = ClassC.GuardarSpNubeMy(Sql);
+        if (exito)
         {
-            R = ClassC.LlamarSpNubeMy("upmy");
+            exito = ClassC.LlamarSpNubeMy("upmy");
         }
-        return R;
+        return exito;
     }
 
     /// <summary>
@@ -273,12 +273,12 @@ public partial class claseActualizarNube
         Sql += "ALTER TABLE cotizacionesdetalle ADD COLUMN IF NOT EXISTS cotd_importeunitariom2 VARCHAR(14) AFTER cotd_importem2; " + Environment.NewLine;
         Sql += "UPDATE cotizacionesdetalle SET cotd_importeunitariom2 = '1'; " + Environment.NewLine;
         Sql += ClassC.FinMy("6-06062024v47");
-        bool R = ClassC.GuardarSpNubeMy(Sql);
-        if (R)
+        bool exito = ClassC.GuardarSpNubeMy(Sql);
+        if (exito)
         {
-            R = ClassC.LlamarSpNubeMy("upmy");
+            exito = ClassC.LlamarSpNubeMy("upmy");
         }
-        return R;
+        return exito;
     }
 
     /// <summary>
@@ -292,12 +292,12 @@ public partial class claseActualizarNube
         Sql += "ALTER TABLE cotizacionesdetalle ADD COLUMN IF NOT EXISTS cotd_descuentom2 VARCHAR(14) AFTER cotd_importeunitariom2; " + Environment.NewLine;
         Sql += "UPDATE cotizacionesdetalle SET cotd_descuentom2 = '0'; " + Environment.NewLine;
         Sql += ClassC.FinMy("6-06062024v48");
-        bool R = ClassC.GuardarSpNubeMy(Sql);
-        if (R)
+        bool exito = ClassC.GuardarSpNubeMy(Sql);
+        if (exito)
         {
-            R = ClassC.LlamarSpNubeMy("upmy");
+            exito = ClassC.LlamarSpNubeMy("upmy");
         }
-        return R;
+        return exito;
     }
 
 
@@ -311,12 +311,12 @@ public partial class claseActualizarNube
         Sql += "ALTER TABLE cotizacionesdetalle ADD COLUMN IF NOT EXISTS cotd_descuentounitariom2 VARCHAR(14) AFTER cotd_descuentom2; " + Environment.NewLine;
         Sql += "UPDATE cotizacionesdetalle SET cotd_descuentounitariom2 = '0'; " + Environment.NewLine;
         Sql += ClassC.FinMy("6-06062024v49");
-        bool R = ClassC.GuardarSpNubeMy(Sql);
-        if (R)
+        bool exito = ClassC.GuardarSpNubeMy(Sql);
+        if (exito)
         {
-            R = ClassC.LlamarSpNubeMy("upmy");
+            exito = ClassC.LlamarSpNubeMy("upmy");
         }
-        return R;
+        return exito;
     }
 
 
@@ -331,12 +331,12 @@ public partial class claseActualizarNube
         Sql += "ALTER TABLE cotizacionesdetalle ADD COLUMN IF NOT EXISTS cotd_descuentoimportem2 VARCHAR(14) AFTER cotd_descuentounitariom2; " + Environment.NewLine;
         Sql += "UPDATE cotizacionesdetalle SET cotd_descuentoimportem2 = '0'; " + Environment.NewLine;
         Sql += ClassC.FinMy("6-06062024v50");
-        bool R = ClassC.GuardarSpNubeMy(Sql);
-        if (R)
+        bool exito = ClassC.GuardarSpNubeMy(Sql);
+        if (exito)
         {
-            R = ClassC.LlamarSpNubeMy("upmy");
+            exito = ClassC.LlamarSpNubeMy("upmy");
         }
-        return R;
+        return exito;
     }
 
 
@@ -351,12 +351,12 @@ public partial class claseActualizarNube
         Sql += "ALTER TABLE cotizacionesdetalle ADD COLUMN IF NOT EXISTS cotd_descuentoimporteunitariom2 VARCHAR(14) AFTER cotd_descuentoimportem2; " + Environment.NewLine;
         Sql += "UPDATE cotizacionesdetalle SET cotd_descuentoimporteunitariom2 = '0'; " + Environment.NewLine;
         Sql += ClassC.FinMy("6-06062024v51");
-        bool R = ClassC.GuardarSpNubeMy(Sql);
-        if (R)
+        bool exito = ClassC.GuardarSpNubeMy(Sql);
+        if (exito)
         {
-            R = ClassC.LlamarSpNubeMy("upmy");
+            exito = ClassC.LlamarSpNubeMy("upmy");
         }
-        return R;
+        return exito;
     }
 
 
@@ -370,12 +370,12 @@ public partial class claseActualizarNube
         Sql += "ALTER TABLE cotizacionesdetalle ADD COLUMN IF NOT EXISTS cotd_ivasm2 VARCHAR(14) AFTER cotd_descuentoimporteunitariom2; " + Environment.NewLine;
         Sql += "UPDATE cotizacionesdetalle SET cotd_ivasm2 = '0'; " + Environment.NewLine;
         Sql += ClassC.FinMy("6-06062024v52");
-        bool R = ClassC.GuardarSpNubeMy(Sql);
-        if (R)
+        bool exito = ClassC.GuardarSpNubeMy(Sql);
+        if (exito)
         {
-            R = ClassC.LlamarSpNubeMy("upmy");
+            exito = ClassC.LlamarSpNubeMy("upmy");
         }
-        return R;
+        return exito;
     }
 
 
@@ -389,12 +389,12 @@ public partial class claseActualizarNube
         Sql += "ALTER TABLE cotizacionesdetalle ADD COLUMN IF NOT EXISTS cotd_iepsm2 VARCHAR(14) AFTER cotd_ivasm2; " + Environment.NewLine;
         Sql += "UPDATE cotizacionesdetalle SET cotd_iepsm2 = '0'; " + Environment.NewLine;
         Sql += ClassC.FinMy("6-06062024v53");
-        bool R = ClassC.GuardarSpNubeMy(Sql);
-        if (R)
+        bool exito = ClassC.GuardarSpNubeMy(Sql);
+        if (exito)
         {
-            R = ClassC.LlamarSpNubeMy("upmy");
+            exito = ClassC.LlamarSpNubeMy("upmy");
         }
-        return R;
+        return exito;
     }
 
 
@@ -408,12 +408,12 @@ public partial class claseActualizarNube
         Sql += "ALTER TABLE cotizacionesdetalle ADD COLUMN IF NOT EXISTS cotd_retisrm2 VARCHAR(14) AFTER cotd_iepsm2; " + Environment.NewLine;
         Sql += "UPDATE cotizacionesdetalle SET cotd_retisrm2 = '0'; " + Environment.NewLine;
         Sql += ClassC.FinMy("6-06062024v54");
-        bool R = ClassC.GuardarSpNubeMy(Sql);
-        if (R)
+        bool exito = ClassC.GuardarSpNubeMy(Sql);
+        if (exito)
         {
-            R = ClassC.LlamarSpNubeMy("upmy");
+            exito = ClassC.LlamarSpNubeMy("upmy");
         }
-        return R;
+        return exito;
     }
 
 
@@ -427,12 +427,12 @@ public partial class claseActualizarNube
         Sql += "ALTER TABLE cotizacionesdetalle ADD COLUMN IF NOT EXISTS cotd_retivam2 VARCHAR(14) AFTER cotd_retisrm2; " + Environment.NewLine;
         Sql += "UPDATE cotizacionesdetalle SET cotd_retivam2 = '0'; " + Environment.NewLine;
         Sql += ClassC.FinMy("6-06062024v55");
-        bool R = ClassC.GuardarSpNubeMy(Sql);
-        if (R)
+        bool exito = ClassC.GuardarSpNubeMy(Sql);
+        if (exito)
         {
-            R = ClassC.LlamarSpNubeMy("upmy");
+            exito = ClassC.LlamarSpNubeMy("upmy");
         }
-        return R;
+        return exito;
     }
 
 
@@ -446,12 +446,12 @@ public partial class claseActualizarNube
         Sql += "ALTER TABLE cotizacionesdetalle ADD COLUMN IF NOT EXISTS cotd_retiepm2 VARCHAR(14) AFTER cotd_retivam2; " + Environment.NewLine;
         Sql += "UPDATE cotizacionesdetalle SET cotd_retiepm2 = '0'; " + Environment.NewLine;
         Sql += ClassC.FinMy("6-06062024v56");
-        bool R = ClassC.GuardarSpNubeMy(Sql);
-        if (R)
+        bool exito = ClassC.GuardarSpNubeMy(Sql);
+        if (exito)
         {
-            R = ClassC.LlamarSpNubeMy("upmy");
+            exito = ClassC.LlamarSpNubeMy("upmy");
         }
-        return R;
+        return exito;
     }
 
 
@@ -469,12 +469,12 @@ public partial class claseActualizarNube
         // the meantime.
         Sql += "UPDATE sucursales SET suc_cfdi_servidorcor = ''; " + Environment.NewLine;
         Sql += ClassC.FinMy("6-06062024v57");
-        bool R = ClassC.GuardarSpNubeMy(Sql);
-        if (R)
+        bool exito = ClassC.GuardarSpNubeMy(Sql);
+        if (exito)
         {
-            R = ClassC.LlamarSpNubeMy("upmy");
+            exito = ClassC.LlamarSpNubeMy("upmy");
         }
-        return R;
+        return exito;
     }
 
 
@@ -488,12 +488,12 @@ public partial class claseActualizarNube
         Sql += "ALTER TABLE sucursales ADD COLUMN IF NOT EXISTS suc_cfdi_puertocor VARCHAR(100) AFTER suc_cfdi_servidorcor; " + Environment.NewLine;
         Sql += "UPDATE sucursales SET suc_cfdi_puertocor = '1'; " + Environment.NewLine;
         Sql += ClassC.FinMy("6-06062024v58");
-        bool R = ClassC.GuardarSpNubeMy(Sql);
-        if (R)
+        bool exito = ClassC.GuardarSpNubeMy(Sql);
+        if (exito)
         {
-            R = ClassC.LlamarSpNubeMy("upmy");
+            exito = ClassC.LlamarSpNubeMy("upmy");
         }
-        return R;
+        return exito;
     }
 
 
@@ -508,12 +508,12 @@ public partial class claseActualizarNube
         Sql += "ALTER TABLE sucursales ADD COLUMN IF NOT EXISTS suc_cfdi_cuentacor VARCHAR(500) AFTER suc_cfdi_puertocor; " + Environment.NewLine;
         Sql += "UPDATE sucursales SET suc_cfdi_cuentacor = ''; " + Environment.NewLine;
         Sql += ClassC.FinMy("6-06062024v59");
-        bool R = ClassC.GuardarSpNubeMy(Sql);
-        if (R)
+        bool exito = ClassC.GuardarSpNubeMy(Sql);
+        if (exito)
         {
-            R = ClassC.LlamarSpNubeMy("upmy");
+            exito = ClassC.LlamarSpNubeMy("upmy");
         }
-        return R;
+        return exito;
     }
 
 
@@ -528,12 +528,12 @@ public partial class claseActualizarNube
         Sql += "ALTER TABLE sucursales ADD COLUMN IF NOT EXISTS suc_cfdi_passcor VARCHAR(500) AFTER suc_cfdi_cuentacor; " + Environment.NewLine;
         Sql += "UPDATE sucursales SET suc_cfdi_passcor = ''; " + Environment.NewLine;
         Sql += ClassC.FinMy("6-06062024v60");
-        bool R = ClassC.GuardarSpNubeMy(Sql);
-        if (R)
+        bool exito = ClassC.GuardarSpNubeMy(Sql);
+        if (exito)
         {
-            R = ClassC.LlamarSpNubeMy("upmy");
+            exito = ClassC.LlamarSpNubeMy("upmy");
         }
-        return R;
+        return exito;
     }
 
 
@@ -548,12 +548,12 @@ public partial class claseActualizarNube
         Sql += "ALTER TABLE sucursales ADD COLUMN IF NOT EXISTS suc_cfdi_sslcor TINYINT AFTER suc_cfdi_passcor; " + Environment.NewLine;
         Sql += "UPDATE sucursales SET suc_cfdi_sslcor = 0; " + Environment.NewLine;
         Sql += ClassC.FinMy("6-06062024v61");
-        bool R = ClassC.GuardarSpNubeMy(Sql);
-        if (R)
+        bool exito = ClassC.GuardarSpNubeMy(Sql);
+        if (exito)
         {
-            R = ClassC.LlamarSpNubeMy("upmy");
+            exito = ClassC.LlamarSpNubeMy("upmy");
         }
-        return R;
+        return exito;
     }
 
 
@@ -567,12 +567,12 @@ public partial class claseActualizarNube
         Sql += "ALTER TABLE sucursales ADD COLUMN IF NOT EXISTS suc_cfdi_autenticacioncor TINYINT AFTER suc_cfdi_sslcor; " + Environment.NewLine;
         Sql += "UPDATE sucursales SET suc_cfdi_autenticacioncor = 0; " + Environment.NewLine;
         Sql += ClassC.FinMy("6-06062024v62");
-        bool R = ClassC.GuardarSpNubeMy(Sql);
-        if (R)
+        bool exito = ClassC.GuardarSpNubeMy(Sql);
+        if (exito)
         {
-            R = ClassC.LlamarSpNubeMy("upmy");
+            exito = ClassC.LlamarSpNubeMy("upmy");
         }
-        return R;
+        return exito;
     }
 
 
@@ -587,12 +587,12 @@ public partial class claseActualizarNube
         Sql += "ALTER TABLE sucursales ADD COLUMN IF NOT EXISTS suc_cot_servidorcor VARCHAR(200) AFTER suc_cfdi_autenticacioncor; " + Environment.NewLine;
         Sql += "UPDATE sucursales SET suc_cot_servidorcor = ''; " + Environment.NewLine;
         Sql += ClassC.FinMy("6-06062024v63");
-        bool R = ClassC.GuardarSpNubeMy(Sql);
-        if (R)
+        bool exito = ClassC.GuardarSpNubeMy(Sql);
+        if (exito)
         {
-            R = ClassC.LlamarSpNubeMy("upmy");
+            exito = ClassC.LlamarSpNubeMy("upmy");
         }
-        return R;
+        return exito;
     }
 
 
@@ -606,12 +606,12 @@ public partial class claseActualizarNube
         Sql += "ALTER TABLE sucursales ADD COLUMN IF NOT EXISTS suc_cot_puertocor VARCHAR(100) AFTER suc_cot_servidorcor; " + Environment.NewLine;
         Sql += "UPDATE sucursales SET suc_cot_puertocor = '1'; " + Environment.NewLine;
         Sql += ClassC.FinMy("6-06062024v64");
-        bool R = ClassC.GuardarSpNubeMy(Sql);
-        if (R)
+        bool exito = ClassC.GuardarSpNubeMy(Sql);
+        if (exito)
         {
-            R = ClassC.LlamarSpNubeMy("upmy");
+            exito = ClassC.LlamarSpNubeMy("upmy");
         }
-        return R;
+        return exito;
     }
 
 
@@ -625,12 +625,12 @@ public partial class claseActualizarNube
         Sql += "ALTER TABLE sucursales ADD COLUMN IF NOT EXISTS suc_cot_cuentacor VARCHAR(500) AFTER suc_cot_puertocor; " + Environment.NewLine;
         Sql += "UPDATE sucursales SET suc_cot_cuentacor = ''; " + Environment.NewLine;
         Sql += ClassC.FinMy("6-06062024v65");
-        bool R = ClassC.GuardarSpNubeMy(Sql);
-        if (R)
+        bool exito = ClassC.GuardarSpNubeMy(Sql);
+        if (exito)
         {
-            R = ClassC.LlamarSpNubeMy("upmy");
+            exito = ClassC.LlamarSpNubeMy("upmy");
         }
-        return R;
+        return exito;
     }
 
 
@@ -645,12 +645,12 @@ public partial class claseActualizarNube
         Sql += "ALTER TABLE sucursales ADD COLUMN IF NOT EXISTS suc_cot_passcor VARCHAR(500) AFTER suc_cot_cuentacor; " + Environment.NewLine;
         Sql += "UPDATE sucursales SET suc_cot_passcor = ''; " + Environment.NewLine;
         Sql += ClassC.FinMy("6-06062024v66");
-        bool R = ClassC.GuardarSpNubeMy(Sql);
-        if (R)
+        bool exito = ClassC.GuardarSpNubeMy(Sql);
+        if (exito)
         {
-            R = ClassC.LlamarSpNubeMy("upmy");
+            exito = ClassC.LlamarSpNubeMy("upmy");
         }
-        return R;
+        return exito;
     }
 
 
@@ -664,12 +664,12 @@ public partial class claseActualizarNube
         Sql += "ALTER TABLE sucursales ADD COLUMN IF NOT EXISTS suc_cot_sslcor TINYINT AFTER suc_cot_passcor; " + Environment.NewLine;
         Sql += "UPDATE sucursales SET suc_cot_sslcor = 0; " + Environment.NewLine;
         Sql += ClassC.FinMy("6-06062024v67");
-        bool R = ClassC.GuardarSpNubeMy(Sql);
-        if (R)
+        bool exito = ClassC.GuardarSpNubeMy(Sql);
+        if (exito)
         {
-            R = ClassC.LlamarSpNubeMy("upmy");
+            exito = ClassC.LlamarSpNubeMy("upmy");
         }
-        return R;
+        return exito;
     }
 
 
@@ -683,12 +683,12 @@ public partial class claseActualizarNube
         Sql += "ALTER TABLE sucursales ADD COLUMN IF NOT EXISTS suc_cot_autenticacioncor TINYINT AFTER suc_cot_sslcor; " + Environment.NewLine;
         Sql += "UPDATE sucursales SET suc_cot_autenticacioncor = 0; " + Environment.NewLine;
         Sql += ClassC.FinMy("6-09062024");
-        bool R = ClassC.GuardarSpNubeMy(Sql);
-        if (R)
+        bool exito = ClassC.GuardarSpNubeMy(Sql);
+        if (exito)
         {
-            R = ClassC.LlamarSpNubeMy("upmy");
+            exito = ClassC.LlamarSpNubeMy("upmy");
         }
-        return R;
+        return exito;
     }
     /// <summary>
     /// The SQL Server steps drop "upsql" first, and nothing is built or run if the drop reports
@@ -697,8 +697,8 @@ public partial class claseActualizarNube
     public bool GuardarSql6_09062024v1()
     {
         string Sql = "";
-        bool R = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
-        if (R)
+        bool exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
+        if (exito)
         {
             Sql = ClassC.InicioSql("upsql");
             // The table is dropped whenever it exists, so running this step again discards every
@@ -745,13 +745,13 @@ public partial class claseActualizarNube
             // The inserts are part of the procedure body, so they run only when LlamarSpNube runs
             // it.
             Sql += ClassC.FinSql("6-09062024v1");
-            R = ClassC.GuardarSpNube(Sql);
-            if (R)
+            exito = ClassC.GuardarSpNube(Sql);
+            if (exito)
             {
-                R = ClassC.LlamarSpNube("upsql");
+                exito = ClassC.LlamarSpNube("upsql");
             }
         }
-        return R;
+        return exito;
     }
 
 
@@ -762,8 +762,8 @@ public partial class claseActualizarNube
     public bool GuardarSql6_09062024v2()
     {
         string Sql = "";
-        bool R = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
-        if (R)
+        bool exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
+        if (exito)
         {
             Sql = ClassC.InicioSql("upsql");
             Sql += "IF NOT EXISTS ";
@@ -778,13 +778,13 @@ public partial class claseActualizarNube
             // The line break separates END from the footer that FinSql appends.
             Sql += "END " + Environment.NewLine;
             Sql += ClassC.FinSql("6-09062024v2");
-            R = ClassC.GuardarSpNube(Sql);
-            if (R)
+            exito = ClassC.GuardarSpNube(Sql);
+            if (exito)
             {
-                R = ClassC.LlamarSpNube("upsql");
+                exito = ClassC.LlamarSpNube("upsql");
             }
         }
-        return R;
+        return exito;
     }
 
     /// <summary>
@@ -794,8 +794,8 @@ public partial class claseActualizarNube
     public bool GuardarSql6_09062024v3()
     {
         string Sql = "";
-        bool R = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
-        if (R)
+        bool exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
+        if (exito)
         {
             Sql = ClassC.InicioSql("upsql");
             Sql += "IF NOT EXISTS ";
@@ -807,13 +807,13 @@ public partial class claseActualizarNube
             Sql += "    ALTER TABLE cortesz ADD corz_totalrecibosr DECIMAL(12,2) NULL DEFAULT 0 WITH VALUES; ";
             Sql += "END " + Environment.NewLine;
             Sql += ClassC.FinSql("6-09062024v3");
-            R = ClassC.GuardarSpNube(Sql);
-            if (R)
+            exito = ClassC.GuardarSpNube(Sql);
+            if (exito)
             {
-                R = ClassC.LlamarSpNube("upsql");
+                exito = ClassC.LlamarSpNube("upsql");
             }
         }
-        return R;
+        return exito;
     }
 
     /// <summary>
@@ -822,8 +822,8 @@ public partial class claseActualizarNube
     public bool GuardarSql6_09062024v4()
     {
         string Sql = "";
-        bool R = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
-        if (R)
+        bool exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
+        if (exito)
         {
             Sql = ClassC.InicioSql("upsql");
             Sql += "IF NOT EXISTS ";
@@ -835,13 +835,13 @@ public partial class claseActualizarNube
             Sql += "    ALTER TABLE cortesz ADD corz_totalartc DECIMAL(12,2) NULL DEFAULT 0 WITH VALUES; ";
             Sql += "END " + Environment.NewLine;
             Sql += ClassC.FinSql("6-09062024v4");
-            R = ClassC.GuardarSpNube(Sql);
-            if (R)
+            exito = ClassC.GuardarSpNube(Sql);
+            if (exito)
             {
-                R = ClassC.LlamarSpNube("upsql");
+                exito = ClassC.LlamarSpNube("upsql");
             }
         }
-        return R;
+        return exito;
     }
 
     /// <summary>
@@ -850,8 +850,8 @@ public partial class claseActualizarNube
     public bool GuardarSql6_09062024v5()
     {
         string Sql = "";
-        bool R = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
-        if (R)
+        bool exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
+        if (exito)
         {
             Sql = ClassC.InicioSql("upsql");
             Sql += "IF NOT EXISTS ";
@@ -863,13 +863,13 @@ public partial class claseActualizarNube
             Sql += "    ALTER TABLE cortesz ADD corz_totalartr DECIMAL(12,2) NULL DEFAULT 0 WITH VALUES; ";
             Sql += "END " + Environment.NewLine;
             Sql += ClassC.FinSql("6-09062024v5");
-            R = ClassC.GuardarSpNube(Sql);
-            if (R)
+            exito = ClassC.GuardarSpNube(Sql);
+            if (exito)
             {
-                R = ClassC.LlamarSpNube("upsql");
+                exito = ClassC.LlamarSpNube("upsql");
             }
         }
-        return R;
+        return exito;
     }
 
 
@@ -880,8 +880,8 @@ public partial class claseActualizarNube
     public bool GuardarSql6_09062024v6()
     {
         string Sql = "";
-        bool R = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
-        if (R)
+        bool exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
+        if (exito)
         {
             Sql = ClassC.InicioSql("upsql");
             Sql += "IF NOT EXISTS ";
@@ -893,13 +893,13 @@ public partial class claseActualizarNube
             Sql += "    ALTER TABLE cortesx ADD corx_totalrecibosc DECIMAL(12,2) NULL DEFAULT 0 WITH VALUES; ";
             Sql += "END " + Environment.NewLine;
             Sql += ClassC.FinSql("6-09062024v6");
-            R = ClassC.GuardarSpNube(Sql);
-            if (R)
+            exito = ClassC.GuardarSpNube(Sql);
+            if (exito)
             {
-                R = ClassC.LlamarSpNube("upsql");
+                exito = ClassC.LlamarSpNube("upsql");
             }
         }
-        return R;
+        return exito;
     }
 
     /// <summary>
@@ -908,8 +908,8 @@ public partial class claseActualizarNube
     public bool GuardarSql6_09062024v7()
     {
         string Sql = "";
-        bool R = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
-        if (R)
+        bool exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
+        if (exito)
         {
             Sql = ClassC.InicioSql("upsql");
             Sql += "IF NOT EXISTS ";
@@ -921,13 +921,13 @@ public partial class claseActualizarNube
             Sql += "    ALTER TABLE cortesx ADD corx_totalrecibosr DECIMAL(12,2) NULL DEFAULT 0 WITH VALUES; ";
             Sql += "END " + Environment.NewLine;
             Sql += ClassC.FinSql("6-09062024v7");
-            R = ClassC.GuardarSpNube(Sql);
-            if (R)
+            exito = ClassC.GuardarSpNube(Sql);
+            if (exito)
             {
-                R = ClassC.LlamarSpNube("upsql");
+                exito = ClassC.LlamarSpNube("upsql");
             }
         }
-        return R;
+        return exito;
     }
 
     /// <summary>
@@ -936,8 +936,8 @@ public partial class claseActualizarNube
     public bool GuardarSql6_09062024v8()
     {
         string Sql = "";
-        bool R = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
-        if (R)
+        bool exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
+        if (exito)
         {
             Sql = ClassC.InicioSql("upsql");
             Sql += "IF NOT EXISTS ";
@@ -949,13 +949,13 @@ public partial class claseActualizarNube
             Sql += "    ALTER TABLE cortesx ADD corx_totalartc DECIMAL(12,2) NULL DEFAULT 0 WITH VALUES; ";
             Sql += "END " + Environment.NewLine;
             Sql += ClassC.FinSql("6-09062024v8");
-            R = ClassC.GuardarSpNube(Sql);
-            if (R)
+            exito = ClassC.GuardarSpNube(Sql);
+            if (exito)
             {
-                R = ClassC.LlamarSpNube("upsql");
+                exito = ClassC.LlamarSpNube("upsql");
             }
         }
-        return R;
+        return exito;
     }
 
 }

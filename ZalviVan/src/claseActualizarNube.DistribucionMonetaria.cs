@@ -19,10 +19,10 @@ namespace ZalviVan
         public bool GuardarSql8_06062026()
         {
             ////////nubeSQL
-            bool vb = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
+            bool exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
             // Stop here if the drop failed, because storing a procedure under a name that still
             // exists would not replace the old body.
-            if (!vb) { return false; }
+            if (!exito) { return false; }
 
             System.Text.StringBuilder psb = new System.Text.StringBuilder();
          
@@ -63,17 +63,17 @@ namespace ZalviVan
             psb.Append(ClassC.FinSql("8-06062026"));
 
 
-            vb = ClassC.GuardarSpNube(psb.ToString());
-            if (!vb) { return false; }
+            exito = ClassC.GuardarSpNube(psb.ToString());
+            if (!exito) { return false; }
 
-            vb = ClassC.LlamarSpNube("upsql");
-            if (!vb) { return false; }
+            exito = ClassC.LlamarSpNube("upsql");
+            if (!exito) { return false; }
 
 
 
-            // Every failure has already returned false, so this point is only reached with vb
+            // Every failure has already returned false, so this point is only reached with exito
             // true.
-            return vb;
+            return exito;
 
 
         }
@@ -108,23 +108,23 @@ namespace ZalviVan
 
             // Storing comes before calling, and the call is skipped if storing failed, so a stale
             // upmy body is never run in its place.
-            bool vb = ClassC.GuardarSpNubeMy(psb.ToString());
-            if (!vb) { return false; }
+            bool exito = ClassC.GuardarSpNubeMy(psb.ToString());
+            if (!exito) { return false; }
 
-            vb = ClassC.LlamarSpNubeMy("upmy");
-            if (!vb) { return false; }
+            exito = ClassC.LlamarSpNubeMy("upmy");
+            if (!exito) { return false; }
 
 
 
-            return vb;
+            return exito;
 
         }
 
         public bool GuardarSql8_07062026()
         {
             ////////nubeSQL
-            bool vb = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
-            if (!vb) { return false; }
+            bool exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
+            if (!exito) { return false; }
 
             System.Text.StringBuilder psb = new System.Text.StringBuilder();
          
@@ -146,15 +146,15 @@ namespace ZalviVan
             psb.Append(ClassC.FinSql("8-07062026"));
 
 
-            vb = ClassC.GuardarSpNube(psb.ToString());
-            if (!vb) { return false; }
+            exito = ClassC.GuardarSpNube(psb.ToString());
+            if (!exito) { return false; }
 
-            vb = ClassC.LlamarSpNube("upsql");
-            if (!vb) { return false; }
+            exito = ClassC.LlamarSpNube("upsql");
+            if (!exito) { return false; }
 
 
 
-            return vb;
+            return exito;
 
 
         }
@@ -178,15 +178,15 @@ namespace ZalviVan
        
 
 
-            bool vb = ClassC.GuardarSpNubeMy(psb.ToString());
-            if (!vb) { return false; }
+            bool exito = ClassC.GuardarSpNubeMy(psb.ToString());
+            if (!exito) { return false; }
 
-            vb = ClassC.LlamarSpNubeMy("upmy");
-            if (!vb) { return false; }
+            exito = ClassC.LlamarSpNubeMy("upmy");
+            if (!exito) { return false; }
 
 
 
-            return vb;
+            return exito;
 
         }
         /// <summary>
@@ -197,8 +197,8 @@ namespace ZalviVan
         public bool GuardarSql8_01072026()
         {
             ////////nubeSQL
-            bool vb = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
-            if (!vb) { return false; }
+            bool exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
+            if (!exito) { return false; }
 
             System.Text.StringBuilder psb = new System.Text.StringBuilder();
 
@@ -208,15 +208,15 @@ namespace ZalviVan
             psb.Append(ClassC.FinSql("8-01072026"));
 
 
-            vb = ClassC.GuardarSpNube(psb.ToString());
-            if (!vb) { return false; }
+            exito = ClassC.GuardarSpNube(psb.ToString());
+            if (!exito) { return false; }
 
-            vb = ClassC.LlamarSpNube("upsql");
-            if (!vb) { return false; }
+            exito = ClassC.LlamarSpNube("upsql");
+            if (!exito) { return false; }
 
 
 
-            return vb;
+            return exito;
 
 
         }
@@ -237,22 +237,22 @@ namespace ZalviVan
 
 
 
-            bool vb = ClassC.GuardarSpNubeMy(psb.ToString());
-            if (!vb) { return false; }
+            bool exito = ClassC.GuardarSpNubeMy(psb.ToString());
+            if (!exito) { return false; }
 
-            vb = ClassC.LlamarSpNubeMy("upmy");
-            if (!vb) { return false; }
+            exito = ClassC.LlamarSpNubeMy("upmy");
+            if (!exito) { return false; }
 
 
 
-            return vb;
+            return exito;
 
         }
         public bool GuardarSql8_02072026()
         {
             ////////nubeSQL
-            bool vb = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
-            if (!vb) { return false; }
+            bool exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
+            if (!exito) { return false; }
 
             System.Text.StringBuilder psb = new System.Text.StringBuilder();
 
@@ -334,15 +334,15 @@ namespace ZalviVan
             psb.Append(ClassC.FinSql("8-02072026"));
 
 
-            vb = ClassC.GuardarSpNube(psb.ToString());
-            if (!vb) { return false; }
+            exito = ClassC.GuardarSpNube(psb.ToString());
+            if (!exito) { return false; }
 
-            vb = ClassC.LlamarSpNube("upsql");
-            if (!vb) { return false; }
+            exito = ClassC.LlamarSpNube("upsql");
+            if (!exito) { return false; }
 
 
 
-            return vb;
+            return exito;
 
 
         }
@@ -427,23 +427,23 @@ namespace ZalviVan
 
 
 
-            bool vb = ClassC.GuardarSpNubeMy(psb.ToString());
-            if (!vb) { return false; }
+            bool exito = ClassC.GuardarSpNubeMy(psb.ToString());
+            if (!exito) { return false; }
 
-            vb = ClassC.LlamarSpNubeMy("upmy");
-            if (!vb) { return false; }
+            exito = ClassC.LlamarSpNubeMy("upmy");
+            if (!exito) { return false; }
 
 
 
-            return vb;
+            return exito;
 
         }
 
         public bool GuardarSql8_03072026()
         {
             ////////nubeSQL
-            bool vb = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
-            if (!vb) { return false; }
+            bool exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
+            if (!exito) { return false; }
 
             System.Text.StringBuilder psb = new System.Text.StringBuilder();
 
@@ -483,15 +483,15 @@ namespace ZalviVan
             psb.Append(ClassC.FinSql("8-03072026"));
 
 
-            vb = ClassC.GuardarSpNube(psb.ToString());
-            if (!vb) { return false; }
+            exito = ClassC.GuardarSpNube(psb.ToString());
+            if (!exito) { return false; }
 
-            vb = ClassC.LlamarSpNube("upsql");
-            if (!vb) { return false; }
+            exito = ClassC.LlamarSpNube("upsql");
+            if (!exito) { return false; }
 
 
 
-            return vb;
+            return exito;
 
 
         }
@@ -521,22 +521,22 @@ namespace ZalviVan
        
 
 
-            bool vb = ClassC.GuardarSpNubeMy(psb.ToString());
-            if (!vb) { return false; }
+            bool exito = ClassC.GuardarSpNubeMy(psb.ToString());
+            if (!exito) { return false; }
 
-            vb = ClassC.LlamarSpNubeMy("upmy");
-            if (!vb) { return false; }
+            exito = ClassC.LlamarSpNubeMy("upmy");
+            if (!exito) { return false; }
 
 
 
-            return vb;
+            return exito;
 
         }
         public bool GuardarSql8_04072026()
         {
             ////////nubeSQL
-            bool vb = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
-            if (!vb) { return false; }
+            bool exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
+            if (!exito) { return false; }
 
             System.Text.StringBuilder psb = new System.Text.StringBuilder();
           
@@ -574,15 +574,15 @@ namespace ZalviVan
             psb.Append(ClassC.FinSql("8-04072026"));
 
 
-            vb = ClassC.GuardarSpNube(psb.ToString());
-            if (!vb) { return false; }
+            exito = ClassC.GuardarSpNube(psb.ToString());
+            if (!exito) { return false; }
 
-            vb = ClassC.LlamarSpNube("upsql");
-            if (!vb) { return false; }
+            exito = ClassC.LlamarSpNube("upsql");
+            if (!exito) { return false; }
 
 
 
-            return vb;
+            return exito;
 
 
         }
@@ -622,22 +622,22 @@ namespace ZalviVan
        
 
 
-            bool vb = ClassC.GuardarSpNubeMy(psb.ToString());
-            if (!vb) { return false; }
+            bool exito = ClassC.GuardarSpNubeMy(psb.ToString());
+            if (!exito) { return false; }
 
-            vb = ClassC.LlamarSpNubeMy("upmy");
-            if (!vb) { return false; }
+            exito = ClassC.LlamarSpNubeMy("upmy");
+            if (!exito) { return false; }
 
 
 
-            return vb;
+            return exito;
 
         }
         public bool GuardarSql8_05072026()
         {
             ////////nubeSQL
-            bool vb = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
-            if (!vb) { return false; }
+            bool exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
+            if (!exito) { return false; }
 
             System.Text.StringBuilder psb = new System.Text.StringBuilder();
           
@@ -659,15 +659,15 @@ namespace ZalviVan
             psb.Append(ClassC.FinSql("8-05072026"));
 
 
-            vb = ClassC.GuardarSpNube(psb.ToString());
-            if (!vb) { return false; }
+            exito = ClassC.GuardarSpNube(psb.ToString());
+            if (!exito) { return false; }
 
-            vb = ClassC.LlamarSpNube("upsql");
-            if (!vb) { return false; }
+            exito = ClassC.LlamarSpNube("upsql");
+            if (!exito) { return false; }
 
 
 
-            return vb;
+            return exito;
 
 
         }
@@ -689,15 +689,15 @@ namespace ZalviVan
        
 
 
-            bool vb = ClassC.GuardarSpNubeMy(psb.ToString());
-            if (!vb) { return false; }
+            bool exito = ClassC.GuardarSpNubeMy(psb.ToString());
+            if (!exito) { return false; }
 
-            vb = ClassC.LlamarSpNubeMy("upmy");
-            if (!vb) { return false; }
+            exito = ClassC.LlamarSpNubeMy("upmy");
+            if (!exito) { return false; }
 
 
 
-            return vb;
+            return exito;
 
         }
         /// <summary>
@@ -707,8 +707,8 @@ namespace ZalviVan
         public bool GuardarSql8_06072026()
         {
             ////////nubeSQL
-            bool vb = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
-            if (!vb) { return false; }
+            bool exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
+            if (!exito) { return false; }
 
             System.Text.StringBuilder psb = new System.Text.StringBuilder();
 
@@ -718,15 +718,15 @@ namespace ZalviVan
             psb.Append(ClassC.FinSql("8-06072026"));
 
 
-            vb = ClassC.GuardarSpNube(psb.ToString());
-            if (!vb) { return false; }
+            exito = ClassC.GuardarSpNube(psb.ToString());
+            if (!exito) { return false; }
 
-            vb = ClassC.LlamarSpNube("upsql");
-            if (!vb) { return false; }
+            exito = ClassC.LlamarSpNube("upsql");
+            if (!exito) { return false; }
 
 
 
-            return vb;
+            return exito;
 
 
         }
@@ -746,22 +746,22 @@ namespace ZalviVan
 
 
 
-            bool vb = ClassC.GuardarSpNubeMy(psb.ToString());
-            if (!vb) { return false; }
+            bool exito = ClassC.GuardarSpNubeMy(psb.ToString());
+            if (!exito) { return false; }
 
-            vb = ClassC.LlamarSpNubeMy("upmy");
-            if (!vb) { return false; }
+            exito = ClassC.LlamarSpNubeMy("upmy");
+            if (!exito) { return false; }
 
 
 
-            return vb;
+            return exito;
 
         }
         public bool GuardarSql8_07072026()
         {
             ////////nubeSQL
-            bool vb = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
-            if (!vb) { return false; }
+            bool exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
+            if (!exito) { return false; }
 
             System.Text.StringBuilder psb = new System.Text.StringBuilder();
 
@@ -833,15 +833,15 @@ namespace ZalviVan
             psb.Append(ClassC.FinSql("8-07072026"));
 
 
-            vb = ClassC.GuardarSpNube(psb.ToString());
-            if (!vb) { return false; }
+            exito = ClassC.GuardarSpNube(psb.ToString());
+            if (!exito) { return false; }
 
-            vb = ClassC.LlamarSpNube("upsql");
-            if (!vb) { return false; }
+            exito = ClassC.LlamarSpNube("upsql");
+            if (!exito) { return false; }
 
 
 
-            return vb;
+            return exito;
 
 
         }
@@ -918,15 +918,15 @@ namespace ZalviVan
        
 
 
-            bool vb = ClassC.GuardarSpNubeMy(psb.ToString());
-            if (!vb) { return false; }
+            bool exito = ClassC.GuardarSpNubeMy(psb.ToString());
+            if (!exito) { return false; }
 
-            vb = ClassC.LlamarSpNubeMy("upmy");
-            if (!vb) { return false; }
+            exito = ClassC.LlamarSpNubeMy("upmy");
+            if (!exito) { return false; }
 
 
 
-            return vb;
+            return exito;
 
         }
 

@@ -146,12 +146,12 @@ namespace ZalviVan
             Cadena = Cadena + ClassC.FinMy("4-15022022");
             // The procedure is only called if it was stored. A failed save returns false without
             // running anything.
-            bool Ex = ClassC.GuardarSpNubeMy(Cadena);
-            if (Ex)
+            bool exito = ClassC.GuardarSpNubeMy(Cadena);
+            if (exito)
             {
-                Ex = ClassC.LlamarSpNubeMy("upmy");
+                exito = ClassC.LlamarSpNubeMy("upmy");
             }
-            return Ex;
+            return exito;
         }
 
 
@@ -164,9 +164,9 @@ namespace ZalviVan
         {
             // Any previous "upsql" is dropped first, so that saving under the same name doesn't
             // collide. If this drop fails, no script is built and the method returns false.
-            bool Ex = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
+            bool exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
 
-            if (Ex)
+            if (exito)
             {
                 string Cadena = ClassC.InicioSql("upsql");
                 // FACTURA GLOBAL
@@ -370,16 +370,16 @@ namespace ZalviVan
                 // FinSql closes the body that InicioSql opened. Nothing may be appended after this
                 // line before the script is saved.
                 Cadena = Cadena + ClassC.FinSql("4-22022022");
-                Ex = ClassC.GuardarSpNube(Cadena);
-                if (Ex)
+                exito = ClassC.GuardarSpNube(Cadena);
+                if (exito)
                 {
                     // The procedure is called only after it was stored. The result of the call
                     // becomes the method's return value.
-                    Ex = ClassC.LlamarSpNube("upsql");
+                    exito = ClassC.LlamarSpNube("upsql");
                 }
             }
 
-            return Ex;
+            return exito;
         }
 
 

@@ -198,14 +198,14 @@ namespace ZalviVan
 
             // Storing and running are two separate server calls. If the store fails, nothing is
             // run and the database is left untouched.
-            bool Cambio = ClassC.GuardarSpNubeMy(Script);
-            if (Cambio) {
+            bool exito = ClassC.GuardarSpNubeMy(Script);
+            if (exito) {
                 // The result of the run replaces the result of the store, so true means the script
                 // was both stored and run without a reported failure.
-                Cambio = ClassC.LlamarSpNubeMy("upmy");
+                exito = ClassC.LlamarSpNubeMy("upmy");
             }
 
-            return Cambio;
+            return exito;
         }
 
     }

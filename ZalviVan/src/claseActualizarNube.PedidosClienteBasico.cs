@@ -24,7 +24,7 @@ namespace ZalviVan
         {
             // Nothing is saved or run if the drop fails, so an older upsql body is never called by
             // mistake.
-            bool vb = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;"); if (!vb) { return vb; }
+            bool exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;"); if (!exito) { return exito; }
             string ts = "";
             ts = ClassC.InicioSql("upsql");
 
@@ -79,11 +79,11 @@ namespace ZalviVan
             ts = ts + ClassC.FinSql("4-09122022");
             // The procedure is only called after it has been saved, and the result of the call is
             // what this method reports.
-            vb = ClassC.GuardarSpNube(ts); if (!vb) { return vb; }
+            exito = ClassC.GuardarSpNube(ts); if (!exito) { return exito; }
 
-            vb = ClassC.LlamarSpNube("upsql");
+            exito = ClassC.LlamarSpNube("upsql");
 
-            return vb;
+            return exito;
         }
 
         /// <summary>
@@ -144,7 +144,7 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarSql4_16122022()
         {
-            bool vb = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;"); if (!vb) { return vb; }
+            bool exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;"); if (!exito) { return exito; }
             string ts = "";
             ts = ClassC.InicioSql("upsql");
 
@@ -219,11 +219,11 @@ namespace ZalviVan
             ts = ts + "CREATE NONCLUSTERED INDEX artr_fecha ON articulosremovidosrecibos(artr_fecha); " + Environment.NewLine;
 
             ts = ts + ClassC.FinSql("4-16122022");
-            vb = ClassC.GuardarSpNube(ts); if (!vb) { return vb; }
+            exito = ClassC.GuardarSpNube(ts); if (!exito) { return exito; }
 
-            vb = ClassC.LlamarSpNube("upsql");
+            exito = ClassC.LlamarSpNube("upsql");
 
-            return vb;
+            return exito;
         }
 
         /// <summary>
@@ -292,7 +292,7 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarSql4_25122022()
         {
-            bool vb = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;"); if (!vb) { return vb; }
+            bool exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;"); if (!exito) { return exito; }
             string ts = "";
             ts = ClassC.InicioSql("upsql");
 
@@ -316,11 +316,11 @@ namespace ZalviVan
             ts = ts + "END " + Environment.NewLine;
 
             ts = ts + ClassC.FinSql("4-25122022");
-            vb = ClassC.GuardarSpNube(ts); if (!vb) { return vb; }
+            exito = ClassC.GuardarSpNube(ts); if (!exito) { return exito; }
 
-            vb = ClassC.LlamarSpNube("upsql");
+            exito = ClassC.LlamarSpNube("upsql");
 
-            return vb;
+            return exito;
         }
 
         /// <summary>
@@ -354,7 +354,7 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarSql4_27122022()
         {
-            bool vb = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;"); if (!vb) { return vb; }
+            bool exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;"); if (!exito) { return exito; }
             string ts = "";
             ts = ClassC.InicioSql("upsql");
 
@@ -384,11 +384,11 @@ namespace ZalviVan
             ts = ts + "CREATE NONCLUSTERED INDEX ped_idticket ON ticketspedimentos(ped_idticket,ped_idsucursal,ped_idterminal,ped_idtemp); " + Environment.NewLine;
 
             ts = ts + ClassC.FinSql("4-27122022");
-            vb = ClassC.GuardarSpNube(ts); if (!vb) { return vb; }
+            exito = ClassC.GuardarSpNube(ts); if (!exito) { return exito; }
 
-            vb = ClassC.LlamarSpNube("upsql");
+            exito = ClassC.LlamarSpNube("upsql");
 
-            return vb;
+            return exito;
         }
 
         /// <summary>
@@ -428,16 +428,16 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarSql5_01012023()
         {
-            bool vb = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;"); if (!vb) { return vb; }
+            bool exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;"); if (!exito) { return exito; }
             string ts = "";
             ts = ClassC.InicioSql("upsql");
 
             ts = ts + ClassC.FinSql("5-01012023");
-            vb = ClassC.GuardarSpNube(ts); if (!vb) { return vb; }
+            exito = ClassC.GuardarSpNube(ts); if (!exito) { return exito; }
 
-            vb = ClassC.LlamarSpNube("upsql");
+            exito = ClassC.LlamarSpNube("upsql");
 
-            return vb;
+            return exito;
         }
 
         /// <summary>
@@ -464,7 +464,7 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarSql5_12022023()
         {
-            bool vb = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;"); if (!vb) { return vb; }
+            bool exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;"); if (!exito) { return exito; }
             string ts = "";
             ts = ClassC.InicioSql("upsql");
 
@@ -525,11 +525,11 @@ namespace ZalviVan
             ts += "CREATE NONCLUSTERED INDEX pcbd_idpedido ON pedidosctebasicodetalle(pcbd_idpedido,pcbd_idsucursal); " + Environment.NewLine;
 
             ts = ts + ClassC.FinSql("5-12022023");
-            vb = ClassC.GuardarSpNube(ts); if (!vb) { return vb; }
+            exito = ClassC.GuardarSpNube(ts); if (!exito) { return exito; }
 
-            vb = ClassC.LlamarSpNube("upsql");
+            exito = ClassC.LlamarSpNube("upsql");
 
-            return vb;
+            return exito;
         }
 
         /// <summary>
@@ -592,7 +592,7 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarSql5_13022023()
         {
-            bool vb = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;"); if (!vb) { return vb; }
+            bool exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;"); if (!exito) { return exito; }
             string ts = "";
             ts = ClassC.InicioSql("upsql");
 
@@ -614,11 +614,11 @@ namespace ZalviVan
             ts += "END " + Environment.NewLine;
 
             ts = ts + ClassC.FinSql("5-13022023");
-            vb = ClassC.GuardarSpNube(ts); if (!vb) { return vb; }
+            exito = ClassC.GuardarSpNube(ts); if (!exito) { return exito; }
 
-            vb = ClassC.LlamarSpNube("upsql");
+            exito = ClassC.LlamarSpNube("upsql");
 
-            return vb;
+            return exito;
         }
 
         /// <summary>
@@ -653,7 +653,7 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarSql5_19022023()
         {
-            bool vb = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;"); if (!vb) { return vb; }
+            bool exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;"); if (!exito) { return exito; }
             string ts = "";
             ts = ClassC.InicioSql("upsql");
 
@@ -664,11 +664,11 @@ namespace ZalviVan
             ts += "UPDATE sucursalespreciosarticulos SET spre_preciom1 = spre_precio;";
 
             ts = ts + ClassC.FinSql("5-19022023");
-            vb = ClassC.GuardarSpNube(ts); if (!vb) { return vb; }
+            exito = ClassC.GuardarSpNube(ts); if (!exito) { return exito; }
 
-            vb = ClassC.LlamarSpNube("upsql");
+            exito = ClassC.LlamarSpNube("upsql");
 
-            return vb;
+            return exito;
         }
 
         /// <summary>
@@ -699,16 +699,16 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarSql5_13032023()
         {
-            bool vb = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;"); if (!vb) { return vb; }
+            bool exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;"); if (!exito) { return exito; }
             string ts = "";
             ts = ClassC.InicioSql("upsql");
 
             ts = ts + ClassC.FinSql("5-13032023");
-            vb = ClassC.GuardarSpNube(ts); if (!vb) { return vb; }
+            exito = ClassC.GuardarSpNube(ts); if (!exito) { return exito; }
 
-            vb = ClassC.LlamarSpNube("upsql");
+            exito = ClassC.LlamarSpNube("upsql");
 
-            return vb;
+            return exito;
         }
 
         /// <summary>
@@ -734,16 +734,16 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarSql5_14032023()
         {
-            bool vb = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;"); if (!vb) { return vb; }
+            bool exito = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;"); if (!exito) { return exito; }
             string ts = "";
             ts = ClassC.InicioSql("upsql");
 
             ts = ts + ClassC.FinSql("5-14032023");
-            vb = ClassC.GuardarSpNube(ts); if (!vb) { return vb; }
+            exito = ClassC.GuardarSpNube(ts); if (!exito) { return exito; }
 
-            vb = ClassC.LlamarSpNube("upsql");
+            exito = ClassC.LlamarSpNube("upsql");
 
-            return vb;
+            return exito;
         }
 
         /// <summary>

@@ -812,18 +812,18 @@ namespace ZalviVan
             // body between InicioMy and FinMy. A missing separator would break the whole script,
             // not just one table.
             sb.Append(ClassC.FinMy("7-02032025"));
-            // The procedure must be stored before it can be called. If storing fails, b stays
+            // The procedure must be stored before it can be called. If storing fails, exito stays
             // false and the call is skipped, so an older stored procedure is never run by this
             // method.
-            bool b = ClassC.GuardarSpNubeMy(sb.ToString());
-            if (b)
+            bool exito = ClassC.GuardarSpNubeMy(sb.ToString());
+            if (exito)
             {
                 // This runs under the same name that was passed to InicioMy at the start. The two
                 // strings must be changed together, or the call will run a procedure other than
                 // the one just stored.
-                b = ClassC.LlamarSpNubeMy("upmy");
+                exito = ClassC.LlamarSpNubeMy("upmy");
             }
-            return b;
+            return exito;
         }
     }
 }

@@ -117,13 +117,13 @@ namespace ZalviVan
 
             // LlamarSpNubeMy runs only when saving succeeds. If saving fails, the method returns
             // false without calling it.
-            Boolean lb = ClassC.GuardarSpNubeMy(ls);
+            Boolean exito = ClassC.GuardarSpNubeMy(ls);
 
-            if(lb == true)
+            if(exito == true)
             {
-                lb = ClassC.LlamarSpNubeMy("upmy");
+                exito = ClassC.LlamarSpNubeMy("upmy");
             }
-            return lb;
+            return exito;
         }
 
         public Boolean GuardarMy5_04122023v53()
@@ -139,13 +139,13 @@ namespace ZalviVan
 
             ls += ClassC.FinMy("5-04122023v53");
 
-            Boolean lb = ClassC.GuardarSpNubeMy(ls);
+            Boolean exito = ClassC.GuardarSpNubeMy(ls);
 
-            if (lb == true)
+            if (exito == true)
             {
-                lb = ClassC.LlamarSpNubeMy("upmy");
+                exito = ClassC.LlamarSpNubeMy("upmy");
             }
-            return lb;
+            return exito;
         }
 
         public Boolean GuardarMy5_04122023v54()
@@ -164,13 +164,13 @@ namespace ZalviVan
 
             ls += ClassC.FinMy("5-04122023v54");
 
-            Boolean lb = ClassC.GuardarSpNubeMy(ls);
+            Boolean exito = ClassC.GuardarSpNubeMy(ls);
 
-            if (lb == true)
+            if (exito == true)
             {
-                lb = ClassC.LlamarSpNubeMy("upmy");
+                exito = ClassC.LlamarSpNubeMy("upmy");
             }
-            return lb;
+            return exito;
         }
         public Boolean GuardarMy5_04122023v55()
         {
@@ -289,13 +289,13 @@ namespace ZalviVan
 
             ls += ClassC.FinMy("5-04122023v55");
 
-            Boolean lb = ClassC.GuardarSpNubeMy(ls);
+            Boolean exito = ClassC.GuardarSpNubeMy(ls);
 
-            if (lb == true)
+            if (exito == true)
             {
-                lb = ClassC.LlamarSpNubeMy("upmy");
+                exito = ClassC.LlamarSpNubeMy("upmy");
             }
-            return lb;
+            return exito;
         }
 
         public Boolean GuardarMy5_04122023v56()
@@ -310,13 +310,13 @@ namespace ZalviVan
 
             ls += ClassC.FinMy("5-04122023v56");
 
-            Boolean lb = ClassC.GuardarSpNubeMy(ls);
+            Boolean exito = ClassC.GuardarSpNubeMy(ls);
 
-            if (lb == true)
+            if (exito == true)
             {
-                lb = ClassC.LlamarSpNubeMy("upmy");
+                exito = ClassC.LlamarSpNubeMy("upmy");
             }
-            return lb;
+            return exito;
         }
 
         public Boolean GuardarMy5_04122023v57()
@@ -344,13 +344,13 @@ namespace ZalviVan
 
             ls += ClassC.FinMy("5-04122023v57");
 
-            Boolean lb = ClassC.GuardarSpNubeMy(ls);
+            Boolean exito = ClassC.GuardarSpNubeMy(ls);
 
-            if (lb == true)
+            if (exito == true)
             {
-                lb = ClassC.LlamarSpNubeMy("upmy");
+                exito = ClassC.LlamarSpNubeMy("upmy");
             }
-            return lb;
+            return exito;
         }
 
         public Boolean GuardarMy5_04122023v58()
@@ -363,13 +363,13 @@ namespace ZalviVan
 
             ls += ClassC.FinMy("5-04122023v58");
 
-            Boolean lb = ClassC.GuardarSpNubeMy(ls);
+            Boolean exito = ClassC.GuardarSpNubeMy(ls);
 
-            if (lb == true)
+            if (exito == true)
             {
-                lb = ClassC.LlamarSpNubeMy("upmy");
+                exito = ClassC.LlamarSpNubeMy("upmy");
             }
-            return lb;
+            return exito;
         }
 
         public Boolean GuardarMy5_06122023()
@@ -381,13 +381,13 @@ namespace ZalviVan
             
             ls += ClassC.FinMy("5-06122023");
 
-            Boolean lb = ClassC.GuardarSpNubeMy(ls);
+            Boolean exito = ClassC.GuardarSpNubeMy(ls);
 
-            if (lb == true)
+            if (exito == true)
             {
-                lb = ClassC.LlamarSpNubeMy("upmy");
+                exito = ClassC.LlamarSpNubeMy("upmy");
             }
-            return lb;
+            return exito;
         }
 
 

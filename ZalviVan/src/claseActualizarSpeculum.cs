@@ -29,8 +29,8 @@ namespace ZalviVan
             // the chain and is returned as is. The name "upsql" must be the same in the drop text,
             // in InicioSql and in LlamarSpSpeculum, or a different procedure would be dropped,
             // built or called.
-            Boolean X = ClassC.BorrarSpSpeculum("DROP PROCEDURE IF EXISTS upsql;");
-            if (X == true)
+            Boolean exito = ClassC.BorrarSpSpeculum("DROP PROCEDURE IF EXISTS upsql;");
+            if (exito == true)
             {
                 // With nothing between InicioSql and FinSql, the procedure changes no tables. It
                 // still goes through drop, save and call, so this step's version label is passed
@@ -41,47 +41,47 @@ namespace ZalviVan
                 // step needs a label that differs from every other one.
                 xSQL += ClassC.FinSql("4-15022022");
 
-                X = ClassC.GuardarSpSpeculum(xSQL);
-                if (X == true)
+                exito = ClassC.GuardarSpSpeculum(xSQL);
+                if (exito == true)
                 {
-                    X = ClassC.LlamarSpSpeculum("upsql");
+                    exito = ClassC.LlamarSpSpeculum("upsql");
                 }
             }
-            return X;
+            return exito;
         }
 
         public Boolean GuardarSql4_22022022()
         {
-            Boolean X = ClassC.BorrarSpSpeculum("DROP PROCEDURE IF EXISTS upsql;");
-            if (X == true)
+            Boolean exito = ClassC.BorrarSpSpeculum("DROP PROCEDURE IF EXISTS upsql;");
+            if (exito == true)
             {
                 string xSQL = ClassC.InicioSql("upsql");
                 xSQL += ClassC.FinSql("4-22022022");
 
-                X = ClassC.GuardarSpSpeculum(xSQL);
-                if (X == true)
+                exito = ClassC.GuardarSpSpeculum(xSQL);
+                if (exito == true)
                 {
-                    X = ClassC.LlamarSpSpeculum("upsql");
+                    exito = ClassC.LlamarSpSpeculum("upsql");
                 }
             }
-            return X;
+            return exito;
         }
 
         public Boolean GuardarSql4_23022022()
         {
-            Boolean X = ClassC.BorrarSpSpeculum("DROP PROCEDURE IF EXISTS upsql;");
-            if (X == true)
+            Boolean exito = ClassC.BorrarSpSpeculum("DROP PROCEDURE IF EXISTS upsql;");
+            if (exito == true)
             {
                 string xSQL = ClassC.InicioSql("upsql");
                 xSQL += ClassC.FinSql("4-23022022");
 
-                X = ClassC.GuardarSpSpeculum(xSQL);
-                if (X == true)
+                exito = ClassC.GuardarSpSpeculum(xSQL);
+                if (exito == true)
                 {
-                    X = ClassC.LlamarSpSpeculum("upsql");
+                    exito = ClassC.LlamarSpSpeculum("upsql");
                 }
             }
-            return X;
+            return exito;
         }
         /// <summary>
         /// Adds the parent branch and terminal id columns to conceptoscfdipagos. The
@@ -90,8 +90,8 @@ namespace ZalviVan
         /// </summary>
         public Boolean GuardarSql4_08032022()
         {
-            Boolean X = ClassC.BorrarSpSpeculum("DROP PROCEDURE IF EXISTS upsql;");
-            if (X == true)
+            Boolean exito = ClassC.BorrarSpSpeculum("DROP PROCEDURE IF EXISTS upsql;");
+            if (exito == true)
             {
                 string xSQL = ClassC.InicioSql("upsql");
                 xSQL += "IF NOT EXISTS ";
@@ -119,98 +119,98 @@ namespace ZalviVan
                 xSQL += "END ";
                 xSQL += ClassC.FinSql("4-08032022");
 
-                X = ClassC.GuardarSpSpeculum(xSQL);
-                if (X == true)
+                exito = ClassC.GuardarSpSpeculum(xSQL);
+                if (exito == true)
                 {
-                    X = ClassC.LlamarSpSpeculum("upsql");
+                    exito = ClassC.LlamarSpSpeculum("upsql");
                 }
             }
-            return X;
+            return exito;
         }
 
         public Boolean GuardarSql4_30032022()
         {
-            Boolean X = ClassC.BorrarSpSpeculum("DROP PROCEDURE IF EXISTS upsql;");
-            if (X == true)
+            Boolean exito = ClassC.BorrarSpSpeculum("DROP PROCEDURE IF EXISTS upsql;");
+            if (exito == true)
             {
                 string xSQL = ClassC.InicioSql("upsql");
                 xSQL += ClassC.FinSql("4-30032022");
 
-                X = ClassC.GuardarSpSpeculum(xSQL);
-                if (X == true)
+                exito = ClassC.GuardarSpSpeculum(xSQL);
+                if (exito == true)
                 {
-                    X = ClassC.LlamarSpSpeculum("upsql");
+                    exito = ClassC.LlamarSpSpeculum("upsql");
                 }
             }
-            return X;
+            return exito;
         }
 
         public Boolean GuardarSql4_05042022()
         {
-            Boolean X = ClassC.BorrarSpSpeculum("DROP PROCEDURE IF EXISTS upsql;");
-            if (X == true)
+            Boolean exito = ClassC.BorrarSpSpeculum("DROP PROCEDURE IF EXISTS upsql;");
+            if (exito == true)
             {
                 string xSQL = ClassC.InicioSql("upsql");
                 xSQL += ClassC.FinSql("4-05042022");
 
-                X = ClassC.GuardarSpSpeculum(xSQL);
-                if (X == true)
+                exito = ClassC.GuardarSpSpeculum(xSQL);
+                if (exito == true)
                 {
-                    X = ClassC.LlamarSpSpeculum("upsql");
+                    exito = ClassC.LlamarSpSpeculum("upsql");
                 }
             }
-            return X;
+            return exito;
         }
 
         public Boolean GuardarSql4_11042022()
         {
-            Boolean X = ClassC.BorrarSpSpeculum("DROP PROCEDURE IF EXISTS upsql;");
-            if (X == true)
+            Boolean exito = ClassC.BorrarSpSpeculum("DROP PROCEDURE IF EXISTS upsql;");
+            if (exito == true)
             {
                 string xSQL = ClassC.InicioSql("upsql");
                 xSQL += ClassC.FinSql("4-11042022");
 
-                X = ClassC.GuardarSpSpeculum(xSQL);
-                if (X == true)
+                exito = ClassC.GuardarSpSpeculum(xSQL);
+                if (exito == true)
                 {
-                    X = ClassC.LlamarSpSpeculum("upsql");
+                    exito = ClassC.LlamarSpSpeculum("upsql");
                 }
             }
-            return X;
+            return exito;
         }
 
         public Boolean GuardarSql4_18042022()
         {
-            Boolean X = ClassC.BorrarSpSpeculum("DROP PROCEDURE IF EXISTS upsql;");
-            if (X == true)
+            Boolean exito = ClassC.BorrarSpSpeculum("DROP PROCEDURE IF EXISTS upsql;");
+            if (exito == true)
             {
                 string xSQL = ClassC.InicioSql("upsql");
                 xSQL += ClassC.FinSql("4-18042022");
 
-                X = ClassC.GuardarSpSpeculum(xSQL);
-                if (X == true)
+                exito = ClassC.GuardarSpSpeculum(xSQL);
+                if (exito == true)
                 {
-                    X = ClassC.LlamarSpSpeculum("upsql");
+                    exito = ClassC.LlamarSpSpeculum("upsql");
                 }
             }
-            return X;
+            return exito;
         }
 
         public Boolean GuardarSql4_20042022()
         {
-            Boolean X = ClassC.BorrarSpSpeculum("DROP PROCEDURE IF EXISTS upsql;");
-            if (X == true)
+            Boolean exito = ClassC.BorrarSpSpeculum("DROP PROCEDURE IF EXISTS upsql;");
+            if (exito == true)
             {
                 string xSQL = ClassC.InicioSql("upsql");
                 xSQL += ClassC.FinSql("4-20042022");
 
-                X = ClassC.GuardarSpSpeculum(xSQL);
-                if (X == true)
+                exito = ClassC.GuardarSpSpeculum(xSQL);
+                if (exito == true)
                 {
-                    X = ClassC.LlamarSpSpeculum("upsql");
+                    exito = ClassC.LlamarSpSpeculum("upsql");
                 }
             }
-            return X;
+            return exito;
         }
 
         /// <summary>
@@ -219,8 +219,8 @@ namespace ZalviVan
         /// </summary>
         public Boolean GuardarSql4_26042022()
         {
-            Boolean X = ClassC.BorrarSpSpeculum("DROP PROCEDURE IF EXISTS upsql;");
-            if (X == true)
+            Boolean exito = ClassC.BorrarSpSpeculum("DROP PROCEDURE IF EXISTS upsql;");
+            if (exito == true)
             {
                 string xSQL = ClassC.InicioSql("upsql");
 
@@ -392,166 +392,166 @@ namespace ZalviVan
                 // InicioSql began.
                 xSQL += ClassC.FinSql("4-26042022");
 
-                X = ClassC.GuardarSpSpeculum(xSQL);
-                if (X == true)
+                exito = ClassC.GuardarSpSpeculum(xSQL);
+                if (exito == true)
                 {
-                    X = ClassC.LlamarSpSpeculum("upsql");
+                    exito = ClassC.LlamarSpSpeculum("upsql");
                 }
             }
-            return X;
+            return exito;
         }
 
         public Boolean GuardarSql4_13062022()
         {
-            Boolean X = ClassC.BorrarSpSpeculum("DROP PROCEDURE IF EXISTS upsql;");
-            if (X == true)
+            Boolean exito = ClassC.BorrarSpSpeculum("DROP PROCEDURE IF EXISTS upsql;");
+            if (exito == true)
             {
                 string xSQL = ClassC.InicioSql("upsql");
                 xSQL += ClassC.FinSql("4-13062022");
 
-                X = ClassC.GuardarSpSpeculum(xSQL);
-                if (X == true)
+                exito = ClassC.GuardarSpSpeculum(xSQL);
+                if (exito == true)
                 {
-                    X = ClassC.LlamarSpSpeculum("upsql");
+                    exito = ClassC.LlamarSpSpeculum("upsql");
                 }
             }
-            return X;
+            return exito;
         }
 
         public Boolean GuardarSql4_30062022()
         {
-            Boolean X = ClassC.BorrarSpSpeculum("DROP PROCEDURE IF EXISTS upsql;");
-            if (X == true)
+            Boolean exito = ClassC.BorrarSpSpeculum("DROP PROCEDURE IF EXISTS upsql;");
+            if (exito == true)
             {
                 string xSQL = ClassC.InicioSql("upsql");
                 xSQL += ClassC.FinSql("4-30062022");
 
-                X = ClassC.GuardarSpSpeculum(xSQL);
-                if (X == true)
+                exito = ClassC.GuardarSpSpeculum(xSQL);
+                if (exito == true)
                 {
-                    X = ClassC.LlamarSpSpeculum("upsql");
+                    exito = ClassC.LlamarSpSpeculum("upsql");
                 }
             }
-            return X;
+            return exito;
         }
 
         public Boolean GuardarSql4_15072022()
         {
-            Boolean X = ClassC.BorrarSpSpeculum("DROP PROCEDURE IF EXISTS upsql;");
-            if (X == true)
+            Boolean exito = ClassC.BorrarSpSpeculum("DROP PROCEDURE IF EXISTS upsql;");
+            if (exito == true)
             {
                 string xSQL = ClassC.InicioSql("upsql");
                 xSQL += ClassC.FinSql("4-15072022");
 
-                X = ClassC.GuardarSpSpeculum(xSQL);
-                if (X == true)
+                exito = ClassC.GuardarSpSpeculum(xSQL);
+                if (exito == true)
                 {
-                    X = ClassC.LlamarSpSpeculum("upsql");
+                    exito = ClassC.LlamarSpSpeculum("upsql");
                 }
             }
-            return X;
+            return exito;
         }
 
         public Boolean GuardarSql4_16072022()
         {
-            Boolean X = ClassC.BorrarSpSpeculum("DROP PROCEDURE IF EXISTS upsql;");
-            if (X == true)
+            Boolean exito = ClassC.BorrarSpSpeculum("DROP PROCEDURE IF EXISTS upsql;");
+            if (exito == true)
             {
                 string xSQL = ClassC.InicioSql("upsql");
                 xSQL += ClassC.FinSql("4-16072022");
 
-                X = ClassC.GuardarSpSpeculum(xSQL);
-                if (X == true)
+                exito = ClassC.GuardarSpSpeculum(xSQL);
+                if (exito == true)
                 {
-                    X = ClassC.LlamarSpSpeculum("upsql");
+                    exito = ClassC.LlamarSpSpeculum("upsql");
                 }
             }
-            return X;
+            return exito;
         }
 
         public Boolean GuardarSql4_21082022()
         {
-            Boolean X = ClassC.BorrarSpSpeculum("DROP PROCEDURE IF EXISTS upsql;");
-            if (X == true)
+            Boolean exito = ClassC.BorrarSpSpeculum("DROP PROCEDURE IF EXISTS upsql;");
+            if (exito == true)
             {
                 string xSQL = ClassC.InicioSql("upsql");
                 xSQL += ClassC.FinSql("4-21082022");
 
-                X = ClassC.GuardarSpSpeculum(xSQL);
-                if (X == true)
+                exito = ClassC.GuardarSpSpeculum(xSQL);
+                if (exito == true)
                 {
-                    X = ClassC.LlamarSpSpeculum("upsql");
+                    exito = ClassC.LlamarSpSpeculum("upsql");
                 }
             }
-            return X;
+            return exito;
         }
 
         public Boolean GuardarSql4_29082022()
         {
-            Boolean X = ClassC.BorrarSpSpeculum("DROP PROCEDURE IF EXISTS upsql;");
-            if (X == true)
+            Boolean exito = ClassC.BorrarSpSpeculum("DROP PROCEDURE IF EXISTS upsql;");
+            if (exito == true)
             {
                 string xSQL = ClassC.InicioSql("upsql");
                 xSQL += ClassC.FinSql("4-29082022");
 
-                X = ClassC.GuardarSpSpeculum(xSQL);
-                if (X == true)
+                exito = ClassC.GuardarSpSpeculum(xSQL);
+                if (exito == true)
                 {
-                    X = ClassC.LlamarSpSpeculum("upsql");
+                    exito = ClassC.LlamarSpSpeculum("upsql");
                 }
             }
-            return X;
+            return exito;
         }
 
         public Boolean GuardarSql4_01092022()
         {
-            Boolean X = ClassC.BorrarSpSpeculum("DROP PROCEDURE IF EXISTS upsql;");
-            if (X == true)
+            Boolean exito = ClassC.BorrarSpSpeculum("DROP PROCEDURE IF EXISTS upsql;");
+            if (exito == true)
             {
                 string xSQL = ClassC.InicioSql("upsql");
                 xSQL += ClassC.FinSql("4-01092022");
 
-                X = ClassC.GuardarSpSpeculum(xSQL);
-                if (X == true)
+                exito = ClassC.GuardarSpSpeculum(xSQL);
+                if (exito == true)
                 {
-                    X = ClassC.LlamarSpSpeculum("upsql");
+                    exito = ClassC.LlamarSpSpeculum("upsql");
                 }
             }
-            return X;
+            return exito;
         }
 
         public Boolean GuardarSql4_07112022()
         {
-            Boolean X = ClassC.BorrarSpSpeculum("DROP PROCEDURE IF EXISTS upsql;");
-            if (X == true)
+            Boolean exito = ClassC.BorrarSpSpeculum("DROP PROCEDURE IF EXISTS upsql;");
+            if (exito == true)
             {
                 string xSQL = ClassC.InicioSql("upsql");
                 xSQL += ClassC.FinSql("4-07112022");
 
-                X = ClassC.GuardarSpSpeculum(xSQL);
-                if (X == true)
+                exito = ClassC.GuardarSpSpeculum(xSQL);
+                if (exito == true)
                 {
-                    X = ClassC.LlamarSpSpeculum("upsql");
+                    exito = ClassC.LlamarSpSpeculum("upsql");
                 }
             }
-            return X;
+            return exito;
         }
 
         public Boolean GuardarSql4_08112022()
         {
-            Boolean X = ClassC.BorrarSpSpeculum("DROP PROCEDURE IF EXISTS upsql;");
-            if (X == true)
+            Boolean exito = ClassC.BorrarSpSpeculum("DROP PROCEDURE IF EXISTS upsql;");
+            if (exito == true)
             {
                 string xSQL = ClassC.InicioSql("upsql");
                 xSQL += ClassC.FinSql("4-08112022");
 
-                X = ClassC.GuardarSpSpeculum(xSQL);
-                if (X == true)
+                exito = ClassC.GuardarSpSpeculum(xSQL);
+                if (exito == true)
                 {
-                    X = ClassC.LlamarSpSpeculum("upsql");
+                    exito = ClassC.LlamarSpSpeculum("upsql");
                 }
             }
-            return X;
+            return exito;
         }
 
         /// <summary>
@@ -559,8 +559,8 @@ namespace ZalviVan
         /// </summary>
         public Boolean GuardarSql4_05122022()
         {
-            Boolean X = ClassC.BorrarSpSpeculum("DROP PROCEDURE IF EXISTS upsql;");
-            if (X == true)
+            Boolean exito = ClassC.BorrarSpSpeculum("DROP PROCEDURE IF EXISTS upsql;");
+            if (exito == true)
             {
                 string xSQL = ClassC.InicioSql("upsql");
 
@@ -632,13 +632,13 @@ namespace ZalviVan
 
                 xSQL += ClassC.FinSql("4-05122022");
 
-                X = ClassC.GuardarSpSpeculum(xSQL);
-                if (X == true)
+                exito = ClassC.GuardarSpSpeculum(xSQL);
+                if (exito == true)
                 {
-                    X = ClassC.LlamarSpSpeculum("upsql");
+                    exito = ClassC.LlamarSpSpeculum("upsql");
                 }
             }
-            return X;
+            return exito;
         }
 
         /// <summary>
@@ -646,8 +646,8 @@ namespace ZalviVan
         /// </summary>
         public Boolean GuardarSql4_09122022()
         {
-            Boolean X = ClassC.BorrarSpSpeculum("DROP PROCEDURE IF EXISTS upsql;");
-            if (X == true)
+            Boolean exito = ClassC.BorrarSpSpeculum("DROP PROCEDURE IF EXISTS upsql;");
+            if (exito == true)
             {
                 string xSQL = ClassC.InicioSql("upsql");
 
@@ -673,246 +673,246 @@ namespace ZalviVan
 
                 xSQL += ClassC.FinSql("4-09122022");
 
-                X = ClassC.GuardarSpSpeculum(xSQL);
-                if (X == true)
+                exito = ClassC.GuardarSpSpeculum(xSQL);
+                if (exito == true)
                 {
-                    X = ClassC.LlamarSpSpeculum("upsql");
+                    exito = ClassC.LlamarSpSpeculum("upsql");
                 }
             }
-            return X;
+            return exito;
         }
 
         public Boolean GuardarSql4_16122022()
         {
-            Boolean X = ClassC.BorrarSpSpeculum("DROP PROCEDURE IF EXISTS upsql;");
-            if (X == true)
+            Boolean exito = ClassC.BorrarSpSpeculum("DROP PROCEDURE IF EXISTS upsql;");
+            if (exito == true)
             {
                 string xSQL = ClassC.InicioSql("upsql");
 
                 xSQL += ClassC.FinSql("4-16122022");
 
-                X = ClassC.GuardarSpSpeculum(xSQL);
-                if (X == true)
+                exito = ClassC.GuardarSpSpeculum(xSQL);
+                if (exito == true)
                 {
-                    X = ClassC.LlamarSpSpeculum("upsql");
+                    exito = ClassC.LlamarSpSpeculum("upsql");
                 }
             }
-            return X;
+            return exito;
         }
 
         public Boolean GuardarSql4_25122022()
         {
-            Boolean X = ClassC.BorrarSpSpeculum("DROP PROCEDURE IF EXISTS upsql;");
-            if (X == true)
+            Boolean exito = ClassC.BorrarSpSpeculum("DROP PROCEDURE IF EXISTS upsql;");
+            if (exito == true)
             {
                 string xSQL = ClassC.InicioSql("upsql");
 
                 xSQL += ClassC.FinSql("4-25122022");
 
-                X = ClassC.GuardarSpSpeculum(xSQL);
-                if (X == true)
+                exito = ClassC.GuardarSpSpeculum(xSQL);
+                if (exito == true)
                 {
-                    X = ClassC.LlamarSpSpeculum("upsql");
+                    exito = ClassC.LlamarSpSpeculum("upsql");
                 }
             }
-            return X;
+            return exito;
         }
 
         public Boolean GuardarSql4_27122022()
         {
-            Boolean X = ClassC.BorrarSpSpeculum("DROP PROCEDURE IF EXISTS upsql;");
-            if (X == true)
+            Boolean exito = ClassC.BorrarSpSpeculum("DROP PROCEDURE IF EXISTS upsql;");
+            if (exito == true)
             {
                 string xSQL = ClassC.InicioSql("upsql");
 
                 xSQL += ClassC.FinSql("4-27122022");
 
-                X = ClassC.GuardarSpSpeculum(xSQL);
-                if (X == true)
+                exito = ClassC.GuardarSpSpeculum(xSQL);
+                if (exito == true)
                 {
-                    X = ClassC.LlamarSpSpeculum("upsql");
+                    exito = ClassC.LlamarSpSpeculum("upsql");
                 }
             }
-            return X;
+            return exito;
         }
 
         public Boolean GuardarSql5_01012023()
         {
-            Boolean X = ClassC.BorrarSpSpeculum("DROP PROCEDURE IF EXISTS upsql;");
-            if (X == true)
+            Boolean exito = ClassC.BorrarSpSpeculum("DROP PROCEDURE IF EXISTS upsql;");
+            if (exito == true)
             {
                 string xSQL = ClassC.InicioSql("upsql");
                 xSQL += ClassC.FinSql("5-01012023");
 
-                X = ClassC.GuardarSpSpeculum(xSQL);
-                if (X == true)
+                exito = ClassC.GuardarSpSpeculum(xSQL);
+                if (exito == true)
                 {
-                    X = ClassC.LlamarSpSpeculum("upsql");
+                    exito = ClassC.LlamarSpSpeculum("upsql");
                 }
             }
-            return X;
+            return exito;
         }
 
         public Boolean GuardarSql5_12022023()
         {
-            Boolean X = ClassC.BorrarSpSpeculum("DROP PROCEDURE IF EXISTS upsql;");
-            if (X == true)
+            Boolean exito = ClassC.BorrarSpSpeculum("DROP PROCEDURE IF EXISTS upsql;");
+            if (exito == true)
             {
                 string xSQL = ClassC.InicioSql("upsql");
 
                 xSQL += ClassC.FinSql("5-12022023");
 
-                X = ClassC.GuardarSpSpeculum(xSQL);
-                if (X == true)
+                exito = ClassC.GuardarSpSpeculum(xSQL);
+                if (exito == true)
                 {
-                    X = ClassC.LlamarSpSpeculum("upsql");
+                    exito = ClassC.LlamarSpSpeculum("upsql");
                 }
             }
-            return X;
+            return exito;
         }
 
         public Boolean GuardarSql5_13022023()
         {
-            Boolean X = ClassC.BorrarSpSpeculum("DROP PROCEDURE IF EXISTS upsql;");
-            if (X == true)
+            Boolean exito = ClassC.BorrarSpSpeculum("DROP PROCEDURE IF EXISTS upsql;");
+            if (exito == true)
             {
                 string xSQL = ClassC.InicioSql("upsql");
 
                 xSQL += ClassC.FinSql("5-13022023");
 
-                X = ClassC.GuardarSpSpeculum(xSQL);
-                if (X == true)
+                exito = ClassC.GuardarSpSpeculum(xSQL);
+                if (exito == true)
                 {
-                    X = ClassC.LlamarSpSpeculum("upsql");
+                    exito = ClassC.LlamarSpSpeculum("upsql");
                 }
             }
-            return X;
+            return exito;
         }
 
         public Boolean GuardarSql5_19022023()
         {
-            Boolean X = ClassC.BorrarSpSpeculum("DROP PROCEDURE IF EXISTS upsql;");
-            if (X == true)
+            Boolean exito = ClassC.BorrarSpSpeculum("DROP PROCEDURE IF EXISTS upsql;");
+            if (exito == true)
             {
                 string xSQL = ClassC.InicioSql("upsql");
 
                 xSQL += ClassC.FinSql("5-19022023");
 
-                X = ClassC.GuardarSpSpeculum(xSQL);
-                if (X == true)
+                exito = ClassC.GuardarSpSpeculum(xSQL);
+                if (exito == true)
                 {
-                    X = ClassC.LlamarSpSpeculum("upsql");
+                    exito = ClassC.LlamarSpSpeculum("upsql");
                 }
             }
-            return X;
+            return exito;
         }
 
         public Boolean GuardarSql5_13032023()
         {
-            Boolean X = ClassC.BorrarSpSpeculum("DROP PROCEDURE IF EXISTS upsql;");
-            if (X == true)
+            Boolean exito = ClassC.BorrarSpSpeculum("DROP PROCEDURE IF EXISTS upsql;");
+            if (exito == true)
             {
                 string xSQL = ClassC.InicioSql("upsql");
 
                 xSQL += ClassC.FinSql("5-13032023");
 
-                X = ClassC.GuardarSpSpeculum(xSQL);
-                if (X == true)
+                exito = ClassC.GuardarSpSpeculum(xSQL);
+                if (exito == true)
                 {
-                    X = ClassC.LlamarSpSpeculum("upsql");
+                    exito = ClassC.LlamarSpSpeculum("upsql");
                 }
             }
-            return X;
+            return exito;
         }
 
         public Boolean GuardarSql5_14032023()
         {
-            Boolean X = ClassC.BorrarSpSpeculum("DROP PROCEDURE IF EXISTS upsql;");
-            if (X == true)
+            Boolean exito = ClassC.BorrarSpSpeculum("DROP PROCEDURE IF EXISTS upsql;");
+            if (exito == true)
             {
                 string xSQL = ClassC.InicioSql("upsql");
 
                 xSQL += ClassC.FinSql("5-14032023");
 
-                X = ClassC.GuardarSpSpeculum(xSQL);
-                if (X == true)
+                exito = ClassC.GuardarSpSpeculum(xSQL);
+                if (exito == true)
                 {
-                    X = ClassC.LlamarSpSpeculum("upsql");
+                    exito = ClassC.LlamarSpSpeculum("upsql");
                 }
             }
-            return X;
+            return exito;
         }
 
         public Boolean GuardarSql5_17032023()
         {
-            Boolean X = ClassC.BorrarSpSpeculum("DROP PROCEDURE IF EXISTS upsql;");
-            if (X == true)
+            Boolean exito = ClassC.BorrarSpSpeculum("DROP PROCEDURE IF EXISTS upsql;");
+            if (exito == true)
             {
                 string xSQL = ClassC.InicioSql("upsql");
 
                 xSQL += ClassC.FinSql("5-17032023");
 
-                X = ClassC.GuardarSpSpeculum(xSQL);
-                if (X == true)
+                exito = ClassC.GuardarSpSpeculum(xSQL);
+                if (exito == true)
                 {
-                    X = ClassC.LlamarSpSpeculum("upsql");
+                    exito = ClassC.LlamarSpSpeculum("upsql");
                 }
             }
-            return X;
+            return exito;
         }
 
         public Boolean GuardarSql5_10042023()
         {
-            Boolean X = ClassC.BorrarSpSpeculum("DROP PROCEDURE IF EXISTS upsql;");
-            if (X == true)
+            Boolean exito = ClassC.BorrarSpSpeculum("DROP PROCEDURE IF EXISTS upsql;");
+            if (exito == true)
             {
                 string xSQL = ClassC.InicioSql("upsql");
 
                 xSQL += ClassC.FinSql("5-10042023");
 
-                X = ClassC.GuardarSpSpeculum(xSQL);
-                if (X == true)
+                exito = ClassC.GuardarSpSpeculum(xSQL);
+                if (exito == true)
                 {
-                    X = ClassC.LlamarSpSpeculum("upsql");
+                    exito = ClassC.LlamarSpSpeculum("upsql");
                 }
             }
-            return X;
+            return exito;
         }
 
         public Boolean GuardarSql5_30042023()
         {
-            Boolean X = ClassC.BorrarSpSpeculum("DROP PROCEDURE IF EXISTS upsql;");
-            if (X == true)
+            Boolean exito = ClassC.BorrarSpSpeculum("DROP PROCEDURE IF EXISTS upsql;");
+            if (exito == true)
             {
                 string xSQL = ClassC.InicioSql("upsql");
 
                 xSQL += ClassC.FinSql("5-30042023");
 
-                X = ClassC.GuardarSpSpeculum(xSQL);
-                if (X == true)
+                exito = ClassC.GuardarSpSpeculum(xSQL);
+                if (exito == true)
                 {
-                    X = ClassC.LlamarSpSpeculum("upsql");
+                    exito = ClassC.LlamarSpSpeculum("upsql");
                 }
             }
-            return X;
+            return exito;
         }
 
         public Boolean GuardarSql5_11052023()
         {
-            Boolean X = ClassC.BorrarSpSpeculum("DROP PROCEDURE IF EXISTS upsql;");
-            if (X == true)
+            Boolean exito = ClassC.BorrarSpSpeculum("DROP PROCEDURE IF EXISTS upsql;");
+            if (exito == true)
             {
                 string xSQL = ClassC.InicioSql("upsql");
 
                 xSQL += ClassC.FinSql("5-11052023");
 
-                X = ClassC.GuardarSpSpeculum(xSQL);
-                if (X == true)
+                exito = ClassC.GuardarSpSpeculum(xSQL);
+                if (exito == true)
                 {
-                    X = ClassC.LlamarSpSpeculum("upsql");
+                    exito = ClassC.LlamarSpSpeculum("upsql");
                 }
             }
-            return X;
+            return exito;
         }
 
         /// <summary>
@@ -920,8 +920,8 @@ namespace ZalviVan
         /// </summary>
         public Boolean GuardarSql5_04072023()
         {
-            Boolean X = ClassC.BorrarSpSpeculum("DROP PROCEDURE IF EXISTS upsql;");
-            if (X == true)
+            Boolean exito = ClassC.BorrarSpSpeculum("DROP PROCEDURE IF EXISTS upsql;");
+            if (exito == true)
             {
                 string xSQL = ClassC.InicioSql("upsql");
 
@@ -1040,31 +1040,31 @@ namespace ZalviVan
                 // leaves whatever drops and creates had already run.
                 xSQL += ClassC.FinSql("5-04072023");
 
-                X = ClassC.GuardarSpSpeculum(xSQL);
-                if (X == true)
+                exito = ClassC.GuardarSpSpeculum(xSQL);
+                if (exito == true)
                 {
-                    X = ClassC.LlamarSpSpeculum("upsql");
+                    exito = ClassC.LlamarSpSpeculum("upsql");
                 }
             }
-            return X;
+            return exito;
         }
 
         public Boolean GuardarSql5_05072023()
         {
-            Boolean X = ClassC.BorrarSpSpeculum("DROP PROCEDURE IF EXISTS upsql;");
-            if (X == true)
+            Boolean exito = ClassC.BorrarSpSpeculum("DROP PROCEDURE IF EXISTS upsql;");
+            if (exito == true)
             {
                 string xSQL = ClassC.InicioSql("upsql");
 
                 xSQL += ClassC.FinSql("5-05072023");
 
-                X = ClassC.GuardarSpSpeculum(xSQL);
-                if (X == true)
+                exito = ClassC.GuardarSpSpeculum(xSQL);
+                if (exito == true)
                 {
-                    X = ClassC.LlamarSpSpeculum("upsql");
+                    exito = ClassC.LlamarSpSpeculum("upsql");
                 }
             }
-            return X;
+            return exito;
         }
 
 
