@@ -37,13 +37,13 @@ namespace ZalviVan
             {
                 // InicioSql receives the same name that is dropped above and called below.
                 // Changing one of the three without the others breaks the sequence.
-                string fechaver = ClassC.InicioSql("upsql");
+                string sql = ClassC.InicioSql("upsql");
                 // The two pieces are joined with no separator, so the end of InicioSql's text must
                 // fit directly against the start of FinSql's.
-                fechaver = fechaver + ClassC.FinSql("6-27092024");
+                sql = sql + ClassC.FinSql("6-27092024");
                 // Runs only after a successful drop. If it fails, upsql stays dropped and is not
                 // recreated.
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver);
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql);
                 if (respuesta)
                 {
                     // Runs only after a successful store. If the call fails, upsql stays in the
@@ -65,9 +65,9 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                string fechaver = ClassC.InicioSql("upsql");
-                fechaver = fechaver + ClassC.FinSql("6-28102024");
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver);
+                string sql = ClassC.InicioSql("upsql");
+                sql = sql + ClassC.FinSql("6-28102024");
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql);
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -85,9 +85,9 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                string fechaver = ClassC.InicioSql("upsql");
-                fechaver = fechaver + ClassC.FinSql("6-01112024");
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver);
+                string sql = ClassC.InicioSql("upsql");
+                sql = sql + ClassC.FinSql("6-01112024");
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql);
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -105,9 +105,9 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                string fechaver = ClassC.InicioSql("upsql");
-                fechaver = fechaver + ClassC.FinSql("6-09112024");
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver);
+                string sql = ClassC.InicioSql("upsql");
+                sql = sql + ClassC.FinSql("6-09112024");
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql);
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -125,9 +125,9 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                string fechaver = ClassC.InicioSql("upsql");
-                fechaver = fechaver + ClassC.FinSql("6-10112024");
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver);
+                string sql = ClassC.InicioSql("upsql");
+                sql = sql + ClassC.FinSql("6-10112024");
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql);
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -145,9 +145,9 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                string fechaver = ClassC.InicioSql("upsql");
-                fechaver = fechaver + ClassC.FinSql("6-15112024");
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver);
+                string sql = ClassC.InicioSql("upsql");
+                sql = sql + ClassC.FinSql("6-15112024");
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql);
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -165,9 +165,9 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                string fechaver = ClassC.InicioSql("upsql");
-                fechaver = fechaver + ClassC.FinSql("6-26112024");
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver);
+                string sql = ClassC.InicioSql("upsql");
+                sql = sql + ClassC.FinSql("6-26112024");
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql);
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -186,9 +186,9 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                string fechaver = ClassC.InicioSql("upsql");
-                fechaver = fechaver + ClassC.FinSql("6-01122024");
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver);
+                string sql = ClassC.InicioSql("upsql");
+                sql = sql + ClassC.FinSql("6-01122024");
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql);
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -207,9 +207,9 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                string fechaver = ClassC.InicioSql("upsql");
-                fechaver = fechaver + ClassC.FinSql("6-03122024");
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver);
+                string sql = ClassC.InicioSql("upsql");
+                sql = sql + ClassC.FinSql("6-03122024");
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql);
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -227,9 +227,9 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                string fechaver = ClassC.InicioSql("upsql");
-                fechaver = fechaver + ClassC.FinSql("6-04122024");
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver);
+                string sql = ClassC.InicioSql("upsql");
+                sql = sql + ClassC.FinSql("6-04122024");
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql);
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -247,9 +247,9 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                string fechaver = ClassC.InicioSql("upsql");
-                fechaver = fechaver + ClassC.FinSql("6-05122024");
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver);
+                string sql = ClassC.InicioSql("upsql");
+                sql = sql + ClassC.FinSql("6-05122024");
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql);
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -267,9 +267,9 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                string fechaver = ClassC.InicioSql("upsql");
-                fechaver = fechaver + ClassC.FinSql("6-06122024");
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver);
+                string sql = ClassC.InicioSql("upsql");
+                sql = sql + ClassC.FinSql("6-06122024");
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql);
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -287,9 +287,9 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                string fechaver = ClassC.InicioSql("upsql");
-                fechaver = fechaver + ClassC.FinSql("6-07122024");
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver);
+                string sql = ClassC.InicioSql("upsql");
+                sql = sql + ClassC.FinSql("6-07122024");
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql);
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -307,9 +307,9 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                string fechaver = ClassC.InicioSql("upsql");
-                fechaver = fechaver + ClassC.FinSql("6-08122024");
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver);
+                string sql = ClassC.InicioSql("upsql");
+                sql = sql + ClassC.FinSql("6-08122024");
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql);
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -326,9 +326,9 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                string fechaver = ClassC.InicioSql("upsql");
-                fechaver = fechaver + ClassC.FinSql("6-09122024");
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver);
+                string sql = ClassC.InicioSql("upsql");
+                sql = sql + ClassC.FinSql("6-09122024");
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql);
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -346,9 +346,9 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                string fechaver = ClassC.InicioSql("upsql");
-                fechaver = fechaver + ClassC.FinSql("6-10122024");
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver);
+                string sql = ClassC.InicioSql("upsql");
+                sql = sql + ClassC.FinSql("6-10122024");
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql);
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -366,9 +366,9 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                string fechaver = ClassC.InicioSql("upsql");
-                fechaver = fechaver + ClassC.FinSql("6-11122024");
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver);
+                string sql = ClassC.InicioSql("upsql");
+                sql = sql + ClassC.FinSql("6-11122024");
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql);
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -387,17 +387,17 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                string fechaver = ClassC.InicioSql("upsql");
+                string sql = ClassC.InicioSql("upsql");
                 // Writes this method's code into ver_apprestcomandero of the versatile row whose
                 // ver_id is 1. If no such row exists, the UPDATE changes zero rows, which MySQL
                 // does not treat as an error. This literal must be kept equal to the one passed to
                 // FinSql on the next line. Environment.NewLine keeps it apart from the text FinSql
                 // appends.
-                fechaver = fechaver + "UPDATE versatile SET ver_apprestcomandero = '7-01012025' WHERE ver_id = 1;" + Environment.NewLine;
+                sql = sql + "UPDATE versatile SET ver_apprestcomandero = '7-01012025' WHERE ver_id = 1;" + Environment.NewLine;
                 // The code appears in four places for this version: the method name, the UPDATE
                 // literal, this FinSql argument and the case label. All four must change together.
-                fechaver = fechaver + ClassC.FinSql("7-01012025");
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver);
+                sql = sql + ClassC.FinSql("7-01012025");
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql);
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -415,9 +415,9 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                string fechaver = ClassC.InicioSql("upsql");
-                fechaver = fechaver + ClassC.FinSql("7-02012025");
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver);
+                string sql = ClassC.InicioSql("upsql");
+                sql = sql + ClassC.FinSql("7-02012025");
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql);
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -435,9 +435,9 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                string fechaver = ClassC.InicioSql("upsql");
-                fechaver = fechaver + ClassC.FinSql("7-03012025");
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver);
+                string sql = ClassC.InicioSql("upsql");
+                sql = sql + ClassC.FinSql("7-03012025");
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql);
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -455,9 +455,9 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                string fechaver = ClassC.InicioSql("upsql");
-                fechaver = fechaver + ClassC.FinSql("7-04012025");
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver);
+                string sql = ClassC.InicioSql("upsql");
+                sql = sql + ClassC.FinSql("7-04012025");
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql);
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -475,9 +475,9 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                string fechaver = ClassC.InicioSql("upsql");
-                fechaver = fechaver + ClassC.FinSql("7-05012025");
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver);
+                string sql = ClassC.InicioSql("upsql");
+                sql = sql + ClassC.FinSql("7-05012025");
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql);
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -496,9 +496,9 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                string fechaver = ClassC.InicioSql("upsql");
-                fechaver = fechaver + ClassC.FinSql("7-01022025");
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver);
+                string sql = ClassC.InicioSql("upsql");
+                sql = sql + ClassC.FinSql("7-01022025");
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql);
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -516,9 +516,9 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                string fechaver = ClassC.InicioSql("upsql");
-                fechaver = fechaver + ClassC.FinSql("7-02022025");
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver);
+                string sql = ClassC.InicioSql("upsql");
+                sql = sql + ClassC.FinSql("7-02022025");
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql);
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -537,10 +537,10 @@ namespace ZalviVan
             {
                 // Append joins the two pieces with nothing between them, so the text is identical
                 // to the string concatenation used up to 7-02022025.
-                StringBuilder fechaver = new StringBuilder();
-                fechaver.Append(ClassC.InicioSql("upsql"));
-                fechaver.Append(ClassC.FinSql("7-03022025"));
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver.ToString());
+                StringBuilder sql = new StringBuilder();
+                sql.Append(ClassC.InicioSql("upsql"));
+                sql.Append(ClassC.FinSql("7-03022025"));
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql.ToString());
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -558,10 +558,10 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                StringBuilder fechaver = new StringBuilder();
-                fechaver.Append(ClassC.InicioSql("upsql"));
-                fechaver.Append(ClassC.FinSql("7-01032025"));
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver.ToString());
+                StringBuilder sql = new StringBuilder();
+                sql.Append(ClassC.InicioSql("upsql"));
+                sql.Append(ClassC.FinSql("7-01032025"));
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql.ToString());
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -579,10 +579,10 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                StringBuilder fechaver = new StringBuilder();
-                fechaver.Append(ClassC.InicioSql("upsql"));
-                fechaver.Append(ClassC.FinSql("7-02032025"));
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver.ToString());
+                StringBuilder sql = new StringBuilder();
+                sql.Append(ClassC.InicioSql("upsql"));
+                sql.Append(ClassC.FinSql("7-02032025"));
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql.ToString());
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -600,10 +600,10 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                StringBuilder fechaver = new StringBuilder();
-                fechaver.Append(ClassC.InicioSql("upsql"));
-                fechaver.Append(ClassC.FinSql("7-13032025"));
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver.ToString());
+                StringBuilder sql = new StringBuilder();
+                sql.Append(ClassC.InicioSql("upsql"));
+                sql.Append(ClassC.FinSql("7-13032025"));
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql.ToString());
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -622,10 +622,10 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                StringBuilder fechaver = new StringBuilder();
-                fechaver.Append(ClassC.InicioSql("upsql"));
-                fechaver.Append(ClassC.FinSql("7-14032025"));
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver.ToString());
+                StringBuilder sql = new StringBuilder();
+                sql.Append(ClassC.InicioSql("upsql"));
+                sql.Append(ClassC.FinSql("7-14032025"));
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql.ToString());
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -644,10 +644,10 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                StringBuilder fechaver = new StringBuilder();
-                fechaver.Append(ClassC.InicioSql("upsql"));
-                fechaver.Append(ClassC.FinSql("7-15032025"));
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver.ToString());
+                StringBuilder sql = new StringBuilder();
+                sql.Append(ClassC.InicioSql("upsql"));
+                sql.Append(ClassC.FinSql("7-15032025"));
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql.ToString());
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -666,10 +666,10 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                StringBuilder fechaver = new StringBuilder();
-                fechaver.Append(ClassC.InicioSql("upsql"));
-                fechaver.Append(ClassC.FinSql("7-16032025"));
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver.ToString());
+                StringBuilder sql = new StringBuilder();
+                sql.Append(ClassC.InicioSql("upsql"));
+                sql.Append(ClassC.FinSql("7-16032025"));
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql.ToString());
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -687,10 +687,10 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                StringBuilder fechaver = new StringBuilder();
-                fechaver.Append(ClassC.InicioSql("upsql"));
-                fechaver.Append(ClassC.FinSql("7-17032025"));
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver.ToString());
+                StringBuilder sql = new StringBuilder();
+                sql.Append(ClassC.InicioSql("upsql"));
+                sql.Append(ClassC.FinSql("7-17032025"));
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql.ToString());
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -708,10 +708,10 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                StringBuilder fechaver = new StringBuilder();
-                fechaver.Append(ClassC.InicioSql("upsql"));
-                fechaver.Append(ClassC.FinSql("7-18032025"));
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver.ToString());
+                StringBuilder sql = new StringBuilder();
+                sql.Append(ClassC.InicioSql("upsql"));
+                sql.Append(ClassC.FinSql("7-18032025"));
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql.ToString());
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -730,10 +730,10 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                StringBuilder fechaver = new StringBuilder();
-                fechaver.Append(ClassC.InicioSql("upsql"));
-                fechaver.Append(ClassC.FinSql("7-19032025"));
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver.ToString());
+                StringBuilder sql = new StringBuilder();
+                sql.Append(ClassC.InicioSql("upsql"));
+                sql.Append(ClassC.FinSql("7-19032025"));
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql.ToString());
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -750,10 +750,10 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                StringBuilder fechaver = new StringBuilder();
-                fechaver.Append(ClassC.InicioSql("upsql"));
-                fechaver.Append(ClassC.FinSql("7-20032025"));
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver.ToString());
+                StringBuilder sql = new StringBuilder();
+                sql.Append(ClassC.InicioSql("upsql"));
+                sql.Append(ClassC.FinSql("7-20032025"));
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql.ToString());
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -770,10 +770,10 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                StringBuilder fechaver = new StringBuilder();
-                fechaver.Append(ClassC.InicioSql("upsql"));
-                fechaver.Append(ClassC.FinSql("7-21032025"));
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver.ToString());
+                StringBuilder sql = new StringBuilder();
+                sql.Append(ClassC.InicioSql("upsql"));
+                sql.Append(ClassC.FinSql("7-21032025"));
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql.ToString());
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -790,10 +790,10 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                StringBuilder fechaver = new StringBuilder();
-                fechaver.Append(ClassC.InicioSql("upsql"));
-                fechaver.Append(ClassC.FinSql("7-22032025"));
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver.ToString());
+                StringBuilder sql = new StringBuilder();
+                sql.Append(ClassC.InicioSql("upsql"));
+                sql.Append(ClassC.FinSql("7-22032025"));
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql.ToString());
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -809,10 +809,10 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                StringBuilder fechaver = new StringBuilder();
-                fechaver.Append(ClassC.InicioSql("upsql"));
-                fechaver.Append(ClassC.FinSql("7-23032025"));
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver.ToString());
+                StringBuilder sql = new StringBuilder();
+                sql.Append(ClassC.InicioSql("upsql"));
+                sql.Append(ClassC.FinSql("7-23032025"));
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql.ToString());
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -829,10 +829,10 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                StringBuilder fechaver = new StringBuilder();
-                fechaver.Append(ClassC.InicioSql("upsql"));
-                fechaver.Append(ClassC.FinSql("7-24032025"));
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver.ToString());
+                StringBuilder sql = new StringBuilder();
+                sql.Append(ClassC.InicioSql("upsql"));
+                sql.Append(ClassC.FinSql("7-24032025"));
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql.ToString());
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -849,10 +849,10 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                StringBuilder fechaver = new StringBuilder();
-                fechaver.Append(ClassC.InicioSql("upsql"));
-                fechaver.Append(ClassC.FinSql("7-25032025"));
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver.ToString());
+                StringBuilder sql = new StringBuilder();
+                sql.Append(ClassC.InicioSql("upsql"));
+                sql.Append(ClassC.FinSql("7-25032025"));
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql.ToString());
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -869,10 +869,10 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                StringBuilder fechaver = new StringBuilder();
-                fechaver.Append(ClassC.InicioSql("upsql"));
-                fechaver.Append(ClassC.FinSql("7-26032025"));
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver.ToString());
+                StringBuilder sql = new StringBuilder();
+                sql.Append(ClassC.InicioSql("upsql"));
+                sql.Append(ClassC.FinSql("7-26032025"));
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql.ToString());
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -888,10 +888,10 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                StringBuilder fechaver = new StringBuilder();
-                fechaver.Append(ClassC.InicioSql("upsql"));
-                fechaver.Append(ClassC.FinSql("7-27032025"));
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver.ToString());
+                StringBuilder sql = new StringBuilder();
+                sql.Append(ClassC.InicioSql("upsql"));
+                sql.Append(ClassC.FinSql("7-27032025"));
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql.ToString());
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -908,10 +908,10 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                StringBuilder fechaver = new StringBuilder();
-                fechaver.Append(ClassC.InicioSql("upsql"));
-                fechaver.Append(ClassC.FinSql("7-28032025"));
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver.ToString());
+                StringBuilder sql = new StringBuilder();
+                sql.Append(ClassC.InicioSql("upsql"));
+                sql.Append(ClassC.FinSql("7-28032025"));
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql.ToString());
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -927,10 +927,10 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                StringBuilder fechaver = new StringBuilder();
-                fechaver.Append(ClassC.InicioSql("upsql"));
-                fechaver.Append(ClassC.FinSql("7-29032025"));
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver.ToString());
+                StringBuilder sql = new StringBuilder();
+                sql.Append(ClassC.InicioSql("upsql"));
+                sql.Append(ClassC.FinSql("7-29032025"));
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql.ToString());
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -947,10 +947,10 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                StringBuilder fechaver = new StringBuilder();
-                fechaver.Append(ClassC.InicioSql("upsql"));
-                fechaver.Append(ClassC.FinSql("7-01042025"));
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver.ToString());
+                StringBuilder sql = new StringBuilder();
+                sql.Append(ClassC.InicioSql("upsql"));
+                sql.Append(ClassC.FinSql("7-01042025"));
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql.ToString());
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -967,10 +967,10 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                StringBuilder fechaver = new StringBuilder();
-                fechaver.Append(ClassC.InicioSql("upsql"));
-                fechaver.Append(ClassC.FinSql("7-02042025"));
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver.ToString());
+                StringBuilder sql = new StringBuilder();
+                sql.Append(ClassC.InicioSql("upsql"));
+                sql.Append(ClassC.FinSql("7-02042025"));
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql.ToString());
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -987,10 +987,10 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                StringBuilder fechaver = new StringBuilder();
-                fechaver.Append(ClassC.InicioSql("upsql"));
-                fechaver.Append(ClassC.FinSql("7-03042025"));
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver.ToString());
+                StringBuilder sql = new StringBuilder();
+                sql.Append(ClassC.InicioSql("upsql"));
+                sql.Append(ClassC.FinSql("7-03042025"));
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql.ToString());
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -1007,10 +1007,10 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                StringBuilder fechaver = new StringBuilder();
-                fechaver.Append(ClassC.InicioSql("upsql"));
-                fechaver.Append(ClassC.FinSql("7-04042025"));
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver.ToString());
+                StringBuilder sql = new StringBuilder();
+                sql.Append(ClassC.InicioSql("upsql"));
+                sql.Append(ClassC.FinSql("7-04042025"));
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql.ToString());
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -1027,10 +1027,10 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                StringBuilder fechaver = new StringBuilder();
-                fechaver.Append(ClassC.InicioSql("upsql"));
-                fechaver.Append(ClassC.FinSql("7-05042025"));
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver.ToString());
+                StringBuilder sql = new StringBuilder();
+                sql.Append(ClassC.InicioSql("upsql"));
+                sql.Append(ClassC.FinSql("7-05042025"));
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql.ToString());
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -1047,10 +1047,10 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                StringBuilder fechaver = new StringBuilder();
-                fechaver.Append(ClassC.InicioSql("upsql"));
-                fechaver.Append(ClassC.FinSql("7-06042025"));
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver.ToString());
+                StringBuilder sql = new StringBuilder();
+                sql.Append(ClassC.InicioSql("upsql"));
+                sql.Append(ClassC.FinSql("7-06042025"));
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql.ToString());
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -1068,10 +1068,10 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                StringBuilder fechaver = new StringBuilder();
-                fechaver.Append(ClassC.InicioSql("upsql"));
-                fechaver.Append(ClassC.FinSql("7-07042025"));
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver.ToString());
+                StringBuilder sql = new StringBuilder();
+                sql.Append(ClassC.InicioSql("upsql"));
+                sql.Append(ClassC.FinSql("7-07042025"));
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql.ToString());
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -1089,10 +1089,10 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                StringBuilder fechaver = new StringBuilder();
-                fechaver.Append(ClassC.InicioSql("upsql"));
-                fechaver.Append(ClassC.FinSql("7-08042025"));
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver.ToString());
+                StringBuilder sql = new StringBuilder();
+                sql.Append(ClassC.InicioSql("upsql"));
+                sql.Append(ClassC.FinSql("7-08042025"));
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql.ToString());
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -1110,10 +1110,10 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                StringBuilder fechaver = new StringBuilder();
-                fechaver.Append(ClassC.InicioSql("upsql"));
-                fechaver.Append(ClassC.FinSql("7-09042025"));
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver.ToString());
+                StringBuilder sql = new StringBuilder();
+                sql.Append(ClassC.InicioSql("upsql"));
+                sql.Append(ClassC.FinSql("7-09042025"));
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql.ToString());
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -1131,10 +1131,10 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                StringBuilder fechaver = new StringBuilder();
-                fechaver.Append(ClassC.InicioSql("upsql"));
-                fechaver.Append(ClassC.FinSql("7-10042025"));
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver.ToString());
+                StringBuilder sql = new StringBuilder();
+                sql.Append(ClassC.InicioSql("upsql"));
+                sql.Append(ClassC.FinSql("7-10042025"));
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql.ToString());
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -1153,10 +1153,10 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                StringBuilder fechaver = new StringBuilder();
-                fechaver.Append(ClassC.InicioSql("upsql"));
-                fechaver.Append(ClassC.FinSql("7-01052025"));
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver.ToString());
+                StringBuilder sql = new StringBuilder();
+                sql.Append(ClassC.InicioSql("upsql"));
+                sql.Append(ClassC.FinSql("7-01052025"));
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql.ToString());
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -1173,10 +1173,10 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                StringBuilder fechaver = new StringBuilder();
-                fechaver.Append(ClassC.InicioSql("upsql"));
-                fechaver.Append(ClassC.FinSql("7-02052025"));
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver.ToString());
+                StringBuilder sql = new StringBuilder();
+                sql.Append(ClassC.InicioSql("upsql"));
+                sql.Append(ClassC.FinSql("7-02052025"));
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql.ToString());
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -1194,10 +1194,10 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                StringBuilder fechaver = new StringBuilder();
-                fechaver.Append(ClassC.InicioSql("upsql"));
-                fechaver.Append(ClassC.FinSql("7-03052025"));
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver.ToString());
+                StringBuilder sql = new StringBuilder();
+                sql.Append(ClassC.InicioSql("upsql"));
+                sql.Append(ClassC.FinSql("7-03052025"));
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql.ToString());
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -1215,10 +1215,10 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                StringBuilder fechaver = new StringBuilder();
-                fechaver.Append(ClassC.InicioSql("upsql"));
-                fechaver.Append(ClassC.FinSql("7-04052025"));
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver.ToString());
+                StringBuilder sql = new StringBuilder();
+                sql.Append(ClassC.InicioSql("upsql"));
+                sql.Append(ClassC.FinSql("7-04052025"));
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql.ToString());
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -1236,10 +1236,10 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                StringBuilder fechaver = new StringBuilder();
-                fechaver.Append(ClassC.InicioSql("upsql"));
-                fechaver.Append(ClassC.FinSql("7-05052025"));
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver.ToString());
+                StringBuilder sql = new StringBuilder();
+                sql.Append(ClassC.InicioSql("upsql"));
+                sql.Append(ClassC.FinSql("7-05052025"));
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql.ToString());
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -1256,10 +1256,10 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                StringBuilder fechaver = new StringBuilder();
-                fechaver.Append(ClassC.InicioSql("upsql"));
-                fechaver.Append(ClassC.FinSql("7-06052025"));
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver.ToString());
+                StringBuilder sql = new StringBuilder();
+                sql.Append(ClassC.InicioSql("upsql"));
+                sql.Append(ClassC.FinSql("7-06052025"));
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql.ToString());
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -1276,10 +1276,10 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                StringBuilder fechaver = new StringBuilder();
-                fechaver.Append(ClassC.InicioSql("upsql"));
-                fechaver.Append(ClassC.FinSql("7-07052025"));
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver.ToString());
+                StringBuilder sql = new StringBuilder();
+                sql.Append(ClassC.InicioSql("upsql"));
+                sql.Append(ClassC.FinSql("7-07052025"));
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql.ToString());
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -1296,10 +1296,10 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                StringBuilder fechaver = new StringBuilder();
-                fechaver.Append(ClassC.InicioSql("upsql"));
-                fechaver.Append(ClassC.FinSql("7-08052025"));
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver.ToString());
+                StringBuilder sql = new StringBuilder();
+                sql.Append(ClassC.InicioSql("upsql"));
+                sql.Append(ClassC.FinSql("7-08052025"));
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql.ToString());
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -1316,10 +1316,10 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                StringBuilder fechaver = new StringBuilder();
-                fechaver.Append(ClassC.InicioSql("upsql"));
-                fechaver.Append(ClassC.FinSql("7-09052025"));
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver.ToString());
+                StringBuilder sql = new StringBuilder();
+                sql.Append(ClassC.InicioSql("upsql"));
+                sql.Append(ClassC.FinSql("7-09052025"));
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql.ToString());
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -1336,10 +1336,10 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                StringBuilder fechaver = new StringBuilder();
-                fechaver.Append(ClassC.InicioSql("upsql"));
-                fechaver.Append(ClassC.FinSql("7-10052025"));
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver.ToString());
+                StringBuilder sql = new StringBuilder();
+                sql.Append(ClassC.InicioSql("upsql"));
+                sql.Append(ClassC.FinSql("7-10052025"));
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql.ToString());
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -1357,10 +1357,10 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                StringBuilder fechaver = new StringBuilder();
-                fechaver.Append(ClassC.InicioSql("upsql"));
-                fechaver.Append(ClassC.FinSql("7-11052025"));
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver.ToString());
+                StringBuilder sql = new StringBuilder();
+                sql.Append(ClassC.InicioSql("upsql"));
+                sql.Append(ClassC.FinSql("7-11052025"));
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql.ToString());
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -1377,10 +1377,10 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                StringBuilder fechaver = new StringBuilder();
-                fechaver.Append(ClassC.InicioSql("upsql"));
-                fechaver.Append(ClassC.FinSql("7-12052025"));
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver.ToString());
+                StringBuilder sql = new StringBuilder();
+                sql.Append(ClassC.InicioSql("upsql"));
+                sql.Append(ClassC.FinSql("7-12052025"));
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql.ToString());
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -1399,10 +1399,10 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                StringBuilder fechaver = new StringBuilder();
-                fechaver.Append(ClassC.InicioSql("upsql"));
-                fechaver.Append(ClassC.FinSql("7-01072025"));
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver.ToString());
+                StringBuilder sql = new StringBuilder();
+                sql.Append(ClassC.InicioSql("upsql"));
+                sql.Append(ClassC.FinSql("7-01072025"));
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql.ToString());
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -1422,12 +1422,12 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                StringBuilder fechaver = new StringBuilder();
+                StringBuilder sql = new StringBuilder();
                 // A newline now separates InicioSql's text from FinSql's. Switching a method back
                 // to Append would remove that newline.
-                fechaver.AppendLine(ClassC.InicioSql("upsql"));
-                fechaver.AppendLine(ClassC.FinSql("7-02072025"));
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver.ToString());
+                sql.AppendLine(ClassC.InicioSql("upsql"));
+                sql.AppendLine(ClassC.FinSql("7-02072025"));
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql.ToString());
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -1445,10 +1445,10 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                StringBuilder fechaver = new StringBuilder();
-                fechaver.AppendLine(ClassC.InicioSql("upsql"));
-                fechaver.AppendLine(ClassC.FinSql("7-03072025"));
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver.ToString());
+                StringBuilder sql = new StringBuilder();
+                sql.AppendLine(ClassC.InicioSql("upsql"));
+                sql.AppendLine(ClassC.FinSql("7-03072025"));
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql.ToString());
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -1466,10 +1466,10 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                StringBuilder fechaver = new StringBuilder();
-                fechaver.AppendLine(ClassC.InicioSql("upsql"));
-                fechaver.AppendLine(ClassC.FinSql("7-04072025"));
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver.ToString());
+                StringBuilder sql = new StringBuilder();
+                sql.AppendLine(ClassC.InicioSql("upsql"));
+                sql.AppendLine(ClassC.FinSql("7-04072025"));
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql.ToString());
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -1487,10 +1487,10 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                StringBuilder fechaver = new StringBuilder();
-                fechaver.AppendLine(ClassC.InicioSql("upsql"));
-                fechaver.AppendLine(ClassC.FinSql("7-05072025"));
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver.ToString());
+                StringBuilder sql = new StringBuilder();
+                sql.AppendLine(ClassC.InicioSql("upsql"));
+                sql.AppendLine(ClassC.FinSql("7-05072025"));
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql.ToString());
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -1508,10 +1508,10 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                StringBuilder fechaver = new StringBuilder();
-                fechaver.AppendLine(ClassC.InicioSql("upsql"));
-                fechaver.AppendLine(ClassC.FinSql("7-06072025"));
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver.ToString());
+                StringBuilder sql = new StringBuilder();
+                sql.AppendLine(ClassC.InicioSql("upsql"));
+                sql.AppendLine(ClassC.FinSql("7-06072025"));
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql.ToString());
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -1529,10 +1529,10 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                StringBuilder fechaver = new StringBuilder();
-                fechaver.AppendLine(ClassC.InicioSql("upsql"));
-                fechaver.AppendLine(ClassC.FinSql("7-07072025"));
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver.ToString());
+                StringBuilder sql = new StringBuilder();
+                sql.AppendLine(ClassC.InicioSql("upsql"));
+                sql.AppendLine(ClassC.FinSql("7-07072025"));
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql.ToString());
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -1550,10 +1550,10 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                StringBuilder fechaver = new StringBuilder();
-                fechaver.AppendLine(ClassC.InicioSql("upsql"));
-                fechaver.AppendLine(ClassC.FinSql("7-08072025"));
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver.ToString());
+                StringBuilder sql = new StringBuilder();
+                sql.AppendLine(ClassC.InicioSql("upsql"));
+                sql.AppendLine(ClassC.FinSql("7-08072025"));
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql.ToString());
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -1570,10 +1570,10 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                StringBuilder fechaver = new StringBuilder();
-                fechaver.AppendLine(ClassC.InicioSql("upsql"));
-                fechaver.AppendLine(ClassC.FinSql("7-09072025"));
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver.ToString());
+                StringBuilder sql = new StringBuilder();
+                sql.AppendLine(ClassC.InicioSql("upsql"));
+                sql.AppendLine(ClassC.FinSql("7-09072025"));
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql.ToString());
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -1590,10 +1590,10 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                StringBuilder fechaver = new StringBuilder();
-                fechaver.AppendLine(ClassC.InicioSql("upsql"));
-                fechaver.AppendLine(ClassC.FinSql("7-10072025"));
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver.ToString());
+                StringBuilder sql = new StringBuilder();
+                sql.AppendLine(ClassC.InicioSql("upsql"));
+                sql.AppendLine(ClassC.FinSql("7-10072025"));
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql.ToString());
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -1611,10 +1611,10 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                StringBuilder fechaver = new StringBuilder();
-                fechaver.AppendLine(ClassC.InicioSql("upsql"));
-                fechaver.AppendLine(ClassC.FinSql("7-11072025"));
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver.ToString());
+                StringBuilder sql = new StringBuilder();
+                sql.AppendLine(ClassC.InicioSql("upsql"));
+                sql.AppendLine(ClassC.FinSql("7-11072025"));
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql.ToString());
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -1632,10 +1632,10 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                StringBuilder fechaver = new StringBuilder();
-                fechaver.AppendLine(ClassC.InicioSql("upsql"));
-                fechaver.AppendLine(ClassC.FinSql("7-12072025"));
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver.ToString());
+                StringBuilder sql = new StringBuilder();
+                sql.AppendLine(ClassC.InicioSql("upsql"));
+                sql.AppendLine(ClassC.FinSql("7-12072025"));
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql.ToString());
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -1653,10 +1653,10 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                StringBuilder fechaver = new StringBuilder();
-                fechaver.AppendLine(ClassC.InicioSql("upsql"));
-                fechaver.AppendLine(ClassC.FinSql("7-13072025"));
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver.ToString());
+                StringBuilder sql = new StringBuilder();
+                sql.AppendLine(ClassC.InicioSql("upsql"));
+                sql.AppendLine(ClassC.FinSql("7-13072025"));
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql.ToString());
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -1674,10 +1674,10 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                StringBuilder fechaver = new StringBuilder();
-                fechaver.AppendLine(ClassC.InicioSql("upsql"));
-                fechaver.AppendLine(ClassC.FinSql("7-14072025"));
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver.ToString());
+                StringBuilder sql = new StringBuilder();
+                sql.AppendLine(ClassC.InicioSql("upsql"));
+                sql.AppendLine(ClassC.FinSql("7-14072025"));
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql.ToString());
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -1694,10 +1694,10 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                StringBuilder fechaver = new StringBuilder();
-                fechaver.AppendLine(ClassC.InicioSql("upsql"));
-                fechaver.AppendLine(ClassC.FinSql("7-15072025"));
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver.ToString());
+                StringBuilder sql = new StringBuilder();
+                sql.AppendLine(ClassC.InicioSql("upsql"));
+                sql.AppendLine(ClassC.FinSql("7-15072025"));
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql.ToString());
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -1715,10 +1715,10 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                StringBuilder fechaver = new StringBuilder();
-                fechaver.AppendLine(ClassC.InicioSql("upsql"));
-                fechaver.AppendLine(ClassC.FinSql("7-16072025"));
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver.ToString());
+                StringBuilder sql = new StringBuilder();
+                sql.AppendLine(ClassC.InicioSql("upsql"));
+                sql.AppendLine(ClassC.FinSql("7-16072025"));
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql.ToString());
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");
@@ -1738,10 +1738,10 @@ namespace ZalviVan
             bool respuesta = ClassC.BorrarSpJalmeniaLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (respuesta)
             {
-                StringBuilder fechaver = new StringBuilder();
-                fechaver.AppendLine(ClassC.InicioSql("upsql"));
-                fechaver.AppendLine(ClassC.FinSql("7-01092025"));
-                respuesta = ClassC.GuardarSpJalmeniaLocal(fechaver.ToString());
+                StringBuilder sql = new StringBuilder();
+                sql.AppendLine(ClassC.InicioSql("upsql"));
+                sql.AppendLine(ClassC.FinSql("7-01092025"));
+                respuesta = ClassC.GuardarSpJalmeniaLocal(sql.ToString());
                 if (respuesta)
                 {
                     respuesta = ClassC.LlamarSpJalmeniaLocal("upsql");

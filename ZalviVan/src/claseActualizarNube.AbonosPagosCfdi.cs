@@ -375,12 +375,12 @@ namespace ZalviVan
             procedureReturn = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
             if (procedureReturn)
             {
-                StringBuilder Llave = new StringBuilder();
+                StringBuilder sql = new StringBuilder();
 
-                Llave.Append(ClassC.InicioSql("upsql"));
-                Llave.Append(ClassC.FinSql("7-03022025"));
+                sql.Append(ClassC.InicioSql("upsql"));
+                sql.Append(ClassC.FinSql("7-03022025"));
 
-                procedureReturn = ClassC.GuardarSpNube(Llave.ToString());
+                procedureReturn = ClassC.GuardarSpNube(sql.ToString());
                 if (procedureReturn)
                 {
                     procedureReturn = ClassC.LlamarSpNube("upsql");
@@ -395,13 +395,13 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarMy7_03022025()
         {
-            StringBuilder Llave = new StringBuilder();
+            StringBuilder sql = new StringBuilder();
             bool procedureReturn;
 
-            Llave.Append(ClassC.InicioMy("upmy"));
-            Llave.Append(ClassC.FinMy("7-03022025"));
+            sql.Append(ClassC.InicioMy("upmy"));
+            sql.Append(ClassC.FinMy("7-03022025"));
 
-            procedureReturn = ClassC.GuardarSpNubeMy(Llave.ToString());
+            procedureReturn = ClassC.GuardarSpNubeMy(sql.ToString());
             if (procedureReturn)
             {
                 procedureReturn = ClassC.LlamarSpNubeMy("upmy");
@@ -421,50 +421,50 @@ namespace ZalviVan
             procedureReturn = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
             if (procedureReturn)
             {
-                StringBuilder Llave = new StringBuilder();
+                StringBuilder sql = new StringBuilder();
 
-                Llave.Append(ClassC.InicioSql("upsql"));
+                sql.Append(ClassC.InicioSql("upsql"));
                 // AppendLine puts each keyword on its own line. The whole batch is still passed as
                 // one string.
-                Llave.AppendLine("IF NOT EXISTS");
-                Llave.AppendLine("(");
-                Llave.AppendLine("    SELECT * FROM INFORMATION_SCHEMA.COLUMNS");
-                Llave.AppendLine("    WHERE [TABLE_NAME] = 'ambienteventas' AND [COLUMN_NAME] = 'amb_cancelarreemrecibo'");
-                Llave.AppendLine(")");
-                Llave.AppendLine("BEGIN");
+                sql.AppendLine("IF NOT EXISTS");
+                sql.AppendLine("(");
+                sql.AppendLine("    SELECT * FROM INFORMATION_SCHEMA.COLUMNS");
+                sql.AppendLine("    WHERE [TABLE_NAME] = 'ambienteventas' AND [COLUMN_NAME] = 'amb_cancelarreemrecibo'");
+                sql.AppendLine(")");
+                sql.AppendLine("BEGIN");
                 // With WITH VALUES, existing rows get 1, so receipt cancellation starts enabled
                 // for existing settings rows.
-                Llave.AppendLine("    ALTER TABLE ambienteventas ADD amb_cancelarreemrecibo TINYINT NULL DEFAULT 1 WITH VALUES;");
-                Llave.AppendLine("END");
-                Llave.AppendLine("IF NOT EXISTS");
-                Llave.AppendLine("(");
-                Llave.AppendLine("    SELECT * FROM INFORMATION_SCHEMA.COLUMNS");
-                Llave.AppendLine("    WHERE [TABLE_NAME] = 'ambienterestaurant' AND [COLUMN_NAME] = 'amb_comanderomostrarprecio'");
-                Llave.AppendLine(")");
-                Llave.AppendLine("BEGIN");
+                sql.AppendLine("    ALTER TABLE ambienteventas ADD amb_cancelarreemrecibo TINYINT NULL DEFAULT 1 WITH VALUES;");
+                sql.AppendLine("END");
+                sql.AppendLine("IF NOT EXISTS");
+                sql.AppendLine("(");
+                sql.AppendLine("    SELECT * FROM INFORMATION_SCHEMA.COLUMNS");
+                sql.AppendLine("    WHERE [TABLE_NAME] = 'ambienterestaurant' AND [COLUMN_NAME] = 'amb_comanderomostrarprecio'");
+                sql.AppendLine(")");
+                sql.AppendLine("BEGIN");
                 // The kitchen-order display flags default to 0, so existing rows start with the
                 // display turned off.
-                Llave.AppendLine("    ALTER TABLE ambienterestaurant ADD amb_comanderomostrarprecio TINYINT NULL DEFAULT 0 WITH VALUES;");
-                Llave.AppendLine("END");
-                Llave.AppendLine("IF NOT EXISTS");
-                Llave.AppendLine("(");
-                Llave.AppendLine("    SELECT * FROM INFORMATION_SCHEMA.COLUMNS");
-                Llave.AppendLine("    WHERE [TABLE_NAME] = 'ambienterestaurant' AND [COLUMN_NAME] = 'amb_comanderomostrartotalm1'");
-                Llave.AppendLine(")");
-                Llave.AppendLine("BEGIN");
-                Llave.AppendLine("    ALTER TABLE ambienterestaurant ADD amb_comanderomostrartotalm1 TINYINT NULL DEFAULT 0 WITH VALUES;");
-                Llave.AppendLine("END");
-                Llave.AppendLine("IF NOT EXISTS");
-                Llave.AppendLine("(");
-                Llave.AppendLine("    SELECT * FROM INFORMATION_SCHEMA.COLUMNS");
-                Llave.AppendLine("    WHERE [TABLE_NAME] = 'ambienterestaurant' AND [COLUMN_NAME] = 'amb_comanderomostrartotalm2'");
-                Llave.AppendLine(")");
-                Llave.AppendLine("BEGIN");
-                Llave.AppendLine("    ALTER TABLE ambienterestaurant ADD amb_comanderomostrartotalm2 TINYINT NULL DEFAULT 0 WITH VALUES;");
-                Llave.AppendLine("END");
-                Llave.Append(ClassC.FinSql("7-01032025"));
+                sql.AppendLine("    ALTER TABLE ambienterestaurant ADD amb_comanderomostrarprecio TINYINT NULL DEFAULT 0 WITH VALUES;");
+                sql.AppendLine("END");
+                sql.AppendLine("IF NOT EXISTS");
+                sql.AppendLine("(");
+                sql.AppendLine("    SELECT * FROM INFORMATION_SCHEMA.COLUMNS");
+                sql.AppendLine("    WHERE [TABLE_NAME] = 'ambienterestaurant' AND [COLUMN_NAME] = 'amb_comanderomostrartotalm1'");
+                sql.AppendLine(")");
+                sql.AppendLine("BEGIN");
+                sql.AppendLine("    ALTER TABLE ambienterestaurant ADD amb_comanderomostrartotalm1 TINYINT NULL DEFAULT 0 WITH VALUES;");
+                sql.AppendLine("END");
+                sql.AppendLine("IF NOT EXISTS");
+                sql.AppendLine("(");
+                sql.AppendLine("    SELECT * FROM INFORMATION_SCHEMA.COLUMNS");
+                sql.AppendLine("    WHERE [TABLE_NAME] = 'ambienterestaurant' AND [COLUMN_NAME] = 'amb_comanderomostrartotalm2'");
+                sql.AppendLine(")");
+                sql.AppendLine("BEGIN");
+                sql.AppendLine("    ALTER TABLE ambienterestaurant ADD amb_comanderomostrartotalm2 TINYINT NULL DEFAULT 0 WITH VALUES;");
+                sql.AppendLine("END");
+                sql.Append(ClassC.FinSql("7-01032025"));
 
-                procedureReturn = ClassC.GuardarSpNube(Llave.ToString());
+                procedureReturn = ClassC.GuardarSpNube(sql.ToString());
                 if (procedureReturn)
                 {
                     procedureReturn = ClassC.LlamarSpNube("upsql");
@@ -480,28 +480,28 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarMy7_01032025()
         {
-            StringBuilder Llave = new StringBuilder();
+            StringBuilder sql = new StringBuilder();
             bool procedureReturn;
 
-            Llave.Append(ClassC.InicioMy("upmy"));
+            sql.Append(ClassC.InicioMy("upmy"));
             // AFTER amb_concentrararticulos requires that column to exist in ambienteventas.
-            Llave.AppendLine("ALTER TABLE ambienteventas ADD COLUMN IF NOT EXISTS amb_cancelarreemrecibo TINYINT AFTER amb_concentrararticulos; ");
+            sql.AppendLine("ALTER TABLE ambienteventas ADD COLUMN IF NOT EXISTS amb_cancelarreemrecibo TINYINT AFTER amb_concentrararticulos; ");
             // This has no WHERE clause, so every run sets the flag back to 1 on all rows.
-            Llave.AppendLine("UPDATE ambienteventas SET ");
-            Llave.AppendLine("amb_cancelarreemrecibo = 1; ");
-            Llave.AppendLine("ALTER TABLE ambienterestaurant ADD COLUMN IF NOT EXISTS amb_comanderomostrarprecio TINYINT AFTER amb_idarticuloconsumo; ");
+            sql.AppendLine("UPDATE ambienteventas SET ");
+            sql.AppendLine("amb_cancelarreemrecibo = 1; ");
+            sql.AppendLine("ALTER TABLE ambienterestaurant ADD COLUMN IF NOT EXISTS amb_comanderomostrarprecio TINYINT AFTER amb_idarticuloconsumo; ");
             // Each AFTER refers to the column added just before it, so these three lines must stay
             // in this order.
-            Llave.AppendLine("ALTER TABLE ambienterestaurant ADD COLUMN IF NOT EXISTS amb_comanderomostrartotalm1 TINYINT AFTER amb_comanderomostrarprecio; ");
-            Llave.AppendLine("ALTER TABLE ambienterestaurant ADD COLUMN IF NOT EXISTS amb_comanderomostrartotalm2 TINYINT AFTER amb_comanderomostrartotalm1; ");
+            sql.AppendLine("ALTER TABLE ambienterestaurant ADD COLUMN IF NOT EXISTS amb_comanderomostrartotalm1 TINYINT AFTER amb_comanderomostrarprecio; ");
+            sql.AppendLine("ALTER TABLE ambienterestaurant ADD COLUMN IF NOT EXISTS amb_comanderomostrartotalm2 TINYINT AFTER amb_comanderomostrartotalm1; ");
             // This resets all three flags to 0 on every row each time the procedure runs.
-            Llave.AppendLine("UPDATE ambienterestaurant SET ");
-            Llave.AppendLine("amb_comanderomostrarprecio = 0, ");
-            Llave.AppendLine("amb_comanderomostrartotalm1 = 0, ");
-            Llave.AppendLine("amb_comanderomostrartotalm2 = 0; ");
-            Llave.Append(ClassC.FinMy("7-01032025"));
+            sql.AppendLine("UPDATE ambienterestaurant SET ");
+            sql.AppendLine("amb_comanderomostrarprecio = 0, ");
+            sql.AppendLine("amb_comanderomostrartotalm1 = 0, ");
+            sql.AppendLine("amb_comanderomostrartotalm2 = 0; ");
+            sql.Append(ClassC.FinMy("7-01032025"));
 
-            procedureReturn = ClassC.GuardarSpNubeMy(Llave.ToString());
+            procedureReturn = ClassC.GuardarSpNubeMy(sql.ToString());
             if (procedureReturn)
             {
                 procedureReturn = ClassC.LlamarSpNubeMy("upmy");

@@ -11,7 +11,7 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarSql6_30072024v10()
         {
-            string s = string.Empty;
+            string sql = string.Empty;
             // The helper procedure upsql is rebuilt for every step, so any old copy is dropped
             // first. If the drop fails, nothing is saved or run and the method returns false.
             bool IsOk = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
@@ -20,28 +20,28 @@ namespace ZalviVan
             // half-built upsql to run.
             if (IsOk)
             {
-                s = ClassC.InicioSql("upsql");
+                sql = ClassC.InicioSql("upsql");
 
-                s += "IF NOT EXISTS ";
-                s += "( ";
+                sql += "IF NOT EXISTS ";
+                sql += "( ";
                 // The column check makes the step safe to run again. On a second pass, only the
                 // body from InicioSql and FinSql takes effect.
-                s += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS ";
-                s += "    WHERE [TABLE_NAME] = 'ambientecortesx' AND [COLUMN_NAME] = 'amb_enviarretirosbov' ";
-                s += ") ";
-                s += "BEGIN ";
+                sql += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS ";
+                sql += "    WHERE [TABLE_NAME] = 'ambientecortesx' AND [COLUMN_NAME] = 'amb_enviarretirosbov' ";
+                sql += ") ";
+                sql += "BEGIN ";
                 // The column is nullable, so without WITH VALUES the existing rows would get NULL
                 // instead of the default. WITH VALUES writes 0 into every current row.
-                s += "    ALTER TABLE ambientecortesx ADD amb_enviarretirosbov TINYINT NULL DEFAULT 0 WITH VALUES; ";
-                s += "END " + Environment.NewLine;
+                sql += "    ALTER TABLE ambientecortesx ADD amb_enviarretirosbov TINYINT NULL DEFAULT 0 WITH VALUES; ";
+                sql += "END " + Environment.NewLine;
 
                 // The label passed to FinSql is the one this step records. Each step uses its own
                 // label, so reusing one would make two steps look alike.
-                s += ClassC.FinSql("6-30072024v10");
+                sql += ClassC.FinSql("6-30072024v10");
 
                 // IsOk is overwritten here. From this point it reflects only the save, since the
                 // drop already had to succeed to reach this line.
-                IsOk = ClassC.GuardarSpNube(s);
+                IsOk = ClassC.GuardarSpNube(sql);
 
                 if (IsOk)
                 {
@@ -62,25 +62,25 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarSql6_30072024v11()
         {
-            string s = string.Empty;
+            string sql = string.Empty;
             bool IsOk = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
 
             if (IsOk)
             {
-                s = ClassC.InicioSql("upsql");
+                sql = ClassC.InicioSql("upsql");
 
-                s += "IF NOT EXISTS ";
-                s += "( ";
-                s += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS ";
-                s += "    WHERE [TABLE_NAME] = 'ambientecortesx' AND [COLUMN_NAME] = 'amb_enviarentradasvssalidas' ";
-                s += ") ";
-                s += "BEGIN ";
-                s += "    ALTER TABLE ambientecortesx ADD amb_enviarentradasvssalidas TINYINT NULL DEFAULT 0 WITH VALUES; ";
-                s += "END " + Environment.NewLine;
+                sql += "IF NOT EXISTS ";
+                sql += "( ";
+                sql += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS ";
+                sql += "    WHERE [TABLE_NAME] = 'ambientecortesx' AND [COLUMN_NAME] = 'amb_enviarentradasvssalidas' ";
+                sql += ") ";
+                sql += "BEGIN ";
+                sql += "    ALTER TABLE ambientecortesx ADD amb_enviarentradasvssalidas TINYINT NULL DEFAULT 0 WITH VALUES; ";
+                sql += "END " + Environment.NewLine;
 
-                s += ClassC.FinSql("6-30072024v11");
+                sql += ClassC.FinSql("6-30072024v11");
 
-                IsOk = ClassC.GuardarSpNube(s);
+                IsOk = ClassC.GuardarSpNube(sql);
 
                 if (IsOk)
                 {
@@ -96,25 +96,25 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarSql6_30072024v12()
         {
-            string s = string.Empty;
+            string sql = string.Empty;
             bool IsOk = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
 
             if (IsOk)
             {
-                s = ClassC.InicioSql("upsql");
+                sql = ClassC.InicioSql("upsql");
 
-                s += "IF NOT EXISTS ";
-                s += "( ";
-                s += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS ";
-                s += "    WHERE [TABLE_NAME] = 'ambientecortesx' AND [COLUMN_NAME] = 'amb_enviarentradasvssalidasdif' ";
-                s += ") ";
-                s += "BEGIN ";
-                s += "    ALTER TABLE ambientecortesx ADD amb_enviarentradasvssalidasdif TINYINT NULL DEFAULT 0 WITH VALUES; ";
-                s += "END " + Environment.NewLine;
+                sql += "IF NOT EXISTS ";
+                sql += "( ";
+                sql += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS ";
+                sql += "    WHERE [TABLE_NAME] = 'ambientecortesx' AND [COLUMN_NAME] = 'amb_enviarentradasvssalidasdif' ";
+                sql += ") ";
+                sql += "BEGIN ";
+                sql += "    ALTER TABLE ambientecortesx ADD amb_enviarentradasvssalidasdif TINYINT NULL DEFAULT 0 WITH VALUES; ";
+                sql += "END " + Environment.NewLine;
 
-                s += ClassC.FinSql("6-30072024v12");
+                sql += ClassC.FinSql("6-30072024v12");
 
-                IsOk = ClassC.GuardarSpNube(s);
+                IsOk = ClassC.GuardarSpNube(sql);
 
                 if (IsOk)
                 {
@@ -131,27 +131,27 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarSql6_30072024v13()
         {
-            string s = string.Empty;
+            string sql = string.Empty;
             bool IsOk = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
 
             if (IsOk)
             {
-                s = ClassC.InicioSql("upsql");
+                sql = ClassC.InicioSql("upsql");
 
-                s += "IF NOT EXISTS ";
-                s += "( ";
-                s += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS ";
-                s += "    WHERE [TABLE_NAME] = 'ambientearticulos' AND [COLUMN_NAME] = 'amb_traspasosalidacontenido1' ";
-                s += ") ";
-                s += "BEGIN ";
+                sql += "IF NOT EXISTS ";
+                sql += "( ";
+                sql += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS ";
+                sql += "    WHERE [TABLE_NAME] = 'ambientearticulos' AND [COLUMN_NAME] = 'amb_traspasosalidacontenido1' ";
+                sql += ") ";
+                sql += "BEGIN ";
                 // The default of 1 is written into all existing rows through WITH VALUES. New rows
                 // that omit the column also get 1.
-                s += "    ALTER TABLE ambientearticulos ADD amb_traspasosalidacontenido1 TINYINT NULL DEFAULT 1 WITH VALUES; ";
-                s += "END " + Environment.NewLine;
+                sql += "    ALTER TABLE ambientearticulos ADD amb_traspasosalidacontenido1 TINYINT NULL DEFAULT 1 WITH VALUES; ";
+                sql += "END " + Environment.NewLine;
 
-                s += ClassC.FinSql("6-30072024v13");
+                sql += ClassC.FinSql("6-30072024v13");
 
-                IsOk = ClassC.GuardarSpNube(s);
+                IsOk = ClassC.GuardarSpNube(sql);
 
                 if (IsOk)
                 {
@@ -167,25 +167,25 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarSql6_26082024()
         {
-            string s = string.Empty;
+            string sql = string.Empty;
             bool IsOk = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
 
             if (IsOk)
             {
-                s = ClassC.InicioSql("upsql");
+                sql = ClassC.InicioSql("upsql");
 
-                s += "IF NOT EXISTS ";
-                s += "( ";
-                s += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS ";
-                s += "    WHERE [TABLE_NAME] = 'ambientearticulos' AND [COLUMN_NAME] = 'amb_inventariocontenido1' ";
-                s += ") ";
-                s += "BEGIN ";
-                s += "    ALTER TABLE ambientearticulos ADD amb_inventariocontenido1 TINYINT NULL DEFAULT 1 WITH VALUES; ";
-                s += "END " + Environment.NewLine;
+                sql += "IF NOT EXISTS ";
+                sql += "( ";
+                sql += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS ";
+                sql += "    WHERE [TABLE_NAME] = 'ambientearticulos' AND [COLUMN_NAME] = 'amb_inventariocontenido1' ";
+                sql += ") ";
+                sql += "BEGIN ";
+                sql += "    ALTER TABLE ambientearticulos ADD amb_inventariocontenido1 TINYINT NULL DEFAULT 1 WITH VALUES; ";
+                sql += "END " + Environment.NewLine;
 
-                s += ClassC.FinSql("6-26082024");
+                sql += ClassC.FinSql("6-26082024");
 
-                IsOk = ClassC.GuardarSpNube(s);
+                IsOk = ClassC.GuardarSpNube(sql);
 
                 if (IsOk)
                 {
@@ -202,23 +202,23 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarMy6_30072024v1()
         {
-            string s = ClassC.InicioMy("upmy");
+            string sql = ClassC.InicioMy("upmy");
 
             // AFTER amb_imprimirretiros needs that column to exist already. The later MySQL steps
             // chain their AFTER clauses onto the columns added by earlier ones, so these steps
             // must run in version order.
-            s += "ALTER TABLE ambientecortesz ADD COLUMN IF NOT EXISTS amb_imprimirretirosbov TINYINT AFTER amb_imprimirretiros; " + Environment.NewLine;
+            sql += "ALTER TABLE ambientecortesz ADD COLUMN IF NOT EXISTS amb_imprimirretirosbov TINYINT AFTER amb_imprimirretiros; " + Environment.NewLine;
 
             // This UPDATE has no WHERE clause and no guard. Every run sets the flag to 0 on all
             // rows, including rows changed since an earlier run.
-            s += "UPDATE ambientecortesz SET amb_imprimirretirosbov = 0; " + Environment.NewLine;
+            sql += "UPDATE ambientecortesz SET amb_imprimirretirosbov = 0; " + Environment.NewLine;
 
             // FinMy records this step's label, in the same way FinSql does on SQL Server.
-            s += ClassC.FinMy("6-30072024v1");
+            sql += ClassC.FinMy("6-30072024v1");
 
             // The save result gates the call. If the save fails, upmy is not executed and false is
             // returned.
-            bool IsOk = ClassC.GuardarSpNubeMy(s);
+            bool IsOk = ClassC.GuardarSpNubeMy(sql);
 
             if (IsOk)
             {
@@ -233,17 +233,17 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarMy6_30072024v2()
         {
-            string s = ClassC.InicioMy("upmy");
+            string sql = ClassC.InicioMy("upmy");
 
             // This column is placed after amb_imprimirretirosbov, so it needs the previous step to
             // have run.
-            s += "ALTER TABLE ambientecortesz ADD COLUMN IF NOT EXISTS amb_imprimirentradasvssalidas TINYINT AFTER amb_imprimirretirosbov; " + Environment.NewLine;
+            sql += "ALTER TABLE ambientecortesz ADD COLUMN IF NOT EXISTS amb_imprimirentradasvssalidas TINYINT AFTER amb_imprimirretirosbov; " + Environment.NewLine;
 
-            s += "UPDATE ambientecortesz SET amb_imprimirentradasvssalidas = 0; " + Environment.NewLine;
+            sql += "UPDATE ambientecortesz SET amb_imprimirentradasvssalidas = 0; " + Environment.NewLine;
 
-            s += ClassC.FinMy("6-30072024v2");
+            sql += ClassC.FinMy("6-30072024v2");
 
-            bool IsOk = ClassC.GuardarSpNubeMy(s);
+            bool IsOk = ClassC.GuardarSpNubeMy(sql);
 
             if (IsOk)
             {
@@ -259,15 +259,15 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarMy6_30072024v3()
         {
-            string s = ClassC.InicioMy("upmy");
+            string sql = ClassC.InicioMy("upmy");
 
-            s += "ALTER TABLE ambientecortesz ADD COLUMN IF NOT EXISTS amb_imprimirentradasvssalidasdif TINYINT AFTER amb_imprimirentradasvssalidas; " + Environment.NewLine;
+            sql += "ALTER TABLE ambientecortesz ADD COLUMN IF NOT EXISTS amb_imprimirentradasvssalidasdif TINYINT AFTER amb_imprimirentradasvssalidas; " + Environment.NewLine;
 
-            s += "UPDATE ambientecortesz SET amb_imprimirentradasvssalidasdif = 0; " + Environment.NewLine;
+            sql += "UPDATE ambientecortesz SET amb_imprimirentradasvssalidasdif = 0; " + Environment.NewLine;
 
-            s += ClassC.FinMy("6-30072024v3");
+            sql += ClassC.FinMy("6-30072024v3");
 
-            bool IsOk = ClassC.GuardarSpNubeMy(s);
+            bool IsOk = ClassC.GuardarSpNubeMy(sql);
 
             if (IsOk)
             {
@@ -283,15 +283,15 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarMy6_30072024v4()
         {
-            string s = ClassC.InicioMy("upmy");
+            string sql = ClassC.InicioMy("upmy");
 
-            s += "ALTER TABLE ambientecortesz ADD COLUMN IF NOT EXISTS amb_enviarretirosbov TINYINT AFTER amb_enviarretiros; " + Environment.NewLine;
+            sql += "ALTER TABLE ambientecortesz ADD COLUMN IF NOT EXISTS amb_enviarretirosbov TINYINT AFTER amb_enviarretiros; " + Environment.NewLine;
 
-            s += "UPDATE ambientecortesz SET amb_enviarretirosbov = 0; " + Environment.NewLine;
+            sql += "UPDATE ambientecortesz SET amb_enviarretirosbov = 0; " + Environment.NewLine;
 
-            s += ClassC.FinMy("6-30072024v4");
+            sql += ClassC.FinMy("6-30072024v4");
 
-            bool IsOk = ClassC.GuardarSpNubeMy(s);
+            bool IsOk = ClassC.GuardarSpNubeMy(sql);
 
             if (IsOk)
             {
@@ -306,15 +306,15 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarMy6_30072024v5()
         {
-            string s = ClassC.InicioMy("upmy");
+            string sql = ClassC.InicioMy("upmy");
 
-            s += "ALTER TABLE ambientecortesz ADD COLUMN IF NOT EXISTS amb_enviarentradasvssalidas TINYINT AFTER amb_enviarretirosbov; " + Environment.NewLine;
+            sql += "ALTER TABLE ambientecortesz ADD COLUMN IF NOT EXISTS amb_enviarentradasvssalidas TINYINT AFTER amb_enviarretirosbov; " + Environment.NewLine;
 
-            s += "UPDATE ambientecortesz SET amb_enviarentradasvssalidas = 0; " + Environment.NewLine;
+            sql += "UPDATE ambientecortesz SET amb_enviarentradasvssalidas = 0; " + Environment.NewLine;
 
-            s += ClassC.FinMy("6-30072024v5");
+            sql += ClassC.FinMy("6-30072024v5");
 
-            bool IsOk = ClassC.GuardarSpNubeMy(s);
+            bool IsOk = ClassC.GuardarSpNubeMy(sql);
 
             if (IsOk)
             {
@@ -329,15 +329,15 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarMy6_30072024v6()
         {
-            string s = ClassC.InicioMy("upmy");
+            string sql = ClassC.InicioMy("upmy");
 
-            s += "ALTER TABLE ambientecortesz ADD COLUMN IF NOT EXISTS amb_enviarentradasvssalidasdif TINYINT AFTER amb_enviarentradasvssalidas; " + Environment.NewLine;
+            sql += "ALTER TABLE ambientecortesz ADD COLUMN IF NOT EXISTS amb_enviarentradasvssalidasdif TINYINT AFTER amb_enviarentradasvssalidas; " + Environment.NewLine;
 
-            s += "UPDATE ambientecortesz SET amb_enviarentradasvssalidasdif = 0; " + Environment.NewLine;
+            sql += "UPDATE ambientecortesz SET amb_enviarentradasvssalidasdif = 0; " + Environment.NewLine;
 
-            s += ClassC.FinMy("6-30072024v6");
+            sql += ClassC.FinMy("6-30072024v6");
 
-            bool IsOk = ClassC.GuardarSpNubeMy(s);
+            bool IsOk = ClassC.GuardarSpNubeMy(sql);
 
             if (IsOk)
             {
@@ -353,15 +353,15 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarMy6_30072024v7()
         {
-            string s = ClassC.InicioMy("upmy");
+            string sql = ClassC.InicioMy("upmy");
 
-            s += "ALTER TABLE ambientecortesx ADD COLUMN IF NOT EXISTS amb_imprimirretirosbov TINYINT AFTER amb_imprimirretiros; " + Environment.NewLine;
+            sql += "ALTER TABLE ambientecortesx ADD COLUMN IF NOT EXISTS amb_imprimirretirosbov TINYINT AFTER amb_imprimirretiros; " + Environment.NewLine;
 
-            s += "UPDATE ambientecortesx SET amb_imprimirretirosbov = 0; " + Environment.NewLine;
+            sql += "UPDATE ambientecortesx SET amb_imprimirretirosbov = 0; " + Environment.NewLine;
 
-            s += ClassC.FinMy("6-30072024v7");
+            sql += ClassC.FinMy("6-30072024v7");
 
-            bool IsOk = ClassC.GuardarSpNubeMy(s);
+            bool IsOk = ClassC.GuardarSpNubeMy(sql);
 
             if (IsOk)
             {
@@ -373,15 +373,15 @@ namespace ZalviVan
 
         public bool GuardarMy6_30072024v8()
         {
-            string s = ClassC.InicioMy("upmy");
+            string sql = ClassC.InicioMy("upmy");
 
-            s += "ALTER TABLE ambientecortesx ADD COLUMN IF NOT EXISTS amb_imprimirentradasvssalidas TINYINT AFTER amb_imprimirretirosbov; " + Environment.NewLine;
+            sql += "ALTER TABLE ambientecortesx ADD COLUMN IF NOT EXISTS amb_imprimirentradasvssalidas TINYINT AFTER amb_imprimirretirosbov; " + Environment.NewLine;
 
-            s += "UPDATE ambientecortesx SET amb_imprimirentradasvssalidas = 0; " + Environment.NewLine;
+            sql += "UPDATE ambientecortesx SET amb_imprimirentradasvssalidas = 0; " + Environment.NewLine;
 
-            s += ClassC.FinMy("6-30072024v8");
+            sql += ClassC.FinMy("6-30072024v8");
 
-            bool IsOk = ClassC.GuardarSpNubeMy(s);
+            bool IsOk = ClassC.GuardarSpNubeMy(sql);
 
             if (IsOk)
             {
@@ -393,15 +393,15 @@ namespace ZalviVan
 
         public bool GuardarMy6_30072024v9()
         {
-            string s = ClassC.InicioMy("upmy");
+            string sql = ClassC.InicioMy("upmy");
 
-            s += "ALTER TABLE ambientecortesx ADD COLUMN IF NOT EXISTS amb_imprimirentradasvssalidasdif TINYINT AFTER amb_imprimirentradasvssalidas; " + Environment.NewLine;
+            sql += "ALTER TABLE ambientecortesx ADD COLUMN IF NOT EXISTS amb_imprimirentradasvssalidasdif TINYINT AFTER amb_imprimirentradasvssalidas; " + Environment.NewLine;
 
-            s += "UPDATE ambientecortesx SET amb_imprimirentradasvssalidasdif = 0; " + Environment.NewLine;
+            sql += "UPDATE ambientecortesx SET amb_imprimirentradasvssalidasdif = 0; " + Environment.NewLine;
 
-            s += ClassC.FinMy("6-30072024v9");
+            sql += ClassC.FinMy("6-30072024v9");
 
-            bool IsOk = ClassC.GuardarSpNubeMy(s);
+            bool IsOk = ClassC.GuardarSpNubeMy(sql);
 
             if (IsOk)
             {
@@ -417,15 +417,15 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarMy6_30072024v10()
         {
-            string s = ClassC.InicioMy("upmy");
+            string sql = ClassC.InicioMy("upmy");
 
-            s += "ALTER TABLE ambientecortesx ADD COLUMN IF NOT EXISTS amb_enviarretirosbov TINYINT AFTER amb_enviarretiros; " + Environment.NewLine;
+            sql += "ALTER TABLE ambientecortesx ADD COLUMN IF NOT EXISTS amb_enviarretirosbov TINYINT AFTER amb_enviarretiros; " + Environment.NewLine;
 
-            s += "UPDATE ambientecortesx SET amb_enviarretirosbov = 0; " + Environment.NewLine;
+            sql += "UPDATE ambientecortesx SET amb_enviarretirosbov = 0; " + Environment.NewLine;
 
-            s += ClassC.FinMy("6-30072024v10");
+            sql += ClassC.FinMy("6-30072024v10");
 
-            bool IsOk = ClassC.GuardarSpNubeMy(s);
+            bool IsOk = ClassC.GuardarSpNubeMy(sql);
 
             if (IsOk)
             {
@@ -437,15 +437,15 @@ namespace ZalviVan
 
         public bool GuardarMy6_30072024v11()
         {
-            string s = ClassC.InicioMy("upmy");
+            string sql = ClassC.InicioMy("upmy");
 
-            s += "ALTER TABLE ambientecortesx ADD COLUMN IF NOT EXISTS amb_enviarentradasvssalidas TINYINT AFTER amb_enviarretirosbov; " + Environment.NewLine;
+            sql += "ALTER TABLE ambientecortesx ADD COLUMN IF NOT EXISTS amb_enviarentradasvssalidas TINYINT AFTER amb_enviarretirosbov; " + Environment.NewLine;
 
-            s += "UPDATE ambientecortesx SET amb_enviarentradasvssalidas = 0; " + Environment.NewLine;
+            sql += "UPDATE ambientecortesx SET amb_enviarentradasvssalidas = 0; " + Environment.NewLine;
 
-            s += ClassC.FinMy("6-30072024v11");
+            sql += ClassC.FinMy("6-30072024v11");
 
-            bool IsOk = ClassC.GuardarSpNubeMy(s);
+            bool IsOk = ClassC.GuardarSpNubeMy(sql);
 
             if (IsOk)
             {
@@ -457,15 +457,15 @@ namespace ZalviVan
 
         public bool GuardarMy6_30072024v12()
         {
-            string s = ClassC.InicioMy("upmy");
+            string sql = ClassC.InicioMy("upmy");
 
-            s += "ALTER TABLE ambientecortesx ADD COLUMN IF NOT EXISTS amb_enviarentradasvssalidasdif TINYINT AFTER amb_enviarentradasvssalidas; " + Environment.NewLine;
+            sql += "ALTER TABLE ambientecortesx ADD COLUMN IF NOT EXISTS amb_enviarentradasvssalidasdif TINYINT AFTER amb_enviarentradasvssalidas; " + Environment.NewLine;
 
-            s += "UPDATE ambientecortesx SET amb_enviarentradasvssalidasdif = 0; " + Environment.NewLine;
+            sql += "UPDATE ambientecortesx SET amb_enviarentradasvssalidasdif = 0; " + Environment.NewLine;
 
-            s += ClassC.FinMy("6-30072024v12");
+            sql += ClassC.FinMy("6-30072024v12");
 
-            bool IsOk = ClassC.GuardarSpNubeMy(s);
+            bool IsOk = ClassC.GuardarSpNubeMy(sql);
 
             if (IsOk)
             {
@@ -480,19 +480,19 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarMy6_30072024v13()
         {
-            string s = ClassC.InicioMy("upmy");
+            string sql = ClassC.InicioMy("upmy");
 
             // This column goes after amb_cantidadminimaporrenglon. Later ambientearticulos columns
             // chain after this one.
-            s += "ALTER TABLE ambientearticulos ADD COLUMN IF NOT EXISTS amb_traspasosalidacontenido1 TINYINT AFTER amb_cantidadminimaporrenglon; " + Environment.NewLine;
+            sql += "ALTER TABLE ambientearticulos ADD COLUMN IF NOT EXISTS amb_traspasosalidacontenido1 TINYINT AFTER amb_cantidadminimaporrenglon; " + Environment.NewLine;
 
             // All rows are set to 1 to match the SQL Server default. Running the step again resets
             // any row that was changed back to 1.
-            s += "UPDATE ambientearticulos SET amb_traspasosalidacontenido1 = 1; " + Environment.NewLine;
+            sql += "UPDATE ambientearticulos SET amb_traspasosalidacontenido1 = 1; " + Environment.NewLine;
 
-            s += ClassC.FinMy("6-30072024v13");
+            sql += ClassC.FinMy("6-30072024v13");
 
-            bool IsOk = ClassC.GuardarSpNubeMy(s);
+            bool IsOk = ClassC.GuardarSpNubeMy(sql);
 
             if (IsOk)
             {
@@ -508,15 +508,15 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarMy6_26082024()
         {
-            string s = ClassC.InicioMy("upmy");
+            string sql = ClassC.InicioMy("upmy");
 
-            s += "ALTER TABLE ambientearticulos ADD COLUMN IF NOT EXISTS amb_inventariocontenido1 TINYINT AFTER amb_traspasosalidacontenido1; " + Environment.NewLine;
+            sql += "ALTER TABLE ambientearticulos ADD COLUMN IF NOT EXISTS amb_inventariocontenido1 TINYINT AFTER amb_traspasosalidacontenido1; " + Environment.NewLine;
 
-            s += "UPDATE ambientearticulos SET amb_inventariocontenido1 = 1; " + Environment.NewLine;
+            sql += "UPDATE ambientearticulos SET amb_inventariocontenido1 = 1; " + Environment.NewLine;
 
-            s += ClassC.FinMy("6-26082024");
+            sql += ClassC.FinMy("6-26082024");
 
-            bool IsOk = ClassC.GuardarSpNubeMy(s);
+            bool IsOk = ClassC.GuardarSpNubeMy(sql);
 
             if (IsOk)
             {
@@ -532,25 +532,25 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarSql6_26082024v1()
         {
-            string s = string.Empty;
+            string sql = string.Empty;
             bool IsOk = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
 
             if (IsOk)
             {
-                s = ClassC.InicioSql("upsql");
+                sql = ClassC.InicioSql("upsql");
 
-                s += "IF NOT EXISTS ";
-                s += "( ";
-                s += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS ";
-                s += "    WHERE [TABLE_NAME] = 'ambientearticulos' AND [COLUMN_NAME] = 'amb_mostrarcodigos' ";
-                s += ") ";
-                s += "BEGIN ";
-                s += "    ALTER TABLE ambientearticulos ADD amb_mostrarcodigos TINYINT NULL DEFAULT 0 WITH VALUES; ";
-                s += "END " + Environment.NewLine;
+                sql += "IF NOT EXISTS ";
+                sql += "( ";
+                sql += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS ";
+                sql += "    WHERE [TABLE_NAME] = 'ambientearticulos' AND [COLUMN_NAME] = 'amb_mostrarcodigos' ";
+                sql += ") ";
+                sql += "BEGIN ";
+                sql += "    ALTER TABLE ambientearticulos ADD amb_mostrarcodigos TINYINT NULL DEFAULT 0 WITH VALUES; ";
+                sql += "END " + Environment.NewLine;
 
-                s += ClassC.FinSql("6-26082024v1");
+                sql += ClassC.FinSql("6-26082024v1");
 
-                IsOk = ClassC.GuardarSpNube(s);
+                IsOk = ClassC.GuardarSpNube(sql);
 
                 if (IsOk)
                 {
@@ -563,25 +563,25 @@ namespace ZalviVan
 
         public bool GuardarSql6_26082024v2()
         {
-            string s = string.Empty;
+            string sql = string.Empty;
             bool IsOk = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
 
             if (IsOk)
             {
-                s = ClassC.InicioSql("upsql");
+                sql = ClassC.InicioSql("upsql");
 
-                s += "IF NOT EXISTS ";
-                s += "( ";
-                s += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS ";
-                s += "    WHERE [TABLE_NAME] = 'ambientearticulos' AND [COLUMN_NAME] = 'amb_mostrartouch' ";
-                s += ") ";
-                s += "BEGIN ";
-                s += "    ALTER TABLE ambientearticulos ADD amb_mostrartouch TINYINT NULL DEFAULT 0 WITH VALUES; ";
-                s += "END " + Environment.NewLine;
+                sql += "IF NOT EXISTS ";
+                sql += "( ";
+                sql += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS ";
+                sql += "    WHERE [TABLE_NAME] = 'ambientearticulos' AND [COLUMN_NAME] = 'amb_mostrartouch' ";
+                sql += ") ";
+                sql += "BEGIN ";
+                sql += "    ALTER TABLE ambientearticulos ADD amb_mostrartouch TINYINT NULL DEFAULT 0 WITH VALUES; ";
+                sql += "END " + Environment.NewLine;
 
-                s += ClassC.FinSql("6-26082024v2");
+                sql += ClassC.FinSql("6-26082024v2");
 
-                IsOk = ClassC.GuardarSpNube(s);
+                IsOk = ClassC.GuardarSpNube(sql);
 
                 if (IsOk)
                 {
@@ -594,25 +594,25 @@ namespace ZalviVan
 
         public bool GuardarSql6_26082024v3()
         {
-            string s = string.Empty;
+            string sql = string.Empty;
             bool IsOk = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
 
             if (IsOk)
             {
-                s = ClassC.InicioSql("upsql");
+                sql = ClassC.InicioSql("upsql");
 
-                s += "IF NOT EXISTS ";
-                s += "( ";
-                s += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS ";
-                s += "    WHERE [TABLE_NAME] = 'ambientearticulos' AND [COLUMN_NAME] = 'amb_mostrarimagenes' ";
-                s += ") ";
-                s += "BEGIN ";
-                s += "    ALTER TABLE ambientearticulos ADD amb_mostrarimagenes TINYINT NULL DEFAULT 0 WITH VALUES; ";
-                s += "END " + Environment.NewLine;
+                sql += "IF NOT EXISTS ";
+                sql += "( ";
+                sql += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS ";
+                sql += "    WHERE [TABLE_NAME] = 'ambientearticulos' AND [COLUMN_NAME] = 'amb_mostrarimagenes' ";
+                sql += ") ";
+                sql += "BEGIN ";
+                sql += "    ALTER TABLE ambientearticulos ADD amb_mostrarimagenes TINYINT NULL DEFAULT 0 WITH VALUES; ";
+                sql += "END " + Environment.NewLine;
 
-                s += ClassC.FinSql("6-26082024v3");
+                sql += ClassC.FinSql("6-26082024v3");
 
-                IsOk = ClassC.GuardarSpNube(s);
+                IsOk = ClassC.GuardarSpNube(sql);
 
                 if (IsOk)
                 {
@@ -625,25 +625,25 @@ namespace ZalviVan
 
         public bool GuardarSql6_26082024v4()
         {
-            string s = string.Empty;
+            string sql = string.Empty;
             bool IsOk = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
 
             if (IsOk)
             {
-                s = ClassC.InicioSql("upsql");
+                sql = ClassC.InicioSql("upsql");
 
-                s += "IF NOT EXISTS ";
-                s += "( ";
-                s += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS ";
-                s += "    WHERE [TABLE_NAME] = 'ambientearticulos' AND [COLUMN_NAME] = 'amb_mostrarretenciones' ";
-                s += ") ";
-                s += "BEGIN ";
-                s += "    ALTER TABLE ambientearticulos ADD amb_mostrarretenciones TINYINT NULL DEFAULT 0 WITH VALUES; ";
-                s += "END " + Environment.NewLine;
+                sql += "IF NOT EXISTS ";
+                sql += "( ";
+                sql += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS ";
+                sql += "    WHERE [TABLE_NAME] = 'ambientearticulos' AND [COLUMN_NAME] = 'amb_mostrarretenciones' ";
+                sql += ") ";
+                sql += "BEGIN ";
+                sql += "    ALTER TABLE ambientearticulos ADD amb_mostrarretenciones TINYINT NULL DEFAULT 0 WITH VALUES; ";
+                sql += "END " + Environment.NewLine;
 
-                s += ClassC.FinSql("6-26082024v4");
+                sql += ClassC.FinSql("6-26082024v4");
 
-                IsOk = ClassC.GuardarSpNube(s);
+                IsOk = ClassC.GuardarSpNube(sql);
 
                 if (IsOk)
                 {
@@ -656,25 +656,25 @@ namespace ZalviVan
 
         public bool GuardarSql6_26082024v5()
         {
-            string s = string.Empty;
+            string sql = string.Empty;
             bool IsOk = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
 
             if (IsOk)
             {
-                s = ClassC.InicioSql("upsql");
+                sql = ClassC.InicioSql("upsql");
 
-                s += "IF NOT EXISTS ";
-                s += "( ";
-                s += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS ";
-                s += "    WHERE [TABLE_NAME] = 'ambientearticulos' AND [COLUMN_NAME] = 'amb_mostrarcartaporte' ";
-                s += ") ";
-                s += "BEGIN ";
-                s += "    ALTER TABLE ambientearticulos ADD amb_mostrarcartaporte TINYINT NULL DEFAULT 0 WITH VALUES; ";
-                s += "END " + Environment.NewLine;
+                sql += "IF NOT EXISTS ";
+                sql += "( ";
+                sql += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS ";
+                sql += "    WHERE [TABLE_NAME] = 'ambientearticulos' AND [COLUMN_NAME] = 'amb_mostrarcartaporte' ";
+                sql += ") ";
+                sql += "BEGIN ";
+                sql += "    ALTER TABLE ambientearticulos ADD amb_mostrarcartaporte TINYINT NULL DEFAULT 0 WITH VALUES; ";
+                sql += "END " + Environment.NewLine;
 
-                s += ClassC.FinSql("6-26082024v5");
+                sql += ClassC.FinSql("6-26082024v5");
 
-                IsOk = ClassC.GuardarSpNube(s);
+                IsOk = ClassC.GuardarSpNube(sql);
 
                 if (IsOk)
                 {
@@ -687,25 +687,25 @@ namespace ZalviVan
 
         public bool GuardarSql6_26082024v6()
         {
-            string s = string.Empty;
+            string sql = string.Empty;
             bool IsOk = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
 
             if (IsOk)
             {
-                s = ClassC.InicioSql("upsql");
+                sql = ClassC.InicioSql("upsql");
 
-                s += "IF NOT EXISTS ";
-                s += "( ";
-                s += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS ";
-                s += "    WHERE [TABLE_NAME] = 'ambientearticulos' AND [COLUMN_NAME] = 'amb_mostraradendas' ";
-                s += ") ";
-                s += "BEGIN ";
-                s += "    ALTER TABLE ambientearticulos ADD amb_mostraradendas TINYINT NULL DEFAULT 0 WITH VALUES; ";
-                s += "END " + Environment.NewLine;
+                sql += "IF NOT EXISTS ";
+                sql += "( ";
+                sql += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS ";
+                sql += "    WHERE [TABLE_NAME] = 'ambientearticulos' AND [COLUMN_NAME] = 'amb_mostraradendas' ";
+                sql += ") ";
+                sql += "BEGIN ";
+                sql += "    ALTER TABLE ambientearticulos ADD amb_mostraradendas TINYINT NULL DEFAULT 0 WITH VALUES; ";
+                sql += "END " + Environment.NewLine;
 
-                s += ClassC.FinSql("6-26082024v6");
+                sql += ClassC.FinSql("6-26082024v6");
 
-                IsOk = ClassC.GuardarSpNube(s);
+                IsOk = ClassC.GuardarSpNube(sql);
 
                 if (IsOk)
                 {
@@ -718,25 +718,25 @@ namespace ZalviVan
 
         public bool GuardarSql6_26082024v7()
         {
-            string s = string.Empty;
+            string sql = string.Empty;
             bool IsOk = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
 
             if (IsOk)
             {
-                s = ClassC.InicioSql("upsql");
+                sql = ClassC.InicioSql("upsql");
 
-                s += "IF NOT EXISTS ";
-                s += "( ";
-                s += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS ";
-                s += "    WHERE [TABLE_NAME] = 'ambientearticulos' AND [COLUMN_NAME] = 'amb_mostrarcomisiones' ";
-                s += ") ";
-                s += "BEGIN ";
-                s += "    ALTER TABLE ambientearticulos ADD amb_mostrarcomisiones TINYINT NULL DEFAULT 0 WITH VALUES; ";
-                s += "END " + Environment.NewLine;
+                sql += "IF NOT EXISTS ";
+                sql += "( ";
+                sql += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS ";
+                sql += "    WHERE [TABLE_NAME] = 'ambientearticulos' AND [COLUMN_NAME] = 'amb_mostrarcomisiones' ";
+                sql += ") ";
+                sql += "BEGIN ";
+                sql += "    ALTER TABLE ambientearticulos ADD amb_mostrarcomisiones TINYINT NULL DEFAULT 0 WITH VALUES; ";
+                sql += "END " + Environment.NewLine;
 
-                s += ClassC.FinSql("6-26082024v7");
+                sql += ClassC.FinSql("6-26082024v7");
 
-                IsOk = ClassC.GuardarSpNube(s);
+                IsOk = ClassC.GuardarSpNube(sql);
 
                 if (IsOk)
                 {
@@ -749,25 +749,25 @@ namespace ZalviVan
 
         public bool GuardarSql6_26082024v8()
         {
-            string s = string.Empty;
+            string sql = string.Empty;
             bool IsOk = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
 
             if (IsOk)
             {
-                s = ClassC.InicioSql("upsql");
+                sql = ClassC.InicioSql("upsql");
 
-                s += "IF NOT EXISTS ";
-                s += "( ";
-                s += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS ";
-                s += "    WHERE [TABLE_NAME] = 'ambientearticulos' AND [COLUMN_NAME] = 'amb_mostrarfactores' ";
-                s += ") ";
-                s += "BEGIN ";
-                s += "    ALTER TABLE ambientearticulos ADD amb_mostrarfactores TINYINT NULL DEFAULT 0 WITH VALUES; ";
-                s += "END " + Environment.NewLine;
+                sql += "IF NOT EXISTS ";
+                sql += "( ";
+                sql += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS ";
+                sql += "    WHERE [TABLE_NAME] = 'ambientearticulos' AND [COLUMN_NAME] = 'amb_mostrarfactores' ";
+                sql += ") ";
+                sql += "BEGIN ";
+                sql += "    ALTER TABLE ambientearticulos ADD amb_mostrarfactores TINYINT NULL DEFAULT 0 WITH VALUES; ";
+                sql += "END " + Environment.NewLine;
 
-                s += ClassC.FinSql("6-26082024v8");
+                sql += ClassC.FinSql("6-26082024v8");
 
-                IsOk = ClassC.GuardarSpNube(s);
+                IsOk = ClassC.GuardarSpNube(sql);
 
                 if (IsOk)
                 {
@@ -780,25 +780,25 @@ namespace ZalviVan
 
         public bool GuardarSql6_28082024()
         {
-            string s = string.Empty;
+            string sql = string.Empty;
             bool IsOk = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
 
             if (IsOk)
             {
-                s = ClassC.InicioSql("upsql");
+                sql = ClassC.InicioSql("upsql");
 
-                s += "IF NOT EXISTS ";
-                s += "( ";
-                s += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS ";
-                s += "    WHERE [TABLE_NAME] = 'ambientearticulos' AND [COLUMN_NAME] = 'amb_mostrardiversos' ";
-                s += ") ";
-                s += "BEGIN ";
-                s += "    ALTER TABLE ambientearticulos ADD amb_mostrardiversos TINYINT NULL DEFAULT 0 WITH VALUES; ";
-                s += "END " + Environment.NewLine;
+                sql += "IF NOT EXISTS ";
+                sql += "( ";
+                sql += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS ";
+                sql += "    WHERE [TABLE_NAME] = 'ambientearticulos' AND [COLUMN_NAME] = 'amb_mostrardiversos' ";
+                sql += ") ";
+                sql += "BEGIN ";
+                sql += "    ALTER TABLE ambientearticulos ADD amb_mostrardiversos TINYINT NULL DEFAULT 0 WITH VALUES; ";
+                sql += "END " + Environment.NewLine;
 
-                s += ClassC.FinSql("6-28082024");
+                sql += ClassC.FinSql("6-28082024");
 
-                IsOk = ClassC.GuardarSpNube(s);
+                IsOk = ClassC.GuardarSpNube(sql);
 
                 if (IsOk)
                 {
@@ -816,16 +816,16 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarMy6_26082024v1()
         {
-            string s = ClassC.InicioMy("upmy");
+            string sql = ClassC.InicioMy("upmy");
 
             // This step needs amb_inventariocontenido1, which is added by GuardarMy6_26082024.
-            s += "ALTER TABLE ambientearticulos ADD COLUMN IF NOT EXISTS amb_mostrarcodigos TINYINT AFTER amb_inventariocontenido1; " + Environment.NewLine;
+            sql += "ALTER TABLE ambientearticulos ADD COLUMN IF NOT EXISTS amb_mostrarcodigos TINYINT AFTER amb_inventariocontenido1; " + Environment.NewLine;
 
-            s += "UPDATE ambientearticulos SET amb_mostrarcodigos = 0; " + Environment.NewLine;
+            sql += "UPDATE ambientearticulos SET amb_mostrarcodigos = 0; " + Environment.NewLine;
 
-            s += ClassC.FinMy("6-26082024v1");
+            sql += ClassC.FinMy("6-26082024v1");
 
-            bool IsOk = ClassC.GuardarSpNubeMy(s);
+            bool IsOk = ClassC.GuardarSpNubeMy(sql);
 
             if (IsOk)
             {
@@ -837,15 +837,15 @@ namespace ZalviVan
 
         public bool GuardarMy6_26082024v2()
         {
-            string s = ClassC.InicioMy("upmy");
+            string sql = ClassC.InicioMy("upmy");
 
-            s += "ALTER TABLE ambientearticulos ADD COLUMN IF NOT EXISTS amb_mostrartouch TINYINT AFTER amb_mostrarcodigos; " + Environment.NewLine;
+            sql += "ALTER TABLE ambientearticulos ADD COLUMN IF NOT EXISTS amb_mostrartouch TINYINT AFTER amb_mostrarcodigos; " + Environment.NewLine;
 
-            s += "UPDATE ambientearticulos SET amb_mostrartouch = 0; " + Environment.NewLine;
+            sql += "UPDATE ambientearticulos SET amb_mostrartouch = 0; " + Environment.NewLine;
 
-            s += ClassC.FinMy("6-26082024v2");
+            sql += ClassC.FinMy("6-26082024v2");
 
-            bool IsOk = ClassC.GuardarSpNubeMy(s);
+            bool IsOk = ClassC.GuardarSpNubeMy(sql);
 
             if (IsOk)
             {
@@ -857,15 +857,15 @@ namespace ZalviVan
 
         public bool GuardarMy6_26082024v3()
         {
-            string s = ClassC.InicioMy("upmy");
+            string sql = ClassC.InicioMy("upmy");
 
-            s += "ALTER TABLE ambientearticulos ADD COLUMN IF NOT EXISTS amb_mostrarimagenes TINYINT AFTER amb_mostrartouch; " + Environment.NewLine;
+            sql += "ALTER TABLE ambientearticulos ADD COLUMN IF NOT EXISTS amb_mostrarimagenes TINYINT AFTER amb_mostrartouch; " + Environment.NewLine;
 
-            s += "UPDATE ambientearticulos SET amb_mostrarimagenes = 0; " + Environment.NewLine;
+            sql += "UPDATE ambientearticulos SET amb_mostrarimagenes = 0; " + Environment.NewLine;
 
-            s += ClassC.FinMy("6-26082024v3");
+            sql += ClassC.FinMy("6-26082024v3");
 
-            bool IsOk = ClassC.GuardarSpNubeMy(s);
+            bool IsOk = ClassC.GuardarSpNubeMy(sql);
 
             if (IsOk)
             {
@@ -877,15 +877,15 @@ namespace ZalviVan
 
         public bool GuardarMy6_26082024v4()
         {
-            string s = ClassC.InicioMy("upmy");
+            string sql = ClassC.InicioMy("upmy");
 
-            s += "ALTER TABLE ambientearticulos ADD COLUMN IF NOT EXISTS amb_mostrarretenciones TINYINT AFTER amb_mostrarimagenes; " + Environment.NewLine;
+            sql += "ALTER TABLE ambientearticulos ADD COLUMN IF NOT EXISTS amb_mostrarretenciones TINYINT AFTER amb_mostrarimagenes; " + Environment.NewLine;
 
-            s += "UPDATE ambientearticulos SET amb_mostrarretenciones = 0; " + Environment.NewLine;
+            sql += "UPDATE ambientearticulos SET amb_mostrarretenciones = 0; " + Environment.NewLine;
 
-            s += ClassC.FinMy("6-26082024v4");
+            sql += ClassC.FinMy("6-26082024v4");
 
-            bool IsOk = ClassC.GuardarSpNubeMy(s);
+            bool IsOk = ClassC.GuardarSpNubeMy(sql);
 
             if (IsOk)
             {
@@ -897,15 +897,15 @@ namespace ZalviVan
 
         public bool GuardarMy6_26082024v5()
         {
-            string s = ClassC.InicioMy("upmy");
+            string sql = ClassC.InicioMy("upmy");
 
-            s += "ALTER TABLE ambientearticulos ADD COLUMN IF NOT EXISTS amb_mostrarcartaporte TINYINT AFTER amb_mostrarretenciones; " + Environment.NewLine;
+            sql += "ALTER TABLE ambientearticulos ADD COLUMN IF NOT EXISTS amb_mostrarcartaporte TINYINT AFTER amb_mostrarretenciones; " + Environment.NewLine;
 
-            s += "UPDATE ambientearticulos SET amb_mostrarcartaporte = 0; " + Environment.NewLine;
+            sql += "UPDATE ambientearticulos SET amb_mostrarcartaporte = 0; " + Environment.NewLine;
 
-            s += ClassC.FinMy("6-26082024v5");
+            sql += ClassC.FinMy("6-26082024v5");
 
-            bool IsOk = ClassC.GuardarSpNubeMy(s);
+            bool IsOk = ClassC.GuardarSpNubeMy(sql);
 
             if (IsOk)
             {
@@ -917,15 +917,15 @@ namespace ZalviVan
 
         public bool GuardarMy6_26082024v6()
         {
-            string s = ClassC.InicioMy("upmy");
+            string sql = ClassC.InicioMy("upmy");
 
-            s += "ALTER TABLE ambientearticulos ADD COLUMN IF NOT EXISTS amb_mostraradendas TINYINT AFTER amb_mostrarcartaporte; " + Environment.NewLine;
+            sql += "ALTER TABLE ambientearticulos ADD COLUMN IF NOT EXISTS amb_mostraradendas TINYINT AFTER amb_mostrarcartaporte; " + Environment.NewLine;
 
-            s += "UPDATE ambientearticulos SET amb_mostraradendas = 0; " + Environment.NewLine;
+            sql += "UPDATE ambientearticulos SET amb_mostraradendas = 0; " + Environment.NewLine;
 
-            s += ClassC.FinMy("6-26082024v6");
+            sql += ClassC.FinMy("6-26082024v6");
 
-            bool IsOk = ClassC.GuardarSpNubeMy(s);
+            bool IsOk = ClassC.GuardarSpNubeMy(sql);
 
             if (IsOk)
             {
@@ -937,15 +937,15 @@ namespace ZalviVan
 
         public bool GuardarMy6_26082024v7()
         {
-            string s = ClassC.InicioMy("upmy");
+            string sql = ClassC.InicioMy("upmy");
 
-            s += "ALTER TABLE ambientearticulos ADD COLUMN IF NOT EXISTS amb_mostrarcomisiones TINYINT AFTER amb_mostraradendas; " + Environment.NewLine;
+            sql += "ALTER TABLE ambientearticulos ADD COLUMN IF NOT EXISTS amb_mostrarcomisiones TINYINT AFTER amb_mostraradendas; " + Environment.NewLine;
 
-            s += "UPDATE ambientearticulos SET amb_mostrarcomisiones = 0; " + Environment.NewLine;
+            sql += "UPDATE ambientearticulos SET amb_mostrarcomisiones = 0; " + Environment.NewLine;
 
-            s += ClassC.FinMy("6-26082024v7");
+            sql += ClassC.FinMy("6-26082024v7");
 
-            bool IsOk = ClassC.GuardarSpNubeMy(s);
+            bool IsOk = ClassC.GuardarSpNubeMy(sql);
 
             if (IsOk)
             {
@@ -957,15 +957,15 @@ namespace ZalviVan
 
         public bool GuardarMy6_26082024v8()
         {
-            string s = ClassC.InicioMy("upmy");
+            string sql = ClassC.InicioMy("upmy");
 
-            s += "ALTER TABLE ambientearticulos ADD COLUMN IF NOT EXISTS amb_mostrarfactores TINYINT AFTER amb_mostrarcomisiones; " + Environment.NewLine;
+            sql += "ALTER TABLE ambientearticulos ADD COLUMN IF NOT EXISTS amb_mostrarfactores TINYINT AFTER amb_mostrarcomisiones; " + Environment.NewLine;
 
-            s += "UPDATE ambientearticulos SET amb_mostrarfactores = 0; " + Environment.NewLine;
+            sql += "UPDATE ambientearticulos SET amb_mostrarfactores = 0; " + Environment.NewLine;
 
-            s += ClassC.FinMy("6-26082024v8");
+            sql += ClassC.FinMy("6-26082024v8");
 
-            bool IsOk = ClassC.GuardarSpNubeMy(s);
+            bool IsOk = ClassC.GuardarSpNubeMy(sql);
 
             if (IsOk)
             {
@@ -980,15 +980,15 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarMy6_28082024()
         {
-            string s = ClassC.InicioMy("upmy");
+            string sql = ClassC.InicioMy("upmy");
 
-            s += "ALTER TABLE ambientearticulos ADD COLUMN IF NOT EXISTS amb_mostrardiversos TINYINT AFTER amb_mostrarfactores; " + Environment.NewLine;
+            sql += "ALTER TABLE ambientearticulos ADD COLUMN IF NOT EXISTS amb_mostrardiversos TINYINT AFTER amb_mostrarfactores; " + Environment.NewLine;
 
-            s += "UPDATE ambientearticulos SET amb_mostrardiversos = 0; " + Environment.NewLine;
+            sql += "UPDATE ambientearticulos SET amb_mostrardiversos = 0; " + Environment.NewLine;
 
-            s += ClassC.FinMy("6-28082024");
+            sql += ClassC.FinMy("6-28082024");
 
-            bool IsOk = ClassC.GuardarSpNubeMy(s);
+            bool IsOk = ClassC.GuardarSpNubeMy(sql);
 
             if (IsOk)
             {
@@ -1005,18 +1005,18 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarSql6_27092024()
         {
-            string s = string.Empty;
+            string sql = string.Empty;
             bool IsOk = ClassC.BorrarSpNube("DROP PROCEDURE IF EXISTS upsql;");
 
             if (IsOk)
             {
-                s = ClassC.InicioSql("upsql");
+                sql = ClassC.InicioSql("upsql");
 
                 // Nothing is placed between InicioSql and FinSql, so this procedure only records
                 // the label.
-                s += ClassC.FinSql("6-27092024");
+                sql += ClassC.FinSql("6-27092024");
 
-                IsOk = ClassC.GuardarSpNube(s);
+                IsOk = ClassC.GuardarSpNube(sql);
 
                 if (IsOk)
                 {
@@ -1032,63 +1032,63 @@ namespace ZalviVan
 
                     if (IsOk)
                     {
-                        s = ClassC.InicioSql("upsql");
+                        sql = ClassC.InicioSql("upsql");
 
                         // versatile is dropped whole, not altered. Any rows it held are lost and
                         // replaced by the single row inserted below.
-                        s += "IF EXISTS ";
-                        s += "( ";
-                        s += "    SELECT TOP 1 1 ";
-                        s += "    FROM INFORMATION_SCHEMA.TABLES ";
-                        s += "    WHERE[TABLE_NAME] = 'versatile' ";
-                        s += ") ";
-                        s += "BEGIN ";
-                        s += "    DROP TABLE versatile; ";
-                        s += "END " + Environment.NewLine;
+                        sql += "IF EXISTS ";
+                        sql += "( ";
+                        sql += "    SELECT TOP 1 1 ";
+                        sql += "    FROM INFORMATION_SCHEMA.TABLES ";
+                        sql += "    WHERE[TABLE_NAME] = 'versatile' ";
+                        sql += ") ";
+                        sql += "BEGIN ";
+                        sql += "    DROP TABLE versatile; ";
+                        sql += "END " + Environment.NewLine;
 
                         // All version columns are NVARCHAR(20). A label longer than 20 characters
                         // would not fit.
-                        s += "CREATE TABLE versatile ";
-                        s += "( ";
-                        s += "    ver_id INT, ";
-                        s += "    ver_db NVARCHAR(20), ";
-                        s += "    ver_appinventario NVARCHAR(20), ";
-                        s += "    ver_apprestcomandero NVARCHAR(20), ";
-                        s += "    ver_appvendedores NVARCHAR(20), ";
-                        s += "    ver_appestetica NVARCHAR(20) ";
-                        s += "); " + Environment.NewLine;
+                        sql += "CREATE TABLE versatile ";
+                        sql += "( ";
+                        sql += "    ver_id INT, ";
+                        sql += "    ver_db NVARCHAR(20), ";
+                        sql += "    ver_appinventario NVARCHAR(20), ";
+                        sql += "    ver_apprestcomandero NVARCHAR(20), ";
+                        sql += "    ver_appvendedores NVARCHAR(20), ";
+                        sql += "    ver_appestetica NVARCHAR(20) ";
+                        sql += "); " + Environment.NewLine;
 
                         // The index is on ver_id, which has no key or uniqueness constraint. Only
                         // the row inserted below sets its value.
-                        s += "CREATE NONCLUSTERED INDEX ver_id ON versatile(ver_id); " + Environment.NewLine;
+                        sql += "CREATE NONCLUSTERED INDEX ver_id ON versatile(ver_id); " + Environment.NewLine;
 
                         // The table gets exactly one row with ver_id 1. The database version and
                         // the four companion app versions are fixed literals here and do not come
                         // from the labels recorded by other steps.
-                        s += "INSERT INTO versatile ";
-                        s += "(";
-                        s += "ver_id, ";
-                        s += "ver_db, ";
-                        s += "ver_appinventario, ";
-                        s += "ver_apprestcomandero, ";
-                        s += "ver_appvendedores, ";
-                        s += "ver_appestetica ";
-                        s += ") VALUES(";
-                        s += "1, ";
-                        s += "N'6-26092024', ";
-                        s += "N'5-23112023', ";
-                        s += "N'5-23112023', ";
-                        s += "N'5-23112023', ";
-                        s += "N'5-23112023' ";
-                        s += "); " + Environment.NewLine;
+                        sql += "INSERT INTO versatile ";
+                        sql += "(";
+                        sql += "ver_id, ";
+                        sql += "ver_db, ";
+                        sql += "ver_appinventario, ";
+                        sql += "ver_apprestcomandero, ";
+                        sql += "ver_appvendedores, ";
+                        sql += "ver_appestetica ";
+                        sql += ") VALUES(";
+                        sql += "1, ";
+                        sql += "N'6-26092024', ";
+                        sql += "N'5-23112023', ";
+                        sql += "N'5-23112023', ";
+                        sql += "N'5-23112023', ";
+                        sql += "N'5-23112023' ";
+                        sql += "); " + Environment.NewLine;
 
                         // FinSql is given no step label for this rebuild, so the version recorded
                         // for this method is the one from the first phase.
-                        s += ClassC.FinSql(string.Empty);
+                        sql += ClassC.FinSql(string.Empty);
 
                         // The body is saved through the Jalmenia helper, not GuardarSpNube, so it is
                         // stored by a different path from the first phase.
-                        IsOk = ClassC.GuardarSpJalmeniaNube(s);
+                        IsOk = ClassC.GuardarSpJalmeniaNube(sql);
 
                         if (IsOk)
                         {

@@ -12,7 +12,7 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarSql6_06062024v27()
         {
-            string Mensaje = string.Empty;
+            string sql = string.Empty;
             // Every step reuses the single procedure name upsql, so a body stored by an earlier
             // step has to go before a new one can be saved under that name. IF EXISTS keeps this
             // from failing on a database where no step has run yet.
@@ -23,7 +23,7 @@ namespace ZalviVan
                 // The name passed to InicioSql must match the name dropped above and the name
                 // called below. If they differ, the call runs a different procedure from the one
                 // just built.
-                Mensaje = ClassC.InicioSql("upsql");
+                sql = ClassC.InicioSql("upsql");
 
                 // The INFORMATION_SCHEMA check makes the step repeatable. Running it again on a
                 // database that already has the column does nothing instead of failing on a
@@ -31,7 +31,7 @@ namespace ZalviVan
                 // example "12345678901.23" uses all 14. WITH VALUES gives existing rows the
                 // default '0' instead of NULL, and later inserts that leave the column out also
                 // get '0'.
-                Mensaje += "IF NOT EXISTS " + Environment.NewLine + $@"
+                sql += "IF NOT EXISTS " + Environment.NewLine + $@"
 (
     SELECT * FROM INFORMATION_SCHEMA.COLUMNS
     WHERE [TABLE_NAME] = 'cotizacionesdetalle' AND [COLUMN_NAME] = 'cotd_importeplanom1'
@@ -43,11 +43,11 @@ END " + Environment.NewLine;
 
                 // The tag given to FinSql matches the method name suffix and the closing comment.
                 // A new step takes the next number so that tags stay unique and in sequence.
-                Mensaje += ClassC.FinSql("6-06062024v27");
+                sql += ClassC.FinSql("6-06062024v27");
 
                 // Saving is only tried after the drop succeeded. If saving fails, the call below
                 // is skipped and the column is not added.
-                exito = ClassC.GuardarSpNube(Mensaje);
+                exito = ClassC.GuardarSpNube(sql);
 
                 // exito is overwritten with the call's result, so a true return means all three
                 // steps reported success.
@@ -64,14 +64,14 @@ END " + Environment.NewLine;
         /// </summary>
         public bool GuardarSql6_06062024v28()
         {
-            string Mensaje = string.Empty;
+            string sql = string.Empty;
             bool exito = ClassC.BorrarSpNube(@"DROP PROCEDURE IF EXISTS upsql;");
 
             if (exito)
             {
-                Mensaje = ClassC.InicioSql("upsql");
+                sql = ClassC.InicioSql("upsql");
 
-                Mensaje += "IF NOT EXISTS " + Environment.NewLine + $@"
+                sql += "IF NOT EXISTS " + Environment.NewLine + $@"
 (
     SELECT * FROM INFORMATION_SCHEMA.COLUMNS
     WHERE [TABLE_NAME] = 'cotizacionesdetalle' AND [COLUMN_NAME] = 'cotd_preciom1'
@@ -81,9 +81,9 @@ BEGIN
 END " + Environment.NewLine;
 
 
-                Mensaje += ClassC.FinSql("6-06062024v28");
+                sql += ClassC.FinSql("6-06062024v28");
 
-                exito = ClassC.GuardarSpNube(Mensaje);
+                exito = ClassC.GuardarSpNube(sql);
 
                 if (exito)
                     exito = ClassC.LlamarSpNube("upsql");
@@ -98,14 +98,14 @@ END " + Environment.NewLine;
         /// </summary>
         public bool GuardarSql6_06062024v29()
         {
-            string Mensaje = string.Empty;
+            string sql = string.Empty;
             bool exito = ClassC.BorrarSpNube(@"DROP PROCEDURE IF EXISTS upsql;");
 
             if (exito)
             {
-                Mensaje = ClassC.InicioSql("upsql");
+                sql = ClassC.InicioSql("upsql");
 
-                Mensaje += "IF NOT EXISTS " + Environment.NewLine + $@"
+                sql += "IF NOT EXISTS " + Environment.NewLine + $@"
 (
     SELECT * FROM INFORMATION_SCHEMA.COLUMNS
     WHERE [TABLE_NAME] = 'cotizacionesdetalle' AND [COLUMN_NAME] = 'cotd_preciounitariom1'
@@ -115,9 +115,9 @@ BEGIN
 END " + Environment.NewLine;
 
 
-                Mensaje += ClassC.FinSql("6-06062024v29");
+                sql += ClassC.FinSql("6-06062024v29");
 
-                exito = ClassC.GuardarSpNube(Mensaje);
+                exito = ClassC.GuardarSpNube(sql);
 
                 if (exito)
                     exito = ClassC.LlamarSpNube("upsql");
@@ -134,14 +134,14 @@ END " + Environment.NewLine;
         /// </summary>
         public bool GuardarSql6_06062024v30()
         {
-            string Mensaje = string.Empty;
+            string sql = string.Empty;
             bool exito = ClassC.BorrarSpNube(@"DROP PROCEDURE IF EXISTS upsql;");
 
             if (exito)
             {
-                Mensaje = ClassC.InicioSql("upsql");
+                sql = ClassC.InicioSql("upsql");
 
-                Mensaje += "IF NOT EXISTS " + Environment.NewLine + $@"
+                sql += "IF NOT EXISTS " + Environment.NewLine + $@"
 (
     SELECT * FROM INFORMATION_SCHEMA.COLUMNS
     WHERE [TABLE_NAME] = 'cotizacionesdetalle' AND [COLUMN_NAME] = 'cotd_importem1'
@@ -151,9 +151,9 @@ BEGIN
 END " + Environment.NewLine;
 
 
-                Mensaje += ClassC.FinSql("6-06062024v30");
+                sql += ClassC.FinSql("6-06062024v30");
 
-                exito = ClassC.GuardarSpNube(Mensaje);
+                exito = ClassC.GuardarSpNube(sql);
 
                 if (exito)
                     exito = ClassC.LlamarSpNube("upsql");
@@ -170,14 +170,14 @@ END " + Environment.NewLine;
         /// </summary>
         public bool GuardarSql6_06062024v31()
         {
-            string Mensaje = string.Empty;
+            string sql = string.Empty;
             bool exito = ClassC.BorrarSpNube(@"DROP PROCEDURE IF EXISTS upsql;");
 
             if (exito)
             {
-                Mensaje = ClassC.InicioSql("upsql");
+                sql = ClassC.InicioSql("upsql");
 
-                Mensaje += "IF NOT EXISTS " + Environment.NewLine + $@"
+                sql += "IF NOT EXISTS " + Environment.NewLine + $@"
 (
     SELECT * FROM INFORMATION_SCHEMA.COLUMNS
     WHERE [TABLE_NAME] = 'cotizacionesdetalle' AND [COLUMN_NAME] = 'cotd_importeunitariom1'
@@ -187,9 +187,9 @@ BEGIN
 END " + Environment.NewLine;
 
 
-                Mensaje += ClassC.FinSql("6-06062024v31");
+                sql += ClassC.FinSql("6-06062024v31");
 
-                exito = ClassC.GuardarSpNube(Mensaje);
+                exito = ClassC.GuardarSpNube(sql);
 
                 if (exito)
                     exito = ClassC.LlamarSpNube("upsql");
@@ -204,14 +204,14 @@ END " + Environment.NewLine;
         /// </summary>
         public bool GuardarSql6_06062024v32()
         {
-            string Mensaje = string.Empty;
+            string sql = string.Empty;
             bool exito = ClassC.BorrarSpNube(@"DROP PROCEDURE IF EXISTS upsql;");
 
             if (exito)
             {
-                Mensaje = ClassC.InicioSql("upsql");
+                sql = ClassC.InicioSql("upsql");
 
-                Mensaje += "IF NOT EXISTS " + Environment.NewLine + $@"
+                sql += "IF NOT EXISTS " + Environment.NewLine + $@"
 (
     SELECT * FROM INFORMATION_SCHEMA.COLUMNS
     WHERE [TABLE_NAME] = 'cotizacionesdetalle' AND [COLUMN_NAME] = 'cotd_descuentom1'
@@ -221,9 +221,9 @@ BEGIN
 END " + Environment.NewLine;
 
 
-                Mensaje += ClassC.FinSql("6-06062024v32");
+                sql += ClassC.FinSql("6-06062024v32");
 
-                exito = ClassC.GuardarSpNube(Mensaje);
+                exito = ClassC.GuardarSpNube(sql);
 
                 if (exito)
                     exito = ClassC.LlamarSpNube("upsql");
@@ -238,14 +238,14 @@ END " + Environment.NewLine;
         /// </summary>
         public bool GuardarSql6_06062024v33()
         {
-            string Mensaje = string.Empty;
+            string sql = string.Empty;
             bool exito = ClassC.BorrarSpNube(@"DROP PROCEDURE IF EXISTS upsql;");
 
             if (exito)
             {
-                Mensaje = ClassC.InicioSql("upsql");
+                sql = ClassC.InicioSql("upsql");
 
-                Mensaje += "IF NOT EXISTS " + Environment.NewLine + $@"
+                sql += "IF NOT EXISTS " + Environment.NewLine + $@"
 (
     SELECT * FROM INFORMATION_SCHEMA.COLUMNS
     WHERE [TABLE_NAME] = 'cotizacionesdetalle' AND [COLUMN_NAME] = 'cotd_descuentounitariom1'
@@ -255,9 +255,9 @@ BEGIN
 END " + Environment.NewLine;
 
 
-                Mensaje += ClassC.FinSql("6-06062024v33");
+                sql += ClassC.FinSql("6-06062024v33");
 
-                exito = ClassC.GuardarSpNube(Mensaje);
+                exito = ClassC.GuardarSpNube(sql);
 
                 if (exito)
                     exito = ClassC.LlamarSpNube("upsql");
@@ -274,14 +274,14 @@ END " + Environment.NewLine;
         /// </summary>
         public bool GuardarSql6_06062024v34()
         {
-            string Mensaje = string.Empty;
+            string sql = string.Empty;
             bool exito = ClassC.BorrarSpNube(@"DROP PROCEDURE IF EXISTS upsql;");
 
             if (exito)
             {
-                Mensaje = ClassC.InicioSql("upsql");
+                sql = ClassC.InicioSql("upsql");
 
-                Mensaje += "IF NOT EXISTS " + Environment.NewLine + $@"
+                sql += "IF NOT EXISTS " + Environment.NewLine + $@"
 (
     SELECT * FROM INFORMATION_SCHEMA.COLUMNS
     WHERE [TABLE_NAME] = 'cotizacionesdetalle' AND [COLUMN_NAME] = 'cotd_descuentoimportem1'
@@ -291,9 +291,9 @@ BEGIN
 END " + Environment.NewLine;
 
 
-                Mensaje += ClassC.FinSql("6-06062024v34");
+                sql += ClassC.FinSql("6-06062024v34");
 
-                exito = ClassC.GuardarSpNube(Mensaje);
+                exito = ClassC.GuardarSpNube(sql);
 
                 if (exito)
                     exito = ClassC.LlamarSpNube("upsql");
@@ -308,14 +308,14 @@ END " + Environment.NewLine;
         /// </summary>
         public bool GuardarSql6_06062024v35()
         {
-            string Mensaje = string.Empty;
+            string sql = string.Empty;
             bool exito = ClassC.BorrarSpNube(@"DROP PROCEDURE IF EXISTS upsql;");
 
             if (exito)
             {
-                Mensaje = ClassC.InicioSql("upsql");
+                sql = ClassC.InicioSql("upsql");
 
-                Mensaje += "IF NOT EXISTS " + Environment.NewLine + $@"
+                sql += "IF NOT EXISTS " + Environment.NewLine + $@"
 (
     SELECT * FROM INFORMATION_SCHEMA.COLUMNS
     WHERE [TABLE_NAME] = 'cotizacionesdetalle' AND [COLUMN_NAME] = 'cotd_descuentoimporteunitariom1'
@@ -325,9 +325,9 @@ BEGIN
 END " + Environment.NewLine;
 
 
-                Mensaje += ClassC.FinSql("6-06062024v35");
+                sql += ClassC.FinSql("6-06062024v35");
 
-                exito = ClassC.GuardarSpNube(Mensaje);
+                exito = ClassC.GuardarSpNube(sql);
 
                 if (exito)
                     exito = ClassC.LlamarSpNube("upsql");
@@ -342,14 +342,14 @@ END " + Environment.NewLine;
         /// </summary>
         public bool GuardarSql6_06062024v36()
         {
-            string Mensaje = string.Empty;
+            string sql = string.Empty;
             bool exito = ClassC.BorrarSpNube(@"DROP PROCEDURE IF EXISTS upsql;");
 
             if (exito)
             {
-                Mensaje = ClassC.InicioSql("upsql");
+                sql = ClassC.InicioSql("upsql");
 
-                Mensaje += "IF NOT EXISTS " + Environment.NewLine + $@"
+                sql += "IF NOT EXISTS " + Environment.NewLine + $@"
 (
     SELECT * FROM INFORMATION_SCHEMA.COLUMNS
     WHERE [TABLE_NAME] = 'cotizacionesdetalle' AND [COLUMN_NAME] = 'cotd_ivasm1'
@@ -359,9 +359,9 @@ BEGIN
 END " + Environment.NewLine;
 
 
-                Mensaje += ClassC.FinSql("6-06062024v36");
+                sql += ClassC.FinSql("6-06062024v36");
 
-                exito = ClassC.GuardarSpNube(Mensaje);
+                exito = ClassC.GuardarSpNube(sql);
 
                 if (exito)
                     exito = ClassC.LlamarSpNube("upsql");
@@ -377,14 +377,14 @@ END " + Environment.NewLine;
         /// </summary>
         public bool GuardarSql6_06062024v37()
         {
-            string Mensaje = string.Empty;
+            string sql = string.Empty;
             bool exito = ClassC.BorrarSpNube(@"DROP PROCEDURE IF EXISTS upsql;");
 
             if (exito)
             {
-                Mensaje = ClassC.InicioSql("upsql");
+                sql = ClassC.InicioSql("upsql");
 
-                Mensaje += "IF NOT EXISTS " + Environment.NewLine + $@"
+                sql += "IF NOT EXISTS " + Environment.NewLine + $@"
 (
     SELECT * FROM INFORMATION_SCHEMA.COLUMNS
     WHERE [TABLE_NAME] = 'cotizacionesdetalle' AND [COLUMN_NAME] = 'cotd_iepsm1'
@@ -394,9 +394,9 @@ BEGIN
 END " + Environment.NewLine;
 
 
-                Mensaje += ClassC.FinSql("6-06062024v37");
+                sql += ClassC.FinSql("6-06062024v37");
 
-                exito = ClassC.GuardarSpNube(Mensaje);
+                exito = ClassC.GuardarSpNube(sql);
 
                 if (exito)
                     exito = ClassC.LlamarSpNube("upsql");
@@ -410,14 +410,14 @@ END " + Environment.NewLine;
         /// </summary>
         public bool GuardarSql6_06062024v38()
         {
-            string Mensaje = string.Empty;
+            string sql = string.Empty;
             bool exito = ClassC.BorrarSpNube(@"DROP PROCEDURE IF EXISTS upsql;");
 
             if (exito)
             {
-                Mensaje = ClassC.InicioSql("upsql");
+                sql = ClassC.InicioSql("upsql");
 
-                Mensaje += "IF NOT EXISTS " + Environment.NewLine + $@"
+                sql += "IF NOT EXISTS " + Environment.NewLine + $@"
 (
     SELECT * FROM INFORMATION_SCHEMA.COLUMNS
     WHERE [TABLE_NAME] = 'cotizacionesdetalle' AND [COLUMN_NAME] = 'cotd_retisrm1'
@@ -427,9 +427,9 @@ BEGIN
 END " + Environment.NewLine;
 
 
-                Mensaje += ClassC.FinSql("6-06062024v38");
+                sql += ClassC.FinSql("6-06062024v38");
 
-                exito = ClassC.GuardarSpNube(Mensaje);
+                exito = ClassC.GuardarSpNube(sql);
 
                 if (exito)
                     exito = ClassC.LlamarSpNube("upsql");
@@ -444,14 +444,14 @@ END " + Environment.NewLine;
         /// </summary>
         public bool GuardarSql6_06062024v39()
         {
-            string Mensaje = string.Empty;
+            string sql = string.Empty;
             bool exito = ClassC.BorrarSpNube(@"DROP PROCEDURE IF EXISTS upsql;");
 
             if (exito)
             {
-                Mensaje = ClassC.InicioSql("upsql");
+                sql = ClassC.InicioSql("upsql");
 
-                Mensaje += "IF NOT EXISTS " + Environment.NewLine + $@"
+                sql += "IF NOT EXISTS " + Environment.NewLine + $@"
 (
     SELECT * FROM INFORMATION_SCHEMA.COLUMNS
     WHERE [TABLE_NAME] = 'cotizacionesdetalle' AND [COLUMN_NAME] = 'cotd_retivam1'
@@ -461,9 +461,9 @@ BEGIN
 END " + Environment.NewLine;
 
 
-                Mensaje += ClassC.FinSql("6-06062024v39");
+                sql += ClassC.FinSql("6-06062024v39");
 
-                exito = ClassC.GuardarSpNube(Mensaje);
+                exito = ClassC.GuardarSpNube(sql);
 
                 if (exito)
                     exito = ClassC.LlamarSpNube("upsql");
@@ -477,14 +477,14 @@ END " + Environment.NewLine;
         /// </summary>
         public bool GuardarSql6_06062024v40()
         {
-            string Mensaje = string.Empty;
+            string sql = string.Empty;
             bool exito = ClassC.BorrarSpNube(@"DROP PROCEDURE IF EXISTS upsql;");
 
             if (exito)
             {
-                Mensaje = ClassC.InicioSql("upsql");
+                sql = ClassC.InicioSql("upsql");
 
-                Mensaje += "IF NOT EXISTS " + Environment.NewLine + $@"
+                sql += "IF NOT EXISTS " + Environment.NewLine + $@"
 (
     SELECT * FROM INFORMATION_SCHEMA.COLUMNS
     WHERE [TABLE_NAME] = 'cotizacionesdetalle' AND [COLUMN_NAME] = 'cotd_retiepm1'
@@ -494,9 +494,9 @@ BEGIN
 END " + Environment.NewLine;
 
 
-                Mensaje += ClassC.FinSql("6-06062024v40");
+                sql += ClassC.FinSql("6-06062024v40");
 
-                exito = ClassC.GuardarSpNube(Mensaje);
+                exito = ClassC.GuardarSpNube(sql);
 
                 if (exito)
                     exito = ClassC.LlamarSpNube("upsql");
@@ -512,14 +512,14 @@ END " + Environment.NewLine;
         /// </summary>
         public bool GuardarSql6_06062024v41()
         {
-            string Mensaje = string.Empty;
+            string sql = string.Empty;
             bool exito = ClassC.BorrarSpNube(@"DROP PROCEDURE IF EXISTS upsql;");
 
             if (exito)
             {
-                Mensaje = ClassC.InicioSql("upsql");
+                sql = ClassC.InicioSql("upsql");
 
-                Mensaje += "IF NOT EXISTS " + Environment.NewLine + $@"
+                sql += "IF NOT EXISTS " + Environment.NewLine + $@"
 (
     SELECT * FROM INFORMATION_SCHEMA.COLUMNS
     WHERE [TABLE_NAME] = 'cotizacionesdetalle' AND [COLUMN_NAME] = 'cotd_precioplanom2'
@@ -529,9 +529,9 @@ BEGIN
 END " + Environment.NewLine;
 
 
-                Mensaje += ClassC.FinSql("6-06062024v41");
+                sql += ClassC.FinSql("6-06062024v41");
 
-                exito = ClassC.GuardarSpNube(Mensaje);
+                exito = ClassC.GuardarSpNube(sql);
 
                 if (exito)
                     exito = ClassC.LlamarSpNube("upsql");
@@ -545,14 +545,14 @@ END " + Environment.NewLine;
         /// </summary>
         public bool GuardarSql6_06062024v42()
         {
-            string Mensaje = string.Empty;
+            string sql = string.Empty;
             bool exito = ClassC.BorrarSpNube(@"DROP PROCEDURE IF EXISTS upsql;");
 
             if (exito)
             {
-                Mensaje = ClassC.InicioSql("upsql");
+                sql = ClassC.InicioSql("upsql");
 
-                Mensaje += "IF NOT EXISTS " + Environment.NewLine + $@"
+                sql += "IF NOT EXISTS " + Environment.NewLine + $@"
 (
     SELECT * FROM INFORMATION_SCHEMA.COLUMNS
     WHERE [TABLE_NAME] = 'cotizacionesdetalle' AND [COLUMN_NAME] = 'cotd_importeplanom2'
@@ -562,9 +562,9 @@ BEGIN
 END " + Environment.NewLine;
 
 
-                Mensaje += ClassC.FinSql("6-06062024v42");
+                sql += ClassC.FinSql("6-06062024v42");
 
-                exito = ClassC.GuardarSpNube(Mensaje);
+                exito = ClassC.GuardarSpNube(sql);
 
                 if (exito)
                     exito = ClassC.LlamarSpNube("upsql");
@@ -580,14 +580,14 @@ END " + Environment.NewLine;
         /// </summary>
         public bool GuardarSql6_06062024v43()
         {
-            string Mensaje = string.Empty;
+            string sql = string.Empty;
             bool exito = ClassC.BorrarSpNube(@"DROP PROCEDURE IF EXISTS upsql;");
 
             if (exito)
             {
-                Mensaje = ClassC.InicioSql("upsql");
+                sql = ClassC.InicioSql("upsql");
 
-                Mensaje += "IF NOT EXISTS " + Environment.NewLine + $@"
+                sql += "IF NOT EXISTS " + Environment.NewLine + $@"
 (
     SELECT * FROM INFORMATION_SCHEMA.COLUMNS
     WHERE [TABLE_NAME] = 'cotizacionesdetalle' AND [COLUMN_NAME] = 'cotd_costom2'
@@ -597,9 +597,9 @@ BEGIN
 END " + Environment.NewLine;
 
 
-                Mensaje += ClassC.FinSql("6-06062024v43");
+                sql += ClassC.FinSql("6-06062024v43");
 
-                exito = ClassC.GuardarSpNube(Mensaje);
+                exito = ClassC.GuardarSpNube(sql);
 
                 if (exito)
                     exito = ClassC.LlamarSpNube("upsql");
@@ -614,14 +614,14 @@ END " + Environment.NewLine;
         /// </summary>
         public bool GuardarSql6_06062024v44()
         {
-            string Mensaje = string.Empty;
+            string sql = string.Empty;
             bool exito = ClassC.BorrarSpNube(@"DROP PROCEDURE IF EXISTS upsql;");
 
             if (exito)
             {
-                Mensaje = ClassC.InicioSql("upsql");
+                sql = ClassC.InicioSql("upsql");
 
-                Mensaje += "IF NOT EXISTS " + Environment.NewLine + $@"
+                sql += "IF NOT EXISTS " + Environment.NewLine + $@"
 (
     SELECT * FROM INFORMATION_SCHEMA.COLUMNS
     WHERE [TABLE_NAME] = 'cotizacionesdetalle' AND [COLUMN_NAME] = 'cotd_preciom2'
@@ -631,9 +631,9 @@ BEGIN
 END " + Environment.NewLine;
 
 
-                Mensaje += ClassC.FinSql("6-06062024v44");
+                sql += ClassC.FinSql("6-06062024v44");
 
-                exito = ClassC.GuardarSpNube(Mensaje);
+                exito = ClassC.GuardarSpNube(sql);
 
                 if (exito)
                     exito = ClassC.LlamarSpNube("upsql");
@@ -648,14 +648,14 @@ END " + Environment.NewLine;
         /// </summary>
         public bool GuardarSql6_06062024v45()
         {
-            string Mensaje = string.Empty;
+            string sql = string.Empty;
             bool exito = ClassC.BorrarSpNube(@"DROP PROCEDURE IF EXISTS upsql;");
 
             if (exito)
             {
-                Mensaje = ClassC.InicioSql("upsql");
+                sql = ClassC.InicioSql("upsql");
 
-                Mensaje += "IF NOT EXISTS " + Environment.NewLine + $@"
+                sql += "IF NOT EXISTS " + Environment.NewLine + $@"
 (
     SELECT * FROM INFORMATION_SCHEMA.COLUMNS
     WHERE [TABLE_NAME] = 'cotizacionesdetalle' AND [COLUMN_NAME] = 'cotd_preciounitariom2'
@@ -665,9 +665,9 @@ BEGIN
 END " + Environment.NewLine;
 
 
-                Mensaje += ClassC.FinSql("6-06062024v45");
+                sql += ClassC.FinSql("6-06062024v45");
 
-                exito = ClassC.GuardarSpNube(Mensaje);
+                exito = ClassC.GuardarSpNube(sql);
 
                 if (exito)
                     exito = ClassC.LlamarSpNube("upsql");
@@ -684,14 +684,14 @@ END " + Environment.NewLine;
         /// </summary>
         public bool GuardarSql6_06062024v46()
         {
-            string Mensaje = string.Empty;
+            string sql = string.Empty;
             bool exito = ClassC.BorrarSpNube(@"DROP PROCEDURE IF EXISTS upsql;");
 
             if (exito)
             {
-                Mensaje = ClassC.InicioSql("upsql");
+                sql = ClassC.InicioSql("upsql");
 
-                Mensaje += "IF NOT EXISTS " + Environment.NewLine + $@"
+                sql += "IF NOT EXISTS " + Environment.NewLine + $@"
 (
     SELECT * FROM INFORMATION_SCHEMA.COLUMNS
     WHERE [TABLE_NAME] = 'cotizacionesdetalle' AND [COLUMN_NAME] = 'cotd_importem2'
@@ -701,9 +701,9 @@ BEGIN
 END " + Environment.NewLine;
 
 
-                Mensaje += ClassC.FinSql("6-06062024v46");
+                sql += ClassC.FinSql("6-06062024v46");
 
-                exito = ClassC.GuardarSpNube(Mensaje);
+                exito = ClassC.GuardarSpNube(sql);
 
                 if (exito)
                     exito = ClassC.LlamarSpNube("upsql");
@@ -719,14 +719,14 @@ END " + Environment.NewLine;
         /// </summary>
         public bool GuardarSql6_06062024v47()
         {
-            string Mensaje = string.Empty;
+            string sql = string.Empty;
             bool exito = ClassC.BorrarSpNube(@"DROP PROCEDURE IF EXISTS upsql;");
 
             if (exito)
             {
-                Mensaje = ClassC.InicioSql("upsql");
+                sql = ClassC.InicioSql("upsql");
 
-                Mensaje += "IF NOT EXISTS " + Environment.NewLine + $@"
+                sql += "IF NOT EXISTS " + Environment.NewLine + $@"
 (
     SELECT * FROM INFORMATION_SCHEMA.COLUMNS
     WHERE [TABLE_NAME] = 'cotizacionesdetalle' AND [COLUMN_NAME] = 'cotd_importeunitariom2'
@@ -736,9 +736,9 @@ BEGIN
 END " + Environment.NewLine;
 
 
-                Mensaje += ClassC.FinSql("6-06062024v47");
+                sql += ClassC.FinSql("6-06062024v47");
 
-                exito = ClassC.GuardarSpNube(Mensaje);
+                exito = ClassC.GuardarSpNube(sql);
 
                 if (exito)
                     exito = ClassC.LlamarSpNube("upsql");
@@ -752,14 +752,14 @@ END " + Environment.NewLine;
         /// </summary>
         public bool GuardarSql6_06062024v48()
         {
-            string Mensaje = string.Empty;
+            string sql = string.Empty;
             bool exito = ClassC.BorrarSpNube(@"DROP PROCEDURE IF EXISTS upsql;");
 
             if (exito)
             {
-                Mensaje = ClassC.InicioSql("upsql");
+                sql = ClassC.InicioSql("upsql");
 
-                Mensaje += "IF NOT EXISTS " + Environment.NewLine + $@"
+                sql += "IF NOT EXISTS " + Environment.NewLine + $@"
 (
     SELECT * FROM INFORMATION_SCHEMA.COLUMNS
     WHERE [TABLE_NAME] = 'cotizacionesdetalle' AND [COLUMN_NAME] = 'cotd_descuentom2'
@@ -769,9 +769,9 @@ BEGIN
 END " + Environment.NewLine;
 
 
-                Mensaje += ClassC.FinSql("6-06062024v48");
+                sql += ClassC.FinSql("6-06062024v48");
 
-                exito = ClassC.GuardarSpNube(Mensaje);
+                exito = ClassC.GuardarSpNube(sql);
 
                 if (exito)
                     exito = ClassC.LlamarSpNube("upsql");
@@ -785,14 +785,14 @@ END " + Environment.NewLine;
         /// </summary>
         public bool GuardarSql6_06062024v49()
         {
-            string Mensaje = string.Empty;
+            string sql = string.Empty;
             bool exito = ClassC.BorrarSpNube(@"DROP PROCEDURE IF EXISTS upsql;");
 
             if (exito)
             {
-                Mensaje = ClassC.InicioSql("upsql");
+                sql = ClassC.InicioSql("upsql");
 
-                Mensaje += "IF NOT EXISTS " + Environment.NewLine + $@"
+                sql += "IF NOT EXISTS " + Environment.NewLine + $@"
 (
     SELECT * FROM INFORMATION_SCHEMA.COLUMNS
     WHERE [TABLE_NAME] = 'cotizacionesdetalle' AND [COLUMN_NAME] = 'cotd_descuentounitariom2'
@@ -802,9 +802,9 @@ BEGIN
 END " + Environment.NewLine;
 
 
-                Mensaje += ClassC.FinSql("6-06062024v49");
+                sql += ClassC.FinSql("6-06062024v49");
 
-                exito = ClassC.GuardarSpNube(Mensaje);
+                exito = ClassC.GuardarSpNube(sql);
 
                 if (exito)
                     exito = ClassC.LlamarSpNube("upsql");
@@ -821,14 +821,14 @@ END " + Environment.NewLine;
         /// </summary>
         public bool GuardarSql6_06062024v50()
         {
-            string Mensaje = string.Empty;
+            string sql = string.Empty;
             bool exito = ClassC.BorrarSpNube(@"DROP PROCEDURE IF EXISTS upsql;");
 
             if (exito)
             {
-                Mensaje = ClassC.InicioSql("upsql");
+                sql = ClassC.InicioSql("upsql");
 
-                Mensaje += "IF NOT EXISTS " + Environment.NewLine + $@"
+                sql += "IF NOT EXISTS " + Environment.NewLine + $@"
 (
     SELECT * FROM INFORMATION_SCHEMA.COLUMNS
     WHERE [TABLE_NAME] = 'cotizacionesdetalle' AND [COLUMN_NAME] = 'cotd_descuentoimportem2'
@@ -838,9 +838,9 @@ BEGIN
 END " + Environment.NewLine;
 
 
-                Mensaje += ClassC.FinSql("6-06062024v50");
+                sql += ClassC.FinSql("6-06062024v50");
 
-                exito = ClassC.GuardarSpNube(Mensaje);
+                exito = ClassC.GuardarSpNube(sql);
 
                 if (exito)
                     exito = ClassC.LlamarSpNube("upsql");
@@ -855,14 +855,14 @@ END " + Environment.NewLine;
         /// </summary>
         public bool GuardarSql6_06062024v51()
         {
-            string Mensaje = string.Empty;
+            string sql = string.Empty;
             bool exito = ClassC.BorrarSpNube(@"DROP PROCEDURE IF EXISTS upsql;");
 
             if (exito)
             {
-                Mensaje = ClassC.InicioSql("upsql");
+                sql = ClassC.InicioSql("upsql");
 
-                Mensaje += "IF NOT EXISTS " + Environment.NewLine + $@"
+                sql += "IF NOT EXISTS " + Environment.NewLine + $@"
 (
     SELECT * FROM INFORMATION_SCHEMA.COLUMNS
     WHERE [TABLE_NAME] = 'cotizacionesdetalle' AND [COLUMN_NAME] = 'cotd_descuentoimporteunitariom2'
@@ -872,9 +872,9 @@ BEGIN
 END " + Environment.NewLine;
 
 
-                Mensaje += ClassC.FinSql("6-06062024v51");
+                sql += ClassC.FinSql("6-06062024v51");
 
-                exito = ClassC.GuardarSpNube(Mensaje);
+                exito = ClassC.GuardarSpNube(sql);
 
                 if (exito)
                     exito = ClassC.LlamarSpNube("upsql");
@@ -888,14 +888,14 @@ END " + Environment.NewLine;
         /// </summary>
         public bool GuardarSql6_06062024v52()
         {
-            string Mensaje = string.Empty;
+            string sql = string.Empty;
             bool exito = ClassC.BorrarSpNube(@"DROP PROCEDURE IF EXISTS upsql;");
 
             if (exito)
             {
-                Mensaje = ClassC.InicioSql("upsql");
+                sql = ClassC.InicioSql("upsql");
 
-                Mensaje += "IF NOT EXISTS " + Environment.NewLine + $@"
+                sql += "IF NOT EXISTS " + Environment.NewLine + $@"
 (
     SELECT * FROM INFORMATION_SCHEMA.COLUMNS
     WHERE [TABLE_NAME] = 'cotizacionesdetalle' AND [COLUMN_NAME] = 'cotd_ivasm2'
@@ -905,9 +905,9 @@ BEGIN
 END " + Environment.NewLine;
 
 
-                Mensaje += ClassC.FinSql("6-06062024v52");
+                sql += ClassC.FinSql("6-06062024v52");
 
-                exito = ClassC.GuardarSpNube(Mensaje);
+                exito = ClassC.GuardarSpNube(sql);
 
                 if (exito)
                     exito = ClassC.LlamarSpNube("upsql");
@@ -923,14 +923,14 @@ END " + Environment.NewLine;
         /// </summary>
         public bool GuardarSql6_06062024v53()
         {
-            string Mensaje = string.Empty;
+            string sql = string.Empty;
             bool exito = ClassC.BorrarSpNube(@"DROP PROCEDURE IF EXISTS upsql;");
 
             if (exito)
             {
-                Mensaje = ClassC.InicioSql("upsql");
+                sql = ClassC.InicioSql("upsql");
 
-                Mensaje += "IF NOT EXISTS " + Environment.NewLine + $@"
+                sql += "IF NOT EXISTS " + Environment.NewLine + $@"
 (
     SELECT * FROM INFORMATION_SCHEMA.COLUMNS
     WHERE [TABLE_NAME] = 'cotizacionesdetalle' AND [COLUMN_NAME] = 'cotd_iepsm2'
@@ -940,9 +940,9 @@ BEGIN
 END " + Environment.NewLine;
 
 
-                Mensaje += ClassC.FinSql("6-06062024v53");
+                sql += ClassC.FinSql("6-06062024v53");
 
-                exito = ClassC.GuardarSpNube(Mensaje);
+                exito = ClassC.GuardarSpNube(sql);
 
                 if (exito)
                     exito = ClassC.LlamarSpNube("upsql");
@@ -956,14 +956,14 @@ END " + Environment.NewLine;
         /// </summary>
         public bool GuardarSql6_06062024v54()
         {
-            string Mensaje = string.Empty;
+            string sql = string.Empty;
             bool exito = ClassC.BorrarSpNube(@"DROP PROCEDURE IF EXISTS upsql;");
 
             if (exito)
             {
-                Mensaje = ClassC.InicioSql("upsql");
+                sql = ClassC.InicioSql("upsql");
 
-                Mensaje += "IF NOT EXISTS " + Environment.NewLine + $@"
+                sql += "IF NOT EXISTS " + Environment.NewLine + $@"
 (
     SELECT * FROM INFORMATION_SCHEMA.COLUMNS
     WHERE [TABLE_NAME] = 'cotizacionesdetalle' AND [COLUMN_NAME] = 'cotd_retisrm2'
@@ -973,9 +973,9 @@ BEGIN
 END " + Environment.NewLine;
 
 
-                Mensaje += ClassC.FinSql("6-06062024v54");
+                sql += ClassC.FinSql("6-06062024v54");
 
-                exito = ClassC.GuardarSpNube(Mensaje);
+                exito = ClassC.GuardarSpNube(sql);
 
                 if (exito)
                     exito = ClassC.LlamarSpNube("upsql");
@@ -989,14 +989,14 @@ END " + Environment.NewLine;
         /// </summary>
         public bool GuardarSql6_06062024v55()
         {
-            string Mensaje = string.Empty;
+            string sql = string.Empty;
             bool exito = ClassC.BorrarSpNube(@"DROP PROCEDURE IF EXISTS upsql;");
 
             if (exito)
             {
-                Mensaje = ClassC.InicioSql("upsql");
+                sql = ClassC.InicioSql("upsql");
 
-                Mensaje += "IF NOT EXISTS " + Environment.NewLine + $@"
+                sql += "IF NOT EXISTS " + Environment.NewLine + $@"
 (
     SELECT * FROM INFORMATION_SCHEMA.COLUMNS
     WHERE [TABLE_NAME] = 'cotizacionesdetalle' AND [COLUMN_NAME] = 'cotd_retivam2'
@@ -1006,9 +1006,9 @@ BEGIN
 END " + Environment.NewLine;
 
 
-                Mensaje += ClassC.FinSql("6-06062024v55");
+                sql += ClassC.FinSql("6-06062024v55");
 
-                exito = ClassC.GuardarSpNube(Mensaje);
+                exito = ClassC.GuardarSpNube(sql);
 
                 if (exito)
                     exito = ClassC.LlamarSpNube("upsql");
@@ -1023,14 +1023,14 @@ END " + Environment.NewLine;
         /// </summary>
         public bool GuardarSql6_06062024v56()
         {
-            string Mensaje = string.Empty;
+            string sql = string.Empty;
             bool exito = ClassC.BorrarSpNube(@"DROP PROCEDURE IF EXISTS upsql;");
 
             if (exito)
             {
-                Mensaje = ClassC.InicioSql("upsql");
+                sql = ClassC.InicioSql("upsql");
 
-                Mensaje += "IF NOT EXISTS " + Environment.NewLine + $@"
+                sql += "IF NOT EXISTS " + Environment.NewLine + $@"
 (
     SELECT * FROM INFORMATION_SCHEMA.COLUMNS
     WHERE [TABLE_NAME] = 'cotizacionesdetalle' AND [COLUMN_NAME] = 'cotd_retiepm2'
@@ -1040,9 +1040,9 @@ BEGIN
 END " + Environment.NewLine;
 
 
-                Mensaje += ClassC.FinSql("6-06062024v56");
+                sql += ClassC.FinSql("6-06062024v56");
 
-                exito = ClassC.GuardarSpNube(Mensaje);
+                exito = ClassC.GuardarSpNube(sql);
 
                 if (exito)
                     exito = ClassC.LlamarSpNube("upsql");
@@ -1060,17 +1060,17 @@ END " + Environment.NewLine;
         /// </summary>
         public bool GuardarSql6_06062024v57()
         {
-            string Mensaje = string.Empty;
+            string sql = string.Empty;
             bool exito = ClassC.BorrarSpNube(@"DROP PROCEDURE IF EXISTS upsql;");
 
             if (exito)
             {
-                Mensaje = ClassC.InicioSql("upsql");
+                sql = ClassC.InicioSql("upsql");
 
                 // WITH VALUES gives branches that already exist the empty default instead of NULL.
                 // Code reading the column therefore sees text for old rows too, unless a row later
                 // stores NULL explicitly.
-                Mensaje += "IF NOT EXISTS " + Environment.NewLine + $@"
+                sql += "IF NOT EXISTS " + Environment.NewLine + $@"
 (
     SELECT * FROM INFORMATION_SCHEMA.COLUMNS
     WHERE [TABLE_NAME] = 'sucursales' AND [COLUMN_NAME] = 'suc_cfdi_servidorcor'
@@ -1080,9 +1080,9 @@ BEGIN
 END " + Environment.NewLine;
 
 
-                Mensaje += ClassC.FinSql("6-06062024v57");
+                sql += ClassC.FinSql("6-06062024v57");
 
-                exito = ClassC.GuardarSpNube(Mensaje);
+                exito = ClassC.GuardarSpNube(sql);
 
                 if (exito)
                     exito = ClassC.LlamarSpNube("upsql");

@@ -65,38 +65,38 @@ namespace ZalviVan
 
         public bool GuardarMy8_02042026()
         {
-            System.Text.StringBuilder My = new System.Text.StringBuilder();
+            System.Text.StringBuilder sql = new System.Text.StringBuilder();
 
             // The MySQL steps never drop upmy here before storing it; they rely on GuardarSpNubeMy
             // replacing any existing procedure of that name.
-            My.AppendLine(ClassC.InicioMy("upmy"));
+            sql.AppendLine(ClassC.InicioMy("upmy"));
 
-            My.AppendLine("DROP TABLE IF EXISTS cortesxservicioslibres;");
+            sql.AppendLine("DROP TABLE IF EXISTS cortesxservicioslibres;");
             // IF NOT EXISTS has no effect after the DROP just above; the table is always created
             // fresh.
-            My.AppendLine("CREATE TABLE IF NOT EXISTS cortesxservicioslibres "); 
-            My.AppendLine("( "); 
-            My.AppendLine("    sl_id INT, "); 
-            My.AppendLine("    sl_idsucursal INT, "); 
-            My.AppendLine("    sl_idterminal INT,"); 
-            My.AppendLine("    sl_idcortex INT, "); 
-            My.AppendLine("    sl_idcortez INT, "); 
-            My.AppendLine("    sl_idusuario INT, "); 
-            My.AppendLine("    sl_idformapago INT, "); 
-            My.AppendLine("    sl_fecha DATETIME, "); 
-            My.AppendLine("    sl_folio INT, "); 
-            My.AppendLine("    sl_idmoneda INT, "); 
-            My.AppendLine("    sl_tipocambio DECIMAL(10,4), "); 
-            My.AppendLine("    sl_importem1 DECIMAL(12,2), "); 
-            My.AppendLine("    sl_enviado TINYINT, "); 
-            My.AppendLine("    sl_status TINYINT, "); 
-            My.AppendLine("    KEY sl_idcortex (sl_idsucursal,sl_idterminal,sl_idcortex), "); 
-            My.AppendLine("    KEY sl_idcortez (sl_idsucursal,sl_idterminal,sl_idcortez) "); 
-            My.AppendLine(") ENGINE=INNODB DEFAULT CHARSET=utf8;"); 
+            sql.AppendLine("CREATE TABLE IF NOT EXISTS cortesxservicioslibres "); 
+            sql.AppendLine("( "); 
+            sql.AppendLine("    sl_id INT, "); 
+            sql.AppendLine("    sl_idsucursal INT, "); 
+            sql.AppendLine("    sl_idterminal INT,"); 
+            sql.AppendLine("    sl_idcortex INT, "); 
+            sql.AppendLine("    sl_idcortez INT, "); 
+            sql.AppendLine("    sl_idusuario INT, "); 
+            sql.AppendLine("    sl_idformapago INT, "); 
+            sql.AppendLine("    sl_fecha DATETIME, "); 
+            sql.AppendLine("    sl_folio INT, "); 
+            sql.AppendLine("    sl_idmoneda INT, "); 
+            sql.AppendLine("    sl_tipocambio DECIMAL(10,4), "); 
+            sql.AppendLine("    sl_importem1 DECIMAL(12,2), "); 
+            sql.AppendLine("    sl_enviado TINYINT, "); 
+            sql.AppendLine("    sl_status TINYINT, "); 
+            sql.AppendLine("    KEY sl_idcortex (sl_idsucursal,sl_idterminal,sl_idcortex), "); 
+            sql.AppendLine("    KEY sl_idcortez (sl_idsucursal,sl_idterminal,sl_idcortez) "); 
+            sql.AppendLine(") ENGINE=INNODB DEFAULT CHARSET=utf8;"); 
 
-            My.Append(ClassC.FinMy("8-02042026"));
+            sql.Append(ClassC.FinMy("8-02042026"));
 
-            bool bolOk = ClassC.GuardarSpNubeMy(My.ToString());
+            bool bolOk = ClassC.GuardarSpNubeMy(sql.ToString());
             if (!bolOk)
                 return false;
 
@@ -142,21 +142,21 @@ namespace ZalviVan
 
         public bool GuardarMy8_01052026()
         {
-            System.Text.StringBuilder My = new System.Text.StringBuilder();
+            System.Text.StringBuilder sql = new System.Text.StringBuilder();
 
-            My.AppendLine(ClassC.InicioMy("upmy"));
+            sql.AppendLine(ClassC.InicioMy("upmy"));
 
-            My.AppendLine("DROP TABLE IF EXISTS articulosareasproduccion;");
-            My.AppendLine("CREATE TABLE articulosareasproduccion "); 
-            My.AppendLine("( "); 
-            My.AppendLine("    aap_idarticulo INT, "); 
-            My.AppendLine("    aap_idarea TINYINT, "); 
-            My.AppendLine("    KEY aap_idarticulo (aap_idarticulo) "); 
-            My.AppendLine(") ENGINE=INNODB DEFAULT CHARSET=utf8;"); 
+            sql.AppendLine("DROP TABLE IF EXISTS articulosareasproduccion;");
+            sql.AppendLine("CREATE TABLE articulosareasproduccion "); 
+            sql.AppendLine("( "); 
+            sql.AppendLine("    aap_idarticulo INT, "); 
+            sql.AppendLine("    aap_idarea TINYINT, "); 
+            sql.AppendLine("    KEY aap_idarticulo (aap_idarticulo) "); 
+            sql.AppendLine(") ENGINE=INNODB DEFAULT CHARSET=utf8;"); 
 
-            My.Append(ClassC.FinMy("8-01052026"));
+            sql.Append(ClassC.FinMy("8-01052026"));
 
-            bool bolOk = ClassC.GuardarSpNubeMy(My.ToString());
+            bool bolOk = ClassC.GuardarSpNubeMy(sql.ToString());
             if (!bolOk)
                 return false;
 
@@ -231,9 +231,9 @@ namespace ZalviVan
 
         public bool GuardarMy8_02052026()
         {
-            System.Text.StringBuilder My = new System.Text.StringBuilder();
+            System.Text.StringBuilder sql = new System.Text.StringBuilder();
 
-            My.AppendLine(ClassC.InicioMy("upmy"));
+            sql.AppendLine(ClassC.InicioMy("upmy"));
 
             // Same copy as the SQL Server step, aimed at the MySQL cloud connection, with the same
             // empty-table and DBNull behavior.
@@ -264,9 +264,9 @@ namespace ZalviVan
                 }
             }
 
-            My.Append(ClassC.FinMy("8-02052026"));
+            sql.Append(ClassC.FinMy("8-02052026"));
 
-            bolOk = ClassC.GuardarSpNubeMy(My.ToString());
+            bolOk = ClassC.GuardarSpNubeMy(sql.ToString());
             if (!bolOk)
                 return false;
 
@@ -378,51 +378,51 @@ namespace ZalviVan
 
         public bool GuardarMy8_03052026()
         {
-            System.Text.StringBuilder My = new System.Text.StringBuilder();
+            System.Text.StringBuilder sql = new System.Text.StringBuilder();
 
-            My.AppendLine(ClassC.InicioMy("upmy"));
+            sql.AppendLine(ClassC.InicioMy("upmy"));
 
-            My.AppendLine("DROP TABLE IF EXISTS articulospreciosmayoreo;");
-            My.AppendLine("CREATE TABLE IF NOT EXISTS articulospreciosmayoreo");
-            My.AppendLine("(");
-            My.AppendLine("    apm_idarticulo INT, "); 
-            My.AppendLine("    apm_idsucursal INT, "); 
-            My.AppendLine("    apm_activoventa TINYINT, "); 
-            My.AppendLine("    apm_limite1 DECIMAL(10,3), ");
-            My.AppendLine("    apm_limite2 DECIMAL(10,3), ");
-            My.AppendLine("    apm_limite3 DECIMAL(10,3), ");
-            My.AppendLine("    apm_limite4 DECIMAL(10,3), ");
-            My.AppendLine("    apm_precio1 DECIMAL(10,2), ");
-            My.AppendLine("    apm_precio2 DECIMAL(10,2), ");
-            My.AppendLine("    apm_precio3 DECIMAL(10,2), ");
-            My.AppendLine("    apm_precio4 DECIMAL(10,2), ");
-            My.AppendLine("    KEY apm_idarticulo (apm_idarticulo,apm_idsucursal) "); 
-            My.AppendLine(") ENGINE=INNODB DEFAULT CHARSET=utf8;");
+            sql.AppendLine("DROP TABLE IF EXISTS articulospreciosmayoreo;");
+            sql.AppendLine("CREATE TABLE IF NOT EXISTS articulospreciosmayoreo");
+            sql.AppendLine("(");
+            sql.AppendLine("    apm_idarticulo INT, "); 
+            sql.AppendLine("    apm_idsucursal INT, "); 
+            sql.AppendLine("    apm_activoventa TINYINT, "); 
+            sql.AppendLine("    apm_limite1 DECIMAL(10,3), ");
+            sql.AppendLine("    apm_limite2 DECIMAL(10,3), ");
+            sql.AppendLine("    apm_limite3 DECIMAL(10,3), ");
+            sql.AppendLine("    apm_limite4 DECIMAL(10,3), ");
+            sql.AppendLine("    apm_precio1 DECIMAL(10,2), ");
+            sql.AppendLine("    apm_precio2 DECIMAL(10,2), ");
+            sql.AppendLine("    apm_precio3 DECIMAL(10,2), ");
+            sql.AppendLine("    apm_precio4 DECIMAL(10,2), ");
+            sql.AppendLine("    KEY apm_idarticulo (apm_idarticulo,apm_idsucursal) "); 
+            sql.AppendLine(") ENGINE=INNODB DEFAULT CHARSET=utf8;");
             // ADD COLUMN IF NOT EXISTS is MariaDB syntax; plain MySQL rejects it. AFTER places the
             // column next to the named column, and that column must already exist or the ALTER
             // fails.
-            My.AppendLine("ALTER TABLE cortes1 ADD COLUMN IF NOT EXISTS cor_tipopreciomayoreo TINYINT AFTER cor_reembolso; "); 
+            sql.AppendLine("ALTER TABLE cortes1 ADD COLUMN IF NOT EXISTS cor_tipopreciomayoreo TINYINT AFTER cor_reembolso; "); 
             // MySQL adds the column as NULL on existing rows, so this UPDATE sets 0 everywhere. It
             // runs on every execution and also resets values already stored.
-            My.AppendLine("UPDATE cortes1 SET "); 
-            My.AppendLine("cor_tipopreciomayoreo = 0;"); 
-            My.AppendLine("ALTER TABLE cortes2 ADD COLUMN IF NOT EXISTS cor_tipopreciomayoreo TINYINT AFTER cor_reembolso; "); 
-            My.AppendLine("UPDATE cortes2 SET "); 
-            My.AppendLine("cor_tipopreciomayoreo = 0;"); 
-            My.AppendLine("ALTER TABLE ambienteventas ADD COLUMN IF NOT EXISTS amb_activarpreciosmayoreo TINYINT AFTER amb_sumarservicioaventa; "); 
-            My.AppendLine("UPDATE ambienteventas SET "); 
-            My.AppendLine("amb_activarpreciosmayoreo = 0;"); 
+            sql.AppendLine("UPDATE cortes1 SET "); 
+            sql.AppendLine("cor_tipopreciomayoreo = 0;"); 
+            sql.AppendLine("ALTER TABLE cortes2 ADD COLUMN IF NOT EXISTS cor_tipopreciomayoreo TINYINT AFTER cor_reembolso; "); 
+            sql.AppendLine("UPDATE cortes2 SET "); 
+            sql.AppendLine("cor_tipopreciomayoreo = 0;"); 
+            sql.AppendLine("ALTER TABLE ambienteventas ADD COLUMN IF NOT EXISTS amb_activarpreciosmayoreo TINYINT AFTER amb_sumarservicioaventa; "); 
+            sql.AppendLine("UPDATE ambienteventas SET "); 
+            sql.AppendLine("amb_activarpreciosmayoreo = 0;"); 
             // Unlike the SQL Server step, this one does not alter ticketscanceladosdetalle.
-            My.AppendLine("ALTER TABLE tickets3devdetalle ADD COLUMN IF NOT EXISTS det_tipopreciomayoreo TINYINT AFTER det_cantidadespecial; "); 
-            My.AppendLine("UPDATE tickets3devdetalle SET "); 
-            My.AppendLine("det_tipopreciomayoreo = 0;");
-            My.AppendLine("ALTER TABLE ticketsdetallecp ADD COLUMN IF NOT EXISTS det_tipopreciomayoreo TINYINT AFTER det_cantidadespecial; "); 
-            My.AppendLine("UPDATE ticketsdetallecp SET "); 
-            My.AppendLine("det_tipopreciomayoreo = 0;"); 
+            sql.AppendLine("ALTER TABLE tickets3devdetalle ADD COLUMN IF NOT EXISTS det_tipopreciomayoreo TINYINT AFTER det_cantidadespecial; "); 
+            sql.AppendLine("UPDATE tickets3devdetalle SET "); 
+            sql.AppendLine("det_tipopreciomayoreo = 0;");
+            sql.AppendLine("ALTER TABLE ticketsdetallecp ADD COLUMN IF NOT EXISTS det_tipopreciomayoreo TINYINT AFTER det_cantidadespecial; "); 
+            sql.AppendLine("UPDATE ticketsdetallecp SET "); 
+            sql.AppendLine("det_tipopreciomayoreo = 0;"); 
 
-            My.Append(ClassC.FinMy("8-03052026"));
+            sql.Append(ClassC.FinMy("8-03052026"));
 
-            bool bolOk = ClassC.GuardarSpNubeMy(My.ToString());
+            bool bolOk = ClassC.GuardarSpNubeMy(sql.ToString());
             if (!bolOk)
                 return false;
 
@@ -470,18 +470,18 @@ namespace ZalviVan
 
         public bool GuardarMy8_04052026()
         {
-            System.Text.StringBuilder My = new System.Text.StringBuilder();
+            System.Text.StringBuilder sql = new System.Text.StringBuilder();
 
-            My.AppendLine(ClassC.InicioMy("upmy"));
+            sql.AppendLine(ClassC.InicioMy("upmy"));
 
             // Here the column follows cor_idcortez, not cor_reembolso as in cortes1 and cortes2.
-            My.AppendLine("ALTER TABLE cortes ADD COLUMN IF NOT EXISTS cor_tipopreciomayoreo TINYINT AFTER cor_idcortez; "); 
-            My.AppendLine("UPDATE cortes SET "); 
-            My.AppendLine("cor_tipopreciomayoreo = 0;"); 
+            sql.AppendLine("ALTER TABLE cortes ADD COLUMN IF NOT EXISTS cor_tipopreciomayoreo TINYINT AFTER cor_idcortez; "); 
+            sql.AppendLine("UPDATE cortes SET "); 
+            sql.AppendLine("cor_tipopreciomayoreo = 0;"); 
 
-            My.Append(ClassC.FinMy("8-04052026"));
+            sql.Append(ClassC.FinMy("8-04052026"));
 
-            bool bolOk = ClassC.GuardarSpNubeMy(My.ToString());
+            bool bolOk = ClassC.GuardarSpNubeMy(sql.ToString());
             if (!bolOk)
                 return false;
 
@@ -527,19 +527,19 @@ namespace ZalviVan
 
         public bool GuardarMy8_05052026()
         {
-            System.Text.StringBuilder My = new System.Text.StringBuilder();
+            System.Text.StringBuilder sql = new System.Text.StringBuilder();
 
-            My.AppendLine(ClassC.InicioMy("upmy"));
+            sql.AppendLine(ClassC.InicioMy("upmy"));
 
             // It follows det_cantidadespecial, the same position used for the other ticket detail
             // tables.
-            My.AppendLine("ALTER TABLE ticketsdetalle ADD COLUMN IF NOT EXISTS det_tipopreciomayoreo TINYINT AFTER det_cantidadespecial; "); 
-            My.AppendLine("UPDATE ticketsdetalle SET "); 
-            My.AppendLine("det_tipopreciomayoreo = 0;"); 
+            sql.AppendLine("ALTER TABLE ticketsdetalle ADD COLUMN IF NOT EXISTS det_tipopreciomayoreo TINYINT AFTER det_cantidadespecial; "); 
+            sql.AppendLine("UPDATE ticketsdetalle SET "); 
+            sql.AppendLine("det_tipopreciomayoreo = 0;"); 
 
-            My.Append(ClassC.FinMy("8-05052026"));
+            sql.Append(ClassC.FinMy("8-05052026"));
 
-            bool bolOk = ClassC.GuardarSpNubeMy(My.ToString());
+            bool bolOk = ClassC.GuardarSpNubeMy(sql.ToString());
             if (!bolOk)
                 return false;
 
@@ -585,18 +585,18 @@ namespace ZalviVan
 
         public bool GuardarMy8_06052026()
         {
-            System.Text.StringBuilder My = new System.Text.StringBuilder();
+            System.Text.StringBuilder sql = new System.Text.StringBuilder();
 
-            My.AppendLine(ClassC.InicioMy("upmy"));
+            sql.AppendLine(ClassC.InicioMy("upmy"));
 
             // It follows cotd_retiepm2, so that column must already exist in cotizacionesdetalle.
-            My.AppendLine("ALTER TABLE cotizacionesdetalle ADD COLUMN IF NOT EXISTS cotd_tipopreciomayoreo TINYINT AFTER cotd_retiepm2; "); 
-            My.AppendLine("UPDATE cotizacionesdetalle SET "); 
-            My.AppendLine("cotd_tipopreciomayoreo = 0;"); 
+            sql.AppendLine("ALTER TABLE cotizacionesdetalle ADD COLUMN IF NOT EXISTS cotd_tipopreciomayoreo TINYINT AFTER cotd_retiepm2; "); 
+            sql.AppendLine("UPDATE cotizacionesdetalle SET "); 
+            sql.AppendLine("cotd_tipopreciomayoreo = 0;"); 
 
-            My.Append(ClassC.FinMy("8-06052026"));
+            sql.Append(ClassC.FinMy("8-06052026"));
 
-            bool bolOk = ClassC.GuardarSpNubeMy(My.ToString());
+            bool bolOk = ClassC.GuardarSpNubeMy(sql.ToString());
             if (!bolOk)
                 return false;
 
@@ -702,28 +702,28 @@ namespace ZalviVan
 
         public bool GuardarMy8_07052026()
         {
-            System.Text.StringBuilder My = new System.Text.StringBuilder();
+            System.Text.StringBuilder sql = new System.Text.StringBuilder();
 
-            My.AppendLine(ClassC.InicioMy("upmy"));
+            sql.AppendLine(ClassC.InicioMy("upmy"));
 
             // MySQL cannot drop a PRIMARY KEY while alm_id is still AUTO_INCREMENT, so the column
             // is first redefined as a plain INT NOT NULL. Reordering these three statements makes
             // the DROP INDEX fail.
-            My.AppendLine("ALTER TABLE almacenesentradas CHANGE alm_id alm_id INT(11) NOT NULL; "); 
+            sql.AppendLine("ALTER TABLE almacenesentradas CHANGE alm_id alm_id INT(11) NOT NULL; "); 
             // Dropping the primary key lets alm_id repeat in this table; the plain index created
             // next keeps lookups by alm_id indexed without enforcing uniqueness.
-            My.AppendLine("ALTER TABLE almacenesentradas DROP INDEX IF EXISTS `PRIMARY`; "); 
-            My.AppendLine("CREATE INDEX IF NOT EXISTS alm_id ON almacenesentradas(alm_id); "); 
-            My.AppendLine("ALTER TABLE almacenessalidas CHANGE alm_id alm_id INT(11) NOT NULL; "); 
-            My.AppendLine("ALTER TABLE almacenessalidas DROP INDEX IF EXISTS `PRIMARY`; "); 
-            My.AppendLine("CREATE INDEX IF NOT EXISTS alm_id ON almacenessalidas(alm_id); "); 
-            My.AppendLine("ALTER TABLE almacenestraspasos CHANGE alm_id alm_id INT(11) NOT NULL; "); 
-            My.AppendLine("ALTER TABLE almacenestraspasos DROP INDEX IF EXISTS `PRIMARY`; "); 
-            My.AppendLine("CREATE INDEX IF NOT EXISTS alm_id ON almacenestraspasos(alm_id); "); 
+            sql.AppendLine("ALTER TABLE almacenesentradas DROP INDEX IF EXISTS `PRIMARY`; "); 
+            sql.AppendLine("CREATE INDEX IF NOT EXISTS alm_id ON almacenesentradas(alm_id); "); 
+            sql.AppendLine("ALTER TABLE almacenessalidas CHANGE alm_id alm_id INT(11) NOT NULL; "); 
+            sql.AppendLine("ALTER TABLE almacenessalidas DROP INDEX IF EXISTS `PRIMARY`; "); 
+            sql.AppendLine("CREATE INDEX IF NOT EXISTS alm_id ON almacenessalidas(alm_id); "); 
+            sql.AppendLine("ALTER TABLE almacenestraspasos CHANGE alm_id alm_id INT(11) NOT NULL; "); 
+            sql.AppendLine("ALTER TABLE almacenestraspasos DROP INDEX IF EXISTS `PRIMARY`; "); 
+            sql.AppendLine("CREATE INDEX IF NOT EXISTS alm_id ON almacenestraspasos(alm_id); "); 
 
-            My.Append(ClassC.FinMy("8-07052026"));
+            sql.Append(ClassC.FinMy("8-07052026"));
 
-            bool bolOk = ClassC.GuardarSpNubeMy(My.ToString());
+            bool bolOk = ClassC.GuardarSpNubeMy(sql.ToString());
             if (!bolOk)
                 return false;
 

@@ -25,15 +25,15 @@ namespace ZalviVan
         {
             // The script is the opening part followed by the closing part. AppendLine ends each
             // with a line break, and nothing else separates them.
-            StringBuilder SB8 = new StringBuilder();
+            StringBuilder sql = new StringBuilder();
             // This name must match the one passed to LlamarSpNubeCfdiMy below. If they differ, the
             // call runs some other procedure, or one left over from an earlier update.
-            SB8.AppendLine(ClassC.InicioMy("upmy"));
+            sql.AppendLine(ClassC.InicioMy("upmy"));
             // The stamp is the method-name suffix with an 8 and a hyphen in front, so each routine
             // stamps only its own version.
-            SB8.AppendLine(ClassC.FinMy("8-10052026"));
+            sql.AppendLine(ClassC.FinMy("8-10052026"));
             // Unlike the SQL Server steps, this path sends no DROP statement before storing upmy.
-            bool valor = ClassC.GuardarSpNubeCfdiMy(SB8.ToString());
+            bool valor = ClassC.GuardarSpNubeCfdiMy(sql.ToString());
             if (valor == false) { return false; }
             valor = ClassC.LlamarSpNubeCfdiMy("upmy");
             if (valor == false) { return false; }
@@ -53,12 +53,12 @@ namespace ZalviVan
             bool valor = ClassC.BorrarSpNubeCfdi("DROP PROCEDURE IF EXISTS upsql;");
             // Stopping here leaves the older upsql in place; nothing is stored or run.
             if (valor == false) { return false; }
-            StringBuilder SB8 = new StringBuilder();
+            StringBuilder sql = new StringBuilder();
             // The DROP text, this name and the call below must all name the same procedure and
             // change together.
-            SB8.AppendLine(ClassC.InicioSql("upsql"));
-            SB8.AppendLine(ClassC.FinSql("8-11052026"));
-            valor = ClassC.GuardarSpNubeCfdi(SB8.ToString());
+            sql.AppendLine(ClassC.InicioSql("upsql"));
+            sql.AppendLine(ClassC.FinSql("8-11052026"));
+            valor = ClassC.GuardarSpNubeCfdi(sql.ToString());
             // If storing fails after the drop, upsql does not exist until a later run recreates
             // it.
             if (valor == false) { return false; }
@@ -76,10 +76,10 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarMy8_11052026()
         {
-            StringBuilder SB8 = new StringBuilder();
-            SB8.AppendLine(ClassC.InicioMy("upmy"));
-            SB8.AppendLine(ClassC.FinMy("8-11052026"));
-            bool valor = ClassC.GuardarSpNubeCfdiMy(SB8.ToString());
+            StringBuilder sql = new StringBuilder();
+            sql.AppendLine(ClassC.InicioMy("upmy"));
+            sql.AppendLine(ClassC.FinMy("8-11052026"));
+            bool valor = ClassC.GuardarSpNubeCfdiMy(sql.ToString());
             if (valor == false) { return false; }
             valor = ClassC.LlamarSpNubeCfdiMy("upmy");
             if (valor == false) { return false; }
@@ -94,10 +94,10 @@ namespace ZalviVan
         {
             bool valor = ClassC.BorrarSpNubeCfdi("DROP PROCEDURE IF EXISTS upsql;");
             if (valor == false) { return false; }
-            StringBuilder SB8 = new StringBuilder();
-            SB8.AppendLine(ClassC.InicioSql("upsql"));
-            SB8.AppendLine(ClassC.FinSql("8-12052026"));
-            valor = ClassC.GuardarSpNubeCfdi(SB8.ToString());
+            StringBuilder sql = new StringBuilder();
+            sql.AppendLine(ClassC.InicioSql("upsql"));
+            sql.AppendLine(ClassC.FinSql("8-12052026"));
+            valor = ClassC.GuardarSpNubeCfdi(sql.ToString());
             if (valor == false) { return false; }
             valor = ClassC.LlamarSpNubeCfdi("upsql");
             if (valor == false) { return false; }
@@ -110,10 +110,10 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarMy8_12052026()
         {
-            StringBuilder SB8 = new StringBuilder();
-            SB8.AppendLine(ClassC.InicioMy("upmy"));
-            SB8.AppendLine(ClassC.FinMy("8-12052026"));
-            bool valor = ClassC.GuardarSpNubeCfdiMy(SB8.ToString());
+            StringBuilder sql = new StringBuilder();
+            sql.AppendLine(ClassC.InicioMy("upmy"));
+            sql.AppendLine(ClassC.FinMy("8-12052026"));
+            bool valor = ClassC.GuardarSpNubeCfdiMy(sql.ToString());
             if (valor == false) { return false; }
             valor = ClassC.LlamarSpNubeCfdiMy("upmy");
             if (valor == false) { return false; }
@@ -128,10 +128,10 @@ namespace ZalviVan
         {
             bool valor = ClassC.BorrarSpNubeCfdi("DROP PROCEDURE IF EXISTS upsql;");
             if (valor == false) { return false; }
-            StringBuilder SB8 = new StringBuilder();
-            SB8.AppendLine(ClassC.InicioSql("upsql"));
-            SB8.AppendLine(ClassC.FinSql("8-01062026"));
-            valor = ClassC.GuardarSpNubeCfdi(SB8.ToString());
+            StringBuilder sql = new StringBuilder();
+            sql.AppendLine(ClassC.InicioSql("upsql"));
+            sql.AppendLine(ClassC.FinSql("8-01062026"));
+            valor = ClassC.GuardarSpNubeCfdi(sql.ToString());
             if (valor == false) { return false; }
             valor = ClassC.LlamarSpNubeCfdi("upsql");
             if (valor == false) { return false; }
@@ -144,10 +144,10 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarMy8_01062026()
         {
-            StringBuilder SB8 = new StringBuilder();
-            SB8.AppendLine(ClassC.InicioMy("upmy"));
-            SB8.AppendLine(ClassC.FinMy("8-01062026"));
-            bool valor = ClassC.GuardarSpNubeCfdiMy(SB8.ToString());
+            StringBuilder sql = new StringBuilder();
+            sql.AppendLine(ClassC.InicioMy("upmy"));
+            sql.AppendLine(ClassC.FinMy("8-01062026"));
+            bool valor = ClassC.GuardarSpNubeCfdiMy(sql.ToString());
             if (valor == false) { return false; }
             valor = ClassC.LlamarSpNubeCfdiMy("upmy");
             if (valor == false) { return false; }
@@ -162,10 +162,10 @@ namespace ZalviVan
         {
             bool valor = ClassC.BorrarSpNubeCfdi("DROP PROCEDURE IF EXISTS upsql;");
             if (valor == false) { return false; }
-            StringBuilder SB8 = new StringBuilder();
-            SB8.AppendLine(ClassC.InicioSql("upsql"));
-            SB8.AppendLine(ClassC.FinSql("8-02062026"));
-            valor = ClassC.GuardarSpNubeCfdi(SB8.ToString());
+            StringBuilder sql = new StringBuilder();
+            sql.AppendLine(ClassC.InicioSql("upsql"));
+            sql.AppendLine(ClassC.FinSql("8-02062026"));
+            valor = ClassC.GuardarSpNubeCfdi(sql.ToString());
             if (valor == false) { return false; }
             valor = ClassC.LlamarSpNubeCfdi("upsql");
             if (valor == false) { return false; }
@@ -177,10 +177,10 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarMy8_02062026()
         {
-            StringBuilder SB8 = new StringBuilder();
-            SB8.AppendLine(ClassC.InicioMy("upmy"));
-            SB8.AppendLine(ClassC.FinMy("8-02062026"));
-            bool valor = ClassC.GuardarSpNubeCfdiMy(SB8.ToString());
+            StringBuilder sql = new StringBuilder();
+            sql.AppendLine(ClassC.InicioMy("upmy"));
+            sql.AppendLine(ClassC.FinMy("8-02062026"));
+            bool valor = ClassC.GuardarSpNubeCfdiMy(sql.ToString());
             if (valor == false) { return false; }
             valor = ClassC.LlamarSpNubeCfdiMy("upmy");
             if (valor == false) { return false; }
@@ -195,10 +195,10 @@ namespace ZalviVan
         {
             bool valor = ClassC.BorrarSpNubeCfdi("DROP PROCEDURE IF EXISTS upsql;");
             if (valor == false) { return false; }
-            StringBuilder SB8 = new StringBuilder();
-            SB8.AppendLine(ClassC.InicioSql("upsql"));
-            SB8.AppendLine(ClassC.FinSql("8-03062026"));
-            valor = ClassC.GuardarSpNubeCfdi(SB8.ToString());
+            StringBuilder sql = new StringBuilder();
+            sql.AppendLine(ClassC.InicioSql("upsql"));
+            sql.AppendLine(ClassC.FinSql("8-03062026"));
+            valor = ClassC.GuardarSpNubeCfdi(sql.ToString());
             if (valor == false) { return false; }
             valor = ClassC.LlamarSpNubeCfdi("upsql");
             if (valor == false) { return false; }
@@ -211,10 +211,10 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarMy8_03062026()
         {
-            StringBuilder SB8 = new StringBuilder();
-            SB8.AppendLine(ClassC.InicioMy("upmy"));
-            SB8.AppendLine(ClassC.FinMy("8-03062026"));
-            bool valor = ClassC.GuardarSpNubeCfdiMy(SB8.ToString());
+            StringBuilder sql = new StringBuilder();
+            sql.AppendLine(ClassC.InicioMy("upmy"));
+            sql.AppendLine(ClassC.FinMy("8-03062026"));
+            bool valor = ClassC.GuardarSpNubeCfdiMy(sql.ToString());
             if (valor == false) { return false; }
             valor = ClassC.LlamarSpNubeCfdiMy("upmy");
             if (valor == false) { return false; }
@@ -228,10 +228,10 @@ namespace ZalviVan
         {
             bool valor = ClassC.BorrarSpNubeCfdi("DROP PROCEDURE IF EXISTS upsql;");
             if (valor == false) { return false; }
-            StringBuilder SB8 = new StringBuilder();
-            SB8.AppendLine(ClassC.InicioSql("upsql"));
-            SB8.AppendLine(ClassC.FinSql("8-04062026"));
-            valor = ClassC.GuardarSpNubeCfdi(SB8.ToString());
+            StringBuilder sql = new StringBuilder();
+            sql.AppendLine(ClassC.InicioSql("upsql"));
+            sql.AppendLine(ClassC.FinSql("8-04062026"));
+            valor = ClassC.GuardarSpNubeCfdi(sql.ToString());
             if (valor == false) { return false; }
             valor = ClassC.LlamarSpNubeCfdi("upsql");
             if (valor == false) { return false; }
@@ -244,10 +244,10 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarMy8_04062026()
         {
-            StringBuilder SB8 = new StringBuilder();
-            SB8.AppendLine(ClassC.InicioMy("upmy"));
-            SB8.AppendLine(ClassC.FinMy("8-04062026"));
-            bool valor = ClassC.GuardarSpNubeCfdiMy(SB8.ToString());
+            StringBuilder sql = new StringBuilder();
+            sql.AppendLine(ClassC.InicioMy("upmy"));
+            sql.AppendLine(ClassC.FinMy("8-04062026"));
+            bool valor = ClassC.GuardarSpNubeCfdiMy(sql.ToString());
             if (valor == false) { return false; }
             valor = ClassC.LlamarSpNubeCfdiMy("upmy");
             if (valor == false) { return false; }
@@ -261,10 +261,10 @@ namespace ZalviVan
         {
             bool valor = ClassC.BorrarSpNubeCfdi("DROP PROCEDURE IF EXISTS upsql;");
             if (valor == false) { return false; }
-            StringBuilder SB8 = new StringBuilder();
-            SB8.AppendLine(ClassC.InicioSql("upsql"));
-            SB8.AppendLine(ClassC.FinSql("8-05062026"));
-            valor = ClassC.GuardarSpNubeCfdi(SB8.ToString());
+            StringBuilder sql = new StringBuilder();
+            sql.AppendLine(ClassC.InicioSql("upsql"));
+            sql.AppendLine(ClassC.FinSql("8-05062026"));
+            valor = ClassC.GuardarSpNubeCfdi(sql.ToString());
             if (valor == false) { return false; }
             valor = ClassC.LlamarSpNubeCfdi("upsql");
             if (valor == false) { return false; }
@@ -276,10 +276,10 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarMy8_05062026()
         {
-            StringBuilder SB8 = new StringBuilder();
-            SB8.AppendLine(ClassC.InicioMy("upmy"));
-            SB8.AppendLine(ClassC.FinMy("8-05062026"));
-            bool valor = ClassC.GuardarSpNubeCfdiMy(SB8.ToString());
+            StringBuilder sql = new StringBuilder();
+            sql.AppendLine(ClassC.InicioMy("upmy"));
+            sql.AppendLine(ClassC.FinMy("8-05062026"));
+            bool valor = ClassC.GuardarSpNubeCfdiMy(sql.ToString());
             if (valor == false) { return false; }
             valor = ClassC.LlamarSpNubeCfdiMy("upmy");
             if (valor == false) { return false; }
@@ -293,10 +293,10 @@ namespace ZalviVan
         {
             bool valor = ClassC.BorrarSpNubeCfdi("DROP PROCEDURE IF EXISTS upsql;");
             if (valor == false) { return false; }
-            StringBuilder SB8 = new StringBuilder();
-            SB8.AppendLine(ClassC.InicioSql("upsql"));
-            SB8.AppendLine(ClassC.FinSql("8-06062026"));
-            valor = ClassC.GuardarSpNubeCfdi(SB8.ToString());
+            StringBuilder sql = new StringBuilder();
+            sql.AppendLine(ClassC.InicioSql("upsql"));
+            sql.AppendLine(ClassC.FinSql("8-06062026"));
+            valor = ClassC.GuardarSpNubeCfdi(sql.ToString());
             if (valor == false) { return false; }
             valor = ClassC.LlamarSpNubeCfdi("upsql");
             if (valor == false) { return false; }
@@ -308,10 +308,10 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarMy8_06062026()
         {
-            StringBuilder SB8 = new StringBuilder();
-            SB8.AppendLine(ClassC.InicioMy("upmy"));
-            SB8.AppendLine(ClassC.FinMy("8-06062026"));
-            bool valor = ClassC.GuardarSpNubeCfdiMy(SB8.ToString());
+            StringBuilder sql = new StringBuilder();
+            sql.AppendLine(ClassC.InicioMy("upmy"));
+            sql.AppendLine(ClassC.FinMy("8-06062026"));
+            bool valor = ClassC.GuardarSpNubeCfdiMy(sql.ToString());
             if (valor == false) { return false; }
             valor = ClassC.LlamarSpNubeCfdiMy("upmy");
             if (valor == false) { return false; }
@@ -325,10 +325,10 @@ namespace ZalviVan
         {
             bool valor = ClassC.BorrarSpNubeCfdi("DROP PROCEDURE IF EXISTS upsql;");
             if (valor == false) { return false; }
-            StringBuilder SB8 = new StringBuilder();
-            SB8.AppendLine(ClassC.InicioSql("upsql"));
-            SB8.AppendLine(ClassC.FinSql("8-07062026"));
-            valor = ClassC.GuardarSpNubeCfdi(SB8.ToString());
+            StringBuilder sql = new StringBuilder();
+            sql.AppendLine(ClassC.InicioSql("upsql"));
+            sql.AppendLine(ClassC.FinSql("8-07062026"));
+            valor = ClassC.GuardarSpNubeCfdi(sql.ToString());
             if (valor == false) { return false; }
             valor = ClassC.LlamarSpNubeCfdi("upsql");
             if (valor == false) { return false; }
@@ -341,10 +341,10 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarMy8_07062026()
         {
-            StringBuilder SB8 = new StringBuilder();
-            SB8.AppendLine(ClassC.InicioMy("upmy"));
-            SB8.AppendLine(ClassC.FinMy("8-07062026"));
-            bool valor = ClassC.GuardarSpNubeCfdiMy(SB8.ToString());
+            StringBuilder sql = new StringBuilder();
+            sql.AppendLine(ClassC.InicioMy("upmy"));
+            sql.AppendLine(ClassC.FinMy("8-07062026"));
+            bool valor = ClassC.GuardarSpNubeCfdiMy(sql.ToString());
             if (valor == false) { return false; }
             valor = ClassC.LlamarSpNubeCfdiMy("upmy");
             if (valor == false) { return false; }
@@ -358,10 +358,10 @@ namespace ZalviVan
         {
             bool valor = ClassC.BorrarSpNubeCfdi("DROP PROCEDURE IF EXISTS upsql;");
             if (valor == false) { return false; }
-            StringBuilder SB8 = new StringBuilder();
-            SB8.AppendLine(ClassC.InicioSql("upsql"));
-            SB8.AppendLine(ClassC.FinSql("8-01072026"));
-            valor = ClassC.GuardarSpNubeCfdi(SB8.ToString());
+            StringBuilder sql = new StringBuilder();
+            sql.AppendLine(ClassC.InicioSql("upsql"));
+            sql.AppendLine(ClassC.FinSql("8-01072026"));
+            valor = ClassC.GuardarSpNubeCfdi(sql.ToString());
             if (valor == false) { return false; }
             valor = ClassC.LlamarSpNubeCfdi("upsql");
             if (valor == false) { return false; }
@@ -373,10 +373,10 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarMy8_01072026()
         {
-            StringBuilder SB8 = new StringBuilder();
-            SB8.AppendLine(ClassC.InicioMy("upmy"));
-            SB8.AppendLine(ClassC.FinMy("8-01072026"));
-            bool valor = ClassC.GuardarSpNubeCfdiMy(SB8.ToString());
+            StringBuilder sql = new StringBuilder();
+            sql.AppendLine(ClassC.InicioMy("upmy"));
+            sql.AppendLine(ClassC.FinMy("8-01072026"));
+            bool valor = ClassC.GuardarSpNubeCfdiMy(sql.ToString());
             if (valor == false) { return false; }
             valor = ClassC.LlamarSpNubeCfdiMy("upmy");
             if (valor == false) { return false; }
@@ -390,10 +390,10 @@ namespace ZalviVan
         {
             bool valor = ClassC.BorrarSpNubeCfdi("DROP PROCEDURE IF EXISTS upsql;");
             if (valor == false) { return false; }
-            StringBuilder SB8 = new StringBuilder();
-            SB8.AppendLine(ClassC.InicioSql("upsql"));
-            SB8.AppendLine(ClassC.FinSql("8-02072026"));
-            valor = ClassC.GuardarSpNubeCfdi(SB8.ToString());
+            StringBuilder sql = new StringBuilder();
+            sql.AppendLine(ClassC.InicioSql("upsql"));
+            sql.AppendLine(ClassC.FinSql("8-02072026"));
+            valor = ClassC.GuardarSpNubeCfdi(sql.ToString());
             if (valor == false) { return false; }
             valor = ClassC.LlamarSpNubeCfdi("upsql");
             if (valor == false) { return false; }
@@ -405,10 +405,10 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarMy8_02072026()
         {
-            StringBuilder SB8 = new StringBuilder();
-            SB8.AppendLine(ClassC.InicioMy("upmy"));
-            SB8.AppendLine(ClassC.FinMy("8-02072026"));
-            bool valor = ClassC.GuardarSpNubeCfdiMy(SB8.ToString());
+            StringBuilder sql = new StringBuilder();
+            sql.AppendLine(ClassC.InicioMy("upmy"));
+            sql.AppendLine(ClassC.FinMy("8-02072026"));
+            bool valor = ClassC.GuardarSpNubeCfdiMy(sql.ToString());
             if (valor == false) { return false; }
             valor = ClassC.LlamarSpNubeCfdiMy("upmy");
             if (valor == false) { return false; }
@@ -422,10 +422,10 @@ namespace ZalviVan
         {
             bool valor = ClassC.BorrarSpNubeCfdi("DROP PROCEDURE IF EXISTS upsql;");
             if (valor == false) { return false; }
-            StringBuilder SB8 = new StringBuilder();
-            SB8.AppendLine(ClassC.InicioSql("upsql"));
-            SB8.AppendLine(ClassC.FinSql("8-03072026"));
-            valor = ClassC.GuardarSpNubeCfdi(SB8.ToString());
+            StringBuilder sql = new StringBuilder();
+            sql.AppendLine(ClassC.InicioSql("upsql"));
+            sql.AppendLine(ClassC.FinSql("8-03072026"));
+            valor = ClassC.GuardarSpNubeCfdi(sql.ToString());
             if (valor == false) { return false; }
             valor = ClassC.LlamarSpNubeCfdi("upsql");
             if (valor == false) { return false; }
@@ -437,10 +437,10 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarMy8_03072026()
         {
-            StringBuilder SB8 = new StringBuilder();
-            SB8.AppendLine(ClassC.InicioMy("upmy"));
-            SB8.AppendLine(ClassC.FinMy("8-03072026"));
-            bool valor = ClassC.GuardarSpNubeCfdiMy(SB8.ToString());
+            StringBuilder sql = new StringBuilder();
+            sql.AppendLine(ClassC.InicioMy("upmy"));
+            sql.AppendLine(ClassC.FinMy("8-03072026"));
+            bool valor = ClassC.GuardarSpNubeCfdiMy(sql.ToString());
             if (valor == false) { return false; }
             valor = ClassC.LlamarSpNubeCfdiMy("upmy");
             if (valor == false) { return false; }
@@ -454,10 +454,10 @@ namespace ZalviVan
         {
             bool valor = ClassC.BorrarSpNubeCfdi("DROP PROCEDURE IF EXISTS upsql;");
             if (valor == false) { return false; }
-            StringBuilder SB8 = new StringBuilder();
-            SB8.AppendLine(ClassC.InicioSql("upsql"));
-            SB8.AppendLine(ClassC.FinSql("8-04072026"));
-            valor = ClassC.GuardarSpNubeCfdi(SB8.ToString());
+            StringBuilder sql = new StringBuilder();
+            sql.AppendLine(ClassC.InicioSql("upsql"));
+            sql.AppendLine(ClassC.FinSql("8-04072026"));
+            valor = ClassC.GuardarSpNubeCfdi(sql.ToString());
             if (valor == false) { return false; }
             valor = ClassC.LlamarSpNubeCfdi("upsql");
             if (valor == false) { return false; }
@@ -469,10 +469,10 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarMy8_04072026()
         {
-            StringBuilder SB8 = new StringBuilder();
-            SB8.AppendLine(ClassC.InicioMy("upmy"));
-            SB8.AppendLine(ClassC.FinMy("8-04072026"));
-            bool valor = ClassC.GuardarSpNubeCfdiMy(SB8.ToString());
+            StringBuilder sql = new StringBuilder();
+            sql.AppendLine(ClassC.InicioMy("upmy"));
+            sql.AppendLine(ClassC.FinMy("8-04072026"));
+            bool valor = ClassC.GuardarSpNubeCfdiMy(sql.ToString());
             if (valor == false) { return false; }
             valor = ClassC.LlamarSpNubeCfdiMy("upmy");
             if (valor == false) { return false; }
@@ -486,10 +486,10 @@ namespace ZalviVan
         {
             bool valor = ClassC.BorrarSpNubeCfdi("DROP PROCEDURE IF EXISTS upsql;");
             if (valor == false) { return false; }
-            StringBuilder SB8 = new StringBuilder();
-            SB8.AppendLine(ClassC.InicioSql("upsql"));
-            SB8.AppendLine(ClassC.FinSql("8-05072026"));
-            valor = ClassC.GuardarSpNubeCfdi(SB8.ToString());
+            StringBuilder sql = new StringBuilder();
+            sql.AppendLine(ClassC.InicioSql("upsql"));
+            sql.AppendLine(ClassC.FinSql("8-05072026"));
+            valor = ClassC.GuardarSpNubeCfdi(sql.ToString());
             if (valor == false) { return false; }
             valor = ClassC.LlamarSpNubeCfdi("upsql");
             if (valor == false) { return false; }
@@ -501,10 +501,10 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarMy8_05072026()
         {
-            StringBuilder SB8 = new StringBuilder();
-            SB8.AppendLine(ClassC.InicioMy("upmy"));
-            SB8.AppendLine(ClassC.FinMy("8-05072026"));
-            bool valor = ClassC.GuardarSpNubeCfdiMy(SB8.ToString());
+            StringBuilder sql = new StringBuilder();
+            sql.AppendLine(ClassC.InicioMy("upmy"));
+            sql.AppendLine(ClassC.FinMy("8-05072026"));
+            bool valor = ClassC.GuardarSpNubeCfdiMy(sql.ToString());
             if (valor == false) { return false; }
             valor = ClassC.LlamarSpNubeCfdiMy("upmy");
             if (valor == false) { return false; }
@@ -518,10 +518,10 @@ namespace ZalviVan
         {
             bool valor = ClassC.BorrarSpNubeCfdi("DROP PROCEDURE IF EXISTS upsql;");
             if (valor == false) { return false; }
-            StringBuilder SB8 = new StringBuilder();
-            SB8.AppendLine(ClassC.InicioSql("upsql"));
-            SB8.AppendLine(ClassC.FinSql("8-06072026"));
-            valor = ClassC.GuardarSpNubeCfdi(SB8.ToString());
+            StringBuilder sql = new StringBuilder();
+            sql.AppendLine(ClassC.InicioSql("upsql"));
+            sql.AppendLine(ClassC.FinSql("8-06072026"));
+            valor = ClassC.GuardarSpNubeCfdi(sql.ToString());
             if (valor == false) { return false; }
             valor = ClassC.LlamarSpNubeCfdi("upsql");
             if (valor == false) { return false; }
@@ -533,10 +533,10 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarMy8_06072026()
         {
-            StringBuilder SB8 = new StringBuilder();
-            SB8.AppendLine(ClassC.InicioMy("upmy"));
-            SB8.AppendLine(ClassC.FinMy("8-06072026"));
-            bool valor = ClassC.GuardarSpNubeCfdiMy(SB8.ToString());
+            StringBuilder sql = new StringBuilder();
+            sql.AppendLine(ClassC.InicioMy("upmy"));
+            sql.AppendLine(ClassC.FinMy("8-06072026"));
+            bool valor = ClassC.GuardarSpNubeCfdiMy(sql.ToString());
             if (valor == false) { return false; }
             valor = ClassC.LlamarSpNubeCfdiMy("upmy");
             if (valor == false) { return false; }
@@ -550,10 +550,10 @@ namespace ZalviVan
         {
             bool valor = ClassC.BorrarSpNubeCfdi("DROP PROCEDURE IF EXISTS upsql;");
             if (valor == false) { return false; }
-            StringBuilder SB8 = new StringBuilder();
-            SB8.AppendLine(ClassC.InicioSql("upsql"));
-            SB8.AppendLine(ClassC.FinSql("8-07072026"));
-            valor = ClassC.GuardarSpNubeCfdi(SB8.ToString());
+            StringBuilder sql = new StringBuilder();
+            sql.AppendLine(ClassC.InicioSql("upsql"));
+            sql.AppendLine(ClassC.FinSql("8-07072026"));
+            valor = ClassC.GuardarSpNubeCfdi(sql.ToString());
             if (valor == false) { return false; }
             valor = ClassC.LlamarSpNubeCfdi("upsql");
             if (valor == false) { return false; }
@@ -565,10 +565,10 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarMy8_07072026()
         {
-            StringBuilder SB8 = new StringBuilder();
-            SB8.AppendLine(ClassC.InicioMy("upmy"));
-            SB8.AppendLine(ClassC.FinMy("8-07072026"));
-            bool valor = ClassC.GuardarSpNubeCfdiMy(SB8.ToString());
+            StringBuilder sql = new StringBuilder();
+            sql.AppendLine(ClassC.InicioMy("upmy"));
+            sql.AppendLine(ClassC.FinMy("8-07072026"));
+            bool valor = ClassC.GuardarSpNubeCfdiMy(sql.ToString());
             if (valor == false) { return false; }
             valor = ClassC.LlamarSpNubeCfdiMy("upmy");
             if (valor == false) { return false; }
@@ -582,10 +582,10 @@ namespace ZalviVan
         {
             bool valor = ClassC.BorrarSpNubeCfdi("DROP PROCEDURE IF EXISTS upsql;");
             if (valor == false) { return false; }
-            StringBuilder SB8 = new StringBuilder();
-            SB8.AppendLine(ClassC.InicioSql("upsql"));
-            SB8.AppendLine(ClassC.FinSql("8-08072026"));
-            valor = ClassC.GuardarSpNubeCfdi(SB8.ToString());
+            StringBuilder sql = new StringBuilder();
+            sql.AppendLine(ClassC.InicioSql("upsql"));
+            sql.AppendLine(ClassC.FinSql("8-08072026"));
+            valor = ClassC.GuardarSpNubeCfdi(sql.ToString());
             if (valor == false) { return false; }
             valor = ClassC.LlamarSpNubeCfdi("upsql");
             if (valor == false) { return false; }
@@ -597,10 +597,10 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarMy8_08072026()
         {
-            StringBuilder SB8 = new StringBuilder();
-            SB8.AppendLine(ClassC.InicioMy("upmy"));
-            SB8.AppendLine(ClassC.FinMy("8-08072026"));
-            bool valor = ClassC.GuardarSpNubeCfdiMy(SB8.ToString());
+            StringBuilder sql = new StringBuilder();
+            sql.AppendLine(ClassC.InicioMy("upmy"));
+            sql.AppendLine(ClassC.FinMy("8-08072026"));
+            bool valor = ClassC.GuardarSpNubeCfdiMy(sql.ToString());
             if (valor == false) { return false; }
             valor = ClassC.LlamarSpNubeCfdiMy("upmy");
             if (valor == false) { return false; }
@@ -614,10 +614,10 @@ namespace ZalviVan
         {
             bool valor = ClassC.BorrarSpNubeCfdi("DROP PROCEDURE IF EXISTS upsql;");
             if (valor == false) { return false; }
-            StringBuilder SB8 = new StringBuilder();
-            SB8.AppendLine(ClassC.InicioSql("upsql"));
-            SB8.AppendLine(ClassC.FinSql("8-01082026"));
-            valor = ClassC.GuardarSpNubeCfdi(SB8.ToString());
+            StringBuilder sql = new StringBuilder();
+            sql.AppendLine(ClassC.InicioSql("upsql"));
+            sql.AppendLine(ClassC.FinSql("8-01082026"));
+            valor = ClassC.GuardarSpNubeCfdi(sql.ToString());
             if (valor == false) { return false; }
             valor = ClassC.LlamarSpNubeCfdi("upsql");
             if (valor == false) { return false; }
@@ -629,10 +629,10 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarMy8_01082026()
         {
-            StringBuilder SB8 = new StringBuilder();
-            SB8.AppendLine(ClassC.InicioMy("upmy"));
-            SB8.AppendLine(ClassC.FinMy("8-01082026"));
-            bool valor = ClassC.GuardarSpNubeCfdiMy(SB8.ToString());
+            StringBuilder sql = new StringBuilder();
+            sql.AppendLine(ClassC.InicioMy("upmy"));
+            sql.AppendLine(ClassC.FinMy("8-01082026"));
+            bool valor = ClassC.GuardarSpNubeCfdiMy(sql.ToString());
             if (valor == false) { return false; }
             valor = ClassC.LlamarSpNubeCfdiMy("upmy");
             if (valor == false) { return false; }
@@ -646,10 +646,10 @@ namespace ZalviVan
         {
             bool valor = ClassC.BorrarSpNubeCfdi("DROP PROCEDURE IF EXISTS upsql;");
             if (valor == false) { return false; }
-            StringBuilder SB8 = new StringBuilder();
-            SB8.AppendLine(ClassC.InicioSql("upsql"));
-            SB8.AppendLine(ClassC.FinSql("8-02082026"));
-            valor = ClassC.GuardarSpNubeCfdi(SB8.ToString());
+            StringBuilder sql = new StringBuilder();
+            sql.AppendLine(ClassC.InicioSql("upsql"));
+            sql.AppendLine(ClassC.FinSql("8-02082026"));
+            valor = ClassC.GuardarSpNubeCfdi(sql.ToString());
             if (valor == false) { return false; }
             valor = ClassC.LlamarSpNubeCfdi("upsql");
             if (valor == false) { return false; }
@@ -661,10 +661,10 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarMy8_02082026()
         {
-            StringBuilder SB8 = new StringBuilder();
-            SB8.AppendLine(ClassC.InicioMy("upmy"));
-            SB8.AppendLine(ClassC.FinMy("8-02082026"));
-            bool valor = ClassC.GuardarSpNubeCfdiMy(SB8.ToString());
+            StringBuilder sql = new StringBuilder();
+            sql.AppendLine(ClassC.InicioMy("upmy"));
+            sql.AppendLine(ClassC.FinMy("8-02082026"));
+            bool valor = ClassC.GuardarSpNubeCfdiMy(sql.ToString());
             if (valor == false) { return false; }
             valor = ClassC.LlamarSpNubeCfdiMy("upmy");
             if (valor == false) { return false; }
@@ -678,10 +678,10 @@ namespace ZalviVan
         {
             bool valor = ClassC.BorrarSpNubeCfdi("DROP PROCEDURE IF EXISTS upsql;");
             if (valor == false) { return false; }
-            StringBuilder SB8 = new StringBuilder();
-            SB8.AppendLine(ClassC.InicioSql("upsql"));
-            SB8.AppendLine(ClassC.FinSql("8-03082026"));
-            valor = ClassC.GuardarSpNubeCfdi(SB8.ToString());
+            StringBuilder sql = new StringBuilder();
+            sql.AppendLine(ClassC.InicioSql("upsql"));
+            sql.AppendLine(ClassC.FinSql("8-03082026"));
+            valor = ClassC.GuardarSpNubeCfdi(sql.ToString());
             if (valor == false) { return false; }
             valor = ClassC.LlamarSpNubeCfdi("upsql");
             if (valor == false) { return false; }
@@ -693,10 +693,10 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarMy8_03082026()
         {
-            StringBuilder SB8 = new StringBuilder();
-            SB8.AppendLine(ClassC.InicioMy("upmy"));
-            SB8.AppendLine(ClassC.FinMy("8-03082026"));
-            bool valor = ClassC.GuardarSpNubeCfdiMy(SB8.ToString());
+            StringBuilder sql = new StringBuilder();
+            sql.AppendLine(ClassC.InicioMy("upmy"));
+            sql.AppendLine(ClassC.FinMy("8-03082026"));
+            bool valor = ClassC.GuardarSpNubeCfdiMy(sql.ToString());
             if (valor == false) { return false; }
             valor = ClassC.LlamarSpNubeCfdiMy("upmy");
             if (valor == false) { return false; }
@@ -710,10 +710,10 @@ namespace ZalviVan
         {
             bool valor = ClassC.BorrarSpNubeCfdi("DROP PROCEDURE IF EXISTS upsql;");
             if (valor == false) { return false; }
-            StringBuilder SB8 = new StringBuilder();
-            SB8.AppendLine(ClassC.InicioSql("upsql"));
-            SB8.AppendLine(ClassC.FinSql("8-04082026"));
-            valor = ClassC.GuardarSpNubeCfdi(SB8.ToString());
+            StringBuilder sql = new StringBuilder();
+            sql.AppendLine(ClassC.InicioSql("upsql"));
+            sql.AppendLine(ClassC.FinSql("8-04082026"));
+            valor = ClassC.GuardarSpNubeCfdi(sql.ToString());
             if (valor == false) { return false; }
             valor = ClassC.LlamarSpNubeCfdi("upsql");
             if (valor == false) { return false; }
@@ -725,10 +725,10 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarMy8_04082026()
         {
-            StringBuilder SB8 = new StringBuilder();
-            SB8.AppendLine(ClassC.InicioMy("upmy"));
-            SB8.AppendLine(ClassC.FinMy("8-04082026"));
-            bool valor = ClassC.GuardarSpNubeCfdiMy(SB8.ToString());
+            StringBuilder sql = new StringBuilder();
+            sql.AppendLine(ClassC.InicioMy("upmy"));
+            sql.AppendLine(ClassC.FinMy("8-04082026"));
+            bool valor = ClassC.GuardarSpNubeCfdiMy(sql.ToString());
             if (valor == false) { return false; }
             valor = ClassC.LlamarSpNubeCfdiMy("upmy");
             if (valor == false) { return false; }
@@ -742,10 +742,10 @@ namespace ZalviVan
         {
             bool valor = ClassC.BorrarSpNubeCfdi("DROP PROCEDURE IF EXISTS upsql;");
             if (valor == false) { return false; }
-            StringBuilder SB8 = new StringBuilder();
-            SB8.AppendLine(ClassC.InicioSql("upsql"));
-            SB8.AppendLine(ClassC.FinSql("8-05082026"));
-            valor = ClassC.GuardarSpNubeCfdi(SB8.ToString());
+            StringBuilder sql = new StringBuilder();
+            sql.AppendLine(ClassC.InicioSql("upsql"));
+            sql.AppendLine(ClassC.FinSql("8-05082026"));
+            valor = ClassC.GuardarSpNubeCfdi(sql.ToString());
             if (valor == false) { return false; }
             valor = ClassC.LlamarSpNubeCfdi("upsql");
             if (valor == false) { return false; }
@@ -757,10 +757,10 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarMy8_05082026()
         {
-            StringBuilder SB8 = new StringBuilder();
-            SB8.AppendLine(ClassC.InicioMy("upmy"));
-            SB8.AppendLine(ClassC.FinMy("8-05082026"));
-            bool valor = ClassC.GuardarSpNubeCfdiMy(SB8.ToString());
+            StringBuilder sql = new StringBuilder();
+            sql.AppendLine(ClassC.InicioMy("upmy"));
+            sql.AppendLine(ClassC.FinMy("8-05082026"));
+            bool valor = ClassC.GuardarSpNubeCfdiMy(sql.ToString());
             if (valor == false) { return false; }
             valor = ClassC.LlamarSpNubeCfdiMy("upmy");
             if (valor == false) { return false; }
@@ -774,10 +774,10 @@ namespace ZalviVan
         {
             bool valor = ClassC.BorrarSpNubeCfdi("DROP PROCEDURE IF EXISTS upsql;");
             if (valor == false) { return false; }
-            StringBuilder SB8 = new StringBuilder();
-            SB8.AppendLine(ClassC.InicioSql("upsql"));
-            SB8.AppendLine(ClassC.FinSql("8-06082026"));
-            valor = ClassC.GuardarSpNubeCfdi(SB8.ToString());
+            StringBuilder sql = new StringBuilder();
+            sql.AppendLine(ClassC.InicioSql("upsql"));
+            sql.AppendLine(ClassC.FinSql("8-06082026"));
+            valor = ClassC.GuardarSpNubeCfdi(sql.ToString());
             if (valor == false) { return false; }
             valor = ClassC.LlamarSpNubeCfdi("upsql");
             if (valor == false) { return false; }
@@ -789,10 +789,10 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarMy8_06082026()
         {
-            StringBuilder SB8 = new StringBuilder();
-            SB8.AppendLine(ClassC.InicioMy("upmy"));
-            SB8.AppendLine(ClassC.FinMy("8-06082026"));
-            bool valor = ClassC.GuardarSpNubeCfdiMy(SB8.ToString());
+            StringBuilder sql = new StringBuilder();
+            sql.AppendLine(ClassC.InicioMy("upmy"));
+            sql.AppendLine(ClassC.FinMy("8-06082026"));
+            bool valor = ClassC.GuardarSpNubeCfdiMy(sql.ToString());
             if (valor == false) { return false; }
             valor = ClassC.LlamarSpNubeCfdiMy("upmy");
             if (valor == false) { return false; }
@@ -806,10 +806,10 @@ namespace ZalviVan
         {
             bool valor = ClassC.BorrarSpNubeCfdi("DROP PROCEDURE IF EXISTS upsql;");
             if (valor == false) { return false; }
-            StringBuilder SB8 = new StringBuilder();
-            SB8.AppendLine(ClassC.InicioSql("upsql"));
-            SB8.AppendLine(ClassC.FinSql("8-01092026"));
-            valor = ClassC.GuardarSpNubeCfdi(SB8.ToString());
+            StringBuilder sql = new StringBuilder();
+            sql.AppendLine(ClassC.InicioSql("upsql"));
+            sql.AppendLine(ClassC.FinSql("8-01092026"));
+            valor = ClassC.GuardarSpNubeCfdi(sql.ToString());
             if (valor == false) { return false; }
             valor = ClassC.LlamarSpNubeCfdi("upsql");
             if (valor == false) { return false; }
@@ -821,10 +821,10 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarMy8_01092026()
         {
-            StringBuilder SB8 = new StringBuilder();
-            SB8.AppendLine(ClassC.InicioMy("upmy"));
-            SB8.AppendLine(ClassC.FinMy("8-01092026"));
-            bool valor = ClassC.GuardarSpNubeCfdiMy(SB8.ToString());
+            StringBuilder sql = new StringBuilder();
+            sql.AppendLine(ClassC.InicioMy("upmy"));
+            sql.AppendLine(ClassC.FinMy("8-01092026"));
+            bool valor = ClassC.GuardarSpNubeCfdiMy(sql.ToString());
             if (valor == false) { return false; }
             valor = ClassC.LlamarSpNubeCfdiMy("upmy");
             if (valor == false) { return false; }
@@ -838,10 +838,10 @@ namespace ZalviVan
         {
             bool valor = ClassC.BorrarSpNubeCfdi("DROP PROCEDURE IF EXISTS upsql;");
             if (valor == false) { return false; }
-            StringBuilder SB8 = new StringBuilder();
-            SB8.AppendLine(ClassC.InicioSql("upsql"));
-            SB8.AppendLine(ClassC.FinSql("8-02092026"));
-            valor = ClassC.GuardarSpNubeCfdi(SB8.ToString());
+            StringBuilder sql = new StringBuilder();
+            sql.AppendLine(ClassC.InicioSql("upsql"));
+            sql.AppendLine(ClassC.FinSql("8-02092026"));
+            valor = ClassC.GuardarSpNubeCfdi(sql.ToString());
             if (valor == false) { return false; }
             valor = ClassC.LlamarSpNubeCfdi("upsql");
             if (valor == false) { return false; }
@@ -853,10 +853,10 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarMy8_02092026()
         {
-            StringBuilder SB8 = new StringBuilder();
-            SB8.AppendLine(ClassC.InicioMy("upmy"));
-            SB8.AppendLine(ClassC.FinMy("8-02092026"));
-            bool valor = ClassC.GuardarSpNubeCfdiMy(SB8.ToString());
+            StringBuilder sql = new StringBuilder();
+            sql.AppendLine(ClassC.InicioMy("upmy"));
+            sql.AppendLine(ClassC.FinMy("8-02092026"));
+            bool valor = ClassC.GuardarSpNubeCfdiMy(sql.ToString());
             if (valor == false) { return false; }
             valor = ClassC.LlamarSpNubeCfdiMy("upmy");
             if (valor == false) { return false; }

@@ -11,7 +11,7 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarSql6_27092024()
         {
-            String resul = string.Empty;
+            String sql = string.Empty;
 
             // The drop must come first because every update method reuses the same procedure name,
             // so the body left by a previous update has to be removed before this version's body
@@ -25,15 +25,15 @@ namespace ZalviVan
                 // The procedure text is the header produced for the name upsql followed by the
                 // body for this version's key. The name passed here must match the name dropped
                 // above and the name called below.
-                resul = ClassC.InicioSql("upsql");
+                sql = ClassC.InicioSql("upsql");
                 // The key keeps the form "6-" plus the day, month and year digits of the update,
                 // for example "6-27092024" for this method. Each method passes only its own key,
                 // so a mistyped key rebuilds upsql from the wrong script.
-                resul += ClassC.FinSql("6-27092024");
+                sql += ClassC.FinSql("6-27092024");
 
                 // res is overwritten here, so from this point it reflects the store step rather
                 // than the drop.
-                res = ClassC.GuardarSpServer(resul);
+                res = ClassC.GuardarSpServer(sql);
 
                 // The procedure is only run after it has been stored; running it after a failed
                 // store could execute the previous version's body or fail on a missing procedure.
@@ -55,16 +55,16 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarSql6_28102024()
         {
-            String resul = string.Empty;
+            String sql = string.Empty;
 
             bool res = ClassC.BorrarSpServer("DROP PROCEDURE IF EXISTS upsql;");
 
             if (res == true)
             {
-                resul = ClassC.InicioSql("upsql");
-                resul += ClassC.FinSql("6-28102024");
+                sql = ClassC.InicioSql("upsql");
+                sql += ClassC.FinSql("6-28102024");
 
-                res = ClassC.GuardarSpServer(resul);
+                res = ClassC.GuardarSpServer(sql);
 
                 if (res == true)
                 {
@@ -81,16 +81,16 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarSql6_01112024()
         {
-            String resul = string.Empty;
+            String sql = string.Empty;
 
             bool res = ClassC.BorrarSpServer("DROP PROCEDURE IF EXISTS upsql;");
 
             if (res == true)
             {
-                resul = ClassC.InicioSql("upsql");
-                resul += ClassC.FinSql("6-01112024");
+                sql = ClassC.InicioSql("upsql");
+                sql += ClassC.FinSql("6-01112024");
 
-                res = ClassC.GuardarSpServer(resul);
+                res = ClassC.GuardarSpServer(sql);
 
                 if (res == true)
                 {
@@ -107,16 +107,16 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarSql6_09112024()
         {
-            String resul = string.Empty;
+            String sql = string.Empty;
 
             bool res = ClassC.BorrarSpServer("DROP PROCEDURE IF EXISTS upsql;");
 
             if (res == true)
             {
-                resul = ClassC.InicioSql("upsql");
-                resul += ClassC.FinSql("6-09112024");
+                sql = ClassC.InicioSql("upsql");
+                sql += ClassC.FinSql("6-09112024");
 
-                res = ClassC.GuardarSpServer(resul);
+                res = ClassC.GuardarSpServer(sql);
 
                 if (res == true)
                 {
@@ -133,16 +133,16 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarSql6_10112024()
         {
-            String resul = string.Empty;
+            String sql = string.Empty;
 
             bool res = ClassC.BorrarSpServer("DROP PROCEDURE IF EXISTS upsql;");
 
             if (res == true)
             {
-                resul = ClassC.InicioSql("upsql");
-                resul += ClassC.FinSql("6-10112024");
+                sql = ClassC.InicioSql("upsql");
+                sql += ClassC.FinSql("6-10112024");
 
-                res = ClassC.GuardarSpServer(resul);
+                res = ClassC.GuardarSpServer(sql);
 
                 if (res == true)
                 {
@@ -159,16 +159,16 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarSql6_15112024()
         {
-            String resul = string.Empty;
+            String sql = string.Empty;
 
             bool res = ClassC.BorrarSpServer("DROP PROCEDURE IF EXISTS upsql;");
 
             if (res == true)
             {
-                resul = ClassC.InicioSql("upsql");
-                resul += ClassC.FinSql("6-15112024");
+                sql = ClassC.InicioSql("upsql");
+                sql += ClassC.FinSql("6-15112024");
 
-                res = ClassC.GuardarSpServer(resul);
+                res = ClassC.GuardarSpServer(sql);
 
                 if (res == true)
                 {
@@ -185,16 +185,16 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarSql6_26112024()
         {
-            String resul = string.Empty;
+            String sql = string.Empty;
 
             bool res = ClassC.BorrarSpServer("DROP PROCEDURE IF EXISTS upsql;");
 
             if (res == true)
             {
-                resul = ClassC.InicioSql("upsql");
-                resul += ClassC.FinSql("6-26112024");
+                sql = ClassC.InicioSql("upsql");
+                sql += ClassC.FinSql("6-26112024");
 
-                res = ClassC.GuardarSpServer(resul);
+                res = ClassC.GuardarSpServer(sql);
 
                 if (res == true)
                 {
@@ -211,16 +211,16 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarSql6_01122024()
         {
-            String resul = string.Empty;
+            String sql = string.Empty;
 
             bool res = ClassC.BorrarSpServer("DROP PROCEDURE IF EXISTS upsql;");
 
             if (res == true)
             {
-                resul = ClassC.InicioSql("upsql");
-                resul += ClassC.FinSql("6-01122024");
+                sql = ClassC.InicioSql("upsql");
+                sql += ClassC.FinSql("6-01122024");
 
-                res = ClassC.GuardarSpServer(resul);
+                res = ClassC.GuardarSpServer(sql);
 
                 if (res == true)
                 {
@@ -237,16 +237,16 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarSql6_03122024()
         {
-            String resul = string.Empty;
+            String sql = string.Empty;
 
             bool res = ClassC.BorrarSpServer("DROP PROCEDURE IF EXISTS upsql;");
 
             if (res == true)
             {
-                resul = ClassC.InicioSql("upsql");
-                resul += ClassC.FinSql("6-03122024");
+                sql = ClassC.InicioSql("upsql");
+                sql += ClassC.FinSql("6-03122024");
 
-                res = ClassC.GuardarSpServer(resul);
+                res = ClassC.GuardarSpServer(sql);
 
                 if (res == true)
                 {
@@ -263,16 +263,16 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarSql6_04122024()
         {
-            String resul = string.Empty;
+            String sql = string.Empty;
 
             bool res = ClassC.BorrarSpServer("DROP PROCEDURE IF EXISTS upsql;");
 
             if (res == true)
             {
-                resul = ClassC.InicioSql("upsql");
-                resul += ClassC.FinSql("6-04122024");
+                sql = ClassC.InicioSql("upsql");
+                sql += ClassC.FinSql("6-04122024");
 
-                res = ClassC.GuardarSpServer(resul);
+                res = ClassC.GuardarSpServer(sql);
 
                 if (res == true)
                 {
@@ -289,16 +289,16 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarSql6_05122024()
         {
-            String resul = string.Empty;
+            String sql = string.Empty;
 
             bool res = ClassC.BorrarSpServer("DROP PROCEDURE IF EXISTS upsql;");
 
             if (res == true)
             {
-                resul = ClassC.InicioSql("upsql");
-                resul += ClassC.FinSql("6-05122024");
+                sql = ClassC.InicioSql("upsql");
+                sql += ClassC.FinSql("6-05122024");
 
-                res = ClassC.GuardarSpServer(resul);
+                res = ClassC.GuardarSpServer(sql);
 
                 if (res == true)
                 {
@@ -315,16 +315,16 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarSql6_06122024()
         {
-            String resul = string.Empty;
+            String sql = string.Empty;
 
             bool res = ClassC.BorrarSpServer("DROP PROCEDURE IF EXISTS upsql;");
 
             if (res == true)
             {
-                resul = ClassC.InicioSql("upsql");
-                resul += ClassC.FinSql("6-06122024");
+                sql = ClassC.InicioSql("upsql");
+                sql += ClassC.FinSql("6-06122024");
 
-                res = ClassC.GuardarSpServer(resul);
+                res = ClassC.GuardarSpServer(sql);
 
                 if (res == true)
                 {
@@ -341,16 +341,16 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarSql6_07122024()
         {
-            String resul = string.Empty;
+            String sql = string.Empty;
 
             bool res = ClassC.BorrarSpServer("DROP PROCEDURE IF EXISTS upsql;");
 
             if (res == true)
             {
-                resul = ClassC.InicioSql("upsql");
-                resul += ClassC.FinSql("6-07122024");
+                sql = ClassC.InicioSql("upsql");
+                sql += ClassC.FinSql("6-07122024");
 
-                res = ClassC.GuardarSpServer(resul);
+                res = ClassC.GuardarSpServer(sql);
 
                 if (res == true)
                 {
@@ -367,16 +367,16 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarSql6_08122024()
         {
-            String resul = string.Empty;
+            String sql = string.Empty;
 
             bool res = ClassC.BorrarSpServer("DROP PROCEDURE IF EXISTS upsql;");
 
             if (res == true)
             {
-                resul = ClassC.InicioSql("upsql");
-                resul += ClassC.FinSql("6-08122024");
+                sql = ClassC.InicioSql("upsql");
+                sql += ClassC.FinSql("6-08122024");
 
-                res = ClassC.GuardarSpServer(resul);
+                res = ClassC.GuardarSpServer(sql);
 
                 if (res == true)
                 {
@@ -393,16 +393,16 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarSql6_09122024()
         {
-            String resul = string.Empty;
+            String sql = string.Empty;
 
             bool res = ClassC.BorrarSpServer("DROP PROCEDURE IF EXISTS upsql;");
 
             if (res == true)
             {
-                resul = ClassC.InicioSql("upsql");
-                resul += ClassC.FinSql("6-09122024");
+                sql = ClassC.InicioSql("upsql");
+                sql += ClassC.FinSql("6-09122024");
 
-                res = ClassC.GuardarSpServer(resul);
+                res = ClassC.GuardarSpServer(sql);
 
                 if (res == true)
                 {
@@ -419,16 +419,16 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarSql6_10122024()
         {
-            String resul = string.Empty;
+            String sql = string.Empty;
 
             bool res = ClassC.BorrarSpServer("DROP PROCEDURE IF EXISTS upsql;");
 
             if (res == true)
             {
-                resul = ClassC.InicioSql("upsql");
-                resul += ClassC.FinSql("6-10122024");
+                sql = ClassC.InicioSql("upsql");
+                sql += ClassC.FinSql("6-10122024");
 
-                res = ClassC.GuardarSpServer(resul);
+                res = ClassC.GuardarSpServer(sql);
 
                 if (res == true)
                 {
@@ -447,16 +447,16 @@ namespace ZalviVan
         /// </summary>
         public bool GuardarSql6_11122024()
         {
-            String resul = string.Empty;
+            String sql = string.Empty;
 
             bool res = ClassC.BorrarSpServer("DROP PROCEDURE IF EXISTS upsql;");
 
             if (res == true)
             {
-                resul = ClassC.InicioSql("upsql");
-                resul += ClassC.FinSql("6-11122024");
+                sql = ClassC.InicioSql("upsql");
+                sql += ClassC.FinSql("6-11122024");
 
-                res = ClassC.GuardarSpServer(resul);
+                res = ClassC.GuardarSpServer(sql);
 
                 if (res == true)
                 {
