@@ -424,21 +424,21 @@ namespace ZalviVan
 				string sql = ClassC.InicioSql("upsql");
 				// The loop reads the local database rather than the cloud. Only ids present
 				// locally get an UPDATE, so any cloud rows with other ids keep their numeric text.
-				String T = "SELECT DISTINCT art_idclavesat FROM zzarticulos ORDER BY art_idclavesat ASC";
-				foreach (var X in ClassC.LeerTablaLocal(T).Rows)
+				String consulta = "SELECT DISTINCT art_idclavesat FROM zzarticulos ORDER BY art_idclavesat ASC";
+				foreach (var fila in ClassC.LeerTablaLocal(consulta).Rows)
 				{
 					// Each distinct value read from the local zzarticulos table is taken as a
 					// cat_id in zzcat33claveprodserv. Convert.ToInt32 throws on a DBNull value,
 					// which ends the whole step before anything reaches the cloud.
-					int ID = Convert.ToInt32(((System.Data.DataRow)X)["art_idclavesat"]);
-					T = "SELECT cat_clave FROM zzcat33claveprodserv WHERE cat_id = " + ID;
-					string S = ClassC.LeerStringLocal(T, false);
+					int ID = Convert.ToInt32(((System.Data.DataRow)fila)["art_idclavesat"]);
+					consulta = "SELECT cat_clave FROM zzcat33claveprodserv WHERE cat_id = " + ID;
+					string clave = ClassC.LeerStringLocal(consulta, false);
 					// This rewrites cloud rows whose art_catclaveprodserv still holds the numeric
 					// id as text, e.g. '15', into the clave read for cat_id 15. A null lookup
 					// becomes '' and quotes are doubled so the literal stays valid. The statements
 					// run in ascending id order, and a clave that equals a later id would be
 					// rewritten again.
-					sql += "UPDATE articulos SET art_catclaveprodserv = '" + (S ?? "").Replace("'", "''") + "' WHERE art_catclaveprodserv = '" + ID + "'; " + Environment.NewLine;
+					sql += "UPDATE articulos SET art_catclaveprodserv = '" + (clave ?? "").Replace("'", "''") + "' WHERE art_catclaveprodserv = '" + ID + "'; " + Environment.NewLine;
 				}
 				sql += ClassC.FinSql("6-09012024v2");
 				exito = ClassC.GuardarSpNube(sql);

@@ -181,9 +181,9 @@ namespace ZalviVan
             // This step copies each item's production area from the local zzarticulos table into
             // the cloud table articulosareasproduccion. The copy runs here from C#, so the
             // procedure built around it contains only the InicioSql/FinSql wrapper.
-            String Q = "SELECT art_id, art_idareaproduccion FROM zzarticulos ORDER BY art_id ASC;";
+            String consulta = "SELECT art_id, art_idareaproduccion FROM zzarticulos ORDER BY art_id ASC;";
 
-            DataTable dt = ClassC.LeerDataTable(Q, ClassAb.Clocal);
+            DataTable dt = ClassC.LeerDataTable(consulta, ClassAb.Clocal);
             bolOk = ClassAb.DatatableWhithRows(dt);
 
             // When the local read returns no rows, the cloud table is left as it is and nothing is
@@ -192,9 +192,9 @@ namespace ZalviVan
             {
                 // The cloud table is emptied before the insert loop, so running the step again
                 // replaces the rows instead of duplicating them.
-                Q = "DELETE FROM articulosareasproduccion;";
+                consulta = "DELETE FROM articulosareasproduccion;";
 
-                bolOk = ClassC.EjecutarNonQuery(Q, ClassAb.CnubeSql);
+                bolOk = ClassC.EjecutarNonQuery(consulta, ClassAb.CnubeSql);
                 if (!bolOk)
                     return false;
 
@@ -208,10 +208,10 @@ namespace ZalviVan
 
                     // Both values are Int32 by now, so putting them straight into the statement
                     // text produces only digits, for example VALUES(15, 3).
-                    Q = string.Format("INSERT articulosareasproduccion(aap_idarticulo, aap_idarea) VALUES({0}, {1});", m_artid, m_idareaproduccion);
+                    consulta = string.Format("INSERT articulosareasproduccion(aap_idarticulo, aap_idarea) VALUES({0}, {1});", m_artid, m_idareaproduccion);
                     // The result of each insert is ignored: a failed row is skipped silently and
                     // the step can still return true.
-                    ClassC.EjecutarNonQuery(Q, ClassAb.CnubeSql);
+                    ClassC.EjecutarNonQuery(consulta, ClassAb.CnubeSql);
                 }
             }
 
@@ -237,16 +237,16 @@ namespace ZalviVan
 
             // Same copy as the SQL Server step, aimed at the MySQL cloud connection, with the same
             // empty-table and DBNull behavior.
-            String Q = "SELECT art_id, art_idareaproduccion FROM zzarticulos ORDER BY art_id ASC;";
+            String consulta = "SELECT art_id, art_idareaproduccion FROM zzarticulos ORDER BY art_id ASC;";
 
-            DataTable dt = ClassC.LeerDataTable(Q, ClassAb.Clocal);
+            DataTable dt = ClassC.LeerDataTable(consulta, ClassAb.Clocal);
             bool bolOk = ClassAb.DatatableWhithRows(dt);
 
             if (bolOk)
             {
-                Q = "DELETE FROM articulosareasproduccion;";
+                consulta = "DELETE FROM articulosareasproduccion;";
 
-                bolOk = ClassC.EjecutarNonQuery(Q, ClassAb.CnubeMy);
+                bolOk = ClassC.EjecutarNonQuery(consulta, ClassAb.CnubeMy);
                 if (!bolOk)
                     return false;
 
@@ -257,10 +257,10 @@ namespace ZalviVan
                     Int32 m_artid = Convert.ToInt32(dataRow["art_id"]);
                     Int32 m_idareaproduccion = Convert.ToInt32(dataRow["art_idareaproduccion"]);
 
-                    Q = string.Format("INSERT articulosareasproduccion(aap_idarticulo, aap_idarea) VALUES({0}, {1});", m_artid, m_idareaproduccion);
+                    consulta = string.Format("INSERT articulosareasproduccion(aap_idarticulo, aap_idarea) VALUES({0}, {1});", m_artid, m_idareaproduccion);
                     // Insert results are ignored here too, so one failed row does not stop the
                     // copy.
-                    ClassC.EjecutarNonQuery(Q, ClassAb.CnubeMy);
+                    ClassC.EjecutarNonQuery(consulta, ClassAb.CnubeMy);
                 }
             }
 
