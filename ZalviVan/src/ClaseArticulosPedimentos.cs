@@ -108,16 +108,16 @@ namespace ZalviVan
         // Metodos
         public long SiguienteConsecutivo()
         {
-            long c = 0;
+            long Consecutivo = 0;
             if (claseTemporal.NubeAmazon)
             {
-                c = ClassArtPedimMy.SiguienteConsecutivo();
+                Consecutivo = ClassArtPedimMy.SiguienteConsecutivo();
             }
             else
             {
-                c = ClassArtPedim.SiguienteConsecutivo();
+                Consecutivo = ClassArtPedim.SiguienteConsecutivo();
             }
-            return c;
+            return Consecutivo;
         }
 
         public DataTable LeerArtPedimentos(string pedimento)

@@ -181,20 +181,20 @@ namespace ZalviVan
             DataTable dt = LeerFiltroDetalle(IdFiltro);
             // The leading "0" keeps the list valid when the filter has no articles: an empty table
             // returns "0".
-            string r = "0";
+            string detalle = "0";
             foreach (DataRow de in dt.Rows)
             {
-                r += "," + de["afd_idarticulo"].ToString();
+                detalle += "," + de["afd_idarticulo"].ToString();
             }
 
             // Strips the "0," prefix once at least one id was added; with ids 5 and 9, "0,5,9"
             // becomes "5,9".
-            if (r.Length > 2)
+            if (detalle.Length > 2)
             {
-                r = r.Substring(2);
+                detalle = detalle.Substring(2);
             }
 
-            return r;
+            return detalle;
         }
         #endregion
     }
