@@ -20,7 +20,7 @@ namespace ZalviVan
         /// Twelve values are passed positionally to either target. Changing the order here without
         /// changing both targets would write settings into the wrong columns.
         /// </summary>
-        public bool UpdateAmbiente(long Consecutivo, int IdSucursal, int IdArticuloServico,
+        public bool UpdateAmbiente(long Consecutivo, int IdSucursal, int IdArticuloServicio,
                                    int IdArticuloEnvios, int IdArticuloCargos, int idarticuloconsumo,
                                    int comanderocantar, int comanderomostrarprecio,
                                    int comanderomostrartotalm1, int comanderomostrartotalm2,
@@ -32,7 +32,7 @@ namespace ZalviVan
             // its lifetime.
             if (claseTemporal.NubeAmazon)
             {
-                regresar = ClassAmbRestMy.UpdateAmbiente(Consecutivo, IdSucursal, IdArticuloServico,
+                regresar = ClassAmbRestMy.UpdateAmbiente(Consecutivo, IdSucursal, IdArticuloServicio,
                 IdArticuloEnvios, IdArticuloCargos, idarticuloconsumo,
                 comanderocantar, comanderomostrarprecio,
                 comanderomostrartotalm1, comanderomostrartotalm2,
@@ -40,7 +40,7 @@ namespace ZalviVan
             }
             else
             {
-                regresar = ClassAmbRest.UpdateAmbiente(Consecutivo, IdSucursal, IdArticuloServico,
+                regresar = ClassAmbRest.UpdateAmbiente(Consecutivo, IdSucursal, IdArticuloServicio,
                 IdArticuloEnvios, IdArticuloCargos, idarticuloconsumo,
                 comanderocantar, comanderomostrarprecio,
                 comanderomostrartotalm1, comanderomostrartotalm2,

@@ -18,7 +18,7 @@ namespace ZalviVan
         /// All eleven settings and the new change number are overwritten for the branch's row. This
         /// class cannot create a missing row.
         /// </summary>
-        public bool UpdateAmbiente(long Consecutivo, int IdSucursal, int IdArticuloServico,
+        public bool UpdateAmbiente(long Consecutivo, int IdSucursal, int IdArticuloServicio,
                                    int IdArticuloEnvios, int IdArticuloCargos, int idarticuloconsumo,
                                    int comanderocantar, int comanderomostrarprecio,
                                    int comanderomostrartotalm1, int comanderomostrartotalm2,
@@ -44,7 +44,7 @@ namespace ZalviVan
 
             comando.Parameters.AddWithValue("@amb_consecutivo", Consecutivo);
             comando.Parameters.AddWithValue("@amb_idsucursal", IdSucursal);
-            comando.Parameters.AddWithValue("@amb_idarticuloservicio", IdArticuloServico);
+            comando.Parameters.AddWithValue("@amb_idarticuloservicio", IdArticuloServicio);
             comando.Parameters.AddWithValue("@amb_idarticuloenvios", IdArticuloEnvios);
             comando.Parameters.AddWithValue("@amb_idarticulocargos", IdArticuloCargos);
             comando.Parameters.AddWithValue("@amb_idarticuloconsumo", idarticuloconsumo);

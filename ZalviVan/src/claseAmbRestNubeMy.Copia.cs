@@ -19,7 +19,7 @@ namespace ZalviVan
         /// Rewrites every setting plus the change number for the matching branch. A branch without
         /// a row gets nothing written.
         /// </summary>
-        public bool UpdateAmbiente(long Consecutivo, int IdSucursal, int IdArticuloServico,
+        public bool UpdateAmbiente(long Consecutivo, int IdSucursal, int IdArticuloServicio,
                                    int IdArticuloEnvios, int IdArticuloCargos, int idarticuloconsumo,
                                    int comanderocantar, int comanderomostrarprecio,
                                    int comanderomostrartotalm1, int comanderomostrartotalm2,
@@ -45,7 +45,7 @@ namespace ZalviVan
 
             comando.Parameters.AddWithValue("@amb_consecutivo", Consecutivo);
             comando.Parameters.AddWithValue("@amb_idsucursal", IdSucursal);
-            comando.Parameters.AddWithValue("@amb_idarticuloservicio", IdArticuloServico);
+            comando.Parameters.AddWithValue("@amb_idarticuloservicio", IdArticuloServicio);
             comando.Parameters.AddWithValue("@amb_idarticuloenvios", IdArticuloEnvios);
             comando.Parameters.AddWithValue("@amb_idarticulocargos", IdArticuloCargos);
             comando.Parameters.AddWithValue("@amb_idarticuloconsumo", idarticuloconsumo);

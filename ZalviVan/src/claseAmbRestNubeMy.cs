@@ -22,7 +22,7 @@ namespace ZalviVan
         /// IdSucursal change and none is created.
         /// </summary>
         public bool UpdateAmbiente(Int64 Consecutivo, int IdSucursal,
-          int IdArticuloServico, int IdArticuloEnvios, int IdArticuloCargos, int idarticuloconsumo,
+          int IdArticuloServicio, int IdArticuloEnvios, int IdArticuloCargos, int idarticuloconsumo,
             int comanderocantar
             , int comanderomostrarprecio
             , int comanderomostrartotalm1
@@ -47,7 +47,7 @@ namespace ZalviVan
 
             Comando.Parameters.AddWithValue("@amb_consecutivo", Consecutivo);
             Comando.Parameters.AddWithValue("@amb_idsucursal", IdSucursal);
-            Comando.Parameters.AddWithValue("@amb_idarticuloservicio", IdArticuloServico);
+            Comando.Parameters.AddWithValue("@amb_idarticuloservicio", IdArticuloServicio);
             Comando.Parameters.AddWithValue("@amb_idarticuloenvios", IdArticuloEnvios);
             Comando.Parameters.AddWithValue("@amb_idarticulocargos", IdArticuloCargos);
             Comando.Parameters.AddWithValue("@amb_idarticuloconsumo", idarticuloconsumo);
