@@ -407,8 +407,8 @@ namespace ZalviVan
 
 					string det_fraccionarancel = row["det_fraccionarancel"].ToString();
                     string det_umaduana = row["det_umaduana"].ToString();
-					decimal det_cantiadaduana = System.Convert.ToDecimal(row["det_cantidadaduana"], usCulture);
-					string sdet_cantiadaduana = det_cantiadaduana.ToString("###,##0.###");
+					decimal det_cantidadaduana = System.Convert.ToDecimal(row["det_cantidadaduana"], usCulture);
+					string sdet_cantidadaduana = det_cantidadaduana.ToString("###,##0.###");
 					decimal det_unitarioaduana = System.Convert.ToDecimal(row["det_unitarioaduana"], usCulture);					
 					decimal det_valordolares = System.Convert.ToDecimal(row["det_valordolares"], usCulture);
 
@@ -438,7 +438,7 @@ namespace ZalviVan
 						System.Text.StringBuilder completeString = new System.Text.StringBuilder();
                         completeString.AppendFormat("Fracción Arancelaria: {0}", det_fraccionarancel).AppendLine();
                         completeString.AppendFormat("Unidad Aduana: {0}", unidadAduana).AppendLine();
-                        completeString.AppendFormat("Cantidad Aduana: {0}", sdet_cantiadaduana).AppendLine();
+                        completeString.AppendFormat("Cantidad Aduana: {0}", sdet_cantidadaduana).AppendLine();
                         completeString.AppendFormat("Peso: {0}", peso).AppendLine();
                         completeString.AppendFormat("Valor Unitario Aduana: {0}", det_unitarioaduana.ToString("###,##0.000000")).AppendLine();
                         completeString.AppendFormat("Valor En Dólares: {0}", det_valordolares.ToString("###,##0.00"));
