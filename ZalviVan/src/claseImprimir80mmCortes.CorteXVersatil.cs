@@ -19,7 +19,7 @@ namespace ZalviVan
         public string BodyFormasDePago(int idsucursal, int idterminal, int idcorte, string tipocorte, bool nube, int idfp, bool sumarfondoaventa)
         {
             string crlftr = System.Environment.NewLine;
-            string breakit = string.Empty;
+            string resultado = string.Empty;
             try
             {
                 decimal CorteTotalPesos = 0;
@@ -198,17 +198,17 @@ namespace ZalviVan
                 // TotalGeneralCorteX combines both groups, with the other methods already counted
                 // in the first currency.
                 decimal TotalGeneralCorteX = CorteTotalPesos + CorteTotalOtros;
-                breakit = breakit + "*** FORMAS DE PAGO ***" + crlftr + crlftr;
+                resultado = resultado + "*** FORMAS DE PAGO ***" + crlftr + crlftr;
                 // The FONDO line appears only on interim reports with a positive opening float, so
                 // a zero float prints no empty line.
                 if (sumarfondoaventa && tipocorte == "x" && AperturaTotalM1 > 0)
                 {
-                    breakit = breakit + "FONDO" + crlftr;
-                    breakit = breakit + "+" + AperturaTotalM1.ToString("###,##0.00") + " " + ClassM1Loc.Simbolo + crlftr;
+                    resultado = resultado + "FONDO" + crlftr;
+                    resultado = resultado + "+" + AperturaTotalM1.ToString("###,##0.00") + " " + ClassM1Loc.Simbolo + crlftr;
                 }
                 int idMoneda = 0;
-                decimal idHasta = 0;
-                decimal idMonedaCompra = 0;
+                decimal cantidad = 0;
+                decimal cantidadm1 = 0;
                 DataTable dtFormaPagov = new DataTable();
                 if (tipocorte == "x" && nube)
                 {
@@ -229,15 +229,15 @@ namespace ZalviVan
                 foreach (DataRow dr in dtFormaPagov.Rows)
                 {
                     idMoneda = Convert.ToInt32(dr["corf_idmoneda"]);
-                    idHasta = Convert.ToDecimal(dr["corf_cantidad"]);
-                    idMonedaCompra = Convert.ToDecimal(dr["corf_cantidadm1"]);
+                    cantidad = Convert.ToDecimal(dr["corf_cantidad"]);
+                    cantidadm1 = Convert.ToDecimal(dr["corf_cantidadm1"]);
                     // Rows whose first-currency amount is zero or negative are skipped, so a
                     // currency with no sales prints nothing.
-                    if (idMonedaCompra > 0)
+                    if (cantidadm1 > 0)
                     {
                         if (idMoneda == ClassM1Loc.IdMoneda)
                         {
-                            breakit = breakit + "VENTA " + ClassM1Loc.Simbolo + " +" + idMonedaCompra.ToString("###,##0.00") + " " + ClassM1Loc.Simbolo + crlftr;
+                            resultado = resultado + "VENTA " + ClassM1Loc.Simbolo + " +" + cantidadm1.ToString("###,##0.00") + " " + ClassM1Loc.Simbolo + crlftr;
                         }
                         // Second-currency sales print their first-currency equivalent, then the
                         // original amount in brackets. A row whose currency matches neither
@@ -246,24 +246,24 @@ namespace ZalviVan
                         {
                             // The amount after "+" is in the first currency even though the label
                             // names the second, which is why ClassM1Loc.Simbolo ends the line.
-                            breakit = breakit + "VENTA " + ClassM2Loc.Simbolo + " +" + idMonedaCompra.ToString("###,##0.00") + " " + ClassM1Loc.Simbolo + crlftr;
-                            breakit = breakit + "(" + idHasta.ToString("###,##0.00") + " " + ClassM2Loc.Simbolo + ")" + crlftr;
+                            resultado = resultado + "VENTA " + ClassM2Loc.Simbolo + " +" + cantidadm1.ToString("###,##0.00") + " " + ClassM1Loc.Simbolo + crlftr;
+                            resultado = resultado + "(" + cantidad.ToString("###,##0.00") + " " + ClassM2Loc.Simbolo + ")" + crlftr;
                         }
                     }
                 }
                 if (EntradasTotalPesos > 0)
                 {
-                    breakit = breakit + "ENTRADAS +" + EntradasTotalPesos.ToString("###,##0.00") + " " + ClassM1Loc.Simbolo + crlftr;
+                    resultado = resultado + "ENTRADAS +" + EntradasTotalPesos.ToString("###,##0.00") + " " + ClassM1Loc.Simbolo + crlftr;
                 }
                 if (RetirosTotal > 0)
                 {
-                    breakit = breakit + "RETIROS -" + RetirosTotal.ToString("###,##0.00") + " " + ClassM1Loc.Simbolo + crlftr;
+                    resultado = resultado + "RETIROS -" + RetirosTotal.ToString("###,##0.00") + " " + ClassM1Loc.Simbolo + crlftr;
                 }
-                breakit = breakit + crlftr;
+                resultado = resultado + crlftr;
                 // This total is CorteTotalPesos after entries, withdrawals and, when enabled, the
                 // opening float have been applied. It is not the sum of the VENTA lines printed
                 // above.
-                breakit = breakit + "TOTAL " + CorteTotalPesos.ToString("###,##0.00") + " " + ClassM1Loc.Simbolo + crlftr + crlftr;
+                resultado = resultado + "TOTAL " + CorteTotalPesos.ToString("###,##0.00") + " " + ClassM1Loc.Simbolo + crlftr + crlftr;
                 string fpdes = string.Empty;
                 decimal fptotal = 0;
                 DataTable dtFormaPago2 = new DataTable();
@@ -290,25 +290,25 @@ namespace ZalviVan
                     // Other payment methods with a zero total are left off the ticket.
                     if (fptotal > 0)
                     {
-                        breakit = breakit + fpdes + " +" + fptotal.ToString("###,##0.00") + " " + ClassM1Loc.Simbolo + crlftr;
+                        resultado = resultado + fpdes + " +" + fptotal.ToString("###,##0.00") + " " + ClassM1Loc.Simbolo + crlftr;
                     }
                 }
                 if (EntradasTotalOtros > 0)
                 {
-                    breakit = breakit + "ENTRADAS +" + EntradasTotalOtros.ToString("###,##0.00") + " " + ClassM1Loc.Simbolo + crlftr;
+                    resultado = resultado + "ENTRADAS +" + EntradasTotalOtros.ToString("###,##0.00") + " " + ClassM1Loc.Simbolo + crlftr;
                 }
                 if (RetirosTotalOtros > 0)
                 {
-                    breakit = breakit + "RETIROS -" + RetirosTotalOtros.ToString("###,##0.00") + " " + ClassM1Loc.Simbolo + crlftr;
+                    resultado = resultado + "RETIROS -" + RetirosTotalOtros.ToString("###,##0.00") + " " + ClassM1Loc.Simbolo + crlftr;
                 }
-                breakit = breakit + crlftr;
-                breakit = breakit + "TOTAL " + CorteTotalOtros.ToString("###,##0.00") + " " + ClassM1Loc.Simbolo + crlftr + crlftr;
+                resultado = resultado + crlftr;
+                resultado = resultado + "TOTAL " + CorteTotalOtros.ToString("###,##0.00") + " " + ClassM1Loc.Simbolo + crlftr + crlftr;
             }
             catch (Exception) { }
             // Five blank lines feed paper past the cutter, so the last printed line is not cut
             // off.
-            breakit = breakit + crlftr + crlftr + crlftr + crlftr + crlftr;
-            return breakit;
+            resultado = resultado + crlftr + crlftr + crlftr + crlftr + crlftr;
+            return resultado;
         }
         /// <summary>
         /// Adds up the totals of tickets whose status flag is true, all in the first currency.
