@@ -39,8 +39,8 @@ namespace ZalviVan
                     {
                         // A "++" token whose remainder is not an integer throws here, and the
                         // catch then appends the raw token text instead of failing the whole cut.
-                        int Enten = Convert.ToInt32(rowInst.Replace("++", string.Empty));
-                        Codigo += Convert.ToString((char)(Enten));
+                        int num = Convert.ToInt32(rowInst.Replace("++", string.Empty));
+                        Codigo += Convert.ToString((char)(num));
                     }
                     else
                     {

@@ -27,8 +27,8 @@ namespace ZalviVan
                 {
                     if (rowInst.Contains("++"))//si el comando contiene el texto "++" entonces se convierte el asccii en char
                     {
-                        int Enten = Convert.ToInt32(rowInst.Replace("++", string.Empty));
-                        Codigo += Convert.ToString((char)(Enten));
+                        int num = Convert.ToInt32(rowInst.Replace("++", string.Empty));
+                        Codigo += Convert.ToString((char)(num));
                     }
                     else
                     {
