@@ -450,13 +450,13 @@ namespace ZalviVan
                 {
                     if (idmonedacambio == ClassM1Loc.IdMoneda)
                     {
-                        string egu = (entregado.ToString("###,##0.00") + "  ").PadLeft(12);
-                        ticketbody = ticketbody + ("CAMBIO " + ClassM1Loc.Simbolo + " " + egu).PadLeft(32) + nl + nl;
+                        string txtcambio = (entregado.ToString("###,##0.00") + "  ").PadLeft(12);
+                        ticketbody = ticketbody + ("CAMBIO " + ClassM1Loc.Simbolo + " " + txtcambio).PadLeft(32) + nl + nl;
                     }
                     if (idmonedacambio == ClassM2Loc.IdMoneda)
                     {
-                        string egu = (entregadom2.ToString("###,##0.00") + "  ").PadLeft(12);
-                        ticketbody = ticketbody + ("CAMBIO " + ClassM2Loc.Simbolo + " " + egu).PadLeft(32) + nl + nl;
+                        string txtcambio = (entregadom2.ToString("###,##0.00") + "  ").PadLeft(12);
+                        ticketbody = ticketbody + ("CAMBIO " + ClassM2Loc.Simbolo + " " + txtcambio).PadLeft(32) + nl + nl;
                     }
                 }
                 else
@@ -488,13 +488,13 @@ namespace ZalviVan
                             #region IF
                             if (idmonedacambio == ClassM1Loc.IdMoneda)
                             {
-                                string egu = (entregado.ToString("###,##0.00") + "  ").PadLeft(12);
-                                ticketbody = ticketbody + ("CAMBIO " + ClassM1Loc.Simbolo + " " + egu).PadLeft(32) + nl + nl;
+                                string txtcambio = (entregado.ToString("###,##0.00") + "  ").PadLeft(12);
+                                ticketbody = ticketbody + ("CAMBIO " + ClassM1Loc.Simbolo + " " + txtcambio).PadLeft(32) + nl + nl;
                             }
                             if (idmonedacambio == ClassM2Loc.IdMoneda)
                             {
-                                string egu = (entregadom2.ToString("###,##0.00") + "  ").PadLeft(12);
-                                ticketbody = ticketbody + ("CAMBIO " + ClassM2Loc.Simbolo + " " + egu).PadLeft(32) + nl + nl;
+                                string txtcambio = (entregadom2.ToString("###,##0.00") + "  ").PadLeft(12);
+                                ticketbody = ticketbody + ("CAMBIO " + ClassM2Loc.Simbolo + " " + txtcambio).PadLeft(32) + nl + nl;
                             }
                             #endregion
                             break;

@@ -173,7 +173,7 @@ namespace ZalviVan
             int tic_cueidmesero = Convert.ToInt32(dtTicket.Rows[0]["tic_cueidmesero"]);
             string tic_cuereferencia = dtTicket.Rows[0]["tic_cuereferencia"].ToString();
             DateTime tic_cuefechainicio = Convert.ToDateTime(dtTicket.Rows[0]["tic_cuefechainicio"]);
-            string horazaCuente = tic_cuefechainicio.ToString("g");
+            string fechacuenta = tic_cuefechainicio.ToString("g");
             decimal CostoServicio = 0;
             // The service charge is taken from the first service row in M1, and stays 0 when there
             // is none.
@@ -222,7 +222,7 @@ namespace ZalviVan
                 strTplt = strTplt + "CUENTA: " + tic_cuefolio.ToString() + lines;
                 strTplt = strTplt + "MESA  : " + tic_cuereferencia + lines;
                 strTplt = strTplt + "MESERO: " + ClassUsuLoc.NombreCorto + lines;
-                strTplt = strTplt + "FECHA : " + horazaCuente + lines;
+                strTplt = strTplt + "FECHA : " + fechacuenta + lines;
                 strTplt = strTplt + "________________________________________" + lines;
             }
             // The delivery address is printed only for clients above 1 when the setting is on. The
@@ -1034,20 +1034,20 @@ namespace ZalviVan
                         mxTotal = Convert.ToDecimal(dtTicket.Rows[0]["ticp_total"]);
                         // The M2 total for a precuenta is asked for with pendiente true.
                         mxTotalConvert1 = CalcularTotalM2(dtDetalle, true);
-                        string txtabmos = mxTotalConvert1.ToString("###,##0.00") + "  "; txtabmos = txtabmos.PadLeft(14);
+                        string txttotalconvertido = mxTotalConvert1.ToString("###,##0.00") + "  "; txttotalconvertido = txttotalconvertido.PadLeft(14);
                         string txttotal = mxTotal.ToString("###,##0.00") + "  "; txttotal = txttotal.PadLeft(14);
                         strTplt = strTplt + ("TOTAL " + txttotal).PadLeft(40) + lines;
-                        strTplt = strTplt + ("TOTAL " + ClassM2Loc.Simbolo + " " + txtabmos).PadLeft(40) + lines + lines;
+                        strTplt = strTplt + ("TOTAL " + ClassM2Loc.Simbolo + " " + txttotalconvertido).PadLeft(40) + lines + lines;
                     }
 
                     if (tic_monedaabrev == ClassM2Loc.Descripcion)
                     {
                         mxTotalConvert1 = Convert.ToDecimal(dtTicket.Rows[0]["ticp_total"]);
                         mxTotal = CalcularTotalM1(dtDetalle, true);
-                        string txtabmos = mxTotal.ToString("###,##0.00") + "  "; txtabmos = txtabmos.PadLeft(14);
+                        string txttotalconvertido = mxTotal.ToString("###,##0.00") + "  "; txttotalconvertido = txttotalconvertido.PadLeft(14);
                         string txttotal = mxTotalConvert1.ToString("###,##0.00") + "  "; txttotal = txttotal.PadLeft(14);
                         strTplt = strTplt + ("TOTAL " + txttotal).PadLeft(40) + lines;
-                        strTplt = strTplt + ("TOTAL " + ClassM1Loc.Simbolo + " " + txtabmos).PadLeft(40) + lines + lines;
+                        strTplt = strTplt + ("TOTAL " + ClassM1Loc.Simbolo + " " + txttotalconvertido).PadLeft(40) + lines + lines;
                     }
                     break;
 
@@ -2315,7 +2315,7 @@ namespace ZalviVan
         {
             string cantidadString = string.Empty;
             string cantidad2String = string.Empty;
-            string descStrig = string.Empty;
+            string descString = string.Empty;
             string precioString = string.Empty;
             string importecobrar = string.Empty;
             string detallelinea = string.Empty;
@@ -2356,7 +2356,7 @@ namespace ZalviVan
                 string precioString2 = Convert.ToDecimal(row["det_preciom1"]).ToString("###,##0.00");
                 string importeActualizado = Convert.ToDecimal(row["det_importem1"]).ToString("###,##0.00") + caracterRecibo;
                 decimal mximpactua = Convert.ToDecimal(row["det_importem1"]);
-                descStrig = row["det_descripcion"].ToString();
+                descString = row["det_descripcion"].ToString();
 
                 idvariante = Convert.ToInt32(row["det_idvariante"]);
                 idvarianteconsin = Convert.ToInt32(row["det_idvarianteconsin"]);
@@ -2379,7 +2379,7 @@ namespace ZalviVan
                         // Descriptions are cut to 40 characters, the width of the 80 mm ticket
                         // line. PadRight and PadLeft never truncate, so longer text would run past
                         // the edge.
-                        if (descStrig.Length > 40) { descStrig = descStrig.Substring(0, 40); }
+                        if (descString.Length > 40) { descString = descString.Substring(0, 40); }
                         if (ClassAmbVenLoc.ImprimirCodigoArticulo)
                         {
                             string codigo = ClassArtLoc.Codigo;
@@ -2387,7 +2387,7 @@ namespace ZalviVan
                             detallelinea = codigo.PadRight(40);
                             listadetalle.Add(detallelinea);
                         }
-                        detallelinea = descStrig.PadRight(40);
+                        detallelinea = descString.PadRight(40);
                         listadetalle.Add(detallelinea);
                         if (det_idtalla > 0)
                         {
@@ -2446,7 +2446,7 @@ namespace ZalviVan
                     case "imprimirarticulos":
                         // The delivery list cuts descriptions to 30 characters so quantity and
                         // unit fit in front on one 40-column line.
-                        if (descStrig.Length > 30) { descStrig = descStrig.Substring(0, 30); }
+                        if (descString.Length > 30) { descString = descString.Substring(0, 30); }
                         if (ClassArtLoc.Paquete && ClassArtLoc.IdPater > 0) unidadVenta = " ";
                         if ((idvariante > 0) || (idvarianteconsin > 0)) unidadVenta = " ";
                         if (ClassAmbVenLoc.ImprimirCodigoArticulo)
@@ -2458,11 +2458,11 @@ namespace ZalviVan
                         }
                         if (ClassAmbArtLoc.InventarioBinario)
                         {
-                            detallelinea = cantidadString + unidadVenta + " (" + cantidad2String + unidadVenta2 + ") " + descStrig;
+                            detallelinea = cantidadString + unidadVenta + " (" + cantidad2String + unidadVenta2 + ") " + descString;
                         }
                         else
                         {
-                            detallelinea = cantidadString + unidadVenta + " " + descStrig;
+                            detallelinea = cantidadString + unidadVenta + " " + descString;
                         }
                         listadetalle.Add(detallelinea);
                         if (ClassAmbVenLoc.ImprimirMarcaArticulo)
@@ -2482,7 +2482,7 @@ namespace ZalviVan
         {
             string cantidadString = string.Empty;
             string cantidad2String = string.Empty;
-            string descStrig = string.Empty;
+            string descString = string.Empty;
             string precioString = string.Empty;
             string detallelinea = string.Empty;
             string caracterRecibo = "  ";
@@ -2512,14 +2512,14 @@ namespace ZalviVan
                 string precioString2 = Convert.ToDecimal(row["det_preciom1"]).ToString("###,##0.00");
                 string importeActualizado = Convert.ToDecimal(row["det_importem1"]).ToString("###,##0.00") + caracterRecibo;
                 decimal mximpactua = Convert.ToDecimal(row["det_importem1"]);
-                descStrig = row["det_descripcion"].ToString();
+                descString = row["det_descripcion"].ToString();
                 // Returns show the amount whenever importem1 is above zero. Unlike sales,
                 // det_cobrar is not checked here.
                 string tocobrar = mximpactua > decimal.Zero ? importeActualizado.PadLeft(12) : "            ";
                 switch (tipoimpresion)
                 {
                     case "imprimirrecibo":
-                        if (descStrig.Length > 40) { descStrig = descStrig.Substring(0, 40); }
+                        if (descString.Length > 40) { descString = descString.Substring(0, 40); }
                         if (ClassAmbVenLoc.ImprimirCodigoArticulo)
                         {
                             string codigo = ClassArtLoc.Codigo;
@@ -2527,7 +2527,7 @@ namespace ZalviVan
                             detallelinea = codigo.PadRight(40);
                             listadetalle.Add(detallelinea);
                         }
-                        detallelinea = descStrig.PadRight(40);
+                        detallelinea = descString.PadRight(40);
                         listadetalle.Add(detallelinea);
                         if (ClassAmbVenLoc.ImprimirMarcaArticulo)
                         {
@@ -2563,7 +2563,7 @@ namespace ZalviVan
                         break;
 
                     case "imprimirarticulos":
-                        if (descStrig.Length > 30) { descStrig = descStrig.Substring(0, 30); }
+                        if (descString.Length > 30) { descString = descString.Substring(0, 30); }
                         if (ClassArtLoc.Paquete && ClassArtLoc.IdPater > 0) unidadVenta = " ";
                         if (ClassAmbVenLoc.ImprimirCodigoArticulo)
                         {
@@ -2574,11 +2574,11 @@ namespace ZalviVan
                         }
                         if (ClassAmbArtLoc.InventarioBinario)
                         {
-                            detallelinea = cantidadString + unidadVenta + " (" + cantidad2String + unidadVenta2 + ") " + descStrig;
+                            detallelinea = cantidadString + unidadVenta + " (" + cantidad2String + unidadVenta2 + ") " + descString;
                         }
                         else
                         {
-                            detallelinea = cantidadString + unidadVenta + " " + descStrig;
+                            detallelinea = cantidadString + unidadVenta + " " + descString;
                         }
                         listadetalle.Add(detallelinea);
                         if (ClassAmbVenLoc.ImprimirMarcaArticulo)
@@ -2597,7 +2597,7 @@ namespace ZalviVan
         {
             string cantidadString = string.Empty;
             string cantidad2String = string.Empty;
-            string descStrig = string.Empty;
+            string descString = string.Empty;
             string precioString = string.Empty;
             string precioString2 = string.Empty;
             string importecobrar = string.Empty;
@@ -2630,7 +2630,7 @@ namespace ZalviVan
                 precioString = Convert.ToDecimal(row["det_precioplanom1"]).ToString("###,##0.00");//NO CON DESCUENTO PARA QUE CUADRE CON EL ANTERIOR
                 precioString2 = Convert.ToDecimal(row["det_preciom1"]).ToString("###,##0.00");
                 string importeActualizado = Convert.ToDecimal(row["det_importem1"]).ToString("###,##0.00") + caracterRecibo;
-                descStrig = row["det_descripcion"].ToString();
+                descString = row["det_descripcion"].ToString();
 
                 idvariante = Convert.ToInt32(row["det_idvariante"]);
                 idvarianteconsin = Convert.ToInt32(row["det_idvarianteconsin"]);
@@ -2649,7 +2649,7 @@ namespace ZalviVan
                 switch (tipoimpresion)
                 {
                     case "imprimirrecibo":
-                        if (descStrig.Length > 40) { descStrig = descStrig.Substring(0, 40); }
+                        if (descString.Length > 40) { descString = descString.Substring(0, 40); }
                         if (ClassAmbVenLoc.ImprimirCodigoArticulo)
                         {
                             string codigo = ClassArtLoc.Codigo;
@@ -2657,7 +2657,7 @@ namespace ZalviVan
                             detallelinea = codigo.PadRight(40);
                             listadetalle.Add(detallelinea);
                         }
-                        detallelinea = descStrig.PadRight(40);
+                        detallelinea = descString.PadRight(40);
                         listadetalle.Add(detallelinea);
                         if (ClassAmbVenLoc.ImprimirMarcaArticulo)
                         {
@@ -2694,7 +2694,7 @@ namespace ZalviVan
                         break;
 
                     case "imprimirarticulos":
-                        if (descStrig.Length > 30) { descStrig = descStrig.Substring(0, 30); }
+                        if (descString.Length > 30) { descString = descString.Substring(0, 30); }
                         if (ClassArtLoc.Paquete && ClassArtLoc.IdPater > 0) unidadVenta = " ";
                         if ((idvariante > 0) || (idvarianteconsin > 0)) unidadVenta = " ";
                         if (ClassAmbVenLoc.ImprimirCodigoArticulo)
@@ -2706,11 +2706,11 @@ namespace ZalviVan
                         }
                         if (ClassAmbArtLoc.InventarioBinario)
                         {
-                            detallelinea = cantidadString + unidadVenta + " (" + cantidad2String + unidadVenta2 + ") " + descStrig;
+                            detallelinea = cantidadString + unidadVenta + " (" + cantidad2String + unidadVenta2 + ") " + descString;
                         }
                         else
                         {
-                            detallelinea = cantidadString + unidadVenta + " " + descStrig;
+                            detallelinea = cantidadString + unidadVenta + " " + descString;
                         }
                         listadetalle.Add(detallelinea);
                         if (ClassAmbVenLoc.ImprimirMarcaArticulo)
@@ -2730,7 +2730,7 @@ namespace ZalviVan
             string cantidadString = string.Empty;
             string precioString = string.Empty;
             string importe = string.Empty;
-            string descStrig = string.Empty;
+            string descString = string.Empty;
             string detallelinea = string.Empty;
             string encabezadoTmp = "CAN     DESC                PRE     IMP ";
             List<string> listadetalle = new List<string>();
@@ -2747,21 +2747,21 @@ namespace ZalviVan
                 // a fixed two decimals, so they show as stored.
                 precioString = Convert.ToDecimal(row["det_preciom1"]).ToString().PadLeft(7);
                 importe = Convert.ToDecimal(row["det_importem1"]).ToString().PadLeft(8);
-                descStrig = row["det_descripcion"].ToString();
+                descString = row["det_descripcion"].ToString();
                 // The description is cut to 17 characters and padded to 18, leaving a space before
                 // the price.
-                if (descStrig.Length > 17) { descStrig = descStrig.Substring(0, 17); }
-                descStrig = descStrig.PadRight(18);
+                if (descString.Length > 17) { descString = descString.Substring(0, 17); }
+                descString = descString.PadRight(18);
                 switch (tipoimpresion)
                 {
                     case "imprimirrecibo":
-                        detallelinea = (cantidadString + " " + descStrig + precioString + importe).PadLeft(40);
+                        detallelinea = (cantidadString + " " + descString + precioString + importe).PadLeft(40);
                         break;
 
                     case "imprimirarticulos":
                         // The delivery list keeps only quantity and description. No prices are
                         // printed.
-                        detallelinea = cantidadString + " " + descStrig;
+                        detallelinea = cantidadString + " " + descString;
                         break;
                 }
                 listadetalle.Add(detallelinea);
@@ -2775,7 +2775,7 @@ namespace ZalviVan
             string cantidadString = string.Empty;
             string precioString = string.Empty;
             string importe = string.Empty;
-            string descStrig = string.Empty;
+            string descString = string.Empty;
             string detallelinea = string.Empty;
             string encabezadoTmp = "CAN     DESC                PRE     IMP ";
             List<string> listadetalle = new List<string>();
@@ -2788,17 +2788,17 @@ namespace ZalviVan
                 cantidadString = Convert.ToDecimal(row["det_cantidad"]).ToString("##0.###").PadRight(7);
                 precioString = Convert.ToDecimal(row["det_preciom1"]).ToString().PadLeft(7);
                 importe = Convert.ToDecimal(row["det_importem1"]).ToString().PadLeft(8);
-                descStrig = row["det_descripcion"].ToString();
-                if (descStrig.Length > 17) { descStrig = descStrig.Substring(0, 17); }
-                descStrig = descStrig.PadRight(18);
+                descString = row["det_descripcion"].ToString();
+                if (descString.Length > 17) { descString = descString.Substring(0, 17); }
+                descString = descString.PadRight(18);
                 switch (tipoimpresion)
                 {
                     case "imprimirrecibo":
-                        detallelinea = (cantidadString + " " + descStrig + precioString + importe).PadLeft(40);
+                        detallelinea = (cantidadString + " " + descString + precioString + importe).PadLeft(40);
                         break;
 
                     case "imprimirarticulos":
-                        detallelinea = cantidadString + " " + descStrig;
+                        detallelinea = cantidadString + " " + descString;
                         break;
                 }
                 listadetalle.Add(detallelinea);
@@ -2810,7 +2810,7 @@ namespace ZalviVan
         public List<string> ListaArticulosImprimirPendiente(int idsucursal, DataTable dtlistaarticulos)
         {
             string cantidadString = string.Empty;
-            string descStrig = string.Empty;
+            string descString = string.Empty;
             string precioString = string.Empty;
             string importecobrar = string.Empty;
             string detallelinea = string.Empty;
@@ -2835,7 +2835,7 @@ namespace ZalviVan
                 string descuentoPorciento = mxdescPor.ToString("##0.##");
                 precioString = Convert.ToDecimal(row["detp_precio"]).ToString("###,##0.00");
                 string importeActualizado = Convert.ToDecimal(row["detp_importe"]).ToString("###,##0.00") + caracterRecibo;
-                descStrig = row["detp_descripcion"].ToString();
+                descString = row["detp_descripcion"].ToString();
                 idvariante = Convert.ToInt32(row["detp_idvariante"]);
                 idvarianteconsin = Convert.ToInt32(row["detp_idvarianteconsin"]);
                 bool tocobrar = Convert.ToBoolean(row["detp_cobrar"]);
@@ -2850,7 +2850,7 @@ namespace ZalviVan
                     importecobrar = "            ";
                 }
 
-                if (descStrig.Length > 40) { descStrig = descStrig.Substring(0, 40); }
+                if (descString.Length > 40) { descString = descString.Substring(0, 40); }
 
                 if (ClassAmbVenLoc.ImprimirCodigoArticulo)
                 {
@@ -2859,7 +2859,7 @@ namespace ZalviVan
                     detallelinea = codigo.PadRight(40);
                     listadetprecu.Add(detallelinea);
                 }
-                detallelinea = descStrig.PadRight(40);
+                detallelinea = descString.PadRight(40);
                 listadetprecu.Add(detallelinea);
                 if (ClassAmbVenLoc.ImprimirMarcaArticulo)
                 {

@@ -478,14 +478,14 @@ namespace ZalviVan
                         // Example line: "2.5KG x10.00=$" followed by "25.00" and the marker,
                         // left-padded to 12 characters. It is drawn right-aligned so the amounts
                         // line up.
-                        string rdegr = cantidad_und + um + " x" + precio_unitario + "=$" + importe.PadLeft(12);
+                        string renglonimporte = cantidad_und + um + " x" + precio_unitario + "=$" + importe.PadLeft(12);
                         if (det_descuento > 0)
                         {
                             // The discount is shown as a percentage using decimal.ToString() in
                             // the current culture.
-                            rdegr = cantidad_und + um + " x" + precio_unitario + "-" + det_descuento.ToString() + "% =$" + importe.PadLeft(12);
+                            renglonimporte = cantidad_und + um + " x" + precio_unitario + "-" + det_descuento.ToString() + "% =$" + importe.PadLeft(12);
                         }                            
-                        texto = rdegr;
+                        texto = renglonimporte;
                         r1 = new RectangleF(X, Y, 280, FontImporte.GetHeight());
                         ev.Graphics.DrawString(texto, FontImporte, Brushes.Black, r1, aligncenFar);
                         Y += FontImporte.GetHeight(ev.Graphics);

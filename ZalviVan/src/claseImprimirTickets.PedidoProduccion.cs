@@ -182,13 +182,13 @@ namespace ZalviVan
                 return;
             }
 
-            int gig = 1;
+            int copias = 1;
 
             switch (ClassImpreLoc.DriverT1)
             {
                 case 1:
                     Class80RepArts.ImprimirExistencias(sucursal, almacen, dtReporte, dtCla2s,
-                        ClassImpreLoc.ImpresoraT1, ClassImpreLoc.CortarT1, gig);
+                        ClassImpreLoc.ImpresoraT1, ClassImpreLoc.CortarT1, copias);
                     break;
             }
         }
