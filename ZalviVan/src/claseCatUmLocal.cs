@@ -126,22 +126,22 @@ namespace ZalviVan
         {
             DataTable Tabla = LeerUnidades();
 
-            DataTable Nwtabla = new DataTable();
+            DataTable formateada = new DataTable();
             // The id column is typed as string, so Convert.ToInt32 ids are stored as text.
-            Nwtabla.Columns.Add("um_id", typeof(string));
-            Nwtabla.Columns.Add("um_descripcion", typeof(string));
+            formateada.Columns.Add("um_id", typeof(string));
+            formateada.Columns.Add("um_descripcion", typeof(string));
 
             foreach (DataRow Registro in Tabla.Rows)
             {
-                int Idu = Convert.ToInt32(Registro["um_id"]);
-                string Clvs = Registro["um_clavesat"].ToString();
-                string Dscr = Registro["um_descripcion"].ToString();
-                string Dscs = Clvs + " | " + Dscr.ToUpper();
+                int idum = Convert.ToInt32(Registro["um_id"]);
+                string clave = Registro["um_clavesat"].ToString();
+                string descripcion = Registro["um_descripcion"].ToString();
+                string ddescripcion = clave + " | " + descripcion.ToUpper();
 
-                Nwtabla.Rows.Add(Idu, Dscs);
+                formateada.Rows.Add(idum, ddescripcion);
             }
 
-            return Nwtabla;
+            return formateada;
         }
 
         /// <summary>

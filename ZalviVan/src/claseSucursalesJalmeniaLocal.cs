@@ -629,9 +629,9 @@ namespace ZalviVan
                 int suc_id = Convert.ToInt32(row["suc_id"]);
                 String suc_nombre = row["suc_nombre"].ToString();
                 // The name is upper-cased only in the label. The stored name is not changed.
-                var nostrOfic = suc_id.ToString() + " | " + suc_nombre.ToUpper();
+                var descripcion = suc_id.ToString() + " | " + suc_nombre.ToUpper();
 
-                dt_suc.Rows.Add(suc_id, nostrOfic);
+                dt_suc.Rows.Add(suc_id, descripcion);
             }
             return dt_suc;
         }
