@@ -432,7 +432,7 @@ namespace ZalviVan
                 var pimpuesto = dr["tici_impuesto"].ToString();
                 var pm2 = Convert.ToInt32(dr["tici_m2"]);
                 var ptipocambio = Convert.ToDecimal(dr["tici_tipocambio"]);
-                var ptase = Convert.ToDecimal(dr["tici_base"]);
+                var pbase = Convert.ToDecimal(dr["tici_base"]);
                 var ptraslado = Convert.ToDecimal(dr["tici_traslado"]);
                 var ptotal = Convert.ToDecimal(dr["tici_total"]);
                 var pbasem1 = Convert.ToDecimal(dr["tici_basem1"]);
@@ -449,7 +449,7 @@ namespace ZalviVan
 
 
                 cadena.Append(this.InsertTicketsDevIvasImpBase(pid, pidsucursal, pidterminal, pidimpuesto, pimpuesto,
-                   pm2, ptipocambio, ptase, ptraslado, ptotal, pbasem1, ptrasladom1, ptotalm1, pbasem2, ptrasladom2, ptotalm2, pidarticulo,
+                   pm2, ptipocambio, pbase, ptraslado, ptotal, pbasem1, ptrasladom1, ptotalm1, pbasem2, ptrasladom2, ptotalm2, pidarticulo,
                    pidmarca, pidcla1, pidcla2));
             }
 
@@ -475,7 +475,7 @@ namespace ZalviVan
                 var pimpuesto = dr["tici_impuesto"].ToString();
                 var pm2 = Convert.ToInt32(dr["tici_m2"]);
                 var ptipocambio = Convert.ToDecimal(dr["tici_tipocambio"]);
-                var ptase = Convert.ToDecimal(dr["tici_base"]);
+                var pbase = Convert.ToDecimal(dr["tici_base"]);
                 var ptraslado = Convert.ToDecimal(dr["tici_traslado"]);
                 var ptotal = Convert.ToDecimal(dr["tici_total"]);
                 var pbasem1 = Convert.ToDecimal(dr["tici_basem1"]);
@@ -492,7 +492,7 @@ namespace ZalviVan
 
 
                 cadena.Append(this.InsertTicketsDevIvasImpBase(iddev, pidsucursal, pidterminal, pidimpuesto, pimpuesto,
-                   pm2, ptipocambio, ptase, ptraslado, ptotal, pbasem1, ptrasladom1, ptotalm1, pbasem2, ptrasladom2, ptotalm2, pidarticulo,
+                   pm2, ptipocambio, pbase, ptraslado, ptotal, pbasem1, ptrasladom1, ptotalm1, pbasem2, ptrasladom2, ptotalm2, pidarticulo,
                    pidmarca, pidcla1, pidcla2));
             }
 
@@ -517,7 +517,7 @@ namespace ZalviVan
                 var pimpuesto = dr["tra_impuesto"].ToString();
                 var pm2 = Convert.ToInt32(dr["tra_m2"]);
                 var ptipocambio = Convert.ToDecimal(dr["tra_tipocambio"]);
-                var ptase = Convert.ToDecimal(dr["tra_base"]);
+                var pbase = Convert.ToDecimal(dr["tra_base"]);
                 var ptraslado = Convert.ToDecimal(dr["tra_traslado"]);
                 var ptotal = Convert.ToDecimal(dr["tra_total"]);
                 var pbasem1 = Convert.ToDecimal(dr["tra_basem1"]);
@@ -534,7 +534,7 @@ namespace ZalviVan
 
 
                 cadena.Append(this.InsertTicketsDevIvasImpBase(iddev, idsucursal, idterminal, pidimpuesto, pimpuesto,
-                   pm2, ptipocambio, ptase, ptraslado, ptotal, pbasem1, ptrasladom1, ptotalm1, pbasem2, ptrasladom2, ptotalm2, pidarticulo,
+                   pm2, ptipocambio, pbase, ptraslado, ptotal, pbasem1, ptrasladom1, ptotalm1, pbasem2, ptrasladom2, ptotalm2, pidarticulo,
                    pidmarca, pidcla1, pidcla2));
             }
 
@@ -658,7 +658,7 @@ namespace ZalviVan
                     var pimpuesto = dr["ticr_impuesto"].ToString();
                     var pm2 = Convert.ToInt32(dr["ticr_m2"]);
                     var ptipocambio = Convert.ToDecimal(dr["ticr_tipocambio"]);
-                    var ptase = Convert.ToDecimal(dr["ticr_base"]);
+                    var pbase = Convert.ToDecimal(dr["ticr_base"]);
                     var pretencion = Convert.ToDecimal(dr["ticr_retencion"]);
                     var ptotal = Convert.ToDecimal(dr["ticr_total"]);
                     var pbasem1 = Convert.ToDecimal(dr["ticr_basem1"]);
@@ -676,7 +676,7 @@ namespace ZalviVan
                     // ticr_id is copied from the row, so the retentions keep the return id they
                     // were read with.
                     cadena.Append(this.InsertTicketDevRetencionesBase(pid, pidsucursal, pidterminal, pidimpuesto, pimpuesto,
-                       pm2, ptipocambio, ptase, pretencion, ptotal, pbasem1, pretencionm1, ptotalm1, pbasem2, pretencionm2, ptotalm2, pidarticulo,
+                       pm2, ptipocambio, pbase, pretencion, ptotal, pbasem1, pretencionm1, ptotalm1, pbasem2, pretencionm2, ptotalm2, pidarticulo,
                        pidmarca, pidcla1, pidcla2));
                 }
             }

@@ -13,7 +13,7 @@ namespace ZalviVan
         public string LeerTicketsContarNubeBase(int idsucursal, int idterminal, string texto)
         {
             // convirtiendo texto a numerico por si es un teremino de busqueda
-            int idberto = ClassAb.Int32v0(texto);
+            int idticket = ClassAb.Int32v0(texto);
 
             // escapando comillas del texto de busqueda
             string textoSql = texto.Replace("'", "''");
@@ -38,8 +38,8 @@ namespace ZalviVan
             {
                 // The text filter is added only when texto holds something besides spaces. The
                 // untrimmed text goes into LIKE, so leading or trailing spaces must match too.
-                // idberto is written unquoted, as a number compared with tic_id.
-                Comando.AppendFormat(@"AND (tic_id = {0} ", idberto).AppendLine();
+                // idticket is written unquoted, as a number compared with tic_id.
+                Comando.AppendFormat(@"AND (tic_id = {0} ", idticket).AppendLine();
                 // LIKE on tic_total compares the total's text form, so searching 12 matches totals
                 // such as 12.00 and 112.50.
                 Comando.AppendFormat(@"OR tic_total LIKE '%{0}%' ", textoSql).AppendLine();
