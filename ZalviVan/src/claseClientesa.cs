@@ -568,8 +568,8 @@ namespace ZalviVan
                 "cli_consecutivo = {0}, " +
                 "cli_foto = {1} " +
                 "WHERE cli_id = {2};" + Environment.NewLine;
-            string foton = ClassAb.ByteArrayToStringImage(foto);
-            return string.Format(str, consecutivo, foton, idcliente);
+            string fotoStr = ClassAb.ByteArrayToStringImage(foto);
+            return string.Format(str, consecutivo, fotoStr, idcliente);
         }
         public string UpdateClienteStr(string Consecutivo, int idcliente)
         {

@@ -793,9 +793,9 @@ namespace ZalviVan
 
                 // The procedure name is built per terminal. Branch 3 and terminal 2 give
                 // "acxs3t2".
-                string coxz = "acxs" + idsucursal.ToString() + "t" + idterminal.ToString();
+                string nombresp = "acxs" + idsucursal.ToString() + "t" + idterminal.ToString();
 
-                ClassC.LlamarSp(coxz, sb.ToString(), "local");
+                ClassC.LlamarSp(nombresp, sb.ToString(), "local");
             }
 
             return idcortex;
