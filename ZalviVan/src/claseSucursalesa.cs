@@ -169,7 +169,7 @@ namespace ZalviVan
              string logotipoimg = ClassAb.ByteArrayToStringImage(logotipo);
             string logtipticketimg = ClassAb.ByteArrayToStringImage(logotipoticket);
 
-            strSql = string.Format(strSql, Consecutivo, IdSucursal, Esc(Nombre), Esc(NombreInterno), Esc(razonsocial), Esc(rfc), Esc(atravesadquiriente), (int)0, Esc(telefonos), Esc(email),
+            strSql = string.Format(strSql, Consecutivo, IdSucursal, Esc(Nombre), Esc(NombreInterno), Esc(razonsocial), Esc(rfc), Esc(atravesadquiriente), 0, Esc(telefonos), Esc(email),
                 Esc(callefiscal), Esc(numextfiscal), Esc(numintfiscal), Esc(coloniafiscal), Esc(localidadfiscal), Esc(municipiofiscal), Esc(estadofiscal), Esc(paisfiscal), Esc(cpfiscal), Esc(referenciafiscal),
                 Esc(calleexpedicion), Esc(numextexpedicion), Esc(numintexpedicion), Esc(coloniaexpedicion), Esc(localidadexpedicion), Esc(municipioexpedicion), Esc(estadoexpedicion), Esc(paisexpedicion), Esc(cpexpedicion), Esc(referenciaexpedicion),
                 logotipoimg, logtipticketimg, Esc(servidorcorreo), Esc(puertocorreo), Esc(cuentacorreo), Esc(passcorreo), sslcorreo, autenticacioncorreo, Esc(servidorcorreocfd), Esc(puertocorreocfd),
@@ -291,7 +291,7 @@ namespace ZalviVan
                  "suc_saturday = {61} " +
                  "WHERE suc_id = {62};" + Environment.NewLine;
 
-            strSql = string.Format(strSql, Consecutivo, Esc(Nombre), Esc(NombreInterno), Esc(razonsocial), Esc(rfc), Esc(atravesadquiriente), (int)0, Esc(telefonos), Esc(email),
+            strSql = string.Format(strSql, Consecutivo, Esc(Nombre), Esc(NombreInterno), Esc(razonsocial), Esc(rfc), Esc(atravesadquiriente), 0, Esc(telefonos), Esc(email),
                 Esc(callefiscal), Esc(numextfiscal), Esc(numintfiscal), Esc(coloniafiscal), Esc(localidadfiscal), Esc(municipiofiscal), Esc(estadofiscal), Esc(paisfiscal), Esc(cpfiscal), Esc(referenciafiscal),
                 Esc(calleexpedicion), Esc(numextexpedicion), Esc(numintexpedicion), Esc(coloniaexpedicion), Esc(localidadexpedicion), Esc(municipioexpedicion), Esc(estadoexpedicion), Esc(paisexpedicion), Esc(cpexpedicion), Esc(referenciaexpedicion),
                 Esc(servidorcorreo), Esc(puertocorreo), Esc(cuentacorreo), Esc(passcorreo), sslcorreo, autenticacioncorreo, Esc(servidorcorreocfd), Esc(puertocorreocfd),
