@@ -734,7 +734,7 @@ namespace ZalviVan
             // The script only holds DELETE statements with no WHERE, so every row of the three
             // tables in the target database is removed, not only the rows of this sucursal and
             // terminal. The sucursal and terminal only choose the database name.
-            string Consulta = (string)BorrarConceptosFgBase();
+            string Consulta = BorrarConceptosFgBase();
             // The database name is built from both ids. For example, idsucursal 3 and idterminal
             // 12 give "ccfdis3t12".
             string DbName = "ccfdis" + Convert.ToString(idsucursal) + "t" + Convert.ToString(idterminal);
