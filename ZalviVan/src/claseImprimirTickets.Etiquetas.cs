@@ -279,10 +279,9 @@ namespace ZalviVan
         /// interface type comes from the configuration. Any nonzero result counts as failure, and
         /// the printer is disconnected before returning false.
         /// </summary>
-        private bool ConnectPrinter(int interfacee)
+        private bool ConnectPrinter(int type)
         {
             string path = "";
-            int type = interfacee;
             int baudrate = 115200;
             int databit = 8;
             int parity = 0;
