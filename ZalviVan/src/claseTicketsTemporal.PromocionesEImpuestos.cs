@@ -90,7 +90,7 @@ namespace ZalviVan
                 int idescala = Convert.ToInt32(Row["ctd_idescalaprecio"]);
                 string escala = Row["ctd_escalaprecio"].ToString();
                 int concargo = Convert.ToInt32(Row["ctd_concargo"]);
-                int esnp = Convert.ToInt32(Row["ctd_pesado"]);
+                int pesado = Convert.ToInt32(Row["ctd_pesado"]);
                 int lotes = Convert.ToInt32(Row["ctd_lotes"]);
                 int recetamedica = Convert.ToInt32(Row["ctd_recetamedica"]);
                 int idtallaropa = Convert.ToInt32(Row["ctd_idtalla"]);
@@ -152,7 +152,7 @@ namespace ZalviVan
                     escala,
                     concargo,
                     esenvase,
-                    esnp,
+                    pesado,
                     promo,
                     aplicarmargenordescuento,
                     lotes,
@@ -218,7 +218,7 @@ namespace ZalviVan
                                     int idpendiente = Convert.ToInt32(Rowtmp["ctd_idticketpendiente"]);
                                     int idpendienteterminal = Convert.ToInt32(Rowtmp["ctd_idticketpendienteterminal"]);
                                     int idescala = Convert.ToInt32(Rowtmp["ctd_idescalaprecio"]);
-                                    int esnp = Convert.ToInt32(Rowtmp["ctd_pesado"]);
+                                    int pesado = Convert.ToInt32(Rowtmp["ctd_pesado"]);
                                     int lotes = Convert.ToInt32(Rowtmp["ctd_lotes"]);
                                     int recetamedica = Convert.ToInt32(Rowtmp["ctd_recetamedica"]);
                                     int idtallaropa = Convert.ToInt32(Rowtmp["ctd_idtalla"]);
@@ -338,7 +338,7 @@ namespace ZalviVan
                                                 escala,
                                                 concargo,
                                                 esenvase,
-                                                esnp,
+                                                pesado,
                                                 promoi,
                                                 aplicarmargenordescuento,
                                                 lotes,
@@ -396,7 +396,7 @@ namespace ZalviVan
                                             string escala = dtarticulos.Rows[i]["ctd_escalaprecio"].ToString();
                                             int concargo = Convert.ToInt32(dtarticulos.Rows[i]["ctd_concargo"]);
                                             int esenvase = Convert.ToInt32(dtarticulos.Rows[i]["ctd_esenvase"]);
-                                            int esnp = Convert.ToInt32(dtarticulos.Rows[i]["ctd_pesado"]);
+                                            int pesado = Convert.ToInt32(dtarticulos.Rows[i]["ctd_pesado"]);
                                             int lotes = Convert.ToInt32(dtarticulos.Rows[i]["ctd_lotes"]);
                                             int recetamedica = Convert.ToInt32(dtarticulos.Rows[i]["ctd_recetamedica"]);
                                             int idtallaropa = Convert.ToInt32(dtarticulos.Rows[i]["ctd_idtalla"]);
@@ -506,7 +506,7 @@ namespace ZalviVan
                                                         escala,
                                                         concargo,
                                                         esenvase,
-                                                        esnp,
+                                                        pesado,
                                                         promoi,
                                                         aplicarmargenordescuento,
                                                         lotes,
@@ -578,7 +578,7 @@ namespace ZalviVan
                                     int idescala = Convert.ToInt32(Rowtmp["ctd_idescalaprecio"]);
                                     string escala = Rowtmp["ctd_escalaprecio"].ToString();
                                     decimal descuentoporciento = Convert.ToDecimal(Rowtmp["ctd_descuentoporciento"]);
-                                    int esnp = Convert.ToInt32(Rowtmp["ctd_pesado"]);
+                                    int pesado = Convert.ToInt32(Rowtmp["ctd_pesado"]);
                                     int lotes = Convert.ToInt32(Rowtmp["ctd_lotes"]);
                                     int recetamedica = Convert.ToInt32(Rowtmp["ctd_recetamedica"]);
                                     int idtallaropa = Convert.ToInt32(Rowtmp["ctd_idtalla"]);
@@ -691,7 +691,7 @@ namespace ZalviVan
                                                 escala,
                                                 concargo,
                                                 esenvase,
-                                                esnp,
+                                                pesado,
                                                 promoi,
                                                 aplicarmargenordescuento,
                                                 lotes,
@@ -760,7 +760,7 @@ namespace ZalviVan
                                                 escala,
                                                 concargo,
                                                 esenvase,
-                                                esnp,
+                                                pesado,
                                                 promoi,
                                                 aplicarmargenordescuento,
                                                 lotes,
@@ -845,7 +845,7 @@ namespace ZalviVan
                                             escala,
                                             concargo,
                                             esenvase,
-                                            esnp,
+                                            pesado,
                                             promoi,
                                             aplicarmargenordescuento,
                                             lotes,
