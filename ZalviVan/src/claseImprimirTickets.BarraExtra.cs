@@ -602,8 +602,8 @@ namespace ZalviVan
                 {
                     foreach (string txt in st)
                     {
-                        string txtx = txt.Trim();
-                        extra = cant + " " + txtx;
+                        string linea = txt.Trim();
+                        extra = cant + " " + linea;
                         ev.Graphics.DrawString(extra, dtef, Brushes.Black, new PointF(leftMargin, y));
                         y += dtef.GetHeight(ev.Graphics);
                     }
@@ -631,18 +631,18 @@ namespace ZalviVan
                                 n++;
                         }
                         st = b2.ToString().Split(new Char[] { '\r' }, StringSplitOptions.RemoveEmptyEntries);
-                        bool flagx = true;
+                        bool primera = true;
                         foreach (string txt in st)
                         {
-                            string txtx = txt.Trim();
+                            string linea = txt.Trim();
                             // Only the first wrapped line carries the quantity. The lines after it
                             // get three spaces so they align under the text.
-                            cant = flagx ? cant : "   ";
-                            extra = cant + " " + txtx;
+                            cant = primera ? cant : "   ";
+                            extra = cant + " " + linea;
                             ev.Graphics.DrawString(extra, dtef, Brushes.Black, new PointF(leftMargin, y));
                             y += dtef.GetHeight(ev.Graphics);
 
-                            flagx = false;
+                            primera = false;
                         }
                     }
                     else
