@@ -390,8 +390,8 @@ namespace ZalviVan
 
             // The unit total is rounded to a whole number for display only. For example 2.5 + 1
             // units print as "4 ARTICULOS".
-            var tota = totalart.ToString("###,##0") + " ARTICULOS | ";
-            resultado += (tota + "TOTAL " + total.ToString("$ ###,##0.00")).PadLeft(padleftt);
+            var txtarticulos = totalart.ToString("###,##0") + " ARTICULOS | ";
+            resultado += (txtarticulos + "TOTAL " + total.ToString("$ ###,##0.00")).PadLeft(padleftt);
 
             resultado = resultado + NL + NL + NL + NL + NL;
 

@@ -406,12 +406,12 @@ namespace ZalviVan
                         decimal Cancelado = GetCancelRecCla2(idsucursal, idterminal, idcorte, IdFiltro2, tipocorte, nube);
                         decimal DevuelOfre = GetDevArtCla2(idsucursal, idterminal, idcorte, IdFiltro2, tipocorte, nube);
                         decimal ImporteNeto = Importe - Cancelado - DevuelOfre;
-                        string Importey = ImporteNeto.ToString("###,##0.00").PadLeft(14);
+                        string ImpNeto = ImporteNeto.ToString("###,##0.00").PadLeft(14);
 
                         // The name is cut to 20 characters and the amount padded to 14, giving 34
                         // characters before left padding.
                         Cla2 = Cla2.Length > 20 ? Cla2.Substring(0, 20) : Cla2;
-                        Dato += (Cla2 + Importey).PadLeft(padleftt) + NL;
+                        Dato += (Cla2 + ImpNeto).PadLeft(padleftt) + NL;
 
                         // The grand total adds net amounts, so cancellations and returns are
                         // already taken off.
@@ -487,7 +487,7 @@ namespace ZalviVan
 
             decimal bTotal = 0;
             decimal tTotal = 0;
-            decimal tTotall = 0;
+            decimal granTotal = 0;
 
             if (ClassAb.DatatableWhithRows(dt1))
             {
@@ -506,7 +506,7 @@ namespace ZalviVan
 
                     bTotal += Base;
                     tTotal += Traslado;
-                    tTotall += Total;
+                    granTotal += Total;
 
                     mod = new modTraslados();
                     mod.IdImpuesto = idImp;
@@ -536,7 +536,7 @@ namespace ZalviVan
                     // three sources.
                     bTotal -= Base;
                     tTotal -= Traslado;
-                    tTotall -= Total;
+                    granTotal -= Total;
 
                     // When dt1 held the same tax id more than once, FindIndex changes only the
                     // first entry.
@@ -565,7 +565,7 @@ namespace ZalviVan
 
                     bTotal -= Base;
                     tTotal -= Traslado;
-                    tTotall -= Total;
+                    granTotal -= Total;
 
                     if (LstTralados.Exists(x => x.IdImpuesto == idImp))
                     {
@@ -596,7 +596,7 @@ namespace ZalviVan
             {
                 string ImpAdicionalTotal = bTotal.ToString("###,##0.00").PadLeft(10);
                 string ImpTrasTotal = tTotal.ToString("###,##0.00").PadLeft(10);
-                string ImpTotaltotal = tTotall.ToString(" ###,##0.00").PadLeft(10);
+                string ImpTotaltotal = granTotal.ToString(" ###,##0.00").PadLeft(10);
 
                 Dato += "------------------------------".PadLeft(padleftt) + NL;
                 Dato += (ImpAdicionalTotal + ImpTrasTotal + ImpTotaltotal).PadLeft(padleftt) + NL;
@@ -659,7 +659,7 @@ namespace ZalviVan
 
             decimal bTotal = 0;
             decimal tTotal = 0;
-            decimal tTotall = 0;
+            decimal granTotal = 0;
             // No empty-table check is needed here: an empty table or an unknown tipocorte simply
             // produces no tax lines.
             foreach (DataRow dr in dt.Rows)
@@ -669,7 +669,7 @@ namespace ZalviVan
                 decimal Total = Convert.ToDecimal(dr["cori_total"]);
                 bTotal += Base;
                 tTotal += Traslado;
-                tTotall += Total;
+                granTotal += Total;
 
                 string impAdicional = Base.ToString("###,##0.00").PadLeft(10);
                 string impTrasladado = Traslado.ToString("###,##0.00").PadLeft(10);
@@ -685,7 +685,7 @@ namespace ZalviVan
             {
                 string ImpAdicionalTotal = bTotal.ToString("###,##0.00").PadLeft(10);
                 string ImpTrasTotal = tTotal.ToString("###,##0.00").PadLeft(10);
-                string ImpTotaltotal = tTotall.ToString(" ###,##0.00").PadLeft(10);
+                string ImpTotaltotal = granTotal.ToString(" ###,##0.00").PadLeft(10);
 
                 Dato += "------------------------------".PadLeft(padleftt) + NL;
                 Dato += (ImpAdicionalTotal + ImpTrasTotal + ImpTotaltotal).PadLeft(padleftt) + NL;
