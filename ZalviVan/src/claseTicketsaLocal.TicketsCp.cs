@@ -462,7 +462,7 @@ namespace ZalviVan
                 decimal ctd_cantidadespecial = Convert.ToDecimal(dr["ctd_cantidadespecial"]);
                 int ctd_tipopreciomayoreo = Convert.ToInt32(dr["ctd_tipopreciomayoreo"]);
                 int antig = 1;
-                bool concx = true;
+                bool cp = true;
                 sb.AppendLine(InsertTicketDetBase(idticket, idsucursal, idterminal, ctd_idarticulo, ctd_idescalaprecio, ctd_cantidad, ctd_cantidad2, ctd_artumvimpre,
                     ctd_artumvimpre2, ctd_artumvclave, ctd_artclavesat, ctd_codigo, ctd_codigoalterno, ctd_descripcion,
                     ctd_artidmarca, ctd_artmarca, ctd_costom1, ctd_margen, ctd_descuentoporciento, ctd_m2, ctd_tipocambio, ctd_precioplano, ctd_importeplano, ctd_costo, ctd_precio,
@@ -474,7 +474,7 @@ namespace ZalviVan
                     ctd_descuentoimportem2, ctd_descuentoimporteunitariom2, ctd_ivasm2, ctd_iepsm2, ctd_retisrm2, ctd_retivam2, ctd_retiepm2,
                     ctd_idtemp, ctd_posicion, ctd_subposicion, ctd_idvariante, ctd_idvarianteconsin, ctd_varidarticulopater, ctd_varidarticuloinv,
                     ctd_varidarticuloimpuestos, ctd_cobrar, ctd_lotes, ctd_recetamedica, ctd_idtalla, ctd_idobjetoimpuesto, ctd_concargo, ctd_idalmacenventa, ctd_idalmacenespecial,
-                    ctd_cantidadventa, ctd_cantidadespecial, ctd_tipopreciomayoreo, antig, concx));
+                    ctd_cantidadventa, ctd_cantidadespecial, ctd_tipopreciomayoreo, antig, cp));
             }
             return sb.ToString();
         }
