@@ -1313,7 +1313,7 @@ namespace ZalviVan
             claseAmbCorZLocal ClassCoZLoc = new claseAmbCorZLocal(idsucursal);
             claseImprimir80mmCortes ClassICort = new claseImprimir80mmCortes();
             claseCorreosMonitoresLocal ClassCorrMoni = new claseCorreosMonitoresLocal();
-            string zox = "z";
+            string tipocorte = "z";
             // No mail is built unless at least one summary type is enabled, the folio is positive,
             // all four mail settings are filled in and at least one recipient is configured.
             if (!(ClassCoZLoc.Enviarresumentotal | ClassCoZLoc.Enviarvendidoxarticulo)) { return;}
@@ -1328,11 +1328,11 @@ namespace ZalviVan
             int corteancho = 40;
             bool cortarticket = false;
             bool imprimirlocal = false;
-            string encabezado = ClassICort.EncabezadoCorte(idsucursal, idterminal, idcortez, zox, corteancho, cortarticket, 0);
+            string encabezado = ClassICort.EncabezadoCorte(idsucursal, idterminal, idcortez, tipocorte, corteancho, cortarticket, 0);
             if (ClassCoZLoc.Enviarresumentotal)
             {
                 correo += encabezado;
-                correo += ClassICort.BodyTotales(idsucursal, idterminal, idcortez, zox, corteancho, cortarticket, imprimirlocal);
+                correo += ClassICort.BodyTotales(idsucursal, idterminal, idcortez, tipocorte, corteancho, cortarticket, imprimirlocal);
                 correo += saltodelinea + saltodelinea;
                 correo += "===================================" + saltodelinea;
                 correo += "===================================" + saltodelinea;
@@ -1340,7 +1340,7 @@ namespace ZalviVan
             if (ClassCoZLoc.Enviarvendidoxarticulo)
             {
                 correo += encabezado;
-                correo += ClassICort.BodyListaArticulos(idsucursal, idterminal, idcortez, zox, corteancho, cortarticket);
+                correo += ClassICort.BodyListaArticulos(idsucursal, idterminal, idcortez, tipocorte, corteancho, cortarticket);
                 correo += saltodelinea + saltodelinea;
                 correo += "===================================" + saltodelinea;
                 correo += "===================================" + saltodelinea;
@@ -1383,7 +1383,7 @@ namespace ZalviVan
             claseAmbCorXLocal ClassCoXLoc = new claseAmbCorXLocal(idsucursal);
             claseImprimir80mmCortes ClassICort = new claseImprimir80mmCortes();
             claseCorreosMonitoresLocal ClassCorrMoni = new claseCorreosMonitoresLocal();
-            string zox = "x";
+            string tipocorte = "x";
             if (!(ClassCoXLoc.Enviarresumentotal | ClassCoXLoc.Enviarconteoingresado | ClassCoXLoc.Enviarvendidoxarticulo)) { return; }
             if (!(idcortex > 0)) { return; }
             if (!ValidarCuentaCorreo(ClassSucLoc.CuentaCorreo, ClassSucLoc.ServidorCorreo, ClassSucLoc.PuertoCorreo, ClassSucLoc.PassCorreo)) { return; }
@@ -1394,11 +1394,11 @@ namespace ZalviVan
             int corteancho = 40;
             bool cortarticket = false;
             bool imprimirlocal = false;
-            string encabezado = ClassICort.EncabezadoCorte(idsucursal, idterminal, idcortex, zox, corteancho, cortarticket, 0);
+            string encabezado = ClassICort.EncabezadoCorte(idsucursal, idterminal, idcortex, tipocorte, corteancho, cortarticket, 0);
             if (ClassCoXLoc.Enviarresumentotal)
             {
                 correo += encabezado;
-                correo += ClassICort.BodyTotales(idsucursal, idterminal, idcortex, zox, corteancho, cortarticket, imprimirlocal);
+                correo += ClassICort.BodyTotales(idsucursal, idterminal, idcortex, tipocorte, corteancho, cortarticket, imprimirlocal);
                 correo += saltodelinea + saltodelinea;
                 correo += "===================================" + saltodelinea;
                 correo += "===================================" + saltodelinea;
@@ -1408,7 +1408,7 @@ namespace ZalviVan
             if (ClassCoXLoc.Enviarvendidoxarticulo)
             {
                 correo += encabezado;
-                correo += ClassICort.BodyListaArticulos(idsucursal, idterminal, idcortex, zox, corteancho, cortarticket);
+                correo += ClassICort.BodyListaArticulos(idsucursal, idterminal, idcortex, tipocorte, corteancho, cortarticket);
                 correo += saltodelinea + saltodelinea;
                 correo += "===================================" + saltodelinea;
                 correo += "===================================" + saltodelinea;
