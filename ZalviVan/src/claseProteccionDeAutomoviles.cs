@@ -828,11 +828,11 @@ namespace ZalviVan
         /// of "Cancelado" keeps its old cancellation date. LeerReporteCatalogo compares against the
         /// same literal when it leaves out cancelled contracts.
         /// </summary>
-        public bool UpdateStatus(int Contrato, string Statu)
+        public bool UpdateStatus(int Contrato, string Status)
         {
             string Query = string.Empty;
 
-            if (Statu == "Cancelado")
+            if (Status == "Cancelado")
             {
                 Query = "UPDATE protcontratos SET con_status = @con_status, con_fechabaja = getdate() WHERE con_contrato = @con_contrato";
             }
@@ -845,7 +845,7 @@ namespace ZalviVan
             insCommand.Parameters.Add("@con_contrato", SqlDbType.Int);
             insCommand.Parameters.Add("@con_status", SqlDbType.VarChar);
             insCommand.Parameters["@con_contrato"].Value = Contrato;
-            insCommand.Parameters["@con_status"].Value = Statu;
+            insCommand.Parameters["@con_status"].Value = Status;
             return ClassConexion.EjecutarComandoLocal(insCommand);
         }
         /// <summary>
