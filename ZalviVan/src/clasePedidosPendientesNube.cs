@@ -159,7 +159,7 @@ namespace ZalviVan
         /// </summary>
         public DataTable LeerPedidos(int idsucursal, int idruta, string letra, bool limite, int inicio, int tamanio)
         {
-            bool usarmasqueriesa = false;
+            bool buscarInicio = false;
             int intletra = 0;
             
             try
@@ -177,7 +177,7 @@ namespace ZalviVan
                 // only the outer ones, so "+ana" searches names starting with "ana".
                 if (firstChar.Contains("+") || lastChar.Contains("+"))
                 {
-                    usarmasqueriesa = true;
+                    buscarInicio = true;
 
                     letra = letra.Replace("+", string.Empty);
                 }
@@ -238,7 +238,7 @@ namespace ZalviVan
 
             // Prefix mode anchors the pattern at the start of the name ('ana%'). The default form
             // finds the text anywhere in the name ('%ana%').
-            if (usarmasqueriesa)
+            if (buscarInicio)
             {
                 sqlcomand += " AND (pedp_id = " + intletra.ToString();
                 sqlcomand += " OR cli_nombre LIKE '" + letra + "%' ";
@@ -274,7 +274,7 @@ namespace ZalviVan
         /// </summary>
         public int LeerPedidosContarRegistros(int idsucursal, int idruta, string letra, bool limite, int inicio, int tamanio)
         {
-            bool usarmasqueriesa = false;
+            bool buscarInicio = false;
             int intletra = 0;
 
             try
@@ -284,7 +284,7 @@ namespace ZalviVan
 
                 if (firstChar.Contains("+") || lastChar.Contains("+"))
                 {
-                    usarmasqueriesa = true;
+                    buscarInicio = true;
 
                     letra = letra.Replace("+", string.Empty);
                 }
@@ -315,7 +315,7 @@ namespace ZalviVan
 
             if (idruta > 0) { sqlcomand += " AND pedp_idruta = " + idruta.ToString(); }
 
-            if (usarmasqueriesa)
+            if (buscarInicio)
             {
                 sqlcomand += " AND (pedp_id = " + intletra.ToString();
                 sqlcomand += " OR cli_nombre LIKE '" + letra + "%' ";
@@ -346,7 +346,7 @@ namespace ZalviVan
         /// </summary>
         public DataTable LeerPedidos(int idsucursal, int idruta, int anio, int mes, string letra, bool limite, int inicio, int tamanio)
         {
-            bool usarmasqueriesa = false;
+            bool buscarInicio = false;
             int intletra = 0;
 
             try
@@ -356,7 +356,7 @@ namespace ZalviVan
 
                 if (firstChar.Contains("+") || lastChar.Contains("+"))
                 {
-                    usarmasqueriesa = true;
+                    buscarInicio = true;
 
                     letra = letra.Replace("+", string.Empty);
                 }
@@ -411,7 +411,7 @@ namespace ZalviVan
                 sqlcomand += " AND MONTH(pedp_fecha) = " + mes.ToString();
             }
 
-            if (usarmasqueriesa)
+            if (buscarInicio)
             {
                 sqlcomand += " AND (pedp_id = " + intletra.ToString();
                 sqlcomand += " OR cli_nombre LIKE '" + letra + "%' ";
@@ -442,7 +442,7 @@ namespace ZalviVan
         /// </summary>
         public int LeerPedidosContarRegistros(int idsucursal, int idruta, int anio, int mes, string letra, bool limite, int inicio, int tamanio)
         {
-            bool usarmasqueriesa = false;
+            bool buscarInicio = false;
             int intletra = 0;
 
             try
@@ -452,7 +452,7 @@ namespace ZalviVan
 
                 if (firstChar.Contains("+") || lastChar.Contains("+"))
                 {
-                    usarmasqueriesa = true;
+                    buscarInicio = true;
 
                     letra = letra.Replace("+", string.Empty);
                 }
@@ -490,7 +490,7 @@ namespace ZalviVan
                 sqlcomand += " AND MONTH(pedp_fecha) = " + mes.ToString();
             }
 
-            if (usarmasqueriesa)
+            if (buscarInicio)
             {
                 sqlcomand += " AND (pedp_id = " + intletra.ToString();
                 sqlcomand += " OR cli_nombre LIKE '" + letra + "%' ";
@@ -523,7 +523,7 @@ namespace ZalviVan
         /// </summary>
         public DataTable LeerPedidos(int idsucursal, int idruta, DateTime FechaInicio, DateTime FechaFin, string letra, bool limite, int inicio, int tamanio)
         {
-            bool usarmasqueriesa = false;
+            bool buscarInicio = false;
             int intletra = 0;
 
             try
@@ -533,7 +533,7 @@ namespace ZalviVan
 
                 if (firstChar.Contains("+") || lastChar.Contains("+"))
                 {
-                    usarmasqueriesa = true;
+                    buscarInicio = true;
 
                     letra = letra.Replace("+", string.Empty);
                 }
@@ -584,7 +584,7 @@ namespace ZalviVan
             sqlcomand += " AND pedp_fecha BETWEEN '" + FechaInicio.ToString("yyyy-MM-dd") + "' ";
             sqlcomand += " AND '" + FechaFin.ToString("yyyy-MM-dd") + " 23:59:59' ";
 
-            if (usarmasqueriesa)
+            if (buscarInicio)
             {
                 sqlcomand += " AND (pedp_id = " + intletra.ToString();
                 sqlcomand += " OR cli_nombre LIKE '" + letra + "%' ";
@@ -615,7 +615,7 @@ namespace ZalviVan
         /// </summary>
         public int LeerPedidosContarRegistros(int idsucursal, int idruta, DateTime FechaInicio, DateTime FechaFin, string letra, bool limite, int inicio, int tamanio)
         {
-            bool usarmasqueriesa = false;
+            bool buscarInicio = false;
             int intletra = 0;
 
             try
@@ -625,7 +625,7 @@ namespace ZalviVan
 
                 if (firstChar.Contains("+") || lastChar.Contains("+"))
                 {
-                    usarmasqueriesa = true;
+                    buscarInicio = true;
 
                     letra = letra.Replace("+", string.Empty);
                 }
@@ -659,7 +659,7 @@ namespace ZalviVan
             sqlcomand += " AND pedp_fecha BETWEEN '" + FechaInicio.ToString("yyyy-MM-dd") + "' ";
             sqlcomand += " AND '" + FechaFin.ToString("yyyy-MM-dd") + " 23:59:59' ";
 
-            if (usarmasqueriesa)
+            if (buscarInicio)
             {
                 sqlcomand += " AND (pedp_id = " + intletra.ToString();
                 sqlcomand += " OR cli_nombre LIKE '" + letra + "%' ";
