@@ -652,16 +652,16 @@ namespace ZalviVan
         /// </summary>
         public DataTable SiguienteCorteXNube(int idsucursal, int idterminal)
         {
-            string qy0 = ClassC.CondicionIf();
+            string ifnull = ClassC.CondicionIf();
             string nube = ClassAb.Cnube;
 
             StringBuilder cadena = new StringBuilder();
 
             cadena.AppendLine("SELECT * FROM ");
             cadena.AppendLine("(");
-            cadena.AppendFormat("SELECT {0}(MAX(corx_id), 0) + 1 AS corx_id, 0 AS col_x FROM cortesx WHERE corx_idsucursal = {1} AND corx_idterminal = {2}", qy0, idsucursal, idterminal).AppendLine();
+            cadena.AppendFormat("SELECT {0}(MAX(corx_id), 0) + 1 AS corx_id, 0 AS col_x FROM cortesx WHERE corx_idsucursal = {1} AND corx_idterminal = {2}", ifnull, idsucursal, idterminal).AppendLine();
             cadena.AppendLine("UNION ");
-            cadena.AppendFormat("SELECT {0}(ver_id, 0) AS tic_id, 1 AS col_x FROM versatile", qy0).AppendLine();
+            cadena.AppendFormat("SELECT {0}(ver_id, 0) AS tic_id, 1 AS col_x FROM versatile", ifnull).AppendLine();
             cadena.AppendLine(") AS V ");
             cadena.AppendLine("ORDER BY V.col_x ASC");
 
