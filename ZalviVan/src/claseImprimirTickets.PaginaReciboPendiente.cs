@@ -94,7 +94,7 @@ namespace ZalviVan
             int Folio = Convert.ToInt32(_dtRecibo.Rows[0]["ticp_id"]);
             // The "###,##0" format adds thousands separators and prints zero as "0". For example,
             // 1234 becomes "1,234".
-            string sfolto = Folio.ToString("###,##0");
+            string sFolioRecibo = Folio.ToString("###,##0");
             string nombreticket = _dtRecibo.Rows[0]["ticp_nombreticket"].ToString();
             int idcliente = Convert.ToInt32(_dtRecibo.Rows[0]["ticp_idcliente"]);
             string nombrecliente = _dtRecibo.Rows[0]["ticp_nombrecliente"].ToString();
@@ -111,7 +111,7 @@ namespace ZalviVan
             Folio = ClassTerLoc.Numero;
             // Builds the printed folio as terminal number, then terminal letter, then the grouped
             // sale id. For example, terminal 2, letter "A" and sale 1234 print as "2A1,234".
-            string sFolio = Folio.ToString() + ClassTerLoc.Letra + sfolto;
+            string sFolio = Folio.ToString() + ClassTerLoc.Letra + sFolioRecibo;
             //
 // variables que se usaran en el reporte
             float X = 0;
