@@ -61,7 +61,7 @@ namespace ZalviVan
         public clasePorPagar(int idcompra)
         {
             DataTable dtInfo = LeerCompras(idcompra);
-            if (ValidadDT(dtInfo) == true)
+            if (ValidarDT(dtInfo) == true)
             {
                 foreach (DataRow Fila in dtInfo.Rows)
                 {
@@ -1550,7 +1550,7 @@ namespace ZalviVan
 
         #region FUNCIONES PRIVADAS
 
-        private bool ValidadDT(DataTable dtInfo)
+        private bool ValidarDT(DataTable dtInfo)
         {
             bool validado = false;
             try
