@@ -15,7 +15,7 @@ namespace ZalviVan
         /// </summary>
         public string BodyDistribucionCorteX(DataTable dtCx, DataTable dtefectivo, DataTable dtdocumentos, bool imprimirhora, int padleftt)
         {
-            string rowSeperator = System.Environment.NewLine;
+            string rowSeparator = System.Environment.NewLine;
             decimal cantidad_p;
             decimal cantidad_d;
             decimal efectivo_corte;
@@ -125,19 +125,19 @@ namespace ZalviVan
                 }
             }
             textAux = string.Empty;
-            textAux = textAux + "CORTE X: " + corx_idp.ToString() + rowSeperator;
-            textAux = textAux + "INICIO : " + cajeroinicio + rowSeperator;
-            textAux = textAux + "FIN    : " + cajerofin + rowSeperator;
-            textAux = textAux + "INICIO : " + horainicio + rowSeperator;
-            textAux = textAux + "FIN    : " + horafin + rowSeperator + rowSeperator;
+            textAux = textAux + "CORTE X: " + corx_idp.ToString() + rowSeparator;
+            textAux = textAux + "INICIO : " + cajeroinicio + rowSeparator;
+            textAux = textAux + "FIN    : " + cajerofin + rowSeparator;
+            textAux = textAux + "INICIO : " + horainicio + rowSeparator;
+            textAux = textAux + "FIN    : " + horafin + rowSeparator + rowSeparator;
             if (ingresadoD > 0)
             {
-                textAux = textAux + "________________________________________" + rowSeperator;
-                textAux = textAux + "** EFECTIVO **" + rowSeperator;
-                textAux = textAux + "________________________________________" + rowSeperator + rowSeperator;
+                textAux = textAux + "________________________________________" + rowSeparator;
+                textAux = textAux + "** EFECTIVO **" + rowSeparator;
+                textAux = textAux + "________________________________________" + rowSeparator + rowSeparator;
                 if (piezas_peso > 0)
                 {
-                    textAux = textAux + "=== PESOS ===" + rowSeperator + rowSeperator;
+                    textAux = textAux + "=== PESOS ===" + rowSeparator + rowSeparator;
                     if (p_1000 > 0)
                     {
                         decimal subtotal = 1000 * p_1000;
@@ -146,135 +146,135 @@ namespace ZalviVan
                         // then right-aligned to 40. For example, "500 x " + "    3" + "
                         // 1,500.00" is 25 characters and gets 15 spaces in front. Longer text is
                         // not cut, so it would run past 40 columns.
-                        textAux = textAux + ("1,000 x " + p_1000.ToString().PadLeft(5) + subtotal.ToString("###,##0.00").PadLeft(14)).PadLeft(40) + rowSeperator;
+                        textAux = textAux + ("1,000 x " + p_1000.ToString().PadLeft(5) + subtotal.ToString("###,##0.00").PadLeft(14)).PadLeft(40) + rowSeparator;
                     }
                     if (p_500 > 0)
                     {
                         decimal subtotal = 500 * p_500;
                         cantidad_p += subtotal;
-                        textAux = textAux + ("500 x " + p_500.ToString().PadLeft(5) + subtotal.ToString("###,##0.00").PadLeft(14)).PadLeft(40) + rowSeperator;
+                        textAux = textAux + ("500 x " + p_500.ToString().PadLeft(5) + subtotal.ToString("###,##0.00").PadLeft(14)).PadLeft(40) + rowSeparator;
                     }
                     if (p_200 > 0)
                     {
                         decimal subtotal = 200 * p_200;
                         cantidad_p += subtotal;
-                        textAux = textAux + ("200 x " + p_200.ToString().PadLeft(5) + subtotal.ToString("###,##0.00").PadLeft(14)).PadLeft(40) + rowSeperator;
+                        textAux = textAux + ("200 x " + p_200.ToString().PadLeft(5) + subtotal.ToString("###,##0.00").PadLeft(14)).PadLeft(40) + rowSeparator;
                     }
                     if (p_100 > 0)
                     {
                         decimal subtotal = 100 * p_100;
                         cantidad_p += subtotal;
-                        textAux = textAux + ("100 x " + p_100.ToString().PadLeft(5) + subtotal.ToString("###,##0.00").PadLeft(14)).PadLeft(40) + rowSeperator;
+                        textAux = textAux + ("100 x " + p_100.ToString().PadLeft(5) + subtotal.ToString("###,##0.00").PadLeft(14)).PadLeft(40) + rowSeparator;
                     }
                     if (p_50 > 0)
                     {
                         decimal subtotal = 50 * p_50;
                         cantidad_p += subtotal;
-                        textAux = textAux + ("50 x " + p_50.ToString().PadLeft(5) + subtotal.ToString("###,##0.00").PadLeft(14)).PadLeft(40) + rowSeperator;
+                        textAux = textAux + ("50 x " + p_50.ToString().PadLeft(5) + subtotal.ToString("###,##0.00").PadLeft(14)).PadLeft(40) + rowSeparator;
                     }
                     if (p_20 > 0)
                     {
                         decimal subtotal = 20 * p_20;
                         cantidad_p += subtotal;
-                        textAux = textAux + ("20 x " + p_20.ToString().PadLeft(5) + subtotal.ToString("###,##0.00").PadLeft(14)).PadLeft(40) + rowSeperator;
+                        textAux = textAux + ("20 x " + p_20.ToString().PadLeft(5) + subtotal.ToString("###,##0.00").PadLeft(14)).PadLeft(40) + rowSeparator;
                     }
                     if (p_10 > 0)
                     {
                         decimal subtotal = 10 * p_10;
                         cantidad_p += subtotal;
-                        textAux = textAux + ("10 x " + p_10.ToString().PadLeft(5) + subtotal.ToString("###,##0.00").PadLeft(14)).PadLeft(40) + rowSeperator;
+                        textAux = textAux + ("10 x " + p_10.ToString().PadLeft(5) + subtotal.ToString("###,##0.00").PadLeft(14)).PadLeft(40) + rowSeparator;
                     }
                     if (morralla_p > 0)
                     {
                         cantidad_p += morralla_p;
-                        textAux = textAux + ("MORRALLA " + morralla_p.ToString().PadLeft(5) + morralla_p.ToString("###,##0.00").PadLeft(14)).PadLeft(40) + rowSeperator;
+                        textAux = textAux + ("MORRALLA " + morralla_p.ToString().PadLeft(5) + morralla_p.ToString("###,##0.00").PadLeft(14)).PadLeft(40) + rowSeparator;
                     }
-                    textAux = textAux + "_________________________".PadLeft(40) + rowSeperator;
+                    textAux = textAux + "_________________________".PadLeft(40) + rowSeparator;
                     // cantidad_p is the sum of the lines printed above, not a value read from the
                     // table.
-                    textAux = textAux + ("SUMA: " + cantidad_p.ToString("###,##0.00").PadLeft(14)).PadLeft(40) + rowSeperator + rowSeperator;
+                    textAux = textAux + ("SUMA: " + cantidad_p.ToString("###,##0.00").PadLeft(14)).PadLeft(40) + rowSeparator + rowSeparator;
                 }
                 if (piezas_dolar > 0)
                 {
-                    textAux = textAux + "=== DOLAR ===" + rowSeperator + rowSeperator;
+                    textAux = textAux + "=== DOLAR ===" + rowSeparator + rowSeparator;
                     if (d_100 > 0)
                     {
                         decimal subtotal = 100 * d_100;
                         cantidad_d += subtotal;
-                        textAux = textAux + ("100 x " + d_100.ToString().PadLeft(5) + subtotal.ToString("###,##0.00").PadLeft(14)).PadLeft(40) + rowSeperator;
+                        textAux = textAux + ("100 x " + d_100.ToString().PadLeft(5) + subtotal.ToString("###,##0.00").PadLeft(14)).PadLeft(40) + rowSeparator;
                     }
                     if (d_50 > 0)
                     {
                         decimal subtotal = 50 * d_50;
                         cantidad_d += subtotal;
-                        textAux = textAux + ("50 x " + d_50.ToString().PadLeft(5) + subtotal.ToString("###,##0.00").PadLeft(14)).PadLeft(40) + rowSeperator;
+                        textAux = textAux + ("50 x " + d_50.ToString().PadLeft(5) + subtotal.ToString("###,##0.00").PadLeft(14)).PadLeft(40) + rowSeparator;
                     }
                     if (d_20 > 0)
                     {
                         decimal subtotal = 20 * d_20;
                         cantidad_d += subtotal;
-                        textAux = textAux + ("20 x " + d_20.ToString().PadLeft(5) + subtotal.ToString("###,##0.00").PadLeft(14)).PadLeft(40) + rowSeperator;
+                        textAux = textAux + ("20 x " + d_20.ToString().PadLeft(5) + subtotal.ToString("###,##0.00").PadLeft(14)).PadLeft(40) + rowSeparator;
                     }
                     if (d_10 > 0)
                     {
                         decimal subtotal = 10 * d_10;
                         cantidad_d += subtotal;
-                        textAux = textAux + ("10 x " + d_10.ToString().PadLeft(5) + subtotal.ToString("###,##0.00").PadLeft(14)).PadLeft(40) + rowSeperator;
+                        textAux = textAux + ("10 x " + d_10.ToString().PadLeft(5) + subtotal.ToString("###,##0.00").PadLeft(14)).PadLeft(40) + rowSeparator;
                     }
                     if (d_5 > 0)
                     {
                         decimal subtotal = 5 * d_5;
                         cantidad_d += subtotal;
-                        textAux = textAux + ("5 x " + d_5.ToString().PadLeft(5) + subtotal.ToString("###,##0.00").PadLeft(14)).PadLeft(40) + rowSeperator;
+                        textAux = textAux + ("5 x " + d_5.ToString().PadLeft(5) + subtotal.ToString("###,##0.00").PadLeft(14)).PadLeft(40) + rowSeparator;
                     }
                     if (d_2 > 0)
                     {
                         decimal subtotal = 2 * d_2;
                         cantidad_d += subtotal;
-                        textAux = textAux + ("2 x " + d_2.ToString().PadLeft(5) + subtotal.ToString("###,##0.00").PadLeft(14)).PadLeft(40) + rowSeperator;
+                        textAux = textAux + ("2 x " + d_2.ToString().PadLeft(5) + subtotal.ToString("###,##0.00").PadLeft(14)).PadLeft(40) + rowSeparator;
                     }
                     if (d_1 > 0)
                     {
                         decimal subtotal = 1 * d_1;
                         cantidad_d += subtotal;
-                        textAux = textAux + ("1 x " + d_1.ToString().PadLeft(5) + subtotal.ToString("###,##0.00").PadLeft(14)).PadLeft(40) + rowSeperator;
+                        textAux = textAux + ("1 x " + d_1.ToString().PadLeft(5) + subtotal.ToString("###,##0.00").PadLeft(14)).PadLeft(40) + rowSeparator;
                     }
                     if (morralla_d > 0)
                     {
                         cantidad_d += morralla_d;
-                        textAux = textAux + ("MORRALLA " + morralla_d.ToString().PadLeft(5) + morralla_d.ToString("###,##0.00").PadLeft(14)).PadLeft(40) + rowSeperator;
+                        textAux = textAux + ("MORRALLA " + morralla_d.ToString().PadLeft(5) + morralla_d.ToString("###,##0.00").PadLeft(14)).PadLeft(40) + rowSeparator;
                     }
-                    textAux = textAux + "_________________________".PadLeft(40) + rowSeperator;
+                    textAux = textAux + "_________________________".PadLeft(40) + rowSeparator;
                     // The dollar sum is also shown converted to pesos at tipo_cambio and rounded
                     // to 2 decimals. For example, 150.00 USD at 17.50 prints "2,625.00 MN SUMA:"
                     // followed by 150.00.
-                    textAux = textAux + (Math.Round(cantidad_d * tipo_cambio, 2).ToString("###,##0.00") + " MN" + " SUMA: " + cantidad_d.ToString("###,##0.00").PadLeft(14)).PadLeft(40) + rowSeperator + rowSeperator;
+                    textAux = textAux + (Math.Round(cantidad_d * tipo_cambio, 2).ToString("###,##0.00") + " MN" + " SUMA: " + cantidad_d.ToString("###,##0.00").PadLeft(14)).PadLeft(40) + rowSeparator + rowSeparator;
                 }
-                textAux = textAux + "----------------------------------------" + rowSeperator;
-                textAux = textAux + ("EFECTIVO CORTE" + efectivo_corteD.ToString("###,##0.00").PadLeft(14) + " MN").PadLeft(padleftt) + rowSeperator;
-                textAux = textAux + ("INGRESADO" + ingresadoD.ToString("###,##0.00").PadLeft(14) + " MN").PadLeft(padleftt) + rowSeperator;
+                textAux = textAux + "----------------------------------------" + rowSeparator;
+                textAux = textAux + ("EFECTIVO CORTE" + efectivo_corteD.ToString("###,##0.00").PadLeft(14) + " MN").PadLeft(padleftt) + rowSeparator;
+                textAux = textAux + ("INGRESADO" + ingresadoD.ToString("###,##0.00").PadLeft(14) + " MN").PadLeft(padleftt) + rowSeparator;
                 // A difference line prints only when the stored difference is positive.
                 if (diferencia_m1D > 0)
                 {
                     // "SOBRA" appears only when the amount entered exceeds the cut amount. Equal
                     // amounts or a smaller entry print "FALTA".
                     string faltasobra = ingresadoD > efectivo_corteD ? "SOBRA" : "FALTA";
-                    textAux = textAux + (faltasobra + " " + diferencia_m1D.ToString("###,##0.00").PadLeft(14) + " MN").PadLeft(padleftt) + rowSeperator;
+                    textAux = textAux + (faltasobra + " " + diferencia_m1D.ToString("###,##0.00").PadLeft(14) + " MN").PadLeft(padleftt) + rowSeparator;
                     // The dollar difference is printed under the peso difference inside
                     // parentheses.
-                    textAux = textAux + ("         (" + diferencia_m2D.ToString("###,##0.00").PadLeft(14) + ")DL").PadLeft(padleftt) + rowSeperator;
+                    textAux = textAux + ("         (" + diferencia_m2D.ToString("###,##0.00").PadLeft(14) + ")DL").PadLeft(padleftt) + rowSeparator;
                 }
 
-                textAux = textAux + "----------------------------------------" + rowSeperator + rowSeperator;
+                textAux = textAux + "----------------------------------------" + rowSeparator + rowSeparator;
 
             }
             if (ingresado > 0)
             {
                 decimal docptmn = 0;
                 decimal docptdl = 0;
-                textAux = textAux + "________________________________________" + rowSeperator;
-                textAux = textAux + "** DOCUMENTOS **" + rowSeperator;
-                textAux = textAux + "________________________________________" + rowSeperator + rowSeperator;
+                textAux = textAux + "________________________________________" + rowSeparator;
+                textAux = textAux + "** DOCUMENTOS **" + rowSeparator;
+                textAux = textAux + "________________________________________" + rowSeparator + rowSeparator;
                 decimal docpmn = 0;
                 // The first pass only totals peso rows (moneda 1) to decide whether the peso
                 // header prints. The second pass prints the lines. Rows with a moneda other than 1
@@ -289,7 +289,7 @@ namespace ZalviVan
                 }
                 if (docpmn > 0)
                 {
-                    textAux = textAux + "=== PESOS ===" + rowSeperator + rowSeperator;
+                    textAux = textAux + "=== PESOS ===" + rowSeparator + rowSeparator;
                     foreach (DataRow row in dtdocumentos.Rows)//pesos
                     {
                         string forma = row["dis_forma"].ToString();
@@ -299,14 +299,14 @@ namespace ZalviVan
                         {
                             docptmn += cantidad;
 
-                            textAux = textAux + (forma + cantidad.ToString("###,##0.00").PadLeft(14)).PadLeft(padleftt) + rowSeperator;
+                            textAux = textAux + (forma + cantidad.ToString("###,##0.00").PadLeft(14)).PadLeft(padleftt) + rowSeparator;
                         }
 
                     }
-                    textAux = textAux + "_________________________".PadLeft(padleftt) + rowSeperator;
+                    textAux = textAux + "_________________________".PadLeft(padleftt) + rowSeparator;
                     // docptmn is accumulated in the printing pass. It matches docpmn because both
                     // passes use the same filter.
-                    textAux = textAux + ("SUMA: " + docptmn.ToString("###,##0.00").PadLeft(14)).PadLeft(padleftt) + rowSeperator + rowSeperator;
+                    textAux = textAux + ("SUMA: " + docptmn.ToString("###,##0.00").PadLeft(14)).PadLeft(padleftt) + rowSeparator + rowSeparator;
                 }
                 decimal docpdl = 0;
                 foreach (DataRow row in dtdocumentos.Rows)//DOLAr
@@ -320,7 +320,7 @@ namespace ZalviVan
                 // Same two-pass pattern for dollar rows (moneda 2).
                 if (docpdl > 0)
                 {
-                    textAux = textAux + "=== DOLAR ===" + rowSeperator + rowSeperator;
+                    textAux = textAux + "=== DOLAR ===" + rowSeparator + rowSeparator;
                     foreach (DataRow row in dtdocumentos.Rows)//DOLAr
                     {
                         string forma = row["dis_forma"].ToString();
@@ -333,29 +333,29 @@ namespace ZalviVan
                         {
                             docptdl += cantidad;
 
-                            textAux = textAux + (forma + cantidad.ToString("###,##0.00").PadLeft(14)).PadLeft(padleftt) + rowSeperator;
+                            textAux = textAux + (forma + cantidad.ToString("###,##0.00").PadLeft(14)).PadLeft(padleftt) + rowSeparator;
 
 
                         }
 
                     }
-                    textAux = textAux + "_________________________".PadLeft(padleftt) + rowSeperator;
+                    textAux = textAux + "_________________________".PadLeft(padleftt) + rowSeparator;
                     // The converted peso amount is rounded to 2 decimals before formatting.
-                    textAux = textAux + (Math.Round(docptdl * tipo_cambio, 2).ToString("###,##0.00") + " MN" + " SUMA: " + docptdl.ToString("###,##0.00").PadLeft(14)).PadLeft(padleftt) + rowSeperator + rowSeperator;
+                    textAux = textAux + (Math.Round(docptdl * tipo_cambio, 2).ToString("###,##0.00") + " MN" + " SUMA: " + docptdl.ToString("###,##0.00").PadLeft(14)).PadLeft(padleftt) + rowSeparator + rowSeparator;
                 }
 
-                textAux = textAux + "----------------------------------------" + rowSeperator;
-                textAux = textAux + ("OTROS CORTE" + efectivo_corte.ToString("###,##0.00").PadLeft(14) + " MN").PadLeft(padleftt) + rowSeperator;
-                textAux = textAux + ("INGRESADO" + ingresado.ToString("###,##0.00").PadLeft(14) + " MN").PadLeft(padleftt) + rowSeperator;
+                textAux = textAux + "----------------------------------------" + rowSeparator;
+                textAux = textAux + ("OTROS CORTE" + efectivo_corte.ToString("###,##0.00").PadLeft(14) + " MN").PadLeft(padleftt) + rowSeparator;
+                textAux = textAux + ("INGRESADO" + ingresado.ToString("###,##0.00").PadLeft(14) + " MN").PadLeft(padleftt) + rowSeparator;
                 if (diferencia_m1 > 0)
                 {
                     // Same rule as for cash: "FALTA" also covers equal amounts.
                     string faltasobra = ingresado > efectivo_corte ? "SOBRA" : "FALTA";
-                    textAux = textAux + (faltasobra + " " + diferencia_m1.ToString("###,##0.00").PadLeft(14) + " MN").PadLeft(padleftt) + rowSeperator;
-                    textAux = textAux + ("         (" + diferencia_m2.ToString("###,##0.00").PadLeft(14) + ")DL").PadLeft(padleftt) + rowSeperator;
+                    textAux = textAux + (faltasobra + " " + diferencia_m1.ToString("###,##0.00").PadLeft(14) + " MN").PadLeft(padleftt) + rowSeparator;
+                    textAux = textAux + ("         (" + diferencia_m2.ToString("###,##0.00").PadLeft(14) + ")DL").PadLeft(padleftt) + rowSeparator;
                 }
 
-                textAux = textAux + "----------------------------------------" + rowSeperator;
+                textAux = textAux + "----------------------------------------" + rowSeparator;
 
             }
 
