@@ -338,23 +338,23 @@ namespace ZalviVan
         //*************************************************************************
         public int LeerReciboIdFormaRecibidaMayor(int idsucursal, int idterminal, int idrecibo, int idsuco, int idtero)
         {
-            int idFormaRecivida = 0;
+            int idFormaRecibida = 0;
 
             if (claseTemporal.FacturaGlobalVersatilActivar)
             {
-                idFormaRecivida = LeerIdCantRecibidaMayorFgv(idsucursal, idterminal, idrecibo);
+                idFormaRecibida = LeerIdCantRecibidaMayorFgv(idsucursal, idterminal, idrecibo);
             }
             else if (idsuco == idsucursal && idtero == idterminal)
             {
                 // Every branch assigns the result, so the value returned always comes from one of
                 // the three readers.
-                idFormaRecivida = LeerIdCantRecibidaMayor(idsucursal, idterminal, idrecibo, ClassAb.Clocal);
+                idFormaRecibida = LeerIdCantRecibidaMayor(idsucursal, idterminal, idrecibo, ClassAb.Clocal);
             }
             else
             {
-                idFormaRecivida = LeerIdCantRecibidaMayor(idsucursal, idterminal, idrecibo, ClassAb.Cnube);
+                idFormaRecibida = LeerIdCantRecibidaMayor(idsucursal, idterminal, idrecibo, ClassAb.Cnube);
             }
-            return idFormaRecivida;
+            return idFormaRecibida;
         }
         //*************************************************************************
 
