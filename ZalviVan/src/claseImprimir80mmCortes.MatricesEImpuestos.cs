@@ -404,8 +404,8 @@ namespace ZalviVan
                         // level-2 classification. Example: 500 − 50 − 20 = 430. Each row makes two
                         // more reads, so large cuts cost two extra queries per row.
                         decimal Cancelado = GetCancelRecCla2(idsucursal, idterminal, idcorte, IdFiltro2, tipocorte, nube);
-                        decimal DevuelOfre = GetDevArtCla2(idsucursal, idterminal, idcorte, IdFiltro2, tipocorte, nube);
-                        decimal ImporteNeto = Importe - Cancelado - DevuelOfre;
+                        decimal Devuelto = GetDevArtCla2(idsucursal, idterminal, idcorte, IdFiltro2, tipocorte, nube);
+                        decimal ImporteNeto = Importe - Cancelado - Devuelto;
                         string ImpNeto = ImporteNeto.ToString("###,##0.00").PadLeft(14);
 
                         // The name is cut to 20 characters and the amount padded to 14, giving 34
