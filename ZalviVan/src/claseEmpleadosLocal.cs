@@ -835,13 +835,13 @@ namespace ZalviVan
 
 
             //Reemplazar valores
-            string WhereIdeempl = string.Format(MyPostCommand, EscaparSql(direccion), EscaparSql(razonsocial),
+            string sql = string.Format(MyPostCommand, EscaparSql(direccion), EscaparSql(razonsocial),
                EscaparSql(rfc), EscaparSql(licencia), idcatfigura, EscaparSql(catfiguraclave), EscaparSql(calle), EscaparSql(numext),
                EscaparSql(numint), EscaparSql(colonia), EscaparSql(coloniaclave), EscaparSql(estado), EscaparSql(estadoclave), EscaparSql(municipio),
                EscaparSql(municipioclave), EscaparSql(localidad), EscaparSql(localidadclave), EscaparSql(pais), EscaparSql(paisclave), EscaparSql(cp), EscaparSql(referencia), iddireccion);
 
 
-            return WhereIdeempl;
+            return sql;
         }
 
         public string DeleteDirecciones(int idempleado)
