@@ -933,9 +933,9 @@ namespace ZalviVan
                 decimal cantidad = Math.Abs(Convert.ToDecimal(dr["esdd_cantidad"]));
                 decimal importend = Convert.ToDecimal(dr["esdd_importem1"]);
                 string articulo = dr["esdd_articulo"].ToString();
-                string ctvsarimp = cantidad.ToString() + " = " + importend.ToString("###,##0.00");
+                string renglonimporte = cantidad.ToString() + " = " + importend.ToString("###,##0.00");
                 ticketbody = ticketbody + articulo + nl;
-                ticketbody = ticketbody + ctvsarimp + nl;
+                ticketbody = ticketbody + renglonimporte + nl;
             }
             ticketbody = ticketbody + "----------------" + nl;
             string importeend = importe.ToString("###,##0.00").PadLeft(12);
