@@ -258,12 +258,12 @@ namespace ZalviVan
                                     porciento = Convert.ToDecimal(dtpromotmp.Rows[0]["artpd_porciento"], mexico);
                                     if (x2 > 0)
                                     {
-                                        decimal precionfinal = 0;
+                                        decimal preciofinal = 0;
                                         aplicarmargenordescuento = 1;
                                         // The discounted part keeps the current line id. Its
                                         // quantity becomes x2, and the discount flag makes the
                                         // promotion percent apply.
-                                        UpdateCTicketDet(idtempi, x2, precionfinal, porciento, promoi, aplicarmargenordescuento);
+                                        UpdateCTicketDet(idtempi, x2, preciofinal, porciento, promoi, aplicarmargenordescuento);
                                         // The line's tax list is read back after the update and
                                         // passed to the promotion recalculation of the line.
                                         string impuestolistaultimo = LeerCTicketDetImpuestoLista(idtempi);
@@ -313,7 +313,7 @@ namespace ZalviVan
                                                 codigoingresado,
                                                 descripcion,
                                                 cantidadi,
-                                                precionfinal,
+                                                preciofinal,
                                                 idarticulo,
                                                 precio,
                                                 umvimp1,
