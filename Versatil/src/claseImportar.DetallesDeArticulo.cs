@@ -15,7 +15,7 @@ namespace Versatil
             // an empty string. Each row's text is appended by +=, so the cost grows with the
             // square of the row count.
             ZalviVan.claseSucursalesaLocal classloc = new ZalviVan.claseSucursalesaLocal();
-            string lala = string.Empty;
+            string sql = string.Empty;
             foreach (DataRow vFila in dtPrecios.Rows)
             {
                 // Numeric columns go through Convert and throw on DBNull or non-numeric text.
@@ -52,15 +52,15 @@ namespace Versatil
                 string spre_factor2 = vFila["spre_factor2"].ToString();
                 string spre_factor3 = vFila["spre_factor3"].ToString();
                 string spre_factor4 = vFila["spre_factor4"].ToString();
-                lala += classloc.InsertPrecioArticulosStr(spre_idarticulo, spre_idsucursal, spre_idhorario, spre_idhorarioespecial, spre_activoventa, spre_tipocambio, spre_costopresentacion, spre_costounidad, spre_costopresentacionm1, spre_costounidadm1, spre_margen, spre_precio, spre_preciom1, spre_descuento, spre_precionuevo, spre_precionuevom1, spre_entradas, spre_salidas, spre_ultimaventa, spre_ultimacompra, spre_idcliente, spre_idproveedor, spre_venderenm2, spre_porcientoespecial, spre_factor1, spre_factor2, spre_factor3, spre_factor4);
+                sql += classloc.InsertPrecioArticulosStr(spre_idarticulo, spre_idsucursal, spre_idhorario, spre_idhorarioespecial, spre_activoventa, spre_tipocambio, spre_costopresentacion, spre_costounidad, spre_costopresentacionm1, spre_costounidadm1, spre_margen, spre_precio, spre_preciom1, spre_descuento, spre_precionuevo, spre_precionuevom1, spre_entradas, spre_salidas, spre_ultimaventa, spre_ultimacompra, spre_idcliente, spre_idproveedor, spre_venderenm2, spre_porcientoespecial, spre_factor1, spre_factor2, spre_factor3, spre_factor4);
             }
-            return lala;
+            return sql;
         }
 
         string IngresarComisiones(DataTable dtComisiones)
         {
             ZalviVan.claseArticulosComisionesLocal classloc = new ZalviVan.claseArticulosComisionesLocal();
-            string lala = string.Empty;
+            string sql = string.Empty;
             foreach (DataRow vFila in dtComisiones.Rows)
             {
                 // Each commission row becomes one insert, in table order. The commission amount is
@@ -69,15 +69,15 @@ namespace Versatil
                 int artc_idsucursal = Convert.ToInt32(vFila["artc_idsucursal"]);
                 string artc_comision = vFila["artc_comision"].ToString();
                 int artc_idtipo = Convert.ToInt32(vFila["artc_idtipo"]);
-                lala += classloc.InsertComiStr(artc_idarticulo, artc_idsucursal, artc_comision, artc_idtipo);
+                sql += classloc.InsertComiStr(artc_idarticulo, artc_idsucursal, artc_comision, artc_idtipo);
             }
-            return lala;
+            return sql;
         }
 
         string IngresarArticuloImagenes(DataTable dtImagenes)
         {
             ZalviVan.claseArticulosImagenesLocal classloc = new ZalviVan.claseArticulosImagenesLocal();
-            string lala = string.Empty;
+            string sql = string.Empty;
             foreach (DataRow vFila in dtImagenes.Rows)
             {
                 int art_id = Convert.ToInt32(vFila["art_id"]);
@@ -87,15 +87,15 @@ namespace Versatil
                 byte[] artf_foto2 = ClassAb.ColumnToByteArray(vFila, "art_foto2");
                 byte[] artf_foto3 = ClassAb.ColumnToByteArray(vFila, "art_foto3");
                 byte[] artf_foto4 = ClassAb.ColumnToByteArray(vFila, "art_foto4");
-                lala += classloc.InsertArticuloStr(art_id, artf_foto, artf_foto2, artf_foto3, artf_foto4);
+                sql += classloc.InsertArticuloStr(art_id, artf_foto, artf_foto2, artf_foto3, artf_foto4);
             }
-            return lala;
+            return sql;
         }
 
         string IngresarArticuloTouch(DataTable dtArtTouch)
         {
             ZalviVan.claseArticulosTouchLocal classloc = new ZalviVan.claseArticulosTouchLocal();
-            string lala = string.Empty;
+            string sql = string.Empty;
             foreach (DataRow vFila in dtArtTouch.Rows)
             {
                 int artt_id = Convert.ToInt32(vFila["artt_id"]);
@@ -118,9 +118,9 @@ namespace Versatil
                 int artt_posicion = Convert.ToInt32(vFila["artt_posicion"]);
                 int artt_posicioncla2 = Convert.ToInt32(vFila["artt_posicioncla2"]);
                 int artt_status = Convert.ToInt32(vFila["artt_status"]);
-                lala += classloc.InsertArticuloStr(artt_id, artt_idcla1, artt_idcla2, artt_idcla3, artt_favorito, artt_nombrecorto, artt_a, artt_r, artt_g, artt_b, artt_bold, artt_white, artt_vernombre, artt_imagen, artt_imagenstretch, artt_posicion, artt_posicioncla2, artt_status);
+                sql += classloc.InsertArticuloStr(artt_id, artt_idcla1, artt_idcla2, artt_idcla3, artt_favorito, artt_nombrecorto, artt_a, artt_r, artt_g, artt_b, artt_bold, artt_white, artt_vernombre, artt_imagen, artt_imagenstretch, artt_posicion, artt_posicioncla2, artt_status);
             }
-            return lala;
+            return sql;
         }
 
         /// <summary>
@@ -131,43 +131,43 @@ namespace Versatil
         string IngresarArticuloCombo(DataTable dtArtCombo)
         {
             ZalviVan.claseArticulosCombosLocal classloc = new ZalviVan.claseArticulosCombosLocal();
-            string lala = string.Empty;
+            string sql = string.Empty;
             foreach (DataRow vFila in dtArtCombo.Rows)
             {
                 int com_idartpadre = Convert.ToInt32(vFila["com_idartpadre"]);
                 int com_idarticulo = Convert.ToInt32(vFila["com_idarticulo"]);
                 string com_cantidad = vFila["com_cantidad"].ToString();
-                lala += classloc.InsertCombo(com_idartpadre, com_idarticulo, com_cantidad);
+                sql += classloc.InsertCombo(com_idartpadre, com_idarticulo, com_cantidad);
             }
-            return lala;
+            return sql;
         }
 
         string IngresarArticuloComboGrupo(DataTable dtArtCombo)
         {
             ZalviVan.claseArticulosCombosLocal classloc = new ZalviVan.claseArticulosCombosLocal();
-            string lala = string.Empty;
+            string sql = string.Empty;
             foreach (DataRow vFila in dtArtCombo.Rows)
             {
                 int com_idartpadre = Convert.ToInt32(vFila["com_idartpadre"]);
                 int com_idarticulo = Convert.ToInt32(vFila["com_idarticulo"]);
                 string com_cantidad = vFila["com_cantidad"].ToString();
-                lala += classloc.InsertComboGrupo(com_idartpadre, com_idarticulo, com_cantidad);
+                sql += classloc.InsertComboGrupo(com_idartpadre, com_idarticulo, com_cantidad);
             }
-            return lala;
+            return sql;
         }
 
         string IngresarArticuloComboReceta(DataTable dtArtCombo)
         {
             ZalviVan.claseArticulosCombosLocal classloc = new ZalviVan.claseArticulosCombosLocal();
-            string lala = string.Empty;
+            string sql = string.Empty;
             foreach (DataRow vFila in dtArtCombo.Rows)
             {
                 int com_idartpadre = Convert.ToInt32(vFila["com_idartpadre"]);
                 int com_idarticulo = Convert.ToInt32(vFila["com_idarticulo"]);
                 string com_cantidad = vFila["com_cantidad"].ToString();
-                lala += classloc.InsertComboReceta(com_idartpadre, com_idarticulo, com_cantidad);
+                sql += classloc.InsertComboReceta(com_idartpadre, com_idarticulo, com_cantidad);
             }
-            return lala;
+            return sql;
         }
 
         /// <summary>
@@ -177,7 +177,7 @@ namespace Versatil
         string ArticulosProveedores(DataTable dtArtProv)
         {
             ZalviVan.claseArticulosProveedoresLocal classloc = new ZalviVan.claseArticulosProveedoresLocal();
-            string lala = string.Empty;
+            string sql = string.Empty;
             foreach (DataRow vFila in dtArtProv.Rows)
             {
                 int artp_idarticulo = Convert.ToInt32(vFila["artp_idarticulo"]);
@@ -193,15 +193,15 @@ namespace Versatil
                 string artp_costounidad = vFila["artp_costounidad"].ToString();
                 DateTime artp_ultimacompra = Convert.ToDateTime(vFila["artp_ultimacompra"]);
                 int artp_seleccionado = Convert.ToInt32(vFila["artp_seleccionado"]);
-                lala += classloc.InsertArticulosProveedoresStr(artp_idarticulo, artp_idproveedor, artp_codigo, artp_nombre, artp_idpresentacioncompra, artp_factor, artp_idum, artp_idmoneda, artp_tipocambio, artp_costopresentacion, artp_costounidad, artp_ultimacompra, artp_seleccionado);
+                sql += classloc.InsertArticulosProveedoresStr(artp_idarticulo, artp_idproveedor, artp_codigo, artp_nombre, artp_idpresentacioncompra, artp_factor, artp_idum, artp_idmoneda, artp_tipocambio, artp_costopresentacion, artp_costounidad, artp_ultimacompra, artp_seleccionado);
             }
-            return lala;
+            return sql;
         }
 
         string ArticulosVariantes(DataTable dtArtVar)
         {
             ZalviVan.claseArticulosVariantesaLocal classloc = new ZalviVan.claseArticulosVariantesaLocal();
-            string lala = string.Empty;
+            string sql = string.Empty;
             foreach (DataRow vFila in dtArtVar.Rows)
             {
                 int artv_id = Convert.ToInt32(vFila["artv_id"]);
@@ -227,9 +227,9 @@ namespace Versatil
                 int artv_imagenstretch = Convert.ToInt32(vFila["artv_imagenstretch"]);
                 int artv_posicioncla = Convert.ToInt32(vFila["artv_posicioncla"]);
                 int artv_status = Convert.ToInt32(vFila["artv_status"]);
-                lala += classloc.InsertVarianteStr(artv_id, artv_idarticulopater, artv_idarticuloinv, artv_idarticuloimpuestos, artv_idcla, artv_nombre, artv_cantidad, artv_precioneto, artv_activa, artv_nombrecorto, artv_a, artv_r, artv_g, artv_b, artv_bold, artv_white, artv_vernombre, artv_imagen, artv_imagenstretch, artv_posicioncla, artv_status);
+                sql += classloc.InsertVarianteStr(artv_id, artv_idarticulopater, artv_idarticuloinv, artv_idarticuloimpuestos, artv_idcla, artv_nombre, artv_cantidad, artv_precioneto, artv_activa, artv_nombrecorto, artv_a, artv_r, artv_g, artv_b, artv_bold, artv_white, artv_vernombre, artv_imagen, artv_imagenstretch, artv_posicioncla, artv_status);
             }
-            return lala;
+            return sql;
         }
 
         /// <summary>
@@ -239,7 +239,7 @@ namespace Versatil
         string ArticulosVariantesConSin(DataTable dtArtVar)
         {
             ZalviVan.claseArticulosVariantesConSinLocal classloc = new ZalviVan.claseArticulosVariantesConSinLocal();
-            string lala = string.Empty;
+            string sql = string.Empty;
             foreach (DataRow vFila in dtArtVar.Rows)
             {
                 int artvc_id = Convert.ToInt32(vFila["artvc_id"]);
@@ -266,32 +266,32 @@ namespace Versatil
                 int artvc_imagenstretch = Convert.ToInt32(vFila["artvc_imagenstretch"]);
                 int artvc_posicioncla = Convert.ToInt32(vFila["artvc_posicioncla"]);
                 int artvc_status = Convert.ToInt32(vFila["artvc_status"]);
-                lala += classloc.InsertVarianteStr(artvc_id, artvc_idarticulopater, artvc_idarticuloinv, artvc_idarticuloimpuestos, artvc_idcla, artvc_nombre, artvc_cantidad, artvc_precioneto, artvc_con, artvc_sin, artvc_general, artvc_activa, artvc_nombrecorto, artvc_a, artvc_r, artvc_g, artvc_b, artvc_bold, artvc_white, artvc_vernombre, artvc_imagen, artvc_imagenstretch, artvc_posicioncla, artvc_status);
+                sql += classloc.InsertVarianteStr(artvc_id, artvc_idarticulopater, artvc_idarticuloinv, artvc_idarticuloimpuestos, artvc_idcla, artvc_nombre, artvc_cantidad, artvc_precioneto, artvc_con, artvc_sin, artvc_general, artvc_activa, artvc_nombrecorto, artvc_a, artvc_r, artvc_g, artvc_b, artvc_bold, artvc_white, artvc_vernombre, artvc_imagen, artvc_imagenstretch, artvc_posicioncla, artvc_status);
             }
-            return lala;
+            return sql;
         }
         string ArticulosVariantesExtras(DataTable dt)
         {
             // The whole table is turned into script in a single call, and AppendLine adds one line
             // break after it. An empty table still gives at least that line break.
             ZalviVan.claseArticulosVariantesDinamicasExtras classAb = new ZalviVan.claseArticulosVariantesDinamicasExtras();
-            StringBuilder lala = new StringBuilder();
-            lala.AppendLine(classAb.InsertVariante(dt));
-            return lala.ToString();
+            StringBuilder sql = new StringBuilder();
+            sql.AppendLine(classAb.InsertVariante(dt));
+            return sql.ToString();
         }
 
         string ArticulosVariantesExtrasPrecios(DataTable dt)
         {
             ZalviVan.claseArticulosVariantesDinamicasExtras classAb = new ZalviVan.claseArticulosVariantesDinamicasExtras();
-            StringBuilder lala = new StringBuilder();
-            lala.AppendLine(classAb.InsertVariantePrecio(dt));
-            return lala.ToString();
+            StringBuilder sql = new StringBuilder();
+            sql.AppendLine(classAb.InsertVariantePrecio(dt));
+            return sql.ToString();
         }
 
         string ArticulosExistencias(DataTable dtArtExi)
         {
             ZalviVan.claseAlmacenesaLocal classloc = new ZalviVan.claseAlmacenesaLocal();
-            string lala = string.Empty;
+            string sql = string.Empty;
             foreach (DataRow vFila in dtArtExi.Rows)
             {
                 int exi_idarticulo = Convert.ToInt32(vFila["exi_idarticulo"]);
@@ -318,15 +318,15 @@ namespace Versatil
                 decimal exi_invinicialchecksum = 0;
                 // This date text is a fixed value passed through as is. It is not parsed here.
                 string exi_invinicialfecha = "0000_0000";
-                lala += classloc.InsertAlmacenExistenciaStr(exi_idarticulo, exi_idalmacen, exi_existencia, exi_existencia2, exi_minimo, exi_maximo, exi_entradas, exi_salidas, exi_ultimaventa, exi_ultimacompra, exi_numerodeinventario, exi_ubicacion, exi_invinicialactivar, exi_invinicialcantidad, exi_invinicialcosto, exi_invinicialcmup, exi_invinicialchecksum, exi_invinicialfecha);
+                sql += classloc.InsertAlmacenExistenciaStr(exi_idarticulo, exi_idalmacen, exi_existencia, exi_existencia2, exi_minimo, exi_maximo, exi_entradas, exi_salidas, exi_ultimaventa, exi_ultimacompra, exi_numerodeinventario, exi_ubicacion, exi_invinicialactivar, exi_invinicialcantidad, exi_invinicialcosto, exi_invinicialcmup, exi_invinicialchecksum, exi_invinicialfecha);
             }
-            return lala;
+            return sql;
         }
 
         string ArticulosTallas(DataTable dt)
         {
             ZalviVan.claseArtTallas classAb = new ZalviVan.claseArtTallas();
-            StringBuilder lala = new StringBuilder();
+            StringBuilder sql = new StringBuilder();
             // Each size row adds its script plus a line break. The size id is kept as text, not
             // converted to a number.
             foreach (System.Data.DataRow vFila in dt.Rows)
@@ -340,14 +340,14 @@ namespace Versatil
                 string name_key = vFila["at_codigoclave"].ToString();
                 string name = vFila["at_nombre"].ToString();
                 int active = Convert.ToInt32(vFila["at_status"]);
-                lala.AppendLine(classAb.InsertTallas(id, idarticulo, idsizecat, idcolorcat, idmaterialcat, id_text, name_key, name, active));
+                sql.AppendLine(classAb.InsertTallas(id, idarticulo, idsizecat, idcolorcat, idmaterialcat, id_text, name_key, name, active));
             }
-            return lala.ToString();
+            return sql.ToString();
         }
         string ArticulosUbicaciones(DataTable dt)
         {
             ZalviVan.claseArtUbicaciones classUbi = new ZalviVan.claseArtUbicaciones();
-            StringBuilder lala = new StringBuilder();
+            StringBuilder sql = new StringBuilder();
             // One line per location row. The location id stays as text, and the article and
             // warehouse ids must be numeric.
             foreach (System.Data.DataRow vFila in dt.Rows)
@@ -356,14 +356,14 @@ namespace Versatil
                 int idalmacen = Convert.ToInt32(vFila["au_idalmacen"]);
                 string idubicacion = vFila["au_idubicacion"].ToString();
                 string ubicacion = vFila["au_ubicacion"].ToString();
-                lala.AppendLine(classUbi.InsertUbicacion(idarticulo, idalmacen, idubicacion, ubicacion));
+                sql.AppendLine(classUbi.InsertUbicacion(idarticulo, idalmacen, idubicacion, ubicacion));
             }
-            return lala.ToString();
+            return sql.ToString();
         }
 
         string ArticulosCampos()
         {
-            string qq = string.Empty;
+            string sql = string.Empty;
             ZalviVan.claseArticulosCampos classArt = new ZalviVan.claseArticulosCampos();
             ZalviVan.claseArticulosCamposLocal classLocal = new ZalviVan.claseArticulosCamposLocal();
 
@@ -376,7 +376,7 @@ namespace Versatil
                 // The delete goes in only when the source has rows. An empty or failed read leaves
                 // the local visible-field settings as they are, instead of wiping them with
                 // nothing to replace them.
-                qq += classLocal.DeleteCamposStr();
+                sql += classLocal.DeleteCamposStr();
                 foreach (System.Data.DataRow vFila in dtArt1.Rows)
                 {
                     int art_id = Convert.ToInt32(vFila["art_id"]);
@@ -390,15 +390,15 @@ namespace Versatil
                     int art_costovisible = Convert.ToInt32(vFila["art_costovisible"]);
                     int art_monedavisible = Convert.ToInt32(vFila["art_monedavisible"]);
                     int art_margenvisible = Convert.ToInt32(vFila["art_margenvisible"]);
-                    qq += classLocal.InsertCamposStr(art_id, art_codigovisible, art_codigoalternovisible, art_codigoalternonombre, art_marcavisible, art_nombrevisible, art_preciovisible, art_unidadvisible, art_costovisible, art_monedavisible, art_margenvisible);
+                    sql += classLocal.InsertCamposStr(art_id, art_codigovisible, art_codigoalternovisible, art_codigoalternonombre, art_marcavisible, art_nombrevisible, art_preciovisible, art_unidadvisible, art_costovisible, art_monedavisible, art_margenvisible);
                 }
             }
-            return qq;
+            return sql;
         }
 
         string ArticulosFiltrosEspeciales()
         {
-            string qq = string.Empty;
+            string sql = string.Empty;
             ZalviVan.claseArticulosFiltrosEspeciales classArt = new ZalviVan.claseArticulosFiltrosEspeciales();
             ZalviVan.claseArticulosFiltrosEspecialesLocal classLocal = new ZalviVan.claseArticulosFiltrosEspecialesLocal();
             // Only filters after the last imported marker are read, so an unchanged catalog gives
@@ -438,10 +438,10 @@ namespace Versatil
                         }
                     }
                     // A filter without detail rows keeps its header and an empty detail set.
-                    qq += tt;
+                    sql += tt;
                 }
             }
-            return qq;
+            return sql;
         }
 
         /// <summary>
