@@ -393,27 +393,27 @@ namespace Versatil
             }
             // The variable name includes the branch and terminal ids, for example "@cla1conses2t5"
             // for branch 2, terminal 5. The stored-procedure name below follows the same pattern.
-            string sucxxx = "@cla1conses" + ClassO.IdSucursal.ToString() + "t" + ClassO.IdTerminal.ToString();
+            string consecutivo = "@cla1conses" + ClassO.IdSucursal.ToString() + "t" + ClassO.IdTerminal.ToString();
             string sql = string.Empty;
-            sql += ClassC.VariableDeclarar(sucxxx, "BIGINT");
+            sql += ClassC.VariableDeclarar(consecutivo, "BIGINT");
             // The consecutive is taken before the delete, and again before each price-scale
             // delete, so every statement in the batch gets its own consecutive value.
-            sql += ClassCla1.SiguienteConsecutivoStr(sucxxx);
-            sql += ClassCla1.DeleteCla1(sucxxx, id);
+            sql += ClassCla1.SiguienteConsecutivoStr(consecutivo);
+            sql += ClassCla1.DeleteCla1(consecutivo, id);
 
             // Each price scale linked to the family is removed in the same batch as the family
             // itself.
             foreach (DataRow row in dt0.Rows)
             {
                 int idescala = Convert.ToInt32(row["escf_idescala"]);
-                sql += ClassEscPre.SiguienteConsecutivoCla1Str(sucxxx);
-                sql += ClassEscPre.DeleteEscalaDeCla1Str(idescala, id, sucxxx);
+                sql += ClassEscPre.SiguienteConsecutivoCla1Str(consecutivo);
+                sql += ClassEscPre.DeleteEscalaDeCla1Str(idescala, id, consecutivo);
             }
 
-            string xxx = "delcla1s" + ClassO.IdSucursal.ToString() + "t" + ClassO.IdTerminal.ToString();
+            string sp = "delcla1s" + ClassO.IdSucursal.ToString() + "t" + ClassO.IdTerminal.ToString();
             // The grid row is removed only after the batch call succeeds. If the call fails, the
             // list is left unchanged.
-            isvalido = ClassC.LlamarSp(xxx, sql, "nube");
+            isvalido = ClassC.LlamarSp(sp, sql, "nube");
             if (!isvalido)
             {
                 return;
@@ -445,25 +445,25 @@ namespace Versatil
             bool activo = Convert.ToBoolean(dgvFiltro1.Rows[fila].Cells["dgvcActivoInt"].Value);
             // The batch is built like the one in BorrarCla1: a per-terminal variable is declared,
             // a consecutive is taken, then the update is added.
-            string sucxxx = "@cla1conses" + ClassO.IdSucursal.ToString() + "t" + ClassO.IdTerminal.ToString();
+            string consecutivo = "@cla1conses" + ClassO.IdSucursal.ToString() + "t" + ClassO.IdTerminal.ToString();
             string sql = string.Empty;
-            sql += ClassC.VariableDeclarar(sucxxx, "BIGINT");
-            sql += ClassCla1.SiguienteConsecutivoStr(sucxxx);
+            sql += ClassC.VariableDeclarar(consecutivo, "BIGINT");
+            sql += ClassCla1.SiguienteConsecutivoStr(consecutivo);
             if (activo)
             {
                 dgvFiltro1.Rows[fila].Cells["dgvcActivo"].Value = _imgblanco;
                 dgvFiltro1.Rows[fila].Cells["dgvcActivoInt"].Value = 0;
-                sql += ClassCla1.UpdateCla1Activar(sucxxx, id, 0);
+                sql += ClassCla1.UpdateCla1Activar(consecutivo, id, 0);
             }
             else
             {
                 dgvFiltro1.Rows[fila].Cells["dgvcActivo"].Value = _imgmarca;
                 dgvFiltro1.Rows[fila].Cells["dgvcActivoInt"].Value = 1;
-                sql += ClassCla1.UpdateCla1Activar(sucxxx, id, 1);
+                sql += ClassCla1.UpdateCla1Activar(consecutivo, id, 1);
             }
 
-            string xxx = "actcla1s" + ClassO.IdSucursal.ToString() + "t" + ClassO.IdTerminal.ToString();
-            bool isvalido = ClassC.LlamarSp(xxx, sql, "nube");
+            string sp = "actcla1s" + ClassO.IdSucursal.ToString() + "t" + ClassO.IdTerminal.ToString();
+            bool isvalido = ClassC.LlamarSp(sp, sql, "nube");
             if (!isvalido)
             {
                 return;
