@@ -328,7 +328,7 @@ namespace Versatil
             string su = ClassL.LeerUltimaImportacion();
             DataTable dt = ClassN.LeerModoProtegido(su);
             bool result = ClassAb.DatatableWhithRows(dt);
-            bool e0 = result;
+            bool tieneImpuestos = result;
             if (result)
             {
                 foreach (DataRow row in dt.Rows)
@@ -369,8 +369,8 @@ namespace Versatil
                     cmnd += ClassL.InsertCla2(col, fil, idf1, nom, cve, cvt, crr, cnc, cr1, cr2, cr3, cr4, vta, vtw, vts, img, ims, pos, aev, gre, idio, idmu, idpc, idp2, idp3, idp4, idr, sta);
 
                     DataTable dtch = ClassI.LeerCla2Impuestos(fil);
-                    e0 = ClassAb.DatatableWhithRows(dtch);
-                    if (e0)
+                    tieneImpuestos = ClassAb.DatatableWhithRows(dtch);
+                    if (tieneImpuestos)
                     {
                         // Existing tax links of the group are removed before the central set is
                         // inserted, so the local links end up matching the central ones exactly.
@@ -386,7 +386,7 @@ namespace Versatil
                     // A group without tax rows also has its local tax links removed; this flag
                     // is overwritten per group, so its value from the outer table check is never
                     // used inside the loop.
-                    if (e0)
+                    if (tieneImpuestos)
                     {
                         d += cmnd;
                     }
