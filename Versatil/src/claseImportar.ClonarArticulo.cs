@@ -116,22 +116,22 @@ namespace Versatil
             int contarmodosp = 0;
             string qry = string.Empty;
             // id de los articulos
-            string xVa1 = "@idarts" + idsucursal.ToString() + "t" + idterminal.ToString();
-            qry = qry + ClassC.VariableDeclarar(xVa1, "INT");
-            qry = qry + ClassArt.SiguienteId(xVa1);
+            string varIdArticulo = "@idarts" + idsucursal.ToString() + "t" + idterminal.ToString();
+            qry = qry + ClassC.VariableDeclarar(varIdArticulo, "INT");
+            qry = qry + ClassArt.SiguienteId(varIdArticulo);
             // consecutivo de los articulos
-            string xVa2 = "@artcons" + idsucursal.ToString() + "t" + idterminal.ToString();
-            qry = qry + ClassC.VariableDeclarar(xVa2, "BIGINT");
-            qry = qry + ClassArt.SiguienteConsecutivo(xVa2);
+            string varConsecutivo = "@artcons" + idsucursal.ToString() + "t" + idterminal.ToString();
+            qry = qry + ClassC.VariableDeclarar(varConsecutivo, "BIGINT");
+            qry = qry + ClassArt.SiguienteConsecutivo(varConsecutivo);
             // Insertar articulos
-            qry = qry + ClassArt.InsertArticuloStr(xVa2, xVa1, artcodigo, codigoalt, artnombre, art_infoadicional, art_etiquetalibre, art_idpresentacioncompra, art_factor, art_idum, art_idum2, art_catclaveprodserv, art_idmoneda, art_idmarca, art_idfiltro1, art_idfiltro2, art_idcla3, art_tiempo, art_idareaproduccion, art_idtiporecurso, art_combo, art_paquete, art_idpater, art_oferta, art_envase, art_mismopreciosucursales, art_comisionable, art_favorito, art_variantes, art_observaciones, art_mismacomision, art_mismof2, art_mismof3, art_mismof4, art_mismoporcientoespecial, art_idredondeo, art_combogrupo, art_comboreceta, art_venderenm2, art_matpeligroso, art_catmatpeligroso, art_cattipomateria, art_catembalaje, art_catfraccionarancelaria, art_pesoenkg, art_dimensiones, art_idumaduana, art_cantidadaduana, art_etiquetas, art_venderpor, art_status);
+            qry = qry + ClassArt.InsertArticuloStr(varConsecutivo, varIdArticulo, artcodigo, codigoalt, artnombre, art_infoadicional, art_etiquetalibre, art_idpresentacioncompra, art_factor, art_idum, art_idum2, art_catclaveprodserv, art_idmoneda, art_idmarca, art_idfiltro1, art_idfiltro2, art_idcla3, art_tiempo, art_idareaproduccion, art_idtiporecurso, art_combo, art_paquete, art_idpater, art_oferta, art_envase, art_mismopreciosucursales, art_comisionable, art_favorito, art_variantes, art_observaciones, art_mismacomision, art_mismof2, art_mismof3, art_mismof4, art_mismoporcientoespecial, art_idredondeo, art_combogrupo, art_comboreceta, art_venderenm2, art_matpeligroso, art_catmatpeligroso, art_cattipomateria, art_catembalaje, art_catfraccionarancelaria, art_pesoenkg, art_dimensiones, art_idumaduana, art_cantidadaduana, art_etiquetas, art_venderpor, art_status);
             // Leer codigos extra
             System.Data.DataTable dtArtCodigos = ClassArt.LeerArticulosCodigoExtra(artid);
             bool check1 = ClassAb.DatatableWhithRows(dtArtCodigos);
             if (check1)
             {
                 contarmodosp = dtArtCodigos.Rows.Count;
-                qry = qry + IngresarArticuloCodigos(xVa1, dtArtCodigos);
+                qry = qry + IngresarArticuloCodigos(varIdArticulo, dtArtCodigos);
             }
             // Leer atributos
                 System.Data.DataTable dtAtributos = ClassAtr.LeerAtributosTabla(artid);
@@ -139,7 +139,7 @@ namespace Versatil
                 if (check1)
                 {
                     contarmodosa = dtAtributos.Rows.Count;
-                    qry = qry + IngresarArticuloAtributos(xVa1, dtAtributos);
+                    qry = qry + IngresarArticuloAtributos(varIdArticulo, dtAtributos);
                 }
                 // Leer detalle de impuestos
                 System.Data.DataTable dtArtImp = ClassImp.LeerArticulosImpuestosTabla(artid);
@@ -147,7 +147,7 @@ namespace Versatil
                 if (check1)
                 {
                     contarmodose = dtArtImp.Rows.Count;
-                    qry = qry + IngresarArticuloImpuestos(xVa1, dtArtImp);
+                    qry = qry + IngresarArticuloImpuestos(varIdArticulo, dtArtImp);
                 }
                 // Leer detalle de retenciones
                 System.Data.DataTable dtArtReten = ClassRet.LeerArticulosRetencionesTabla(artid);
@@ -155,7 +155,7 @@ namespace Versatil
                 if (check1)
                 {
                     contarmodosf = dtArtReten.Rows.Count;
-                    qry = qry + IngresarArticuloRetenciones(xVa1, dtArtReten);
+                    qry = qry + IngresarArticuloRetenciones(varIdArticulo, dtArtReten);
                 }
                 // Leer detalle de escalas
                 System.Data.DataTable dtArtEsc = ClassE.LeerEscalasArticuloTablaArticulo(artid);
@@ -163,7 +163,7 @@ namespace Versatil
                 if (check1)
                 {
                     contarmodosm = dtArtEsc.Rows.Count;
-                    qry = qry + IngresarEscalas(xVa1, dtArtEsc);
+                    qry = qry + IngresarEscalas(varIdArticulo, dtArtEsc);
                 }
                 // Leer detalle de precios
                 System.Data.DataTable dtArtPre = ClassSuc.LeerPrecioArticuloArt(artid);
@@ -171,7 +171,7 @@ namespace Versatil
                 if (check1)
                 {
                     contarmodosk = dtArtPre.Rows.Count;
-                    qry = qry + IngresarPrecios(xVa1, dtArtPre);
+                    qry = qry + IngresarPrecios(varIdArticulo, dtArtPre);
                 }
                 // Leer comisiones
                 System.Data.DataTable dtArtComis = ClassAmi.LeerComisionesTabla(artid);
@@ -179,7 +179,7 @@ namespace Versatil
                 if (check1)
                 {
                     contarmodosl = dtArtComis.Rows.Count;
-                    qry = qry + IngresarComisiones(xVa1, dtArtComis);
+                    qry = qry + IngresarComisiones(varIdArticulo, dtArtComis);
                 }
                 // Leer imagenes
                 System.Data.DataTable dtArtImg = ClassImg.LeerArticuloTabla(artid);
@@ -187,7 +187,7 @@ namespace Versatil
                 if (check1)
                 {
                     contarmodosn = dtArtImg.Rows.Count;
-                    qry = qry + IngresarArticuloImagenes(xVa1, dtArtImg);
+                    qry = qry + IngresarArticuloImagenes(varIdArticulo, dtArtImg);
                 }
                 // Leer touch
                 System.Data.DataTable dtArtTouch = ClassTch.LeerArticuloTabla(artid);
@@ -195,7 +195,7 @@ namespace Versatil
                 if (check1)
                 {
                     contarmodoso = dtArtTouch.Rows.Count;
-                    qry = qry + IngresarArticuloTouch(xVa1, dtArtTouch);
+                    qry = qry + IngresarArticuloTouch(varIdArticulo, dtArtTouch);
                 }
                 // Leer combos
                 System.Data.DataTable dtArtCombo = ClassCom.LeerCombo(artid);
@@ -203,7 +203,7 @@ namespace Versatil
                 if (check1)
                 {
                     contarmodosb = dtArtCombo.Rows.Count;
-                    qry = qry + IngresarArticuloCombo(xVa1, dtArtCombo);
+                    qry = qry + IngresarArticuloCombo(varIdArticulo, dtArtCombo);
                 }
                 // Leer combos a grupo
                 System.Data.DataTable dtArtComboGrupo = ClassCom.LeerComboGrupo(artid);
@@ -211,7 +211,7 @@ namespace Versatil
                 if (check1)
                 {
                     contarmodosc = dtArtComboGrupo.Rows.Count;
-                    qry = qry + IngresarArticuloComboGrupo(xVa1, dtArtComboGrupo);
+                    qry = qry + IngresarArticuloComboGrupo(varIdArticulo, dtArtComboGrupo);
                 }
                 // Leer comboresetas
                 System.Data.DataTable dtArtComboReseta = ClassCom.LeerComboReseta(artid);
@@ -219,7 +219,7 @@ namespace Versatil
                 if (check1)
                 {
                     contarmodosd = dtArtComboReseta.Rows.Count;
-                    qry = qry + IngresarArticuloComboReseta(xVa1, dtArtComboReseta);
+                    qry = qry + IngresarArticuloComboReseta(varIdArticulo, dtArtComboReseta);
                 }
                 // Leer proveedores
                 System.Data.DataTable dtArtProveedores = ClassArtProv.LeerArticulosProveedoresTabla(artid);
@@ -227,7 +227,7 @@ namespace Versatil
                 if (check1)
                 {
                     contarmodosg = dtArtProveedores.Rows.Count;
-                    qry = qry + ArticulosProveedores(xVa1, dtArtProveedores);
+                    qry = qry + ArticulosProveedores(varIdArticulo, dtArtProveedores);
                 }
                 // Leer Variantes
                 System.Data.DataTable dtArtVarianPro = ClassVara.LeerModoProtegido(artid);
@@ -235,7 +235,7 @@ namespace Versatil
                 if (check1)
                 {
                     contarmodosh = dtArtVarianPro.Rows.Count;
-                    qry = qry + ArticulosVariantes(xVa1, dtArtVarianPro);
+                    qry = qry + ArticulosVariantes(varIdArticulo, dtArtVarianPro);
                 }
                 // Leer VariantesConSin
                 System.Data.DataTable dtArtVarianConSin = ClassVarb.LeerModoProtegido(artid);
@@ -243,7 +243,7 @@ namespace Versatil
                 if (check1)
                 {
                     contarmodosi = dtArtVarianConSin.Rows.Count;
-                    qry = qry + ArticulosVariantesConSin(xVa1, dtArtVarianConSin);
+                    qry = qry + ArticulosVariantesConSin(varIdArticulo, dtArtVarianConSin);
                 }
                 // Leer Existencias
                 System.Data.DataTable dtArtExi = ClassAlm.LeerExistenciasTabla(artid);
@@ -251,7 +251,7 @@ namespace Versatil
                 if (check1)
                 {
                     contarmodosj = dtArtExi.Rows.Count;
-                    qry = qry + ArticulosExistencias(xVa1, dtArtExi);
+                    qry = qry + ArticulosExistencias(varIdArticulo, dtArtExi);
                 }
                 check1 =
                (contarmodosa == art_numatributos) &&
