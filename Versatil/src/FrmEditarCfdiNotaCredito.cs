@@ -816,12 +816,12 @@ namespace Versatil
             if (validar == true)
             {
                 // Extraer el idfolios del combobox de folios
-                int iff = Convert.ToInt32(cbFolio.SelectedValue);
+                int idfolios = Convert.ToInt32(cbFolio.SelectedValue);
 
                 // Mandamos los datos al cuadro de espera para hacer la llamada WebSService
                 using (frmLoaderCfdis frm = new frmLoaderCfdis())
                 {
-                    frm._IdFolios = iff;
+                    frm._IdFolios = idfolios;
                     frm._TipoDoc = "notacredito";
                     frm.Mensaje = "NOTA DE CREDITO";
                     frm.ShowDialog();
@@ -859,14 +859,14 @@ namespace Versatil
         bool BloquearFolio()
         {
             // Extraer el idfolios del combobox de folios
-            int iff = Convert.ToInt32(cbFolio.SelectedValue);
+            int idfolios = Convert.ToInt32(cbFolio.SelectedValue);
 
             string tmps1 = string.Empty;
             tmps1 += _idsuco.ToString() + "|";
             tmps1 += _idtero.ToString() + "|";
             tmps1 += DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
 
-            bool update = ClassFoliosSuc.UpdateCfdiFolios(iff, 1, tmps1);
+            bool update = ClassFoliosSuc.UpdateCfdiFolios(idfolios, 1, tmps1);
 
             return update;
         }
