@@ -878,9 +878,9 @@ namespace Versatil
                 int _artid = Convert.ToInt32(dgvArticulos.Rows[r].Cells["dgvcId"].Value);
                 // The article is set to status 0 and protected in one script sent to a procedure
                 // named per branch and terminal.
-                String SPp = ClassArt.ArticuloStatusStr(_artid, 0) + ClassArt.ProtegerArticulos(ClassO.IdSucursal, ClassO.IdTerminal, _artid);
+                String sql = ClassArt.ArticuloStatusStr(_artid, 0) + ClassArt.ProtegerArticulos(ClassO.IdSucursal, ClassO.IdTerminal, _artid);
 
-                exito = ClassC.LlamarSp("artppps" + ClassO.IdSucursal.ToString() + "t" + ClassO.IdTerminal.ToString(), SPp, "nube");
+                exito = ClassC.LlamarSp("artppps" + ClassO.IdSucursal.ToString() + "t" + ClassO.IdTerminal.ToString(), sql, "nube");
                 if (exito)
                 {
                     // The row is removed only after the procedure succeeds, and the local data is
