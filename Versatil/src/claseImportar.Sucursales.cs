@@ -42,10 +42,10 @@ namespace Versatil
             // declaration of the same name would clash.
             string ClTerminales = "@cters"; string ClSucursales = "@csucs"; string ClImpresoras = "@cimpres";
             string ClCorreos = "@ccorrs"; string ClAlmacen = "@calmas";
-            string Qs = string.Empty;
-            Qs += ClassC.VariableDeclarar(ClTerminales, "BIGINT"); Qs += ClassC.VariableDeclarar(ClSucursales, "BIGINT");
-            Qs += ClassC.VariableDeclarar(ClImpresoras, "BIGINT"); Qs += ClassC.VariableDeclarar(ClCorreos, "BIGINT");
-            Qs += ClassC.VariableDeclarar(ClAlmacen, "BIGINT");
+            string sql = string.Empty;
+            sql += ClassC.VariableDeclarar(ClTerminales, "BIGINT"); sql += ClassC.VariableDeclarar(ClSucursales, "BIGINT");
+            sql += ClassC.VariableDeclarar(ClImpresoras, "BIGINT"); sql += ClassC.VariableDeclarar(ClCorreos, "BIGINT");
+            sql += ClassC.VariableDeclarar(ClAlmacen, "BIGINT");
             // Each branch either already exists in the cloud or is new. Both kinds add statements
             // to the same script, so the order of the rows is the order the statements run in.
             foreach (DataRow d in dt.Rows)
@@ -68,8 +68,8 @@ namespace Versatil
                     // The next-consecutive step fills the shared variable right before each insert
                     // or update that uses it. Every insert or update needs its own step, placed in
                     // front of it, or it reuses the previous row's value.
-                    Qs += ClassSu.SiguienteConsecutivo(ClSucursales);
-                    Qs += ClassSu.UpdateSucursalIdEmpresaStr(nomsuc, ClSucursales, suc_id, idempre, sucstatus);
+                    sql += ClassSu.SiguienteConsecutivo(ClSucursales);
+                    sql += ClassSu.UpdateSucursalIdEmpresaStr(nomsuc, ClSucursales, suc_id, idempre, sucstatus);
                 }
                 else
                 {
@@ -78,64 +78,64 @@ namespace Versatil
                     // is written both as the branch's warehouse ids and as the id of the warehouse
                     // created at the end of this block.
                     consalmacenbase++;
-                    Qs += ClassSu.SiguienteConsecutivo(ClSucursales);
-                    Qs += CrearSucursalNube(idempre, suc_id, nomsuc, consalmacenbase, ClSucursales);
+                    sql += ClassSu.SiguienteConsecutivo(ClSucursales);
+                    sql += CrearSucursalNube(idempre, suc_id, nomsuc, consalmacenbase, ClSucursales);
                     // Each environment table gets a copy of the row belonging to the branch named
                     // in suc_idsuchereda, with the branch id changed to the new one. If that
                     // branch has no row in a table, the new branch gets none in that table either.
-                    Qs += AmbienteArticulosNube(suc_id, ClassO.IdTerminal, idsucheredar);
-                    Qs += AmbienteClientesNube(suc_id, ClassO.IdTerminal, idsucheredar);
-                    Qs += AmbienteCortexNube(suc_id, ClassO.IdTerminal, idsucheredar);
-                    Qs += AmbienteCortezNube(suc_id, ClassO.IdTerminal, idsucheredar);
-                    Qs += AmbienteCotizacionesNube(suc_id, ClassO.IdTerminal, idsucheredar);
-                    Qs += AmbienteFacturasNube(suc_id, ClassO.IdTerminal, idsucheredar);
-                    Qs += AmbienteGlobalNube(suc_id, ClassO.IdTerminal, idsucheredar);
-                    Qs += AmbientePedProvNube(suc_id, ClassO.IdTerminal, idsucheredar);
-                    Qs += AmbienteAlmacenNube(suc_id, ClassO.IdTerminal, idsucheredar);
-                    Qs += AmbientePedimentosNube(suc_id, ClassO.IdTerminal, idsucheredar);
-                    Qs += AmbienteRestaurantNube(suc_id, ClassO.IdTerminal, idsucheredar);
-                    Qs += AmbienteUsuariosNube(suc_id, ClassO.IdTerminal, idsucheredar);
-                    Qs += AmbienteVentasNube(suc_id, ClassO.IdTerminal, idsucheredar);
-                    Qs += AmbienteComprasNube(suc_id, ClassO.IdTerminal, idsucheredar);
-                    Qs += AmbienteEspecialNube(suc_id, ClassO.IdTerminal, idsucheredar);
+                    sql += AmbienteArticulosNube(suc_id, ClassO.IdTerminal, idsucheredar);
+                    sql += AmbienteClientesNube(suc_id, ClassO.IdTerminal, idsucheredar);
+                    sql += AmbienteCortexNube(suc_id, ClassO.IdTerminal, idsucheredar);
+                    sql += AmbienteCortezNube(suc_id, ClassO.IdTerminal, idsucheredar);
+                    sql += AmbienteCotizacionesNube(suc_id, ClassO.IdTerminal, idsucheredar);
+                    sql += AmbienteFacturasNube(suc_id, ClassO.IdTerminal, idsucheredar);
+                    sql += AmbienteGlobalNube(suc_id, ClassO.IdTerminal, idsucheredar);
+                    sql += AmbientePedProvNube(suc_id, ClassO.IdTerminal, idsucheredar);
+                    sql += AmbienteAlmacenNube(suc_id, ClassO.IdTerminal, idsucheredar);
+                    sql += AmbientePedimentosNube(suc_id, ClassO.IdTerminal, idsucheredar);
+                    sql += AmbienteRestaurantNube(suc_id, ClassO.IdTerminal, idsucheredar);
+                    sql += AmbienteUsuariosNube(suc_id, ClassO.IdTerminal, idsucheredar);
+                    sql += AmbienteVentasNube(suc_id, ClassO.IdTerminal, idsucheredar);
+                    sql += AmbienteComprasNube(suc_id, ClassO.IdTerminal, idsucheredar);
+                    sql += AmbienteEspecialNube(suc_id, ClassO.IdTerminal, idsucheredar);
                     // Every new branch gets exactly five terminals, numbered 1 to 5 and lettered A
                     // to E.
-                    Qs += ClassSuT.SiguienteConsecutivo(ClTerminales); Qs += ClassSuT.InsertTerminalStr(ClTerminales, suc_id, 1, "A",string.Empty);
-                    Qs += ClassSuT.SiguienteConsecutivo(ClTerminales); Qs += ClassSuT.InsertTerminalStr(ClTerminales, suc_id, 2, "B",string.Empty);
-                    Qs += ClassSuT.SiguienteConsecutivo(ClTerminales); Qs += ClassSuT.InsertTerminalStr(ClTerminales, suc_id, 3, "C",string.Empty);
-                    Qs += ClassSuT.SiguienteConsecutivo(ClTerminales); Qs += ClassSuT.InsertTerminalStr(ClTerminales, suc_id, 4, "D",string.Empty);
-                    Qs += ClassSuT.SiguienteConsecutivo(ClTerminales); Qs += ClassSuT.InsertTerminalStr(ClTerminales, suc_id, 5, "E",string.Empty);
+                    sql += ClassSuT.SiguienteConsecutivo(ClTerminales); sql += ClassSuT.InsertTerminalStr(ClTerminales, suc_id, 1, "A",string.Empty);
+                    sql += ClassSuT.SiguienteConsecutivo(ClTerminales); sql += ClassSuT.InsertTerminalStr(ClTerminales, suc_id, 2, "B",string.Empty);
+                    sql += ClassSuT.SiguienteConsecutivo(ClTerminales); sql += ClassSuT.InsertTerminalStr(ClTerminales, suc_id, 3, "C",string.Empty);
+                    sql += ClassSuT.SiguienteConsecutivo(ClTerminales); sql += ClassSuT.InsertTerminalStr(ClTerminales, suc_id, 4, "D",string.Empty);
+                    sql += ClassSuT.SiguienteConsecutivo(ClTerminales); sql += ClassSuT.InsertTerminalStr(ClTerminales, suc_id, 5, "E",string.Empty);
                     // The printer settings are copied from the branch it inherits from, under the
                     // shared printer variable.
-                    Qs += ClassSuM.SiguienteConsecutivo(ClImpresoras); Qs += SucImpresorasNube(suc_id, ClassO.IdTerminal, idsucheredar, ClImpresoras);
+                    sql += ClassSuM.SiguienteConsecutivo(ClImpresoras); sql += SucImpresorasNube(suc_id, ClassO.IdTerminal, idsucheredar, ClImpresoras);
                     // Eight default e-mail subject areas, numbered 1 to 8. Each has a plural area
                     // name, a singular subject and a fixed closing message.
-                    Qs += ClassSuC.SiguienteConsecutivo(ClCorreos); Qs += ClassSuC.InsertCorreoAsuntoStr(ClCorreos, 1, suc_id, "FACTURAS", "FACTURA", "GRACIAS");
-                    Qs += ClassSuC.SiguienteConsecutivo(ClCorreos); Qs += ClassSuC.InsertCorreoAsuntoStr(ClCorreos, 2, suc_id, "FACTURAS GLOBALES", "FACTURA GLOBAL", "GRACIAS");
-                    Qs += ClassSuC.SiguienteConsecutivo(ClCorreos); Qs += ClassSuC.InsertCorreoAsuntoStr(ClCorreos, 3, suc_id, "COMPLEMENTOS DE PAGO", "COMPLEMENTO DE PAGO", "GRACIAS");
-                    Qs += ClassSuC.SiguienteConsecutivo(ClCorreos); Qs += ClassSuC.InsertCorreoAsuntoStr(ClCorreos, 4, suc_id, "NOTAS DE CREDITO", "NOTA DE CREDITO", "GRACIAS");
-                    Qs += ClassSuC.SiguienteConsecutivo(ClCorreos); Qs += ClassSuC.InsertCorreoAsuntoStr(ClCorreos, 5, suc_id, "COTIZACIONES", "COTIZACION", "GRACIAS");
-                    Qs += ClassSuC.SiguienteConsecutivo(ClCorreos); Qs += ClassSuC.InsertCorreoAsuntoStr(ClCorreos, 6, suc_id, "RECIBOS", "RECIBO", "GRACIAS");
-                    Qs += ClassSuC.SiguienteConsecutivo(ClCorreos); Qs += ClassSuC.InsertCorreoAsuntoStr(ClCorreos, 7, suc_id, "REPORTES", "REPORTE", "GRACIAS");
-                    Qs += ClassSuC.SiguienteConsecutivo(ClCorreos); Qs += ClassSuC.InsertCorreoAsuntoStr(ClCorreos,8, suc_id, "CORREO LIBRE", "CORREO LIBRE", "GRACIAS");
-                    Qs += SucPreciosDeArticulosNube(suc_id, ClassO.IdTerminal, idsucheredar);
-                    Qs += SucEscalasDePrecioArticulosNube(suc_id, ClassO.IdTerminal, idsucheredar);
-                    Qs += ArtsCla2ImpuestosNube(suc_id, ClassO.IdTerminal, idsucheredar);
-                    Qs += ArtsImpuestosNube(suc_id, ClassO.IdTerminal, idsucheredar);
-                    Qs += ArtsRetencionesNube(suc_id, ClassO.IdTerminal, idsucheredar);
-                    Qs += SucComisionesArtNube(suc_id, ClassO.IdTerminal, idsucheredar);
-                    Qs += SucPromoDetNube(suc_id, ClassO.IdTerminal, idsucheredar);
-                    Qs += SucPromoHorNube(suc_id, ClassO.IdTerminal, idsucheredar);
+                    sql += ClassSuC.SiguienteConsecutivo(ClCorreos); sql += ClassSuC.InsertCorreoAsuntoStr(ClCorreos, 1, suc_id, "FACTURAS", "FACTURA", "GRACIAS");
+                    sql += ClassSuC.SiguienteConsecutivo(ClCorreos); sql += ClassSuC.InsertCorreoAsuntoStr(ClCorreos, 2, suc_id, "FACTURAS GLOBALES", "FACTURA GLOBAL", "GRACIAS");
+                    sql += ClassSuC.SiguienteConsecutivo(ClCorreos); sql += ClassSuC.InsertCorreoAsuntoStr(ClCorreos, 3, suc_id, "COMPLEMENTOS DE PAGO", "COMPLEMENTO DE PAGO", "GRACIAS");
+                    sql += ClassSuC.SiguienteConsecutivo(ClCorreos); sql += ClassSuC.InsertCorreoAsuntoStr(ClCorreos, 4, suc_id, "NOTAS DE CREDITO", "NOTA DE CREDITO", "GRACIAS");
+                    sql += ClassSuC.SiguienteConsecutivo(ClCorreos); sql += ClassSuC.InsertCorreoAsuntoStr(ClCorreos, 5, suc_id, "COTIZACIONES", "COTIZACION", "GRACIAS");
+                    sql += ClassSuC.SiguienteConsecutivo(ClCorreos); sql += ClassSuC.InsertCorreoAsuntoStr(ClCorreos, 6, suc_id, "RECIBOS", "RECIBO", "GRACIAS");
+                    sql += ClassSuC.SiguienteConsecutivo(ClCorreos); sql += ClassSuC.InsertCorreoAsuntoStr(ClCorreos, 7, suc_id, "REPORTES", "REPORTE", "GRACIAS");
+                    sql += ClassSuC.SiguienteConsecutivo(ClCorreos); sql += ClassSuC.InsertCorreoAsuntoStr(ClCorreos,8, suc_id, "CORREO LIBRE", "CORREO LIBRE", "GRACIAS");
+                    sql += SucPreciosDeArticulosNube(suc_id, ClassO.IdTerminal, idsucheredar);
+                    sql += SucEscalasDePrecioArticulosNube(suc_id, ClassO.IdTerminal, idsucheredar);
+                    sql += ArtsCla2ImpuestosNube(suc_id, ClassO.IdTerminal, idsucheredar);
+                    sql += ArtsImpuestosNube(suc_id, ClassO.IdTerminal, idsucheredar);
+                    sql += ArtsRetencionesNube(suc_id, ClassO.IdTerminal, idsucheredar);
+                    sql += SucComisionesArtNube(suc_id, ClassO.IdTerminal, idsucheredar);
+                    sql += SucPromoDetNube(suc_id, ClassO.IdTerminal, idsucheredar);
+                    sql += SucPromoHorNube(suc_id, ClassO.IdTerminal, idsucheredar);
                     // The warehouse is inserted last, and it uses the same id that the branch
                     // insert already wrote as its sale, purchase and other warehouse ids.
-                    Qs += ClassAl.SiguienteConsecutivoAlmacenStr(ClAlmacen);
-                    Qs += CrearAlmacenNube(suc_id, nomsuc, consalmacenbase, ClAlmacen);
+                    sql += ClassAl.SiguienteConsecutivoAlmacenStr(ClAlmacen);
+                    sql += CrearAlmacenNube(suc_id, nomsuc, consalmacenbase, ClAlmacen);
                 }
             }
             // The call id is built from this terminal's branch and terminal ids, so that calls
             // made from different terminals get different ids.
             string callingid = "sucaltas" + ClassO.IdSucursal.ToString() + "t" + ClassO.IdTerminal.ToString();
-            bool callingresponse = ClassC.LlamarSp(callingid, Qs, "nube");
+            bool callingresponse = ClassC.LlamarSp(callingid, sql, "nube");
             // If the cloud script failed, the local origin table is left untouched. That keeps the
             // marker at line 29 where it was.
             if (!callingresponse) { return; }
@@ -233,7 +233,7 @@ namespace Versatil
         /// </summary>
         private string ImportandoOriSucursalesTerminales()
         {
-            string Qs = string.Empty;
+            string sql = string.Empty;
             ZalviVan.claseSucursalesTerminales ClassO = new ZalviVan.claseSucursalesTerminales();
             ZalviVan.claseSucursalesTerminalesLocal ClassL = new ZalviVan.claseSucursalesTerminalesLocal();
             string lastid = ClassL.LeerUltimaImportacion();
@@ -248,11 +248,11 @@ namespace Versatil
                     int numero = Convert.ToInt32(d["suct_numero"]);
                     string letra = d["suct_letra"].ToString();
                     string obs = d["suct_observaciones"].ToString();
-                    Qs += ClassL.DeleteTerminalStr(suct_id);
-                    Qs += ClassL.InsertTerminalStr(conssuct, suct_id, suct_idsucursal, numero, letra, obs);
+                    sql += ClassL.DeleteTerminalStr(suct_id);
+                    sql += ClassL.InsertTerminalStr(conssuct, suct_id, suct_idsucursal, numero, letra, obs);
                 }
             }
-            return Qs;
+            return sql;
         }
         /// <summary>
         /// The local printer row holds local device settings as well as copy counts that come from
@@ -262,7 +262,7 @@ namespace Versatil
         /// </summary>
         private string ImportandoOriSucursalesImpresoras()
         {
-            string Qs = string.Empty;
+            string sql = string.Empty;
             ZalviVan.claseSucursalesImpresoras ClassO = new ZalviVan.claseSucursalesImpresoras();
             ZalviVan.claseSucursalesImpresorasLocal ClassL = new ZalviVan.claseSucursalesImpresorasLocal();
             string lastid = ClassL.LeerUltimaImportacion();
@@ -302,8 +302,8 @@ namespace Versatil
                         int montajecortar = 0; int apartadocortar = 0; int domicicopias = 0; int domicicortar = 0; string domicinota = string.Empty;
                         int bovecopias = 0; string bovenota = string.Empty; int tiquetezpaginas = 1; string tiquetezimpresora = string.Empty; string comandaimpresora = string.Empty;
                         int bovecortar = 0;
-                        Qs += ClassL.DeleteImpresoraStr(suct_idsucursal);
-                        Qs += ClassL.InsertImpresoraInfoLocalStr(conssuct, suct_idsucursal, idimpresora, impnormalpaginas, normalimpresora, normalcopias,
+                        sql += ClassL.DeleteImpresoraStr(suct_idsucursal);
+                        sql += ClassL.InsertImpresoraInfoLocalStr(conssuct, suct_idsucursal, idimpresora, impnormalpaginas, normalimpresora, normalcopias,
                         normalnota, impcreditpaginas, crediimpresora, normalpapel, normalcortar, creditocortar, crediotanota, impcobranpaginas, cobraimpresora, impboveapaginas,
                         boveimpresora, cobrapapel, cobracopias, cobracortar, cobranota, impapartadopaginas, apartadoimpresora, impdomiciliopaginas, domiciliimpresora, apartadopapel,
                         apartadocopias, apartadonota, impmontajepaginas, montajeimpresora, montajepapel, montajecopias, montajecortar, apartadocortar, domicicopias, domicicortar,
@@ -311,7 +311,7 @@ namespace Versatil
                     }
                     // This update runs for every imported row, whether it was just created or
                     // already existed.
-                    Qs += ClassL.UpdateImpresoraInfoNubeStr(conssuct, suct_idsucursal, copiasnormal1, copiascredito1, copiasapartado1, copiasdomicilio1, copiasnormal2, copiascredito2, copiasapartado2,
+                    sql += ClassL.UpdateImpresoraInfoNubeStr(conssuct, suct_idsucursal, copiasnormal1, copiascredito1, copiasapartado1, copiasdomicilio1, copiasnormal2, copiascredito2, copiasapartado2,
                         copiasdomicilio2,
                         copiasnormal3,
                         copiascredito3,
@@ -332,7 +332,7 @@ namespace Versatil
                         copiasdocdomicilio);
                 }
             }
-            return Qs;
+            return sql;
         }
         /// <summary>
         /// E-mail subjects are matched by both subject id and branch when deleting. This lets the
@@ -340,7 +340,7 @@ namespace Versatil
         /// </summary>
         private string ImportandoOriSucursalesCorreosAsuntos()
         {
-            string Qs = string.Empty;
+            string sql = string.Empty;
             ZalviVan.claseSucursalesCorAsuntos ClassO = new ZalviVan.claseSucursalesCorAsuntos();
             ZalviVan.claseSucursalesCorAsuntosLocal ClassL = new ZalviVan.claseSucursalesCorAsuntosLocal();
             string lastid = ClassL.LeerUltimaImportacion();
@@ -355,11 +355,11 @@ namespace Versatil
                     string cora_area = d["cora_area"].ToString();
                     string cora_asunto = d["cora_asunto"].ToString();
                     string cora_mensaje = d["cora_mensaje"].ToString();
-                    Qs += ClassL.DeleteAsuntoStr(suct_id, suct_idsucursal);
-                    Qs += ClassL.InsertCorreoAsuntoStr(conssuct, suct_id, suct_idsucursal, cora_area, cora_asunto, cora_mensaje);
+                    sql += ClassL.DeleteAsuntoStr(suct_id, suct_idsucursal);
+                    sql += ClassL.InsertCorreoAsuntoStr(conssuct, suct_id, suct_idsucursal, cora_area, cora_asunto, cora_mensaje);
                 }
             }
-            return Qs;
+            return sql;
         }
         /// <summary>
         /// Addresses are replaced by address id, so a changed cloud address replaces the local one
@@ -489,7 +489,7 @@ namespace Versatil
         private string CrearSucursalNube(int idempresa, int idsucursal, string sucursal, int idalmas,
            string consecutivo)
         {
-            string Qs = string.Empty;
+            string sql = string.Empty;
             ZalviVan.claseSucursalesa ClassO = new ZalviVan.claseSucursalesa();
             string suc_mensajetiket1 = sucursal, suc_mensajetiket2 = sucursal;
             string suc_telefono = string.Empty, suc_fax = string.Empty, suc_email = string.Empty, suc_rfc = string.Empty, suc_razonsocial = string.Empty, suc_paginaweb = string.Empty;
@@ -523,7 +523,7 @@ namespace Versatil
             string suc_idsifeiclave = "Permiso no contemplado en el catálogo.";
             // Every optional module flag starts switched on.
             int suc_demomodelos = 1, suc_abrejuegos = 1, suc_ofertas = 1, suc_cms = 1, suc_dashboards = 1, suc_bolsa = 1, suc_acadmica = 1, suc_ingfin = 1;
-            Qs += ClassO.InsertSucursalStr(consecutivo, idsucursal,
+            sql += ClassO.InsertSucursalStr(consecutivo, idsucursal,
                 sucursal, suc_mensajetiket1, suc_mensajetiket2, suc_telefono, suc_fax, suc_email, suc_razonsocial, suc_rfc, suc_paginaweb, suc_mensajeapartado, suc_mensajecredito, suc_regimenfiscal,
                 suc_matriz, suc_curp, suc_pais, suc_cp, suc_calle, suc_colonia, suc_municipio, suc_estado, suc_delegacion, suc_numext, suc_numint, suc_franquiciatelefonica,
                 suc_fiscalpais, suc_fiscalcp, suc_fiscaldomicilio,
@@ -531,7 +531,7 @@ namespace Versatil
                 suc_spiurlrep, suc_spiservidorrep, suc_spiusuariorep, suc_spipasswordrep, suc_spiasuntorep, suc_spibodyrep, suc_spidefault, suc_idalmacenventa, suc_idalmacencompra, suc_idalmacencrp, suc_idalmacentkp,
                 idempresa, suc_idsifei, suc_idsifeiclave,
                 suc_demomodelos, suc_abrejuegos, suc_ofertas, suc_cms, suc_dashboards, suc_bolsa, suc_acadmica, suc_ingfin);
-            return Qs;
+            return sql;
         }
         /// <summary>
         /// Copies the inheriting branch's articles environment row into the new branch. A scratch
@@ -541,7 +541,7 @@ namespace Versatil
         /// </summary>
         private string AmbienteArticulosNube(int idsucursal, int idterminal, int idsucheredar)
         {
-            string Qs = string.Empty;
+            string sql = string.Empty;
             string tabla = "ambientearticulos" + idterminal.ToString();
             // NubeAmazon chooses between two SQL dialects. One uses CREATE TABLE LIKE and LIMIT,
             // the other uses SELECT INTO and TOP. Both paths must do the same steps.
@@ -550,78 +550,78 @@ namespace Versatil
                 // The scratch table is dropped first in case an earlier failed run left it behind.
                 // Otherwise CREATE TABLE or SELECT INTO would fail because the table already
                 // exists.
-                Qs += "DROP TABLE IF EXISTS " + tabla + ";" + Environment.NewLine;
-                Qs += "CREATE TABLE " + tabla + " LIKE ambientearticulos;" + Environment.NewLine;
-                Qs += "INSERT INTO " + tabla + " SELECT * FROM ambientearticulos WHERE amb_idsucursal = " + idsucheredar.ToString() + ";" + Environment.NewLine;
+                sql += "DROP TABLE IF EXISTS " + tabla + ";" + Environment.NewLine;
+                sql += "CREATE TABLE " + tabla + " LIKE ambientearticulos;" + Environment.NewLine;
+                sql += "INSERT INTO " + tabla + " SELECT * FROM ambientearticulos WHERE amb_idsucursal = " + idsucheredar.ToString() + ";" + Environment.NewLine;
                 // The consecutive is set to 0 and the branch id is replaced, so the copied row
                 // does not keep the inherited branch's values.
-                Qs += "UPDATE " + tabla + " SET amb_consecutivo=0, amb_idsucursal = " + idsucursal.ToString() + ";" + Environment.NewLine;
+                sql += "UPDATE " + tabla + " SET amb_consecutivo=0, amb_idsucursal = " + idsucursal.ToString() + ";" + Environment.NewLine;
                 // Only one row is inserted back. If the inherited branch had no row, nothing is
                 // inserted.
-                Qs += "INSERT INTO ambientearticulos SELECT * FROM " + tabla + " LIMIT 1;" + Environment.NewLine;
-                Qs += "DROP TABLE IF EXISTS " + tabla + ";" + Environment.NewLine;
+                sql += "INSERT INTO ambientearticulos SELECT * FROM " + tabla + " LIMIT 1;" + Environment.NewLine;
+                sql += "DROP TABLE IF EXISTS " + tabla + ";" + Environment.NewLine;
             }
             else
             {
-                Qs += "DROP TABLE IF EXISTS " + tabla + ";" + Environment.NewLine;
-                Qs += "SELECT * INTO " + tabla + " FROM ambientearticulos WHERE amb_idsucursal = " + idsucheredar.ToString() + ";" + Environment.NewLine;
-                Qs += "UPDATE " + tabla + " SET amb_consecutivo=0, amb_idsucursal = " + idsucursal.ToString() + ";" + Environment.NewLine;
-                Qs += "INSERT INTO ambientearticulos SELECT TOP(1) * FROM " + tabla + ";" + Environment.NewLine;
-                Qs += "DROP TABLE IF EXISTS " + tabla + ";" + Environment.NewLine;
+                sql += "DROP TABLE IF EXISTS " + tabla + ";" + Environment.NewLine;
+                sql += "SELECT * INTO " + tabla + " FROM ambientearticulos WHERE amb_idsucursal = " + idsucheredar.ToString() + ";" + Environment.NewLine;
+                sql += "UPDATE " + tabla + " SET amb_consecutivo=0, amb_idsucursal = " + idsucursal.ToString() + ";" + Environment.NewLine;
+                sql += "INSERT INTO ambientearticulos SELECT TOP(1) * FROM " + tabla + ";" + Environment.NewLine;
+                sql += "DROP TABLE IF EXISTS " + tabla + ";" + Environment.NewLine;
             }
-            return Qs;
+            return sql;
         }
         /// <summary>
         /// Same copy pattern as the articles environment, applied to the clients environment table.
         /// </summary>
         private string AmbienteClientesNube(int idsucursal, int idterminal, int idsucheredar)
         {
-            string Qs = string.Empty;
+            string sql = string.Empty;
             string tabla = "ambienteclientes" + idterminal.ToString();
             if (ClassO.NubeAmazon)
             {
-                Qs += "DROP TABLE IF EXISTS " + tabla + ";" + Environment.NewLine;
-                Qs += "CREATE TABLE " + tabla + " LIKE ambienteclientes;" + Environment.NewLine;
-                Qs += "INSERT INTO " + tabla + " SELECT * FROM ambienteclientes WHERE amb_idsucursal = " + idsucheredar.ToString() + ";" + Environment.NewLine;
-                Qs += "UPDATE " + tabla + " SET amb_consecutivo=0, amb_idsucursal = " + idsucursal.ToString() + ";" + Environment.NewLine;
-                Qs += "INSERT INTO ambienteclientes SELECT * FROM " + tabla + " LIMIT 1;" + Environment.NewLine;
-                Qs += "DROP TABLE IF EXISTS " + tabla + ";" + Environment.NewLine;
+                sql += "DROP TABLE IF EXISTS " + tabla + ";" + Environment.NewLine;
+                sql += "CREATE TABLE " + tabla + " LIKE ambienteclientes;" + Environment.NewLine;
+                sql += "INSERT INTO " + tabla + " SELECT * FROM ambienteclientes WHERE amb_idsucursal = " + idsucheredar.ToString() + ";" + Environment.NewLine;
+                sql += "UPDATE " + tabla + " SET amb_consecutivo=0, amb_idsucursal = " + idsucursal.ToString() + ";" + Environment.NewLine;
+                sql += "INSERT INTO ambienteclientes SELECT * FROM " + tabla + " LIMIT 1;" + Environment.NewLine;
+                sql += "DROP TABLE IF EXISTS " + tabla + ";" + Environment.NewLine;
             }
             else
             {
-                Qs += "DROP TABLE IF EXISTS " + tabla + ";" + Environment.NewLine;
-                Qs += "SELECT * INTO " + tabla + " FROM ambienteclientes WHERE amb_idsucursal = " + idsucheredar.ToString() + ";" + Environment.NewLine;
-                Qs += "UPDATE " + tabla + " SET amb_consecutivo=0, amb_idsucursal = " + idsucursal.ToString() + ";" + Environment.NewLine;
-                Qs += "INSERT INTO ambienteclientes SELECT TOP(1) * FROM " + tabla + ";" + Environment.NewLine;
-                Qs += "DROP TABLE IF EXISTS " + tabla + ";" + Environment.NewLine;
+                sql += "DROP TABLE IF EXISTS " + tabla + ";" + Environment.NewLine;
+                sql += "SELECT * INTO " + tabla + " FROM ambienteclientes WHERE amb_idsucursal = " + idsucheredar.ToString() + ";" + Environment.NewLine;
+                sql += "UPDATE " + tabla + " SET amb_consecutivo=0, amb_idsucursal = " + idsucursal.ToString() + ";" + Environment.NewLine;
+                sql += "INSERT INTO ambienteclientes SELECT TOP(1) * FROM " + tabla + ";" + Environment.NewLine;
+                sql += "DROP TABLE IF EXISTS " + tabla + ";" + Environment.NewLine;
             }
-            return Qs;
+            return sql;
         }
         /// <summary>
         /// Same copy pattern as the articles environment, applied to the ambientecortesx table.
         /// </summary>
         private string AmbienteCortexNube(int idsucursal, int idterminal, int idsucheredar)
         {
-            string Qs = string.Empty;
+            string sql = string.Empty;
             string tabla = "ambientecortesx" + idterminal.ToString();
             if (ClassO.NubeAmazon)
             {
-                Qs += "DROP TABLE IF EXISTS " + tabla + ";" + Environment.NewLine;
-                Qs += "CREATE TABLE " + tabla + " LIKE ambientecortesx;" + Environment.NewLine;
-                Qs += "INSERT INTO " + tabla + " SELECT * FROM ambientecortesx WHERE amb_idsucursal = " + idsucheredar.ToString() + ";" + Environment.NewLine;
-                Qs += "UPDATE " + tabla + " SET amb_consecutivo=0, amb_idsucursal = " + idsucursal.ToString() + ";" + Environment.NewLine;
-                Qs += "INSERT INTO ambientecortesx SELECT * FROM " + tabla + " LIMIT 1;" + Environment.NewLine;
-                Qs += "DROP TABLE IF EXISTS " + tabla + ";" + Environment.NewLine;
+                sql += "DROP TABLE IF EXISTS " + tabla + ";" + Environment.NewLine;
+                sql += "CREATE TABLE " + tabla + " LIKE ambientecortesx;" + Environment.NewLine;
+                sql += "INSERT INTO " + tabla + " SELECT * FROM ambientecortesx WHERE amb_idsucursal = " + idsucheredar.ToString() + ";" + Environment.NewLine;
+                sql += "UPDATE " + tabla + " SET amb_consecutivo=0, amb_idsucursal = " + idsucursal.ToString() + ";" + Environment.NewLine;
+                sql += "INSERT INTO ambientecortesx SELECT * FROM " + tabla + " LIMIT 1;" + Environment.NewLine;
+                sql += "DROP TABLE IF EXISTS " + tabla + ";" + Environment.NewLine;
             }
             else
             {
-                Qs += "DROP TABLE IF EXISTS " + tabla + ";" + Environment.NewLine;
-                Qs += "SELECT * INTO " + tabla + " FROM ambientecortesx WHERE amb_idsucursal = " + idsucheredar.ToString() + ";" + Environment.NewLine;
-                Qs += "UPDATE " + tabla + " SET amb_consecutivo=0, amb_idsucursal = " + idsucursal.ToString() + ";" + Environment.NewLine;
-                Qs += "INSERT INTO ambientecortesx SELECT TOP(1) * FROM " + tabla + ";" + Environment.NewLine;
-                Qs += "DROP TABLE IF EXISTS " + tabla + ";" + Environment.NewLine;
+                sql += "DROP TABLE IF EXISTS " + tabla + ";" + Environment.NewLine;
+                sql += "SELECT * INTO " + tabla + " FROM ambientecortesx WHERE amb_idsucursal = " + idsucheredar.ToString() + ";" + Environment.NewLine;
+                sql += "UPDATE " + tabla + " SET amb_consecutivo=0, amb_idsucursal = " + idsucursal.ToString() + ";" + Environment.NewLine;
+                sql += "INSERT INTO ambientecortesx SELECT TOP(1) * FROM " + tabla + ";" + Environment.NewLine;
+                sql += "DROP TABLE IF EXISTS " + tabla + ";" + Environment.NewLine;
             }
-            return Qs;
+            return sql;
         }
     }
 }
