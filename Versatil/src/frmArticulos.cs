@@ -257,7 +257,7 @@ namespace Versatil
                     SeleccionarMenuDiversos();
                     break;
                 case Keys.F9:
-                    LimpiarBuqueda();
+                    LimpiarBusqueda();
                     break;
                 case Keys.F10:
                     ModificarPrecioRapido();
@@ -345,7 +345,7 @@ namespace Versatil
 
         private void btnLimpiar_Click(object sender, EventArgs e)
         {
-            LimpiarBuqueda();
+            LimpiarBusqueda();
         }
 
         private void btnPrecios_Click(object sender, EventArgs e)
@@ -906,7 +906,7 @@ namespace Versatil
             lblUltimaCompra.Text = string.Empty;
         }
 
-        void LimpiarBuqueda()
+        void LimpiarBusqueda()
         {
             if (!_on)
                 return;
