@@ -77,7 +77,7 @@ namespace Versatil {
         }
 
         private void pbBanner_Click(object sender, EventArgs e) {
-            MostrarTananoBanner();
+            MostrarTamanioBanner();
         }
         #endregion
         #region Parametrización
@@ -167,7 +167,7 @@ namespace Versatil {
             } catch { }
         }
 
-        private void MostrarTananoBanner() {
+        private void MostrarTamanioBanner() {
             // Flips the visibility of the banner-size label on each click. ResetCodigo gives focus
             // back to the scan box.
             lblBanner.Visible = !_banner;
