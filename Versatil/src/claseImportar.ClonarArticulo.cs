@@ -214,12 +214,12 @@ namespace Versatil
                     qry = qry + IngresarArticuloComboGrupo(varIdArticulo, dtArtComboGrupo);
                 }
                 // Leer comboresetas
-                System.Data.DataTable dtArtComboReseta = ClassCom.LeerComboReseta(artid);
-                check1 = ClassAb.DatatableWhithRows(dtArtComboReseta);
+                System.Data.DataTable dtArtComboReceta = ClassCom.LeerComboReseta(artid);
+                check1 = ClassAb.DatatableWhithRows(dtArtComboReceta);
                 if (check1)
                 {
-                    contarmodosd = dtArtComboReseta.Rows.Count;
-                    qry = qry + IngresarArticuloComboReseta(varIdArticulo, dtArtComboReseta);
+                    contarmodosd = dtArtComboReceta.Rows.Count;
+                    qry = qry + IngresarArticuloComboReceta(varIdArticulo, dtArtComboReceta);
                 }
                 // Leer proveedores
                 System.Data.DataTable dtArtProveedores = ClassArtProv.LeerArticulosProveedoresTabla(artid);
@@ -457,7 +457,7 @@ namespace Versatil
             }
             return qry;
         }
-        string IngresarArticuloComboReseta(string idartpadre, System.Data.DataTable dtArtCombo)
+        string IngresarArticuloComboReceta(string idartpadre, System.Data.DataTable dtArtCombo)
         {
             ZalviVan.claseArticulosCombos ClassCom = new ZalviVan.claseArticulosCombos();
             string qry = string.Empty;
