@@ -1598,50 +1598,50 @@ namespace Versatil
             // The placeholder text "SELECCIONAR" from the employee selector is replaced by a
             // generic seller name.
             string vendedor = claseTemporalv.Empleado != "SELECCIONAR" ? claseTemporalv.Empleado : "VENDEDOR";
-            int agente = 0;
-            int aplicacaja = 0;
-            int aplicabanco = 0;
-            string retencioniva = string.Empty;
-            string retencionisr = string.Empty;
-            string consignatario = string.Empty;
+            int idticketter = 0;
+            int idticketsuc = 0;
+            int idticket = 0;
+            string sucursal = string.Empty;
+            string ticket = string.Empty;
+            string terminal = string.Empty;
 
-            int tablaidorigen = idlocal;
-            int sucursaliddestino = idsucursal;
-            int terminaliddestino = idterminal;
-            string iduu = nombrebase;
-            int tipocuentacliente = 0;
-            int idproceso = 0;
-            int referencianumero = 0;
-            string referenciacadena = string.Empty;
-            string basetabla = "facturas";
+            int idfactura = idlocal;
+            int idfacturasuc = idsucursal;
+            int idfacturater = idterminal;
+            string factura = nombrebase;
+            int idotro = 0;
+            int idotrosuc = 0;
+            int idotroter = 0;
+            string otro = string.Empty;
+            string documento = "facturas";
             int idmoneda = claseTemporalv.IdMoneda;
             string moneda = claseTemporalv.Moneda;
             string tipocambio = claseTemporalv.TipoDeCambio;
             DateTime fechadocumento = claseTemporalv.FechaEmision;
-            // The due date column is always stored as 1900-01-01. The date that depends on credit
-            // days is in tiene.
-            DateTime fechavencimiento = new DateTime(1900, 01, 01, 00, 00, 00);
+            // The paid date column is always stored as 1900-01-01. The due date, which
+            // depends on credit days, is fechavencimiento.
+            DateTime fechapagado = new DateTime(1900, 01, 01, 00, 00, 00);
             int diascredito = cliente.DiasCredito;
             // Example: issued 10 March with 30 credit days gives 9 April. With 0 days it equals
             // the issue date.
-            DateTime tiene = fechadocumento.AddDays(diascredito);
-            int idflujo = 0;
-            int idcategoria = 0;
+            DateTime fechavencimiento = fechadocumento.AddDays(diascredito);
+            int vencido = 0;
+            int diasvencidos = 0;
             string idcliente = claseTemporalv.IdCliente.ToString();
-            string cliente1 = claseTemporalv.Cliente;
+            string nombrecliente = claseTemporalv.Cliente;
             string contacto = cliente.Contacto;
             string telefono = intereses;
             string direccion = razoncliente;
             int idvendedor = claseTemporalv.IdEmpleado;
             string vendedor1 = vendedor;
-            int idusuario1 = idusuario;
-            string usuario1 = usuario;
+            int idcajero = idusuario;
+            string cajero = usuario;
             int idvehiculo = claseTemporalv.TallerIdVehiculo;
             string vehiculo = claseTemporalv.TallerDescripcionVehiculo;
-            decimal previoautorizado = monto;
-            decimal previoplacas = 0.000000M;
-            decimal previolocal = saldofinal;
-            int previostatus = 0;
+            decimal totalcargos = monto;
+            decimal abonos = 0.000000M;
+            decimal saldo = saldofinal;
+            int marcado = 0;
 
             bool ok = false;
             // The setting "todas" books every invoice. "parcialidades" books only "PPD" (deferred
@@ -1670,45 +1670,45 @@ namespace Versatil
             sb.AppendLine(pcc.SiguienteId(pcve));
 
             sb.AppendLine(pcc.InsertPorCobrar(pcve,
-                aplicabanco,
-                aplicacaja,
-                agente,
-                retencionisr,
-                retencioniva,
-                consignatario,
-                tablaidorigen,
-                sucursaliddestino,
-                terminaliddestino,
-                iduu,
-                tipocuentacliente,
-                idproceso,
-                referencianumero,
-                referenciacadena,
-                basetabla,
+                idticket,
+                idticketsuc,
+                idticketter,
+                ticket,
+                sucursal,
+                terminal,
+                idfactura,
+                idfacturasuc,
+                idfacturater,
+                factura,
+                idotro,
+                idotrosuc,
+                idotroter,
+                otro,
+                documento,
                 idmoneda,
                 moneda,
                 tipocambio,
                 fechadocumento,
-                fechavencimiento,
+                fechapagado,
                 diascredito,
-                tiene,
-                idflujo,
-                idcategoria,
+                fechavencimiento,
+                vencido,
+                diasvencidos,
                 idcliente,
-                cliente1,
+                nombrecliente,
                 contacto,
                 telefono,
                 direccion,
                 idvendedor,
                 vendedor1,
-                idusuario1,
-                usuario1,
+                idcajero,
+                cajero,
                 idvehiculo,
                 vehiculo,
-                previoautorizado,
-                previoplacas,
-                previolocal,
-                previostatus));
+                totalcargos,
+                abonos,
+                saldo,
+                marcado));
             // The history row uses the invoice total for the amount, the new balance and the
             // previous balance, with a zero adjustment. This makes the opening movement equal to
             // the full debt.
