@@ -32,7 +32,7 @@ namespace Versatil
         public int IdArticulo { get; set; }
         public string ArticuloDetTemp { get; set; }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private decimal df;
+        private decimal _cantidadArt;
         private System.ComponentModel.IContainer components;
         private GroupBox groupBox2;
         private Label lblArticulo;
@@ -58,8 +58,8 @@ namespace Versatil
         private Button btnGuardar;
         public decimal CantidadArt
         {
-            get => df;
-            set => df = value;
+            get => _cantidadArt;
+            set => _cantidadArt = value;
         }
         private void frmArticulosPedimentosSelec_KeyDown(object sender, KeyEventArgs e) {
             switch (e.KeyCode) {
