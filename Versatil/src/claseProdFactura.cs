@@ -1572,14 +1572,13 @@ namespace Versatil
             int iddireccionfiscal = clientedom.LeerIdFacturar(claseTemporalv.IdCliente);
             clientedom = new claseClientesDireccionesLocal(iddireccionfiscal);
 
-            string concepto = nombrebase;
-            string intereses = "TELS. " + cliente.Telefono + " " + cliente.Celular;
+            string telefono = "TELS. " + cliente.Telefono + " " + cliente.Celular;
 
             string tipomovimiento = "1";
-            decimal monto = claseTemporalv.Total;
+            decimal totalcargos = claseTemporalv.Total;
 
             // The initial balance equals the full total. No payment at issue is subtracted here.
-            decimal saldofinal = claseTemporalv.Total;
+            decimal saldo = claseTemporalv.Total;
 
             string movimiento = "VENTA";
             decimal ajuste = 0.0M;
@@ -1587,13 +1586,13 @@ namespace Versatil
             string usosucursal = string.Empty;
             string usomarca = string.Empty;
 
-            string razoncliente = string.Empty;
-            razoncliente += clientedom.Calle;
-            razoncliente += " " + clientedom.Numext;
-            razoncliente += " " + clientedom.Numint;
-            razoncliente += " " + clientedom.Colonia;
-            razoncliente += " " + clientedom.Municipio;
-            razoncliente += " " + clientedom.Estado;
+            string direccion = string.Empty;
+            direccion += clientedom.Calle;
+            direccion += " " + clientedom.Numext;
+            direccion += " " + clientedom.Numint;
+            direccion += " " + clientedom.Colonia;
+            direccion += " " + clientedom.Municipio;
+            direccion += " " + clientedom.Estado;
 
             // The placeholder text "SELECCIONAR" from the employee selector is replaced by a
             // generic seller name.
@@ -1630,17 +1629,12 @@ namespace Versatil
             string idcliente = claseTemporalv.IdCliente.ToString();
             string nombrecliente = claseTemporalv.Cliente;
             string contacto = cliente.Contacto;
-            string telefono = intereses;
-            string direccion = razoncliente;
             int idvendedor = claseTemporalv.IdEmpleado;
-            string vendedor1 = vendedor;
             int idcajero = idusuario;
             string cajero = usuario;
             int idvehiculo = claseTemporalv.TallerIdVehiculo;
             string vehiculo = claseTemporalv.TallerDescripcionVehiculo;
-            decimal totalcargos = monto;
             decimal abonos = 0.000000M;
-            decimal saldo = saldofinal;
             int marcado = 0;
 
             bool ok = false;
@@ -1700,7 +1694,7 @@ namespace Versatil
                 telefono,
                 direccion,
                 idvendedor,
-                vendedor1,
+                vendedor,
                 idcajero,
                 cajero,
                 idvehiculo,
