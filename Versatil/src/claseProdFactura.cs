@@ -837,7 +837,7 @@ namespace Versatil
                     case "0":
                         int statuseliminado = 1;
                         // The local id is taken before the remote batch. The same value links the
-                        // receivable (tablaidorigen) to the local invoice saved below.
+                        // receivable (idfactura) to the local invoice saved below.
                         int cfdistemporal = cfactal.SiguienteIdLocal();
 
                         StringBuilder sbqlquery = new StringBuilder();
