@@ -173,11 +173,10 @@ namespace Versatil
                 if (activa){_img = _imgmarca;}
                 //datagrid  
                 dgvAreas.Rows.Add(1);
-                var _with1 = dgvAreas;
-                int row = _with1.RowCount - 1;
-                _with1.Rows[row].Cells["dgvcActiva"].Value = _img;
-                _with1.Rows[row].Cells["dgvcNombre"].Value = nombre;
-                _with1.Rows[row].Cells["dgvcIdArea"].Value = id;
+                int row = dgvAreas.RowCount - 1;
+                dgvAreas.Rows[row].Cells["dgvcActiva"].Value = _img;
+                dgvAreas.Rows[row].Cells["dgvcNombre"].Value = nombre;
+                dgvAreas.Rows[row].Cells["dgvcIdArea"].Value = id;
             }
         }
         /// <summary>
