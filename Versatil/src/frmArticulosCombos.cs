@@ -146,8 +146,7 @@ namespace Versatil
             if (claseTemporalv.Seleccionado)
             {
                 int cantidad = claseTemporalv.ListaIdsArticulos.Count;
-                int opc = cantidad;
-                switch (opc)
+                switch (cantidad)
                 {
                     case 1:
                         foreach (int id in claseTemporalv.ListaIdsArticulos)
