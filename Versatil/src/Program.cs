@@ -104,8 +104,8 @@ namespace Versatil
                 }
                 try
                 {
-                    XmlNode zz_nodRoot = yDOM.SelectSingleNode("/Root/localorigo_exenumero");
-                    string zz_valueRoot = zz_nodRoot.InnerText.Trim();
+                    XmlNode ndLocalExeNumero = yDOM.SelectSingleNode("/Root/localorigo_exenumero");
+                    string valueLocalExeNumero = ndLocalExeNumero.InnerText.Trim();
                 }
                 catch (Exception)
                 {
@@ -114,8 +114,8 @@ namespace Versatil
             }
 
             // The document is only written when at least one entry was found missing.
-            bool nada = nubeorigo_nombremotor || localorigo_nombremotor || nube_test || z_z || localorigo_exenumero;
-            if (nada)
+            bool faltan = nubeorigo_nombremotor || localorigo_nombremotor || nube_test || z_z || localorigo_exenumero;
+            if (faltan)
             {
                 // Missing entries are appended at the end of Root with their default values.
                 // Entries that already exist are never overwritten.
