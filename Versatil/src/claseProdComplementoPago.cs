@@ -513,13 +513,13 @@ namespace Versatil
             ZalviVan.zzGenerarXML cfdi40 = new ZalviVan.zzGenerarXML();
             // Signing with the terminal's certificate and private key produces the file path that
             // is sent for stamping.
-            string comppath = cfdi40.GuardarXMLPorCertificado(comprobantep, ambitooriginal.Certificado,
+            string xmlcadena = cfdi40.GuardarXMLPorCertificado(comprobantep, ambitooriginal.Certificado,
              ambitooriginal.LlavePrivada, ambitooriginal.ClaveLlavePrivada, @"complementopago");
             // These option keys ask the stamping service to return the remaining balance and to
             // check the series and folio.
             string[] claves = new string[] { "CONSULTAR_SALDO", "VERIFICAR_SERIE_FOLIO" };
             ZalviVan.RespuestaProdigia respuestaProdigia = assorted.TimbrarCfdi(foliosporsucursal.ContratoPac,
-                foliosporsucursal.UsuarioPac, foliosporsucursal.ContrasenaPac, comppath, claves, ambitooriginal.CarpetaLocal);
+                foliosporsucursal.UsuarioPac, foliosporsucursal.ContrasenaPac, xmlcadena, claves, ambitooriginal.CarpetaLocal);
 
             // Success requires both the stamped flag and result code "0"; anything else is treated
             // as failure.

@@ -512,10 +512,10 @@ namespace Versatil
             zzGenerarXML DatGralCfdi = new zzGenerarXML();
             // Signing uses the environment certificate and key. The returned path is what gets
             // sent for stamping.
-            string xPath = DatGralCfdi.GuardarXMLPorCertificado(Comp, Certificado, LlavePrivada, ClaveLlavePrivada, "facturaglobal");
+            string xmlcadena = DatGralCfdi.GuardarXMLPorCertificado(Comp, Certificado, LlavePrivada, ClaveLlavePrivada, "facturaglobal");
 
             string[] Procesos = { "CONSULTAR_SALDO", "VERIFICAR_SERIE_FOLIO" };
-            RespuestaProdigia Resp = Assortedline.TimbrarCfdi(CfdiFolios.ContratoPac, CfdiFolios.UsuarioPac, CfdiFolios.ContrasenaPac, xPath, Procesos, CarpetaLocal);
+            RespuestaProdigia Resp = Assortedline.TimbrarCfdi(CfdiFolios.ContratoPac, CfdiFolios.UsuarioPac, CfdiFolios.ContrasenaPac, xmlcadena, Procesos, CarpetaLocal);
             // Stamping counts as successful only when the flag is set and the code is "0".
             bool CfdiTimbradoOk = (Resp.TimbradoOk && Resp.Codigo == "0");
 

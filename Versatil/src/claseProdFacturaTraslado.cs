@@ -430,11 +430,11 @@ namespace Versatil
             zzGenerarXML xml = new zzGenerarXML();
             // Signs the invoice with the origin's certificate and key and saves it. The returned
             // folder is what the stamping call reads.
-            string carpetaCertificado = xml.GuardarXMLPorCertificado(cfdi, mireDor.Certificado, mireDor.LlavePrivada, mireDor.ClaveLlavePrivada, "traslado");
+            string xmlcadena = xml.GuardarXMLPorCertificado(cfdi, mireDor.Certificado, mireDor.LlavePrivada, mireDor.ClaveLlavePrivada, "traslado");
             // Both extra services are requested with the stamp. The returned balance is stored
             // later.
             string[] servicios = { "CONSULTAR_SALDO", "VERIFICAR_SERIE_FOLIO" };
-            RespuestaProdigia respuestaProdigia = usosserv.TimbrarCfdi(foliosPorSuc.ContratoPac, foliosPorSuc.UsuarioPac, foliosPorSuc.ContrasenaPac, carpetaCertificado, servicios, mireDor.CarpetaLocal);
+            RespuestaProdigia respuestaProdigia = usosserv.TimbrarCfdi(foliosPorSuc.ContratoPac, foliosPorSuc.UsuarioPac, foliosPorSuc.ContrasenaPac, xmlcadena, servicios, mireDor.CarpetaLocal);
             // Stamping counts as successful only when the provider reports success and also
             // returns code "0". Either one alone takes the failure branch.
             bool timbradoXml = respuestaProdigia.TimbradoOk && respuestaProdigia.Codigo == "0";

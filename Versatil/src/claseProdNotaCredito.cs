@@ -333,11 +333,11 @@ namespace Versatil
 
             // The XML is written and signed with the environment's certificate and private key
             // before stamping, and the returned path is what gets sent.
-            string rutaxml = ox.GuardarXMLPorCertificado(oComp, oAmb.Certificado, oAmb.LlavePrivada, oAmb.ClaveLlavePrivada, "notacredito");
+            string xmlcadena = ox.GuardarXMLPorCertificado(oComp, oAmb.Certificado, oAmb.LlavePrivada, oAmb.ClaveLlavePrivada, "notacredito");
 
             // These actions are sent to the stamping service along with the document.
             string[] actions = { "CONSULTAR_SALDO", "VERIFICAR_SERIE_FOLIO" };
-            RespuestaProdigia rtimb = oAss.TimbrarCfdi(oFolios.ContratoPac, oFolios.UsuarioPac, oFolios.ContrasenaPac, rutaxml, actions, oAmb.CarpetaLocal);
+            RespuestaProdigia rtimb = oAss.TimbrarCfdi(oFolios.ContratoPac, oFolios.UsuarioPac, oFolios.ContrasenaPac, xmlcadena, actions, oAmb.CarpetaLocal);
 
             //SI SE TIMBRO, DE LO CONTRARIO LIBERAR FOLIO COMO ERROR
             bool Timb = rtimb.TimbradoOk && rtimb.Codigo == "0";

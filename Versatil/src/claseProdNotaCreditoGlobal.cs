@@ -434,12 +434,12 @@ namespace Versatil
             zzGenerarXML vGenerarXml = new zzGenerarXML();
             // Signs with the environment's certificate and private key. The result is the XML that
             // is sent to be stamped.
-            var x5 = vGenerarXml.GuardarXMLPorCertificado(vcreate, claseMireDor.Certificado, claseMireDor.LlavePrivada, claseMireDor.ClaveLlavePrivada, "notacredito");
+            var xmlcadena = vGenerarXml.GuardarXMLPorCertificado(vcreate, claseMireDor.Certificado, claseMireDor.LlavePrivada, claseMireDor.ClaveLlavePrivada, "notacredito");
             // validacion de cfdi v40
             var acciones = new[] { "CONSULTAR_SALDO", "VERIFICAR_SERIE_FOLIO" };
 
             RespuestaProdigia r = claseAssortedv.TimbrarCfdi(claseCfdiFoliosPorSuc.ContratoPac, claseCfdiFoliosPorSuc.UsuarioPac,
-                claseCfdiFoliosPorSuc.ContrasenaPac, x5, acciones, claseMireDor.CarpetaLocal);
+                claseCfdiFoliosPorSuc.ContrasenaPac, xmlcadena, acciones, claseMireDor.CarpetaLocal);
             // Success needs both the stamped flag and code "0". Anything else takes the failure
             // path.
             var timbrarOk = r.TimbradoOk && r.Codigo == "0";
