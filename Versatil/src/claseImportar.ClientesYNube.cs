@@ -634,9 +634,9 @@ namespace Versatil
                 //Si se logro bloquear entonces proceder con la importacion.
                 if (terminado)
                 {
-                    string lpcmd = "impalms" + ClassO.IdSucursal.ToString() + "t" + ClassO.IdTerminal.ToString();
+                    string proc = "impalms" + ClassO.IdSucursal.ToString() + "t" + ClassO.IdTerminal.ToString();
                     string consulta = this.ImportandoAlmacenBaseStr();
-                    terminado = this.ClassC.LlamarSp(lpcmd, consulta, "local");
+                    terminado = this.ClassC.LlamarSp(proc, consulta, "local");
                 }
             }
             finally
@@ -660,14 +660,14 @@ namespace Versatil
         private bool ImportandoAlmacenNubeAll(int idsucursal, int idterminal)
         {
             bool terminado = true;
-            string lpcmd = "impalms" + idsucursal.ToString() + "t" + idterminal.ToString();
+            string proc = "impalms" + idsucursal.ToString() + "t" + idterminal.ToString();
             string consulta = this.ImportandoAlmacenBaseStr();
             // An empty script means no warehouse changed. LlamarSp is not called and the step
             // counts as a success.
             bool hay = consulta.Length > 0;
             if (hay)
             {
-                terminado = this.ClassC.LlamarSp(lpcmd, consulta, "local");
+                terminado = this.ClassC.LlamarSp(proc, consulta, "local");
             }
             return terminado;
         }

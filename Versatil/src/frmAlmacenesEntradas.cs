@@ -795,8 +795,8 @@ namespace Versatil
 			sb.AppendLine(ClassArtLoc.InsertArticuloInventarioPendienteEnAlmacenesEntrada(_idsuco, _idtero, ClassO.IdUsuario, IdAlm, fechainventario, dtDet));
 			// The procedure name joins branch and terminal ids. For example, branch 3 on terminal
 			// 2 gives "alments3t2".
-			string sDbn = "alments" + _idsuco.ToString() + "t" + _idtero.ToString();
-			bool rpt = ClassC.LlamarSp(sDbn, sb.ToString(), "local");
+			string sp = "alments" + _idsuco.ToString() + "t" + _idtero.ToString();
+			bool rpt = ClassC.LlamarSp(sp, sb.ToString(), "local");
 			_Ingresado = rpt;
 			if (!rpt)
 			{
