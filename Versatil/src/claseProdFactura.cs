@@ -401,12 +401,12 @@ namespace Versatil
                 foreach (DataRow row in dtccporigen.Rows)
                 {
                     int idtemp = Convert.ToInt32(row["cpo_idtemp"]);
-                    int iddirecccion = Convert.ToInt32(row["cpo_iddireccion"]);
+                    int iddireccion = Convert.ToInt32(row["cpo_iddireccion"]);
                     DateTime fecsalida = Convert.ToDateTime(row["cpo_fecha"]);
 
                     // Each origin address must exist. An empty result from LeerDireccion throws on
                     // Rows[0].
-                    DataTable dtsot = sucl.LeerDireccion(iddirecccion);
+                    DataTable dtsot = sucl.LeerDireccion(iddireccion);
 
                     // Location IDs are prefix plus the temp id padded to 6 digits. Example: idtemp
                     // 42 gives "OR000042". Ids above 999999 are not cut, so they come out longer.
@@ -453,14 +453,14 @@ namespace Versatil
                 foreach (DataRow row in dtccpdestino.Rows)
                 {
                     int idtemp = Convert.ToInt32(row["cpd_idtemp"]);
-                    int iddirecccion = Convert.ToInt32(row["cpd_iddireccion"]);
+                    int iddireccion = Convert.ToInt32(row["cpd_iddireccion"]);
                     DateTime fecsalida = Convert.ToDateTime(row["cpd_fecha"]);
                     // Distances, quantities, weights and the premium are parsed with the es-MX
                     // culture. Other Convert calls in this method use the thread's current
                     // culture.
                     decimal kms = Convert.ToDecimal(row["cpd_distancia"], culture);
 
-                    claseClientesDireccionesLocal cliented2 = new claseClientesDireccionesLocal(iddirecccion);
+                    claseClientesDireccionesLocal cliented2 = new claseClientesDireccionesLocal(iddireccion);
 
                     Ubicacion ubic = new Ubicacion();
                     ubic.TipoUbicacion = "Destino";
