@@ -615,11 +615,11 @@ namespace Versatil
                 if (check1)
                 {
                 // este es el paquete con la informacion
-                System.Text.StringBuilder xQryComleto = new System.Text.StringBuilder();
+                System.Text.StringBuilder xQryCompleto = new System.Text.StringBuilder();
                     // clasificaciones
-                    xQryComleto.AppendLine(ClassArtVarDinCla.InsertClas(dtLec));
+                    xQryCompleto.AppendLine(ClassArtVarDinCla.InsertClas(dtLec));
                     string nSp = "artvdcs" + ClassO.IdSucursal.ToString() + "t" + ClassO.IdTerminal.ToString();
-                    rs = ClassC.LlamarSp(nSp, xQryComleto.ToString(),"local");
+                    rs = ClassC.LlamarSp(nSp, xQryCompleto.ToString(),"local");
                 }            
             return rs;
         }
