@@ -516,14 +516,14 @@ namespace Versatil
 
         private void ModificarAjuste()
         {
-            // The name says error, but a true value here means the step passed: a row is selected
+            // A true value here means the step passed: a row is selected
             // and, after the next check, the permission is granted.
-            bool error = ClassAb.GridWhithRowsSel(dgvMaster);
-            if (error)
+            bool exito = ClassAb.GridWhithRowsSel(dgvMaster);
+            if (exito)
             {
-                error = ClassAv.Permisos(ClassO.Permisos, "ajustarexistenciamodificar");
+                exito = ClassAv.Permisos(ClassO.Permisos, "ajustarexistenciamodificar");
             }
-            if (error)
+            if (exito)
             {
                 int desc_renglon = dgvMaster.SelectedRows[0].Index;
                 int almaju_id = Convert.ToInt32(dgvMaster.Rows[desc_renglon].Cells["dgvcIdAjuste"].Value, mexico);
