@@ -1074,12 +1074,12 @@ namespace Versatil
                 // subtracts its abono. Example: 1000 opening, then 200 abono, then 50 cargo gives
                 // stored balances 800 and 850.
                 decimal Nuevosaldo = Convert.ToDecimal(dtPorCobrarHistorial.Rows[0]["xcoh_cargo"]);
-                bool salir = false;
+                bool despuesDelPrimero = false;
                 // The first row is only the seed and is never rewritten; the flag is set at the
                 // end of each pass so the update branch runs from the second row on.
                 foreach (DataRow row in dtPorCobrarHistorial.Rows)
                 {
-                    if (salir)
+                    if (despuesDelPrimero)
                     {
                         int _IdTem = Convert.ToInt32(row["xcoh_idtemp"]);
                         decimal CargoHis = Convert.ToDecimal(row["xcoh_cargo"]);
@@ -1095,7 +1095,7 @@ namespace Versatil
                             ClassPorCobrar.UpdatePorCobrarHistorial(_Id, _IdTem, Nuevosaldo);
                         }
                     }
-                    salir = true;
+                    despuesDelPrimero = true;
                 }
                 Alerta(ZalviVan.TipoAlerta.Exito, "POR COBRAR HISTORIAL", "HISTORIAL BORRADO");
                 CargarPorCobrar();
