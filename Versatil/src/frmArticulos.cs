@@ -1000,11 +1000,10 @@ namespace Versatil
         void BuscarArticulos()
         {
             string txtb = txtBuscar.Text.Trim();
-            // Despite its name, vaciars is true when there is text to search.
-            bool vaciars = txtb.Length > 0;
+            bool hayTexto = txtb.Length > 0;
 
             // With an empty box the current results are left as they are instead of being cleared.
-            if (!vaciars)
+            if (!hayTexto)
                 return;
 
             ResetBusqueda();
