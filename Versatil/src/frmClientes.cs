@@ -781,9 +781,9 @@ public class frmClientes : Form
     }
     // Balances are fetched only when the cloud check passes. The apartado and domicilio columns
     // always show 0.00 here.
-    bool num = ClassC.NubeActualizadaNube(true);
-    claseTemporalv.NubeActualizada = num;
-    if (!num)
+    bool valida = ClassC.NubeActualizadaNube(true);
+    claseTemporalv.NubeActualizada = valida;
+    if (!valida)
     {
       return;
     }
@@ -943,14 +943,14 @@ public class frmClientes : Form
   {
     // Creating, editing and deleting all require the cloud-update check to pass before the
     // permission check, and the result is stored in claseTemporalv for other screens.
-    bool num = ClassC.NubeActualizadaNube(true);
-    if (!num)
+    bool valida = ClassC.NubeActualizadaNube(true);
+    if (!valida)
     {
       return;
     }
-    claseTemporalv.NubeActualizada = num;
-    num = ClassAv.Permisos(ClassO.Permisos, "ingresarclientes");
-    if (num)
+    claseTemporalv.NubeActualizada = valida;
+    valida = ClassAv.Permisos(ClassO.Permisos, "ingresarclientes");
+    if (valida)
     {
       using (frmEditarCliente frmEditarCliente = new frmEditarCliente())
       {
@@ -969,12 +969,12 @@ public class frmClientes : Form
     {
       return;
     }
-    bool num = ClassC.NubeActualizadaNube(true);
-    if (num)
+    bool valida = ClassC.NubeActualizadaNube(true);
+    if (valida)
     {
-      claseTemporalv.NubeActualizada = num;
-      num = ClassAv.Permisos(ClassO.Permisos, "modificarclientes");
-      if (num)
+      claseTemporalv.NubeActualizada = valida;
+      valida = ClassAv.Permisos(ClassO.Permisos, "modificarclientes");
+      if (valida)
       {
         int index = dgvClientes.SelectedRows[0].Index;
         int num2 = Convert.ToInt32(dgvClientes.Rows[index].Cells["dgvcIdCliente"].Value);
@@ -983,8 +983,8 @@ public class frmClientes : Form
         // "modificarclientes".
         if (num2 == 1)
         {
-          num = ClassAv.Permisos(ClassO.Permisos, "modificarpublicoengeneral");
-          if (!num)
+          valida = ClassAv.Permisos(ClassO.Permisos, "modificarpublicoengeneral");
+          if (!valida)
           {
             return;
           }
@@ -1020,22 +1020,22 @@ public class frmClientes : Form
     {
       return;
     }
-    bool num = ClassC.NubeActualizadaNube(true);
-    if (!num)
+    bool valida = ClassC.NubeActualizadaNube(true);
+    if (!valida)
     {
       return;
     }
-    claseTemporalv.NubeActualizada = num;
-    num = ClassAv.Permisos(ClassO.Permisos, "borrarclientes");
-    if (!num)
+    claseTemporalv.NubeActualizada = valida;
+    valida = ClassAv.Permisos(ClassO.Permisos, "borrarclientes");
+    if (!valida)
     {
       return;
     }
     int index = dgvClientes.SelectedRows[0].Index;
     int num2 = Convert.ToInt32(dgvClientes.Rows[index].Cells["dgvcIdCliente"].Value);
     // Ids 0 and 1 can never be deleted from here.
-    num = num2 > 1;
-    if (!num)
+    valida = num2 > 1;
+    if (!valida)
     {
       return;
     }
@@ -1043,8 +1043,8 @@ public class frmClientes : Form
     // reset first so an earlier yes cannot carry over.
     _Respuesta = false;
     ClassAv.Alerta(TipoAlerta.Confirmar, "CLIENTES", "DESEA CONTINUAR ?", this);
-    num = _Respuesta;
-    if (!num)
+    valida = _Respuesta;
+    if (!valida)
     {
       return;
     }
@@ -1056,8 +1056,8 @@ public class frmClientes : Form
     text2 += ClassCtes.SiguienteConsecutivo(text);
     text2 += ClassCtes.DeleteClienteStr(text, num2);
     string sp = "ctes" + ClassO.IdSucursal + "t" + ClassO.IdTerminal;
-    num = ClassC.LlamarSp(sp, text2, "nube");
-    if (!num)
+    valida = ClassC.LlamarSp(sp, text2, "nube");
+    if (!valida)
     {
       ClassAv.Alerta(TipoAlerta.Advertencia, "CLIENTES", "CLIENTE NO BORRADO");
       return;
