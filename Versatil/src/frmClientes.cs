@@ -686,12 +686,12 @@ public class frmClientes : Form
     {
       // Only the hidden id and the name are copied; the number and other columns are not part of
       // the result.
-      int num = Convert.ToInt32(row.Cells["dgvcIdCliente"].Value, mexico);
+      int idCliente = Convert.ToInt32(row.Cells["dgvcIdCliente"].Value, mexico);
       string nombre = row.Cells["dgvcNombre"].Value.ToString();
       bool flag = Convert.ToBoolean(row.Cells["dgvcSeleccionInt"].Value);
       if (flag)
       {
-        result.Add(new modClientes(num, nombre));
+        result.Add(new modClientes(idCliente, nombre));
       }
     }
     return result;
@@ -737,7 +737,7 @@ public class frmClientes : Form
     dgvClientes.SuspendLayout();
     dgvClientes.RowHeadersVisible = false;
     int count = dt.Rows.Count;
-    DataGridViewRow[] array = new DataGridViewRow[count];
+    DataGridViewRow[] renglones = new DataGridViewRow[count];
     for (int i = 0; i < count; i++)
     {
       int idCliente = Convert.ToInt32(dt.Rows[i]["cli_id"]);
@@ -764,9 +764,9 @@ public class frmClientes : Form
       dataGridViewRow.Cells[9].Value = observaciones;
       dataGridViewRow.Cells[10].Value = idCliente;
       dataGridViewRow.Cells[11].Value = 0;
-      array[i] = dataGridViewRow;
+      renglones[i] = dataGridViewRow;
     }
-    dgvClientes.Rows.AddRange(array);
+    dgvClientes.Rows.AddRange(renglones);
     dgvClientes.ResumeLayout();
     CargarDetalle();
     dgvClientes.RowEnter += dgvClientes_RowEnter;
@@ -789,13 +789,13 @@ public class frmClientes : Form
     }
     Cursor = Cursors.WaitCursor;
     int index = dgvClientes.SelectedRows[0].Index;
-    int num2 = Convert.ToInt32(dgvClientes.Rows[index].Cells["dgvcIdCliente"].Value);
-    ClassCtes = new claseClientesa(num2);
-    decimal num3 = ClassPorCobrar.LeerTotalSaldo(num2, ClassM1Loc.IdMoneda);
-    decimal num4 = ClassPorCobrar.LeerTotalSaldo(num2, ClassM2Loc.IdMoneda);
-    decimal num5 = default(decimal);
-    decimal num6 = default(decimal);
-    dgvClienteServer.Rows.Add(num3.ToString("###,##0.00"), num4.ToString("###,##0.00"), num5.ToString("###,##0.00"), num6.ToString("###,##0.00"), ClassCtes.SaldoaFavor.ToString("###,##0.00"));
+    int idCliente = Convert.ToInt32(dgvClientes.Rows[index].Cells["dgvcIdCliente"].Value);
+    ClassCtes = new claseClientesa(idCliente);
+    decimal saldoCreditoM1 = ClassPorCobrar.LeerTotalSaldo(idCliente, ClassM1Loc.IdMoneda);
+    decimal saldoCreditoM2 = ClassPorCobrar.LeerTotalSaldo(idCliente, ClassM2Loc.IdMoneda);
+    decimal saldoApartado = default(decimal);
+    decimal saldoDomicilio = default(decimal);
+    dgvClienteServer.Rows.Add(saldoCreditoM1.ToString("###,##0.00"), saldoCreditoM2.ToString("###,##0.00"), saldoApartado.ToString("###,##0.00"), saldoDomicilio.ToString("###,##0.00"), ClassCtes.SaldoaFavor.ToString("###,##0.00"));
     dgvClienteServer.Rows[0].Selected = false;
     Cursor = Cursors.Default;
   }
@@ -812,8 +812,8 @@ public class frmClientes : Form
       return;
     }
     int index = dgvClientes.SelectedRows[0].Index;
-    int num = Convert.ToInt32(dgvClientes.Rows[index].Cells["dgvcIdCliente"].Value);
-    ClassCtesLoc = new claseClientesaLocal(num);
+    int idCliente = Convert.ToInt32(dgvClientes.Rows[index].Cells["dgvcIdCliente"].Value);
+    ClassCtesLoc = new claseClientesaLocal(idCliente);
     // Any failure while reading the photo is ignored and the watermark set above stays in place.
     try
     {
@@ -823,48 +823,48 @@ public class frmClientes : Form
     {
     }
     txtCliente.Text = ClassCtesLoc.Nombre;
-    string text = string.Empty;
+    string telefonos = string.Empty;
     // Phone and mobile are joined with a space. When only the mobile exists, the leading space is
     // removed by Trim.
     if (ClassCtesLoc.Telefono.Trim().Length > 0)
     {
-      text += ClassCtesLoc.Telefono;
+      telefonos += ClassCtesLoc.Telefono;
     }
     if (ClassCtesLoc.Celular.Trim().Length > 0)
     {
-      text = text + " " + ClassCtesLoc.Celular;
+      telefonos = telefonos + " " + ClassCtesLoc.Celular;
     }
-    txtTelefono.Text = text.Trim();
+    txtTelefono.Text = telefonos.Trim();
     // The address line is shown only when the client has a favourite address id greater than 0.
-    int num2 = ClassCteDirLoc.LeerIdFavorita(num);
-    if (num2 > 0)
+    int idDireccion = ClassCteDirLoc.LeerIdFavorita(idCliente);
+    if (idDireccion > 0)
     {
-      ClassCteDirLoc = new claseClientesDireccionesLocal(num2);
-      string text2 = string.Empty;
-      text2 = text2 + ClassCteDirLoc.Calle + " ";
-      text2 = text2 + ClassCteDirLoc.Numext + " ";
-      text2 = text2 + ClassCteDirLoc.Numint + " ";
-      text2 = text2 + ClassCteDirLoc.Colonia + " ";
-      text2 = text2 + ClassCteDirLoc.Municipio + ", ";
-      text2 += ClassCteDirLoc.Estado;
+      ClassCteDirLoc = new claseClientesDireccionesLocal(idDireccion);
+      string direccion = string.Empty;
+      direccion = direccion + ClassCteDirLoc.Calle + " ";
+      direccion = direccion + ClassCteDirLoc.Numext + " ";
+      direccion = direccion + ClassCteDirLoc.Numint + " ";
+      direccion = direccion + ClassCteDirLoc.Colonia + " ";
+      direccion = direccion + ClassCteDirLoc.Municipio + ", ";
+      direccion += ClassCteDirLoc.Estado;
       // The postal code is added as " CP" followed by the code only when it is not blank.
       if (ClassCteDirLoc.CP.Trim().Length > 0)
       {
-        text2 += " CP";
-        text2 = text2 + ClassCteDirLoc.CP + " ";
+        direccion += " CP";
+        direccion = direccion + ClassCteDirLoc.CP + " ";
       }
       else
       {
-        text2 += " ";
+        direccion += " ";
       }
-      text2 += ClassCteDirLoc.Pais;
-      txtDireccion.Text = text2.Trim();
+      direccion += ClassCteDirLoc.Pais;
+      txtDireccion.Text = direccion.Trim();
     }
     // Counter text gives the 1-based position within the rows loaded in the grid, for example "3 /
     // 10", not within all matches.
-    string text3 = (index + 1).ToString("###,##0") + " / ";
-    text3 += dgvClientes.RowCount.ToString("###,##0");
-    txtContador.Text = text3;
+    string contador = (index + 1).ToString("###,##0") + " / ";
+    contador += dgvClientes.RowCount.ToString("###,##0");
+    txtContador.Text = contador;
   }
 
   private void SeleccionarCliente()
@@ -881,9 +881,9 @@ public class frmClientes : Form
       return;
     }
     int index = dgvClientes.SelectedRows[0].Index;
-    int num = Convert.ToInt32(dgvClientes.Rows[index].Cells["dgvcIdCliente"].Value);
-    int num2 = Convert.ToInt32(dgvClientes.Rows[index].Cells["dgvcNumero"].Value);
-    string text = dgvClientes.Rows[index].Cells["dgvcNombre"].Value.ToString();
+    int idCliente = Convert.ToInt32(dgvClientes.Rows[index].Cells["dgvcIdCliente"].Value);
+    int numero = Convert.ToInt32(dgvClientes.Rows[index].Cells["dgvcNumero"].Value);
+    string cliente = dgvClientes.Rows[index].Cells["dgvcNombre"].Value.ToString();
     // _Ventana decides how the choice is handed back. Contract and accident callers get the client
     // number (not the id) and a branch name; the report window receives the marked list directly
     // through its Owner; every other caller gets the id, name and Seleccionado = true.
@@ -892,9 +892,9 @@ public class frmClientes : Form
       case "contratos":
       case "accidentes":
         {
-          claseTemporalv.ClaveCliente = num2;
-          claseTemporalv.Cliente = text;
-          DataTable clientesSucursales = ClassCtesLoc.LeerSucursales(num);
+          claseTemporalv.ClaveCliente = numero;
+          claseTemporalv.Cliente = cliente;
+          DataTable clientesSucursales = ClassCtesLoc.LeerSucursales(idCliente);
           if (!ClassAb.DatatableWhithRows(clientesSucursales))
           {
             break;
@@ -914,7 +914,7 @@ public class frmClientes : Form
                 using (frmClientesSucursales frmClientesSucursales2 = new frmClientesSucursales())
                 {
                   frmClientesSucursales2.Seleccionar = true;
-                  frmClientesSucursales2.IdCliente = num;
+                  frmClientesSucursales2.IdCliente = idCliente;
                   frmClientesSucursales2.ShowDialog();
                 }
                 break;
@@ -931,8 +931,8 @@ public class frmClientes : Form
           break;
         }
       default:
-        claseTemporalv.IdCliente = num;
-        claseTemporalv.Cliente = text;
+        claseTemporalv.IdCliente = idCliente;
+        claseTemporalv.Cliente = cliente;
         claseTemporalv.Seleccionado = true;
         break;
     }
@@ -977,11 +977,11 @@ public class frmClientes : Form
       if (valida)
       {
         int index = dgvClientes.SelectedRows[0].Index;
-        int num2 = Convert.ToInt32(dgvClientes.Rows[index].Cells["dgvcIdCliente"].Value);
+        int idCliente = Convert.ToInt32(dgvClientes.Rows[index].Cells["dgvcIdCliente"].Value);
         string cliente = dgvClientes.Rows[index].Cells["dgvcNombre"].Value.ToString();
         // Id 1 needs the extra "modificarpublicoengeneral" permission in addition to
         // "modificarclientes".
-        if (num2 == 1)
+        if (idCliente == 1)
         {
           valida = ClassAv.Permisos(ClassO.Permisos, "modificarpublicoengeneral");
           if (!valida)
@@ -991,13 +991,13 @@ public class frmClientes : Form
         }
         using (frmEditarCliente frmEditarCliente = new frmEditarCliente())
         {
-          frmEditarCliente._IdCliente = num2;
+          frmEditarCliente._IdCliente = idCliente;
           frmEditarCliente._Cliente = cliente;
           frmEditarCliente.ShowDialog();
         }
         // After the edit window closes, the row is refreshed from the local record in place, so
         // the search and the page position are kept.
-        ClassCtesLoc = new claseClientesaLocal(num2);
+        ClassCtesLoc = new claseClientesaLocal(idCliente);
         dgvClientes.Rows[index].Cells["dgvcNumero"].Value = ClassCtesLoc.Numero;
         dgvClientes.Rows[index].Cells["dgvcNombre"].Value = ClassCtesLoc.Nombre;
         dgvClientes.Rows[index].Cells["dgvcContacto"].Value = ClassCtesLoc.Contacto;
@@ -1032,9 +1032,9 @@ public class frmClientes : Form
       return;
     }
     int index = dgvClientes.SelectedRows[0].Index;
-    int num2 = Convert.ToInt32(dgvClientes.Rows[index].Cells["dgvcIdCliente"].Value);
+    int idCliente = Convert.ToInt32(dgvClientes.Rows[index].Cells["dgvcIdCliente"].Value);
     // Ids 0 and 1 can never be deleted from here.
-    valida = num2 > 1;
+    valida = idCliente > 1;
     if (!valida)
     {
       return;
@@ -1051,12 +1051,12 @@ public class frmClientes : Form
     // The variable and procedure names are built from the branch and terminal ids. The script
     // declares the variable, sets it to the next consecutive and then deletes the client, and it
     // is sent as one call.
-    string text = "@cteconses" + ClassO.IdSucursal + "t" + ClassO.IdTerminal;
-    string text2 = ClassC.VariableDeclarar(text, "BIGINT");
-    text2 += ClassCtes.SiguienteConsecutivo(text);
-    text2 += ClassCtes.DeleteClienteStr(text, num2);
+    string cteconses = "@cteconses" + ClassO.IdSucursal + "t" + ClassO.IdTerminal;
+    string str = ClassC.VariableDeclarar(cteconses, "BIGINT");
+    str += ClassCtes.SiguienteConsecutivo(cteconses);
+    str += ClassCtes.DeleteClienteStr(cteconses, idCliente);
     string sp = "ctes" + ClassO.IdSucursal + "t" + ClassO.IdTerminal;
-    valida = ClassC.LlamarSp(sp, text2, "nube");
+    valida = ClassC.LlamarSp(sp, str, "nube");
     if (!valida)
     {
       ClassAv.Alerta(TipoAlerta.Advertencia, "CLIENTES", "CLIENTE NO BORRADO");
