@@ -69,7 +69,7 @@ namespace Versatil
                 // order of ArticuloEncontradoX; BuscarArticulosComun passes its two flags the
                 // other way round, so the names there do not line up with the parameters they
                 // fill.
-                ArticuloEncontradoX(cantidadmaster, (int)item, idtalla, ClassAmbVenLoc.PedirPrecioAbierto, ClassAmbVenLoc.PedirCantidadAlBuscar);
+                ArticuloEncontradoX(cantidadmaster, item, idtalla, ClassAmbVenLoc.PedirPrecioAbierto, ClassAmbVenLoc.PedirCantidadAlBuscar);
             }
             ClassAv.PlayAudio("zveep.wav");
             txtCodigo.Clear();
