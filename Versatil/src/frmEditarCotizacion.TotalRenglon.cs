@@ -41,49 +41,49 @@ namespace Versatil
             {
                 // The selected branch is passed to claseArticulosaLocal as its second argument.
                 // Convert.ToInt32 throws if the combo holds a non-numeric value.
-                int renglon = Convert.ToInt32(cbSucursales.SelectedValue);
+                int idsucursal = Convert.ToInt32(cbSucursales.SelectedValue);
                 DataTable dataTable = ClassArticulosFiltro.LeerArticuloFiltro(claseTemporalv.IdPlantilla);
                 txtTelefono.Focus();
                 DataTable dataTable2 = ClassArticulosFiltro.LeerArticuloFiltroDetalle(claseTemporalv.IdPlantilla);
                 foreach (DataRow dataRow in dataTable2.Rows)
                 {
                     int id = Convert.ToInt32(dataRow["plad_idarticulo"]);
-                    ClassArtLoc = new claseArticulosaLocal(id, renglon, 1);
-                    string text = dataRow["plad_nombrearticulo"].ToString();
-                    string text2 = dataRow["plad_cantidad"].ToString();
-                    string text3 = "0";
-                    decimal num = Convert.ToDecimal(dataRow["plad_preciounitario"]);
-                    string text4 = dataRow["plad_costom1"].ToString();
-                    string text5 = dataRow["plad_margen"].ToString();
+                    ClassArtLoc = new claseArticulosaLocal(id, idsucursal, 1);
+                    string descripcion = dataRow["plad_nombrearticulo"].ToString();
+                    string cantidad = dataRow["plad_cantidad"].ToString();
+                    string cantidad2 = "0";
+                    decimal preciounitario = Convert.ToDecimal(dataRow["plad_preciounitario"]);
+                    string costom1 = dataRow["plad_costom1"].ToString();
+                    string margen = dataRow["plad_margen"].ToString();
                     string umVimpre = ClassArtLoc.UmVimpre;
                     string umVimpre2 = ClassArtLoc.UmVimpre2;
-                    string text6 = ClassArtLoc.CodigoAlterno;
+                    string codigo = ClassArtLoc.CodigoAlterno;
                     // Items with an alternate code show it above the main code on two lines.
                     // Otherwise only the main code is shown.
-                    if (text6.Length > 0)
+                    if (codigo.Length > 0)
                     {
-                        text6 = text6 + Environment.NewLine + ClassArtLoc.Codigo;
+                        codigo = codigo + Environment.NewLine + ClassArtLoc.Codigo;
                     }
                     else
                     {
-                        text6 = ClassArtLoc.Codigo;
+                        codigo = ClassArtLoc.Codigo;
                     }
                     dgvDetalle.Rows.Add(1);
                     int index = dgvDetalle.RowCount - 1;
                     dgvDetalle.Rows[index].Cells["dgvcExistencia"].Value = 0;
-                    dgvDetalle.Rows[index].Cells["dgvcCantidad"].Value = text2;
+                    dgvDetalle.Rows[index].Cells["dgvcCantidad"].Value = cantidad;
                     dgvDetalle.Rows[index].Cells["dgvcUM"].Value = umVimpre;
                     dgvDetalle.Rows[index].Cells["dgvcExistencia2"].Value = 0;
-                    dgvDetalle.Rows[index].Cells["dgvcCantidad2"].Value = text3;
+                    dgvDetalle.Rows[index].Cells["dgvcCantidad2"].Value = cantidad2;
                     dgvDetalle.Rows[index].Cells["dgvcUM2"].Value = umVimpre2;
-                    dgvDetalle.Rows[index].Cells["dgvcCodigoMostrar"].Value = text6;
+                    dgvDetalle.Rows[index].Cells["dgvcCodigoMostrar"].Value = codigo;
                     dgvDetalle.Rows[index].Cells["dgvcClaveProdSer"].Value = ClassArtLoc.CatClaveProdServ;
-                    dgvDetalle.Rows[index].Cells["dgvcDescripcion"].Value = text;
+                    dgvDetalle.Rows[index].Cells["dgvcDescripcion"].Value = descripcion;
                     dgvDetalle.Rows[index].Cells["dgvcPrecioUnitario"].Value = 0;
                     dgvDetalle.Rows[index].Cells["dgvcImporteUnitario"].Value = 0;
-                    dgvDetalle.Rows[index].Cells["dgvcCostoM1"].Value = text4;
+                    dgvDetalle.Rows[index].Cells["dgvcCostoM1"].Value = costom1;
                     dgvDetalle.Rows[index].Cells["dgvcCostoM2"].Value = 0;
-                    dgvDetalle.Rows[index].Cells["dgvcMargen"].Value = text5;
+                    dgvDetalle.Rows[index].Cells["dgvcMargen"].Value = margen;
                     dgvDetalle.Rows[index].Cells["dgvcDescuento"].Value = 0;
                     dgvDetalle.Rows[index].Cells["dgvcPrecioSFM1"].Value = 0;
                     dgvDetalle.Rows[index].Cells["dgvcImporteSFM1"].Value = 0;
@@ -106,13 +106,13 @@ namespace Versatil
                     CalcularTotalRenglonM1(Convert.ToInt32(dgvDetalle.Rows[index].Cells["dgvcIdTemp"].Value));
                     CalcularTotalRenglonM2(Convert.ToInt32(dgvDetalle.Rows[index].Cells["dgvcIdTemp"].Value));
                 }
-                // With an empty template and an empty grid, num2 is -1 and the scroll and
+                // With an empty template and an empty grid, ultimorenglon is -1 and the scroll and
                 // selection below are skipped.
-                int num2 = dgvDetalle.RowCount - 1;
-                if (num2 >= 0)
+                int ultimorenglon = dgvDetalle.RowCount - 1;
+                if (ultimorenglon >= 0)
                 {
-                    dgvDetalle.FirstDisplayedScrollingRowIndex = num2;
-                    dgvDetalle.Rows[num2].Selected = true;
+                    dgvDetalle.FirstDisplayedScrollingRowIndex = ultimorenglon;
+                    dgvDetalle.Rows[ultimorenglon].Selected = true;
                 }
                 CalcularTotales();
                 MostrarCaptura();
@@ -173,18 +173,18 @@ namespace Versatil
         {
             ClassClienteDireccion = new claseClientesDireccionesLocal(IdDireccion);
             ClassClientes = new claseClientesaLocal(ClassClienteDireccion.IdCliente);
-            string text = string.Empty;
+            string telefonos = string.Empty;
             // Landline and mobile are joined with a space. When only the mobile exists, the text
             // starts with a space.
             if (ClassClientes.Telefono.Trim().Length > 0)
             {
-                text = ClassClientes.Telefono;
+                telefonos = ClassClientes.Telefono;
             }
             if (ClassClientes.Celular.Trim().Length > 0)
             {
-                text = text + " " + ClassClientes.Celular;
+                telefonos = telefonos + " " + ClassClientes.Celular;
             }
-            string text2 = ClassClienteDireccion.Calle + " " + ClassClienteDireccion.Numext + " " + ClassClienteDireccion.Numint + " " + ClassClienteDireccion.Colonia + " " + ClassClienteDireccion.Municipio + " " + text;
+            string direccion = ClassClienteDireccion.Calle + " " + ClassClienteDireccion.Numext + " " + ClassClienteDireccion.Numint + " " + ClassClienteDireccion.Colonia + " " + ClassClienteDireccion.Municipio + " " + telefonos;
         }
 
         /// <summary>
@@ -198,9 +198,9 @@ namespace Versatil
             if (flag)
             {
                 int rowIndex = dgvDetalle.SelectedCells[0].RowIndex;
-                int num = Convert.ToInt32(dgvDetalle.Rows[rowIndex].Cells["dgvcIdTemp"].Value);
-                ClassCotTempLoc.DeleteCotDet(num);
-                ClassCotTempLoc.DeleteCotDetImpuesto(num);
+                int idtemp = Convert.ToInt32(dgvDetalle.Rows[rowIndex].Cells["dgvcIdTemp"].Value);
+                ClassCotTempLoc.DeleteCotDet(idtemp);
+                ClassCotTempLoc.DeleteCotDetImpuesto(idtemp);
                 CalcularTotales();
                 MostrarCaptura();
             }
@@ -224,27 +224,27 @@ namespace Versatil
             {
                 // The list starts with "0" so it is never empty and each id can be appended with a
                 // leading comma, e.g. "0,5,9". It assumes no stored line uses idtemp 0.
-                string text = "0";
+                string ids = "0";
                 foreach (DataGridViewRow dataGridViewRow in dgvDetalle.Rows)
                 {
-                    decimal num = decimal.Zero;
+                    decimal cantidad = decimal.Zero;
                     try
                     {
                         // Blank or non-numeric quantities count as zero, so those lines are
                         // deleted too.
-                        num = Convert.ToDecimal(dataGridViewRow.Cells["dgvcCantidad"].Value);
+                        cantidad = Convert.ToDecimal(dataGridViewRow.Cells["dgvcCantidad"].Value);
                     }
                     catch (Exception)
                     {
                     }
-                    if (num == decimal.Zero)
+                    if (cantidad == decimal.Zero)
                     {
-                        int num2 = Convert.ToInt32(dataGridViewRow.Cells["dgvcIdTemp"].Value);
-                        text = text + ",".ToString() + num2.ToString();
+                        int idtemp = Convert.ToInt32(dataGridViewRow.Cells["dgvcIdTemp"].Value);
+                        ids = ids + ",".ToString() + idtemp.ToString();
                     }
                 }
-                ClassCotTempLoc.DeleteCotDet(text);
-                ClassCotTempLoc.DeleteCotDetImpuesto(text);
+                ClassCotTempLoc.DeleteCotDet(ids);
+                ClassCotTempLoc.DeleteCotDetImpuesto(ids);
                 CalcularTotales();
                 MostrarCaptura();
                 ValidarExistencias(false);
@@ -276,13 +276,13 @@ namespace Versatil
 
         private void ModificarCantidadMaster(int renglon)
         {
-            int num = Convert.ToInt32(dgvDetalle.Rows[renglon].Cells["dgvcIdTemp"].Value);
-            ModificarCantidadBase(num);
+            int idtemp = Convert.ToInt32(dgvDetalle.Rows[renglon].Cells["dgvcIdTemp"].Value);
+            ModificarCantidadBase(idtemp);
             // With promotions on, the row is left to the recalculation elsewhere in this flow.
             if (!ClassAmbVenLoc.ActivarPromociones)
             {
-                CalcularTotalRenglonM1(num);
-                CalcularTotalRenglonM2(num);
+                CalcularTotalRenglonM1(idtemp);
+                CalcularTotalRenglonM2(idtemp);
             }
             CalcularTotales();
             SeleccionarRenglon(renglon);
@@ -291,10 +291,10 @@ namespace Versatil
         private void ModificarCantidadBase(int idtemp)
         {
             DataTable dataTable = ClassCotTempLoc.LeerCotDet(idtemp);
-            int num = Convert.ToInt32(dataTable.Rows[0]["cdt_idarticulo"]);
-            string text = dataTable.Rows[0]["cdt_descripcion"].ToString();
-            decimal num2 = Convert.ToDecimal(dataTable.Rows[0]["cdt_cantidad"], mexico);
-            ClassArtLoc = new claseArticulosaLocal(num, ClassOr.IdSucursal, 1);
+            int idarticulo = Convert.ToInt32(dataTable.Rows[0]["cdt_idarticulo"]);
+            string descripcion = dataTable.Rows[0]["cdt_descripcion"].ToString();
+            decimal cantidad = Convert.ToDecimal(dataTable.Rows[0]["cdt_cantidad"], mexico);
+            ClassArtLoc = new claseArticulosaLocal(idarticulo, ClassOr.IdSucursal, 1);
             // Combos and packages open the plain quantity calculator without the two-decimal
             // setting. Other items do the same unless flagged "pesado", which opens the weight
             // calculator.
@@ -313,14 +313,14 @@ namespace Versatil
             }
             else
             {
-                ClassAtriLoc = new claseArticulosAtributosLocal(num);
+                ClassAtriLoc = new claseArticulosAtributosLocal(idarticulo);
                 if (ClassAtriLoc.Atributos.Contains("pesado"))
                 {
                     using (frmCalculadoraPeso frmCalculadoraPeso = new frmCalculadoraPeso())
                     {
-                        frmCalculadoraPeso._IdArticulo = num;
-                        frmCalculadoraPeso._Articulo = text;
-                        frmCalculadoraPeso._Cantidad = num2;
+                        frmCalculadoraPeso._IdArticulo = idarticulo;
+                        frmCalculadoraPeso._Articulo = descripcion;
+                        frmCalculadoraPeso._Cantidad = cantidad;
                         frmCalculadoraPeso._Precio = ClassArtLoc.PrecioM1;
                         frmCalculadoraPeso.ShowDialog();
                     }
@@ -350,8 +350,8 @@ namespace Versatil
         {
             // Teclado[0] holds the entered text, parsed with the mexico culture so the decimal
             // separator matches the calculator's output.
-            decimal num = Convert.ToDecimal(claseTemporalv.Teclado[0], mexico);
-            ClassCotTempLoc.UpdateCotDetCantidad1(idtemp, num);
+            decimal cantidad = Convert.ToDecimal(claseTemporalv.Teclado[0], mexico);
+            ClassCotTempLoc.UpdateCotDetCantidad1(idtemp, cantidad);
         }
 
         /// <summary>
@@ -361,23 +361,23 @@ namespace Versatil
         /// </summary>
         private void SetPrecio(int idtemp)
         {
-            decimal num = Convert.ToDecimal(claseTemporalv.Teclado[0], mexico);
+            decimal precio = Convert.ToDecimal(claseTemporalv.Teclado[0], mexico);
             string listaId = ClassCotTempLoc.LeerCotDetImpuestoLista(idtemp);
             DataTable dataTable = ClassImpueLoc.LeerImpuestosPorIds(listaId);
             decimal traslado = decimal.Zero;
             decimal retenido = decimal.Zero;
             ClassAb.GetTrasladoTasa(dataTable, ref traslado, ref retenido);
-            decimal d = decimal.Zero;
+            decimal costo = decimal.Zero;
             // Both branches read the M1 cost, so the currency check doesn't change the result.
             if (_IdMoneda == ClassM1Loc.IdMoneda)
             {
-                d = ClassCotTempLoc.LeerCotDetCostoM1(idtemp);
+                costo = ClassCotTempLoc.LeerCotDetCostoM1(idtemp);
             }
             else
             {
-                d = ClassCotTempLoc.LeerCotDetCostoM1(idtemp);
+                costo = ClassCotTempLoc.LeerCotDetCostoM1(idtemp);
             }
-            decimal margen = ClassAb.GetMargen(num, d, traslado, retenido);
+            decimal margen = ClassAb.GetMargen(precio, costo, traslado, retenido);
             ClassCotTempLoc.UpdateCotDetMargen(idtemp, margen);
         }
 
@@ -387,43 +387,43 @@ namespace Versatil
             // The weight calculator returns "quantity|price" in Teclado[0]. A value without '|'
             // throws IndexOutOfRange on array[1].
             string[] array = claseTemporalv.Teclado[0].Split(separator);
-            decimal num = Convert.ToDecimal(array[0], mexico);
-            decimal num2 = Convert.ToDecimal(array[1], mexico);
+            decimal cantidad = Convert.ToDecimal(array[0], mexico);
+            decimal precio = Convert.ToDecimal(array[1], mexico);
             string listaId = ClassCotTempLoc.LeerCotDetImpuestoLista(idtemp);
             DataTable dataTable = ClassImpueLoc.LeerImpuestosPorIds(listaId);
             decimal traslado = decimal.Zero;
             decimal retenido = decimal.Zero;
             ClassAb.GetTrasladoTasa(dataTable, ref traslado, ref retenido);
-            decimal d = decimal.Zero;
+            decimal costo = decimal.Zero;
             if (_IdMoneda == ClassM1Loc.IdMoneda)
             {
-                d = ClassCotTempLoc.LeerCotDetCostoM1(idtemp);
+                costo = ClassCotTempLoc.LeerCotDetCostoM1(idtemp);
             }
             else
             {
-                d = ClassCotTempLoc.LeerCotDetCostoM1(idtemp);
+                costo = ClassCotTempLoc.LeerCotDetCostoM1(idtemp);
             }
-            decimal margen = ClassAb.GetMargen(num2, d, traslado, retenido);
+            decimal margen = ClassAb.GetMargen(precio, costo, traslado, retenido);
             // Quantity and margin are written in one update so the row never holds a new quantity
             // with the old price.
-            ClassCotTempLoc.UpdateCotDetMargenyCantidad(idtemp, margen, num);
+            ClassCotTempLoc.UpdateCotDetMargenyCantidad(idtemp, margen, cantidad);
         }
 
         private void ModificarPrecioMaster(int renglon)
         {
-            int num = Convert.ToInt32(dgvDetalle.Rows[renglon].Cells["dgvcIdTemp"].Value);
-            ModificarPrecioBase(num);
-            CalcularTotalRenglonM1(num);
-            CalcularTotalRenglonM2(num);
+            int idtemp = Convert.ToInt32(dgvDetalle.Rows[renglon].Cells["dgvcIdTemp"].Value);
+            ModificarPrecioBase(idtemp);
+            CalcularTotalRenglonM1(idtemp);
+            CalcularTotalRenglonM2(idtemp);
             CalcularTotales();
         }
 
         private void ModificarPrecioBase(int idtemp)
         {
             DataTable dataTable = ClassCotTempLoc.LeerCotDet(idtemp);
-            int num = Convert.ToInt32(dataTable.Rows[0]["cdt_idarticulo"]);
-            string text = dataTable.Rows[0]["cdt_descripcion"].ToString();
-            decimal num2 = Convert.ToDecimal(dataTable.Rows[0]["cdt_cantidad"], mexico);
+            int idarticulo = Convert.ToInt32(dataTable.Rows[0]["cdt_idarticulo"]);
+            string descripcion = dataTable.Rows[0]["cdt_descripcion"].ToString();
+            decimal cantidad = Convert.ToDecimal(dataTable.Rows[0]["cdt_cantidad"], mexico);
             bool visible = true;
             // The calculator shows the flag of the quote's currency, M1 or M2.
             Image image = ClassM1Loc.Icono;
@@ -435,8 +435,8 @@ namespace Versatil
             {
                 image = ClassM2Loc.Icono;
             }
-            ClassAtriLoc = new claseArticulosAtributosLocal(num);
-            ClassArtLoc = new claseArticulosaLocal(num, ClassOr.IdSucursal, 1);
+            ClassAtriLoc = new claseArticulosAtributosLocal(idarticulo);
+            ClassArtLoc = new claseArticulosaLocal(idarticulo, ClassOr.IdSucursal, 1);
             if (ClassArtLoc.Combo || ClassArtLoc.Paquete)
             {
                 using (frmCalculadora frmCalculadora = new frmCalculadora())
@@ -456,9 +456,9 @@ namespace Versatil
             {
                 using (frmCalculadoraPeso frmCalculadoraPeso = new frmCalculadoraPeso())
                 {
-                    frmCalculadoraPeso._IdArticulo = num;
-                    frmCalculadoraPeso._Articulo = text;
-                    frmCalculadoraPeso._Cantidad = num2;
+                    frmCalculadoraPeso._IdArticulo = idarticulo;
+                    frmCalculadoraPeso._Articulo = descripcion;
+                    frmCalculadoraPeso._Cantidad = cantidad;
                     frmCalculadoraPeso._Precio = ClassArtLoc.PrecioM1;
                     frmCalculadoraPeso.ShowDialog();
                 }
@@ -504,9 +504,9 @@ namespace Versatil
         {
             try
             {
-                int num = dgvDetalle.RowCount - 1;
-                dgvDetalle.FirstDisplayedScrollingRowIndex = num;
-                dgvDetalle.Rows[num].Cells["dgvcDescripcion"].Selected = true;
+                int renglon = dgvDetalle.RowCount - 1;
+                dgvDetalle.FirstDisplayedScrollingRowIndex = renglon;
+                dgvDetalle.Rows[renglon].Cells["dgvcDescripcion"].Selected = true;
             }
             catch (Exception)
             {
@@ -519,12 +519,12 @@ namespace Versatil
         /// </summary>
         private void MostrarCaptura()
         {
-            decimal num = decimal.Zero;
+            decimal cantidad = decimal.Zero;
             foreach (DataGridViewRow dataGridViewRow in dgvDetalle.Rows)
             {
                 try
                 {
-                    num += Convert.ToDecimal(dataGridViewRow.Cells["dgvcCantidad"].Value);
+                    cantidad += Convert.ToDecimal(dataGridViewRow.Cells["dgvcCantidad"].Value);
                 }
                 catch (Exception)
                 {
@@ -626,224 +626,225 @@ namespace Versatil
         private void CalcularTotalRenglonM1Base(int idtemp)
         {
             DataTable dataTable = ClassCotTempLoc.LeerCotDet(idtemp);
-            int num = Convert.ToInt32(dataTable.Rows[0]["cdt_idarticulo"]);
-            decimal num2 = Convert.ToDecimal(dataTable.Rows[0]["cdt_cantidad"], mexico);
-            decimal num3 = Convert.ToDecimal(dataTable.Rows[0]["cdt_costom1"], mexico);
-            decimal num4 = Convert.ToDecimal(dataTable.Rows[0]["cdt_descuento"], mexico);
-            // Margin is stored as a percentage. Cost 50 with margin 30 gives d = 1.30 and a price
-            // of 65.000000 before discount.
-            decimal d = decimal.One + Convert.ToDecimal(dataTable.Rows[0]["cdt_margen"], mexico) / new decimal(100);
-            // num5 and num6 start equal, but only num5 is reduced by the discount below. num6
-            // keeps the undiscounted price used for num13.
-            decimal num5 = Math.Round(num3 * d, 6);
-            decimal num6 = Math.Round(num3 * d, 6);
-            decimal num7 = decimal.Zero;
-            decimal num8 = decimal.Zero;
-            decimal num9 = decimal.Zero;
-            decimal num10 = decimal.Zero;
-            decimal num11 = decimal.Zero;
-            decimal num12 = decimal.Zero;
+            int idarticulo = Convert.ToInt32(dataTable.Rows[0]["cdt_idarticulo"]);
+            decimal cantidad = Convert.ToDecimal(dataTable.Rows[0]["cdt_cantidad"], mexico);
+            decimal costom1 = Convert.ToDecimal(dataTable.Rows[0]["cdt_costom1"], mexico);
+            decimal descuento = Convert.ToDecimal(dataTable.Rows[0]["cdt_descuento"], mexico);
+            // Margin is stored as a percentage. Cost 50 with margin 30 gives factormargen = 1.30
+            // and a price of 65.000000 before discount.
+            decimal factormargen = decimal.One + Convert.ToDecimal(dataTable.Rows[0]["cdt_margen"], mexico) / new decimal(100);
+            // preciounitario and precio start equal, but only preciounitario is reduced by the
+            // discount below. precio keeps the undiscounted price used for precioreal.
+            decimal preciounitario = Math.Round(costom1 * factormargen, 6);
+            decimal precio = Math.Round(costom1 * factormargen, 6);
+            decimal preciounitarioieps = decimal.Zero;
+            decimal subtotalieps = decimal.Zero;
+            decimal ivas = decimal.Zero;
+            decimal ieps = decimal.Zero;
+            decimal ivasunitario = decimal.Zero;
+            decimal iepsunitario = decimal.Zero;
             string listaId = ClassCotTempLoc.LeerCotDetImpuestoLista(idtemp);
             DataTable dataTable2 = ClassImpueLoc.LeerImpuestosPorIds(listaId);
             decimal traslado = decimal.Zero;
             decimal retenido = decimal.Zero;
             ClassAb.GetTrasladoTasa(dataTable2, ref traslado, ref retenido);
-            decimal num13 = num6;
-            decimal num14 = Math.Round(num6, 2);
+            decimal precioreal = precio;
+            decimal precioredondeado = Math.Round(precio, 2);
             // GetTrasladoTasa fills both rates as percentages, so "> 1" treats anything up to 1%
-            // as no tax. In that case num13 stays the unrounded price with no tax added.
+            // as no tax. In that case precioreal stays the unrounded price with no tax added.
             if (traslado > decimal.One || retenido > decimal.One)
             {
-                decimal num15 = decimal.Zero;
+                decimal precioieps = decimal.Zero;
                 foreach (DataRow dataRow in dataTable2.Rows)
                 {
-                    string text = dataRow["imp_clavesat"].ToString();
+                    string clave = dataRow["imp_clavesat"].ToString();
                     // Multiplier form of the rate, (1 + rate/100). A "003" tax at 8 gives 1.08,
                     // and the price grossed up by it becomes the base for "001"/"002".
-                    decimal num16 = decimal.One + Convert.ToDecimal(dataRow["imp_tasa"]) / new decimal(100);
-                    // Only the last "003" row in the list sets num15. With more than one, the
+                    decimal factor = decimal.One + Convert.ToDecimal(dataRow["imp_tasa"]) / new decimal(100);
+                    // Only the last "003" row in the list sets precioieps. With more than one, the
                     // earlier ones are overwritten.
-                    if (text == "003")
+                    if (clave == "003")
                     {
-                        num15 = Math.Round(num6 * num16, 6);
+                        precioieps = Math.Round(precio * factor, 6);
                     }
                 }
-                decimal num17 = decimal.Zero;
+                decimal impuestos = decimal.Zero;
                 foreach (DataRow dataRow2 in dataTable2.Rows)
                 {
-                    string a = dataRow2["imp_clavesat"].ToString();
-                    decimal num18 = Convert.ToDecimal(dataRow2["imp_tasa"]) / new decimal(100);
-                    string text2 = dataRow2["imp_descripcion"].ToString();
+                    string clave = dataRow2["imp_clavesat"].ToString();
+                    decimal tasa = Convert.ToDecimal(dataRow2["imp_tasa"]) / new decimal(100);
+                    string descripcion = dataRow2["imp_descripcion"].ToString();
                     // The nested negations route "001" and "002" to the code after this block and
                     // send "003" to its own sum. Any other key is skipped.
-                    if (!(a == "001"))
+                    if (!(clave == "001"))
                     {
-                        if (!(a == "002"))
+                        if (!(clave == "002"))
                         {
-                            if (!(a == "003"))
+                            if (!(clave == "003"))
                             {
                                 continue;
                             }
-                            num17 += Math.Round(num6 * num18, 2);
+                            impuestos += Math.Round(precio * tasa, 2);
                             continue;
                         }
                     }
                     // Layered tax: "001"/"002" is charged on the price already carrying "003".
                     // Price 100, "003" at 8% and "002" at 16% gives 8 + round(108*0.16, 2) = 8 +
                     // 17.28 = 25.28.
-                    if (num15 > decimal.Zero)
+                    if (precioieps > decimal.Zero)
                     {
-                        num17 += Math.Round(num15 * num18, 2);
+                        impuestos += Math.Round(precioieps * tasa, 2);
                         continue;
                     }
-                    num17 += Math.Round(num6 * num18, 2);
+                    impuestos += Math.Round(precio * tasa, 2);
                 }
-                // num13 is the price rounded to 2 places plus each tax rounded to 2 places, so it
-                // can differ from rounding the grossed-up total once.
-                num13 = num14 + num17;
+                // precioreal is the price rounded to 2 places plus each tax rounded to 2 places, so
+                // it can differ from rounding the grossed-up total once.
+                precioreal = precioredondeado + impuestos;
             }
-            decimal num19 = decimal.Zero;
-            decimal num20 = decimal.Zero;
-            // The discount is stored as a percentage and is applied per unit. Price 65 at 10%
-            // gives num21 = 6.5, a new num5 of 58.5, and with quantity 2 a line discount num19 of
-            // 13.
-            if (num4 > decimal.Zero)
+            decimal descuentoimporte = decimal.Zero;
+            decimal descuentoredondeado = decimal.Zero;
+            // The discount is stored as a percentage and is applied per unit. Price 65 at 10% gives
+            // descuentounitario = 6.5, a new preciounitario of 58.5, and with quantity 2 a line
+            // discount descuentoimporte of 13.
+            if (descuento > decimal.Zero)
             {
-                num4 /= new decimal(100);
-                decimal num21 = Math.Round(num5 * num4, 6);
-                num19 = Math.Round(num2 * num21, 6);
-                num20 = Math.Round(num19, 2);
-                num5 = Math.Round(num5 - num21, 6);
+                descuento /= new decimal(100);
+                decimal descuentounitario = Math.Round(preciounitario * descuento, 6);
+                descuentoimporte = Math.Round(cantidad * descuentounitario, 6);
+                descuentoredondeado = Math.Round(descuentoimporte, 2);
+                preciounitario = Math.Round(preciounitario - descuentounitario, 6);
             }
-            // When taxes apply, num19 is reset to the discount amount plus the taxes on that
-            // amount, worked the same layered way as the price. num20 keeps the plain rounded
-            // discount.
-            if (num19 > decimal.Zero && (traslado > decimal.One || retenido > decimal.One))
+            // When taxes apply, descuentoimporte is reset to the discount amount plus the taxes on
+            // that amount, worked the same layered way as the price. descuentoredondeado keeps the
+            // plain rounded discount.
+            if (descuentoimporte > decimal.Zero && (traslado > decimal.One || retenido > decimal.One))
             {
-                decimal num22 = decimal.Zero;
-                decimal num23 = decimal.Zero;
+                decimal impuestosdescuento = decimal.Zero;
+                decimal descuentoieps = decimal.Zero;
                 foreach (DataRow dataRow3 in dataTable2.Rows)
                 {
-                    string text3 = dataRow3["imp_clavesat"].ToString();
-                    decimal num24 = Convert.ToDecimal(dataRow3["imp_tasa"]) / new decimal(100);
-                    if (text3 == "003")
+                    string clave = dataRow3["imp_clavesat"].ToString();
+                    decimal tasa = Convert.ToDecimal(dataRow3["imp_tasa"]) / new decimal(100);
+                    if (clave == "003")
                     {
                         // Here the "003" base is the discount grossed up by the rate, set the
-                        // same way as num15.
-                        num23 = Math.Round(num19 * (decimal.One + num24), 6);
+                        // same way as precioieps.
+                        descuentoieps = Math.Round(descuentoimporte * (decimal.One + tasa), 6);
                     }
                 }
                 foreach (DataRow dataRow4 in dataTable2.Rows)
                 {
-                    string a2 = dataRow4["imp_clavesat"].ToString();
-                    decimal num25 = Convert.ToDecimal(dataRow4["imp_tasa"]) / new decimal(100);
-                    string text4 = dataRow4["imp_descripcion"].ToString();
-                    if (!(a2 == "001"))
+                    string clave = dataRow4["imp_clavesat"].ToString();
+                    decimal tasa = Convert.ToDecimal(dataRow4["imp_tasa"]) / new decimal(100);
+                    string descripcion = dataRow4["imp_descripcion"].ToString();
+                    if (!(clave == "001"))
                     {
-                        if (!(a2 == "002"))
+                        if (!(clave == "002"))
                         {
-                            if (!(a2 == "003"))
+                            if (!(clave == "003"))
                             {
                                 continue;
                             }
-                            num22 += Math.Round(num19 * num25, 2);
+                            impuestosdescuento += Math.Round(descuentoimporte * tasa, 2);
                             continue;
                         }
                     }
-                    // "001"/"002" on the discount are taken on num23 when it is positive,
+                    // "001"/"002" on the discount are taken on descuentoieps when it is positive,
                     // otherwise on the discount itself.
-                    if (num23 > decimal.Zero)
+                    if (descuentoieps > decimal.Zero)
                     {
-                        num22 += Math.Round(num23 * num25, 2);
+                        impuestosdescuento += Math.Round(descuentoieps * tasa, 2);
                         continue;
                     }
-                    num22 += Math.Round(num19 * num25, 2);
+                    impuestosdescuento += Math.Round(descuentoimporte * tasa, 2);
                 }
-                num19 = num20 + num22;
+                descuentoimporte = descuentoredondeado + impuestosdescuento;
             }
-            // num26 is the line subtotal: quantity times the discounted unit price, rounded to 6
+            // subtotal is the line subtotal: quantity times the discounted unit price, rounded to 6
             // places before any tax.
-            decimal num26 = Math.Round(num2 * num5, 6);
+            decimal subtotal = Math.Round(cantidad * preciounitario, 6);
             foreach (DataRow dataRow5 in dataTable2.Rows)
             {
-                string text5 = dataRow5["imp_clavesat"].ToString();
-                decimal num27 = decimal.One + Convert.ToDecimal(dataRow5["imp_tasa"]) / new decimal(100);
-                // num7 is the discounted unit price grossed up by "003". It feeds num11, the
-                // per-unit "001"/"002" tax.
-                if (text5 == "003")
+                string clave = dataRow5["imp_clavesat"].ToString();
+                decimal factor = decimal.One + Convert.ToDecimal(dataRow5["imp_tasa"]) / new decimal(100);
+                // preciounitarioieps is the discounted unit price grossed up by "003". It feeds
+                // ivasunitario, the per-unit "001"/"002" tax.
+                if (clave == "003")
                 {
-                    num7 = Math.Round(num5 * num27, 6);
+                    preciounitarioieps = Math.Round(preciounitario * factor, 6);
                 }
             }
             foreach (DataRow dataRow6 in dataTable2.Rows)
             {
-                decimal num28 = Convert.ToDecimal(dataRow6["imp_tasa"]) / new decimal(100);
-                string text6 = dataRow6["imp_clavesat"].ToString();
-                if (!(text6 == "001"))
+                decimal tasa = Convert.ToDecimal(dataRow6["imp_tasa"]) / new decimal(100);
+                string clave = dataRow6["imp_clavesat"].ToString();
+                if (!(clave == "001"))
                 {
-                    if (!(text6 == "002"))
+                    if (!(clave == "002"))
                     {
-                        if (!(text6 == "003"))
+                        if (!(clave == "003"))
                         {
                             continue;
                         }
-                        // num12 is per-unit "003" tax, and num11 collects per-unit "001"/"002".
-                        // They are kept apart so the later totals can add them separately.
-                        num12 += Math.Round(num5 * num28, 2);
+                        // iepsunitario is per-unit "003" tax, and ivasunitario collects per-unit
+                        // "001"/"002". They are kept apart so the later totals can add them
+                        // separately.
+                        iepsunitario += Math.Round(preciounitario * tasa, 2);
                         continue;
                     }
                 }
-                if (num7 > decimal.Zero)
+                if (preciounitarioieps > decimal.Zero)
                 {
-                    num11 += Math.Round(num7 * num28, 2);
+                    ivasunitario += Math.Round(preciounitarioieps * tasa, 2);
                     continue;
                 }
-                num11 += Math.Round(num5 * num28, 2);
+                ivasunitario += Math.Round(preciounitario * tasa, 2);
             }
             foreach (DataRow dataRow7 in dataTable2.Rows)
             {
-                string text7 = dataRow7["imp_clavesat"].ToString();
-                decimal num29 = decimal.One + Convert.ToDecimal(dataRow7["imp_tasa"]) / new decimal(100);
-                if (text7 == "003")
+                string clave = dataRow7["imp_clavesat"].ToString();
+                decimal factor = decimal.One + Convert.ToDecimal(dataRow7["imp_tasa"]) / new decimal(100);
+                if (clave == "003")
                 {
-                    // The same layering repeated at line level. num9 is the "001"/"002" tax and
-                    // num10 the "003" tax on the whole subtotal.
-                    num8 = Math.Round(num26 * num29, 6);
+                    // The same layering repeated at line level. ivas is the "001"/"002" tax and
+                    // ieps the "003" tax on the whole subtotal.
+                    subtotalieps = Math.Round(subtotal * factor, 6);
                 }
             }
             foreach (DataRow dataRow8 in dataTable2.Rows)
             {
-                decimal num30 = Convert.ToDecimal(dataRow8["imp_tasa"]) / new decimal(100);
-                string text8 = dataRow8["imp_clavesat"].ToString();
-                if (!(text8 == "001"))
+                decimal tasa = Convert.ToDecimal(dataRow8["imp_tasa"]) / new decimal(100);
+                string clave = dataRow8["imp_clavesat"].ToString();
+                if (!(clave == "001"))
                 {
-                    if (!(text8 == "002"))
+                    if (!(clave == "002"))
                     {
-                        if (!(text8 == "003"))
+                        if (!(clave == "003"))
                         {
                             continue;
                         }
-                        num10 += Math.Round(num26 * num30, 2);
+                        ieps += Math.Round(subtotal * tasa, 2);
                         continue;
                     }
                 }
-                if (num8 > decimal.Zero)
+                if (subtotalieps > decimal.Zero)
                 {
-                    num9 += Math.Round(num8 * num30, 2);
+                    ivas += Math.Round(subtotalieps * tasa, 2);
                     continue;
                 }
-                num9 += Math.Round(num26 * num30, 2);
+                ivas += Math.Round(subtotal * tasa, 2);
             }
-            decimal num31 = Math.Round(num5, 2);
-            decimal num32 = Math.Round(num26, 2);
+            decimal preciounitarioredondeado = Math.Round(preciounitario, 2);
+            decimal subtotalredondeado = Math.Round(subtotal, 2);
             // Each tax was rounded to 2 places on its own before being summed, so these totals are
-            // sums of rounded parts. Order matters: num5 must already be discounted here.
-            decimal num33 = num31 + num11 + num12;
-            decimal num34 = num32 + num9 + num10;
+            // sums of rounded parts. Order matters: preciounitario must already be discounted here.
+            decimal precioconimpuestos = preciounitarioredondeado + ivasunitario + iepsunitario;
+            decimal importeconimpuestos = subtotalredondeado + ivas + ieps;
             // Argument order matters to the stored columns: undiscounted taxed price, unit total,
             // line total, discounted unit price, rounded subtotal, discount with taxes, then line
             // "001"/"002" and "003" tax.
-            ClassCotTempLoc.UpdateCotDetTotalesM1(idtemp, num13, num33, num34, num5, num32, num19, num9, num10);
+            ClassCotTempLoc.UpdateCotDetTotalesM1(idtemp, precioreal, precioconimpuestos, importeconimpuestos, preciounitario, subtotalredondeado, descuentoimporte, ivas, ieps);
         }
     }
 }
