@@ -1109,8 +1109,7 @@ namespace Versatil
                 foreach (DataGridViewRow dataGridViewRow in this.dgvSucursales.Rows)
                 {
                     flag = Convert.ToBoolean(dataGridViewRow.Cells["dgvcSelSucInt"].Value);
-                    bool flag2 = flag;
-                    if (flag2)
+                    if (flag)
                     {
                         num++;
                     }
@@ -1204,8 +1203,7 @@ namespace Versatil
             foreach (DataGridViewRow dataGridViewRow in this.dgvSucursales.Rows)
             {
                 flag = Convert.ToBoolean(dataGridViewRow.Cells["dgvcSelSucInt"].Value);
-                bool flag2 = flag;
-                if (flag2)
+                if (flag)
                 {
                     break;
                 }
