@@ -449,14 +449,14 @@ namespace Versatil
             DataTable dataTable = this.ClassSucOLoc.LeerSucursales();
             foreach (DataRow dataRow in dataTable.Rows)
             {
-                int num = Convert.ToInt32(dataRow["suc_id"]);
+                int idsucursal = Convert.ToInt32(dataRow["suc_id"]);
                 string str = dataRow["suc_nombre"].ToString();
                 this.dgvSucursales.Rows.Add(1);
                 int rowCount = this.dgvSucursales.RowCount - 1;
                 this.dgvSucursales.Rows[rowCount].Cells["dgvcSelSucImg"].Value = this._imgcheck;
                 this.dgvSucursales.Rows[rowCount].Cells["dgvcSucursales"].Value = str;
                 this.dgvSucursales.Rows[rowCount].Cells["dgvcSelSucInt"].Value = 1;
-                this.dgvSucursales.Rows[rowCount].Cells["dgvcIdSucursal"].Value = num;
+                this.dgvSucursales.Rows[rowCount].Cells["dgvcIdSucursal"].Value = idsucursal;
             }
             // Must run after the branch grid is filled, because loading an existing variant ticks
             // rows in it.
@@ -783,8 +783,8 @@ namespace Versatil
                 foreach (DataGridViewRow dataGridViewRow in this.dgvInventarios.Rows)
                 {
                     int idinv = Convert.ToInt32(dataGridViewRow.Cells["dgvcInvIdArticulo"].Value);
-                    decimal num = Convert.ToDecimal(dataGridViewRow.Cells["dgvcInvCantidad"].Value);
-                    stringBuilder.AppendLine(this.ClassArtVarDin.InsertInventario(idvariante, idinv, num));
+                    decimal cantidad = Convert.ToDecimal(dataGridViewRow.Cells["dgvcInvCantidad"].Value);
+                    stringBuilder.AppendLine(this.ClassArtVarDin.InsertInventario(idvariante, idinv, cantidad));
                 }
                 result = stringBuilder.ToString();
             }
@@ -806,8 +806,8 @@ namespace Versatil
             foreach (DataGridViewRow dataGridViewRow in this.dgvInventarios.Rows)
             {
                 int idinv = Convert.ToInt32(dataGridViewRow.Cells["dgvcInvIdArticulo"].Value);
-                decimal num = Convert.ToDecimal(dataGridViewRow.Cells["dgvcInvCantidad"].Value);
-                stringBuilder.AppendLine(this.ClassArtVarDin.InsertInventario(idvariante2, idinv, num));
+                decimal cantidad = Convert.ToDecimal(dataGridViewRow.Cells["dgvcInvCantidad"].Value);
+                stringBuilder.AppendLine(this.ClassArtVarDin.InsertInventario(idvariante2, idinv, cantidad));
             }
             return stringBuilder.ToString();
         }
@@ -824,8 +824,8 @@ namespace Versatil
             DialogResult dialogResult = openFileDialog.ShowDialog();
             if (dialogResult == DialogResult.OK)
             {
-                string text = Path.GetExtension(openFileDialog.FileName).ToUpper();
-                switch (text)
+                string extension = Path.GetExtension(openFileDialog.FileName).ToUpper();
+                switch (extension)
                 {
                     case ".JPG":
                     case ".JPEG":
@@ -1024,10 +1024,10 @@ namespace Versatil
             bool flag = !ClassAb.GridWhithRows(this.dgvInventarios, 0);
             if (!flag)
             {
-                int num = this.dgvInventarios.RowCount - 1;
-                this.dgvInventarios.FirstDisplayedScrollingRowIndex = num;
+                int renglon = this.dgvInventarios.RowCount - 1;
+                this.dgvInventarios.FirstDisplayedScrollingRowIndex = renglon;
                 this.dgvInventarios.ClearSelection();
-                this.dgvInventarios.Rows[num].Selected = true;
+                this.dgvInventarios.Rows[renglon].Selected = true;
             }
         }
 
@@ -1079,8 +1079,8 @@ namespace Versatil
                 if (!flag)
                 {
                     // Only the first row returned is shown.
-                    string text = dataTable.Rows[0]["avdp_precio"].ToString();
-                    this.txtPrecioNeto.Text = text;
+                    string precio = dataTable.Rows[0]["avdp_precio"].ToString();
+                    this.txtPrecioNeto.Text = precio;
                 }
             }
         }
@@ -1105,16 +1105,16 @@ namespace Versatil
             {
                 this.dgvSucursales.Rows[index].Cells["dgvcSelSucImg"].Value = this._imgcheck;
                 this.dgvSucursales.Rows[index].Cells["dgvcSelSucInt"].Value = 1;
-                int num = 0;
+                int seleccionadas = 0;
                 foreach (DataGridViewRow dataGridViewRow in this.dgvSucursales.Rows)
                 {
                     flag = Convert.ToBoolean(dataGridViewRow.Cells["dgvcSelSucInt"].Value);
                     if (flag)
                     {
-                        num++;
+                        seleccionadas++;
                     }
                 }
-                bool flag3 = num == this.dgvSucursales.RowCount;
+                bool flag3 = seleccionadas == this.dgvSucursales.RowCount;
                 if (flag3)
                 {
                     this.pbMismoPrecio.Image = this._imgcheck;
@@ -1167,8 +1167,8 @@ namespace Versatil
             this.DesSeleccionarTodasSucursalesPrecios();
             foreach (DataGridViewRow dataGridViewRow in this.dgvSucursales.Rows)
             {
-                int num = Convert.ToInt32(dataGridViewRow.Cells["dgvcIdSucursal"].Value);
-                bool flag = num == this._idsuco;
+                int idsucursal = Convert.ToInt32(dataGridViewRow.Cells["dgvcIdSucursal"].Value);
+                bool flag = idsucursal == this._idsuco;
                 if (flag)
                 {
                     dataGridViewRow.Cells["dgvcSelSucImg"].Value = this._imgcheck;
@@ -1224,19 +1224,19 @@ namespace Versatil
             {
                 foreach (DataRow dataRow in dataTable.Rows)
                 {
-                    decimal num = Convert.ToDecimal(dataRow["avdi_cantidad"]);
-                    string text = Convert.ToString(dataRow["art_codigo"]);
-                    string text2 = Convert.ToString(dataRow["art_nombre"]);
-                    int num2 = Convert.ToInt32(dataRow["avdi_idarticuloinv"]);
+                    decimal cantidad = Convert.ToDecimal(dataRow["avdi_cantidad"]);
+                    string codigo = Convert.ToString(dataRow["art_codigo"]);
+                    string articulo = Convert.ToString(dataRow["art_nombre"]);
+                    int idarticulo = Convert.ToInt32(dataRow["avdi_idarticuloinv"]);
                     // Quantities use the pattern "##0.###". For example, 1.5 shows as "1.5", 2.000
                     // as "2", and zero or negative values as "0".
-                    string value = (num > 0m) ? num.ToString("##0.###") : "0";
+                    string value = (cantidad > 0m) ? cantidad.ToString("##0.###") : "0";
                     this.dgvInventarios.Rows.Add(1);
                     int rowCount = this.dgvInventarios.RowCount - 1;
                     this.dgvInventarios.Rows[rowCount].Cells["dgvcInvCantidad"].Value = value;
-                    this.dgvInventarios.Rows[rowCount].Cells["dgvcInvCodigo"].Value = text;
-                    this.dgvInventarios.Rows[rowCount].Cells["dgvcInvArticulo"].Value = text2;
-                    this.dgvInventarios.Rows[rowCount].Cells["dgvcInvIdArticulo"].Value = num2;
+                    this.dgvInventarios.Rows[rowCount].Cells["dgvcInvCodigo"].Value = codigo;
+                    this.dgvInventarios.Rows[rowCount].Cells["dgvcInvArticulo"].Value = articulo;
+                    this.dgvInventarios.Rows[rowCount].Cells["dgvcInvIdArticulo"].Value = idarticulo;
                 }
             }
         }
@@ -1354,15 +1354,15 @@ namespace Versatil
             bool flag = true;
             for (int i = 0; i < this.dgvInventarios.RowCount; i++)
             {
-                string text = this.dgvInventarios.Rows[i].Cells["dgvcInvArticulo"].Value.ToString();
+                string articulo = this.dgvInventarios.Rows[i].Cells["dgvcInvArticulo"].Value.ToString();
                 try
                 {
                     string value = this.dgvInventarios.Rows[i].Cells["dgvcInvCantidad"].Value.ToString();
-                    decimal num = decimal.Parse(value);
+                    decimal cantidad = decimal.Parse(value);
                 }
                 catch (Exception)
                 {
-                    string str = "VALIDAR CANTIDAD: " + Environment.NewLine + text;
+                    string str = "VALIDAR CANTIDAD: " + Environment.NewLine + articulo;
                     this.ClassAv.Alerta(ZalviVan.TipoAlerta.Incorrecta, "VARIANTES", str);
                     flag = false;
                     break;
