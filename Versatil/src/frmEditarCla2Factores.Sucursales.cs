@@ -145,8 +145,7 @@ namespace Versatil
                     DblFactorIvaDesgloce = DblFactorIvaDesgloce * (1 + (TasaImptos / 100));
                 }
             }
-            var DblFactor = DblFactorIvaDesgloce;
-            return DblFactor;
+            return DblFactorIvaDesgloce;
         }
 
         #endregion
