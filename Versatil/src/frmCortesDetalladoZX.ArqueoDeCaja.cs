@@ -66,7 +66,7 @@ namespace Versatil
                 // TotalcorteMov is the cash net plus the other methods' net. It decides whether
                 // the header row and the "TOTAL ARQUEO" row appear.
                 decimal TotalcorteMov = 0;
-                DataTable k0 = new DataTable();
+                DataTable dtApertura = new DataTable();
 
                 // Convert.ToInt32 turns a null SelectedValue into 0, so a combo with nothing
                 // selected yields id 0 instead of throwing.
@@ -128,8 +128,8 @@ namespace Versatil
 
                             // The opening row is read for the chosen branch and terminal, and the
                             // float is taken from it the same way as in the local branch below.
-                            k0 = ClassCx.LeerAperturaX(VarIdSucursal, VarIdTerminal, _IdCorte);
-                            foreach (DataRow row in k0.Rows)
+                            dtApertura = ClassCx.LeerAperturaX(VarIdSucursal, VarIdTerminal, _IdCorte);
+                            foreach (DataRow row in dtApertura.Rows)
                             {
                                 Fondo001 = Convert.ToDecimal(row["ape_fondom1"]);
                                 Fondo002 = Convert.ToDecimal(row["ape_fondom2"]);
@@ -170,10 +170,10 @@ namespace Versatil
                             ValPersMovOtros = ClassCxLoc.LeerValeaEmpleadoXOtros(_IdCorte, ClassAmbCxLoc.IdFormaPagoArqueo);
                             RetirosMovOtros = RetiroMovOtros + RetiroBovedaMovOtros + PagosProvMovOtros + ValPersMovOtros;
 
-                            k0 = ClassCxLoc.LeerApertura(_IdCorte);
+                            dtApertura = ClassCxLoc.LeerApertura(_IdCorte);
                             // When several opening rows come back, the last row's values win. With
                             // no rows, all three float values stay 0.
-                            foreach (DataRow row in k0.Rows)
+                            foreach (DataRow row in dtApertura.Rows)
                             {
                                 Fondo001 = Convert.ToDecimal(row["ape_fondom1"]);
                                 Fondo002 = Convert.ToDecimal(row["ape_fondom2"]);
@@ -356,7 +356,7 @@ namespace Versatil
                     int ID_MONEDA = 0;
                     decimal CANTIDAD = 0;
                     decimal CANTIDADMONEDA1 = 0;
-                    DataTable g1 = new DataTable();
+                    DataTable dtFormaPago = new DataTable();
                     // The per-currency detail is queried again with the same cut/period keys used
                     // for the totals, so the detail rows match what FormaPago was built from.
                     switch (_TipoCorte)
@@ -364,21 +364,21 @@ namespace Versatil
                         case "x":
                             if (SucTerm)
                             {
-                                g1 = ClassCx.LeerFormaPagoXMostrar(VarIdSucursal, VarIdTerminal, _IdCorte, ClassAmbCxLoc.IdFormaPagoArqueo);
+                                dtFormaPago = ClassCx.LeerFormaPagoXMostrar(VarIdSucursal, VarIdTerminal, _IdCorte, ClassAmbCxLoc.IdFormaPagoArqueo);
                             }
                             else
                             {
-                                g1 = ClassCxLoc.LeerFormaPagoXMostrar(_IdCorte, ClassAmbCxLoc.IdFormaPagoArqueo);
+                                dtFormaPago = ClassCxLoc.LeerFormaPagoXMostrar(_IdCorte, ClassAmbCxLoc.IdFormaPagoArqueo);
                             }
                             break;
                         case "z":
                             if (SucTerm)
                             {
-                                g1 = ClassCz.LeerFormaPagoZMostrar(VarIdSucursal, VarIdTerminal, _IdCorte, ClassAmbCxLoc.IdFormaPagoArqueo);
+                                dtFormaPago = ClassCz.LeerFormaPagoZMostrar(VarIdSucursal, VarIdTerminal, _IdCorte, ClassAmbCxLoc.IdFormaPagoArqueo);
                             }
                             else
                             {
-                                g1 = ClassCzLoc.LeerFormaPagoZMostrar(_IdCorte, ClassAmbCxLoc.IdFormaPagoArqueo);
+                                dtFormaPago = ClassCzLoc.LeerFormaPagoZMostrar(_IdCorte, ClassAmbCxLoc.IdFormaPagoArqueo);
                             }
                             break;
                         case "p":
@@ -386,22 +386,22 @@ namespace Versatil
                             {
                                 if (_PorMes)
                                 {
-                                    g1 = ClassCx.LeerFormaPagoXMostrar(VarIdSucursal, VarIdTerminal, VarAños, VarMeses, ClassAmbCxLoc.IdFormaPagoArqueo);
+                                    dtFormaPago = ClassCx.LeerFormaPagoXMostrar(VarIdSucursal, VarIdTerminal, VarAños, VarMeses, ClassAmbCxLoc.IdFormaPagoArqueo);
                                 }
                                 else
                                 {
-                                    g1 = ClassCx.LeerFormaPagoXMostrar(VarIdSucursal, VarIdTerminal, dtpInicio.Value, dtpFin.Value, ClassAmbCxLoc.IdFormaPagoArqueo);
+                                    dtFormaPago = ClassCx.LeerFormaPagoXMostrar(VarIdSucursal, VarIdTerminal, dtpInicio.Value, dtpFin.Value, ClassAmbCxLoc.IdFormaPagoArqueo);
                                 }
                             }
                             else
                             {
                                 if (_PorMes)
                                 {
-                                    g1 = ClassCxLoc.LeerFormaPagoXMostrar(VarAños, VarMeses, ClassAmbCxLoc.IdFormaPagoArqueo);
+                                    dtFormaPago = ClassCxLoc.LeerFormaPagoXMostrar(VarAños, VarMeses, ClassAmbCxLoc.IdFormaPagoArqueo);
                                 }
                                 else
                                 {
-                                    g1 = ClassCxLoc.LeerFormaPagoXMostrar(dtpInicio.Value, dtpFin.Value, ClassAmbCxLoc.IdFormaPagoArqueo);
+                                    dtFormaPago = ClassCxLoc.LeerFormaPagoXMostrar(dtpInicio.Value, dtpFin.Value, ClassAmbCxLoc.IdFormaPagoArqueo);
                                 }
                             }
                             break;
@@ -410,7 +410,7 @@ namespace Versatil
                     }
                     // One row is expected per currency. corf_cantidad is the amount in that
                     // currency, and corf_cantidadm1 is the same amount converted to currency 1.
-                    foreach (DataRow row in g1.Rows)
+                    foreach (DataRow row in dtFormaPago.Rows)
                     {
                         ID_MONEDA = Convert.ToInt32(row["corf_idmoneda"]);
                         CANTIDAD = Convert.ToDecimal(row["corf_cantidad"]);
@@ -523,27 +523,27 @@ namespace Versatil
                 {
                     string VarDesFormaPago = string.Empty;
                     decimal VarCantFP = 0;
-                    DataTable g1 = new DataTable();
+                    DataTable dtFormaPagoOtros = new DataTable();
                     switch (_TipoCorte)
                     {
                         case "x":
                             if (SucTerm)
                             {
-                                g1 = ClassCx.LeerFormaPagoXOtrosMostrar(VarIdSucursal, VarIdTerminal, _IdCorte, ClassAmbCxLoc.IdFormaPagoArqueo);
+                                dtFormaPagoOtros = ClassCx.LeerFormaPagoXOtrosMostrar(VarIdSucursal, VarIdTerminal, _IdCorte, ClassAmbCxLoc.IdFormaPagoArqueo);
                             }
                             else
                             {
-                                g1 = ClassCxLoc.LeerFormaPagoXOtrosMostrar(_IdCorte, ClassAmbCxLoc.IdFormaPagoArqueo);
+                                dtFormaPagoOtros = ClassCxLoc.LeerFormaPagoXOtrosMostrar(_IdCorte, ClassAmbCxLoc.IdFormaPagoArqueo);
                             }
                             break;
                         case "z":
                             if (SucTerm)
                             {
-                                g1 = ClassCz.LeerFormaPagoZOtrosMostrar(VarIdSucursal, VarIdTerminal, _IdCorte, ClassAmbCxLoc.IdFormaPagoArqueo);
+                                dtFormaPagoOtros = ClassCz.LeerFormaPagoZOtrosMostrar(VarIdSucursal, VarIdTerminal, _IdCorte, ClassAmbCxLoc.IdFormaPagoArqueo);
                             }
                             else
                             {
-                                g1 = ClassCzLoc.LeerFormaPagoZOtrosMostrar(_IdCorte, ClassAmbCxLoc.IdFormaPagoArqueo);
+                                dtFormaPagoOtros = ClassCzLoc.LeerFormaPagoZOtrosMostrar(_IdCorte, ClassAmbCxLoc.IdFormaPagoArqueo);
                             }
                             break;
                         case "p":
@@ -551,22 +551,22 @@ namespace Versatil
                             {
                                 if (_PorMes)
                                 {
-                                    g1 = ClassCx.LeerFormaPagoXOtrosMostrar(VarIdSucursal, VarIdTerminal, VarAños, VarMeses, ClassAmbCxLoc.IdFormaPagoArqueo);
+                                    dtFormaPagoOtros = ClassCx.LeerFormaPagoXOtrosMostrar(VarIdSucursal, VarIdTerminal, VarAños, VarMeses, ClassAmbCxLoc.IdFormaPagoArqueo);
                                 }
                                 else
                                 {
-                                    g1 = ClassCx.LeerFormaPagoXOtrosMostrar(VarIdSucursal, VarIdTerminal, dtpInicio.Value, dtpFin.Value, ClassAmbCxLoc.IdFormaPagoArqueo);
+                                    dtFormaPagoOtros = ClassCx.LeerFormaPagoXOtrosMostrar(VarIdSucursal, VarIdTerminal, dtpInicio.Value, dtpFin.Value, ClassAmbCxLoc.IdFormaPagoArqueo);
                                 }
                             }
                             else
                             {
                                 if (_PorMes)
                                 {
-                                    g1 = ClassCxLoc.LeerFormaPagoXOtrosMostrar(VarAños, VarMeses, ClassAmbCxLoc.IdFormaPagoArqueo);
+                                    dtFormaPagoOtros = ClassCxLoc.LeerFormaPagoXOtrosMostrar(VarAños, VarMeses, ClassAmbCxLoc.IdFormaPagoArqueo);
                                 }
                                 else
                                 {
-                                    g1 = ClassCxLoc.LeerFormaPagoXOtrosMostrar(dtpInicio.Value, dtpFin.Value, ClassAmbCxLoc.IdFormaPagoArqueo);
+                                    dtFormaPagoOtros = ClassCxLoc.LeerFormaPagoXOtrosMostrar(dtpInicio.Value, dtpFin.Value, ClassAmbCxLoc.IdFormaPagoArqueo);
                                 }
                             }
                             break;
@@ -575,7 +575,7 @@ namespace Versatil
                     }
                     // Each row is one payment method, already in currency 1. Methods with a zero
                     // or negative amount are not listed.
-                    foreach (DataRow row in g1.Rows)
+                    foreach (DataRow row in dtFormaPagoOtros.Rows)
                     {
                         VarDesFormaPago = Convert.ToString(row["cat_descripcioninterna"]);
                         VarCantFP = Convert.ToDecimal(row["corf_cantidadm1"]);
