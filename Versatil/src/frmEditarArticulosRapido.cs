@@ -1086,37 +1086,37 @@ namespace Versatil {
                 mieps = 1 + (mieps / 100);
                 miva = 1 + (miva / 100);
 
-                decimal abc = Convert.ToDecimal(txtCostoUnidad.Text, mexico);
-                decimal xyz = Convert.ToDecimal(txtPrecio.Text, mexico);
-                decimal d1 = 0;
-                decimal d2 = 0;
-                decimal d3 = 0;
-                decimal d4 = 0;
+                decimal costo_unidad = Convert.ToDecimal(txtCostoUnidad.Text, mexico);
+                decimal precio_clase = Convert.ToDecimal(txtPrecio.Text, mexico);
+                decimal margen2 = 0;
+                decimal calcusiniva = 0;
+                decimal sinieps = 0;
+                decimal sinivasinieps2 = 0;
 
                 //Calcular Costo Menos IEPS
                 if (miva > 1) {
-                    d2 = xyz / mieps;
+                    calcusiniva = precio_clase / mieps;
                     //Sacar el Precio Sin IVA
-                    d3 = d2 / miva;
+                    sinieps = calcusiniva / miva;
                     //Calcular Precio sin IVA e IEPS entre el precio unitario por el múltiplicador de precio
-                    d1 = d3 / abc;
+                    margen2 = sinieps / costo_unidad;
                     //Calcular Margen, precio menos el IVA e IEPS
-                    d1 = ClassAb.DecTruncate((d1 - 1) * 100, 6);
+                    margen2 = ClassAb.DecTruncate((margen2 - 1) * 100, 6);
                     //Calcular Precio Sin Iva Para Que Se Muestre AL Seleccionar
-                    d4 = d3;
+                    sinivasinieps2 = sinieps;
                 } else {
-                    d2 = xyz / mieps;
+                    calcusiniva = precio_clase / mieps;
                     //Calcular Precio sin IVA e IEPS entre el precio unitario por el múltiplicador de precio
-                    d1 = d2 / abc;
+                    margen2 = calcusiniva / costo_unidad;
                     //Calcular Margen, precio menos el IVA e IEPS
-                    d1 = ClassAb.DecTruncate((d1 - 1) * 100, 6);
+                    margen2 = ClassAb.DecTruncate((margen2 - 1) * 100, 6);
                     //Calcular Precio Sin Iva Para Que Se Muestre AL Seleccionar
-                    d4 = d2;
+                    sinivasinieps2 = calcusiniva;
                 }
-                d4 = Math.Round(d4, 6);
+                sinivasinieps2 = Math.Round(sinivasinieps2, 6);
                 //Mostrar
-                txtMargen.Text = d1.ToString("###,##0.######");
-                txtPrecioSinIva.Text = d4.ToString("###,##0.000000");
+                txtMargen.Text = margen2.ToString("###,##0.######");
+                txtPrecioSinIva.Text = sinivasinieps2.ToString("###,##0.000000");
             }
         }
 
@@ -1310,34 +1310,34 @@ namespace Versatil {
             string query = string.Empty;
 
             //Guardar Articulo Touch
-            int Clav1Id = Convert.ToInt32(cbClasificacion1.SelectedValue);
-            int fil2id = Convert.ToInt32(cbClasificacion2.SelectedValue);
-            int Cate = 0;
-            byte[] a = { };
-            string Aviso = txtNombre.Text.Trim().Replace("'", string.Empty);
-            int r1 = 255;
-            int r2 = 255;
-            int r3 = 255;
-            int r4 = 255;
+            int idcla1 = Convert.ToInt32(cbClasificacion1.SelectedValue);
+            int idcla2 = Convert.ToInt32(cbClasificacion2.SelectedValue);
+            int idcla3 = 0;
+            byte[] imgbyte = { };
+            string nombrecorto = txtNombre.Text.Trim().Replace("'", string.Empty);
+            int colora = 255;
+            int colorr = 255;
+            int colorg = 255;
+            int colorb = 255;
             //Default es true
-            int ActivoArtTouch = 1;
+            int mostrarnombre = 1;
 
-            int CatePix = 0;
-            int ColoPix = 0;
+            int letrabold = 0;
+            int letrablanca = 0;
             //Default es true
-            int OrdenPersonalizado = 1;
-            int Colo = 0;
+            int imgstretch = 1;
+            int favorito = 0;
             //Default es true
-            int MostrarArticulo = 1;
+            int status = 1;
 
             string sigpos = "@sigpos" + ClassO.IdSucursal.ToString() + "t" + ClassO.IdTerminal.ToString();
             string sigposcla2 = "@sigposcla2s" + ClassO.IdSucursal.ToString() + "t" + ClassO.IdTerminal.ToString();
             string spouch = ClassC.VariableDeclarar(sigpos, "INT");
             spouch += ClassC.VariableDeclarar(sigposcla2, "INT");
             spouch += ClassArtTou.SiguientePosicion(sigpos);
-            spouch += ClassArtTou.SiguientePosicionCla2(fil2id, sigposcla2);
-            spouch += ClassArtTou.InsertArticuloStr(idarticulo, Clav1Id, fil2id, Cate, Colo, Aviso, r1, r2, r3, r4, CatePix, ColoPix, ActivoArtTouch, a, OrdenPersonalizado,
-                sigpos, sigposcla2, MostrarArticulo);
+            spouch += ClassArtTou.SiguientePosicionCla2(idcla2, sigposcla2);
+            spouch += ClassArtTou.InsertArticuloStr(idarticulo, idcla1, idcla2, idcla3, favorito, nombrecorto, colora, colorr, colorg, colorb, letrabold, letrablanca, mostrarnombre, imgbyte, imgstretch,
+                sigpos, sigposcla2, status);
             query += spouch;
 
             return query;
