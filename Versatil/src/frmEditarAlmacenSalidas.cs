@@ -1028,9 +1028,9 @@ namespace Versatil
                 frm1.ShowDialog();
             }
 
-            var tt1 = claseTemporalv.ListaIdsArticulos.Count > 0;
+            var valida = claseTemporalv.ListaIdsArticulos.Count > 0;
 
-            if (tt1 == false)
+            if (valida == false)
             { return; }
 
             ArticuloEncontrado(claseTemporalv.ListaIdsArticulos);
@@ -1520,8 +1520,8 @@ namespace Versatil
 
             if (_idsuco != idsucursalorigen)
             {
-                DataTable dt99 = ClassTerLoc.LeerTerminales(idsucursalorigen);
-                terminalajuste = Convert.ToInt32(dt99.Rows[0]["suct_id"]);
+                DataTable dtTerminales = ClassTerLoc.LeerTerminales(idsucursalorigen);
+                terminalajuste = Convert.ToInt32(dtTerminales.Rows[0]["suct_id"]);
             }
 
             System.Text.StringBuilder sb = new System.Text.StringBuilder();
