@@ -546,9 +546,9 @@ namespace Versatil {
                 dtCortes = ClassCzLoc.LeerCorteZSingle(idsucursal, idterminal, idcorte, ClassAb.Clocal);
             }
 
-            bool nt1 = false;
-            bool ht1 = ClassAmbCzLoc.Imprimirhora;
-            ClassImprimirCorte.ImprimirDocs(nt1, ht1, idsucursal, idterminal, idcorte, tipocorte, dtCortes, dtTitulosTicket);
+            bool primeraimpresion = false;
+            bool imprimirhora = ClassAmbCzLoc.Imprimirhora;
+            ClassImprimirCorte.ImprimirDocs(primeraimpresion, imprimirhora, idsucursal, idterminal, idcorte, tipocorte, dtCortes, dtTitulosTicket);
         }
 
         /// <summary>
@@ -684,8 +684,8 @@ namespace Versatil {
             int idsuco = Convert.ToInt32(dgvCortesZ.Rows[indexRowSel].Cells["dgvcIdSucursalZ"].Value);
             int idtero = Convert.ToInt32(dgvCortesZ.Rows[indexRowSel].Cells["dgvcIdTerminalZ"].Value);
 
-            bool nt1 = false;
-            bool ht1 = true;
+            bool nube = false;
+            bool primeraimpresion = true;
 
             ///Se cierre el corte X
             DataTable dtCorteX = ClassCxLoc.LeerCortesXdeZ(idsuco, idtero, idcorte, _idsuco, _idtero, 0);
@@ -727,7 +727,7 @@ namespace Versatil {
             // with the "cortesimprimirtotalesdeventa" permission.
             if (ClassAmbCzLoc.Imprimircortez) {
                 bool vvta = ClassAv.Permisos(ClassO.Permisos, "cortesimprimirtotalesdeventa", false);
-                ClassImprimirCorte.ImprimirTotalesCorteZ(idsuco, idtero, idcorte, nt1, ht1, vvta);
+                ClassImprimirCorte.ImprimirTotalesCorteZ(idsuco, idtero, idcorte, nube, primeraimpresion, vvta);
             }
 
             // Passing false skips the permission check, so the automatic e-mail after a close does
@@ -893,15 +893,15 @@ namespace Versatil {
             // 40 is the line width passed to the 80 mm text builders. The e-mail body uses the
             // same layout as the printed ticket.
             int w = 40;
-            bool ht1 = false;
-            bool nt1 = false;
-            string encabezado = ClassImpri80mm.EncabezadoCorte(idsucursal, idterminal, idcorte, "z", w, ht1, 0);
+            bool nube = false;
+            bool primeraimpresion = false;
+            string encabezado = ClassImpri80mm.EncabezadoCorte(idsucursal, idterminal, idcorte, "z", w, nube, 0);
 
             // Each enabled section repeats the header and ends with two separator lines. With both
             // enabled, the body holds the header twice.
             if (ClassAmbCzLoc.Enviarresumentotal) {
                 body += encabezado;
-                body += ClassImpri80mm.BodyTotales(idsucursal, idterminal, idcorte, "z", w, ht1, nt1);
+                body += ClassImpri80mm.BodyTotales(idsucursal, idterminal, idcorte, "z", w, nube, primeraimpresion);
                 body += br + br;
                 body += "==================================================" + br;
                 body += "==================================================" + br;
@@ -909,7 +909,7 @@ namespace Versatil {
 
             if (ClassAmbCzLoc.Enviarvendidoxarticulo) {
                 body += encabezado;
-                body += ClassImpri80mm.BodyListaArticulos(idsucursal, idterminal, idcorte, "z", w, ht1);
+                body += ClassImpri80mm.BodyListaArticulos(idsucursal, idterminal, idcorte, "z", w, nube);
                 body += br + br;
                 body += "==================================================" + br;
                 body += "==================================================" + br;
@@ -1004,8 +1004,8 @@ namespace Versatil {
             int terminal = Convert.ToInt32(cbTerminales.SelectedValue);
             // Totals are printed as remote when the terminal filter is anything other than this
             // terminal, including "TODAS".
-            bool nt1 = terminal != _idtero;
-            bool ht = false;
+            bool nube = terminal != _idtero;
+            bool primeraimpresion = false;
             bool print = ClassAv.Permisos(ClassO.Permisos, "cortesimprimirtotalesdeventa", false);
 
             int indexRowSel = dgvCortesZ.SelectedRows[0].Index;
@@ -1013,7 +1013,7 @@ namespace Versatil {
             int idsuco = Convert.ToInt32(dgvCortesZ.Rows[indexRowSel].Cells["dgvcIdSucursalZ"].Value);
             int idtero = Convert.ToInt32(dgvCortesZ.Rows[indexRowSel].Cells["dgvcIdTerminalZ"].Value);
 
-            ClassImprimirCorte.ImprimirTotalesCorteZ(idsuco, idtero, idcorte, nt1, ht, print);
+            ClassImprimirCorte.ImprimirTotalesCorteZ(idsuco, idtero, idcorte, nube, primeraimpresion, print);
 
             Cursor = Cursors.Default;
         }
