@@ -27,8 +27,8 @@ namespace Versatil
         private claseAssortedv ClassAv = new claseAssortedv();
         private claseConexion ClassC = new claseConexion();
         private ClaseAssortedDataTables ClassDt = new ClaseAssortedDataTables();
-        private decimal dq = 0.0m;
-        public decimal _ServicioRest { get => dq; set => dq = value; }
+        private decimal servicioRest = 0.0m;
+        public decimal _ServicioRest { get => servicioRest; set => servicioRest = value; }
         public int _IdFormaPagoRest { get; set; } = 0;
 
         public int _IdVendedor { get; set; } = 0;
