@@ -305,7 +305,7 @@ namespace Versatil
             if (respuesta)
             {
                 ConsultarSaldoTimbres();
-                BorrarCoceptos();
+                BorrarConceptos();
                 claseTemporalv.ComentariosDeTicket = string.Empty;
                 dgvDetalle.Rows.Clear();
                 this.Close();
@@ -334,7 +334,7 @@ namespace Versatil
         private void Limpiar()
         {
             //cfdi
-            BorrarCoceptos();
+            BorrarConceptos();
             dtpFecha.Value = DateTime.Now;
             dtpHora.Value = DateTime.Now;
             LimpiarReceptor();
@@ -781,7 +781,7 @@ namespace Versatil
             decimal neto = total;
 
             //limpiamos los pedidos anteriores
-            BorrarCoceptos();
+            BorrarConceptos();
 
             //declaracion de variables
             decimal p1 = decimal.One;

@@ -435,7 +435,7 @@ namespace Versatil
                 {
                     // Confirming the exit clears the pending invoice concepts and waybill
                     // concepts, so they are not picked up again the next time the form opens.
-                    BorrarCoceptos();
+                    BorrarConceptos();
                     e.Cancel = false;
                 }
                 else
@@ -912,7 +912,7 @@ namespace Versatil
             CargarSucursal();
         }
 
-        private void BorrarCoceptos()
+        private void BorrarConceptos()
         {
             string sql = ClassS.BorrarConceptosCfdiTodo();
             sql += ClassS.BorrarConceptosCartaPorteTodo();

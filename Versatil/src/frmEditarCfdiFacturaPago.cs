@@ -368,7 +368,7 @@ namespace Versatil
             CargarEmisor();
             // Leftover staged rows from an earlier, unfinished receipt on this terminal are
             // removed before anything is captured.
-            BorrarCoceptos("inicio");
+            BorrarConceptos("inicio");
             DeshabilitarMouseWheel();
             // M1 and M2 must be loaded before the combos. The currency combo, and every later
             // conversion, compare against them.
@@ -382,7 +382,7 @@ namespace Versatil
             dtpFechaPago.Focus();
         }
 
-        private void BorrarCoceptos(string borrar)
+        private void BorrarConceptos(string borrar)
         {
             string xrespuesta = string.Empty;
 
@@ -647,7 +647,7 @@ namespace Versatil
 
             // Staged concepts are cleared and the form closes on both success and failure. A
             // failed attempt has to be captured again from scratch.
-            BorrarCoceptos("inicio");
+            BorrarConceptos("inicio");
             Close();
         }
 
@@ -669,7 +669,7 @@ namespace Versatil
         {
             // The previously staged concepts, including traslados and retentions, are deleted
             // first. A retry after a failed stamp would otherwise stack duplicate rows.
-            BorrarCoceptos("conceptos");
+            BorrarConceptos("conceptos");
 
             int numero = 1;
             DateTime fecha = Convert.ToDateTime(dtpFechaPago.Value.ToString("yyyy-MM-dd") + @" " + dtpHora.Value.ToString("HH:mm:ss"));

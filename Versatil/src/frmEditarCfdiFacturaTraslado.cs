@@ -155,7 +155,7 @@ namespace Versatil
 
                 if (_Respuesta)
                 {
-                    BorrarCoceptos();
+                    BorrarConceptos();
                     e.Cancel = false;
                 }
                 else
@@ -360,7 +360,7 @@ namespace Versatil
             CargarSucursal();
         }
 
-        private void BorrarCoceptos()
+        private void BorrarConceptos()
         {
             string qry = ClassS.BorrarConceptosCfdiTodo();
             qry += ClassS.BorrarConceptosCartaPorteTodo();
@@ -519,7 +519,7 @@ namespace Versatil
                 if(hayderrores)
                 {
                     ConsultarSaldoTimbres();
-                    BorrarCoceptos();
+                    BorrarConceptos();
                     dgvDetalle.Rows.Clear();
                     Close();
                 }
@@ -555,7 +555,7 @@ namespace Versatil
         /// </summary>
         private void Limpiar()
         {
-            BorrarCoceptos();
+            BorrarConceptos();
             dtpFecha.Value = DateTime.Now;
             dtpHora.Value = DateTime.Now;
             // Display text only. The key actually sent is fixed in GenerarCFDI.
