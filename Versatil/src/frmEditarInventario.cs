@@ -293,7 +293,7 @@ namespace Versatil
                         // further key. If row 0 has no quantity typed, the check inside returns
                         // without an alert.
                         var valida = true;
-                        if (valida) SetNuevaExisteciaDirecta(0);
+                        if (valida) SetNuevaExistenciaDirecta(0);
                     }
 
                     break;
@@ -1671,13 +1671,13 @@ namespace Versatil
                 case "dgvcExistenciaNueva":
                 case "dgvcAjuste":
                 {
-                    SetNuevaExistecia1(renglon);
+                    SetNuevaExistencia1(renglon);
                     break;
                 }
                 case "dgvcExistenciaNueva2":
                 case "dgvcAjuste2":
                 {
-                    SetNuevaExistecia2(renglon);
+                    SetNuevaExistencia2(renglon);
                     break;
                 }
             }
@@ -1688,7 +1688,7 @@ namespace Versatil
         /// to it. When both hold values, replacement wins. Quantities are typed in the shown unit
         /// and stored in sale units.
         /// </summary>
-        private void SetNuevaExistecia1(int ra)
+        private void SetNuevaExistencia1(int ra)
         {
             var valida = ValidarIngresado1(ra);
             if (!valida) return;
@@ -1935,7 +1935,7 @@ namespace Versatil
             if (result)
             {
                 var iRenglon = dgvArticulos.SelectedCells[0].RowIndex;
-                SetNuevaExistecia2(iRenglon);
+                SetNuevaExistencia2(iRenglon);
             }
         }
 
@@ -1944,7 +1944,7 @@ namespace Versatil
         /// each resolved on their own: replace, else add, else keep. Adjustments add to an existing
         /// detail row's count when there is one.
         /// </summary>
-        private void SetNuevaExistecia2(int RenglonArticulo)
+        private void SetNuevaExistencia2(int RenglonArticulo)
         {
             var bool_existencia = ValidarIngresado2(RenglonArticulo);
             if (bool_existencia)
@@ -2114,7 +2114,7 @@ namespace Versatil
         /// units from the row. An adjustment adds both unit amounts to the detail row when there is
         /// one, otherwise to the system stock.
         /// </summary>
-        private void SetNuevaExisteciaDirecta(int RenglonArticulo)
+        private void SetNuevaExistenciaDirecta(int RenglonArticulo)
         {
             var bool_existencia = ValidarIngresado1(RenglonArticulo);
             if (bool_existencia) bool_existencia = ValidarCaptura1(RenglonArticulo);
