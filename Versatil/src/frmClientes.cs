@@ -270,7 +270,7 @@ public class frmClientes : Form
 
   private void txtBuscar_TextChanged(object sender, EventArgs e)
   {
-    BuscarClientesTextCkanged();
+    BuscarClientesTextChanged();
   }
 
   private void txtBuscar_KeyDown(object sender, KeyEventArgs e)
@@ -489,7 +489,7 @@ public class frmClientes : Form
     }
   }
 
-  private void BuscarClientesTextCkanged()
+  private void BuscarClientesTextChanged()
   {
     ResetBusqueda();
     // The single & evaluates both sides. A search runs on each keystroke only while the pbBuscar
