@@ -100,12 +100,12 @@ namespace Versatil
         private void Inicializar()
         {
             ClassOr = new claseMireDor(1);
-            CargarRemoloque();
+            CargarRemolque();
 
             txtModelo.Focus();
             txtModelo.SelectionStart = txtModelo.Text.Length;
         }
-        private void CargarRemoloque()
+        private void CargarRemolque()
         {
             if (IdRemolque > 0)
             {
