@@ -590,7 +590,7 @@ namespace Versatil
                     UpdateAreasDeProduccion();
                     break;
                 case "tpRetenciones":
-                    GuardarRetencionesq();
+                    GuardarRetenciones();
                     break;
                 // GuardarSubirPrecios runs validarSubirPrecios, which repeats the cloud check
                 // already done in validarTodo.
@@ -1321,7 +1321,7 @@ namespace Versatil
         /// Sends the checked retentions together with the checked branches. Either list may be
         /// empty, and both are passed through unchanged.
         /// </summary>
-        private void GuardarRetencionesq()
+        private void GuardarRetenciones()
         {
             //variables locales
             _Respuesta = false;
