@@ -830,14 +830,14 @@ namespace Versatil {
                 return;
             }
 
-            puede = ValidarRestetFoliosRestaurant();
+            puede = ValidarResetFoliosRestaurant();
             if (!puede) { return; }
 
             ClassCuentasServer.ResetSiguienteCuenta();
             ClassCuentasServer.ResetComandaFolio();
             ClassAv.Alerta(ZalviVan.TipoAlerta.Success, "COMANDAS", "FOLIOS REINICIADOS");
         }
-        private bool ValidarRestetFoliosRestaurant() {
+        private bool ValidarResetFoliosRestaurant() {
             // The reset is offered only when the server connection can be opened. Without it, the
             // method returns false and no question appears.
             bool ivv = ClassC.ValidConnectionSql("servodb", "SERVER", true);
