@@ -721,8 +721,8 @@ namespace Versatil
             List<int> Respuesta = new List<int>();
             foreach (DataGridViewRow fila in dgvSucursales.Rows)
             {
-                bool SelecionInt = Convert.ToBoolean(fila.Cells["dgvcSelSucInt"].Value);
-                if (SelecionInt == true)
+                bool SeleccionInt = Convert.ToBoolean(fila.Cells["dgvcSelSucInt"].Value);
+                if (SeleccionInt == true)
                 {
                     int Cod = Convert.ToInt32(fila.Cells["dgvcIdSucursal"].Value);
                     Respuesta.Add(Cod);
@@ -735,8 +735,8 @@ namespace Versatil
             List<int> Respuesta = new List<int>();
             foreach (DataGridViewRow fila in dgvRetenciones.Rows)
             {
-                bool SelecionInt = Convert.ToBoolean(fila.Cells["dgvcSeleccionIntRetencion"].Value);
-                if (SelecionInt == true)
+                bool SeleccionInt = Convert.ToBoolean(fila.Cells["dgvcSeleccionIntRetencion"].Value);
+                if (SeleccionInt == true)
                 {
                     int Cod = Convert.ToInt32(fila.Cells["dgvcIdRetencion"].Value);
                     Respuesta.Add(Cod);
@@ -824,8 +824,8 @@ namespace Versatil
             List<int> Respuesta = new List<int>();
             foreach (DataGridViewRow fila in dgvSucursalesSubir.Rows)
             {
-                bool SelecionInt = Convert.ToBoolean(fila.Cells["dgvcSelSucSubirInt"].Value);
-                if (SelecionInt == true)
+                bool SeleccionInt = Convert.ToBoolean(fila.Cells["dgvcSelSucSubirInt"].Value);
+                if (SeleccionInt == true)
                 {
                     int Cod = Convert.ToInt32(fila.Cells["dgvcIdSucursalSubir"].Value);
                     Respuesta.Add(Cod);
