@@ -399,17 +399,17 @@ namespace Versatil
         {
             int _idsucursal = Convert.ToInt32(cbSucursales.SelectedValue);
             DataTable dtTerminales = ClassTLoc.LeerTerminalesFormateadas(_idsucursal, true);
-            int _TerminalASelccionar = 0;
+            int _TerminalASeleccionar = 0;
             if (cargarorigo)
             {
-                _TerminalASelccionar = ClassO.IdTerminal;
+                _TerminalASeleccionar = ClassO.IdTerminal;
             }
             cbTerminales.DisplayMember = "suct_descripcion";
             cbTerminales.ValueMember = "suct_id";
             cbTerminales.DataSource = dtTerminales;
             // With cargarorigo false the value is set to 0, so this only selects something if the
             // terminal list has an entry with id 0.
-            cbTerminales.SelectedValue = (uint)_TerminalASelccionar;
+            cbTerminales.SelectedValue = (uint)_TerminalASeleccionar;
         }
         private void DeshabilitarMouseWheel()
         {
