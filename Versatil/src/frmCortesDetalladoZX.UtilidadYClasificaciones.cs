@@ -262,12 +262,12 @@ namespace Versatil
             int mes = Convert.ToInt32(cbMeses.SelectedValue);
             int idsucursal = Convert.ToInt32(cbSucursales.SelectedValue);
             int idterminal = Convert.ToInt32(cbTerminales.SelectedValue);
-            bool dll = false;
+            bool remoto = false;
 
             // When the selected branch or terminal differs from the one in ClassO, data is read
             // through ClassCx and ClassCz with branch and terminal. Otherwise, the Loc classes are
             // used, and for X and Z they take only the cut id.
-            if (idsucursal != ClassO.IdSucursal || idterminal != ClassO.IdTerminal) dll = true;
+            if (idsucursal != ClassO.IdSucursal || idterminal != ClassO.IdTerminal) remoto = true;
 
             dgvTotales.Rows.Add(1);
             int rowdgv = dgvTotales.RowCount - 1;
@@ -295,17 +295,17 @@ namespace Versatil
                 // For "x" and "z", the cut is identified by _IdCorte. The period and month
                 // selections are not used.
                 case "x":
-                    if (dll == true) dt = ClassCx.LeerCla1X(idsucursal, idterminal, _IdCorte);
+                    if (remoto == true) dt = ClassCx.LeerCla1X(idsucursal, idterminal, _IdCorte);
                     else dt = ClassCxLoc.LeerCla1X(_IdCorte);
                     break;
                 case "z":
-                    if (dll == true) dt = ClassCz.LeerCla1Z(idsucursal, idterminal, _IdCorte);
+                    if (remoto == true) dt = ClassCz.LeerCla1Z(idsucursal, idterminal, _IdCorte);
                     else dt = ClassCzLoc.LeerCla1Z(_IdCorte);
                     break;
                 // The period case follows the same remote or local split, and _PorMes again
                 // chooses year and month versus the date range.
                 case "p":
-                    if (dll == true)
+                    if (remoto == true)
                     {
                         if (_PorMes == true) dt = ClassCx.LeerCla1X(idsucursal, idterminal, anio, mes);
                         else dt = ClassCx.LeerCla1X(idsucursal, idterminal, dtpInicio.Value, dtpFin.Value);
@@ -398,9 +398,9 @@ namespace Versatil
             int mes = Convert.ToInt32(cbMeses.SelectedValue);
             int idsucursal = Convert.ToInt32(cbSucursales.SelectedValue);
             int idterminal = Convert.ToInt32(cbTerminales.SelectedValue);
-            bool dll = false;
+            bool remoto = false;
 
-            if (idsucursal != ClassO.IdSucursal || idterminal != ClassO.IdTerminal) dll = true;
+            if (idsucursal != ClassO.IdSucursal || idterminal != ClassO.IdTerminal) remoto = true;
 
             dgvTotales.Rows.Add(1);
             int rowdgv = dgvTotales.RowCount - 1;
@@ -426,15 +426,15 @@ namespace Versatil
             switch (_TipoCorte)
             {
                 case "x":
-                    if (dll == true) dt = ClassCx.LeerCla2X(idsucursal, idterminal, _IdCorte);
+                    if (remoto == true) dt = ClassCx.LeerCla2X(idsucursal, idterminal, _IdCorte);
                     else dt = ClassCxLoc.LeerCla2X(_IdCorte);
                     break;
                 case "z":
-                    if (dll == true) dt = ClassCz.LeerCla2Z(idsucursal, idterminal, _IdCorte);
+                    if (remoto == true) dt = ClassCz.LeerCla2Z(idsucursal, idterminal, _IdCorte);
                     else dt = ClassCzLoc.LeerCla2Z(_IdCorte);
                     break;
                 case "p":
-                    if (dll == true)
+                    if (remoto == true)
                     {
                         // In the period case, the month query calls a different method than the
                         // date-range query, both on the remote and on the local side.
