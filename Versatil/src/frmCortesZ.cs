@@ -840,14 +840,14 @@ namespace Versatil {
         private bool ValidarResetFoliosRestaurant() {
             // The reset is offered only when the server connection can be opened. Without it, the
             // method returns false and no question appears.
-            bool ivv = ClassC.ValidConnectionSql("servodb", "SERVER", true);
-            if (ivv) {
+            bool valido = ClassC.ValidConnectionSql("servodb", "SERVER", true);
+            if (valido) {
                 _Respuesta = false;
                 ClassAv.Alerta(ZalviVan.TipoAlerta.Question, "COMANDAS", "REINICIAR FOLIOS ?", this);
-                ivv = _Respuesta;
+                valido = _Respuesta;
             }
 
-            return ivv;
+            return valido;
         }
         private void ResetBusqueda() {
             dgvCortesZ.Rows.Clear();
@@ -856,33 +856,33 @@ namespace Versatil {
         private void EnviarCorreoZ(bool validar) {
             int idsucursal = 0, idterminal = 0, idcorte = 0;
             DateTime fechaSel = new DateTime(1900, 1, 1);
-            bool vboX = ClassAb.GridWhithRowsSel(dgvCortesZ, 0);
-            if (!vboX) { return; }
+            bool valida = ClassAb.GridWhithRowsSel(dgvCortesZ, 0);
+            if (!valida) { return; }
 
             if (validar) {
-                vboX = ValidarPerfilUsuario("z", true);
-                if (!vboX) { return; }
+                valida = ValidarPerfilUsuario("z", true);
+                if (!valida) { return; }
             }
 
             // Nothing is sent unless at least one of the two report sections is enabled.
-            vboX = ClassAmbCzLoc.Enviarresumentotal || ClassAmbCzLoc.Enviarvendidoxarticulo;
-            if (!vboX) { return; }
+            valida = ClassAmbCzLoc.Enviarresumentotal || ClassAmbCzLoc.Enviarvendidoxarticulo;
+            if (!valida) { return; }
 
             CorteIds(out idsucursal, out idterminal, out idcorte, out fechaSel, "z");
-            vboX = idsucursal > 0;
-            if (!vboX) { return; }
+            valida = idsucursal > 0;
+            if (!valida) { return; }
 
-            vboX = ValidarCuentaCorreo();
-            if (!vboX) { return; }
+            valida = ValidarCuentaCorreo();
+            if (!valida) { return; }
 
             DataTable dtCorreos = ClassCorrMonLoc.LeerCorreos("cortesdecaja");
 
-            vboX = ClassAb.DatatableWhithRows(dtCorreos);
-            if (!vboX) {
+            valida = ClassAb.DatatableWhithRows(dtCorreos);
+            if (!valida) {
                 ClassAv.Alerta(ZalviVan.TipoAlerta.Warning, "CORREOS", "NO HAY CORREOS PARA REPORTAR CORTES");
                 // This inner test always succeeds when reached, so an empty recipient list always
                 // ends here.
-                if (!vboX) { return; }
+                if (!valida) { return; }
             }
 
             Cursor = Cursors.WaitCursor;
@@ -993,11 +993,11 @@ namespace Versatil {
             return isok;
         }
         private void ImprimirCorteZ() {
-            bool vboX = ClassAb.GridWhithRowsSel(dgvCortesZ, 0);
-            if (!vboX) { return; }
+            bool valida = ClassAb.GridWhithRowsSel(dgvCortesZ, 0);
+            if (!valida) { return; }
 
-            vboX = ValidarPerfilUsuario("z", true);
-            if (!vboX) { return; }
+            valida = ValidarPerfilUsuario("z", true);
+            if (!valida) { return; }
 
             Cursor = Cursors.WaitCursor;
 
