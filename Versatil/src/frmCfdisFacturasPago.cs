@@ -764,9 +764,9 @@ namespace Versatil
 
          if (flag)
          {
-            string fff = dgvGeneradas.Rows[Rindex].Cells["dgvcFolio"].Value.ToString();
+            string folio = dgvGeneradas.Rows[Rindex].Cells["dgvcFolio"].Value.ToString();
             string mensaje = "DESEA REGRESAR SALDO ?" + Environment.NewLine;
-            mensaje += "PAGO | " + fff + Environment.NewLine;
+            mensaje += "PAGO | " + folio + Environment.NewLine;
 
             _Respuesta = false;
             ClassAv.Alerta(TipoAlerta.MensajeConfirmacion, "COMPLEMENTO DE PAGO", mensaje, this);
