@@ -1654,8 +1654,8 @@ namespace Versatil
 
             if (b1 == false)
             {
-                var art99 = dgvArticulos.Rows[Renglon].Cells["dgvcDescripcion"].Value.ToString();
-                var prestr1 = @"CANTIDAD NO PERMITIDA:" + Environment.NewLine + art99;
+                var articulo = dgvArticulos.Rows[Renglon].Cells["dgvcDescripcion"].Value.ToString();
+                var prestr1 = @"CANTIDAD NO PERMITIDA:" + Environment.NewLine + articulo;
                 ClassAv.Alerta(ZalviVan.TipoAlerta.Precaucion, "ALMACENES SALIDAS", prestr1);
             }
             return b1;
