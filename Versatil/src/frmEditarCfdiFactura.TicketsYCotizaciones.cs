@@ -230,8 +230,8 @@ namespace Versatil
                         // The customs entries of this receipt line are copied under the new
                         // temporary id. A line without entries adds none.
                         DataRow[] drr = dtPedimentos.Select(string.Concat("ped_idtemp = ", idtemprecibo.ToString()));
-                        bool bbb = drr != null && drr.Length != 0;
-                        if (bbb)
+                        bool hayPedimentos = drr != null && drr.Length != 0;
+                        if (hayPedimentos)
                         {
                             foreach (DataRow drped in drr)
                             {
