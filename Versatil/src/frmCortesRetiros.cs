@@ -471,9 +471,9 @@ namespace Versatil
 
             // When the month has no cuts, the current cut is loaded instead, so the grid is not
             // left empty.
-            var OkW = ClassAb.DatatableWhithRows(dtRev);
+            var hayCortes = ClassAb.DatatableWhithRows(dtRev);
 
-            if (OkW == false)
+            if (hayCortes == false)
             {
                 int IdX = ClassOf.ActualCorteX(1);
                 dtRev = ClassCxLoc.LeerCorteXSingle(IdX);
