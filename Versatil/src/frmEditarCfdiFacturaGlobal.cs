@@ -1042,8 +1042,8 @@ namespace Versatil
 
                 // A status of 0 is counted as cancelled. The same rows are greyed out in
                 // LlenarGrid.
-                bool cancelado = Convert.ToBoolean(row.Cells["dgvcStatus"].Value);
-                if (!cancelado)
+                bool flagstatus = Convert.ToBoolean(row.Cells["dgvcStatus"].Value);
+                if (!flagstatus)
                 {
                     cancelados++;
                 }
