@@ -109,11 +109,11 @@ namespace Versatil
         /// </summary>
         private void GuardarHorario()
         {
-            // Despite its name, true here means the name is filled in, the end follows the start
-            // and the user confirmed, so the save goes ahead.
-            bool error = ValidarTodo();
+            // True here means the name is filled in, the end follows the start and the user
+            // confirmed, so the save goes ahead.
+            bool paso = ValidarTodo();
 
-            if(error == true)
+            if(paso == true)
             {
                 // CARGAR VALORES --------------------------------------------
                 long IdHorarioNuevo = ClassHorarios.SiguienteConsecutivo();
