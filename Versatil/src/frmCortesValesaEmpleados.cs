@@ -281,10 +281,9 @@ public partial class frmCortesValesaEmpleados : Form
 		}
 		if (cont)
 		{
-			// The value is nonzero when the closing is closed, despite the name; a closed closing
-			// blocks new vales.
-			bool CajonAbierto = Convert.ToBoolean(dgvCortesX.SelectedRows[0].Cells["dgvcCerradoXint"].Value);
-			if (CajonAbierto)
+			// The value is nonzero when the closing is closed; a closed closing blocks new vales.
+			bool Cerrado = Convert.ToBoolean(dgvCortesX.SelectedRows[0].Cells["dgvcCerradoXint"].Value);
+			if (Cerrado)
 			{
 				Alerta(TipoAlerta.Error, "VALES", "CORTE X ESTA CERRADO");
 				cont = false;
@@ -309,8 +308,8 @@ public partial class frmCortesValesaEmpleados : Form
 		{
 			// The closed check reads the selected closing, not the vale, because every listed vale
 			// belongs to that closing.
-			bool CajonAbierto = Convert.ToBoolean(dgvCortesX.SelectedRows[0].Cells["dgvcCerradoXint"].Value);
-			if (CajonAbierto)
+			bool Cerrado = Convert.ToBoolean(dgvCortesX.SelectedRows[0].Cells["dgvcCerradoXint"].Value);
+			if (Cerrado)
 			{
 				Alerta(TipoAlerta.Error, "VALES", "CORTE X ESTA CERRADO");
 				cont = false;
