@@ -1290,10 +1290,10 @@ namespace Versatil
             decimal m2total = 0;
             int m2fac = 0;
 
-            decimal caja = 0;
-            decimal factura = 0;
-            decimal pendiente = 0;
-            decimal propina = 0;
+            decimal subtotal = 0;
+            decimal iva = 0;
+            decimal ieps = 0;
+            decimal total = 0;
 
             // RowEnter is detached while the grid is rebuilt, so clearing and adding rows does not
             // call CargarInfo for every row that briefly becomes current. It is attached again at
@@ -1310,13 +1310,11 @@ namespace Versatil
                 foreach (DataRow rEx in dtGenerados.Rows)
                 {
                     // These four accumulators are reset for each row. Without this, a row whose
-                    // conversion failed would carry the previous row's amounts. The names do not
-                    // match the values they hold: caja is the subtotal, factura the VAT, pendiente
-                    // the IEPS and propina the total.
-                    caja = 0;
-                    factura = 0;
-                    pendiente = 0;
-                    propina = 0;
+                    // conversion failed would carry the previous row's amounts.
+                    subtotal = 0;
+                    iva = 0;
+                    ieps = 0;
+                    total = 0;
 
                     int dgvcIdCfdi = Convert.ToInt32(rEx["cfd_idlocal"]);
                     int dgvcIdSucursal = Convert.ToInt32(rEx["cfd_idsucursal"]);
@@ -1344,10 +1342,10 @@ namespace Versatil
                     // for that row. This keeps one bad row from stopping the grid fill.
                     try
                     {
-                        caja = Convert.ToDecimal(rEx["cfd_subtotal"]);
-                        factura = Convert.ToDecimal(rEx["cfd_totaliva"]);
-                        pendiente = Convert.ToDecimal(rEx["cfd_totalieps"]);
-                        propina = Convert.ToDecimal(rEx["cfd_total"]);
+                        subtotal = Convert.ToDecimal(rEx["cfd_subtotal"]);
+                        iva = Convert.ToDecimal(rEx["cfd_totaliva"]);
+                        ieps = Convert.ToDecimal(rEx["cfd_totalieps"]);
+                        total = Convert.ToDecimal(rEx["cfd_total"]);
                     }
                     catch (Exception) { }
 
@@ -1357,28 +1355,28 @@ namespace Versatil
                     // toward no total.
                     if (dgvcMoneda == ClassM1Loc.Descripcion)
                     {
-                        m1subtotal += caja;
-                        m1iva += factura;
-                        m1ieps += pendiente;
-                        m1total += propina;
+                        m1subtotal += subtotal;
+                        m1iva += iva;
+                        m1ieps += ieps;
+                        m1total += total;
                         m1fac++;
                     }
                     else if (dgvcMoneda == ClassM2Loc.Descripcion)
                     {
-                        m2subtotal += caja;
-                        m2iva += factura;
-                        m2ieps += pendiente;
-                        m2total += propina;
+                        m2subtotal += subtotal;
+                        m2iva += iva;
+                        m2ieps += ieps;
+                        m2total += total;
                         m2fac++;
                     }
                     #endregion
 
                     #region String para Mostrar en Grids
                     // Zero amounts are shown as blank cells rather than "0.00".
-                    string S_dgvcSubtotal = caja > 0 ? caja.ToString("###,##0.00") : string.Empty;
-                    string S_dgvcIva = factura > 0 ? factura.ToString("###,##0.00") : string.Empty;
-                    string S_dgvcImpuestos = pendiente > 0 ? pendiente.ToString("###,##0.00") : string.Empty;
-                    string S_dgvcTotal = propina > 0 ? propina.ToString("###,##0.00") : string.Empty;
+                    string S_dgvcSubtotal = subtotal > 0 ? subtotal.ToString("###,##0.00") : string.Empty;
+                    string S_dgvcIva = iva > 0 ? iva.ToString("###,##0.00") : string.Empty;
+                    string S_dgvcImpuestos = ieps > 0 ? ieps.ToString("###,##0.00") : string.Empty;
+                    string S_dgvcTotal = total > 0 ? total.ToString("###,##0.00") : string.Empty;
                     // The DateTimev result is shown only when its year is after 1900. Earlier
                     // years are treated as "no date" and left blank.
                     string S_dgvcFechaCancelacion = dgvcFechaCancelacion.Year > 1900 ? dgvcFechaCancelacion.ToString("g") : string.Empty;
