@@ -30,10 +30,10 @@ namespace Versatil
 
             int idtalla = 0;
             decimal cantidadmaster = 1;
-            bool pedircantidadmaster = true;
             bool pedirpreciomaster = true;
+            bool pedircantidadmaster = true;
 
-            ArticuloEncontradoX(cantidadmaster, idarticulo, idtalla, pedircantidadmaster, pedirpreciomaster);
+            ArticuloEncontradoX(cantidadmaster, idarticulo, idtalla, pedirpreciomaster, pedircantidadmaster);
             ClassAv.PlayAudio("zveep.wav");
             txtCodigo.Clear();
         }
@@ -66,9 +66,7 @@ namespace Versatil
             foreach (var item in claseTemporalv.ListaIdsArticulos)
             {
                 // The argument order here is price flag then quantity flag, matching the parameter
-                // order of ArticuloEncontradoX; BuscarArticulosComun passes its two flags the
-                // other way round, so the names there do not line up with the parameters they
-                // fill.
+                // order of ArticuloEncontradoX.
                 ArticuloEncontradoX(cantidadmaster, item, idtalla, ClassAmbVenLoc.PedirPrecioAbierto, ClassAmbVenLoc.PedirCantidadAlBuscar);
             }
             ClassAv.PlayAudio("zveep.wav");
