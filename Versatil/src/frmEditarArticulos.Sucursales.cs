@@ -474,17 +474,17 @@ namespace Versatil
             }
             foreach (DataRow row in dtadadiza.Rows)
             {
-                int idadadiza = Convert.ToInt32(row["are_id"]);
-                string nombreadadiza = Convert.ToString(row["are_nombre"]);
+                int idarea = Convert.ToInt32(row["are_id"]);
+                string nombrearea = Convert.ToString(row["are_nombre"]);
                 // Rows.Add(1) appends one row. Its index is RowCount - 1, assuming new rows go at
                 // the end.
                 dgvAreasProduccion.Rows.Add(1);
-                int rowAdadizaCount = dgvAreasProduccion.RowCount - 1;
+                int rowAreaCount = dgvAreasProduccion.RowCount - 1;
                 // Each area starts unchecked (image blank, integer 0).
-                dgvAreasProduccion.Rows[rowAdadizaCount].Cells["dgvcSelAreaImg"].Value = _imgblanco;
-                dgvAreasProduccion.Rows[rowAdadizaCount].Cells["dgvcAreas"].Value = nombreadadiza;
-                dgvAreasProduccion.Rows[rowAdadizaCount].Cells["dgvcIdArea"].Value = idadadiza;
-                dgvAreasProduccion.Rows[rowAdadizaCount].Cells["dgvcSelAreaInt"].Value = 0;
+                dgvAreasProduccion.Rows[rowAreaCount].Cells["dgvcSelAreaImg"].Value = _imgblanco;
+                dgvAreasProduccion.Rows[rowAreaCount].Cells["dgvcAreas"].Value = nombrearea;
+                dgvAreasProduccion.Rows[rowAreaCount].Cells["dgvcIdArea"].Value = idarea;
+                dgvAreasProduccion.Rows[rowAreaCount].Cells["dgvcSelAreaInt"].Value = 0;
             }
         }
         /// <summary>
@@ -500,8 +500,8 @@ namespace Versatil
             }
             foreach (DataGridViewRow row in dgvAreasProduccion.Rows)
             {
-                int idadadiza = Convert.ToInt32(row.Cells["dgvcIdArea"].Value);
-                checkResult = idadadiza == 1;
+                int idarea = Convert.ToInt32(row.Cells["dgvcIdArea"].Value);
+                checkResult = idarea == 1;
                 if (!checkResult)
                 {
                     continue;
@@ -544,11 +544,11 @@ namespace Versatil
             DesSeleccionarTodasAreasproduccion();
             foreach (DataRow drarea in dtadadiza.Rows)
             {
-                int idadadiza = Convert.ToInt32(drarea["aap_idarea"]);
+                int idarea = Convert.ToInt32(drarea["aap_idarea"]);
                 foreach (DataGridViewRow rowarea in dgvAreasProduccion.Rows)
                 {
                     int idar = Convert.ToInt32(rowarea.Cells["dgvcIdArea"].Value);
-                    checkResult = idadadiza == idar;
+                    checkResult = idarea == idar;
                     if (!checkResult)
                     {
                         continue;
@@ -585,14 +585,14 @@ namespace Versatil
             }
             foreach (DataGridViewRow row in dgvAreasProduccion.Rows)
             {
-                int idadadiza = Convert.ToInt32(row.Cells["dgvcIdArea"].Value);
+                int idarea = Convert.ToInt32(row.Cells["dgvcIdArea"].Value);
                 bool sel = Convert.ToBoolean(row.Cells["dgvcSelAreaInt"].Value);
                 checkResult = sel;
                 if (!checkResult)
                 {
                     continue;
                 }
-                dtareas.Add(idadadiza);
+                dtareas.Add(idarea);
             }
             return dtareas;
         }
