@@ -1793,8 +1793,8 @@ namespace Versatil
             bool g1 = false;
             try
             {
-                decimal bino = Convert.ToDecimal(dgvDetalleCompleto.Rows[renglon].Cells["dgvcAjusteDet"].Value);
-                g1 = bino > 0;
+                decimal ajuste = Convert.ToDecimal(dgvDetalleCompleto.Rows[renglon].Cells["dgvcAjusteDet"].Value);
+                g1 = ajuste > 0;
             }
             catch (Exception) { }
             if (g1)
@@ -1802,8 +1802,8 @@ namespace Versatil
                 g1 = false;
                 try
                 {
-                    decimal bino2 = Convert.ToDecimal(dgvDetalleCompleto.Rows[renglon].Cells["dgvcAjusteDet2"].Value);
-                    g1 = bino2 > 0;
+                    decimal ajuste2 = Convert.ToDecimal(dgvDetalleCompleto.Rows[renglon].Cells["dgvcAjusteDet2"].Value);
+                    g1 = ajuste2 > 0;
                 }
                 catch (Exception) { }
             }
