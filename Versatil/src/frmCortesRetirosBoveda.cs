@@ -239,12 +239,12 @@ namespace Versatil
             if (Imprimir)
             {
                 int Row = dgvRetiros.SelectedRows[0].Index;
-                int IdVenta = Convert.ToInt32(dgvRetiros.Rows[Row].Cells["dgvcIdRetiroRetiro"].Value);
+                int IdRetiro = Convert.ToInt32(dgvRetiros.Rows[Row].Cells["dgvcIdRetiroRetiro"].Value);
                 int IdSucursal = Convert.ToInt32(dgvRetiros.Rows[Row].Cells["dgvcIdSucursalRetiro"].Value);
                 int IdTerminal = Convert.ToInt32(dgvRetiros.Rows[Row].Cells["dgvcIdTerminalRetiro"].Value);
                 // re is always passed as false here.
                 bool re = false;
-                ClassImprimir.ImprimirTicketRetiroBoveda(IdSucursal, IdTerminal, IdVenta, re);                
+                ClassImprimir.ImprimirTicketRetiroBoveda(IdSucursal, IdTerminal, IdRetiro, re);                
             }
         }
 
