@@ -1439,8 +1439,8 @@ namespace Versatil
          {
             int Rindex = dgvGeneradas.SelectedRows[0].Index;
             // Total and separator rows have an empty folio and cannot be marked.
-            string idlocal = dgvGeneradas.Rows[Rindex].Cells["dgvcFolio"].Value.ToString().Trim();
-            if (idlocal.Length > 0)
+            string folio = dgvGeneradas.Rows[Rindex].Cells["dgvcFolio"].Value.ToString().Trim();
+            if (folio.Length > 0)
             {
                // Toggles the mark. The cell is reset first and set again only if the row was
                // unmarked before.
