@@ -845,9 +845,9 @@ namespace Versatil
             b = ClassAb.GridWhithRowsSel(dgvCortesX, 0);
             if (!b) { return false; }
 
-            bool bid = Convert.ToBoolean(dgvCortesX.SelectedRows[0].Cells["dgvcCerradoXint"].Value);
+            bool cerrado = Convert.ToBoolean(dgvCortesX.SelectedRows[0].Cells["dgvcCerradoXint"].Value);
 
-            if (bid)
+            if (cerrado)
             {
                 ClassAv.Alerta(TipoAlerta.Error, "CORTES", "CORTE CERRADO");
                 return false;
