@@ -233,7 +233,7 @@ namespace Versatil
                     int tic_id = Convert.ToInt32(fila["tic_id"]);
                     string tic_fecha = Convert.ToDateTime(fila["tic_fecha"]).ToShortDateString();
                     string tic_tipo = fila["tic_tipoticket"].ToString();
-                    bool tic_cancelado = Convert.ToBoolean(fila["tic_status"]);
+                    bool tic_status = Convert.ToBoolean(fila["tic_status"]);
 
                     string tic_cliente = fila["tic_cliente"].ToString();
                     // Example: id 12345 gives "12,345--" followed by the short date. With the
@@ -311,7 +311,7 @@ namespace Versatil
 
                     // Rows whose tic_status converts to false get a light gray background on the
                     // five ticket columns.
-                    if (!tic_cancelado)
+                    if (!tic_status)
                     {
                         // RowCount minus one points at the row just added for this ticket.
                         int rowForColor = dgvDetalles.RowCount;
