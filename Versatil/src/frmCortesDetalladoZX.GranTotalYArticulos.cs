@@ -106,10 +106,10 @@ namespace Versatil
                     {
                         decimal fondoPesos = Convert.ToDecimal(dr["ape_fondom1"]);
                         decimal fondoDolares = Convert.ToDecimal(dr["ape_fondom2"]);
-                        decimal util = Convert.ToDecimal(dr["ape_fondom2tom1"]);
+                        decimal fondoDolaresEnPesos = Convert.ToDecimal(dr["ape_fondom2tom1"]);
                         // The fund added to the sale is the ape_fondom1 amount plus
                         // ape_fondom2tom1.
-                        totalFondoCaja = fondoPesos + util;
+                        totalFondoCaja = fondoPesos + fondoDolaresEnPesos;
                     }
                     break;
                 case "z":
