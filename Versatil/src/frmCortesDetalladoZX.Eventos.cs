@@ -636,10 +636,10 @@ namespace Versatil
             foreach (DataRow dr_terminales in dt_terminales.Rows)
             {
                 var id = Convert.ToInt32(dr_terminales["suct_id"]);
-                var cho = Convert.ToInt32(dr_terminales["suct_numero"]);
-                var chole = dr_terminales["suct_letra"].ToString();
+                var numero = Convert.ToInt32(dr_terminales["suct_numero"]);
+                var letra = dr_terminales["suct_letra"].ToString();
 
-                dt_ter_todas.Rows.Add(id, cho.ToString() + chole);
+                dt_ter_todas.Rows.Add(id, numero.ToString() + letra);
             }
 
             int ter = 0;
