@@ -1359,7 +1359,7 @@ namespace Versatil
                   string detfolio = row["det_seriecfdipadre"].ToString() + row["det_foliocfdipadre"].ToString();
                   string detfechafac = Convert.ToDateTime(row["det_fechacfdipadre"]).ToShortDateString();
                   string detparcialidad = row["det_parcialidad"].ToString();
-                  string detaterior = Convert.ToDecimal(row["det_saldoanterior"]).ToString("###,##0.00");
+                  string detanterior = Convert.ToDecimal(row["det_saldoanterior"]).ToString("###,##0.00");
                   string detimporte = Convert.ToDecimal(row["det_importepagado"]).ToString("###,##0.00");
                   decimal detsaldo = Convert.ToDecimal(row["det_saldoinsoluto"]);
                   string detformapago = row["det_metodopagoclavecfdipadre"].ToString();
@@ -1380,7 +1380,7 @@ namespace Versatil
                   dgvDetalle.Rows[RowIndex].Cells["dgvcFechaFacturaDetalle"].Value = detfechafac;
                   dgvDetalle.Rows[RowIndex].Cells["dgvcFechaPagoDetalle"].Value = fpago;
                   dgvDetalle.Rows[RowIndex].Cells["dgvcParcialidadDetalle"].Value = detparcialidad;
-                  dgvDetalle.Rows[RowIndex].Cells["dgvcAnteriorDetalle"].Value = detaterior;
+                  dgvDetalle.Rows[RowIndex].Cells["dgvcAnteriorDetalle"].Value = detanterior;
                   dgvDetalle.Rows[RowIndex].Cells["dgvcImportePagadoDetalle"].Value = detimporte;
                   dgvDetalle.Rows[RowIndex].Cells["dgvcSaldoDetalle"].Value = saldoparcialidad;
                   dgvDetalle.Rows[RowIndex].Cells["dgvcFormaPagoDetalle"].Value = detformapago;
