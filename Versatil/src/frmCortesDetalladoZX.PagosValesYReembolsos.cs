@@ -273,9 +273,8 @@ namespace Versatil {
                         string FP = row["esd_formapago"].ToString();
                         decimal Importe = Convert.ToDecimal(row["esd_cantidadm1"]);
                         // The employee value goes into the third column, the same column the
-                        // supplier name uses in the payments section. The variable name is reused
-                        // from that section.
-                        string Proveedor = row["esd_empleado"].ToString();
+                        // supplier name uses in the payments section.
+                        string Empleado = row["esd_empleado"].ToString();
                         // Amounts of zero or less are hidden here but still counted in the
                         // bracketed row count on the TOTAL row.
                         if (Importe > 0) {
@@ -283,7 +282,7 @@ namespace Versatil {
                             Renglon = dgvTotales.RowCount - 1;
                             dgvTotales.Rows[Renglon].Cells["dgvc1"].Value = FP;
                             dgvTotales.Rows[Renglon].Cells["dgvc2"].Value = Importe.ToString("###,##0.00");
-                            dgvTotales.Rows[Renglon].Cells["dgvc3"].Value = Proveedor;
+                            dgvTotales.Rows[Renglon].Cells["dgvc3"].Value = Empleado;
                             dgvTotales.Rows[Renglon].Cells["dgvc4"].Value = string.Empty;
                             dgvTotales.Rows[Renglon].Cells["dgvc5"].Value = string.Empty;
                             dgvTotales.Rows[Renglon].Cells["dgvc6"].Value = string.Empty;
