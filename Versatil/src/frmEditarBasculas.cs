@@ -378,8 +378,8 @@ namespace Versatil
                 var intervaloLecturaPv = Convert.ToInt32(txtIntervaloLecturaPv.Text, mexico);
                 // An id of 0 means this window was opened to add a new scale; any other id is
                 // updated in place.
-                var flag2 = _IdBascula == 0;
-                if (flag2)
+                var esNueva = _IdBascula == 0;
+                if (esNueva)
                 {
                     var dataTable = ClassBasLoc.LeerBasculas();
                     // The new scale is saved as visible (1) only when the scales table has no rows
@@ -431,10 +431,10 @@ namespace Versatil
                 // correct it and save again.
                 if (!flag) return;
 
-                // flag2 is reused here so the success message matches whether the scale was
+                // esNueva is read again here so the success message matches whether the scale was
                 // inserted or updated.
-                var text = flag2 ? "BASCULA INGRESADA" : "BASCULA MODIFICADA";
-                ClassAv.Alerta(TipoAlerta.Valido, "BASCULAS", text);
+                var mensaje = esNueva ? "BASCULA INGRESADA" : "BASCULA MODIFICADA";
+                ClassAv.Alerta(TipoAlerta.Valido, "BASCULAS", mensaje);
                 Close();
             }
         }
