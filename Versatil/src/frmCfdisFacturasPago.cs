@@ -995,8 +995,8 @@ namespace Versatil
                flag = ClassAb.DatatableWhithRows(dt);
                if (flag)
                {
-                  string xres = dt.Rows[0]["cfd_comentarios"].ToString();
-                  dgvGeneradas.Rows[rIndex].Cells["dgvcComentarios"].Value = xres;
+                  string nuevoscomentarios = dt.Rows[0]["cfd_comentarios"].ToString();
+                  dgvGeneradas.Rows[rIndex].Cells["dgvcComentarios"].Value = nuevoscomentarios;
                }
             }
          }
@@ -1138,7 +1138,7 @@ namespace Versatil
                DateTime fechaprocesocan = ClassAb.DateTimev(row, "cfd_fechaprocesocancelacion");
                string statusproceso = row["cfd_statusprocesocancelacion"].ToString();
                string cancelable = row["cfd_cancelable"].ToString();
-               string comentsarios = row["cfd_comentarios"].ToString();
+               string comentarios = row["cfd_comentarios"].ToString();
                int statuss = Convert.ToInt32(row["cfd_status"]);
                decimal totalman = Convert.ToDecimal(row["cfd_monto"]);
 
@@ -1167,7 +1167,7 @@ namespace Versatil
                dgvGeneradas.Rows[RowIndex].Cells["dgvcProcesoFecha"].Value = fpro;
                dgvGeneradas.Rows[RowIndex].Cells["dgvcProcesoStatus"].Value = statusproceso;
                dgvGeneradas.Rows[RowIndex].Cells["dgvcProcesoCancelable"].Value = cancelable;
-               dgvGeneradas.Rows[RowIndex].Cells["dgvcComentarios"].Value = comentsarios;
+               dgvGeneradas.Rows[RowIndex].Cells["dgvcComentarios"].Value = comentarios;
 
                dgvGeneradas.Rows[RowIndex].Cells["dgvcSeleccionInt"].Value = 0;
                dgvGeneradas.Rows[RowIndex].Cells["dgvcIdSucursal"].Value = idsucursal;
