@@ -186,16 +186,16 @@ namespace Versatil
 
                 // After a tick, every row is counted again. The "same for all" picture is set only
                 // when the count equals RowCount.
-                int selecionados = 0;
+                int seleccionados = 0;
                 foreach (DataGridViewRow dr in dgvSucursalesCom.Rows)
                 {
                     chksel = Convert.ToBoolean(dr.Cells["dgvcSelSucIntCom"].Value);
                     if (chksel == true)
                     {
-                        selecionados = selecionados + 1;
+                        seleccionados = seleccionados + 1;
                     }
                 }
-                if (selecionados == dgvSucursalesCom.RowCount)
+                if (seleccionados == dgvSucursalesCom.RowCount)
                 {
                     pbMismaComision.Image = _imgcheck;
                 }
@@ -300,16 +300,16 @@ namespace Versatil
                 dgvSucursalesPE.Rows[indexrow].Cells["dgvcSelSucIntPE"].Value = 1;
 
                 // The picture comes back only when every special-percentage row is ticked again.
-                int selecionados = 0;
+                int seleccionados = 0;
                 foreach (DataGridViewRow dr in dgvSucursalesPE.Rows)
                 {
                     chksel = Convert.ToBoolean(dr.Cells["dgvcSelSucIntPE"].Value);
                     if (chksel == true)
                     {
-                        selecionados = selecionados + 1;
+                        seleccionados = seleccionados + 1;
                     }
                 }
-                if (selecionados == dgvSucursalesPE.RowCount)
+                if (seleccionados == dgvSucursalesPE.RowCount)
                 {
                     pbMismoPorciento.Image = _imgcheck;
                 }
@@ -409,16 +409,16 @@ namespace Versatil
 
                 // Recounts all F2 rows so that the "same" picture reflects the whole grid, not
                 // just the clicked row.
-                int selecionados = 0;
+                int seleccionados = 0;
                 foreach (DataGridViewRow dr in dgvSucursalesF2.Rows)
                 {
                     chksel = Convert.ToBoolean(dr.Cells["dgvcSelSucIntF2"].Value);
                     if (chksel == true)
                     {
-                        selecionados = selecionados + 1;
+                        seleccionados = seleccionados + 1;
                     }
                 }
-                if (selecionados == dgvSucursalesF2.RowCount)
+                if (seleccionados == dgvSucursalesF2.RowCount)
                 {
                     pbMismoF2.Image = _imgcheck;
                 }
@@ -515,16 +515,16 @@ namespace Versatil
                 dgvSucursalesF3.Rows[indexrow].Cells["dgvcSelSucIntF3"].Value = 1;
 
                 // The "same" picture for F3 is set only when every F3 row is ticked.
-                int selecionados = 0;
+                int seleccionados = 0;
                 foreach (DataGridViewRow dr in dgvSucursalesF3.Rows)
                 {
                     chksel = Convert.ToBoolean(dr.Cells["dgvcSelSucIntF3"].Value);
                     if (chksel == true)
                     {
-                        selecionados = selecionados + 1;
+                        seleccionados = seleccionados + 1;
                     }
                 }
-                if (selecionados == dgvSucursalesF3.RowCount)
+                if (seleccionados == dgvSucursalesF3.RowCount)
                 {
                     pbMismoF3.Image = _imgcheck;
                 }
@@ -620,16 +620,16 @@ namespace Versatil
                 dgvSucursalesF4.Rows[indexrow].Cells["dgvcSelSucIntF4"].Value = 1;
 
                 // The "same" picture for F4 is set only when every F4 row is ticked.
-                int selecionados = 0;
+                int seleccionados = 0;
                 foreach (DataGridViewRow dr in dgvSucursalesF4.Rows)
                 {
                     chksel = Convert.ToBoolean(dr.Cells["dgvcSelSucIntF4"].Value);
                     if (chksel == true)
                     {
-                        selecionados = selecionados + 1;
+                        seleccionados = seleccionados + 1;
                     }
                 }
-                if (selecionados == dgvSucursalesF4.RowCount)
+                if (seleccionados == dgvSucursalesF4.RowCount)
                 {
                     pbMismoF4.Image = _imgcheck;
                 }

@@ -217,16 +217,16 @@ namespace Versatil
         //BASCULA
         void IniciarBascula()
         {
-            bool selecionado = _idbascula > 0;
-            if (!selecionado)
+            bool seleccionado = _idbascula > 0;
+            if (!seleccionado)
             {
                 return;
             }
             ClassBasLoc = new ZalviVan.claseBasculasLocal(_idbascula);
             // An empty port name leaves _puertoserial unset. Weighed items then always go through
             // manual quantity entry.
-            selecionado = ClassBasLoc.Puerto.Length > 0;
-            if (!selecionado)
+            seleccionado = ClassBasLoc.Puerto.Length > 0;
+            if (!seleccionado)
             {
                 return;
             }
@@ -528,8 +528,8 @@ namespace Versatil
 
         private void ResetBascula()
         {
-            bool selecionado = _idbascula > 0;
-            if (selecionado)
+            bool seleccionado = _idbascula > 0;
+            if (seleccionado)
             {
                 switch (ClassBasLoc.UnidadLectura)
                 {
@@ -678,15 +678,15 @@ namespace Versatil
 
             // The temp detail table is rebuilt from the grid first, so the save uses what is on
             // screen and not an older summary snapshot.
-            bool selecionado = ClassAb.GridWhithRowsSel(dgvDetalleCompleto, 0);
-            if (selecionado)
+            bool seleccionado = ClassAb.GridWhithRowsSel(dgvDetalleCompleto, 0);
+            if (seleccionado)
             {
                 GuardarTemp(false);
             }
 
             dtAjusteDetTemp = ClassInvLoc.LeerAjusteDetTemp();
-            selecionado = ClassAb.DatatableWhithRows(dtAjusteDetTemp);
-            if (!selecionado)
+            seleccionado = ClassAb.DatatableWhithRows(dtAjusteDetTemp);
+            if (!seleccionado)
             {
                 return;
             }
@@ -694,35 +694,35 @@ namespace Versatil
             // The grouped read feeds _DtArticulosGroup. An empty grouping aborts the save just
             // like an empty detail.
             dtAjusteDetTempGroup = ClassInvLoc.LeerAjusteDetTempGroup();
-            selecionado = ClassAb.DatatableWhithRows(dtAjusteDetTempGroup);
-            if (!selecionado)
+            seleccionado = ClassAb.DatatableWhithRows(dtAjusteDetTempGroup);
+            if (!seleccionado)
             {
                 return;
             }
 
             //validar
-            selecionado = ValidarProveedor();
-            if (!selecionado)
+            seleccionado = ValidarProveedor();
+            if (!seleccionado)
             {
                 return;
             }
 
-            selecionado = ValidarPermisoSumResSus();
-            if (!selecionado)
+            seleccionado = ValidarPermisoSumResSus();
+            if (!seleccionado)
             {
                 return;
             }
 
-            selecionado = ValidarPermisoGuardar();
-            if (!selecionado)
+            seleccionado = ValidarPermisoGuardar();
+            if (!seleccionado)
             {
                 return;
             }
 
             @_Respuesta = false;
             ClassAv.Alerta(ZalviVan.TipoAlerta.Question, "AJUSTES", "DESEA CONTINUAR ?", this);
-            selecionado = @_Respuesta;
-            if (!selecionado)
+            seleccionado = @_Respuesta;
+            if (!seleccionado)
             {
                 return;
             }
@@ -767,8 +767,8 @@ namespace Versatil
 
             // The loader reports success through claseTemporalv.Seleccionado. The summary is
             // cleared before Close so FormClosing does not ask to cancel.
-            selecionado = claseTemporalv.Seleccionado;
-            if (!selecionado)
+            seleccionado = claseTemporalv.Seleccionado;
+            if (!seleccionado)
             {
                 ClassAv.Alerta(ZalviVan.TipoAlerta.Informacion, "AJUSTE", "AJUSTE NO INGRESADO");
             }
@@ -1134,8 +1134,8 @@ namespace Versatil
 
             // Every chosen item is added with quantity 1 and no prompt. The flag is cleared
             // afterwards so the next dialog starts clean.
-            bool selecionado = claseTemporalv.Seleccionado && claseTemporalv.ListaIdsArticulos.Count > 0;
-            if (!selecionado)
+            bool seleccionado = claseTemporalv.Seleccionado && claseTemporalv.ListaIdsArticulos.Count > 0;
+            if (!seleccionado)
             {
                 return;
             }
@@ -1185,8 +1185,8 @@ namespace Versatil
         #region CAPTURAS
         void CapturarAjustes(int columna, int renglon)
         {
-            bool selecionado = ClassAb.GridWhithRowsSel(dgvDetalleCompleto, 0);
-            if (!selecionado)
+            bool seleccionado = ClassAb.GridWhithRowsSel(dgvDetalleCompleto, 0);
+            if (!seleccionado)
             {
                 return;
             }
@@ -1197,7 +1197,7 @@ namespace Versatil
             {
                 case 2:
                 case 4:
-                    selecionado = ValidarIngresado(renglon);
+                    seleccionado = ValidarIngresado(renglon);
                     break;
                 default:
                     return;
@@ -1375,8 +1375,8 @@ namespace Versatil
                 try
                 {
                     DataTable dten = ClassBasEtiLoc.LeerEtiquetasActivas();
-                    bool selecionado = ClassAb.DatatableWhithRows(dten);
-                    if (selecionado)
+                    bool seleccionado = ClassAb.DatatableWhithRows(dten);
+                    if (seleccionado)
                     {
                         foreach (DataRow etirow in dten.Rows)
                         {
@@ -1477,8 +1477,8 @@ namespace Versatil
         bool ValidarEtiquetaLeida(string EtiquetaLectura)
         {
             bool _continuar = true;
-            bool selecionado = ClassAb.GridWhithRowsSel(dgvDetalleCompleto, 0);
-            if (selecionado)
+            bool seleccionado = ClassAb.GridWhithRowsSel(dgvDetalleCompleto, 0);
+            if (seleccionado)
             {
                 foreach (DataGridViewRow rowx in dgvDetalleCompleto.Rows)
                 {
@@ -1511,8 +1511,8 @@ namespace Versatil
                         // and _Respuesta on this form, and the chosen package, not the scanned
                         // item, is added with quantity 1.
                         DataTable dtPaquete = ClassArtLoc.LeerArticuloPaquetes(idarticulo, ClassO.IdSucursal, 1);
-                        bool selecionado = ClassAb.DatatableWhithRows(dtPaquete);
-                        if (selecionado)
+                        bool seleccionado = ClassAb.DatatableWhithRows(dtPaquete);
+                        if (seleccionado)
                         {
                             @_Respuesta = false;
                             using (var msg = new frmArticulosPaquetesSel())
@@ -1563,8 +1563,8 @@ namespace Versatil
                             pesado = ClassArtAtriLoc.Atributos.Contains("pesado");
                             if (pesado)
                             {
-                                selecionado = _idbascula > 0;
-                                if (selecionado)
+                                seleccionado = _idbascula > 0;
+                                if (seleccionado)
                                 {
                                     decimal pesocantidad = 0;
                                     try
@@ -1718,8 +1718,8 @@ namespace Versatil
         {
             dgvDetalleResumen.Rows.Clear();
             DataTable dtAjusteDetTemp = ClassInvLoc.LeerAjusteDetTempResumen();
-            bool selecionado = ClassAb.DatatableWhithRows(dtAjusteDetTemp);
-            if (selecionado)
+            bool seleccionado = ClassAb.DatatableWhithRows(dtAjusteDetTemp);
+            if (seleccionado)
             {
                 foreach (DataRow rowdet in dtAjusteDetTemp.Rows)
                 {
@@ -1753,8 +1753,8 @@ namespace Versatil
 
         void GuardarTemp(bool mostrarresumen)
         {
-            bool selecionado = ClassAb.GridWhithRowsSel(dgvDetalleCompleto, 0);
-            if (!selecionado)
+            bool seleccionado = ClassAb.GridWhithRowsSel(dgvDetalleCompleto, 0);
+            if (!seleccionado)
             {
                 return;
             }
@@ -1872,12 +1872,12 @@ namespace Versatil
 
         bool ValidarProveedor()
         {
-            bool selecionado = _idproveedormaster > 0;
-            if (!selecionado)
+            bool seleccionado = _idproveedormaster > 0;
+            if (!seleccionado)
             {
                 ClassAv.Alerta(ZalviVan.TipoAlerta.Informacion, "AJUSTES", "SELECCIONAR PROVEEDOR");
             }
-            return selecionado;
+            return seleccionado;
         }
 
         /// <summary>
@@ -1887,8 +1887,8 @@ namespace Versatil
         bool ValidarIngresado(int renglon)
         {
             decimal ingreso1 = ClassAb.Dec0(dgvDetalleCompleto.Rows[renglon].Cells["dgvcAjusteDet"]);
-            bool selecionado = ingreso1 > 0;
-            if (!selecionado)
+            bool seleccionado = ingreso1 > 0;
+            if (!seleccionado)
             {
                 ClassAv.Alerta(ZalviVan.TipoAlerta.Informacion, "ARTICULOS", "CANTIDAD NO PERMITIDA");
                 return false;
@@ -1896,15 +1896,15 @@ namespace Versatil
             else
             {
                 decimal ingreso2 = ClassAb.Dec0(dgvDetalleCompleto.Rows[renglon].Cells["dgvcAjusteDet2"]);
-                selecionado = ingreso2 > 0;
-                if (!selecionado)
+                seleccionado = ingreso2 > 0;
+                if (!seleccionado)
                 {
                     ClassAv.Alerta(ZalviVan.TipoAlerta.Informacion, "ARTICULOS", "CANTIDAD NO PERMITIDA");
                     return false;
                 }
                 else
                 {
-                    return selecionado;
+                    return seleccionado;
                 }
             }
         }
@@ -1914,17 +1914,17 @@ namespace Versatil
         /// </summary>
         bool ValidarPermisoGuardar()
         {
-            bool selecionado = false;
+            bool seleccionado = false;
             switch (_NubeLocal)
             {
                 case "local":
-                    selecionado = ClassAv.Permisos(ClassO.Permisos, "ajustarexistenciaingresar", true);
+                    seleccionado = ClassAv.Permisos(ClassO.Permisos, "ajustarexistenciaingresar", true);
                     break;
                 case "nube":
-                    selecionado = ClassAv.Permisos(ClassO.Permisos, "terajuexisingresar", true);
+                    seleccionado = ClassAv.Permisos(ClassO.Permisos, "terajuexisingresar", true);
                     break;
             }
-            return selecionado;
+            return seleccionado;
         }
 
         /// <summary>
