@@ -639,7 +639,7 @@ namespace Versatil
 
             if (editar)
             {
-                int idprovedormaster = _idproveedormaster;
+                int idproveedormaster = _idproveedormaster;
                 _ListaProveedoresInt.Clear();
                 _ListaProveedoresStr = string.Empty;
 
@@ -667,7 +667,7 @@ namespace Versatil
                 {
                     // When the user cancels, the supplier that was saved before the picker opened
                     // is restored.
-                    _idproveedormaster = idprovedormaster;
+                    _idproveedormaster = idproveedormaster;
                 }
             }
 
