@@ -400,9 +400,9 @@ namespace Versatil
             int posicionganancia = 0;
             int deladicional = 1;
             int adicpadre = 0;
-            DataTable dtimpuespos = ClassImpueLoc.LeerArticulosImpuestos(idarticulo, _idsuco);
+            DataTable dtimpuestos = ClassImpueLoc.LeerArticulosImpuestos(idarticulo, _idsuco);
             // Tax positions are written under the new id before the line itself is inserted.
-            SetImpuestosPosicion(idtemp, dtimpuespos);
+            SetImpuestosPosicion(idtemp, dtimpuestos);
             // Cost and margin are passed in and written back by reference, so any time-of-day
             // adjustment replaces the article values before insertion.
             ClassA.PrecioPorHorarioMargen(idarticulo, _idsuco, costotemporalxml, margenminimoxml, out costotemporalxml, out margenminimoxml);
@@ -662,8 +662,8 @@ namespace Versatil
             int posicionganancia = 0;
             int deladicional = 1;
             int adicpadre = 0;
-            DataTable dtimpuespos = ClassImpueLoc.LeerArticulosImpuestos(idarticulo, _idsuco);
-            SetImpuestosPosicion(idtemp, dtimpuespos);
+            DataTable dtimpuestos = ClassImpueLoc.LeerArticulosImpuestos(idarticulo, _idsuco);
+            SetImpuestosPosicion(idtemp, dtimpuestos);
             ClassA.PrecioPorHorarioMargen(idarticulo, _idsuco, costotemporalxml, margenminimoxml, out costotemporalxml, out margenminimoxml);
             ClassTicTempLoc.IngresarDetalleTemp(idtemp, idtemporancla, desdetemporancla, idobserv, idganancia, posicionganancia, idpedido, idrenpedido,
                 deladicional, icodigo, icodigoalt,

@@ -283,10 +283,10 @@ namespace Versatil
             _idcortez = ClassCzLoc.NumeroCorteZ(ClassO.IdUsuario, ClassO.Usuario);
             _idcortex = ClassCxLoc.NumeroCorteX(_idcortez, ClassO.IdUsuario, ClassO.Usuario);
 
-            int idmondeda = ClassM2Loc.IdMoneda;
+            int idmoneda = ClassM2Loc.IdMoneda;
             string tipocambio = ClassM2Loc.TipoCambioStr;
             ClassCxLoc.UpdateAperturaX(_idcortex, _pendientex, _efectentrax, tipocambio, _dolaresx);
-            ClassM2Loc.UpdateTipoCambio(idmondeda, tipocambio);
+            ClassM2Loc.UpdateTipoCambio(idmoneda, tipocambio);
 
             // The currency opening is written only when the cloud is reported as updated.
             claseTemporalv.NubeActualizada = ClassC.NubeActualizadaNube(false);
@@ -294,7 +294,7 @@ namespace Versatil
             {
                 //solo guardar la aperturamoneda si hay nube
                 long _idconsecutivo = ClassMon.SiguienteConsecutivo();
-                ClassMon.UpdateMoneda(_idconsecutivo, idmondeda, tipocambio);
+                ClassMon.UpdateMoneda(_idconsecutivo, idmoneda, tipocambio);
             }
         }
 
