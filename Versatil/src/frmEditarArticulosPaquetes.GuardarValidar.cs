@@ -266,7 +266,7 @@ namespace Versatil
             try
             {
                 //Definiciones************************************
-                int idmoned = Convert.ToInt32(cbMoneda.SelectedValue);
+                int idmoneda = Convert.ToInt32(cbMoneda.SelectedValue);
                 int idumc = Convert.ToInt32(cbUmCompra.SelectedValue);
                 int idumv = Convert.ToInt32(cbUmVenta.SelectedValue);
                 //************************************************
@@ -279,7 +279,7 @@ namespace Versatil
                 pbCompraM1.Visible = false;
                 pbPrecioM1.Visible = false;
                 //*********************
-                if (idmoned == ClassM1Loc.IdMoneda)
+                if (idmoneda == ClassM1Loc.IdMoneda)
                 {
                     txtTipoCambio.ReadOnly = true;
                     lblCostoCompra.Text = "COSTO UNITARIO " + ClassUmLoc.Impresion + " " + ClassM1Loc.Simbolo;
@@ -322,8 +322,8 @@ namespace Versatil
             {
                 int idum = Convert.ToInt32(cbUmCompra.SelectedValue);
                 ClassUmLoc = new claseCatUmLocal(idum);
-                int idmoned = Convert.ToInt32(cbMoneda.SelectedValue);
-                ClassMTemp = new claseMonedasLocal(idmoned);
+                int idmoneda = Convert.ToInt32(cbMoneda.SelectedValue);
+                ClassMTemp = new claseMonedasLocal(idmoneda);
                 lblCostoCompra.Text = "COSTO UNITARIO " + ClassUmLoc.Impresion + " " + ClassMTemp.Simbolo;
                 lblCostoCompraM1.Text = "COSTO UNITARIO " + ClassUmLoc.Impresion + " " + ClassM1Loc.Simbolo;
             }
@@ -336,8 +336,8 @@ namespace Versatil
             {
                 int idum = Convert.ToInt32(cbUmVenta.SelectedValue);
                 ClassUmLoc = new claseCatUmLocal(idum);
-                int idmoned = Convert.ToInt32(cbMoneda.SelectedValue);
-                ClassMTemp = new claseMonedasLocal(idmoned);
+                int idmoneda = Convert.ToInt32(cbMoneda.SelectedValue);
+                ClassMTemp = new claseMonedasLocal(idmoneda);
                 lblPrecioVenta.Text = "PRECIO " + ClassUmLoc.Impresion + " " + ClassMTemp.Simbolo;
                 lblPrecioVentaM1.Text = "PRECIO " + ClassUmLoc.Impresion + " " + ClassM1Loc.Simbolo;
             }
@@ -910,10 +910,10 @@ namespace Versatil
                     _catfraccionarancelaria = clavesat;
                     ClassCatFraccAranLoc = new claseCatFraccionArancelaria(clavesat);
                     txtFraccionArancelariaClave.Text = ClassCatFraccAranLoc.Clave;
-                    System.Text.StringBuilder buider = new System.Text.StringBuilder();
-                    buider.AppendFormat("UMT | {0}", ClassCatFraccAranLoc.Umt).AppendLine();
-                    buider.Append(ClassCatFraccAranLoc.Descripcion);
-                    txtFraccionArancelaria.Text = buider.ToString();
+                    System.Text.StringBuilder builder = new System.Text.StringBuilder();
+                    builder.AppendFormat("UMT | {0}", ClassCatFraccAranLoc.Umt).AppendLine();
+                    builder.Append(ClassCatFraccAranLoc.Descripcion);
+                    txtFraccionArancelaria.Text = builder.ToString();
                     break;
             }
         }
