@@ -250,9 +250,9 @@ namespace Versatil
 
             foreach (DataGridViewRow r in dgvIvas.Rows)
 			{
-				bool selcted = Convert.ToBoolean(r.Cells["dgvcSeleccionIntIva"].Value);
+				bool seleccionado = Convert.ToBoolean(r.Cells["dgvcSeleccionIntIva"].Value);
 				decimal tasa = Convert.ToDecimal(r.Cells["dgvcTasaSinFormatoIva"].Value);
-				if (selcted)
+				if (seleccionado)
 				{
 					f2 *= 1 + (tasa / 100);
 				}
