@@ -668,9 +668,9 @@ namespace Versatil
             string instr = _IdSalida > 0 ? "SALIDA MODIFICADA" : "SALIDA INGRESADA";
             string enstr = _IdSalida > 0 ? "SALIDA NO MODIFICADA" : "SALIDA NO INGRESADA";
             // The procedure name is also built per branch and terminal, for example "almsals3t2".
-            string spnama = "almsals" + _idsuco.ToString() + "t" + _idtero.ToString();
+            string spname = "almsals" + _idsuco.ToString() + "t" + _idtero.ToString();
 
-            bool b2 = ClassC.LlamarSp(spnama, sb.ToString(), "nube");
+            bool b2 = ClassC.LlamarSp(spname, sb.ToString(), "nube");
             if (!b2)
             {
                 ClassAv.Alerta(ZalviVan.TipoAlerta.Precaucion, "ALMACENES SALIDAS", enstr);
@@ -1531,9 +1531,9 @@ namespace Versatil
                                                                                          idalmacenorigen,
                                                                                          fecha,
                                                                                          dgvArticulos));
-            string spnama;
-            spnama = "ajusals" + _idsuco.ToString() + "t" + _idtero.ToString();
-            var b2 = ClassC.LlamarSp(spnama, sb.ToString(), "local");
+            string spname;
+            spname = "ajusals" + _idsuco.ToString() + "t" + _idtero.ToString();
+            var b2 = ClassC.LlamarSp(spname, sb.ToString(), "local");
             if (!b2)
             {
                 return;
