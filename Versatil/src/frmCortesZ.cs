@@ -275,12 +275,12 @@ namespace Versatil {
 
             // On first load, this terminal is preselected. After a branch change, the selection
             // goes to "TODAS".
-            int idsucursalto = cargarorigo ? _idtero : 0;
+            int idterminal = cargarorigo ? _idtero : 0;
 
             cbTerminales.DisplayMember = "suct_descripcion";
             cbTerminales.ValueMember = "suct_id";
             cbTerminales.DataSource = dtx;
-            cbTerminales.SelectedValue = (uint)idsucursalto;
+            cbTerminales.SelectedValue = (uint)idterminal;
         }
         private void CargarPerfilUsuario() {
             bool vertotVentas = ClassAv.Permisos(ClassO.Permisos, "vertotalesdeventa", false);
