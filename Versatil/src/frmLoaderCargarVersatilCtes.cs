@@ -319,24 +319,15 @@ namespace Versatil
             string _pcstexto = String.Empty;
             int _pcsnum3 = 0;
 
-            int _idsuco = this._idsuco;
-            int _idterm = this._idtero;
-            string _pcid2 = _pcid;
             string _namcaja = "otros";
-            int _tipomon = _idtipomon;
-            string _txttipomon2 = _txttipomon;
-            string _txt35 = txt35;
             DateTime _txttfec = DateTime.Now;
             DateTime _txttfecvenc = new DateTime(1900, 1, 1);
             int _txtempre = diascredito;
             DateTime _txtcredven = _txttfec.AddDays(diascredito);
             int _mongerente = 0;
             int _idgerente = 0;
-            string _idcliente = idcliente;
-            string _cliente = cliente;
             string _pccomen = string.Empty;//PCCOMEN	
             string _pccomen2 = tels;//PCCOMEN2	
-            string _ptxt34 = txt34;//TXT34		
             int _txttreal = ClassO.IdUsuario;
             string _txtvendedorx = ClassO.Usuario;
             int _idsc3 = ClassO.IdUsuario;
@@ -350,13 +341,13 @@ namespace Versatil
             StringBuilder sql = new StringBuilder();
 
             #region txtpcc no incrementar por cada cobranza , se va a insertar 0 para evitar generar el consecutivo sin necesidad
-            string nameboolean = "@idpcs" + _idsuco.ToString() + "t" + _idterm.ToString();
+            string nameboolean = "@idpcs" + _idsuco.ToString() + "t" + _idtero.ToString();
             sql.AppendLine(ClassC.VariableDeclarar(nameboolean, "BIGINT"));
             sql.AppendLine(ClassPC.SiguienteId(nameboolean));
             #endregion
-            sql.AppendLine(ClassPC.InsertPorCobrar(nameboolean, _txtpcc, _txtplp, _txtpcs, _pcprod, _subboton, _ctran, _prodid, _pcsnum1, _pcsnum2, _pcstexto, _pcsnum3, _idsuco, _idterm,
-                   _pcid2, _namcaja, _tipomon, _txttipomon2, _txt35, _txttfec, _txttfecvenc, _txtempre, _txtcredven, _mongerente, _idgerente, _idcliente, _cliente,
-                   _pccomen, _pccomen2, _ptxt34, _txttreal, _txtvendedorx, _idsc3, _sc3, _pcordencompra, _venfac, _txtsal, _txtimporte, _txtsaldo, _PcAbonos));
+            sql.AppendLine(ClassPC.InsertPorCobrar(nameboolean, _txtpcc, _txtplp, _txtpcs, _pcprod, _subboton, _ctran, _prodid, _pcsnum1, _pcsnum2, _pcstexto, _pcsnum3, _idsuco, _idtero,
+                   _pcid, _namcaja, _idtipomon, _txttipomon, txt35, _txttfec, _txttfecvenc, _txtempre, _txtcredven, _mongerente, _idgerente, idcliente, cliente,
+                   _pccomen, _pccomen2, txt34, _txttreal, _txtvendedorx, _idsc3, _sc3, _pcordencompra, _venfac, _txtsal, _txtimporte, _txtsaldo, _PcAbonos));
 
             decimal txtcambio = 0.00M;
             decimal txtpesos = txtsaldo;
