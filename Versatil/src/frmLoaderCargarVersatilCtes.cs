@@ -282,9 +282,9 @@ namespace Versatil
                 return string.Empty;
             }
 
-            string ladA = tel + cel;
+            string telycel = tel + cel;
             string txt33 = $"TELS. {tel} {cel}".Trim();
-            string tels = ladA.Trim().Length == 0 ? string.Empty : txt33;
+            string tels = telycel.Trim().Length == 0 ? string.Empty : txt33;
             string txt34 = string.Empty;
             txt34 += calle;
             txt34 = $"{txt34} {numext}";
@@ -341,11 +341,11 @@ namespace Versatil
             StringBuilder sql = new StringBuilder();
 
             #region txtpcc no incrementar por cada cobranza , se va a insertar 0 para evitar generar el consecutivo sin necesidad
-            string nameboolean = "@idpcs" + _idsuco.ToString() + "t" + _idtero.ToString();
-            sql.AppendLine(ClassC.VariableDeclarar(nameboolean, "BIGINT"));
-            sql.AppendLine(ClassPC.SiguienteId(nameboolean));
+            string idporcobrar = "@idpcs" + _idsuco.ToString() + "t" + _idtero.ToString();
+            sql.AppendLine(ClassC.VariableDeclarar(idporcobrar, "BIGINT"));
+            sql.AppendLine(ClassPC.SiguienteId(idporcobrar));
             #endregion
-            sql.AppendLine(ClassPC.InsertPorCobrar(nameboolean, _txtpcc, _txtplp, _txtpcs, _pcprod, _subboton, _ctran, _prodid, _pcsnum1, _pcsnum2, _pcstexto, _pcsnum3, _idsuco, _idtero,
+            sql.AppendLine(ClassPC.InsertPorCobrar(idporcobrar, _txtpcc, _txtplp, _txtpcs, _pcprod, _subboton, _ctran, _prodid, _pcsnum1, _pcsnum2, _pcstexto, _pcsnum3, _idsuco, _idtero,
                    _pcid, _namcaja, _idtipomon, _txttipomon, txt35, _txttfec, _txttfecvenc, _txtempre, _txtcredven, _mongerente, _idgerente, idcliente, cliente,
                    _pccomen, _pccomen2, txt34, _txttreal, _txtvendedorx, _idsc3, _sc3, _pcordencompra, _venfac, _txtsal, _txtimporte, _txtsaldo, _PcAbonos));
 
@@ -356,7 +356,7 @@ namespace Versatil
             string ptxt23 = "1";
             string txt37 = String.Empty;
             string _IdCocina = String.Empty;
-            sql.AppendLine(ClassPC.InsertPorCobrarHistorial(nameboolean, ptxt23, _txttfec, _boton, txtsaldo, txtcambio, txtpesos, _txtcambmon, _modofac, txt36, _idtipomon, _txttipomon, txt35, ClassO.IdUsuario,
+            sql.AppendLine(ClassPC.InsertPorCobrarHistorial(idporcobrar, ptxt23, _txttfec, _boton, txtsaldo, txtcambio, txtpesos, _txtcambmon, _modofac, txt36, _idtipomon, _txttipomon, txt35, ClassO.IdUsuario,
                     ClassO.Usuario, idcliente, cliente, txtcondon, txt37, _IdCocina));
             return sql.ToString();
         }
