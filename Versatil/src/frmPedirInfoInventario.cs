@@ -138,10 +138,10 @@ namespace Versatil
             claseTemporalv.ContinuarInventario = false;
             this.cbSucursales.DisplayMember = "suc_nombre";
             this.cbSucursales.ValueMember = "suc_id";
-            this.cbSucursales.DataSource = (object)this.ClassSucOLoc.LeerSucursales(this.ClassO.IdEmpresa);
+            this.cbSucursales.DataSource = this.ClassSucOLoc.LeerSucursales(this.ClassO.IdEmpresa);
             // The branch is set in code, so the focus guard in cbSucursales_SelectedValueChanged
             // skips it and warehouses must be loaded explicitly on the next line.
-            this.cbSucursales.SelectedValue = (object)this.ClassO.IdSucursal;
+            this.cbSucursales.SelectedValue = this.ClassO.IdSucursal;
             this.CargarAlmacenes(this.ClassO.IdSucursal);
             this.CargarMotivos();
             // Wheel scrolling over a focused drop-down would silently change branch, warehouse or
@@ -185,15 +185,15 @@ namespace Versatil
             this.ClassSucLoc = new claseSucursalesaLocal(idsucursal);
             this.cbAlmacen.DisplayMember = "alm_nombre";
             this.cbAlmacen.ValueMember = "alm_id";
-            this.cbAlmacen.DataSource = (object)this.ClassAlmaLoc.ListaAlmacenes();
-            this.cbAlmacen.SelectedValue = (object)this.ClassSucLoc.IdAlmacenPrincipal;
+            this.cbAlmacen.DataSource = this.ClassAlmaLoc.ListaAlmacenes();
+            this.cbAlmacen.SelectedValue = this.ClassSucLoc.IdAlmacenPrincipal;
         }
 
         private void CargarMotivos()
         {
             this.cbMotivo.DisplayMember = "mot_descripcion";
             this.cbMotivo.ValueMember = "mot_id";
-            this.cbMotivo.DataSource = (object)this.ClassMotLoc.LeerMAIParaFiltro();
+            this.cbMotivo.DataSource = this.ClassMotLoc.LeerMAIParaFiltro();
             // Index 0 throws if the reason list comes back empty, so at least one reason must
             // exist.
             this.cbMotivo.SelectedIndex = 0;
