@@ -132,11 +132,11 @@ namespace Versatil
             ClassCteDirLoc = new claseClientesDireccionesLocal(iddireccion);
             ClassCteLoc = new claseClientesaLocal(ClassCteDirLoc.IdCliente);
             // Telephone and mobile are joined by a space, and each is left out when blank.
-            string text = ((ClassCteLoc.Telefono.Trim().Length > 0) ? ClassCteLoc.Telefono : string.Empty);
-            text = ((ClassCteLoc.Celular.Trim().Length > 0) ? (text + " " + ClassCteLoc.Celular) : text);
-            string text2 = ClassCteDirLoc.Calle + " " + ClassCteDirLoc.Numext + " " + ClassCteDirLoc.Numint + " " + ClassCteDirLoc.Colonia;
-            text2 = text2 + Environment.NewLine + ClassCteDirLoc.Municipio + " " + text;
-            txtDireccion.Text = text2;
+            string sTelefono = ((ClassCteLoc.Telefono.Trim().Length > 0) ? ClassCteLoc.Telefono : string.Empty);
+            sTelefono = ((ClassCteLoc.Celular.Trim().Length > 0) ? (sTelefono + " " + ClassCteLoc.Celular) : sTelefono);
+            string sdireccion = ClassCteDirLoc.Calle + " " + ClassCteDirLoc.Numext + " " + ClassCteDirLoc.Numint + " " + ClassCteDirLoc.Colonia;
+            sdireccion = sdireccion + Environment.NewLine + ClassCteDirLoc.Municipio + " " + sTelefono;
+            txtDireccion.Text = sdireccion;
             txtCodigo.Clear();
             txtCodigo.Focus();
         }
