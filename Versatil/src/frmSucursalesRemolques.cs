@@ -117,18 +117,18 @@ namespace Versatil
             {
                 foreach (DataRow dataRow in remolques.Rows)
                 {
-                    string text = dataRow["sucr_idremolque"].ToString();
-                    string text2 = dataRow["sucr_modelo"].ToString();
-                    string text3 = dataRow["sucr_placas"].ToString();
+                    string idremolque = dataRow["sucr_idremolque"].ToString();
+                    string modelo = dataRow["sucr_modelo"].ToString();
+                    string placas = dataRow["sucr_placas"].ToString();
                     this.dgvRemolques.Rows.Add(1);
                     // AllowUserToAddRows is false, so there is no placeholder row and RowCount - 1
                     // is the row just added.
                     int index = this.dgvRemolques.RowCount - 1;
                     this.dgvRemolques.Rows[index].Cells["dgvcSeleccionImg"].Value = this._ImgBlanco;
-                    this.dgvRemolques.Rows[index].Cells["dgvcModeloR"].Value = text2;
-                    this.dgvRemolques.Rows[index].Cells["dgvcPlacasR"].Value = text3;
+                    this.dgvRemolques.Rows[index].Cells["dgvcModeloR"].Value = modelo;
+                    this.dgvRemolques.Rows[index].Cells["dgvcPlacasR"].Value = placas;
                     this.dgvRemolques.Rows[index].Cells["dgvcSeleccionInt"].Value = 0;
-                    this.dgvRemolques.Rows[index].Cells["dgvcIdRemolque"].Value = text;
+                    this.dgvRemolques.Rows[index].Cells["dgvcIdRemolque"].Value = idremolque;
                 }
             }
         }
@@ -149,12 +149,11 @@ namespace Versatil
                 {
                     // The hidden column holds 0 or 1, which Convert.ToBoolean maps to false or
                     // true.
-                    bool flag2 = Convert.ToBoolean(dataGridViewRow.Cells["dgvcSeleccionInt"].Value);
-                    bool flag3 = flag2;
-                    if (flag3)
+                    bool seleccionado = Convert.ToBoolean(dataGridViewRow.Cells["dgvcSeleccionInt"].Value);
+                    if (seleccionado)
                     {
-                        int item = Convert.ToInt32(dataGridViewRow.Cells["dgvcIdRemolque"].Value);
-                        this._listaenteros.Add(item);
+                        int idremolque = Convert.ToInt32(dataGridViewRow.Cells["dgvcIdRemolque"].Value);
+                        this._listaenteros.Add(idremolque);
                     }
                 }
                 flag = (this._listaenteros.Count > 0);
@@ -167,8 +166,8 @@ namespace Versatil
                 else
                 {
                     int index = this.dgvRemolques.SelectedRows[0].Index;
-                    int item2 = Convert.ToInt32(this.dgvRemolques.Rows[index].Cells["dgvcIdRemolque"].Value);
-                    claseTemporalv.ListaEnteros.Add(item2);
+                    int idremolque = Convert.ToInt32(this.dgvRemolques.Rows[index].Cells["dgvcIdRemolque"].Value);
+                    claseTemporalv.ListaEnteros.Add(idremolque);
                     claseTemporalv.Seleccionado = true;
                     this.Close();
                 }
