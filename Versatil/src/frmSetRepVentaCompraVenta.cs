@@ -881,14 +881,13 @@ namespace Versatil
 
 		private void SeleccionarRc(string seleccion)
 		{
-			string text = seleccion;
-			if (text == "deshacer")
+			if (seleccion == "deshacer")
 			{
 				pbRcTodo.Image = _ImgCheck;
 				pbRcCancelados.Image = _ImgCheck;
 				pbRcReem.Image = _ImgCheck;
 			}
-			else if (text == "todo")
+			else if (seleccion == "todo")
 			{
 				if (pbRcTodo.Image == null)
 				{
@@ -903,7 +902,7 @@ namespace Versatil
 					pbRcReem.Image = null;
 				}
 			}
-			else if (text == "cancelados")
+			else if (seleccion == "cancelados")
 			{
 				if (pbRcCancelados.Image == null)
 				{
@@ -916,7 +915,7 @@ namespace Versatil
 					pbRcTodo.Image = null;
 				}
 			}
-			else if (text == "reem")
+			else if (seleccion == "reem")
 			{
 				if (pbRcReem.Image == null)
 				{
@@ -936,14 +935,13 @@ namespace Versatil
 		/// </summary>
 		private void SeleccionarRd(string seleccion)
 		{
-			string text = seleccion;
-			if (text == "deshacer")
+			if (seleccion == "deshacer")
 			{
 				pbRdTodo.Image = _ImgCheck;
 				pbRdDevoluciones.Image = _ImgCheck;
 				pbRdReem.Image = _ImgCheck;
 			}
-			else if (text == "todo")
+			else if (seleccion == "todo")
 			{
 				if (pbRdTodo.Image == null)
 				{
@@ -958,7 +956,7 @@ namespace Versatil
 					pbRdReem.Image = null;
 				}
 			}
-			else if (text == "devoluciones")
+			else if (seleccion == "devoluciones")
 			{
 				if (pbRdDevoluciones.Image == null)
 				{
@@ -971,7 +969,7 @@ namespace Versatil
 					pbRdTodo.Image = null;
 				}
 			}
-			else if (text == "reem")
+			else if (seleccion == "reem")
 			{
 				if (pbRdReem.Image == null)
 				{
