@@ -349,13 +349,13 @@ namespace Versatil
             ClassEmpreLoc = new claseEmpresasLocal(ClassO.IdEmpresa);
             ClassSucOLoc = new claseSucursalesJalmeniaLocal(ClassO.IdSucursal);
             ClassSucTLoc = new claseSucursalesTerminalesLocal(ClassO.IdTerminal);
-            string text = $"VERSATIL {claseTemporalv.VersionVersatil} | ";
-            text = text + ClassEmpreLoc._Nombre + " | " + ClassSucOLoc.Nombre + " | ";
+            string titulo = $"VERSATIL {claseTemporalv.VersionVersatil} | ";
+            titulo = titulo + ClassEmpreLoc._Nombre + " | " + ClassSucOLoc.Nombre + " | ";
             // Number and letter are joined with no separator. For example, terminal 3 with letter
             // "A" shows "3A".
-            text = text + ClassSucTLoc.Numero + ClassSucTLoc.Letra + " | ";
-            text += ClassO.Usuario;
-            this.Text = text;
+            titulo = titulo + ClassSucTLoc.Numero + ClassSucTLoc.Letra + " | ";
+            titulo += ClassO.Usuario;
+            this.Text = titulo;
         }//CargarNombreSucursal
         private void CargarPerfilDeEmpleado()
         {
