@@ -466,12 +466,10 @@ namespace Versatil
             if (!loginsistema)
             {
                 {
-                    var argv = this;
-                    string argvalue = v;
                     // _Respuesta is cleared before authentication. Only the dialog, which gets
                     // this form as its owner, can set it back to true on success.
                     _Respuesta = false;
-                    ClassAv.Autenticar("INGRESAR CONTRASEÑA", argvalue, "buscarpermiso", false, argv);
+                    ClassAv.Autenticar("INGRESAR CONTRASEÑA", v, "buscarpermiso", false, this);
                 }
 
                 loginsistema = _Respuesta;
@@ -580,10 +578,8 @@ namespace Versatil
             if (!respuesta)
             {
                 {
-                    var argv = this;
-                    string argvalue = "restcuentascancelar";
                     _Respuesta = false;
-                    ClassAv.Autenticar("INGRESAR CONTRASEÑA", argvalue, "buscarpermiso", false, argv);
+                    ClassAv.Autenticar("INGRESAR CONTRASEÑA", "restcuentascancelar", "buscarpermiso", false, this);
                 }
 
                 respuesta = _Respuesta;
@@ -627,10 +623,8 @@ namespace Versatil
             if (!respuesta)
             {
                 {
-                    var argv = this;
-                    string argvalue = piden;
                     _Respuesta = false;
-                    ClassAv.Autenticar("INGRESAR CONTRASEÑA", argvalue, "buscarpermiso", false, argv);
+                    ClassAv.Autenticar("INGRESAR CONTRASEÑA", piden, "buscarpermiso", false, this);
                 }
 
                 respuesta = _Respuesta;
@@ -655,10 +649,8 @@ namespace Versatil
             if (!respuesta)
             {
                 {
-                    var argv = this;
-                    string argvalue = piden;
                     _Respuesta = false;
-                    ClassAv.Autenticar("INGRESAR CONTRASEÑA", argvalue, "buscarpermiso", false, argv);
+                    ClassAv.Autenticar("INGRESAR CONTRASEÑA", piden, "buscarpermiso", false, this);
                 }
 
                 respuesta = _Respuesta;
@@ -688,10 +680,8 @@ namespace Versatil
             if (!respuesta)
             {
                 {
-                    var argv = this;
-                    string argvalue = piden;
                     _Respuesta = false;
-                    ClassAv.Autenticar("INGRESAR CONTRASEÑA", argvalue, "buscarpermiso", false, argv);
+                    ClassAv.Autenticar("INGRESAR CONTRASEÑA", piden, "buscarpermiso", false, this);
                 }
 
                 respuesta = _Respuesta;
@@ -723,10 +713,8 @@ namespace Versatil
             if (!respuesta)
             {
                 {
-                    var argv = this;
-                    string argvalue = piden;
                     _Respuesta = false;
-                    ClassAv.Autenticar("INGRESAR CONTRASEÑA", argvalue, "buscarpermiso", false, argv);
+                    ClassAv.Autenticar("INGRESAR CONTRASEÑA", piden, "buscarpermiso", false, this);
                 }
 
                 respuesta = _Respuesta;
@@ -761,9 +749,8 @@ namespace Versatil
             if (!respuesta)
             {
                 {
-                    var argv = this;
                     _Respuesta = false;
-                    ClassAv.Autenticar("INGRESAR CONTRASEÑA", piden, "buscarpermiso", false, argv);
+                    ClassAv.Autenticar("INGRESAR CONTRASEÑA", piden, "buscarpermiso", false, this);
                 }
 
                 respuesta = _Respuesta;
@@ -792,10 +779,8 @@ namespace Versatil
             if (!respuesta)
             {
                 {
-                    var argv = this;
-                    string argvalue = piden;
                     _Respuesta = false;
-                    ClassAv.Autenticar("INGRESAR CONTRASEÑA", argvalue, "buscarpermiso", false, argv);
+                    ClassAv.Autenticar("INGRESAR CONTRASEÑA", piden, "buscarpermiso", false, this);
                 }
 
                 respuesta = _Respuesta;
@@ -831,10 +816,8 @@ namespace Versatil
             if (!respuesta)
             {
                 {
-                    var argv = this;
-                    string argvalue = pedir;
                     _Respuesta = false;
-                    ClassAv.Autenticar("INGRESAR CONTRASEÑA", argvalue, "buscarpermiso", false, argv);
+                    ClassAv.Autenticar("INGRESAR CONTRASEÑA", pedir, "buscarpermiso", false, this);
                 }
 
                 respuesta = _Respuesta;
@@ -883,10 +866,8 @@ namespace Versatil
             if (!respuesta)
             {
                 {
-                    var argv = this;
-                    string argvalue = pedir;
                     _Respuesta = false;
-                    ClassAv.Autenticar("INGRESAR CONTRASEÑA", argvalue, "buscarpermiso", false, argv);
+                    ClassAv.Autenticar("INGRESAR CONTRASEÑA", pedir, "buscarpermiso", false, this);
                 }
 
                 respuesta = _Respuesta;
@@ -953,9 +934,8 @@ namespace Versatil
             if (!respuesta)
             {
                 {
-                    var argv = this;
                     _Respuesta = false;
-                    ClassAv.Autenticar("INGRESAR CONTRASEÑA", "restcuentasmodificarcuenta", "buscarpermiso", false, argv);
+                    ClassAv.Autenticar("INGRESAR CONTRASEÑA", "restcuentasmodificarcuenta", "buscarpermiso", false, this);
                 }
 
                 respuesta = _Respuesta;
@@ -991,9 +971,8 @@ namespace Versatil
             if (!respuesta)
             {
                 {
-                    var argv = this;
                     _Respuesta = false;
-                    ClassAv.Autenticar("INGRESAR CONTRASEÑA", "restcuentasingresarcuenta", "buscarpermiso", false, argv);
+                    ClassAv.Autenticar("INGRESAR CONTRASEÑA", "restcuentasingresarcuenta", "buscarpermiso", false, this);
                 }
 
                 respuesta = _Respuesta;
