@@ -2502,7 +2502,7 @@ namespace Versatil
         private void ResetFoliosRestaurant()
         {
             // The reset happens only after the server connection is valid and the user confirms.
-            bool valido = ValidarRestetFoliosRestaurant();
+            bool valido = ValidarResetFoliosRestaurant();
             if (valido)
             {
                 // The two reset scripts are sent together as one string.
@@ -2519,7 +2519,7 @@ namespace Versatil
                 ClassAv.Alerta(TipoAlerta.info, "COMANDAS", "FOLIOS REINICIADOS");
             }//si
         }//ResetFoliosRestaurant
-        private bool ValidarRestetFoliosRestaurant()
+        private bool ValidarResetFoliosRestaurant()
         {
             // The connection is checked first, so the question is never asked when the server
             // cannot be reached.
@@ -2532,6 +2532,6 @@ namespace Versatil
                 esValido = _Respuesta;
             }
             return esValido;
-        }//ValidarRestetFoliosRestaurant
+        }//ValidarResetFoliosRestaurant
     }//clase
 }//nampespace

@@ -2159,7 +2159,7 @@ namespace Versatil
         /// </summary>
         private void ResetFoliosRestaurant()
         {
-            bool r = ValidarRestetFoliosRestaurant();
+            bool r = ValidarResetFoliosRestaurant();
             if (r == true)
             {
                 // The two reset scripts are joined into one text and sent in a single call. Both
@@ -2184,7 +2184,7 @@ namespace Versatil
         /// Returns true only when the connection to "servodb" is valid and the user then confirms.
         /// If the connection fails, no prompt is shown and false is returned.
         /// </summary>
-        private bool ValidarRestetFoliosRestaurant()
+        private bool ValidarResetFoliosRestaurant()
         {
             bool v = ClassC.ValidConnectionSql("servodb", "SERVER", true);
             if (v == true)

@@ -77,7 +77,7 @@ namespace Versatil
         private void btnCliente_Click(object sender, EventArgs e)
         {
             //Realizar acción
-            Selcionar("cambiarcliente");
+            Seleccionar("cambiarcliente");
         }
 
         /// <summary>
@@ -88,7 +88,7 @@ namespace Versatil
         private void btnDireccion_Click(object sender, EventArgs e)
         {            
             //Realizar acción
-            Selcionar("cambiardireccion");
+            Seleccionar("cambiardireccion");
         }
 
         /// <summary>
@@ -99,7 +99,7 @@ namespace Versatil
         private void btnVendedor_Click(object sender, EventArgs e)
         {
             //Realizar acción
-            Selcionar("cambiarvendedor");
+            Seleccionar("cambiarvendedor");
         }
 
         /// <summary>
@@ -110,7 +110,7 @@ namespace Versatil
         private void btnBuscarVendedor_Click(object sender, EventArgs e)
         {
             //Realizar acción
-            Selcionar("buscarvendedor");
+            Seleccionar("buscarvendedor");
         }
 
         /// <summary>
@@ -121,7 +121,7 @@ namespace Versatil
         private void btnFacturado_Click(object sender, EventArgs e)
         {
             //Realizar acción
-            Selcionar("marcarfacturado");
+            Seleccionar("marcarfacturado");
         }
 
         /// <summary>
@@ -132,7 +132,7 @@ namespace Versatil
         private void btnComentarios_Click(object sender, EventArgs e)
         {
             //Realizar acción
-            Selcionar("comentarios");
+            Seleccionar("comentarios");
         }
 
         #endregion
@@ -159,7 +159,7 @@ namespace Versatil
         /// Selección de la acción a realizar
         /// </summary>
         /// <param name="seleccion"></param>
-        private void Selcionar(string seleccion)
+        private void Seleccionar(string seleccion)
         {
             //Realizar acción
             claseTemporalv.ModuloVenta = seleccion;

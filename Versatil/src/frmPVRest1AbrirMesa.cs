@@ -382,7 +382,7 @@ namespace Versatil
         private void ModificarCuenta()
         {
             claseTemporalv.Seleccionado = false;
-            bool respuesta = ValidarModificars();
+            bool respuesta = ValidarModificar();
             if (!respuesta)
                 return;
             respuesta = ClassRestC.UpdateCuenta(_IdCuenta, _personas, _referencia, _IdArea, _idmesa, _idcliente, _IdMesero, _servicioporcint, _servicioporcstr, _servicioimpoint, _servicioimpostr, _IdFormaPago);
@@ -514,7 +514,7 @@ namespace Versatil
         private void ModificarComandas()
         {
             claseTemporalv.Seleccionado = false;
-            bool respuesta = ValidarModificars();
+            bool respuesta = ValidarModificar();
             if (!respuesta)
                 return;
             var dtCuenta = ClassRestC.LeerCuentaSingle(_IdCuenta);
@@ -919,7 +919,7 @@ namespace Versatil
                 return;
             Close();
         }
-        private bool ValidarModificars()
+        private bool ValidarModificar()
         {
             bool respuesta = ValidarPersonas();
             if (!respuesta)
