@@ -232,10 +232,10 @@ namespace Versatil
                     // The four colour columns are read in this order and passed straight to
                     // FromArgb. ModificarRuta reads the colour properties in the same order, so
                     // change both places together.
-                    int R = Convert.ToInt32(row["rut_a"]);
-                    int G = Convert.ToInt32(row["rut_r"]);
-                    int B = Convert.ToInt32(row["rut_g"]);
-                    int A = Convert.ToInt32(row["rut_b"]);
+                    int A = Convert.ToInt32(row["rut_a"]);
+                    int R = Convert.ToInt32(row["rut_r"]);
+                    int G = Convert.ToInt32(row["rut_g"]);
+                    int B = Convert.ToInt32(row["rut_b"]);
 
                     // The new row is always appended at the end, so its index is RowCount - 1.
                     dgvRutas.Rows.Add(1);
@@ -247,7 +247,7 @@ namespace Versatil
                     // FromArgb with four ints takes alpha first, then red, green and blue. Each
                     // value must be between 0 and 255, or it throws ArgumentException, so one bad
                     // row stops the fill.
-                    dgvRutas.Rows[Row].Cells["dgvcColor"].Style.BackColor = System.Drawing.Color.FromArgb(R, G, B, A);
+                    dgvRutas.Rows[Row].Cells["dgvcColor"].Style.BackColor = System.Drawing.Color.FromArgb(A, R, G, B);
                 }
             }
         }
@@ -289,13 +289,13 @@ namespace Versatil
                 // the user cancelled. This refreshes only the edited row, so the grid keeps its
                 // position and the rest of the list.
                 ClassRutLoc = new ZalviVan.claseRutasDeEntregaLocal(IdRuta);
-                int R = ClassRutLoc.ColorA;
-                int G = ClassRutLoc.ColorR;
-                int B = ClassRutLoc.ColorG;
-                int A = ClassRutLoc.ColorB;
+                int A = ClassRutLoc.ColorA;
+                int R = ClassRutLoc.ColorR;
+                int G = ClassRutLoc.ColorG;
+                int B = ClassRutLoc.ColorB;
                 dgvRutas.Rows[Row].Cells["dgvcNombre"].Value = ClassRutLoc.Nombre;
                 dgvRutas.Rows[Row].Cells["dgvcObservaciones"].Value = ClassRutLoc.Observaciones;
-                dgvRutas.Rows[Row].Cells["dgvcColor"].Style.BackColor = System.Drawing.Color.FromArgb(R, G, B, A);
+                dgvRutas.Rows[Row].Cells["dgvcColor"].Style.BackColor = System.Drawing.Color.FromArgb(A, R, G, B);
             }
             txtBuscar.Focus();
         }

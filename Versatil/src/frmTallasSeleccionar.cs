@@ -303,10 +303,10 @@ namespace Versatil
                     string codigoclave1 = dt.Rows[i]["at_codigoclave"].ToString();
                     int tstatus1 = Convert.ToInt32(dt.Rows[i]["at_status"]);
                     string colornombre0 = dt.Rows[i]["catc_nombre"].ToString();
-                    int cr0 = Convert.ToInt32(dt.Rows[i]["catc_a"]);
-                    int cg0 = Convert.ToInt32(dt.Rows[i]["catc_r"]);
-                    int cb0 = Convert.ToInt32(dt.Rows[i]["catc_g"]);
-                    int ca0 = Convert.ToInt32(dt.Rows[i]["catc_b"]);
+                    int ca0 = Convert.ToInt32(dt.Rows[i]["catc_a"]);
+                    int cr0 = Convert.ToInt32(dt.Rows[i]["catc_r"]);
+                    int cg0 = Convert.ToInt32(dt.Rows[i]["catc_g"]);
+                    int cb0 = Convert.ToInt32(dt.Rows[i]["catc_b"]);
                     string tallanombre0 = dt.Rows[i]["catt_nombre"].ToString();
                     string tallaclave0 = dt.Rows[i]["catt_clave"].ToString();
                     string materialnombre0 = dt.Rows[i]["catm_nombre"].ToString();
@@ -324,7 +324,7 @@ namespace Versatil
 
                     // FromArgb takes alpha first, so the catc_a column becomes the alpha, catc_r
                     // the red, catc_g the green and catc_b the blue.
-                    Color mcolor1 = Color.FromArgb(cr0, cg0, cb0, ca0);
+                    Color mcolor1 = Color.FromArgb(ca0, cr0, cg0, cb0);
 
                     // The TallasUsarClave setting decides whether the code shown is the key or the
                     // id.
