@@ -533,18 +533,18 @@ namespace Versatil
                 this.dgvSucursales.Rows[I].Cells["dgvcSelSucImg"].Value = _ImgCheck;
                 this.dgvSucursales.Rows[I].Cells["dgvcSelSucInt"].Value = 1;
 
-                var T = 0;
+                var marcados = 0;
                 foreach (DataGridViewRow dgvRow in this.dgvSucursales.Rows)
                 {
                     Seleccionado = Convert.ToBoolean(dgvRow.Cells["dgvcSelSucInt"].Value);
                     if (Seleccionado)
                     {
-                        T++;
+                        marcados++;
                     }
                 }
                 // The "all branches" picture is checked only when every row is marked, for example
                 // 5 of 5.
-                if (T == dgvSucursales.RowCount)
+                if (marcados == dgvSucursales.RowCount)
                 {
                     pbTodasLasSucursales.Image = _ImgCheck;
                 }

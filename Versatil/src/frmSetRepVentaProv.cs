@@ -432,15 +432,15 @@ namespace Versatil
                 dgvSucursales.Rows[I].Cells["dgvcSelSucImg"].Value = _ImgCheck;
                 dgvSucursales.Rows[I].Cells["dgvcSelSucInt"].Value = 1;
 
-                var T = 0;
+                var marcados = 0;
                 foreach (DataGridViewRow dgvRow in dgvSucursales.Rows)
                 {
                     if (Convert.ToBoolean(dgvRow.Cells["dgvcSelSucInt"].Value))
                     {
-                        T++;
+                        marcados++;
                     }
                 }
-                if (T == dgvSucursales.RowCount)
+                if (marcados == dgvSucursales.RowCount)
                 {
                     pbTodasLasSucursales.Image = _ImgCheck;
                 }
