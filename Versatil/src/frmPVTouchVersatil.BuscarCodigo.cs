@@ -156,9 +156,9 @@ namespace Versatil
             //IDENTIFICAR SI EL ARTICULO SE ENCONTRÓ
             if (idart > 0)
             {
-                bool precioabierto = false;
                 bool pedircantidadalbuscar = false;
-                ArticuloEncontradoX(cantidad, idart, idtalla, ClassAmbVenLoc.PedirPrecioAbierto, precioabierto, pedircantidadalbuscar);
+                bool validarpesado = false;
+                ArticuloEncontradoX(cantidad, idart, idtalla, ClassAmbVenLoc.PedirPrecioAbierto, pedircantidadalbuscar, validarpesado);
                 b = false;
             }
             return b;

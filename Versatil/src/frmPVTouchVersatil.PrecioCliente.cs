@@ -331,15 +331,15 @@ namespace Versatil
             if (!response) { return; }
 
             decimal cantidad = 1;
-            bool pz = false;
-            bool big = false;
-            bool multi = false;
+            bool pedirprecio = false;
+            bool pedircantidad = false;
+            bool validarpesado = false;
             int idarticulo = claseTemporalv.IdArticulo;
-            int idtemporal = 0;
+            int idtalla = 0;
 
-            // Adds one unit of the chosen container as if it had been scanned. Temporary id 0 is
-            // passed for the line.
-            ArticuloEncontradoX(cantidad, idarticulo, idtemporal, pz, big, multi);
+            // Adds one unit of the chosen container as if it had been scanned. Size id 0 is passed,
+            // so the line has no size.
+            ArticuloEncontradoX(cantidad, idarticulo, idtalla, pedirprecio, pedircantidad, validarpesado);
         }
 
         #endregion
