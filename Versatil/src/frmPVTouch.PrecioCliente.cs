@@ -707,8 +707,8 @@ namespace Versatil
 
             decimal cantidad = 1;
             int idarticulo = claseTemporalv.IdArticulo;
-            int LongitudPeso = 0;
-            ArticuloEncontradoX(cantidad, idarticulo, LongitudPeso, false, false);
+            int idtalla = 0;
+            ArticuloEncontradoX(cantidad, idarticulo, idtalla, false, false);
         }
 
         /// <summary>

@@ -329,8 +329,8 @@ namespace Versatil
             {
                 decimal cantidad = 1;
                 bool pedirprecio = ClassAmbVenLoc.PedirPrecioAbierto;
-                bool pedirnumeroserie = false;
-                ArticuloEncontradoX(cantidad, idarticulo, idtalla, pedirprecio, pedirnumeroserie);
+                bool pedircantidad = false;
+                ArticuloEncontradoX(cantidad, idarticulo, idtalla, pedirprecio, pedircantidad);
                 run = false;
             }
             return run;
@@ -359,8 +359,8 @@ namespace Versatil
             if (idarticulo > 0)
             {
                 bool pedirprecio = ClassAmbVenLoc.PedirPrecioAbierto;
-                bool pedirnumeroserie = false;
-                ArticuloEncontradoX(cantidad, idarticulo, idtalla, pedirprecio, pedirnumeroserie);
+                bool pedircantidad = false;
+                ArticuloEncontradoX(cantidad, idarticulo, idtalla, pedirprecio, pedircantidad);
                 run = false;
             }
             return run;
