@@ -59,8 +59,8 @@ namespace Versatil
             int posicion = idtemp;
             int subposicion = 1;
             int margenespecial = 0;
-            bool AbDetTicket = ClassAmbArtLoc.InventarioComprasNoFacturadas;
-            if (AbDetTicket)
+            bool almacenerp = ClassAmbArtLoc.InventarioComprasNoFacturadas;
+            if (almacenerp)
             {
                 decimal existenciaespecial = ClassAlma.LeerExistencia(idarticulo, _idalmacenespecial);
                 ClassAb.GetCantidadEspecial(peso, existenciaespecial, ref cantidadventa, ref cantidadespecial);
@@ -197,8 +197,8 @@ namespace Versatil
         {
             decimal _cantidadventa = cantidad;
             decimal _cantidadespecial = 0;
-            bool AbDetTicket = ClassAmbArtLoc.InventarioComprasNoFacturadas;
-            if (AbDetTicket)
+            bool almacenerp = ClassAmbArtLoc.InventarioComprasNoFacturadas;
+            if (almacenerp)
             {
                 decimal existenciaespecial = ClassAlma.LeerExistencia(idarticulo, _idalmacenespecial);
                 ClassAb.GetCantidadEspecial(cantidad, existenciaespecial, ref _cantidadventa, ref _cantidadespecial);
