@@ -571,13 +571,13 @@ namespace Versatil
             Cursor = Cursors.WaitCursor;
             int _idsucursal = Convert.ToInt32(cbSucursales.SelectedValue);
             int _idterminal = Convert.ToInt32(cbTerminales.SelectedValue);
-            int _col00 = ClassOf.ActualCorteX(1);
+            int _idcortex = ClassOf.ActualCorteX(1);
             dtpFechaInicio.Focus();
             txtBuscar.Clear();
             ResetBusqueda();
             _Paginar = "cortex";
             DataTable _table = ClassTic.LeerTicketsCorteXcp(_idsucursal
-                , _idterminal, _col00, false, 0, 0);
+                , _idterminal, _idcortex, false, 0, 0);
             bool _continuar = ClassAb.DatatableWhithRows(_table);
             if (_continuar)
             {
@@ -591,7 +591,7 @@ namespace Versatil
                 txtPaginacion.Text = _PaginaActual.ToString() + " | " + _PaginaTotales.ToString()
                             + " pag";
                 _table = ClassTic.LeerTicketsCorteXcp(_idsucursal
-                    , _idterminal, _col00, true, _LimiteInicio, _PaginaTamano);
+                    , _idterminal, _idcortex, true, _LimiteInicio, _PaginaTamano);
                 LlenarGrid(_table);
             }
             Cursor = Cursors.Default;
@@ -608,13 +608,13 @@ namespace Versatil
             if (_continuar1)
             {
                 Cursor = Cursors.WaitCursor;
-                int _col00 = ClassOf.ActualCorteX(1);
+                int _idcortex = ClassOf.ActualCorteX(1);
                 dtpFechaInicio.Focus();
                 txtBuscar.Clear();
                 ResetBusqueda();
                 _Paginar = string.Empty;
                 DataTable _table = ClassTic.LeerTicketsCorteXcp(_idsucursal
-                    , _idterminal, _col00, false, 0, 0);
+                    , _idterminal, _idcortex, false, 0, 0);
                 bool _continuar = ClassAb.DatatableWhithRows(_table);
                 if (_continuar)
                 {
@@ -643,13 +643,13 @@ namespace Versatil
             Cursor = Cursors.WaitCursor;
             int _idsucursal = Convert.ToInt32(claseTemporalv.Teclado[0]);
             int _idterminal = Convert.ToInt32(claseTemporalv.Teclado[1]);
-            int _col00 = Convert.ToInt32(claseTemporalv.Teclado[2]);
+            int _idcortex = Convert.ToInt32(claseTemporalv.Teclado[2]);
             dtpFechaInicio.Focus();
             txtBuscar.Clear();
             ResetBusqueda();
             _Paginar = string.Empty;
             DataTable _table = ClassTic.LeerTicketsCorteXcp(_idsucursal
-                , _idterminal, _col00, false, 0, 0);
+                , _idterminal, _idcortex, false, 0, 0);
             bool _continuar = ClassAb.DatatableWhithRows(_table);
             if (_continuar)
             {
@@ -671,13 +671,13 @@ namespace Versatil
             Cursor = Cursors.WaitCursor;
             int _idsucursal = Convert.ToInt32(cbSucursales.SelectedValue);
             int _idterminal = Convert.ToInt32(cbTerminales.SelectedValue);
-            int _col00 = ClassOf.ActualCorteZ(1);
+            int _idcortez = ClassOf.ActualCorteZ(1);
             dtpFechaInicio.Focus();
             txtBuscar.Clear();
             ResetBusqueda();
             _Paginar = "cortez";
             DataTable _table = ClassTic.LeerTicketsCorteZcp(_idsucursal
-                , _idterminal, _col00, false, 0, 0);
+                , _idterminal, _idcortez, false, 0, 0);
             bool _continuar = ClassAb.DatatableWhithRows(_table);
             if (_continuar)
             {
@@ -691,7 +691,7 @@ namespace Versatil
                 txtPaginacion.Text = _PaginaActual.ToString() + " | " + _PaginaTotales.ToString()
                             + " pag";
                 _table = ClassTic.LeerTicketsCorteZcp(_idsucursal, _idterminal
-                    , _col00, true, _LimiteInicio, _PaginaTamano);
+                    , _idcortez, true, _LimiteInicio, _PaginaTamano);
                 LlenarGrid(_table);
             }
             Cursor = Cursors.Default;
@@ -708,13 +708,13 @@ namespace Versatil
             if (_continuar)
             {
                 Cursor = Cursors.WaitCursor;
-                int _col00 = ClassOf.ActualCorteZ(1);
+                int _idcortez = ClassOf.ActualCorteZ(1);
                 dtpFechaInicio.Focus();
                 txtBuscar.Clear();
                 ResetBusqueda();
                 _Paginar = string.Empty;
                 DataTable _table = ClassTic.LeerTicketsCorteZcp(_idsucursal
-                    , _idterminal, _col00, false, 0, 0);
+                    , _idterminal, _idcortez, false, 0, 0);
                 bool _continuar1 = ClassAb.DatatableWhithRows(_table);
                 if (_continuar1)
                 {
@@ -740,13 +740,13 @@ namespace Versatil
             Cursor = Cursors.WaitCursor;
             int _idsucursal = Convert.ToInt32(claseTemporalv.Teclado[0]);
             int _idterminal = Convert.ToInt32(claseTemporalv.Teclado[1]);
-            int _col00 = Convert.ToInt32(claseTemporalv.Teclado[2]);
+            int _idcortez = Convert.ToInt32(claseTemporalv.Teclado[2]);
             dtpFechaInicio.Focus();
             txtBuscar.Clear();
             ResetBusqueda();
             _Paginar = string.Empty;
             DataTable _table = ClassTic.LeerTicketsCorteZcp(_idsucursal
-                , _idterminal, _col00, false, 0, 0);
+                , _idterminal, _idcortez, false, 0, 0);
             bool _continuar = ClassAb.DatatableWhithRows(_table);
             if (_continuar)
             {
