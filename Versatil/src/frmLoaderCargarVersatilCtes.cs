@@ -263,8 +263,8 @@ namespace Versatil
 
         private string GuardarCorreo(string idcliente, string correo)
         {
-            bool operacioncanceada = !correo.Trim().Contains("@");
-            if (operacioncanceada)
+            bool operacioncancelada = !correo.Trim().Contains("@");
+            if (operacioncancelada)
             {
                 return string.Empty;
             }
@@ -276,8 +276,8 @@ namespace Versatil
         private string GuardarHistorial(string idcliente, string cliente, decimal saldo, int diascredito, string tel, string cel,
             string calle, string numext, string numint, string colonia, string localidad, string municipio, string estado, string pais, string cp)
         {
-            bool operacioncanceada = saldo <= 0.00M;
-            if (operacioncanceada)
+            bool operacioncancelada = saldo <= 0.00M;
+            if (operacioncancelada)
             {
                 return string.Empty;
             }
