@@ -165,11 +165,11 @@ namespace Versatil
                         det_varidarticuloinv, det_cantidad,
                         out cargoespecialdolares, out cargoespecialpesos);
 
-                    int det_ideticket = Convert.ToInt32(r["det_idtemp"]);
+                    int det_idtemp = Convert.ToInt32(r["det_idtemp"]);
 
                     // Taxes for the new temp id are set from the stored ticket row before the
                     // detail is inserted and totals are computed.
-                    SetImpuestosPosicionRecibo(idTemp, det_ideticket, dtDetImpuestos);
+                    SetImpuestosPosicionRecibo(idTemp, det_idtemp, dtDetImpuestos);
 
                     ClassTicTempLoc.IngresarDetalleTempDesc(idTemp, posicion, subPosi,
                         det_idvariante, det_idvarianteconsin,
