@@ -447,10 +447,10 @@ namespace Versatil
             // for every tax row that follows.
             ClassAb.GetTrasladoIep(dt, unitarioiv, importeiv, ref importeieptotralados, ref impuestoieptotralados);
 
-            decimal sumatrasivatotalados = 0;
-            decimal sumatrasevatotalados = 0;
-            decimal sumatraspsrtotalados = 0;
-            decimal sumatrasipstotalados = 0;
+            decimal sumaivaunitario = 0;
+            decimal sumaiepsunitario = 0;
+            decimal sumaivaimporte = 0;
+            decimal sumaiepsimporte = 0;
 
             #region TRASLADOS
             foreach (DataRow dr in dt.Rows)
@@ -469,32 +469,32 @@ namespace Versatil
                 // CalcularTotalesCfdi groups transfer rows by these fields.
                 string tempimpuestos = timp_tasaocuota + timp_tipofactor + timp_clavesat;
 
-                decimal imporiva = 0;
-                decimal importeeva = 0;
-                decimal baseirps = 0;
-                decimal baseirpsdif = 0;
-                decimal irps = 0;
-                decimal irpsdif = 0;
+                decimal ivaunitario = 0;
+                decimal iepsunitario = 0;
+                decimal ivaimporte = 0;
+                decimal iepsimporte = 0;
+                decimal baseimpuesto = 0;
+                decimal impuesto = 0;
 
                 ClassAb.GetTrasladoIvaIep(timp_clavesat, unitarioiv,
                     importeieptotralados, impuestoieptotralados, timp_importe, timp_tasaxporcen,
-                    ref imporiva, ref importeeva, ref baseirps, ref baseirpsdif, ref irps, ref irpsdif);
+                    ref ivaunitario, ref iepsunitario, ref ivaimporte, ref iepsimporte, ref baseimpuesto, ref impuesto);
 
-                sumatrasivatotalados = sumatrasivatotalados + imporiva;
-                sumatrasevatotalados = sumatrasevatotalados + importeeva;
-                sumatraspsrtotalados = sumatraspsrtotalados + baseirps;
-                sumatrasipstotalados = sumatrasipstotalados + baseirpsdif;
+                sumaivaunitario = sumaivaunitario + ivaunitario;
+                sumaiepsunitario = sumaiepsunitario + iepsunitario;
+                sumaivaimporte = sumaivaimporte + ivaimporte;
+                sumaiepsimporte = sumaiepsimporte + iepsimporte;
 
                 //INSERT CONCEPTOS TRASLADOS NEW
-                ClassS.InsertConceptosCfdiTraslados(idtempnew, irpsdif, timp_tasa, timp_tasaocuota,
+                ClassS.InsertConceptosCfdiTraslados(idtempnew, impuesto, timp_tasa, timp_tasaocuota,
                     timp_tipofactor, timp_id, timp_clavesat, timp_descripcion, timp_importe, tempimpuestos);
             }
             #endregion
 
             #region UPDATE CONCEPTOS CFDI
             // The full-precision sums are rounded to 2 decimals only here, once per line.
-            decimal dettotalm1 = Math.Round(unitarioiv + sumatrasivatotalados + sumatrasevatotalados, 2);
-            decimal detimportetotalm1 = Math.Round(importeiv + sumatraspsrtotalados + sumatrasipstotalados, 2);
+            decimal dettotalm1 = Math.Round(unitarioiv + sumaivaunitario + sumaiepsunitario, 2);
+            decimal detimportetotalm1 = Math.Round(importeiv + sumaivaimporte + sumaiepsimporte, 2);
 
             decimal detimporteunitarioantesdedescm1 = unitarioiv;
             decimal detimporteantesdedescm1 = Math.Round(importeiv, 2);
@@ -504,8 +504,8 @@ namespace Versatil
 
             ClassS.UpdateConceptosCfdiM1(idtempnew,
                 dettotalm1, detimporteunitarioantesdedescm1, detimportetotalm1,
-                detimporteantesdedescm1, detivaimportem1, sumatraspsrtotalados,
-                sumatrasipstotalados, detdescimporteunitariom1, dettotalantesdedescm1);
+                detimporteantesdedescm1, detivaimportem1, sumaivaimporte,
+                sumaiepsimporte, detdescimporteunitariom1, dettotalantesdedescm1);
             #endregion
         }
         /// <summary>
@@ -551,10 +551,10 @@ namespace Versatil
             ClassAb.GetTrasladoIep(dt, unitariootra, importeotra,
                 ref importeieptotralados, ref impuestoieptotralados);
 
-            decimal sumatrasivatotalados = 0;
-            decimal sumatrasevatotalados = 0;
-            decimal sumatraspsrtotalados = 0;
-            decimal sumatrasipstotalados = 0;
+            decimal sumaivaunitario = 0;
+            decimal sumaiepsunitario = 0;
+            decimal sumaivaimporte = 0;
+            decimal sumaiepsimporte = 0;
 
             #region INICIO TRASLADOS OTRA
             foreach (DataRow dr in dt.Rows)
@@ -569,37 +569,37 @@ namespace Versatil
                 decimal timp_importe = importeotra;
                 string tempimpuestos = timp_tasaocuota + timp_tipofactor + timp_clavesat;
 
-                decimal imporiva = 0;
-                decimal importeeva = 0;
-                decimal baseirps = 0;
-                decimal baseirpsdif = 0;
-                decimal irps = 0;
-                decimal irpsdif = 0;
+                decimal ivaunitario = 0;
+                decimal iepsunitario = 0;
+                decimal ivaimporte = 0;
+                decimal iepsimporte = 0;
+                decimal baseimpuesto = 0;
+                decimal impuesto = 0;
 
                 ClassAb.GetTrasladoIvaIep(timp_clavesat, unitariootra,
                     importeieptotralados, impuestoieptotralados, timp_importe, timp_tasaxporcen,
-                    ref imporiva, ref importeeva, ref baseirps, ref baseirpsdif, ref irps, ref irpsdif);
+                    ref ivaunitario, ref iepsunitario, ref ivaimporte, ref iepsimporte, ref baseimpuesto, ref impuesto);
 
-                sumatrasivatotalados = sumatrasivatotalados + imporiva;
-                sumatrasevatotalados = sumatrasevatotalados + importeeva;
-                sumatraspsrtotalados = sumatraspsrtotalados + baseirps;
-                sumatrasipstotalados = sumatrasipstotalados + baseirpsdif;
+                sumaivaunitario = sumaivaunitario + ivaunitario;
+                sumaiepsunitario = sumaiepsunitario + iepsunitario;
+                sumaivaimporte = sumaivaimporte + ivaimporte;
+                sumaiepsimporte = sumaiepsimporte + iepsimporte;
 
-                ClassS.InsertConceptosCfdiTraslados(idtempnew, irpsdif, timp_tasa, timp_tasaocuota,
+                ClassS.InsertConceptosCfdiTraslados(idtempnew, impuesto, timp_tasa, timp_tasaocuota,
                      timp_tipofactor, timp_id, timp_clavesat, timp_descripcion, timp_importe, tempimpuestos);
             }
             #endregion
 
             #region UPDATE CONCEPTOS CFDI
-            decimal dettotalm1 = Math.Round(unitariootra + sumatrasivatotalados + sumatrasevatotalados, 2);
-            decimal detimportetotalm1 = Math.Round(importeotra + sumatraspsrtotalados + sumatrasipstotalados, 2);
+            decimal dettotalm1 = Math.Round(unitariootra + sumaivaunitario + sumaiepsunitario, 2);
+            decimal detimportetotalm1 = Math.Round(importeotra + sumaivaimporte + sumaiepsimporte, 2);
             decimal detimportemto1 = unitariootra;
             decimal detimportem1 = Math.Round(importeotra, 2);
             decimal detimportem2 = detimportetotalm1;
 
             //UPDATE CONCEPTOS SAT CFDI
             ClassS.UpdateConceptosCfdiM2(idtempnew, porcostootra, dettotalm1, detimportemto1, detimportetotalm1, detimportem1,
-                detimportem2, sumatraspsrtotalados, sumatrasipstotalados);
+                detimportem2, sumaivaimporte, sumaiepsimporte);
             #endregion
         }
         /// <summary>
