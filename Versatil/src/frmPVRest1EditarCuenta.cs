@@ -808,13 +808,13 @@ namespace Versatil {
 			//***MONEDA UNO, X UNIDAD, BASICOS
 			decimal bIvaM1; bIvaM1 = 0;
 			decimal bIepsM1; bIepsM1 = 0;
-			decimal bRetIvaM1; bRetIvaM1 = 0;
-			decimal bRetIepsM1; bRetIepsM1 = 0;
-			ClassAb.GetTrasladoIvaIep(tablaImpuestosM1, preM1, impM1, ref bIvaM1, ref bIepsM1, ref bRetIvaM1, ref bRetIepsM1);
+			decimal bIvaImporteM1; bIvaImporteM1 = 0;
+			decimal bIepsImporteM1; bIepsImporteM1 = 0;
+			ClassAb.GetTrasladoIvaIep(tablaImpuestosM1, preM1, impM1, ref bIvaM1, ref bIepsM1, ref bIvaImporteM1, ref bIepsImporteM1);
 
 			//***MONEDA UNO, X UNIDAD, CONSIGNATION
 			decimal cIvaM1 = Math.Round(preM1 + bIvaM1 + bIepsM1, 2);
-			decimal cImpoM1 = Math.Round(impM1 + bRetIvaM1 + bRetIepsM1, 2);
+			decimal cImpoM1 = Math.Round(impM1 + bIvaImporteM1 + bIepsImporteM1, 2);
 			// Zero or negative values are shown blank.
 			string precioshowM1 = cIvaM1 > 0 ? cIvaM1.ToString("###,##0.00") : string.Empty;
 			string importeshowM1 = cImpoM1 > 0 ? cImpoM1.ToString("###,##0.00") : string.Empty;
@@ -849,13 +849,13 @@ namespace Versatil {
 			//***MONEDA DOS, X UNIDAD, BASICOS M2
 			decimal bIvaM2; bIvaM2 = 0;
 			decimal bIepsM2; bIepsM2 = 0;
-			decimal bRetIvaM2; bRetIvaM2 = 0;
-			decimal bRetIepsM2; bRetIepsM2 = 0;
-			ClassAb.GetTrasladoIvaIep(tablaImpuestosM2, preM2, impM2, ref bIvaM2, ref bIepsM2, ref bRetIvaM2, ref bRetIepsM2);
+			decimal bIvaImporteM2; bIvaImporteM2 = 0;
+			decimal bIepsImporteM2; bIepsImporteM2 = 0;
+			ClassAb.GetTrasladoIvaIep(tablaImpuestosM2, preM2, impM2, ref bIvaM2, ref bIepsM2, ref bIvaImporteM2, ref bIepsImporteM2);
 
 			//***MONEDA DOS, X UNIDAD, CONSIGNATION
 			decimal cIvaM2 = Math.Round(preM2 + bIvaM2 + bIepsM2, 2);
-			decimal cImpoM2 = Math.Round(impM2 + bRetIvaM2 + bRetIepsM2, 2);
+			decimal cImpoM2 = Math.Round(impM2 + bIvaImporteM2 + bIepsImporteM2, 2);
 			string precioshowM2 = cIvaM2 > 0 ? cIvaM2.ToString("###,##0.00") : string.Empty;
 			string importeshowM2 = cImpoM2 > 0 ? cImpoM2.ToString("###,##0.00") : string.Empty;
 			if (!_monedamaster)
