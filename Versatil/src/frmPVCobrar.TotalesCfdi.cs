@@ -440,12 +440,12 @@ namespace Versatil
             string listaimp = ClassS.LeerConceptosCfdiIvasImpLista(idtempnew);
             DataTable dt = ClassImpueLoc.LeerImpuestosPorIds(listaimp);
 
-            decimal importeieptotralados = 0;
-            decimal impuestoieptotralados = 0;
+            decimal iepunitario = 0;
+            decimal iepimporte = 0;
 
             // IEPS is worked out first because GetTrasladoIvaIep takes its base and tax as inputs
             // for every tax row that follows.
-            ClassAb.GetTrasladoIep(dt, unitarioiv, importeiv, ref importeieptotralados, ref impuestoieptotralados);
+            ClassAb.GetTrasladoIep(dt, unitarioiv, importeiv, ref iepunitario, ref iepimporte);
 
             decimal sumaivaunitario = 0;
             decimal sumaiepsunitario = 0;
@@ -477,7 +477,7 @@ namespace Versatil
                 decimal impuesto = 0;
 
                 ClassAb.GetTrasladoIvaIep(timp_clavesat, unitarioiv,
-                    importeieptotralados, impuestoieptotralados, timp_importe, timp_tasaxporcen,
+                    iepunitario, iepimporte, timp_importe, timp_tasaxporcen,
                     ref ivaunitario, ref iepsunitario, ref ivaimporte, ref iepsimporte, ref baseimpuesto, ref impuesto);
 
                 sumaivaunitario = sumaivaunitario + ivaunitario;
@@ -545,11 +545,11 @@ namespace Versatil
             string listaimp = ClassS.LeerConceptosCfdiIvasImpLista(idtempnew);
             DataTable dt = ClassImpueLoc.LeerImpuestosPorIds(listaimp);
 
-            decimal importeieptotralados = 0;
-            decimal impuestoieptotralados = 0;
+            decimal iepunitario = 0;
+            decimal iepimporte = 0;
 
             ClassAb.GetTrasladoIep(dt, unitariootra, importeotra,
-                ref importeieptotralados, ref impuestoieptotralados);
+                ref iepunitario, ref iepimporte);
 
             decimal sumaivaunitario = 0;
             decimal sumaiepsunitario = 0;
@@ -577,7 +577,7 @@ namespace Versatil
                 decimal impuesto = 0;
 
                 ClassAb.GetTrasladoIvaIep(timp_clavesat, unitariootra,
-                    importeieptotralados, impuestoieptotralados, timp_importe, timp_tasaxporcen,
+                    iepunitario, iepimporte, timp_importe, timp_tasaxporcen,
                     ref ivaunitario, ref iepsunitario, ref ivaimporte, ref iepsimporte, ref baseimpuesto, ref impuesto);
 
                 sumaivaunitario = sumaivaunitario + ivaunitario;
@@ -632,12 +632,12 @@ namespace Versatil
             DataTable dt = ClassImpueLoc.LeerImpuestosPorIds(listaimp);
             DataTable dtret = ClassRetLoc.LeerArticulosRetenciones(idarticulo, _idsuco);
 
-            decimal importeieptotralados = 0;
-            decimal impuestoieptotralados = 0;
+            decimal iepunitario = 0;
+            decimal iepimporte = 0;
 
             // The IEPS-inclusive tax figure is needed because codes 001 and 002 may use it as
             // their withholding base.
-            ClassAb.GetTrasladoIep(dt, unitarioiv, importeiv, ref importeieptotralados, ref impuestoieptotralados);
+            ClassAb.GetTrasladoIep(dt, unitarioiv, importeiv, ref iepunitario, ref iepimporte);
 
             decimal sumaretivatotalados = 0;
             decimal sumaretsrtotalados = 0;
@@ -664,14 +664,14 @@ namespace Versatil
                         // Codes 001 and 002 use the IEPS figure as the base when it is positive,
                         // and the plain line amount otherwise. Code 003 always uses the plain
                         // amount.
-                        impimportex = impuestoieptotralados <= 0 ? impimportex : impuestoieptotralados;
+                        impimportex = iepimporte <= 0 ? impimportex : iepimporte;
                         // Each withholding is rounded to 2 decimals per line. Example: base 375 at
                         // a rate of 10 gives 37.50.
                         importerettmp = Math.Round(impimportex * imptasaxporcen, 2);
                         sumaretsrtotalados = sumaretsrtotalados + importerettmp;
                         break;
                     case "002":
-                        impimportex = impuestoieptotralados > 0 ? impuestoieptotralados : impimportex;
+                        impimportex = iepimporte > 0 ? iepimporte : impimportex;
                         importerettmp = Math.Round(impimportex * imptasaxporcen, 2);
                         sumaretivatotalados = sumaretivatotalados + importerettmp;
                         break;
@@ -725,11 +725,11 @@ namespace Versatil
             DataTable dt = ClassImpueLoc.LeerImpuestosPorIds(listaimp);
             DataTable dtret = ClassRetLoc.LeerArticulosRetenciones(idarticulo, _idsuco);
 
-            decimal importeieptotralados = 0;
-            decimal impuestoieptotralados = 0;
+            decimal iepunitario = 0;
+            decimal iepimporte = 0;
 
             ClassAb.GetTrasladoIep(dt, unitarioiv, importeiv,
-                ref importeieptotralados, ref impuestoieptotralados);
+                ref iepunitario, ref iepimporte);
 
             decimal sumaretivatotalados = 0;
             decimal sumaretsrtotalados = 0;
@@ -752,12 +752,12 @@ namespace Versatil
                 switch (impcvesaty)
                 {
                     case "001":
-                        impimportey = impuestoieptotralados <= 0 ? impimportey : impuestoieptotralados;
+                        impimportey = iepimporte <= 0 ? impimportey : iepimporte;
                         importerettmp = Math.Round(impimportey * imptasayporcen, 2);
                         sumaretsrtotalados = sumaretsrtotalados + importerettmp;
                         break;
                     case "002":
-                        impimportey = impuestoieptotralados > 0 ? impuestoieptotralados : impimportey;
+                        impimportey = iepimporte > 0 ? iepimporte : impimportey;
                         importerettmp = Math.Round(impimportey * imptasayporcen, 2);
                         sumaretivatotalados = sumaretivatotalados + importerettmp;
                         break;
