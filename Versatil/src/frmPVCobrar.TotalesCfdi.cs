@@ -639,9 +639,9 @@ namespace Versatil
             // their withholding base.
             ClassAb.GetTrasladoIep(dt, unitarioiv, importeiv, ref iepunitario, ref iepimporte);
 
-            decimal sumaretivatotalados = 0;
-            decimal sumaretsrtotalados = 0;
-            decimal sumaretviptotalados = 0;
+            decimal sumaretiva = 0;
+            decimal sumaretisr = 0;
+            decimal sumaretieps = 0;
 
             #region RETENCIONES
             foreach (DataRow dr in dtret.Rows)
@@ -668,16 +668,16 @@ namespace Versatil
                         // Each withholding is rounded to 2 decimals per line. Example: base 375 at
                         // a rate of 10 gives 37.50.
                         importerettmp = Math.Round(impimportex * imptasaxporcen, 2);
-                        sumaretsrtotalados = sumaretsrtotalados + importerettmp;
+                        sumaretisr = sumaretisr + importerettmp;
                         break;
                     case "002":
                         impimportex = iepimporte > 0 ? iepimporte : impimportex;
                         importerettmp = Math.Round(impimportex * imptasaxporcen, 2);
-                        sumaretivatotalados = sumaretivatotalados + importerettmp;
+                        sumaretiva = sumaretiva + importerettmp;
                         break;
                     case "003":
                         importerettmp = Math.Round(impimportex * imptasaxporcen, 2);
-                        sumaretviptotalados = sumaretviptotalados + importerettmp;
+                        sumaretieps = sumaretieps + importerettmp;
                         break;
                 }
 
@@ -689,7 +689,7 @@ namespace Versatil
             #endregion
 
             #region UPDATE CONCEPTOS CFDI
-            ClassS.UpdateConceptosCfdi(idtempnew, sumaretsrtotalados, sumaretivatotalados, sumaretviptotalados);
+            ClassS.UpdateConceptosCfdi(idtempnew, sumaretisr, sumaretiva, sumaretieps);
             #endregion
         }
         /// <summary>
@@ -731,9 +731,9 @@ namespace Versatil
             ClassAb.GetTrasladoIep(dt, unitarioiv, importeiv,
                 ref iepunitario, ref iepimporte);
 
-            decimal sumaretivatotalados = 0;
-            decimal sumaretsrtotalados = 0;
-            decimal sumaretviptotalados = 0;
+            decimal sumaretiva = 0;
+            decimal sumaretisr = 0;
+            decimal sumaretieps = 0;
 
             #region INICIO RETENCIONES
             foreach (DataRow dr in dtret.Rows)
@@ -754,16 +754,16 @@ namespace Versatil
                     case "001":
                         impimportey = iepimporte <= 0 ? impimportey : iepimporte;
                         importerettmp = Math.Round(impimportey * imptasayporcen, 2);
-                        sumaretsrtotalados = sumaretsrtotalados + importerettmp;
+                        sumaretisr = sumaretisr + importerettmp;
                         break;
                     case "002":
                         impimportey = iepimporte > 0 ? iepimporte : impimportey;
                         importerettmp = Math.Round(impimportey * imptasayporcen, 2);
-                        sumaretivatotalados = sumaretivatotalados + importerettmp;
+                        sumaretiva = sumaretiva + importerettmp;
                         break;
                     case "003":
                         importerettmp = Math.Round(impimportey * imptasayporcen, 2);
-                        sumaretviptotalados = sumaretviptotalados + importerettmp;
+                        sumaretieps = sumaretieps + importerettmp;
                         break;
                 }
 
@@ -774,7 +774,7 @@ namespace Versatil
             #endregion
 
             #region UPDATE CONCEPTOS CFDI
-            ClassS.UpdateConceptosCfdi(idtempnew, sumaretsrtotalados, sumaretivatotalados, sumaretviptotalados);
+            ClassS.UpdateConceptosCfdi(idtempnew, sumaretisr, sumaretiva, sumaretieps);
             #endregion
         }
         /// <summary>
