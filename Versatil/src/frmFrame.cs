@@ -371,15 +371,15 @@ namespace Versatil
         }//HacerNube
         private void BloquearVentana()
         {
-            string caption = "INGRESAR CONTRASEÑA";
+            string titulo = "INGRESAR CONTRASEÑA";
             string permiso = string.Empty;
-            string padrepermiso = "cambiarusuario";
-            bool primeraVez = true;
+            string accion = "cambiarusuario";
+            bool bloquearventana = true;
             // Cleared so that only a successful authentication, written back into _Respuesta, lets
             // the title refresh. The empty permission with the "cambiarusuario" parent changes who
             // is logged in.
             _Respuesta = false;
-            ClassAv.Autenticar(caption, permiso, padrepermiso, primeraVez, this);
+            ClassAv.Autenticar(titulo, permiso, accion, bloquearventana, this);
             if (!_Respuesta)
             {
                 return;
@@ -2343,12 +2343,12 @@ namespace Versatil
             bool esValido = ClassAv.Permisos(ClassO.Permisos, "corteszprocesar", false);
             if (!esValido)
             {
-                string caption = "INGRESAR CONTRASEÑA";
+                string titulo = "INGRESAR CONTRASEÑA";
                 string permiso = "corteszprocesar";
-                string padrepermiso = "buscarpermiso";
-                bool primeraVez = false;
+                string accion = "buscarpermiso";
+                bool bloquearventana = false;
                 _Respuesta = false;
-                ClassAv.Autenticar(caption, permiso, padrepermiso, primeraVez, this);
+                ClassAv.Autenticar(titulo, permiso, accion, bloquearventana, this);
                 if (!_Respuesta)
                 {
                     return;
@@ -2379,12 +2379,12 @@ namespace Versatil
             bool esValido = ClassAv.Permisos(ClassO.Permisos, "cortesxprocesar", false);
             if (!esValido)
             {
-                string caption = "INGRESAR CONTRASEÑA";
+                string titulo = "INGRESAR CONTRASEÑA";
                 string permiso = "cortesxprocesar";
-                string padrepermiso = "buscarpermiso";
-                bool primeraVez = false;
+                string accion = "buscarpermiso";
+                bool bloquearventana = false;
                 _Respuesta = false;
-                ClassAv.Autenticar(caption, permiso, padrepermiso, primeraVez, this);
+                ClassAv.Autenticar(titulo, permiso, accion, bloquearventana, this);
                 if (!_Respuesta)
                 {
                     return;

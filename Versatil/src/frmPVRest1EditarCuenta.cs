@@ -473,11 +473,11 @@ namespace Versatil {
 			if (!btn)
 			{
 				_Respuesta = false;
-				string tt = "INGRESAR CONTRASEÑA";
-				string pp = "restcuentasmodificarpersonas";
-				string fn = "buscarpermiso";
-				bool np = false;
-				ClassAv.Autenticar(tt, pp, fn, np, this);
+				string titulo = "INGRESAR CONTRASEÑA";
+				string permiso = "restcuentasmodificarpersonas";
+				string accion = "buscarpermiso";
+				bool bloquearventana = false;
+				ClassAv.Autenticar(titulo, permiso, accion, bloquearventana, this);
 				if (!_Respuesta) { return; }
 			}
 
@@ -1014,11 +1014,11 @@ namespace Versatil {
 			if (!btn)
 			{
 				_Respuesta = false;
-				string tt = "INGRESAR CONTRASEÑA";
-				string pp = "descuentos";
-				string fn = "buscarpermiso";
-				bool np = false;
-				ClassAv.Autenticar(tt, pp, fn, np, this);
+				string titulo = "INGRESAR CONTRASEÑA";
+				string permiso = "descuentos";
+				string accion = "buscarpermiso";
+				bool bloquearventana = false;
+				ClassAv.Autenticar(titulo, permiso, accion, bloquearventana, this);
 				if (!_Respuesta) { return; }
 			}
 
@@ -1438,11 +1438,11 @@ namespace Versatil {
 			if (!permisoBoton)
 			{
 				_Respuesta = false;
-				string tt = "INGRESAR CONTRASEÑA";
-				string pp = "restcuentasmodificarcomandas";
-				string fn = "buscarpermiso";
-				bool np = false;
-				ClassAv.Autenticar(tt, pp, fn, np, this);
+				string titulo = "INGRESAR CONTRASEÑA";
+				string permiso = "restcuentasmodificarcomandas";
+				string accion = "buscarpermiso";
+				bool bloquearventana = false;
+				ClassAv.Autenticar(titulo, permiso, accion, bloquearventana, this);
 				if (!_Respuesta) { return; }
 			}
 
@@ -1569,11 +1569,11 @@ namespace Versatil {
 			if (!btn)
 			{
 				_Respuesta = false;
-				string tt = "INGRESAR CONTRASEÑA";
-				string pp = "restcuentasmodificarcomandas";
-				string fn = "buscarpermiso";
-				bool np = false;
-				ClassAv.Autenticar(tt, pp, fn, np, this);
+				string titulo = "INGRESAR CONTRASEÑA";
+				string permiso = "restcuentasmodificarcomandas";
+				string accion = "buscarpermiso";
+				bool bloquearventana = false;
+				ClassAv.Autenticar(titulo, permiso, accion, bloquearventana, this);
 				if (!_Respuesta) { return false; }
 			}
 

@@ -508,15 +508,15 @@ namespace Versatil
             bool result = ClassAv.Permisos(ClassO.Permisos, "restcuentasimprimir");
             if (!result)
             {
-                string codigo = "INGRESAR CONTRASEÑA";
+                string titulo = "INGRESAR CONTRASEÑA";
                 string permiso = "restcuentasimprimir";
-                string tarea = "buscarpermiso";
-                bool requierepropietario = false;
+                string accion = "buscarpermiso";
+                bool bloquearventana = false;
                 // _Respuesta is cleared before Autenticar, so only a supervisor approval given
                 // during that call grants the print.
                 _Respuesta = false;
 
-                ClassAv.Autenticar(codigo, permiso, tarea, requierepropietario, this);
+                ClassAv.Autenticar(titulo, permiso, accion, bloquearventana, this);
                 result = _Respuesta;
             }
 
@@ -642,13 +642,13 @@ namespace Versatil
             bool result = ClassAv.Permisos(ClassO.Permisos, "restcuentasdividircuenta");
             if (!result)
             {
-                string codigo = "INGRESAR CONTRASEÑA";
+                string titulo = "INGRESAR CONTRASEÑA";
                 string permiso = "restcuentasdividircuenta";
-                string tarea = "buscarpermiso";
-                bool requierepropietario = false;
+                string accion = "buscarpermiso";
+                bool bloquearventana = false;
                 _Respuesta = false;
 
-                ClassAv.Autenticar(codigo, permiso, tarea, requierepropietario, this);
+                ClassAv.Autenticar(titulo, permiso, accion, bloquearventana, this);
                 result = _Respuesta;
                 if (!result)
                 {
@@ -687,12 +687,12 @@ namespace Versatil
             bool result = ClassAv.Permisos(ClassO.Permisos, "restcuentasunircuenta", false);
             if (!result)
             {
-                string codigo = "INGRESAR CONTRASEÑA";
+                string titulo = "INGRESAR CONTRASEÑA";
                 string permiso = "restcuentasunircuenta";
-                string tarea = "buscarpermiso";
-                bool requierepropietario = false;
+                string accion = "buscarpermiso";
+                bool bloquearventana = false;
                 _Respuesta = false;
-                ClassAv.Autenticar(codigo, permiso, tarea, requierepropietario, this);
+                ClassAv.Autenticar(titulo, permiso, accion, bloquearventana, this);
                 result = _Respuesta;
                 if (!result)
                 {

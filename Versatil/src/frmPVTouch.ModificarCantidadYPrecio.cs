@@ -44,14 +44,14 @@ namespace Versatil
                 renglon = ClassAv.Permisos(ClassO.Permisos, "quitararticuloscapturados");
                 if (!renglon) // PEDIR AUTENTIFICACIÓN.
                 {
-                    const string XPERFIL = "ADMINISTRADOR";
-                    const string XARCHIVO = "quitararticuloscapturados";
-                    string AUTENTIFICAR = "buscarpermiso";
-                    bool Forzar = false;
+                    const string titulo = "ADMINISTRADOR";
+                    const string permiso = "quitararticuloscapturados";
+                    string accion = "buscarpermiso";
+                    bool bloquearventana = false;
                     // Reset before the dialog; Autenticar reports back through _Respuesta, so a
                     // stale true would skip the check.
                     _Respuesta = false;
-                    ClassAv.Autenticar(XPERFIL, XARCHIVO, AUTENTIFICAR, Forzar, this);
+                    ClassAv.Autenticar(titulo, permiso, accion, bloquearventana, this);
                     renglon = _Respuesta;
                 }
             }

@@ -806,14 +806,14 @@ namespace Versatil
                 sePuede = ClassAv.Permisos(ClassO.Permisos, "descuentos");
                 if (!sePuede)
                 {
-                    string mensaje = "INGRESAR CONTRASEÑA";
-                    string cpermiso = "descuentos";
-                    string cdoctrabajar = "buscarpermiso";
-                    bool isAbierto = false;
+                    string titulo = "INGRESAR CONTRASEÑA";
+                    string permiso = "descuentos";
+                    string accion = "buscarpermiso";
+                    bool bloquearventana = false;
                     // The reply flag is cleared before authenticating because the authentication
                     // window reports its result by setting _Respuesta on this form.
                     _Respuesta = false;
-                    ClassAv.Autenticar(mensaje, cpermiso, cdoctrabajar, isAbierto, this);
+                    ClassAv.Autenticar(titulo, permiso, accion, bloquearventana, this);
                     sePuede = _Respuesta;
                 }
             }
@@ -901,12 +901,12 @@ namespace Versatil
                 sePuede = ClassAv.Permisos(ClassO.Permisos, "modificarescaladescuentopv");
                 if (!sePuede)
                 {
-                    string mensaje = "INGRESAR CONTRASEÑA";
-                    string cpermiso = "modificarescaladescuentopv";
-                    string cdoctrabajar = "buscarpermiso";
-                    bool isAbierto = false;
+                    string titulo = "INGRESAR CONTRASEÑA";
+                    string permiso = "modificarescaladescuentopv";
+                    string accion = "buscarpermiso";
+                    bool bloquearventana = false;
                     _Respuesta = false;
-                    ClassAv.Autenticar(mensaje, cpermiso, cdoctrabajar, isAbierto, this);
+                    ClassAv.Autenticar(titulo, permiso, accion, bloquearventana, this);
                     sePuede = _Respuesta;
                 }
             }

@@ -647,15 +647,15 @@ namespace Versatil
 
             if (sel == false)
             {
-                string mensaje = "INGRESAR CONTRASEÑA";
-                string descripcion = "devoluciondearticulos";
-                string busquedapor = "buscarpermiso";
-                bool manejarhuellas = false;
+                string titulo = "INGRESAR CONTRASEÑA";
+                string permiso = "devoluciondearticulos";
+                string accion = "buscarpermiso";
+                bool bloquearventana = false;
 
                 // _Respuesta is cleared before each prompt because Autenticar and Alerta report
                 // back by setting it on this form.
                 _Respuesta = false;
-                ClassAv.Autenticar(mensaje, descripcion, busquedapor, manejarhuellas, this);
+                ClassAv.Autenticar(titulo, permiso, accion, bloquearventana, this);
                 sel = _Respuesta;
                 if (sel == false) { return; }
             }
@@ -823,13 +823,13 @@ namespace Versatil
             bool sel = ClassAmbVenLoc.BloquearConLogin;
             if (sel == false) { return; }
 
-            string mensaje = "INGRESAR CONTRASEÑA";
-            string descripcion = string.Empty;
-            string busquedapor = "cambiarusuario";
-            bool manejarhuellas = true;
+            string titulo = "INGRESAR CONTRASEÑA";
+            string permiso = string.Empty;
+            string accion = "cambiarusuario";
+            bool bloquearventana = true;
 
             _Respuesta = false;
-            ClassAv.Autenticar(mensaje, descripcion, busquedapor, manejarhuellas, this);
+            ClassAv.Autenticar(titulo, permiso, accion, bloquearventana, this);
             sel = _Respuesta;
             if (sel == false) { return; }
 

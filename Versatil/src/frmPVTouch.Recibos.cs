@@ -682,15 +682,15 @@ namespace Versatil
 
                 if (!ok)
                 {
-                    string clave = "INGRESAR CONTRASEÑA";
+                    string titulo = "INGRESAR CONTRASEÑA";
                     string permiso = "quitararticuloscapturados";
-                    string tipo = "buscarpermiso";
-                    bool rapido = false;
+                    string accion = "buscarpermiso";
+                    bool bloquearventana = false;
 
                     // _Respuesta is cleared before asking, so a cancelled prompt counts as a
                     // refusal.
                     _Respuesta = false;
-                    ClassAv.Autenticar(clave, permiso, tipo, rapido, this);
+                    ClassAv.Autenticar(titulo, permiso, accion, bloquearventana, this);
                     ok = _Respuesta;
                 }
             }
@@ -754,14 +754,14 @@ namespace Versatil
 
                 if (!ok)
                 {
-                    string clave = "ADMINISTRADOR";
+                    string titulo = "ADMINISTRADOR";
                     string permiso = "quitararticuloscapturados";
-                    string tipo = "buscarpermiso";
-                    bool rapido = false;
+                    string accion = "buscarpermiso";
+                    bool bloquearventana = false;
 
                     _Respuesta = false;
 
-                    ClassAv.Autenticar(clave, permiso, tipo, rapido, this);
+                    ClassAv.Autenticar(titulo, permiso, accion, bloquearventana, this);
                     ok = _Respuesta;
                 }
             }

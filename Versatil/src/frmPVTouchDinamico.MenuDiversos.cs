@@ -225,12 +225,12 @@ namespace Versatil
                 resultado = ClassAv.Permisos(ClassO.Permisos, "quitararticuloscapturados");
                 if (!resultado)
                 {
-                    string nivel = "ADMINISTRADOR";
-                    string returnpermiso = "quitararticuloscapturados";
-                    string permisoabuscar = "buscarpermiso";
-                    bool verificarpermisos = false;
+                    string titulo = "ADMINISTRADOR";
+                    string permiso = "quitararticuloscapturados";
+                    string accion = "buscarpermiso";
+                    bool bloquearventana = false;
                     _Respuesta = false;
-                    ClassAv.Autenticar(nivel, returnpermiso, permisoabuscar, verificarpermisos, this);
+                    ClassAv.Autenticar(titulo, permiso, accion, bloquearventana, this);
                     resultado = _Respuesta;
                 }
             }

@@ -1031,15 +1031,15 @@ namespace Versatil
             if (!ClassAmbVenLoc.BloquearConLogin)
                 return;
 
-            string Titulo = "INGRESAR CONTRASEÑA";
-            string Variable = string.Empty;
-            string permiso = "cambiarusuario";
-            bool mostraralerta = true;
+            string titulo = "INGRESAR CONTRASEÑA";
+            string permiso = string.Empty;
+            string accion = "cambiarusuario";
+            bool bloquearventana = true;
             // _Respuesta is set by the authentication dialog. It is reset first so an earlier true
             // value cannot unlock the window.
             _Respuesta = false;
 
-            ClassAv.Autenticar(Titulo, Variable, permiso, mostraralerta, this);
+            ClassAv.Autenticar(titulo, permiso, accion, bloquearventana, this);
 
             if (!_Respuesta)
                 return;

@@ -759,12 +759,12 @@ namespace Versatil
             }
             if (cond && cond3 && !cond2)
             {
-                string rol = "ADMINISTRADOR";
-                string sec = "quitararticuloscapturados";
-                string str = "buscarpermiso";
-                bool pinbar = false;
+                string titulo = "ADMINISTRADOR";
+                string permiso = "quitararticuloscapturados";
+                string accion = "buscarpermiso";
+                bool bloquearventana = false;
                 _Respuesta = false;
-                ClassAv.Autenticar(rol, sec, str, pinbar, this);
+                ClassAv.Autenticar(titulo, permiso, accion, bloquearventana, this);
                 cond = _Respuesta;
             }
             if (cond)

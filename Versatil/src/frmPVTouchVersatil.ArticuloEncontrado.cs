@@ -42,14 +42,14 @@ namespace Versatil
             // once the close is confirmed.
             if (cerrar && respuesta && !privilegio)
             {
-                string nomadmin = "ADMINISTRADOR";
-                string privnombre = "quitararticuloscapturados";
-                string errormensaje = "buscarpermiso";
-                bool tieneprivilegio = false;
+                string titulo = "ADMINISTRADOR";
+                string permiso = "quitararticuloscapturados";
+                string accion = "buscarpermiso";
+                bool bloquearventana = false;
                 // The alert and authentication dialogs report through _Respuesta, cleared first so
                 // dismissing counts as no.
                 _Respuesta = false;
-                ClassAv.Autenticar(nomadmin, privnombre, errormensaje, tieneprivilegio, this);
+                ClassAv.Autenticar(titulo, permiso, accion, bloquearventana, this);
                 respuesta = _Respuesta;
             }
             if (respuesta)

@@ -416,12 +416,12 @@ namespace Versatil
             {
                 if (!ClassAv.Permisos(ClassO.Permisos, "quitararticuloscapturados"))
                 {
-                    string usuario = "ADMINISTRADOR";
+                    string titulo = "ADMINISTRADOR";
                     string permiso = "quitararticuloscapturados";
-                    string peticion = "buscarpermiso";
-                    bool acceso = false;
+                    string accion = "buscarpermiso";
+                    bool bloquearventana = false;
                     _Respuesta = false;
-                    ClassAv.Autenticar(usuario, permiso, peticion, acceso, this);
+                    ClassAv.Autenticar(titulo, permiso, accion, bloquearventana, this);
                     if (!_Respuesta) { return; }
                 }
 

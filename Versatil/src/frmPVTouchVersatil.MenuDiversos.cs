@@ -598,15 +598,15 @@ namespace Versatil
                 r = ClassAv.Permisos(ClassO.Permisos, "quitararticuloscapturados");
                 if (!r)
                 {
-                    string txtmensaje = "INGRESAR CONTRASEÑA";
-                    string ppermiso = "quitararticuloscapturados";
-                    string ptabla = "buscarpermiso";
-                    bool vver = false;
+                    string titulo = "INGRESAR CONTRASEÑA";
+                    string permiso = "quitararticuloscapturados";
+                    string accion = "buscarpermiso";
+                    bool bloquearventana = false;
 
                     // The reply is cleared first, so a prompt closed without an answer counts as
                     // denied.
                     _Respuesta = false;
-                    ClassAv.Autenticar(txtmensaje, ppermiso, ptabla, vver, this);
+                    ClassAv.Autenticar(titulo, permiso, accion, bloquearventana, this);
                     r = _Respuesta;
                 }
             }
@@ -669,12 +669,12 @@ namespace Versatil
                 if (!r)
                 {
                     string titulo = "ADMINISTRADOR";
-                    string ppermiso = "quitararticuloscapturados";
-                    string ptabla = "buscarpermiso";
-                    bool vver = false;
+                    string permiso = "quitararticuloscapturados";
+                    string accion = "buscarpermiso";
+                    bool bloquearventana = false;
 
                     _Respuesta = false;
-                    ClassAv.Autenticar(titulo, ppermiso, ptabla, vver, this);
+                    ClassAv.Autenticar(titulo, permiso, accion, bloquearventana, this);
                     r = _Respuesta;
 
                     if (!r)

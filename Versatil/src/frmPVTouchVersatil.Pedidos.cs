@@ -341,12 +341,12 @@ namespace Versatil
                 resultado = ClassAv.Permisos(ClassO.Permisos, "descuentos");
                 if (!resultado)
                 {
-                    string controltitulo = "INGRESAR CONTRASEÑA";
-                    string controlpermiso = "descuentos";
-                    string controlbusqueda = "buscarpermiso";
-                    bool definirdescuento = false;
+                    string titulo = "INGRESAR CONTRASEÑA";
+                    string permiso = "descuentos";
+                    string accion = "buscarpermiso";
+                    bool bloquearventana = false;
                     _Respuesta = false;
-                    ClassAv.Autenticar(controltitulo, controlpermiso, controlbusqueda, definirdescuento, this);
+                    ClassAv.Autenticar(titulo, permiso, accion, bloquearventana, this);
                     resultado = _Respuesta;
                 }
             }
@@ -425,12 +425,12 @@ namespace Versatil
                 resultado = ClassAv.Permisos(ClassO.Permisos, "modificarescaladescuentopv");
                 if (!resultado)
                 {
-                    string controltitulo = "INGRESAR CONTRASEÑA";
-                    string controlpermiso = "modificarescaladescuentopv";
-                    string controlbusqueda = "buscarpermiso";
-                    bool definirdescuento = false;
+                    string titulo = "INGRESAR CONTRASEÑA";
+                    string permiso = "modificarescaladescuentopv";
+                    string accion = "buscarpermiso";
+                    bool bloquearventana = false;
                     _Respuesta = false;
-                    ClassAv.Autenticar(controltitulo, controlpermiso, controlbusqueda, definirdescuento, this);
+                    ClassAv.Autenticar(titulo, permiso, accion, bloquearventana, this);
                     resultado = _Respuesta;
                 }
             }

@@ -1071,16 +1071,16 @@ namespace Versatil
 
             if (!condition_one) {
 
-                string _ingresarcontra = "INGRESAR CONTRASEÑA";
-                string _permiso = "corteszprocesar";
-                string _procedimiento = "buscarpermiso";
-                bool _sololocal = false;
+                string titulo = "INGRESAR CONTRASEÑA";
+                string permiso = "corteszprocesar";
+                string accion = "buscarpermiso";
+                bool bloquearventana = false;
 
                 // The authentication dialog sets _Respuesta. It is cleared first so that an old
                 // true value cannot let the cut go ahead.
                 _Respuesta = false;
                 
-                ClassAv.Autenticar(_ingresarcontra, _permiso, _procedimiento, _sololocal, this);
+                ClassAv.Autenticar(titulo, permiso, accion, bloquearventana, this);
 
                 condition_one = _Respuesta;
 
@@ -1124,16 +1124,16 @@ namespace Versatil
             if (!condition_one)
             {
 
-                string _ingresarcontra = "INGRESAR CONTRASEÑA";
-                string _permiso = "cortesxprocesar";
-                string _procedimiento = "buscarpermiso";
-                bool _sololocal = false;
+                string titulo = "INGRESAR CONTRASEÑA";
+                string permiso = "cortesxprocesar";
+                string accion = "buscarpermiso";
+                bool bloquearventana = false;
 
                 // This is cleared for the same reason as in the Z cut: only the authentication
                 // dialog may set it to true.
                 _Respuesta = false;
 
-                ClassAv.Autenticar(_ingresarcontra, _permiso, _procedimiento, _sololocal, this);
+                ClassAv.Autenticar(titulo, permiso, accion, bloquearventana, this);
 
                 condition_one = _Respuesta;
 

@@ -271,15 +271,15 @@ namespace Versatil
             response = ClassAv.Permisos(ClassO.Permisos, "devoluciondearticulos");
             if (!response)
             {
-                string texto = "INGRESAR CONTRASEÑA";
-                string accion = "devoluciondearticulos";
-                string permiso = "buscarpermiso";
-                bool smtp = false;
+                string titulo = "INGRESAR CONTRASEÑA";
+                string permiso = "devoluciondearticulos";
+                string accion = "buscarpermiso";
+                bool bloquearventana = false;
 
                 // Cleared before each dialog because the dialog reports its answer through
                 // _Respuesta. Closing it without confirming then leaves false and aborts.
                 _Respuesta = false;
-                ClassAv.Autenticar(texto, accion, permiso, smtp, this);
+                ClassAv.Autenticar(titulo, permiso, accion, bloquearventana, this);
                 response = _Respuesta;
                 if (!response) { return; }
             }
@@ -439,13 +439,13 @@ namespace Versatil
             bool response = ClassAmbVenLoc.BloquearConLogin;
             if (!response) { return; }
 
-            string texto = "INGRESAR CONTRASEÑA";
-            string accion = string.Empty;
-            string permiso = "cambiarusuario";
-            bool smtp = true;
+            string titulo = "INGRESAR CONTRASEÑA";
+            string permiso = string.Empty;
+            string accion = "cambiarusuario";
+            bool bloquearventana = true;
 
             _Respuesta = false;
-            ClassAv.Autenticar(texto, accion, permiso, smtp, this);
+            ClassAv.Autenticar(titulo, permiso, accion, bloquearventana, this);
             response = _Respuesta;
 
             if (!response) { return; }

@@ -177,15 +177,15 @@ namespace Versatil
             bo = ClassAv.Permisos(ClassO.Permisos, "cancelar");
             if (!bo)
             {
-                string t = "INGRESAR CONTRASEÑA";
-                string a = "cancelar";
-                string p = "buscarpermiso";
-                bool s = false;
+                string titulo = "INGRESAR CONTRASEÑA";
+                string permiso = "cancelar";
+                string accion = "buscarpermiso";
+                bool bloquearventana = false;
 
                 // Reset before prompting, so that closing the prompt without answering counts as a
                 // denial.
                 _Respuesta = false;
-                ClassAv.Autenticar(t, a, p, s, this);
+                ClassAv.Autenticar(titulo, permiso, accion, bloquearventana, this);
                 bo = _Respuesta;
                 if (!bo)
                 {
