@@ -2510,9 +2510,9 @@ namespace Versatil
                 cadena = cadena + ClassRestC.ResetComandaFolioStr();
                 // The procedure name carries the branch and terminal. For example, branch 2 and
                 // terminal 5 give "restfolioss2t5".
-                string call = "restfolioss" + ClassO.IdSucursal + "t" + ClassO.IdTerminal;
+                string nombresp = "restfolioss" + ClassO.IdSucursal + "t" + ClassO.IdTerminal;
                 // The success message appears only when the stored-procedure call reports success.
-                valido = ClassC.LlamarSp(call, cadena, "server");
+                valido = ClassC.LlamarSp(nombresp, cadena, "server");
             }
             if (valido)
             {

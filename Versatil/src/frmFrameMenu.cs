@@ -2169,10 +2169,10 @@ namespace Versatil
                 // The procedure name is built from the branch and the terminal. For example,
                 // branch 2 and terminal 5 give "restfolioss2t5", so each terminal gets its own
                 // name.
-                string fr = "restfolioss" + ClassO.IdSucursal.ToString() + "t" + ClassO.IdTerminal.ToString();
+                string nombresp = "restfolioss" + ClassO.IdSucursal.ToString() + "t" + ClassO.IdTerminal.ToString();
                 // r is reused here, so the alert below depends on the call's result and not only
                 // on the validation.
-                r = ClassC.LlamarSp(fr, proc, "server");
+                r = ClassC.LlamarSp(nombresp, proc, "server");
             }
             if (r == true)
             {

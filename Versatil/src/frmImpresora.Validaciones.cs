@@ -249,8 +249,8 @@ namespace Versatil
             // The target procedure name is composed from the branch and terminal ids, for example
             // branch 3 and terminal 7 give "impresps3t7". The settings are saved through it before
             // the test label prints, so the print reads the values just entered.
-            String drivp = "impresps" + this._idsuco.ToString() + "t" + this._idtero.ToString();
-            this.ClassC.LlamarSp(drivp, param, "local");
+            String nombresp = "impresps" + this._idsuco.ToString() + "t" + this._idtero.ToString();
+            this.ClassC.LlamarSp(nombresp, param, "local");
 
             this.ClassImpriRec.ProbarEtiquetaBixolonArticulos();
         }
@@ -266,8 +266,8 @@ namespace Versatil
             sbParam.AppendLine(this.GuardarEtiquetasBixolon());
             string param = sbParam.ToString();
 
-            String drivp = "impresps" + this._idsuco.ToString() + "t" + this._idtero.ToString();
-            this.ClassC.LlamarSp(drivp, param, "local");
+            String nombresp = "impresps" + this._idsuco.ToString() + "t" + this._idtero.ToString();
+            this.ClassC.LlamarSp(nombresp, param, "local");
 
             this.ClassImpriRec.ProbarEtiquetaBixolonCodigoBarras();
         }

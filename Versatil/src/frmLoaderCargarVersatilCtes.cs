@@ -148,7 +148,7 @@ namespace Versatil
                 return;
             }
 
-            string _idctes = "ctes" + _idsuco + "t" + _idtero;
+            string nombresp = "ctes" + _idsuco + "t" + _idtero;
             string _nameIdCtes = "@idctes" + _idsuco + "t" + _idtero;
 
             //NOMBRE DE LA VARIABLE PARA EL CONCECUTIVO
@@ -251,7 +251,7 @@ namespace Versatil
 
                 sql.AppendLine(GuardarHistorial(_nameIdCtes, _nom, _saldo, _credDias, _tel, _cel, _calle, _numext, _numint, _colonia, _localidad, _municipio, _estado, _pais, _cp));
 
-                ClassC.LlamarSp(_idctes, sql.ToString(), "nube");
+                ClassC.LlamarSp(nombresp, sql.ToString(), "nube");
             }
 
             //Se debe ejecutar nuevamente la dwnlod

@@ -182,8 +182,8 @@ namespace Versatil
                 Sql += ClassInvLoc.InsertAjusteDetalle(varalm, _DtArticulos);
             }
 
-            string StrConexion = "almajus" + _IdSucursal.ToString() + "t" + _IdTerminal.ToString();
-            bool resp = ClassC.LlamarSp(StrConexion, Sql, "local");
+            string nombresp = "almajus" + _IdSucursal.ToString() + "t" + _IdTerminal.ToString();
+            bool resp = ClassC.LlamarSp(nombresp, Sql, "local");
 
             // Seleccionado becomes true only when LlamarSp reports success. On failure it stays
             // false from Inicializar.
@@ -229,14 +229,14 @@ namespace Versatil
                 Sql += ClassInvLoc.InsertAjusteDetalle(varalm, _DtArticulos);
             }
 
-            string StrConexion = "almajus" + _IdSucursal.ToString() + "t" + _IdTerminal.ToString();
-            bool resp = ClassC.LlamarSp(StrConexion, Sql, "nube");
+            string nombresp = "almajus" + _IdSucursal.ToString() + "t" + _IdTerminal.ToString();
+            bool resp = ClassC.LlamarSp(nombresp, Sql, "nube");
 
             // An adjustment saved as inventoried reaches the stock (movement 18) as the warehouse
             // entries do: pending inventory rows, then the stock update.
             if (resp && _Inventariado == 1)
             {
-                resp = ClassC.LlamarSp(StrConexion, ClassArtLoc.InsertArticuloInventarioPendienteEnAlmacenesAjuste(_IdSucursal, _IdTerminal, _IdEmpleado, _IdAlmacen, _FechaInventario, _TipoAjuste, _DtArticulosGroup), "local");
+                resp = ClassC.LlamarSp(nombresp, ClassArtLoc.InsertArticuloInventarioPendienteEnAlmacenesAjuste(_IdSucursal, _IdTerminal, _IdEmpleado, _IdAlmacen, _FechaInventario, _TipoAjuste, _DtArticulosGroup), "local");
                 if (resp) { ClassA.RestarExistenciasBase(); }
             }
 

@@ -113,8 +113,8 @@ namespace Versatil
                                 sql += ClassPC.UpdateVencidos(Convert.ToInt64(row["xco_id"]), 1, dias);
                             }
                         }
-                        string ipestacion = "xcocreds" + ClassO.IdSucursal.ToString() + "t" + ClassO.IdTerminal.ToString();
-                        ClassC.LlamarSp(ipestacion, sql, "nube");
+                        string nombresp = "xcocreds" + ClassO.IdSucursal.ToString() + "t" + ClassO.IdTerminal.ToString();
+                        ClassC.LlamarSp(nombresp, sql, "nube");
                         break;
                     }
                 case "apartados":

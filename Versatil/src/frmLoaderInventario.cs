@@ -214,8 +214,8 @@ namespace Versatil
                 x.AppendLine(IngresarCardex(cp, ctemporal, DtArticulos, d, IdSucursal, _idtero));
 
                 // --- Llamar SP temporal en nube ---
-                string y = "artinvents" + _idsuco.ToString() + "t" + _idtero.ToString();
-                claseTemporalv.Seleccionado = ClassCon.LlamarSp(y, x.ToString(), "nube");
+                string nombresp = "artinvents" + _idsuco.ToString() + "t" + _idtero.ToString();
+                claseTemporalv.Seleccionado = ClassCon.LlamarSp(nombresp, x.ToString(), "nube");
             }
             catch (Exception)
             {
@@ -341,8 +341,8 @@ namespace Versatil
 
                 // Sent at the 100th row of each batch. The counter and builder are reset before
                 // the failure check.
-                string ctemp = "artinvents" + _idsuco.ToString() + "t" + _idtero.ToString();
-                bandera = ClassCon.LlamarSp(ctemp, x.ToString(), "nube");
+                string nombresp = "artinvents" + _idsuco.ToString() + "t" + _idtero.ToString();
+                bandera = ClassCon.LlamarSp(nombresp, x.ToString(), "nube");
                 i = 0;
                 x = new System.Text.StringBuilder();
 
@@ -355,8 +355,8 @@ namespace Versatil
             // go out as 100, 100 and 50, while exactly 200 rows make two calls and no third.
             if (x.ToString().Trim().Length > 0)
             {
-                string ctemp = "artinvents" + _idsuco.ToString() + "t" + _idtero.ToString();
-                bandera = ClassCon.LlamarSp(ctemp, x.ToString(), "nube");
+                string nombresp = "artinvents" + _idsuco.ToString() + "t" + _idtero.ToString();
+                bandera = ClassCon.LlamarSp(nombresp, x.ToString(), "nube");
             }
 
             // Reflects only the last call. An empty table leaves it false.

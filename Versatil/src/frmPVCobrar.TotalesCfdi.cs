@@ -243,8 +243,8 @@ namespace Versatil
             string query = ClassS.BorrarConceptosCfdiTodo();
             // Each branch and terminal pair has its own concept table, so concurrent terminals do
             // not clear each other's lines.
-            string nombretabla = "dcfdconceps" + _idsuco.ToString() + "t" + _idtero.ToString();
-            ClassC.LlamarSp(nombretabla, query, "speculum");
+            string nombresp = "dcfdconceps" + _idsuco.ToString() + "t" + _idtero.ToString();
+            ClassC.LlamarSp(nombresp, query, "speculum");
         }
         #region CARGAR EN TABLA DE FACTURACION
         /// <summary>
@@ -356,8 +356,8 @@ namespace Versatil
                 }
             }
 
-            string nombretabla = "cfdconceps" + _idsuco + "t" + _idtero;
-            ClassC.LlamarSp(nombretabla, sb.ToString(), "speculum");
+            string nombresp = "cfdconceps" + _idsuco + "t" + _idtero;
+            ClassC.LlamarSp(nombresp, sb.ToString(), "speculum");
 
             // This must run after the script above, because it reads back the concept table that
             // the script just filled.

@@ -350,8 +350,8 @@ namespace Versatil
             // _IdCuenta and _foliocuenta hold the values ValidarIngresar read just before this
             // line.
             consulta = consulta + ClassRestC.InsertCuentaStr(_IdCuenta, ClassO.IdSucursal, ClassO.IdTerminal, _foliocuenta, _inicio, _fin, _personas, _referencia, _tipocuenta, _IdArea, _idmesa, _idcliente, _IdMesero, _subtotal, _ivass, _impuestoss, _total, _grantotal, _idmoneda, _tipocambio, _cobrada, _servicioporcint, _servicioporcstr, _servicioimpoint, _servicioimpostr, _IdFormaPago, _cancelada, _motivocancel);
-            string cs = "comanacs" + ClassO.IdSucursal.ToString() + "t" + ClassO.IdTerminal.ToString();
-            respuesta = ClassC.LlamarSp(cs, consulta, "server");
+            string nombresp = "comanacs" + ClassO.IdSucursal.ToString() + "t" + ClassO.IdTerminal.ToString();
+            respuesta = ClassC.LlamarSp(nombresp, consulta, "server");
             if (!respuesta)
             {
                 ClassAv.Alerta(TipoAlerta.Informativa, "OBSALIN", "CUENTA NO INGRESADA");

@@ -615,8 +615,8 @@ namespace Versatil
 
 
             //DataBase: ticpensps:[Sucursal]:t[terminal]
-            string sdb = "ticpensps" + _idsuco.ToString() + "t" + _idtero.ToString();
-            bool brespuestagpp = ClassC.LlamarSp(sdb, sbSP.ToString(), "local");
+            string nombresp = "ticpensps" + _idsuco.ToString() + "t" + _idtero.ToString();
+            bool brespuestagpp = ClassC.LlamarSp(nombresp, sbSP.ToString(), "local");
             
             // If the batch fails the sale is not reset, so the cashier keeps the lines and can
             // retry.

@@ -766,8 +766,8 @@ namespace Versatil
             }
             // The procedure name is made from the branch and terminal ids, in the form
             // "resps{branch}t{terminal}".
-            string funcionarios = "resps" + _idsuco.ToString() + "t" + _idtero.ToString();
-            ClassC.LlamarSp(funcionarios, cadena4.ToString(), "server");
+            string nombresp = "resps" + _idsuco.ToString() + "t" + _idtero.ToString();
+            ClassC.LlamarSp(nombresp, cadena4.ToString(), "server");
         }
         //actualizar la cuenta temporal de la impresora cocina/cominita
         //29/05/2025

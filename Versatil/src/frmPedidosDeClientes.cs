@@ -651,12 +651,12 @@ namespace Versatil
                 resultado += ClassPedCte.DeleteDetallePedido(IdPedi.ToString());
 
                 // Para llamar la tabla de replicacion
-                string TablaReplicacion = "pedctes" +
+                string nombresp = "pedctes" +
                     ClassOr.IdSucursal.ToString() + "t" +
                     ClassOr.IdTerminal.ToString();
 
                 // Mandar la cadena al servidor
-                lResultado = ClassCon.LlamarSp(TablaReplicacion, resultado,"nube");
+                lResultado = ClassCon.LlamarSp(nombresp, resultado,"nube");
             }
             // Si se cumplieron los pasos anteriores
             if (lResultado)

@@ -1108,8 +1108,8 @@ namespace Versatil
 			sb.AppendLine(ClassPC.DeletePorCobrar(idpc));
 			sb.AppendLine(ClassPC.DeletePorCobrarHistorial(idpc));
 
-			string ipestacion = "xcocreds" + ClassO.IdSucursal.ToString() + "t" + ClassO.IdTerminal.ToString();
-			hayrows = ClassC.LlamarSp(ipestacion, sb.ToString(), "nube");
+			string nombresp = "xcocreds" + ClassO.IdSucursal.ToString() + "t" + ClassO.IdTerminal.ToString();
+			hayrows = ClassC.LlamarSp(nombresp, sb.ToString(), "nube");
 			if (!hayrows) { return; }
 
 			ClassAv.Alerta(TipoAlerta.Correcto, "POR COBRAR", "CUENTA BORRADA");
@@ -1329,7 +1329,7 @@ namespace Versatil
 			if (!mensaje) { return; }
 
 			//actualizar cobranza
-			string ipestacion = "xcocreds" + ClassO.IdSucursal.ToString() + "t" + ClassO.IdTerminal.ToString();
+			string nombresp = "xcocreds" + ClassO.IdSucursal.ToString() + "t" + ClassO.IdTerminal.ToString();
 			string sqlupdates = string.Empty;
 
 			int r = dgvPorCobrarHistorial.SelectedRows[0].Index;
@@ -1400,7 +1400,7 @@ namespace Versatil
 			}
 
 			//UPDATES
-			hayrows = ClassC.LlamarSp(ipestacion, sqlupdates, "nube");
+			hayrows = ClassC.LlamarSp(nombresp, sqlupdates, "nube");
 			if (!hayrows) { return; }
 
 			ClassAv.Alerta(TipoAlerta.Correcto, "POR COBRAR HISTORIAL", "HISTORIAL BORRADO");

@@ -86,8 +86,8 @@ namespace Versatil
 
             int dias = (int)nudDias.Value;
             DateTime vencimiento = dtpVencimiento.Value;
-            string ipestacion = "xcocreds" + ClassO.IdSucursal.ToString() + "t" + ClassO.IdTerminal.ToString();
-            bool ok = ClassC.LlamarSp(ipestacion, ClassPC.UpdatePorCobrar(IdPorCobrar, dias, vencimiento), "nube");
+            string nombresp = "xcocreds" + ClassO.IdSucursal.ToString() + "t" + ClassO.IdTerminal.ToString();
+            bool ok = ClassC.LlamarSp(nombresp, ClassPC.UpdatePorCobrar(IdPorCobrar, dias, vencimiento), "nube");
             if (!ok)
             {
                 ClassAv.Alerta(TipoAlerta.Error, "POR COBRAR", "CUENTA NO MODIFICADA");

@@ -279,8 +279,8 @@ namespace Versatil
             {
                 // The procedure name carries this branch and terminal. For example, branch 2 and
                 // terminal 5 give "cancelrecs2t5".
-                string p = "cancelrecs" + _idsuco + "t" + _idtero;
-                ok = ClassC.LlamarSp(p, cFechaCorte, "local");
+                string nombresp = "cancelrecs" + _idsuco + "t" + _idtero;
+                ok = ClassC.LlamarSp(nombresp, cFechaCorte, "local");
             }
             if (ok)
             {
