@@ -1276,23 +1276,23 @@ namespace Versatil
             // A T-SQL variable can be declared only once per batch. This method declares two, so
             // it must be appended at most once to a batch. Their names must also differ from the
             // article id variable declared in the same batch.
-            string dos = "@sigpos" + _IdSucursal.ToString() + "t" + _IdTerminal.ToString();
-            string tres = "@sigposcla2s" + _IdSucursal.ToString() + "t" + _IdTerminal.ToString();
+            string posicion = "@sigpos" + _IdSucursal.ToString() + "t" + _IdTerminal.ToString();
+            string posicioncla2 = "@sigposcla2s" + _IdSucursal.ToString() + "t" + _IdTerminal.ToString();
 
             StringBuilder sql = new StringBuilder();
-            sql.AppendLine(ClassC.VariableDeclarar(dos, "INT"));
-            sql.AppendLine(ClassC.VariableDeclarar(tres, "INT"));
+            sql.AppendLine(ClassC.VariableDeclarar(posicion, "INT"));
+            sql.AppendLine(ClassC.VariableDeclarar(posicioncla2, "INT"));
 
             // The first variable receives the next overall position and the second the next
             // position within clase2. Both are filled before the insert reads them.
-            sql.AppendLine(ClassArtTou.SiguientePosicion(dos));
-            sql.AppendLine(ClassArtTou.SiguientePosicionCla2(_IdCla2, tres));
+            sql.AppendLine(ClassArtTou.SiguientePosicion(posicion));
+            sql.AppendLine(ClassArtTou.SiguientePosicionCla2(_IdCla2, posicioncla2));
             sql.AppendLine(ClassArtTou.InsertArticuloStr(
                 idarticulo, _IdCla1, _IdCla2, _IdCla3,
                 _FavoritoTouch, _NombreCorto,
                 _Colora, _Colorr, _Colorg, _Colorb,
                 _Letrabold, _Letrawhite, _MostrarNombre, _FotoByteTouch,
-                idsucursal, dos, tres, activo));
+                idsucursal, posicion, posicioncla2, activo));
 
             return sql.ToString();
         }
