@@ -588,10 +588,10 @@ namespace Versatil
                     : ClassSucLoc.IdAlmacenVentas;
                 // The SQL variable is declared once per batch. Each row then sets it to the next
                 // temporary id before its insert, so the statements must stay in this order.
-                string v2 = "@idtempinv";
+                string variable = "@idtempinv";
 
                 sb = new StringBuilder();
-                sb.AppendLine(ClassC.VariableDeclararSql(v2, "INT"));
+                sb.AppendLine(ClassC.VariableDeclararSql(variable, "INT"));
                 foreach (DataRow dr in dtTicketDet.Rows)
                 {
                     int idart = Convert.ToInt32(dr["det_idarticulo"]);
@@ -600,8 +600,8 @@ namespace Versatil
                     string cant2 = dr["det_cantidad2"].ToString();
                     string unir2 = dr["det_unidaddemedida2"].ToString();
 
-                    sb.AppendLine(ClassArtLoc.SiguienteIdTempInventarioPendienteNew(v2));
-                    sb.AppendLine(ClassArtLoc.InsertArticuloInventarioPendiente(v2,
+                    sb.AppendLine(ClassArtLoc.SiguienteIdTempInventarioPendienteNew(variable));
+                    sb.AppendLine(ClassArtLoc.InsertArticuloInventarioPendiente(variable,
                         _idsuco, _idtero, ClassO.IdUsuario, fecha,
                         inv_idcancform, idreci,
                         inv_op0,
@@ -779,10 +779,10 @@ namespace Versatil
                 // SELECCIONA EL ALMACEN
                 int idalmventas = ClassAmbArtLoc.InventarioComprasNoFacturadas ? ClassSucLoc.IdAlmacenEspecial
                     : ClassSucLoc.IdAlmacenVentas;
-                string v3 = "@idtempinv";
+                string variable = "@idtempinv";
 
                 sb = new StringBuilder();
-                sb.AppendLine(ClassC.VariableDeclararSql(v3, "INT"));
+                sb.AppendLine(ClassC.VariableDeclararSql(variable, "INT"));
                 foreach (DataRow dr in dtTicket.Rows)
                 {
                     int idart = Convert.ToInt32(dr["ctd_idarticulo"]);
@@ -791,8 +791,8 @@ namespace Versatil
                     string cant2 = dr["ctd_cantidad2"].ToString();
                     string unir2 = dr["ctd_artumvimpre2"].ToString();
 
-                    sb.AppendLine(ClassArtLoc.SiguienteIdTempInventarioPendienteNew(v3));
-                    sb.AppendLine(ClassArtLoc.InsertArticuloInventarioPendiente(v3,
+                    sb.AppendLine(ClassArtLoc.SiguienteIdTempInventarioPendienteNew(variable));
+                    sb.AppendLine(ClassArtLoc.InsertArticuloInventarioPendiente(variable,
                         _idsuco, _idtero, ClassO.IdUsuario, fecha,
                         inv_idcancform, idv2, inv_op0,
                         inv_tipoalmaori, inv_idalmades, inv_tipoalmades,

@@ -645,8 +645,8 @@ namespace Versatil
                     // One SQL variable is declared once for the whole batch. For each line,
                     // SiguienteIdTempInventarioPendienteNew assigns it before that line's insert,
                     // so the two appends must stay in this order.
-                    string Mi = "@idtempinv";
-                    string Sql = ClassC.VariableDeclararSql(Mi, "INT");
+                    string variable = "@idtempinv";
+                    string Sql = ClassC.VariableDeclararSql(variable, "INT");
                     foreach (DataRow dr in dtDetalle.Rows)
                     {
                         int IdArt = Convert.ToInt32(dr["pcbd_idarticulo"]);
@@ -659,8 +659,8 @@ namespace Versatil
                         ClassArtLoc = new claseArticulosaLocal(IdArt, IdSuc, 1);
                         string Nombre = ClassArtLoc.Nombre;
 
-                        Sql += ClassArtLoc.SiguienteIdTempInventarioPendienteNew(Mi);
-                        Sql += ClassArtLoc.InsertArticuloInventarioPendiente(Mi, this.ClassO.IdSucursal, this.ClassO.IdTerminal, this.ClassO.IdUsuario, Fecha,
+                        Sql += ClassArtLoc.SiguienteIdTempInventarioPendienteNew(variable);
+                        Sql += ClassArtLoc.InsertArticuloInventarioPendiente(variable, this.ClassO.IdSucursal, this.ClassO.IdTerminal, this.ClassO.IdUsuario, Fecha,
                         acInt, cajasInt, costoCambioInt, Descripcion, DescuentoInt, DescuentoXArticulo, ExistenciaAntInt, IepsInt, IvaInt,
                         Lote, Observaciones, PedidoAuto, Precio, PrecioGral, PrecioMayoreo, PrecioMedioMayoreo, NivelPrecioPedido, PrecioSugerido,
                         Unidad, PID, Addenda, IdArt, Nombre, IdAlmacen, Cnt, Cnt2, Unidad2, CantidadPrecios);
