@@ -14,7 +14,7 @@ namespace PelbeLix
         /// Each parameter must line up with the column of the same position; the consecutive is
         /// stored as long so the MAX read later compares numerically.
         /// </summary>
-        public bool InsertAmbiente(long Consecutivo, int IdSucursal, int IdArticuloServico,
+        public bool InsertAmbiente(long Consecutivo, int IdSucursal, int IdArticuloServicio,
             int IdArticuloEnvios, int IdArticuloCargos, int idarticuloconsumo,
             int comanderocantar, int comanderomostrarprecio, int comanderomostrartotalm1,
             int comanderomostrartotalm2, int mostrarinfoprecuentaenrecibo, int servercantar)
@@ -53,7 +53,7 @@ namespace PelbeLix
             SqlCommand cmd = new SqlCommand(cadena);
             cmd.Parameters.AddWithValue("@amb_consecutivo", Consecutivo);
             cmd.Parameters.AddWithValue("@amb_idsucursal", IdSucursal);
-            cmd.Parameters.AddWithValue("@amb_idarticuloservicio", IdArticuloServico);
+            cmd.Parameters.AddWithValue("@amb_idarticuloservicio", IdArticuloServicio);
             cmd.Parameters.AddWithValue("@amb_idarticuloenvios", IdArticuloEnvios);
             cmd.Parameters.AddWithValue("@amb_idarticulocargos", IdArticuloCargos);
             cmd.Parameters.AddWithValue("@amb_idarticuloconsumo", idarticuloconsumo);
