@@ -52,7 +52,7 @@ namespace PelbeLix
                 string OtraIdentificacion = dr["cli_otraidentificacion"].ToString();
                 int EsEmpleado = Convert.ToInt32(dr["cli_esempleado"]);
                 string AtendidoPor = dr["cli_atendidopor"].ToString();
-                byte[] fotoo = ClassA.ColumnToByteArray(dr, "cli_foto");
+                byte[] foto = ClassA.ColumnToByteArray(dr, "cli_foto");
                 string Observaciones = dr["cli_observaciones"].ToString();
                 int IdEmpresa = Convert.ToInt32(dr["cli_idempresa"]);
                 int facturasiempre = Convert.ToInt32(dr["cli_facturasiempre"]);
@@ -61,12 +61,12 @@ namespace PelbeLix
                 int pagare = Convert.ToInt32(dr["cli_pagare"]);
                 int statuss = Convert.ToInt32(dr["cli_status"]);
                 result += DeleteCliente(IdCliente);
-                result += InsertClienteLocSingle(Consecutivo, IdCliente, numero, Nombre, Contacto, Telefono, Celular, FechaAlta, FechaEspecial, FechaUltimaVisita, IdEscala, NombreEscala, idescalafija, idescaladescuento, idescaladescuentofija, idruta, idatendidopor, IdFormaPago, IdMetodoPago, IdUsoCfdi, Referencia, Condiciones, Credito, LimiteCreditoM1, LimiteCreditoM2, DiasCredito, SaldoApartado, DiasApartado, SaldoDomicilio, SaldoFavor, NumeroLicencia, VencimientoLicencia, OtraIdentificacion, EsEmpleado, AtendidoPor, fotoo, Observaciones, IdEmpresa, facturasiempre, retenerimpuestos, idhorario, creditopass, pagare, statuss);
+                result += InsertClienteLocSingle(Consecutivo, IdCliente, numero, Nombre, Contacto, Telefono, Celular, FechaAlta, FechaEspecial, FechaUltimaVisita, IdEscala, NombreEscala, idescalafija, idescaladescuento, idescaladescuentofija, idruta, idatendidopor, IdFormaPago, IdMetodoPago, IdUsoCfdi, Referencia, Condiciones, Credito, LimiteCreditoM1, LimiteCreditoM2, DiasCredito, SaldoApartado, DiasApartado, SaldoDomicilio, SaldoFavor, NumeroLicencia, VencimientoLicencia, OtraIdentificacion, EsEmpleado, AtendidoPor, foto, Observaciones, IdEmpresa, facturasiempre, retenerimpuestos, idhorario, creditopass, pagare, statuss);
             }
             return result;
         }
 
-        public string InsertClienteLocSingle(long Consecutivo, int IdCliente, string numero, string Nombre, string Contacto, string Telefono, string Celular, DateTime FechaAlta, DateTime FechaEspecial, DateTime FechaUltimaVisita, int IdEscala, string NombreEscala, int idescalafija, int idescaladescuento, int idescaladescuentofija, int idruta, int idatendidopor, int IdFormaPago, int IdMetodoPago, int IdUsoCfdi, string Referencia, string Condiciones, int Credito, decimal LimiteCreditoM1, decimal LimiteCreditoM2, int DiasCredito, decimal SaldoApartado, int DiasApartado, decimal SaldoDomicilio, decimal SaldoFavor, string NumeroLicencia, string VencimientoLicencia, string OtraIdentificacion, int EsEmpleado, string AtendidoPor, byte[] fotoo, string Observaciones, int IdEmpresa, int facturasiempre, int retenerimpuestos, int idhorario, string creditopass, int pagare, int statuss)
+        public string InsertClienteLocSingle(long Consecutivo, int IdCliente, string numero, string Nombre, string Contacto, string Telefono, string Celular, DateTime FechaAlta, DateTime FechaEspecial, DateTime FechaUltimaVisita, int IdEscala, string NombreEscala, int idescalafija, int idescaladescuento, int idescaladescuentofija, int idruta, int idatendidopor, int IdFormaPago, int IdMetodoPago, int IdUsoCfdi, string Referencia, string Condiciones, int Credito, decimal LimiteCreditoM1, decimal LimiteCreditoM2, int DiasCredito, decimal SaldoApartado, int DiasApartado, decimal SaldoDomicilio, decimal SaldoFavor, string NumeroLicencia, string VencimientoLicencia, string OtraIdentificacion, int EsEmpleado, string AtendidoPor, byte[] foto, string Observaciones, int IdEmpresa, int facturasiempre, int retenerimpuestos, int idhorario, string creditopass, int pagare, int statuss)
         {
             string query = "INSERT zzclientes ";
             query += "(cli_consecutivo, ";
@@ -161,7 +161,7 @@ namespace PelbeLix
             query += "{43} ";
             query += "); ";
 
-            string foto64 = ClassA.ByteArrayToStringImageLoc(fotoo);
+            string foto64 = ClassA.ByteArrayToStringImageLoc(foto);
 
             query = string.Format(CultureInfo.InvariantCulture, query,
                 Consecutivo,

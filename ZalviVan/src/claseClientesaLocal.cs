@@ -165,7 +165,7 @@ namespace ZalviVan
                 string OtraIdentificacion = dr["cli_otraidentificacion"].ToString().Replace("'", "''");
                 int EsEmpleado = Convert.ToInt32(dr["cli_esempleado"]);
                 string AtendidoPor = dr["cli_atendidopor"].ToString().Replace("'", "''");
-                byte[] fotoo = ClassAb.ColumnToByteArray(dr, "cli_foto");
+                byte[] foto = ClassAb.ColumnToByteArray(dr, "cli_foto");
                 string Observaciones = dr["cli_observaciones"].ToString().Replace("'", "''");
                 int IdEmpresa = Convert.ToInt32(dr["cli_idempresa"]);
                 int facturasiempre = Convert.ToInt32(dr["cli_facturasiempre"]);
@@ -211,7 +211,7 @@ namespace ZalviVan
                     OtraIdentificacion,
                     EsEmpleado,
                     AtendidoPor,
-                    fotoo,
+                    foto,
                     Observaciones,
                     IdEmpresa,
                     facturasiempre,
@@ -260,7 +260,7 @@ namespace ZalviVan
             string OtraIdentificacion,
             int EsEmpleado,
             string AtendidoPor,
-            byte[] fotoo,
+            byte[] foto,
             string Observaciones,
             int IdEmpresa,
             int facturasiempre,
@@ -363,7 +363,7 @@ namespace ZalviVan
                 "{43} " +
                 ");" + Environment.NewLine;
 
-            string DatoFoto = ClassAb.ByteArrayToStringImage(fotoo);
+            string DatoFoto = ClassAb.ByteArrayToStringImage(foto);
 
             return string.Format(cmdText,
                 Consecutivo,
