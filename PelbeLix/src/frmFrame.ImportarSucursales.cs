@@ -799,7 +799,7 @@ namespace PelbeLix
             return str;
         }
 
-        private string CrearSucursalNube(int idempresa, int idsucursal, string sucursal, int idalmas, string consecutivo)
+        private string CrearSucursalNube(int idempresa, int idsucursal, string sucursal, int idalmacen, string consecutivo)
         {
             string str = string.Empty;
             claseSucursalesa ClassSucOri = new claseSucursalesa();
@@ -856,12 +856,12 @@ namespace PelbeLix
             int cfdiheredaemisor = 1;
             int cfdiheredatipocom = 1;
 
-            // All four CFDI warehouse settings point to idalmas, the warehouse created for this
+            // All four CFDI warehouse settings point to idalmacen, the warehouse created for this
             // branch in the same script.
-            int cfdialmacendefault = idalmas;
-            int cfdialmacencfdis = idalmas;
-            int cfdialmacenrepci = idalmas;
-            int cfdialmacenrepcp = idalmas;
+            int cfdialmacendefault = idalmacen;
+            int cfdialmacencfdis = idalmacen;
+            int cfdialmacenrepci = idalmacen;
+            int cfdialmacenrepcp = idalmacen;
             int idpermisossat = 26;
             string permisossat = "Permiso no contemplado en el catálogo.";
 

@@ -486,7 +486,7 @@ namespace Versatil
         /// as the branch name, and contact and tax fields start empty. Country and postal code are
         /// set to fixed values. All four warehouse ids point to the single warehouse id passed in.
         /// </summary>
-        private string CrearSucursalNube(int idempresa, int idsucursal, string sucursal, int idalmas,
+        private string CrearSucursalNube(int idempresa, int idsucursal, string sucursal, int idalmacen,
            string consecutivo)
         {
             string sql = string.Empty;
@@ -516,7 +516,7 @@ namespace Versatil
             string suc_spiurlcte = string.Empty; string suc_spiservidorcte = "587"; string suc_spiusuariocte = string.Empty; string suc_spipasswordcte = string.Empty; int suc_spiasuntocte = 1; int suc_spibodycte = 1;
             string suc_spiurlrep = string.Empty; string suc_spiservidorrep = "587"; string suc_spiusuariorep = string.Empty; string suc_spipasswordrep = string.Empty; int suc_spiasuntorep = 1; int suc_spibodyrep = 1;
             int suc_spidefault = 1;
-            int suc_idalmacenventa = idalmas, suc_idalmacencompra = idalmas, suc_idalmacencrp = idalmas, suc_idalmacentkp = idalmas;
+            int suc_idalmacenventa = idalmacen, suc_idalmacencompra = idalmacen, suc_idalmacencrp = idalmacen, suc_idalmacentkp = idalmacen;
             // This id and the text on the next line are stored as a pair. If you change one,
             // change the other to match.
             int suc_idsifei = 26;
