@@ -311,7 +311,7 @@ namespace Versatil
                 {
                     // The temporary concepts are removed only when the user confirms; cancelling
                     // keeps them so the capture can continue.
-                    BorrarCoceptos();   // Borarmos todos los conceptos del Speculum de la Agenda
+                    BorrarConceptos();   // Borarmos todos los conceptos del Speculum de la Agenda
                     e.Cancel = false;
                 }
                 else
@@ -640,7 +640,7 @@ namespace Versatil
         /// The temporary database name joins branch and terminal, so branch 3 and terminal 2 give
         /// "ccfdis3t2". Both the CFDI and the carta porte concepts are cleared in one call.
         /// </summary>
-        void BorrarCoceptos()
+        void BorrarConceptos()
         {
             string sql = ClassS.BorrarConceptosCfdiTodo();
             sql += ClassS.BorrarConceptosCartaPorteTodo();
@@ -838,7 +838,7 @@ namespace Versatil
                 ConsultarSaldoTimbres();
 
                 // Borrar concetos del speculum
-                BorrarCoceptos();
+                BorrarConceptos();
 
                 // Limpiar
                 dgvDetalle.Rows.Clear();

@@ -346,7 +346,7 @@ namespace Versatil
             decimal _DesPorc = _Total; 
             decimal _DesCant = _Total; 
 
-            BorrarCoceptos();
+            BorrarConceptos();
 
             decimal _CantT = 1;                                    //cantidad
             string _cantdec1 = "1";                               //cantidad1
