@@ -252,12 +252,12 @@ namespace Versatil {
         }
 
         void MostrarLogin() {
-            string _msjlabel = "INGRESAR CONTRASEÑA";
-            string _msjname = string.Empty;
-            string _losminimos = string.Empty;
-            bool _cerrarforma = false;
+            string titulo = "INGRESAR CONTRASEÑA";
+            string permiso = string.Empty;
+            string accion = string.Empty;
+            bool bloquearventana = false;
 
-            ClassAv.Autenticar(_msjlabel, _msjname, _losminimos, _cerrarforma, this);
+            ClassAv.Autenticar(titulo, permiso, accion, bloquearventana, this);
         }
 
         private void Wait(int ms) {

@@ -268,7 +268,7 @@ namespace Versatil {
                 boolean = ClassAb.GridWhithRowsSel(dgvEscalas, 0);
             }
 
-            //requiere autenticacion de subgrupo
+            //requiere autenticacion de permiso
             if (boolean) {
                 int RowIndexEsc = dgvEscalas.SelectedRows[0].Index;
                 int idesca = Convert.ToInt32(dgvEscalas.Rows[RowIndexEsc].Cells["dgvcIdEscala"].Value);
@@ -277,13 +277,13 @@ namespace Versatil {
                 // Price levels marked as needing authorization ask for a password. _Respuesta is
                 // reset before the prompt and read back afterwards as the result.
                 if (reqautorizacion) {
-                    string msj = "INGRESAR CONTRASEÑA";
-                    string subgrupo = "autorizarescaladeprecio";
-                    string permiso = "buscarpermiso";
-                    bool requiereautenticacion = false;
+                    string titulo = "INGRESAR CONTRASEÑA";
+                    string permiso = "autorizarescaladeprecio";
+                    string accion = "buscarpermiso";
+                    bool bloquearventana = false;
                     _Respuesta = false;
 
-                    ClassAv.Autenticar(msj, subgrupo, permiso, requiereautenticacion, this);
+                    ClassAv.Autenticar(titulo, permiso, accion, bloquearventana, this);
 
                     boolean = _Respuesta;
                 }

@@ -574,11 +574,11 @@ namespace Versatil
                     // _Respuesta is cleared before authentication so a stale true cannot let the
                     // user through.
                     _Respuesta = false;
-                    string gerencial = "INGRESAR CONTRASEÑA";
+                    string titulo = "INGRESAR CONTRASEÑA";
                     string permiso = "descuentos";
-                    string campo = "buscarpermiso";
-                    bool gerencia = false;
-                    ClassAv.Autenticar(gerencial, permiso, campo, gerencia, this);
+                    string accion = "buscarpermiso";
+                    bool bloquearventana = false;
+                    ClassAv.Autenticar(titulo, permiso, accion, bloquearventana, this);
                     continuar = _Respuesta;
                 }
             }

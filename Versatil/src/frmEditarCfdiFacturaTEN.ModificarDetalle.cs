@@ -91,15 +91,15 @@ namespace Versatil
                 bandera = ClassAv.Permisos(ClassO.Permisos, "descuentos");
                 if (!bandera)
                 {
-                    var emp = "INGRESAR CONTRASEÑA";
-                    var per = "descuentos";
-                    var act = "buscarpermiso";
-                    var cmb = false;
+                    var titulo = "INGRESAR CONTRASEÑA";
+                    var permiso = "descuentos";
+                    var accion = "buscarpermiso";
+                    var bloquearventana = false;
                     // _Respuesta is reset before the prompt so a stale true from an earlier
                     // authorization cannot grant the discount; only the authentication call can
                     // set it back to true.
                     _Respuesta = false;
-                    ClassAv.Autenticar(emp, per, act, cmb, this);
+                    ClassAv.Autenticar(titulo, permiso, accion, bloquearventana, this);
                     bandera = _Respuesta;
                 }
             }

@@ -463,12 +463,12 @@ namespace Versatil
                 darows = ClassAv.Permisos(ClassO.Permisos, "descuentos");
                 if (!darows)
                 {
-                    string razon = "INGRESAR CONTRASEÑA";
+                    string titulo = "INGRESAR CONTRASEÑA";
                     string permiso = "descuentos";
-                    string parametro = "buscarpermiso";
-                    bool edadcifrada = false;
+                    string accion = "buscarpermiso";
+                    bool bloquearventana = false;
                     _Respuesta = false;
-                    ClassAv.Autenticar(razon, permiso, parametro, edadcifrada, this);
+                    ClassAv.Autenticar(titulo, permiso, accion, bloquearventana, this);
                     darows = _Respuesta;
                 }
             }

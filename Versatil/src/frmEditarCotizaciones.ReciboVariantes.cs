@@ -398,13 +398,13 @@ namespace Versatil
                 flagcontinuar = ClassAv.Permisos(ClassO.Permisos, "quitararticuloscapturados");
                 if (!flagcontinuar)
                 {
-                    string modulo = "ADMINISTRADOR";
-                    string objeto = "quitararticuloscapturados";
-                    string mensaje = "buscarpermiso";
-                    bool sumarinternet = false;
+                    string titulo = "ADMINISTRADOR";
+                    string permiso = "quitararticuloscapturados";
+                    string accion = "buscarpermiso";
+                    bool bloquearventana = false;
                     _Respuesta = false;
 
-                    ClassAv.Autenticar(modulo, objeto, mensaje, sumarinternet, this);
+                    ClassAv.Autenticar(titulo, permiso, accion, bloquearventana, this);
                     flagcontinuar = _Respuesta;
                 }
             }

@@ -390,10 +390,10 @@ namespace Versatil {
             if (!OK) {
                 string titulo = "INGRESAR CONTRASEÑA";
                 string permiso = "descuentos";
-                string tipoPermiso = "buscarpermiso";
-                bool leerClasePermisosDentro = false;
+                string accion = "buscarpermiso";
+                bool bloquearventana = false;
                 _Respuesta = false;
-                ClassAv.Autenticar(titulo, permiso, tipoPermiso, leerClasePermisosDentro, this);
+                ClassAv.Autenticar(titulo, permiso, accion, bloquearventana, this);
                 OK = _Respuesta;
                 if (!OK) { return; }
             }
@@ -472,10 +472,10 @@ namespace Versatil {
                 if (!OK) {
                     string titulo = "INGRESAR CONTRASEÑA";
                     string permiso = "modificarescaladescuentopv";
-                    string tipoPermiso = "buscarpermiso";
-                    bool leerClasePermisosDentro = false;
+                    string accion = "buscarpermiso";
+                    bool bloquearventana = false;
                     _Respuesta = false;
-                    ClassAv.Autenticar(titulo, permiso, tipoPermiso, leerClasePermisosDentro, this);
+                    ClassAv.Autenticar(titulo, permiso, accion, bloquearventana, this);
                     OK = _Respuesta;
                 }
             }

@@ -273,14 +273,14 @@ namespace Versatil
             {
                 rws = ClassAv.Permisos(ClassO.Permisos, "quitararticuloscapturados");
                 if (!rws) {
-                    string grupo = "ADMINISTRADOR";
+                    string titulo = "ADMINISTRADOR";
                     string permiso = "quitararticuloscapturados";
-                    string alerta = "buscarpermiso";
-                    bool bandera = false;
+                    string accion = "buscarpermiso";
+                    bool bloquearventana = false;
                     // The flag is cleared before authenticating, so an authorization window that
                     // does not set it counts as denied.
                     _Respuesta = false;
-                    ClassAv.Autenticar(grupo, permiso, alerta, bandera, this);
+                    ClassAv.Autenticar(titulo, permiso, accion, bloquearventana, this);
                     rws = _Respuesta;
                 }
             }

@@ -197,16 +197,16 @@ namespace Versatil
                 swError = ClassAv.Permisos(ClassO.Permisos, "autorizarescaladeprecio");
                 if (!swError)
                 {
-                    string Mensaje = "INGRESAR CONTRASEÑA";
-                    string Permiso = "autorizarescaladeprecio";
-                    string Procedimiento = "buscarpermiso";
-                    bool Encargado = false;
+                    string titulo = "INGRESAR CONTRASEÑA";
+                    string permiso = "autorizarescaladeprecio";
+                    string accion = "buscarpermiso";
+                    bool bloquearventana = false;
                     // _Respuesta is cleared before Autenticar because the authentication dialog
                     // reports success by setting it on this form. Without the reset, a stale true
                     // from an earlier try would grant the tier.
                     _Respuesta = false;
 
-                    ClassAv.Autenticar(Mensaje, Permiso, Procedimiento, Encargado, this);
+                    ClassAv.Autenticar(titulo, permiso, accion, bloquearventana, this);
 
                     // If the password is not accepted, swError stays false and the form stays
                     // open, so the user can pick another tier.

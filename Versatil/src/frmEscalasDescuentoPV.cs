@@ -244,14 +244,14 @@ namespace Versatil
             if (autorizar)
             {
                 string titulo = "INGRESAR CONTRASEÑA";
-                string mensaje = "autorizarescaladeprecio";
-                string metodovalidar = "buscarpermiso";
-                bool permitirsinpass = false;
+                string permiso = "autorizarescaladeprecio";
+                string accion = "buscarpermiso";
+                bool bloquearventana = false;
                 // _Respuesta is cleared first so that a value left over from an earlier prompt
                 // cannot approve this one. Only a true value after Autenticar lets the discount go
                 // on.
                 _Respuesta = false;
-                ClassAv.Autenticar(titulo, mensaje, metodovalidar, permitirsinpass, this);
+                ClassAv.Autenticar(titulo, permiso, accion, bloquearventana, this);
                 if (!_Respuesta) return;
             }
 
@@ -589,11 +589,11 @@ namespace Versatil
                 if (autorizar)
                 {
                     string titulo = "INGRESAR CONTRASEÑA";
-                    string mensaje = "autorizarescaladeprecio";
-                    string metodovalidar = "buscarpermiso";
-                    bool permitirsinpass = false;
+                    string permiso = "autorizarescaladeprecio";
+                    string accion = "buscarpermiso";
+                    bool bloquearventana = false;
                     _Respuesta = false;
-                    ClassAv.Autenticar(titulo, mensaje, metodovalidar, permitirsinpass, this);
+                    ClassAv.Autenticar(titulo, permiso, accion, bloquearventana, this);
                     elegido = _Respuesta;
                 }
 
