@@ -12,7 +12,6 @@ using System.IO.Ports;
 using System.Threading;
 using System.Globalization;
 using System.Security.Cryptography;
-using system = System.Threading.Thread;
 
 
 using ZalviVan;
