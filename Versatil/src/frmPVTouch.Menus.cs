@@ -347,8 +347,11 @@ namespace Versatil
                     }
                     break;
                 case "abrirgaveta":
-                    ClassA.AbrirCajonDeDinero(ClassImpreLoc.ImpresoraT1, ClassImpreLoc.CajonT1, ClassImpreLoc.PulsosCajonT1int);
-                    ClassCxLoc.InsertAperturaCajonX(_idsuco, _idtero, _idcx, _idcz, ClassO.IdUsuario, DateTime.Now, string.Empty);
+                    if (ClassAv.Permisos(ClassO.Permisos, "abrircajondedinero"))
+                    {
+                        ClassA.AbrirCajonDeDinero(ClassImpreLoc.ImpresoraT1, ClassImpreLoc.CajonT1, ClassImpreLoc.PulsosCajonT1int);
+                        ClassCxLoc.InsertAperturaCajonX(_idsuco, _idtero, _idcx, _idcz, ClassO.IdUsuario, DateTime.Now, string.Empty);
+                    }
                     FocusNumeroCodigo();
                     break;
                 case "proveedores":

@@ -237,6 +237,33 @@ namespace Versatil.Ventas.Tests
             Assert.Contains("'0'", apartado);
         }
 
+        /// <summary>
+        /// ABRIR GAVETA of the touch window's second side menu, for a user without the cash-drawer
+        /// permission: refused with the permission message, as in the first menu, and no drawer
+        /// opening is recorded.
+        /// </summary>
+        [Fact]
+        public void SinPermisoElSegundoMenuNoAbreLaGaveta()
+        {
+            DateTime desde = DateTime.Now;
+            string permisos = new claseEmpleadosPermisosLocal().ListaPermisosStr(1);
+            System.Collections.Generic.List<string> mensajes;
+            _e.Terminal("ori_permisos", permisos.Replace("abrircajondedinero", string.Empty));
+            try
+            {
+                mensajes = _e.Abrir(AbrirVentana, pv =>
+                {
+                    Listo(pv);
+                    Entorno.Llamar(pv, "SeleccionarMenuDiversos2");
+                },
+                Entorno.Al<frmMenuDiversosPV>(menu => Entorno.Llamar(menu, "SeleccionarMenu", "abrirgaveta")));
+            }
+            finally { _e.Terminal("ori_permisos", permisos); }
+
+            Assert.Equal(new[] { "PERMISOS: USUARIO NO TIENE PERMISO" }, mensajes);
+            Assert.Empty(_e.Local("SELECT ape_idcortex FROM cortesxaperturadecajon WHERE ape_idsucursal = 1 AND ape_idterminal = 1 AND ape_fecha >= '" + desde.ToString("yyyy-MM-dd HH:mm:ss.fff") + "'").Rows);
+        }
+
         /// <summary>Taking a line off with no cell of the detail selected takes nothing off.</summary>
         [Fact]
         public void QuitarSinCeldaSeleccionadaNoQuitaNada()
