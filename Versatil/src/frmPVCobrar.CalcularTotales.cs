@@ -22,7 +22,6 @@ namespace Versatil
             ClassO = new claseMireDor(1);
             _idsuco = ClassO.IdSucursal;
             _idtero = ClassO.IdTerminal;
-            _tero = ClassTermLoc.Numero.ToString() + ClassTermLoc.Letra;
 
             ClassSucLoc = new claseSucursalesaLocal(_idsuco);
             ClassImpreLoc = new claseSucursalesImpresorasLocal(_idsuco);
@@ -31,6 +30,7 @@ namespace Versatil
             ClassAmbCxLoc = new claseAmbCorXLocal(_idsuco);
             ClassAmbRestLoc = new claseAmbRestLocal(_idsuco);
             ClassTermLoc = new claseSucursalesTerminalesLocal(_idtero);
+            _tero = ClassTermLoc.Numero.ToString() + ClassTermLoc.Letra;
             _idalmacenventa = ClassSucLoc.IdAlmacenVentas;
             _idalmacenespecial = ClassSucLoc.IdAlmacenEspecial;
 

@@ -264,6 +264,48 @@ namespace Versatil.Ventas.Tests
             Assert.Empty(_e.Local("SELECT ape_idcortex FROM cortesxaperturadecajon WHERE ape_idsucursal = 1 AND ape_idterminal = 1 AND ape_fecha >= '" + desde.ToString("yyyy-MM-dd HH:mm:ss.fff") + "'").Rows);
         }
 
+        /// <summary>
+        /// A sale charged on credit (F3 CREDITO) to a customer with credit, picked by number in the
+        /// sale window: the receivable written to the cloud names the terminal, 1A, as the ticket does.
+        /// </summary>
+        [Fact]
+        public void VentaACreditoNombraLaTerminalEnLaCuentaPorCobrar()
+        {
+            int idcliente = 1 + Convert.ToInt32(_e.Local("SELECT MAX(cli_id) FROM zzclientes").Rows[0][0]);
+            Assert.True(_e.EjecutarLocal("INSERT INTO zzclientes (cli_id, cli_consecutivo, cli_numero, cli_nombre, cli_rfc, cli_razon, cli_regimen, cli_cp, cli_idformapago, cli_idmetodopago, cli_idusocfdi, cli_fechaalta, cli_idempresa, cli_status, cli_credito, cli_limitecreditom1, cli_limitecreditom2, cli_diascredito) VALUES (" +
+                idcliente + ", " + idcliente + ", '" + idcliente + "', 'CLIENTE A CREDITO', 'XAXX010101000', 'CLIENTE A CREDITO', '616', '06000', 1, 1, 9, '2026-01-01 00:00:00', 1, 1, 1, 10000, 10000, 30);" +
+                "INSERT INTO zzclientesdirecciones (clid_id, clid_idcliente, clid_nombredireccion, clid_rfc, clid_razonsocial, clid_cp, clid_favorita, clid_facturar, clid_status) VALUES (" +
+                idcliente + ", " + idcliente + ", 'PRINCIPAL', 'XAXX010101000', 'CLIENTE A CREDITO', '06000', 1, 1, 1);"));
+            int idticket = 0;
+            System.Collections.Generic.List<string> mensajes;
+            try
+            {
+                mensajes = _e.Abrir(AbrirVentana, pv =>
+                {
+                    Listo(pv);
+                    Entorno.Control<TextBox>(pv, "txtNumero").Text = idcliente.ToString();
+                    Entorno.Llamar(pv, "SeleccionarClienteNumero");
+                    Codigo(pv, "0001");
+                    Entorno.Control<TextBox>(pv, "txtCodigo").Clear();
+                    Entorno.Llamar(pv, "AccionCodigo");
+                },
+                Entorno.Al<frmPVCobrar>(cobrar =>
+                {
+                    Entorno.Esperar(() => Entorno.Campo<System.Collections.Generic.List<int>>(cobrar, "_listaformaspinpad") != null, "the charge window's start");
+                    // The steps of F3 CREDITO (AplicarCredito) once the licence check has passed.
+                    Assert.True((bool)Entorno.Llamar(cobrar, "ValidarCreditoCliente"));
+                    Entorno.Llamar(cobrar, "CobrarVenta", "CREDITO", true);
+                    idticket = Entorno.Campo<int>(cobrar, "_idrecibo");
+                }));
+            }
+            finally { _e.EjecutarLocal("DELETE FROM zzclientesdirecciones WHERE clid_id = " + idcliente + "; DELETE FROM zzclientes WHERE cli_id = " + idcliente + ";"); }
+
+            DataTable cuenta = new claseConexion().LeerTablaNubeMy("SELECT xco_terminal, xco_idcliente FROM porcobrar WHERE xco_idticket = " + idticket + " AND xco_idticketsuc = 1 AND xco_idticketter = 1");
+            Assert.True(cuenta.Rows.Count == 1, "receivables of ticket " + idticket + ": " + cuenta.Rows.Count + "; messages: " + string.Join(" | ", mensajes) + "; errors: " + string.Join(" || ", Entorno.Errores));
+            Assert.Equal(idcliente.ToString(), cuenta.Rows[0]["xco_idcliente"].ToString());
+            Assert.Equal("1A", cuenta.Rows[0]["xco_terminal"].ToString());
+        }
+
         /// <summary>Taking a line off with no cell of the detail selected takes nothing off.</summary>
         [Fact]
         public void QuitarSinCeldaSeleccionadaNoQuitaNada()
