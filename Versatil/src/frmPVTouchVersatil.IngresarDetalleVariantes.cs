@@ -435,7 +435,7 @@ namespace Versatil
                     string ticcodigo = ClassArtLoc.Codigo;
                     string ticcodalterno = ClassArtLoc.CodigoAlterno;
                     string ticcodigoorigen = ClassArtLoc.Codigo;
-                    int articulopesado = 0;
+                    int articulopesado = (ClassAtriLoc.Atributos.Contains("pesado") ? 1 : 0);
                     string umvimpre = ClassArtLoc.UmVimpre;
                     string umvimpre2 = ClassArtLoc.UmVimpre2;
                     string umclave = ClassArtLoc.UmVclave;
@@ -465,7 +465,7 @@ namespace Versatil
                         ticidArtPadre, ticidArtInv, ticidArtImp, cobrar, ticcodigo, ticcodalterno, ticcodigoorigen, ticnombre, ticcantidad,
                         cantidad2, tpdd_idvarciinv, ticprecio, umvimpre, umvimpre2, umclave, numseriefiscal, idmarca, marca, idcla1, cla1, idcla2,
                         cla2, idcla3, ticcosto, ticmargen, vendereneuros, tipocambioventa, operacionventa, idm2,
-                        articuloencom, escalaprecios, escnombre, idlote, articulopesado, manejaloteventa, idvariante, recetamedica, paraconsultapaquete,
+                        articuloencom, escalaprecios, escnombre, idlote, paraconsultapaquete, articulopesado, idvariante, recetamedica, manejaloteventa,
                         paraconsultadetalle, idencorigen, idobjimp, _idalmacenventa, _idalmacenespecial, cantidadespecial, cantidadespecial2, 0);
                     ClassTicTempLoc.CalcularTotalRenglon(idTemDet, _idsuco, _idtero, ClassCteLoc.RetenerImpuestos, ClassM2Loc.Operacion, ClassAmbVenLoc.ActivarPromociones);
                 }

@@ -136,6 +136,48 @@ namespace Versatil.Ventas.Tests
             Assert.Equal(new[] { "VERSATIL DATABASE: NO HAY CONEXION", "CANTIDAD: CANTIDAD NO PERMITIDA" }, mensajes);
         }
 
+        /// <summary>
+        /// The touch Versatil window's variants of a line (IngresarDetalleVariantes, with the lines its
+        /// picker hands over): the variant taken from the weighed article 0002 is marked weighed,
+        /// and the one taken from 0001, once 0001 is handled by lots, is marked for lots.
+        /// </summary>
+        [Fact]
+        public void VariantesMarcanPesadoYLotesDeSuArticulo()
+        {
+            int idpieza = new claseArticulosaLocal().LeerIdArticuloPorCodigo("0001");
+            int idgranel = new claseArticulosaLocal().LeerIdArticuloPorCodigo("0002");
+            DataTable variantes = null;
+            _e.Terminal("ori_ventanaventa", "TOUCH VERSATIL");
+            try
+            {
+                _e.Abrir(() => new frmFrame { _Ventana = "frmFrameRadix" }, frame =>
+                {
+                    Entorno.Llamar(frame, "MostrarVentas");
+                    using (Form pv = Application.OpenForms.Cast<Form>().Single(f => f.Name == "frmPVTouchVersatil"))
+                    {
+                        Entorno.Esperar(() => Entorno.Campo<int>(pv, "_idsuco") > 0 && !Entorno.Campo<System.ComponentModel.BackgroundWorker>(pv, "backgroundWorker1").IsBusy, "the sale window's start");
+                        Entorno.Control<TextBox>(pv, "txtCodigo").Text = "0001";
+                        Entorno.Llamar(pv, "AccionCodigo");
+                        int posicion = Convert.ToInt32(Entorno.Control<DataGridView>(pv, "dgvDetalle").Rows[0].Cells["dgvcPosicion"].Value);
+                        Assert.True(_e.EjecutarLocal(new claseArticulosAtributosLocal().InsertAtributosStr(idpieza, 3, "lotes")));
+                        var lista = (System.Collections.Generic.List<claseRestVariantesDetalle>)Entorno.Temporal("ListaRestVariantes");
+                        lista.Clear();
+                        lista.Add(new claseRestVariantesDetalle(0, 1, idpieza, idgranel, 0, "1", "CON GRANEL", "1", 0.25m, "0", "0", "10.00", 1));
+                        lista.Add(new claseRestVariantesDetalle(0, 2, idpieza, idpieza, 0, "1", "CON PIEZA", "1", 1m, "0", "0", "10.00", 1));
+                        Entorno.Llamar(pv, "IngresarDetalleVariantes", posicion);
+                        variantes = _e.Local("SELECT ctd_varidarticuloinv, ctd_pesado, ctd_lotes FROM ticketsdetalletemporal WHERE ctd_posicion = " + posicion + " AND ctd_subposicion > 1 ORDER BY ctd_subposicion");
+                    }
+                });
+            }
+            finally
+            {
+                _e.Terminal("ori_ventanaventa", "TOUCH");
+                _e.EjecutarLocal("DELETE FROM zzarticulosatributos WHERE arta_idarticulo = " + idpieza + " AND arta_atributo = 'lotes'");
+            }
+
+            Assert.Equal(new[] { idgranel + " 1 0", idpieza + " 0 1" }, variantes.Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1] + " " + r[2]).ToArray());
+        }
+
         /// <summary>Takes the last line off, as its delete button (touch dynamic) or the Delete key does.</summary>
         static void Quitar(Form pv)
         {
