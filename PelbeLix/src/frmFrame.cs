@@ -38,6 +38,8 @@ namespace PelbeLix
 
             // From here on Flag is reused as the per-record success value inside each section. Its
             // value after this block says nothing about the gates.
+            try
+            {
             if (Flag)
             {
                 //Iniciar Actualizar Tickets Borrados
@@ -122,8 +124,8 @@ namespace PelbeLix
                         foreach (DataRow row in rs.Rows)
                         {
                             // Convert.ToInt32, ToDecimal and ToDateTime throw on a database null.
-                            // An exception here ends DoWork before the mark is reset at the end of
-                            // the method. String columns go through ToString and do not throw.
+                            // An exception here ends DoWork; the finally below still resets the
+                            // mark. String columns go through ToString and do not throw.
                             int masterid = Convert.ToInt32(row["esd_id"]);
                             int sucursalid = Convert.ToInt32(row["esd_idsucursal"]);
                             int terminalid = Convert.ToInt32(row["esd_idterminal"]);
@@ -642,10 +644,14 @@ namespace PelbeLix
 
                 #endregion
             }
-
+            }
+            finally
+            {
             // The mark is cleared only if this run set it. This line runs whether or not any
-            // section failed, so a single failing record does not hold the mark for later runs.
+            // section failed or threw, so a single failing record does not hold the mark for
+            // later runs.
             if (Iniciado) { ClassSucOLoc.UpdateSucIniSubirVentas(_idsucursal, 0); }
+            }
             // This is a final refresh of the elapsed time. RunWorkerCompleted then shows the bar
             // again and resets the label.
             bgSubirVentas.ReportProgress(100);
