@@ -56,5 +56,27 @@ VALUES ({0}, 1, 1, {0}, 1, N'ADMINISTRADOR', '2026-12-02 09:00:00', N'FONDO', 1,
             Assert.Equal("0", E.LeerLocal("versatilvenlocal", "SELECT esd_enviado FROM cortesxentradasdedinero WHERE esd_id = 904"));
             Assert.Equal("0", E.LeerNube("pelbelix", "SELECT COUNT(*) FROM cortesxentradasdedinero WHERE esd_id = 904"));
         }
+
+        [Fact]
+        public void Una_entrada_sin_autorizador_que_detiene_la_subida_no_deja_puesta_la_marca()
+        {
+            EntradaPendiente(905);
+            E.Local("versatilvenlocal", "UPDATE cortesxentradasdedinero SET esd_idautoriza = NULL WHERE esd_id = 905");
+            string marca;
+            try
+            {
+                var f = E.Arrancar();
+                try { Entorno.Correr(f, "SubirVentas", true); }
+                finally { Entorno.Cerrar(f); }
+                marca = E.LeerLocal("versatillocalorigo", "SELECT suc_subirventas FROM sucursalesdeinicio WHERE suc_idsucursal = 1");
+            }
+            finally
+            {
+                E.Local("versatilvenlocal", "DELETE FROM cortesxentradasdedinero WHERE esd_id = 905");
+                E.Local("versatillocalorigo", "UPDATE sucursalesdeinicio SET suc_subirventas = 0 WHERE suc_idsucursal = 1");
+            }
+
+            Assert.Equal("0", marca);
+        }
     }
 }

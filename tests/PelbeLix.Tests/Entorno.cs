@@ -134,9 +134,10 @@ namespace PelbeLix.Tests
 
         /// <summary>
         /// Runs one job as the program does: the job's timer ticks, its Tick handler starts the
-        /// worker, and the message loop is pumped until the worker has completed.
+        /// worker, and the message loop is pumped until the worker has completed. With conError the
+        /// worker is expected to end on an error (a row it cannot read) instead of without one.
         /// </summary>
-        public static void Correr(frmFrame f, string trabajo)
+        public static void Correr(frmFrame f, string trabajo, bool conError = false)
         {
             var tmr = (System.Windows.Forms.Timer)Campo(f, "tmr" + trabajo);
             var bg = (BackgroundWorker)Campo(f, "bg" + trabajo);
@@ -152,7 +153,7 @@ namespace PelbeLix.Tests
                 Thread.Sleep(20);
                 Assert.True(DateTime.Now < limite, "bg" + trabajo + " did not finish");
             }
-            Assert.Null(error);
+            if (conError) { Assert.NotNull(error); } else { Assert.Null(error); }
         }
 
         public static void Cerrar(frmFrame f)
