@@ -162,7 +162,9 @@ namespace PelbeLix
 
         /// <summary>
         /// Builds a single UPDATE that sets the sent flag for the closed shifts in the table. Open
-        /// shifts are skipped so they are picked up again on a later run.
+        /// shifts are skipped so they are picked up again on a later run. The table holds the
+        /// shifts of one branch and terminal, as LeerCortesX reads them; the update keeps to that
+        /// branch and terminal, since other terminals number their shifts the same way.
         /// </summary>
         public string UpdateCortesx(DataTable dtCortesx, int enviado)
         {
@@ -171,10 +173,14 @@ namespace PelbeLix
             // matches a shift whose id is 0.
             string query = "0";
             string str;
+            int corx_idsucursal = 0;
+            int corx_idterminal = 0;
 
             foreach (DataRow dr in dtCortesx.Rows)
             {
                 int corx_id = Convert.ToInt32(dr["corx_id"]);
+                corx_idsucursal = Convert.ToInt32(dr["corx_idsucursal"]);
+                corx_idterminal = Convert.ToInt32(dr["corx_idterminal"]);
                 // corx_cerrado is read as a boolean. A numeric column holding 0 gives false and
                 // any other number gives true.
                 bool corx_cerrado = Convert.ToBoolean(dr["corx_cerrado"]);
@@ -187,11 +193,13 @@ namespace PelbeLix
 
             str = "UPDATE cortesx SET ";
             str += "corx_enviado = {0} ";
-            str += "WHERE corx_id IN({1});" + System.Environment.NewLine;
+            str += "WHERE corx_id IN({1}) ";
+            str += "AND corx_idsucursal = {2} ";
+            str += "AND corx_idterminal = {3};" + System.Environment.NewLine;
 
             // A length of more than 1 means at least one closed shift was appended. With no closed
             // shifts, the result is an empty string and no statement is built.
-            return query.Length > 1 ? String.Format(str, enviado, query) : string.Empty;
+            return query.Length > 1 ? String.Format(str, enviado, query, corx_idsucursal, corx_idterminal) : string.Empty;
         }
 
         /// <summary>
