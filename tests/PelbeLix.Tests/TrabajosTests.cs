@@ -79,6 +79,19 @@ VALUES (902, 1, 1, 1, 1, N'ADMINISTRADOR', '2026-12-01 13:00:00', N'RETIRO', 1, 
         }
 
         [Fact]
+        public void SubirVentas_no_marca_el_corte_x_de_otra_terminal_con_el_mismo_id()
+        {
+            E.Local(Local, @"
+INSERT INTO cortesx (corx_id, corx_idsucursal, corx_idterminal, corx_idcortez, corx_horainicio, corx_horafin, corx_cerrado, corx_enviado)
+VALUES (811, 1, 1, 711, '2026-12-02 08:00:00', '2026-12-02 14:00:00', 1, 0), (811, 1, 2, 712, '2026-12-02 08:00:00', '2026-12-02 14:00:00', 1, 0);");
+
+            Correr("SubirVentas");
+
+            Assert.Equal("1", E.LeerLocal(Local, "SELECT corx_enviado FROM cortesx WHERE corx_id = 811 AND corx_idterminal = 1"));
+            Assert.Equal("0", E.LeerLocal(Local, "SELECT corx_enviado FROM cortesx WHERE corx_id = 811 AND corx_idterminal = 2"));
+        }
+
+        [Fact]
         public void SubirFacturasGlobales_sube_los_cinco_comprobantes_con_sus_documentos()
         {
             E.Local(Local, @"
