@@ -3084,14 +3084,16 @@ namespace PelbeLix
         }
 
         /// <summary>
-        /// Reads the detail rows of one container entry, matched by esdd_idmaster, whatever their
-        /// branch or terminal.
+        /// Reads the detail rows of one container entry, matched by branch, terminal and
+        /// esdd_idmaster, since each terminal numbers its entries on its own.
         /// </summary>
-        public DataTable LeerEnvasesDetalle(int IdMaster)
+        public DataTable LeerEnvasesDetalle(int IdSucursal, int IdTerminal, int IdMaster)
         {
             string query = "SELECT * ";
             query += "FROM cortesxenvasesdetalle ";
             query += "WHERE esdd_idmaster = " + IdMaster.ToString();
+            query += " AND esdd_idsucursal = " + IdSucursal.ToString();
+            query += " AND esdd_idterminal = " + IdTerminal.ToString();
             return ClassC.LeerTablaLocal(query);
         }
 

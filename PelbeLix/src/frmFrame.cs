@@ -416,7 +416,7 @@ namespace PelbeLix
                                     // The detail table is read without a row check. An empty table
                                     // skips the loop, leaves Flag true and marks the master sent
                                     // with no detail rows.
-                                    DataTable rs1 = ClassCxLoc.LeerEnvasesDetalle(masterid);
+                                    DataTable rs1 = ClassCxLoc.LeerEnvasesDetalle(sucursalid, terminalid, masterid);
                                     foreach (DataRow row1 in rs1.Rows)
                                     {
                                         #region original
