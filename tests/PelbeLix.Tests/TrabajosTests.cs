@@ -92,6 +92,21 @@ VALUES (811, 1, 1, 711, '2026-12-02 08:00:00', '2026-12-02 14:00:00', 1, 0), (81
         }
 
         [Fact]
+        public void SubirVentas_sube_cada_envase_con_solo_sus_renglones_cuando_otra_terminal_usa_el_mismo_id()
+        {
+            E.Local(Local, @"
+INSERT INTO cortesxenvases (esd_id, esd_idsucursal, esd_idterminal, esd_folio, esd_fecha, esd_motivo, esd_idusuario, esd_usuario, esd_status, esd_enviado)
+VALUES (951, 1, 1, 1, '2026-12-02 10:00:00', N'PRESTAMO', 1, N'ADMINISTRADOR', 1, 0), (951, 1, 2, 1, '2026-12-02 10:00:00', N'PRESTAMO', 1, N'ADMINISTRADOR', 1, 0);
+INSERT INTO cortesxenvasesdetalle (esdd_idmaster, esdd_idsucursal, esdd_idterminal, esdd_fecha, esdd_motivo, esdd_cantidad, esdd_idarticulo, esdd_articulo, esdd_idusuario, esdd_usuario)
+VALUES (951, 1, 1, '2026-12-02 10:00:00', N'PRESTAMO', 2, 1, N'ARTICULO UNO', 1, N'ADMINISTRADOR'), (951, 1, 2, '2026-12-02 10:00:00', N'PRESTAMO', 3, 1, N'ARTICULO UNO', 1, N'ADMINISTRADOR');");
+
+            Correr("SubirVentas");
+
+            Assert.Equal("1", E.LeerNube(Nube, "SELECT COUNT(*) FROM cortesxenvasesdetalle WHERE esdd_idmaster = 951 AND esdd_idsucursal = 1 AND esdd_idterminal = 1"));
+            Assert.Equal("1", E.LeerNube(Nube, "SELECT COUNT(*) FROM cortesxenvasesdetalle WHERE esdd_idmaster = 951 AND esdd_idsucursal = 1 AND esdd_idterminal = 2"));
+        }
+
+        [Fact]
         public void SubirFacturasGlobales_sube_los_cinco_comprobantes_con_sus_documentos()
         {
             E.Local(Local, @"
