@@ -40,6 +40,10 @@ namespace PelbeLix
         String _Area = String.Empty;
         int _IdRecurso = 0;
         String _Recurso = String.Empty;
+        /// <summary>
+        /// Id the database gave the last appointment inserted through this instance; 0 if none.
+        /// </summary>
+        long _UltimoIdCita = 0;
 
 
         claseConexion ClassConexion = new claseConexion();
@@ -98,8 +102,9 @@ namespace PelbeLix
         }
 
         /// <summary>
-        /// This inserts a new appointment row. cit_id is not sent, so the database must assign it.
-        /// The result is whatever EjecutarComandoNube returns for the command.
+        /// This inserts a new appointment row. cit_id is not sent, so the database must assign it;
+        /// the same batch reads it back for UltimaCitaIngresada. The result is whatever
+        /// EjecutarComandoNube returns for the command.
         /// </summary>
         public bool InsertCita(int IdSucursal, int IdTerminal, int Tipo, int Reagendado, DateTime Fecha, DateTime FechaAlta,
             int RenglonHora, String Hora, String HoraLlegada, int Puntualidad, int Tiempo, String Servicios, Decimal Saldo, int IdCliente,
@@ -155,7 +160,10 @@ namespace PelbeLix
             MiSql += "@cit_idarea, ";
             MiSql += "@cit_nombrearea, ";
             MiSql += "@cit_idrecurso, ";
-            MiSql += "@cit_nombrerecurso)";
+            MiSql += "@cit_nombrerecurso); ";
+            // SCOPE_IDENTITY() is the id this batch inserted, whatever other terminals insert at
+            // the same time.
+            MiSql += "SET @cit_id = SCOPE_IDENTITY()";
 
             // Values go in as parameters rather than being pasted into the SQL text, so quotes
             // inside names or services cannot break the statement.
@@ -183,7 +191,11 @@ namespace PelbeLix
             MyCommand.Parameters.AddWithValue("@cit_nombrearea", Area);
             MyCommand.Parameters.AddWithValue("@cit_idrecurso", IdRecurso);
             MyCommand.Parameters.AddWithValue("@cit_nombrerecurso", Recurso);
-            return ClassConexion.EjecutarComandoNube(MyCommand);
+            MyCommand.Parameters.Add("@cit_id", SqlDbType.BigInt).Direction = ParameterDirection.Output;
+            _UltimoIdCita = 0;
+            bool Resultado = ClassConexion.EjecutarComandoNube(MyCommand);
+            if (Resultado) { _UltimoIdCita = Convert.ToInt64(MyCommand.Parameters["@cit_id"].Value); }
+            return Resultado;
         }
 
 
@@ -356,9 +368,9 @@ namespace PelbeLix
 
         public long UltimaCitaIngresada()
         {
-            // The result is the highest cit_id in the whole table, across every branch, not the
-            // row this terminal just inserted. Another terminal inserting at the same moment can
-            // make it return that terminal's id.
+            // After an insert through this instance, the result is the id that insert was given.
+            // Without one, it is the highest cit_id in the whole table, across every branch.
+            if (_UltimoIdCita > 0) { return _UltimoIdCita; }
             Int64 UltimoId = 0;
             String MiSql = "SELECT ";
             MiSql += "MAX(cit_id) AS cit_id ";
