@@ -399,8 +399,7 @@ namespace Versatil
                     }
                     break;
                 case "abrirgaveta":
-                    // In this menu the cash drawer opens only with permission; the older menu
-                    // below opens it without checking.
+                    // The cash drawer opens only with permission, in this menu as in the older one below.
                     bool permiso = ClassAv.Permisos(ClassO.Permisos, "abrircajondedinero");
                     if (permiso)
                     {
@@ -580,8 +579,11 @@ namespace Versatil
                     }
                     break;
                 case "abrirgaveta":
-                    ClassA.AbrirCajonDeDinero(ClassImpreLoc.ImpresoraT1, ClassImpreLoc.CajonT1, ClassImpreLoc.PulsosCajonT1int);
-                    ClassCxLoc.InsertAperturaCajonX(_idsuco, _idtero, _idcortex, _idcortez, ClassO.IdUsuario, DateTime.Now, string.Empty);
+                    if (ClassAv.Permisos(ClassO.Permisos, "abrircajondedinero"))
+                    {
+                        ClassA.AbrirCajonDeDinero(ClassImpreLoc.ImpresoraT1, ClassImpreLoc.CajonT1, ClassImpreLoc.PulsosCajonT1int);
+                        ClassCxLoc.InsertAperturaCajonX(_idsuco, _idtero, _idcortex, _idcortez, ClassO.IdUsuario, DateTime.Now, string.Empty);
+                    }
                     FocusNumeroCodigo();
                     break;
                 case "proveedores":

@@ -238,12 +238,14 @@ namespace Versatil.Ventas.Tests
         }
 
         /// <summary>
-        /// ABRIR GAVETA of the touch window's second side menu, for a user without the cash-drawer
+        /// ABRIR GAVETA of the touch windows' second side menu, for a user without the cash-drawer
         /// permission: refused with the permission message, as in the first menu, and no drawer
         /// opening is recorded.
         /// </summary>
-        [Fact]
-        public void SinPermisoElSegundoMenuNoAbreLaGaveta()
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void SinPermisoElSegundoMenuNoAbreLaGaveta(bool dinamico)
         {
             DateTime desde = DateTime.Now;
             string permisos = new claseEmpleadosPermisosLocal().ListaPermisosStr(1);
@@ -251,9 +253,9 @@ namespace Versatil.Ventas.Tests
             _e.Terminal("ori_permisos", permisos.Replace("abrircajondedinero", string.Empty));
             try
             {
-                mensajes = _e.Abrir(AbrirVentana, pv =>
+                mensajes = _e.Abrir<Form>(() => dinamico ? (Form)new frmPVTouchDinamico { _Ventana = "frmFrameRadix" } : AbrirVentana(), pv =>
                 {
-                    Listo(pv);
+                    Entorno.Esperar(() => Entorno.Campo<int>(pv, "_idsuco") > 0 && !Entorno.Campo<System.ComponentModel.BackgroundWorker>(pv, "backgroundWorker1").IsBusy, "the sale window's start");
                     Entorno.Llamar(pv, "SeleccionarMenuDiversos2");
                 },
                 Entorno.Al<frmMenuDiversosPV>(menu => Entorno.Llamar(menu, "SeleccionarMenu", "abrirgaveta")));
