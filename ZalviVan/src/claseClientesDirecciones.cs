@@ -10,6 +10,17 @@ namespace ZalviVan
 
         public claseClientesDirecciones() { }
 
+        // The statements below are text joined into one script that the caller sends as a whole,
+        // so the texts go in escaped for the cloud's server, as in claseSucursalesa.
+        private static string Esc(string valor)
+        {
+            if (valor == null)
+                return null;
+            if (claseTemporal.NubeAmazon)
+                return MySql.Data.MySqlClient.MySqlHelper.EscapeString(valor);
+            return valor.Replace("'", "''");
+        }
+
         public string InsertDireccion(
             string idcliente,
             string nombredireccion,
@@ -117,11 +128,11 @@ namespace ZalviVan
                 + ");"
                 + Environment.NewLine;
 
-            return string.Format(queryClienteDireccion, idcliente, nombredireccion, contacto,
-                telefono, celular, razonsocial, rfc, idregimen, calle, numext, numint, colonia,
-                localidad, municipio, estado, pais, cp, referencia, extranjero, registroextranjero,
-                latitud, longitud, coloniaclave, localidadclave, municipioclave, estadoclave, paisclave,
-                distancia, idubicacion, tipoubicacion, facturar, favorita, statuss);
+            return string.Format(queryClienteDireccion, idcliente, Esc(nombredireccion), Esc(contacto),
+                Esc(telefono), Esc(celular), Esc(razonsocial), Esc(rfc), idregimen, Esc(calle), Esc(numext), Esc(numint), Esc(colonia),
+                Esc(localidad), Esc(municipio), Esc(estado), Esc(pais), Esc(cp), Esc(referencia), extranjero, Esc(registroextranjero),
+                Esc(latitud), Esc(longitud), Esc(coloniaclave), Esc(localidadclave), Esc(municipioclave), Esc(estadoclave), Esc(paisclave),
+                Esc(distancia), idubicacion, Esc(tipoubicacion), facturar, favorita, statuss);
         }
 
         public string UpdateDireccionStr(
