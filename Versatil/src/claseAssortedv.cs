@@ -160,9 +160,9 @@ namespace Versatil
 
         public bool Permisos(string listapermisos, string permisox)
         {
-            // This is a plain substring match on the permission list, so a permission whose text
-            // appears inside a longer one also matches. A null list throws.
-            bool res = listapermisos.Contains(permisox);
+            // The list holds the user's permissions separated by commas (ListaPermisosStr); only a
+            // whole entry matches, not one that merely contains the name. A null list throws.
+            bool res = listapermisos.Split(',').Contains(permisox);
 
             if (res) { return true; }
             else
@@ -174,7 +174,7 @@ namespace Versatil
 
         public bool Permisos(string listapermisos, string permisox, bool mostrar)
         {
-            bool res = listapermisos.Contains(permisox);
+            bool res = listapermisos.Split(',').Contains(permisox);
 
             // This uses the non-short-circuit &. Both operands are plain bools, so the result is
             // the same as with &&.
@@ -188,7 +188,7 @@ namespace Versatil
 
         public bool Permisos(string listapermisos, string permisox, string titulo, string msg)
         {
-            bool res = listapermisos.Contains(permisox);
+            bool res = listapermisos.Split(',').Contains(permisox);
 
             if (res) { return true; }
             else
