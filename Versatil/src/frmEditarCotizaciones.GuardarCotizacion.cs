@@ -168,10 +168,10 @@ namespace Versatil
 
             #region VARIABLES
 
-            string tel = txtTelefono.Text.Trim().Replace("'", "''");
-            string correo = txtCorreo.Text.Trim().Replace("'", "''");
+            string tel = txtTelefono.Text.Trim();
+            string correo = txtCorreo.Text.Trim();
             DateTime fecha = dtpFecha.Value;
-            string firma = rtxtFirma.Text.Trim().Replace("'", "''");
+            string firma = rtxtFirma.Text.Trim();
             int idformapago = ClassCteLoc.IdFormaPago;
             int idmetodopago = ClassCteLoc.IdMetodoPago;
             int iduso = ClassCteLoc.IdUsoCfdi;
@@ -185,9 +185,9 @@ namespace Versatil
             string marca = ClassVehLoc.Marca;
             string modelo = ClassVehLoc.Modelo;
             string anio = ClassVehLoc.Anio;
-            string kms = txtKms.Text.Trim().Replace("'", "''");
-            string gar = txtGarantia.Text.Trim().Replace("'", "''");
-            string fingar = txtFinGarantia.Text.Trim().Replace("'", "''");
+            string kms = txtKms.Text.Trim();
+            string gar = txtGarantia.Text.Trim();
+            string fingar = txtFinGarantia.Text.Trim();
             ClassAlmaLoc = new claseAlmacenesaLocal(_idalmacenventa);
             string almacen = ClassAlmaLoc.Nombre;
             int idventa = 0;
@@ -223,7 +223,7 @@ namespace Versatil
                     string artclavesat = dr["ctd_artclavesat"].ToString();
                     string codigo = dr["ctd_codigo"].ToString();
                     string codigoalterno = dr["ctd_codigoalterno"].ToString();
-                    string descripcion = dr["ctd_descripcion"].ToString().Replace("'", "''").Replace("\\", string.Empty);
+                    string descripcion = dr["ctd_descripcion"].ToString().Replace("\\", string.Empty);
                     int artidmarca = Convert.ToInt32(dr["ctd_artidmarca"]);
                     string artmarca = dr["ctd_artmarca"].ToString();
                     string costom1 = dr["ctd_costom1"].ToString();
@@ -335,7 +335,7 @@ namespace Versatil
                     string artclavesat = dr["ctd_artclavesat"].ToString();
                     string codigo = dr["ctd_codigo"].ToString();
                     string codigoalterno = dr["ctd_codigoalterno"].ToString();
-                    string descripcion = dr["ctd_descripcion"].ToString().Replace("'", "''").Replace("\\", string.Empty);
+                    string descripcion = dr["ctd_descripcion"].ToString().Replace("\\", string.Empty);
                     int artidmarca = Convert.ToInt32(dr["ctd_artidmarca"]);
                     string artmarca = dr["ctd_artmarca"].ToString();
                     string costom1 = dr["ctd_costom1"].ToString();
