@@ -139,6 +139,51 @@ namespace Versatil.Clientes.Tests
             Assert.Equal("NISSAN", nube.Rows[0]["talu_marca"]);
         }
 
+        /// <summary>
+        /// A colony typed with an apostrophe (free text, no catalogue key) is stored as typed, on
+        /// the new client's address and again when the client is edited.
+        /// </summary>
+        [Fact]
+        public void UnaColoniaConApostrofeSeGuardaComoSeEscribe()
+        {
+            string nombre = Entorno.Unico("CLIENTE COLONIA");
+            List<string> alta = _e.Abrir(() => new frmEditarCliente(), f =>
+            {
+                Escribir(f, "txtNombre", nombre);
+                Escribir(f, "txtRazonSocial", nombre);
+                Escribir(f, "txtRFC", "XAXX010101000");
+                Escribir(f, "txtCalle", "HIDALGO");
+                Escribir(f, "txtCP", "64000");
+                Teclear(f, "txtColonia", "SAN JUAN D'ARCO");
+                Entorno.Llamar(f, "GuardarCliente");
+            });
+            Assert.Contains("CLIENTES: CLIENTE PROCESADO", alta);
+            DataRow nube = _e.Nube("SELECT c.cli_id, d.clid_colonia FROM clientes c JOIN clientesdirecciones d ON d.clid_idcliente = c.cli_id " +
+                "WHERE c.cli_nombre = '" + nombre + "'").Rows[0];
+            Assert.Equal("SAN JUAN D'ARCO", nube["clid_colonia"]);
+            int id = Convert.ToInt32(nube["cli_id"]);
+
+            List<string> cambio = _e.Abrir(() => new frmEditarCliente { _IdCliente = id, _Cliente = nombre }, f =>
+            {
+                // As in UnClienteSeDaDeAltaSeEncuentraYSeModifica, the legal name and the distance are typed again.
+                Escribir(f, "txtRazonSocial", nombre);
+                Escribir(f, "txtDistancia", "0");
+                Teclear(f, "txtColonia", "VILLA D'ORO");
+                Entorno.Llamar(f, "GuardarCliente");
+            });
+            Assert.Contains("CLIENTES: CLIENTE PROCESADO", cambio);
+            Assert.Equal("VILLA D'ORO", _e.Nube("SELECT clid_colonia FROM clientesdirecciones WHERE clid_idcliente = " + id).Rows[0]["clid_colonia"]);
+        }
+
+        /// <summary>
+        /// Text typed by the user into a box whose typing handler reads ActiveControl.
+        /// </summary>
+        static void Teclear(Form f, string control, string texto)
+        {
+            f.ActiveControl = Entorno.Control<TextBox>(f, control);
+            Escribir(f, control, texto);
+        }
+
         static string[] Sin(List<string> mensajes, string prefijo) => mensajes.FindAll(m => !m.StartsWith(prefijo)).ToArray();
     }
 }
