@@ -176,6 +176,34 @@ namespace Versatil.Clientes.Tests
         }
 
         /// <summary>
+        /// A user who may change clients' balances (modificarclientessaldos) but not the clients
+        /// themselves is refused the client editor.
+        /// </summary>
+        [Fact]
+        public void QuienSoloModificaSaldosNoModificaAlCliente()
+        {
+            string nombre = Entorno.Unico("CLIENTE SALDOS");
+            _e.ClienteNuevo(nombre, "JUAREZ");
+            new ZalviVan.claseMireDor(1).UpdateJalmeniaUsuario(1, 1, "ADMINISTRADOR", "modificarclientessaldos");
+            try
+            {
+                bool abierto = false;
+                _e.AlAbrir<frmEditarCliente>(c => abierto = true);
+                List<string> mensajes = _e.Abrir(() => new frmClientes(), f =>
+                {
+                    Buscar(f, nombre);
+                    Entorno.Llamar(f, "ModificarCliente");
+                });
+                Assert.Equal(new[] { "PERMISOS: USUARIO NO TIENE PERMISO" }, Sin(mensajes, "IMPORT"));
+                Assert.False(abierto);
+            }
+            finally
+            {
+                new ZalviVan.claseMireDor(1).UpdateJalmeniaUsuario(1, 1, "ADMINISTRADOR", new ZalviVan.claseEmpleadosPermisosLocal().ListaPermisosStr(1));
+            }
+        }
+
+        /// <summary>
         /// Text typed by the user into a box whose typing handler reads ActiveControl.
         /// </summary>
         static void Teclear(Form f, string control, string texto)
