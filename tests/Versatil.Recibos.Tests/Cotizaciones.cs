@@ -68,6 +68,26 @@ namespace Versatil.Recibos.Tests
         }
 
         /// <summary>
+        /// The quotation's signature is stored as typed, an apostrophe included.
+        /// </summary>
+        [Fact]
+        public void LaFirmaDeUnaCotizacionSeGuardaComoSeEscribe()
+        {
+            int folio = 0;
+            var mensajes = _e.Abrir(() => new frmEditarCotizaciones(), f =>
+            {
+                Listo(f);
+                folio = Convert.ToInt32(Entorno.Control<TextBox>(f, "txtFolio").Text);
+                Codigo(f, "0001");
+                Entorno.Control<RichTextBox>(f, "rtxtFirma").Text = "ATENTAMENTE JOSE D'ANGELO";
+                Entorno.Llamar(f, "GuardarCotizacion");
+            });
+
+            Assert.Contains("COTIZACIONES: COTIZACION INGRESADA", mensajes);
+            Assert.Equal("ATENTAMENTE JOSE D'ANGELO", _e.Nube("SELECT cot_firma FROM cotizaciones WHERE cot_idsucursal = 1 AND cot_id = " + folio).Rows[0]["cot_firma"]);
+        }
+
+        /// <summary>
         /// The quotation's keypads: a weighed article (0002, 92.80 a kilo) takes the weight typed
         /// in frmCalculadoraPeso, then the plain line's PRECIO and CANTIDAD are typed on the number
         /// keypad frmCalculadora (a quantity of 0 is refused), as clicks on those cells open them, each
