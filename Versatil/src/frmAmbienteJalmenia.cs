@@ -507,8 +507,8 @@ namespace Versatil
         }
 
         /// <summary>
-        /// Loads the branches of the selected company. If the company has none, branches and
-        /// terminals keep their previous binding.
+        /// Loads the branches of the selected company. If the company has none, both lists are
+        /// left empty, so no branch or terminal of another company can be saved with it.
         /// </summary>
         private void CargarSucursales()
         {
@@ -521,6 +521,11 @@ namespace Versatil
                 this.cbSucursales.ValueMember = "suc_id";
                 this.cbSucursales.DataSource = table;
                 this.cbSucursales.SelectedIndex = 0;
+                this.CargarTerminales();
+            }
+            else
+            {
+                this.cbSucursales.DataSource = table;
                 this.CargarTerminales();
             }
         }
@@ -553,13 +558,18 @@ namespace Versatil
                 }
                 skip = this.ClassAb.DatatableWhithRows(table);
             }
-            // When the branch has no terminals the old binding is left in place, not cleared.
+            // When the branch has no terminals the empty table is bound, so the previous branch's
+            // terminals are cleared and ValidarTerminal stops the save.
             if (skip)
             {
                 this.cbTerminales.DisplayMember = "suct_descripcion";
                 this.cbTerminales.ValueMember = "suct_id";
                 this.cbTerminales.DataSource = table;
                 this.cbTerminales.SelectedIndex = 0;
+            }
+            else
+            {
+                this.cbTerminales.DataSource = table;
             }
         }
 
