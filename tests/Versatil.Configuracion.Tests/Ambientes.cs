@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -75,6 +76,45 @@ namespace Versatil.Configuracion.Tests
                     Assert.Equal(!bloquear, Entorno.Control<ComboBox>(f, "cbSucursales").Enabled);
                     Assert.Equal(!bloquear, Entorno.Control<ComboBox>(f, "cbTerminales").Enabled);
                 });
+            }
+        }
+
+        /// <summary>
+        /// AMBIENTE > TERMINAL: a company picked that has no branch yet leaves no branch and no
+        /// terminal to choose; the save asks for a terminal and the terminal's settings stay.
+        /// </summary>
+        [Fact]
+        public void UnaEmpresaSinSucursalesNoGuardaLaTerminalDeOtra()
+        {
+            claseConexion cc = new claseConexion();
+            int idempresa = Convert.ToInt32(cc.LeerTablaJalmeniaLocal("SELECT MAX(emp_id) + 1 AS id FROM zzempresas").Rows[0]["id"]);
+            SqlCommand alta = new SqlCommand("INSERT INTO zzempresas (emp_id, emp_consecutivo, emp_nombre, emp_status) VALUES (@id, @id, @nombre, 1)");
+            alta.Parameters.AddWithValue("@id", idempresa);
+            alta.Parameters.AddWithValue("@nombre", Entorno.Unico("EMPRESA"));
+            Assert.True(cc.EjecutarComandoJalmeniaLocal(alta));
+            try
+            {
+                using (_e.ConservarTerminal())
+                {
+                    List<string> antes = Renglones("jalmenia", "usuario", "permiso", "fondocaja");
+                    List<string> mensajes = _e.Abrir(() => new frmAmbienteJalmenia(), f =>
+                    {
+                        ComboBox empresas = Entorno.Control<ComboBox>(f, "cbEmpresas");
+                        f.ActiveControl = empresas;
+                        empresas.SelectedValue = idempresa;
+                        Assert.Equal(idempresa, Convert.ToInt32(empresas.SelectedValue));
+                        Entorno.Llamar(f, "GuardarJalmenia");
+                    });
+
+                    Assert.Equal(new[] { "VERSATIL: SELECCIONAR TERMINAL" }, mensajes);
+                    Assert.Equal(antes, Renglones("jalmenia", "usuario", "permiso", "fondocaja"));
+                }
+            }
+            finally
+            {
+                SqlCommand baja = new SqlCommand("DELETE FROM zzempresas WHERE emp_id = @id");
+                baja.Parameters.AddWithValue("@id", idempresa);
+                Assert.True(cc.EjecutarComandoJalmeniaLocal(baja));
             }
         }
 
