@@ -204,6 +204,8 @@ namespace Versatil
 		private void CargarCortesX(System.Data.DataTable dtCortesX)
 		{
 			dgvCortesX.Rows.Clear();
+			// A range with no counts leaves no count, so no deposits of the count listed before.
+			dgvEntradas.Rows.Clear();
 
 			if (dtCortesX.Rows.Count > 0)
 			{
