@@ -84,6 +84,44 @@ namespace Versatil.Ventas.Tests
         }
 
         /// <summary>
+        /// ENTRADAS: a date range without shifts empties the list of shifts and of their entries,
+        /// so no entry of the shift listed before stays on screen (nor BORRAR reaches it).
+        /// </summary>
+        [Fact]
+        public void UnRangoSinCortesNoDejaLasEntradasDelCorteAnterior()
+        {
+            int idcx = CorteXAbierto();
+            int identrada = Convert.ToInt32(_e.Local("SELECT COALESCE(MAX(esd_id), 0) + 1 AS id FROM cortesxentradasdedinero").Rows[0]["id"]);
+            Assert.True(_e.EjecutarLocal("INSERT INTO cortesxentradasdedinero (esd_id, esd_idsucursal, esd_idterminal, esd_folio, esd_fecha, esd_motivo, esd_cantidad, esd_idcortex, esd_status) VALUES ("
+                + identrada + ", 1, 1, 1, GETDATE(), '" + Entorno.Unico("ENTRADA PRUEBA") + "', 10, " + idcx + ", 1)"));
+            try
+            {
+                int antes = -1, cortes = -1, despues = -1;
+                _e.Abrir(() => new frmCortesEntradas(), f =>
+                {
+                    DataGridView entradas = Entorno.Control<DataGridView>(f, "dgvEntradas");
+                    antes = entradas.RowCount;
+                    // The range typed in its two pickers, ended with Enter in the last one.
+                    DateTimePicker fin = Entorno.Control<DateTimePicker>(f, "dtpFechaFin");
+                    Entorno.Control<DateTimePicker>(f, "dtpFechaInicio").Value = new DateTime(2001, 1, 1);
+                    fin.Value = new DateTime(2001, 1, 1);
+                    f.ActiveControl = fin;
+                    Entorno.Llamar(f, "dtpFechaFin_KeyDown", fin, new KeyEventArgs(Keys.Enter));
+                    cortes = Entorno.Control<DataGridView>(f, "dgvCortesX").RowCount;
+                    despues = entradas.RowCount;
+                });
+
+                Assert.True(antes > 0);
+                Assert.Equal(0, cortes);
+                Assert.Equal(0, despues);
+            }
+            finally
+            {
+                Assert.True(_e.EjecutarLocal("DELETE FROM cortesxentradasdedinero WHERE esd_id = " + identrada));
+            }
+        }
+
+        /// <summary>
         /// Cash of the second currency goes into the cut at its amount and, in first currency,
         /// converted as the charge window converts it (the first currency's operation with the
         /// second's rate: the seeded US dollar at 17 pesos).
