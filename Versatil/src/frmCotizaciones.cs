@@ -1227,8 +1227,8 @@ namespace Versatil
 
         /// <summary>
         /// Subtracts a quotation's items from stock once. Each step runs only if every earlier
-        /// check passed: a selected row, not yet deducted, a cloud connection, user confirmation,
-        /// and a non-empty detail.
+        /// check passed: a selected row, not yet deducted, the permission to subtract stock, a cloud
+        /// connection, user confirmation and a non-empty detail.
         /// </summary>
         private void InventariarDetalleCotizacion()
         {
@@ -1253,6 +1253,11 @@ namespace Versatil
                     ClassAv.Alerta(ZalviVan.TipoAlerta.Precaucion, "COTIZACIONES", "COTIZACION YA ESTA INVENTARIADA");
                     Continuar = false;
                 }
+            }
+
+            if (Continuar)
+            {
+                Continuar = ClassAv.Permisos(ClassO.Permisos, "ajustarexistenciarestar");
             }
 
             if (Continuar)
