@@ -291,6 +291,38 @@ namespace Versatil.Recibos.Tests
         }
     
         /// <summary>
+        /// INVENTARIAR of COTIZACIONES subtracts the quotation's lines from stock: a user without
+        /// the permission to subtract stock is refused, and the quotation stays not deducted.
+        /// </summary>
+        [Fact]
+        public void SinElPermisoDeRestarExistenciasUnaCotizacionNoSeInventaria()
+        {
+            int folio = CotizacionNueva("0001");
+            string permisos = new ZalviVan.claseEmpleadosPermisosLocal().ListaPermisosStr(1);
+            new ZalviVan.claseMireDor(1).UpdateJalmeniaUsuario(1, 1, "ADMINISTRADOR", permisos.Replace("ajustarexistenciarestar", string.Empty));
+            try
+            {
+                var mensajes = _e.Abrir(() => new frmCotizaciones(), f =>
+                {
+                    Entorno.Control<TextBox>(f, "txtBuscar").Text = folio.ToString();
+                    Entorno.Llamar(f, "BuscarTodasLasCoincidencias");
+                    DataGridView dgv = Entorno.Control<DataGridView>(f, "dgvGeneradas");
+                    dgv.ClearSelection();
+                    dgv.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt32(r.Cells["dgvcFolio"].Value) == folio).Selected = true;
+                    Entorno.Llamar(f, "InventariarDetalleCotizacion");
+                });
+
+                Assert.Equal(new[] { "PERMISOS: USUARIO NO TIENE PERMISO" }, mensajes);
+                Assert.Equal(0, Convert.ToInt32(_e.Nube("SELECT cot_inventario FROM cotizaciones WHERE cot_idsucursal = 1 AND cot_id = " + folio).Rows[0][0]));
+                Assert.Empty(_e.Local("SELECT art_idtemp FROM articulosinventariopendiente WHERE art_idcotizacion = " + folio).Rows);
+            }
+            finally
+            {
+                new ZalviVan.claseMireDor(1).UpdateJalmeniaUsuario(1, 1, "ADMINISTRADOR", permisos);
+            }
+        }
+
+        /// <summary>
         /// COTIZACIONES of the sale window: the quotation picked in frmCotizaciones comes into the
         /// sale with its lines and its total.
         /// </summary>
