@@ -1030,10 +1030,10 @@ namespace Versatil
         private void CargarRango()
         {
             this.Cursor = Cursors.WaitCursor;
-            txtBuscar.Clear();
             // Focus is moved off the search box first, so clearing it does not look like user
             // typing to txtBuscar_TextChanged.
             dtpFechaFin.Focus();
+            txtBuscar.Clear();
             // Month index 0 marks that the grid shows a date range, not a month.
             cbMeses.SelectedIndex = 0;
             dgvGeneradas.Rows.Clear();
