@@ -82,6 +82,30 @@ namespace Versatil.Cfdi.Tests
             Assert.Equal("01", ((XmlElement)xml.GetElementsByTagName("cfdi:CfdiRelacionados")[0]).GetAttribute("TipoRelacion"));
             Assert.Equal(factura["cfd_uuidnumero"].ToString(), ((XmlElement)xml.GetElementsByTagName("cfdi:CfdiRelacionado")[0]).GetAttribute("UUID"));
         }
+
+        /// <summary>
+        /// FACTURACION > NOTAS DE CREDITO: the date range reloaded while the search box holds a
+        /// search and has the focus (as after issuing or cancelling a note) keeps the chosen dates.
+        /// </summary>
+        [Fact]
+        public void UnRangoRecargadoDesdeLaBusquedaConservaSusFechas()
+        {
+            DateTime inicio = DateTime.Today.AddDays(-10);
+            DateTime cargado = DateTime.MinValue;
+            _e.Abrir(() => new frmCfdisNotaDeCredito(), f =>
+            {
+                TextBox buscar = Entorno.Control<TextBox>(f, "txtBuscar");
+                DateTimePicker desde = Entorno.Control<DateTimePicker>(f, "dtpFechaInicio");
+                desde.Focus();
+                buscar.Text = "NC";
+                desde.Value = inicio;
+                buscar.Focus();
+                Entorno.Llamar(f, "CargarRango");
+                cargado = desde.Value.Date;
+            });
+            Assert.Equal(inicio, cargado);
+        }
+
             [Fact]
         public void LaNotaDeCreditoGlobalAcreditaLasDevolucionesDeSuGlobalUnaVez()
         {
