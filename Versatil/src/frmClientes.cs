@@ -700,9 +700,9 @@ public class frmClientes : Form
   private void ListaClientes()
   {
     Cursor = Cursors.WaitCursor;
-    _Paginar = "lista";
     txtBuscar.Clear();
     txtBuscar.Focus();
+    _Paginar = "lista";
     DataTable dataTable = ClassCtesLoc.ListaDeClientes(limite: false, 0, 0);
     if (!ClassAb.DatatableWhithRows(dataTable))
     {
