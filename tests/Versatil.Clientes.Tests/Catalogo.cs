@@ -212,6 +212,34 @@ namespace Versatil.Clientes.Tests
             Escribir(f, control, texto);
         }
 
+        /// <summary>
+        /// LISTA of CLIENTES opened while the search box still holds an earlier search: with more
+        /// clients than a page (30), the next-page arrow goes on to the second page.
+        /// </summary>
+        [Fact]
+        public void LaListaCompletaPasaDePaginaConTextoEnLaBusqueda()
+        {
+            // 31 clients in the branch's copy, as other areas write them there.
+            int id = 13000000 + new Random().Next(1000000);
+            string clientes = string.Empty, direcciones = string.Empty;
+            for (int i = 0; i < 31; i++)
+            {
+                clientes += (i > 0 ? ", " : string.Empty) + "(" + (id + i) + ", N'" + (id + i) + "', N'LISTA " + (id + i) + "', 1, 1)";
+                direcciones += (i > 0 ? ", " : string.Empty) + "(" + (id + i) + ", " + (id + i) + ", N'PRINCIPAL', 1, 1)";
+            }
+            _e.LocalEjecutar("INSERT INTO zzclientes (cli_id, cli_numero, cli_nombre, cli_idempresa, cli_status) VALUES " + clientes);
+            _e.LocalEjecutar("INSERT INTO zzclientesdirecciones (clid_id, clid_idcliente, clid_nombredireccion, clid_favorita, clid_status) VALUES " + direcciones);
+
+            _e.Abrir(() => new frmClientes(), f =>
+            {
+                Escribir(f, "txtBuscar", "LISTA " + id);
+                Entorno.Llamar(f, "ListaClientes");
+                Assert.StartsWith("1 / ", Entorno.Control<TextBox>(f, "txtPaginacion").Text);
+                Entorno.Llamar(f, "PbSiguiente_Click", f, EventArgs.Empty);
+                Assert.StartsWith("2 / ", Entorno.Control<TextBox>(f, "txtPaginacion").Text);
+            });
+        }
+
         static string[] Sin(List<string> mensajes, string prefijo) => mensajes.FindAll(m => !m.StartsWith(prefijo)).ToArray();
     }
 }
