@@ -269,10 +269,10 @@ namespace Versatil
         {
             //---CARGAR EL RANGO ASIGNADO EN LOS FILTROS DE FECHAS
             this.Cursor = Cursors.WaitCursor;
-            txtBuscar.Clear();
             // Focus moves away from cbMeses before SelectedIndex changes. Otherwise the change
             // handler would load a month and replace the range results.
             dtpFechaFin.Focus();
+            txtBuscar.Clear();
             // Index 0 marks that the grid holds a date range, not a month.
             cbMeses.SelectedIndex = 0;
             // Only the date parts are sent, so the times on the pickers do not narrow the range.
