@@ -309,6 +309,29 @@ namespace Versatil.Compras.Tests
         }
 
         /// <summary>
+        /// The transfers picker of ENTRADAS: the date range reloaded while the search box holds a
+        /// search and has the focus (as after editing a transfer's comments) keeps the chosen dates.
+        /// </summary>
+        [Fact]
+        public void UnRangoDeTraspasosRecargadoDesdeLaBusquedaConservaSusFechas()
+        {
+            DateTime inicio = DateTime.Today.AddDays(-10);
+            DateTime cargado = DateTime.MinValue;
+            _e.Abrir(() => new frmAlmacenesTraspasos { _Seleccionar = true }, t =>
+            {
+                TextBox buscar = Entorno.Control<TextBox>(t, "txtBuscar");
+                DateTimePicker desde = Entorno.Control<DateTimePicker>(t, "dtpFechaInicio");
+                desde.Focus();
+                buscar.Text = "TR";
+                desde.Value = inicio;
+                buscar.Focus();
+                Entorno.Llamar(t, "CargarRango");
+                cargado = desde.Value.Date;
+            });
+            Assert.Equal(inicio, cargado);
+        }
+
+        /// <summary>
         /// SALIDA RAPIDA > NUEVA: article 1 taken from the catalogue leaves the branch's sales
         /// warehouse, and its line is stored with that warehouse's name as origin and destination.
         /// </summary>
