@@ -132,7 +132,7 @@ namespace Versatil
                 frm.ShowDialog();
                 RemoveOwnedForm(frm);
             }
-            int idProveedor = _ListaProveedoresInt[0];
+            int idProveedor = _ListaProveedoresInt.Count > 0 ? _ListaProveedoresInt[0] : 0;
             if (ValidarProveedor(idProveedor))
             {
                 ClassArtLoc = new ZalviVan.claseArticulosaLocal(IdArticulo, ClassOr.IdSucursal, 1);
