@@ -56,5 +56,22 @@ namespace Versatil.Articulos.Tests
             Assert.Equal("PRV-0001", fila["artp_codigo"]);
             Assert.Equal("ARTICULO SEGUN PROVEEDOR", fila["artp_nombre"]);
         }
+
+        /// <summary>
+        /// NUEVO of the article's supplier list, with the supplier picker closed without a pick:
+        /// the list stays as it was and nothing is asked.
+        /// </summary>
+        [Fact]
+        public void ElSelectorDeProveedoresCerradoSinElegirNoAgregaNada()
+        {
+            int antes = _e.Nube("SELECT artp_idproveedor FROM articulosproveedores WHERE artp_idarticulo = 1").Rows.Count;
+            List<string> mensajes = _e.Abrir(() => new frmArticulosProveedores { IdArticulo = 1, NombreArticulo = "ARTICULO DE PRUEBA" }, f =>
+            {
+                Entorno.Llamar(f, "NuevoProveedor");
+            }, Entorno.Al<frmProveedores>(p => { }));
+
+            Assert.Empty(mensajes);
+            Assert.Equal(antes, _e.Nube("SELECT artp_idproveedor FROM articulosproveedores WHERE artp_idarticulo = 1").Rows.Count);
+        }
     }
 }
