@@ -71,7 +71,7 @@ namespace PelbeLix
                         {
                             ids += "," + dr["cor_idticket"];
                         }
-                        DataTable dtcor = ClassCxLoc.LeerCortesDeCaja(ids);
+                        DataTable dtcor = ClassCxLoc.LeerCortesDeCaja(idsucursal, idterminal, ids, "clocal");
                         // If no closing rows match the batch's ids, the loop ends here with
                         // nothing flagged, so later batches are not reached in this call.
                         exitoso =ClassA.DatatableWhithRows(dtcor);
@@ -177,7 +177,7 @@ namespace PelbeLix
                         {
                             ids += "," + dr["corf_idticket"];
                         }
-                        DataTable dtcor = ClassCxLoc.LeerFormaPago(ids);
+                        DataTable dtcor = ClassCxLoc.LeerFormaPago(idsucursal, idterminal, ids, "clocal");
                         // No payment-form rows for the batch's ids ends the loop with nothing sent
                         // or flagged.
                         exitoso =ClassA.DatatableWhithRows(dtcor);
@@ -274,7 +274,7 @@ namespace PelbeLix
                         {
                             ids += "," + dr["cori_idticket"];
                         }
-                        DataTable dtcor = ClassCxLoc.LeerTraslados(ids);
+                        DataTable dtcor = ClassCxLoc.LeerTraslados(idsucursal, idterminal, ids, "clocal");
                         // No transfer rows for the batch's ids ends the loop with nothing sent or
                         // flagged.
                         exitoso =ClassA.DatatableWhithRows(dtcor);
@@ -519,8 +519,8 @@ namespace PelbeLix
         }
 
         /// <summary>
-        /// Download counterpart of SubirCortes. The closing lookup here also takes the branch,
-        /// terminal and connection type along with the id list.
+        /// Download counterpart of SubirCortes. As there, the closing lookup takes the branch and
+        /// terminal along with the id list; here it also takes the connection type.
         /// </summary>
         public void BajarCortes(int idsucursal, int idterminal)
         {
