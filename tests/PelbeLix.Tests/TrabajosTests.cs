@@ -107,6 +107,27 @@ VALUES (951, 1, 1, '2026-12-02 10:00:00', N'PRESTAMO', 2, 1, N'ARTICULO UNO', 1,
         }
 
         [Fact]
+        public void SubirVentas_sube_solo_los_renglones_de_su_terminal_cuando_otra_terminal_usa_el_mismo_ticket()
+        {
+            E.Local(Local, @"
+INSERT INTO cortes (cor_idtemp, cor_fecha, cor_idsucursal, cor_idterminal, cor_idticket, cor_idarticulo, cor_nombrearticulo, cor_cantidadunidades, cor_precio, cor_importe, cor_enviado)
+VALUES (1, '2026-12-02 10:00:00', 1, 1, 9101, 1, N'ARTICULO UNO', 1, 100, 100, 0), (1, '2026-12-02 10:00:00', 1, 2, 9101, 1, N'ARTICULO UNO', 2, 100, 200, 0);
+INSERT INTO cortesformapago (corf_idsucursal, corf_idterminal, corf_idticket, corf_idtemp, corf_fecha, corf_idformapago, corf_cantidad, corf_enviado)
+VALUES (1, 1, 9101, 1, '2026-12-02 10:00:00', 1, 116, 0), (1, 2, 9101, 1, '2026-12-02 10:00:00', 1, 232, 0);
+INSERT INTO cortesivasimpuestos (cori_idsucursal, cori_idterminal, cori_idticket, cori_idtemp, cori_fecha, cori_idimpuesto, cori_base, cori_traslado, cori_enviado)
+VALUES (1, 1, 9101, 1, '2026-12-02 10:00:00', 1, 100, 16, 0), (1, 2, 9101, 1, '2026-12-02 10:00:00', 1, 200, 32, 0);");
+
+            Correr("SubirVentas");
+
+            foreach (string t in new[] { "cortes WHERE cor_idticket = 9101 AND cor_idterminal = ", "cortesformapago WHERE corf_idticket = 9101 AND corf_idterminal = ", "cortesivasimpuestos WHERE cori_idticket = 9101 AND cori_idterminal = " })
+            {
+                Assert.Equal("1", E.LeerNube(Nube, "SELECT COUNT(*) FROM " + t + "1"));
+                Assert.Equal("0", E.LeerNube(Nube, "SELECT COUNT(*) FROM " + t + "2"));
+            }
+            Assert.Equal("0", E.LeerLocal(Local, "SELECT cor_enviado FROM cortes WHERE cor_idticket = 9101 AND cor_idterminal = 2"));
+        }
+
+        [Fact]
         public void SubirFacturasGlobales_sube_los_cinco_comprobantes_con_sus_documentos()
         {
             E.Local(Local, @"
