@@ -100,6 +100,11 @@ namespace Versatil.Ventas.Tests
                 _e.Abrir(() => new frmCortesEntradas(), f =>
                 {
                     DataGridView entradas = Entorno.Control<DataGridView>(f, "dgvEntradas");
+                    // The open count is picked in the upper grid, as a click on its row does.
+                    DataGridView lista = Entorno.Control<DataGridView>(f, "dgvCortesX");
+                    int fila = lista.Rows.Cast<DataGridViewRow>().First(r => Convert.ToInt32(r.Cells["dgvcCorteX"].Value) == idcx).Index;
+                    f.ActiveControl = lista;
+                    Entorno.Llamar(f, "DgvCortesX_RowEnter", lista, new DataGridViewCellEventArgs(0, fila));
                     antes = entradas.RowCount;
                     // The range typed in its two pickers, ended with Enter in the last one.
                     DateTimePicker fin = Entorno.Control<DateTimePicker>(f, "dtpFechaFin");
