@@ -2,6 +2,9 @@ namespace ZalviVan
 {
     using System;
     using System.Data;
+    // The statements below are text joined into one script that the caller sends as a whole,
+    // so the texts go in escaped for the cloud's server through claseSucursalesa's Esc.
+    using static claseSucursalesa;
 
     public class claseClientesDirecciones
     {
@@ -9,17 +12,6 @@ namespace ZalviVan
         claseClientesDireccionesNubeMy ClassCteDirMy = new claseClientesDireccionesNubeMy();
 
         public claseClientesDirecciones() { }
-
-        // The statements below are text joined into one script that the caller sends as a whole,
-        // so the texts go in escaped for the cloud's server, as in claseSucursalesa.
-        private static string Esc(string valor)
-        {
-            if (valor == null)
-                return null;
-            if (claseTemporal.NubeAmazon)
-                return MySql.Data.MySqlClient.MySqlHelper.EscapeString(valor);
-            return valor.Replace("'", "''");
-        }
 
         public string InsertDireccion(
             string idcliente,

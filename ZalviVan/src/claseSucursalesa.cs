@@ -12,7 +12,7 @@ namespace ZalviVan
         public claseSucursalesa()
         {
         }
-        private static string Esc(string valor)
+        internal static string Esc(string valor)
         {
             if (valor == null)
                 return null;
