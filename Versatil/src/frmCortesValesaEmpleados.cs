@@ -154,6 +154,8 @@ public partial class frmCortesValesaEmpleados : Form
 	private void CargarCortesX(DataTable dtCortesX)
 	{
 		dgvCortesX.Rows.Clear();
+		// A range with no closings leaves no closing, so no vales of the closing listed before.
+		dgvEntradas.Rows.Clear();
 		if (dtCortesX.Rows.Count <= 0)
 		{
 			return;
