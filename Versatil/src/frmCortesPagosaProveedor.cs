@@ -217,6 +217,8 @@ namespace Versatil
         private void CargarCortesX(DataTable dtCortesX)
         {
             dgvCortesX.Rows.Clear();
+            // A range with no cuts leaves no cut, so no payments of the cut listed before.
+            dgvEntradas.Rows.Clear();
 
             if (dtCortesX.Rows.Count > 0)
             {
