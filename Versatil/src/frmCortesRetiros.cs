@@ -211,11 +211,13 @@ namespace Versatil
         private void CargarCortesX(DataTable dtCortesX)
         {
             dgvCortesX.Rows.Clear();
+            // A range with no cuts leaves no cut, so no withdrawals of the cut listed before.
+            dgvRetiros.Rows.Clear();
 
             if (dtCortesX.Rows.Count > 0)
             {
                 // The wait cursor is shown only when there are rows to add. An empty table just
-                // clears the grid.
+                // clears the grids.
                 this.Cursor = Cursors.WaitCursor;
 
                 try
