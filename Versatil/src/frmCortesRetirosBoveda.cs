@@ -284,9 +284,10 @@ namespace Versatil
 
         private void CargarCortesX(DataTable dtCortesX)
         {
-            // The grid is cleared even when the new table is empty, so an empty range leaves both
-            // grids stale only for withdrawals; CargarRetiros is not called on that path.
+            // Both grids are cleared even when the new table is empty, so an empty range leaves no
+            // withdrawals of the cut listed before; CargarRetiros is not called on that path.
             dgvCortesX.Rows.Clear();
+            dgvRetiros.Rows.Clear();
             if (dtCortesX.Rows.Count > 0)
             {
                 
