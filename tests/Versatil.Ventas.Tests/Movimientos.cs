@@ -127,6 +127,85 @@ namespace Versatil.Ventas.Tests
         }
 
         /// <summary>
+        /// A movement of the open shift, picked in the upper grid as a click on its row picks it,
+        /// then a date range without shifts typed in the two pickers and ended with Enter: the
+        /// movements listed before, the shifts and the movements listed after.
+        /// </summary>
+        int[] RangoSinCortes(Func<Form> pantalla, string tabla, string movimientos)
+        {
+            int idcx = CorteXAbierto();
+            int id = Convert.ToInt32(_e.Local("SELECT COALESCE(MAX(esd_id), 0) + 1 AS id FROM " + tabla).Rows[0]["id"]);
+            Assert.True(_e.EjecutarLocal("INSERT INTO " + tabla + " (esd_id, esd_idsucursal, esd_idterminal, esd_folio, esd_fecha, esd_motivo, esd_cantidad, esd_idcortex, esd_status) VALUES ("
+                + id + ", 1, 1, 1, GETDATE(), '" + Entorno.Unico("MOVIMIENTO PRUEBA") + "', 10, " + idcx + ", 1)"));
+            try
+            {
+                int[] cuentas = { -1, -1, -1 };
+                _e.Abrir(pantalla, f =>
+                {
+                    DataGridView lista = Entorno.Control<DataGridView>(f, "dgvCortesX");
+                    DataGridView abajo = Entorno.Control<DataGridView>(f, movimientos);
+                    int fila = lista.Rows.Cast<DataGridViewRow>().First(r => Convert.ToInt32(r.Cells["dgvcCorteX"].Value) == idcx).Index;
+                    f.ActiveControl = lista;
+                    Entorno.Llamar(f, "DgvCortesX_RowEnter", lista, new DataGridViewCellEventArgs(0, fila));
+                    cuentas[0] = abajo.RowCount;
+                    DateTimePicker fin = Entorno.Control<DateTimePicker>(f, "dtpFechaFin");
+                    Entorno.Control<DateTimePicker>(f, "dtpFechaInicio").Value = new DateTime(2001, 1, 1);
+                    fin.Value = new DateTime(2001, 1, 1);
+                    f.ActiveControl = fin;
+                    Entorno.Llamar(f, "dtpFechaFin_KeyDown", fin, new KeyEventArgs(Keys.Enter));
+                    cuentas[1] = lista.RowCount;
+                    cuentas[2] = abajo.RowCount;
+                });
+                return cuentas;
+            }
+            finally
+            {
+                Assert.True(_e.EjecutarLocal("DELETE FROM " + tabla + " WHERE esd_id = " + id));
+            }
+        }
+
+        /// <summary>
+        /// PAGOS, RETIROS, RETIROS A BOVEDA and VALES: a date range without shifts empties the list
+        /// of shifts and of their movements, so no movement of the shift listed before stays on
+        /// screen (nor BORRAR reaches it, where it read the selected shift of an empty list).
+        /// </summary>
+        [Fact]
+        public void UnRangoSinCortesNoDejaLosPagosDelCorteAnterior()
+        {
+            int[] cuentas = RangoSinCortes(() => new frmCortesPagosaProveedor(), "cortesxpagosaproveedores", "dgvEntradas");
+            Assert.True(cuentas[0] > 0);
+            Assert.Equal(0, cuentas[1]);
+            Assert.Equal(0, cuentas[2]);
+        }
+
+        [Fact]
+        public void UnRangoSinCortesNoDejaLosRetirosDelCorteAnterior()
+        {
+            int[] cuentas = RangoSinCortes(() => new frmCortesRetiros(), "cortesxretirosdedinero", "dgvRetiros");
+            Assert.True(cuentas[0] > 0);
+            Assert.Equal(0, cuentas[1]);
+            Assert.Equal(0, cuentas[2]);
+        }
+
+        [Fact]
+        public void UnRangoSinCortesNoDejaLosRetirosABovedaDelCorteAnterior()
+        {
+            int[] cuentas = RangoSinCortes(() => new frmCortesRetirosBoveda(), "cortesxretirosdedineroboveda", "dgvRetiros");
+            Assert.True(cuentas[0] > 0);
+            Assert.Equal(0, cuentas[1]);
+            Assert.Equal(0, cuentas[2]);
+        }
+
+        [Fact]
+        public void UnRangoSinCortesNoDejaLosValesDelCorteAnterior()
+        {
+            int[] cuentas = RangoSinCortes(() => new frmCortesValesaEmpleados(), "cortesxvalesaempleados", "dgvEntradas");
+            Assert.True(cuentas[0] > 0);
+            Assert.Equal(0, cuentas[1]);
+            Assert.Equal(0, cuentas[2]);
+        }
+
+        /// <summary>
         /// Cash of the second currency goes into the cut at its amount and, in first currency,
         /// converted as the charge window converts it (the first currency's operation with the
         /// second's rate: the seeded US dollar at 17 pesos).
