@@ -349,7 +349,7 @@ namespace ZalviVan
             query += "cat_clave, ";
             query += "cat_descripcion ";
             query += "FROM zzclientesdirecciones ";
-            query += "INNER JOIN zzcat33regimenfiscal ";
+            query += "LEFT JOIN zzcat33regimenfiscal ";
             query += "ON clid_idregimen = cat_id ";
             query += "WHERE clid_id = " + iddireccion.ToString();
 
