@@ -92,8 +92,7 @@ namespace Versatil.Clientes.Tests
             List<string> cambio = _e.Abrir(() => new frmEditarCliente { _IdCliente = id, _Cliente = nombre }, f =>
             {
                 Assert.Equal("8180001111", Entorno.Control<TextBox>(f, "txtTelefono").Text);
-                // The address this form wrote is not the favourite one (it writes favorita 0), so
-                // the legal name and the distance are typed again.
+                // The legal name and the distance are typed again.
                 Escribir(f, "txtRazonSocial", nombre + " SA DE CV");
                 Escribir(f, "txtDistancia", "0");
                 Escribir(f, "txtTelefono", "8189990000");
@@ -173,6 +172,40 @@ namespace Versatil.Clientes.Tests
             });
             Assert.Contains("CLIENTES: CLIENTE PROCESADO", cambio);
             Assert.Equal("VILLA D'ORO", _e.Nube("SELECT clid_colonia FROM clientesdirecciones WHERE clid_idcliente = " + id).Rows[0]["clid_colonia"]);
+        }
+
+        /// <summary>
+        /// A client saved without a tax regime (none picked) opens for editing with its address,
+        /// and saving it again keeps the stored street.
+        /// </summary>
+        [Fact]
+        public void UnClienteSinRegimenSeModificaConSuDireccion()
+        {
+            string nombre = Entorno.Unico("CLIENTE SIN REGIMEN");
+            List<string> alta = _e.Abrir(() => new frmEditarCliente(), f =>
+            {
+                Escribir(f, "txtNombre", nombre);
+                Escribir(f, "txtRFC", "XAXX010101000");
+                Escribir(f, "txtCalle", "ALLENDE");
+                Escribir(f, "txtNumExt", "12");
+                Escribir(f, "txtCP", "64000");
+                Entorno.Llamar(f, "GuardarCliente");
+            });
+            Assert.Contains("CLIENTES: CLIENTE PROCESADO", alta);
+            int id = Convert.ToInt32(_e.Nube("SELECT cli_id FROM clientes WHERE cli_nombre = '" + nombre + "'").Rows[0]["cli_id"]);
+
+            List<string> cambio = _e.Abrir(() => new frmEditarCliente { _IdCliente = id, _Cliente = nombre }, f =>
+            {
+                Assert.Equal("ALLENDE", Entorno.Control<TextBox>(f, "txtCalle").Text);
+                Assert.Equal(nombre, Entorno.Control<TextBox>(f, "txtRazonSocial").Text);
+                Escribir(f, "txtTelefono", "8181112222");
+                Entorno.Llamar(f, "GuardarCliente");
+            });
+            Assert.Contains("CLIENTES: CLIENTE PROCESADO", cambio);
+            DataRow nube = _e.Nube("SELECT d.clid_calle, d.clid_numext, d.clid_rfc FROM clientesdirecciones d WHERE d.clid_idcliente = " + id).Rows[0];
+            Assert.Equal("ALLENDE", nube["clid_calle"]);
+            Assert.Equal("12", nube["clid_numext"]);
+            Assert.Equal("XAXX010101000", nube["clid_rfc"]);
         }
 
         /// <summary>
