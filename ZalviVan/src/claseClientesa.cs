@@ -177,7 +177,7 @@ namespace ZalviVan
             int statuss //43
         )
         {
-            string QueryRolNumber = numero.Trim().Length == 0 ? "'{2}', " : "CONCAT('', '{2}', ''), ";
+            string QueryRolNumber = numero.Trim().Length == 0 ? "'{2}', " : numero == idcliente ? "CONCAT('', {0}, ''), " : "CONCAT('', '{2}', ''), ";
             return string.Format(
                 "INSERT clientes " +
                 "(cli_id, " +
