@@ -209,6 +209,25 @@ namespace Versatil.Clientes.Tests
         }
 
         /// <summary>
+        /// Without manual numbering (the branch's default) a new client's number is the id it is given.
+        /// </summary>
+        [Fact]
+        public void UnClienteNuevoLlevaPorNumeroSuId()
+        {
+            string nombre = Entorno.Unico("CLIENTE NUMERO");
+            List<string> alta = _e.Abrir(() => new frmEditarCliente(), f =>
+            {
+                Assert.True(Entorno.Control<TextBox>(f, "txtNumero").ReadOnly);
+                Escribir(f, "txtNombre", nombre);
+                Escribir(f, "txtCalle", "JUAREZ");
+                Entorno.Llamar(f, "GuardarCliente");
+            });
+            Assert.Contains("CLIENTES: CLIENTE PROCESADO", alta);
+            DataRow nube = _e.Nube("SELECT cli_id, cli_numero FROM clientes WHERE cli_nombre = '" + nombre + "'").Rows[0];
+            Assert.Equal(nube["cli_id"].ToString(), nube["cli_numero"]);
+        }
+
+        /// <summary>
         /// A user who may change clients' balances (modificarclientessaldos) but not the clients
         /// themselves is refused the client editor.
         /// </summary>
