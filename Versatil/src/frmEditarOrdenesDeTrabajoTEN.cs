@@ -17,7 +17,7 @@ namespace Versatil
         #region "Varaibles"
 
         /// <summary>
-        /// Filled by LeerCfdiValoresUltimoTimbrado and used right after for the invoice email.
+        /// Filled by LeerCfdiValoresUltimoTimbrado and used right after for the invoice email and PDF.
         /// </summary>
         int _idlocal = 0;
         int _idsucursal = 0;
@@ -687,12 +687,12 @@ namespace Versatil
                 // not act on this invoice again.
                 if (claseTemporalv.CFDIGenerado)
                 {
+                    // Takes the most recently inserted CFDI as the one just stamped.
+                    LeerCfdiValoresUltimoTimbrado();
                     _Respuesta = false;
                     ClassAv.Alerta(TipoAlerta.Pregunta, "FACTURAS", "ENVIAR POR CORREO ?", this);
                     if (_Respuesta)
                     {
-                        // Takes the most recently inserted CFDI as the one just stamped.
-                        LeerCfdiValoresUltimoTimbrado();
                         ClassAv.EnviarCorreos(_idlocal, "cfdifactura", _idsucursal, _idterminal, _idcliente, _pdfruta, _xmlruta);
                     }
                     claseTemporalv.CFDIGenerado = false;
