@@ -143,10 +143,10 @@ namespace Versatil.Cfdi.Tests
 
         /// <summary>
         /// Shows the form as its caller does (ShowDialog) and, once its own Shown has run, hands it
-        /// to paso. A timer answers every frmMessageBox with Aceptar (yes to a question), the
-        /// messages coming back as "TITULO: MENSAJE" in order, and hands each window the form opens
-        /// of a type named in selectores to its action (the user's pick in a picker window). The
-        /// form is closed after paso unless paso closed it.
+        /// to paso. A timer answers every frmMessageBox with Aceptar (yes to a question; NO to a
+        /// question named in Rechazar), the messages coming back as "TITULO: MENSAJE" in order, and
+        /// hands each window the form opens of a type named in selectores to its action (the user's
+        /// pick in a picker window). The form is closed after paso unless paso closed it.
         /// </summary>
         public List<string> Abrir<T>(Func<T> crear, Action<T> paso, Dictionary<Type, Action<Form>> selectores = null) where T : Form
         {
@@ -164,7 +164,8 @@ namespace Versatil.Cfdi.Tests
                         {
                             contestadas.Add(alerta);
                             mensajes.Add(alerta.Titulo + ": " + alerta.Mensaje);
-                            alerta.BeginInvoke((Action)(() => ((Button)alerta.Controls.Find("btnAceptar", true)[0]).PerformClick()));
+                            string boton = Rechazar.Any(r => alerta.Mensaje.Contains(r)) ? "btnCancelar" : "btnAceptar";
+                            alerta.BeginInvoke((Action)(() => ((Button)alerta.Controls.Find(boton, true)[0]).PerformClick()));
                         }
                         else if (selectores != null && selectores.TryGetValue(f.GetType(), out Action<Form> elegir))
                         {
@@ -202,6 +203,9 @@ namespace Versatil.Cfdi.Tests
             }, typeof(T).Name);
             return mensajes;
         }
+
+        /// <summary>Messages (or parts of them) the timer answers with NO instead of Aceptar.</summary>
+        public static readonly List<string> Rechazar = new List<string>();
 
         public static object Llamar(object o, string metodo, params object[] args) =>
             o.GetType().GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)

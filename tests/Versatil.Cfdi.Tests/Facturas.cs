@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -73,6 +74,74 @@ namespace Versatil.Cfdi.Tests
             // The series moved on to the next folio.
             Assert.Equal(Convert.ToInt32(factura["cfd_folio"]) + 1,
                 Convert.ToInt32(new claseCfdiFoliosPorSuc(Convert.ToInt32(new claseCfdiFoliosPorSuc().LeerFoliosDeSuc(1, 1).Rows[0]["cfd_id"])).Folio));
+        }
+
+        /// <summary>
+        /// TALLER MECANICO > NUEVA ORDEN: an order of a service line (2 at 500) is invoiced with
+        /// FACTURAR; answered NO to sending it by mail, the order editor opens that invoice's PDF.
+        /// </summary>
+        [Fact]
+        public void LaFacturaDeUnaOrdenNoEnviadaPorCorreoAbreSuPdf()
+        {
+            string nombre = Entorno.Unico("CLIENTE TALLER ");
+            int idcte = _e.ClienteFiscal(nombre, "CACX7605101P8");
+            // The system's PDF viewer (xdg-open under Mono) is a script that notes each file it opens.
+            string visor = Path.Combine(Entorno.Carpeta, "VISOR" + idcte);
+            Directory.CreateDirectory(visor);
+            string abiertos = Path.Combine(visor, "abiertos.txt");
+            File.WriteAllText(Path.Combine(visor, "xdg-open"), "#!/bin/sh\nprintf '%s\\n' \"$1\" >> '" + abiertos + "'\n");
+            Process.Start(new ProcessStartInfo("chmod", "+x \"" + Path.Combine(visor, "xdg-open") + "\"") { UseShellExecute = false }).WaitForExit();
+            string path = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", visor + ":" + path);
+            Entorno.Rechazar.Add("ENVIAR POR CORREO");
+            List<string> mensajes;
+            try
+            {
+                mensajes = _e.Abrir(() => new frmEditarOrdenesDeTrabajoTEN(), f =>
+                {
+                    Entorno.Control<TextBox>(f, "txtNumeroCliente").Text = idcte.ToString();
+                    Entorno.Control<TextBox>(f, "txtMarca").Text = "FORD";
+                    Entorno.Control<TextBox>(f, "txtModelo").Text = "FIESTA 2018";
+                    Entorno.Control<TextBox>(f, "txtPlacas").Text = "XYZ987";
+                    Entorno.Control<RichTextBox>(f, "rtxtTrabajoAutorizado").Text = "AFINACION";
+                    Entorno.Llamar(f, "GuardarOrden");
+                    Entorno.Llamar(f, "toolDetalle_Click", null, EventArgs.Empty);
+                    Entorno.Llamar(f, "toolFacturar_Click", null, EventArgs.Empty);
+                }, new Dictionary<Type, Action<Form>>
+                {
+                    { typeof(frmDetalleOrdenTEN), d =>
+                        {
+                            Entorno.Llamar(d, "toolServicio_Click", null, EventArgs.Empty);
+                            DataGridView dgv = Entorno.Control<DataGridView>(d, "dgvDetalle");
+                            dgv.ClearSelection();
+                            dgv.Rows[dgv.RowCount - 1].Selected = true;
+                            Entorno.Llamar(d, "EditarDetalle");
+                            Entorno.Llamar(d, "GuardarOrden");
+                        } },
+                    { typeof(frmEditarArticuloTEN), a =>
+                        {
+                            Entorno.Control<TextBox>(a, "txtCantidad").Text = "2";
+                            Entorno.Control<TextBox>(a, "txtDescripcion").Text = "AFINACION MAYOR";
+                            Entorno.Control<TextBox>(a, "txtPrecio").Text = "500";
+                            Entorno.Llamar(a, "Aceptar");
+                        } },
+                    { typeof(frmEditarCfdiFacturaTEN), c => Entorno.Llamar(c, "GenerarCFDI") },
+                });
+            }
+            finally
+            {
+                Entorno.Rechazar.Clear();
+                Environment.SetEnvironmentVariable("PATH", path);
+            }
+
+            Assert.Contains("FACTURAS: ENVIAR POR CORREO ?", mensajes);
+            DataRow factura = _e.Factura(idcte);
+            string pdf = Path.Combine(Entorno.Carpeta, "FACTURAS", "fa_" + factura["cfd_serie"] + factura["cfd_folio"] + "s1t1.pdf");
+            Assert.True(File.Exists(pdf), string.Join(" / ", mensajes));
+            // The viewer is started, not waited for.
+            for (int i = 0; i < 100 && !(File.Exists(abiertos) && File.ReadAllText(abiertos).EndsWith("\n")); i++) { System.Threading.Thread.Sleep(100); }
+            string[] vistos = File.Exists(abiertos) ? File.ReadAllLines(abiertos).Select(a => a.Replace('\\', '/')).ToArray() : new string[0];
+            Assert.Equal(new[] { pdf }, vistos);
         }
 
         [Fact]
