@@ -77,6 +77,31 @@ namespace Versatil.Cfdi.Tests
         }
 
         /// <summary>
+        /// FACTURACION > FACTURAS > NUEVA: the totals box lists the concept's figures, and BORRAR
+        /// on the last concept leaves it empty instead of the deleted concept's figures.
+        /// </summary>
+        [Fact]
+        public void AlBorrarElUltimoConceptoElCuadroDeTotalesQuedaVacio()
+        {
+            string codigo = Entorno.Unico("V");
+            int idart = _e.Articulo(codigo, "ARTICULO BORRADO", 100m);
+            string antes = null, despues = null;
+            _e.Abrir(() => new frmEditarCfdiFactura(), f =>
+            {
+                Entorno.Llamar(f, "SeleccionarArticulos");
+                antes = Entorno.Control<TextBox>(f, "txtTotales").Text;
+                DataGridView dgv = Entorno.Control<DataGridView>(f, "dgvDetalle");
+                Entorno.ElegirRenglon(dgv, "dgvcIdArticulo", idart);
+                Entorno.Llamar(f, "btnArtBorrar_Click", null, EventArgs.Empty);
+                Assert.Equal(0, dgv.RowCount);
+                despues = Entorno.Control<TextBox>(f, "txtTotales").Text;
+            }, new Dictionary<Type, Action<Form>> { { typeof(frmArticulos), f => Entorno.ElegirArticulo(f, idart, codigo) } });
+
+            Assert.Contains("116.00", antes);
+            Assert.Equal(string.Empty, despues);
+        }
+
+        /// <summary>
         /// TALLER MECANICO > NUEVA ORDEN: an order of a service line (2 at 500) is invoiced with
         /// FACTURAR; answered NO to sending it by mail, the order editor opens that invoice's PDF.
         /// </summary>
