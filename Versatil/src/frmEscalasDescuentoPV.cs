@@ -15,8 +15,8 @@ namespace Versatil
         private claseAssortedv ClassAv = new claseAssortedv();
 
         // IMAGENES
-        private System.Drawing.Image _imgblanco;
-        private System.Drawing.Image _imgcheck;
+        private System.Drawing.Image _imgblanco = Properties.Resources.blanco32;
+        private System.Drawing.Image _imgcheck = Properties.Resources.check32;
 
         // REGIONAL MEXICANA
         private System.Globalization.CultureInfo mexico = new System.Globalization.CultureInfo("es-MX");
