@@ -173,6 +173,50 @@ namespace Versatil.Recibos.Tests
         }
 
         /// <summary>
+        /// ESCALA DE DESCUENTO of the quotation (frmEscalasDescuentoPV): a discount scale picked
+        /// with APLICAR A TODA LA VENTA checked goes to every line, not only the selected one.
+        /// </summary>
+        [Fact]
+        public void UnaEscalaDeDescuentoParaTodaLaVentaVaATodosLosRenglones()
+        {
+            string nombre = Entorno.Unico("DESCUENTO");
+            _e.Abrir(() => new frmEscalasDescuento(), f =>
+            {
+                Entorno.Control<TextBox>(f, "txtNombre").Text = nombre;
+                Entorno.Control<TextBox>(f, "txtDescuento").Text = "10";
+                Entorno.Llamar(f, "GuardarEscala");
+            });
+            string marcado = null;
+            int folio = 0;
+            var mensajes = _e.Abrir(() => new frmEditarCotizaciones(), f =>
+            {
+                Listo(f);
+                folio = Convert.ToInt32(Entorno.Control<TextBox>(f, "txtFolio").Text);
+                Codigo(f, "0001");
+                Codigo(f, "0001");
+                DataGridView dgv = Entorno.Control<DataGridView>(f, "dgvDetalle");
+                dgv.ClearSelection();
+                dgv.Rows[0].Cells["dgvcPrecio"].Selected = true;
+                Entorno.Llamar(f, "AplicarDescuentoEscala");
+                Entorno.Llamar(f, "GuardarCotizacion");
+            },
+            Entorno.Al<frmEscalasDescuentoPV>(d =>
+            {
+                Entorno.Llamar(d, "pbAplicarTodo_Click", d, EventArgs.Empty);
+                marcado = Entorno.Control<Label>(d, "lblArticulo").Text;
+                DataGridView escalas = Entorno.Control<DataGridView>(d, "dgvEscalas");
+                escalas.ClearSelection();
+                escalas.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["dgvcEscala"].Value.ToString() == nombre).Selected = true;
+                Entorno.Llamar(d, "PressEnterMaster");
+            }));
+
+            Assert.Contains("COTIZACIONES: COTIZACION INGRESADA", mensajes);
+            DataTable det = _e.Nube("SELECT cotd_descuentoporciento FROM cotizacionesdetalle WHERE cotd_idsucursal = 1 AND cotd_idcotizacion = " + folio + " ORDER BY cotd_posicion");
+            Assert.Equal(new[] { 10m, 10m }, det.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r[0])));
+            Assert.Equal("APLICAR ESCALA A TODA LA VENTA", marcado);
+        }
+
+        /// <summary>
         /// A quotation in the second currency (US$, exchange rate 17): the price typed on the
         /// PRECIO keypad, in pesos (the open price's currency), stays the line's price in pesos,
         /// and its price in dollars is that over the rate.
