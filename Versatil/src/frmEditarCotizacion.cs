@@ -56,7 +56,7 @@ namespace Versatil
         claseAmbArtLocal ClassAmbArtLoc;
         claseAmbVenLocal ClassAmbVenLoc;
         claseSucursalesJalmeniaLocal ClassSucOrLoc;
-        claseCotizaciones ClassCot;
+        claseCotizaciones ClassCot = new claseCotizaciones();
         claseOrdenesDeTrabajo ClassOrdenes = new claseOrdenesDeTrabajo();
         claseTicketsDeRecoleccion ClassTicketRecoleccion = new claseTicketsDeRecoleccion();
         claseListaDeEmbarque ClassListas = new claseListaDeEmbarque();
