@@ -824,6 +824,9 @@ namespace Versatil
                     cdt_importeunitario = item["cdt_preciounitariom2"].ToString();
                     cdt_impuestos = item["cdt_importeunitariom2"].ToString();
                 }
+
+                //Insertar Detalle
+                strDet += ClassCot.InsertDetalleCotizacionStr(idcotizacion, idsucursal, cdt_idarticulo, cdt_idescalaprecio, cdt_cantidad, item["cdt_cantidad2"].ToString(), cdt_artum, item["cdt_artumvimpre2"].ToString(), string.Empty, item["ctd_artclavesat"].ToString(), item["cdt_codigo"].ToString(), item["cdt_codigoalterno"].ToString(), cdt_descripcion, 0, string.Empty, cdt_costom1, cdt_margen, cdt_descuento, 0, _TipoCambio, item["cdt_precioreal"].ToString(), "0", _IdMoneda == ClassM1Loc.IdMoneda ? cdt_costom1 : item["cdt_costom2"].ToString(), cdt_preciounitario, cdt_importeunitario, cdt_importe, cdt_impuestos, "0", "0", "0", "0", _IdMoneda == ClassM1Loc.IdMoneda ? item["cdt_ivasm1"].ToString() : item["cdt_ivasm2"].ToString(), _IdMoneda == ClassM1Loc.IdMoneda ? item["cdt_iepsm1"].ToString() : item["cdt_iepsm2"].ToString(), "0", "0", "0", item["cdt_precioreal"].ToString(), "0", item["cdt_preciom1"].ToString(), item["cdt_preciounitariom1"].ToString(), item["cdt_importem1"].ToString(), item["cdt_importeunitariom1"].ToString(), "0", "0", item["cdt_descuentoimportem1"].ToString(), "0", item["cdt_ivasm1"].ToString(), item["cdt_iepsm1"].ToString(), "0", "0", "0", "0", "0", item["cdt_costom2"].ToString(), item["cdt_preciom2"].ToString(), item["cdt_preciounitariom2"].ToString(), item["cdt_importem2"].ToString(), item["cdt_importeunitariom2"].ToString(), "0", "0", item["cdt_descuentoimportem2"].ToString(), "0", item["cdt_ivasm2"].ToString(), item["cdt_iepsm2"].ToString(), "0", "0", "0", 0, cdt_idtmp, cdt_posicion);
             }
 
             //Resultado
