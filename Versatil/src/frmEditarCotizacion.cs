@@ -696,6 +696,7 @@ namespace Versatil
                     // The id variable must be declared and set before any statement that uses it,
                     // so this order is fixed.
                     strComando += ClassCot.SiguienteIdStr(variable, ClassOr.IdSucursal);
+                    strComando += ClassCot.InsertCotizacionStr(variable, _IdClienteMaster, cliente, telefono, correo, _IdDireccionMaster, ClassOr.IdUsuario, ClassOr.Usuario, _IdEmpleado, _NombreEmpleado, _IdVehiculo, _DescripcionVehiculo, ClassVehiculo.Marca, ClassVehiculo.Modelo, ClassVehiculo.Anio, kms, please, finplease, ClassOr.IdSucursal, ClassSucOrLoc.Nombre, ClassOr.IdTerminal, idalmacen, ClassAlmaLoc.Nombre, 0, fechavig, fecha, _SubtotalMM.ToString(), "0", _IvaMM.ToString(), _IepsMM.ToString(), "0", "0", "0", _TotalMM.ToString(), 1, desglosar, incluir, idforma, idmetodo, iduso, _IdMoneda, _Moneda, tipodecambio, string.Empty, condiciones, 0, comentarios, firma, aplica);
 
                     //Detalle
                     strComando += InsertDetalle(variable, ClassOr.IdSucursal);
@@ -714,6 +715,7 @@ namespace Versatil
                 {
                     //Variables
                     variable = IdCotizacion.ToString();
+                    strComando += ClassCot.UpdateCotizacionStr(variable, IdSucursal, _IdClienteMaster, cliente, telefono, correo, _IdEmpleado, _NombreEmpleado, _IdDireccionMaster, _IdVehiculo, _DescripcionVehiculo, ClassVehiculo.Marca, ClassVehiculo.Modelo, ClassVehiculo.Anio, kms, please, finplease, idalmacen, ClassAlmaLoc.Nombre, fecha, _SubtotalMM.ToString(), "0", _IvaMM.ToString(), _IepsMM.ToString(), "0", "0", "0", _TotalMM.ToString(), 1, desglosar, incluir, idforma, idmetodo, iduso, _IdMoneda, _Moneda, tipodecambio, string.Empty, condiciones, firma);
 
                     //Detalle
                     strComando += InsertDetalle(variable, IdSucursal);
