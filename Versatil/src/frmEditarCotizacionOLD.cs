@@ -593,6 +593,7 @@ namespace Versatil
             {
                 qry += ClassC.VariableDeclarar(idcotizacionStr, "INT");
                 qry += ClassCot.SiguienteIdStr(idcotizacionStr, ClassO.IdSucursal);
+                qry += ClassCot.InsertCotizacionStr(idcotizacionStr, _IdClienteMaster, _cliente, _telefono, _correo, _IdDireccionMaster, ClassO.IdUsuario, ClassO.Usuario, _IdEmpleado, _NombreEmpleado, _IdVehiculo, _DescripcionVehiculo, ClassVehLoc.Marca, ClassVehLoc.Modelo, ClassVehLoc.Anio, Kms, Garantia, FinGarantia, ClassO.IdSucursal, ClassSucOrLoc.Nombre, ClassO.IdTerminal, IdAlmacenEmpleado, ClassAlmaLoc.Nombre, 0, new DateTime(1900, 1, 1), Fechaalta, _SubtotalMM.ToString(), "0", _IvaMM.ToString(), _IepsMM.ToString(), "0", "0", "0", _TotalMM.ToString(), 1, _DesglosarIva, _IncluirImagenes, IdFormadePago, IdMetododePago, IdUsoCfdi, _IdMoneda, _Moneda, TipoDeCambio, string.Empty, Clausuras, 0, Comentarios, Firma, Status);
                 qry += InsertDetalle(idcotizacionStr, ClassO.IdSucursal);
                 _IvasImpuestos = IvasImpuestosDeCotizacion();
                 foreach (KeyValuePair<string, decimal> item in _IvasImpuestos)
@@ -605,6 +606,7 @@ namespace Versatil
                 // An existing quote uses its literal id. Details and tax totals are deleted and
                 // then reinserted, so saving again does not duplicate rows.
                 idcotizacionStr = _IdCotizacion.ToString();
+                qry += ClassCot.UpdateCotizacionStr(idcotizacionStr, _IdSucursalCot, _IdClienteMaster, _cliente, _telefono, _correo, _IdEmpleado, _NombreEmpleado, _IdDireccionMaster, _IdVehiculo, _DescripcionVehiculo, ClassVehLoc.Marca, ClassVehLoc.Modelo, ClassVehLoc.Anio, Kms, Garantia, FinGarantia, IdAlmacenEmpleado, ClassAlmaLoc.Nombre, Fechaalta, _SubtotalMM.ToString(), "0", _IvaMM.ToString(), _IepsMM.ToString(), "0", "0", "0", _TotalMM.ToString(), 1, _DesglosarIva, _IncluirImagenes, IdFormadePago, IdMetododePago, IdUsoCfdi, _IdMoneda, _Moneda, TipoDeCambio, string.Empty, Clausuras, Firma);
                 qry += InsertDetalle(idcotizacionStr, _IdSucursalCot);
                 // Old tax totals are removed before the new ones are appended.
                 qry += ClassCot.BorrarCotizacionIvasImpuestosStr(idcotizacionStr, _IdSucursalCot);
