@@ -603,8 +603,8 @@ namespace Versatil
                                 dgvDetalle.Rows[renglon].Cells["dgvcDescuento"].Value = "- " + claseTemporalv.DescuentoEscala + "%";
                             }
 
-                            CalcularTotalRenglonM1(renglon);
-                            CalcularTotalRenglonM2(renglon);
+                            CalcularTotalRenglonM1(idtemp);
+                            CalcularTotalRenglonM2(idtemp);
                             break;
                         case "sobreventa":
                             ResetEscalaDescuento(claseTemporalv.IdEscala);
@@ -619,8 +619,8 @@ namespace Versatil
                                 // In this branch the discount is shown in the grid, but the only
                                 // stored field updated is the margin.
                                 item.Cells["dgvcDescuento"].Value = "- " + claseTemporalv.DescuentoEscala + "%";
-                                CalcularTotalRenglonM1(item.Index);
-                                CalcularTotalRenglonM2(item.Index);
+                                CalcularTotalRenglonM1(idtemp);
+                                CalcularTotalRenglonM2(idtemp);
                             }
 
                             break;
@@ -652,8 +652,8 @@ namespace Versatil
                     item.Cells["dgvcDescuento"].Value = "- " + ClassEscDesLoc.Descuentostr + "%";
                 }
 
-                CalcularTotalRenglonM1(item.Index);
-                CalcularTotalRenglonM2(item.Index);
+                CalcularTotalRenglonM1(idtemp);
+                CalcularTotalRenglonM2(idtemp);
             }
         }
 
