@@ -551,8 +551,8 @@ namespace Versatil
 								ClassCotTempLoc.UpdateCotDetDescuento(idTemp, claseTemporalv.DescuentoEscala);
 								dgvDetalle.Rows[rowIndex].Cells["dgvcDescuento"].Value = "- " + claseTemporalv.DescuentoEscala.ToString() + "%";
 							}
-							CalcularTotalRenglonM1(rowIndex);
-							CalcularTotalRenglonM2(rowIndex);
+							CalcularTotalRenglonM1(idTemp);
+							CalcularTotalRenglonM2(idTemp);
 							break;
 						case "sobreventa":
 							ResetEscalaDescuento(claseTemporalv.IdEscala);
@@ -565,8 +565,8 @@ namespace Versatil
 								ClassArtLoc = new claseArticulosaLocal(idArticulo, ClassO.IdSucursal, 1);
 								ClassCotTempLoc.UpdateCotDetMargen(idTemp, ClassArtLoc.Margen);
 								item.Cells["dgvcDescuento"].Value = "- " + claseTemporalv.DescuentoEscala.ToString() + "%";
-								CalcularTotalRenglonM1(item.Index);
-								CalcularTotalRenglonM2(item.Index);
+								CalcularTotalRenglonM1(idTemp);
+								CalcularTotalRenglonM2(idTemp);
 							}
 							break;
 					}
@@ -592,8 +592,8 @@ namespace Versatil
 				{
 					item.Cells["dgvcDescuento"].Value = "- " + ClassEscDesLoc.Descuentostr + "%";
 				}
-				CalcularTotalRenglonM1(item.Index);
-				CalcularTotalRenglonM2(item.Index);
+				CalcularTotalRenglonM1(idTemp);
+				CalcularTotalRenglonM2(idTemp);
 			}
 		}
 
