@@ -368,8 +368,8 @@ namespace Versatil
                 // affects the conversion between them.
                 foreach (DataGridViewRow dr in dgvDetalle.Rows)
                 {
-                    CalcularTotalRenglonM1(dr.Index);
-                    CalcularTotalRenglonM2(dr.Index);
+                    CalcularTotalRenglonM1(Convert.ToInt32(dr.Cells["dgvcIdTemp"].Value));
+                    CalcularTotalRenglonM2(Convert.ToInt32(dr.Cells["dgvcIdTemp"].Value));
                 }
                 CalcularTotales();
             }
