@@ -422,10 +422,10 @@ namespace Versatil
                 foreach (DataGridViewRow row in dgvDetalle.Rows)
                 {
                     //Recalcular
-                    CalcularTotalRenglonM1(row.Index);
+                    CalcularTotalRenglonM1(Convert.ToInt32(row.Cells["dgvcIdTemp"].Value));
                     // Each line is recalculated in both currencies so the M1 and M2 columns stay
                     // consistent with the new rate before totals are summed.
-                    CalcularTotalRenglonM2(row.Index);
+                    CalcularTotalRenglonM2(Convert.ToInt32(row.Cells["dgvcIdTemp"].Value));
                 }
 
                 //Mostrar totales
