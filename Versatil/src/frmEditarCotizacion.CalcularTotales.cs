@@ -511,8 +511,10 @@ namespace Versatil
                             renglon = dgvDetalle.SelectedCells[0].RowIndex;
                             dgvDetalle.Rows[renglon].Cells["dgvcMargen"].Value = claseTemporalv.MargenEscala;
                             dgvDetalle.Rows[renglon].Cells["dgvcIdEscalaPrecio"].Value = claseTemporalv.IdEscala;
-                            CalcularTotalRenglonM1(renglon);
-                            CalcularTotalRenglonM2(renglon);
+                            int idtemp = Convert.ToInt32(dgvDetalle.Rows[renglon].Cells["dgvcIdTemp"].Value);
+                            ClassCotTempLoc.UpdateCotDetEscala(idtemp, claseTemporalv.MargenEscala, claseTemporalv.IdEscala);
+                            CalcularTotalRenglonM1(idtemp);
+                            CalcularTotalRenglonM2(idtemp);
                             break;
                         case "sobreventa":
                         case "sobrecliente":
@@ -526,8 +528,10 @@ namespace Versatil
                             {
                                 item.Cells["dgvcMargen"].Value = claseTemporalv.MargenEscala;
                                 item.Cells["dgvcIdEscalaPrecio"].Value = claseTemporalv.IdEscala;
-                                CalcularTotalRenglonM1(item.Index);
-                                CalcularTotalRenglonM2(item.Index);
+                                idtemp = Convert.ToInt32(item.Cells["dgvcIdTemp"].Value);
+                                ClassCotTempLoc.UpdateCotDetEscala(idtemp, claseTemporalv.MargenEscala, claseTemporalv.IdEscala);
+                                CalcularTotalRenglonM1(idtemp);
+                                CalcularTotalRenglonM2(idtemp);
                             }
 
                             break;
@@ -553,8 +557,10 @@ namespace Versatil
                 decimal margen = ClassEscPreLoc.LeerEscalaArticulo(idart, IdEscala, IdSucursal);
                 item.Cells["dgvcMargen"].Value = margen;
                 item.Cells["dgvcIdEscalaPrecio"].Value = IdEscala;
-                CalcularTotalRenglonM1(item.Index);
-                CalcularTotalRenglonM2(item.Index);
+                int idtemp = Convert.ToInt32(item.Cells["dgvcIdTemp"].Value);
+                ClassCotTempLoc.UpdateCotDetEscala(idtemp, margen, IdEscala);
+                CalcularTotalRenglonM1(idtemp);
+                CalcularTotalRenglonM2(idtemp);
             }
         }
 
