@@ -466,8 +466,10 @@ namespace Versatil
 							rowIndex = dgvDetalle.SelectedCells[0].RowIndex;
 							dgvDetalle.Rows[rowIndex].Cells["dgvcMargen"].Value = claseTemporalv.MargenEscala;
 							dgvDetalle.Rows[rowIndex].Cells["dgvcIdEscalaPrecio"].Value = claseTemporalv.IdEscala;
-							CalcularTotalRenglonM1(rowIndex);
-							CalcularTotalRenglonM2(rowIndex);
+							int idTemp = Convert.ToInt32(dgvDetalle.Rows[rowIndex].Cells["dgvcIdTemp"].Value);
+							ClassCotTempLoc.UpdateCotDetEscala(idTemp, claseTemporalv.MargenEscala, claseTemporalv.IdEscala);
+							CalcularTotalRenglonM1(idTemp);
+							CalcularTotalRenglonM2(idTemp);
 							break;
 						case "sobreventa":
 						case "sobrecliente":
@@ -480,8 +482,10 @@ namespace Versatil
 							{
 								item.Cells["dgvcMargen"].Value = claseTemporalv.MargenEscala;
 								item.Cells["dgvcIdEscalaPrecio"].Value = claseTemporalv.IdEscala;
-								CalcularTotalRenglonM1(item.Index);
-								CalcularTotalRenglonM2(item.Index);
+								idTemp = Convert.ToInt32(item.Cells["dgvcIdTemp"].Value);
+								ClassCotTempLoc.UpdateCotDetEscala(idTemp, claseTemporalv.MargenEscala, claseTemporalv.IdEscala);
+								CalcularTotalRenglonM1(idTemp);
+								CalcularTotalRenglonM2(idTemp);
 							}
 							break;
 					}
@@ -504,8 +508,10 @@ namespace Versatil
 				decimal value = ClassEscPreLoc.LeerEscalaArticulo(idArticulo, IdEscala, idSucursal);
 				row.Cells["dgvcMargen"].Value = value;
 				row.Cells["dgvcIdEscalaPrecio"].Value = IdEscala;
-				CalcularTotalRenglonM1(row.Index);
-				CalcularTotalRenglonM2(row.Index);
+				int idTemp = Convert.ToInt32(row.Cells["dgvcIdTemp"].Value);
+				ClassCotTempLoc.UpdateCotDetEscala(idTemp, value, IdEscala);
+				CalcularTotalRenglonM1(idTemp);
+				CalcularTotalRenglonM2(idTemp);
 			}
 		}
 
