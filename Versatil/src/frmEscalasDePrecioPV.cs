@@ -23,8 +23,8 @@ namespace Versatil
         public string _Ventana { get; set; }
         public bool _Respuesta { get; set; }
 
-        private D.Image _imgblanco;
-        private D.Image _imgcheck;
+        private D.Image _imgblanco = Properties.Resources.blanco32;
+        private D.Image _imgcheck = Properties.Resources.check32;
 
         private IContainer components;
         private DataGridView dgvEscalas;
