@@ -217,6 +217,56 @@ namespace Versatil.Recibos.Tests
         }
 
         /// <summary>
+        /// ^F3 ESCALAS $ of the quotation (frmEscalasDePrecioPV): a price scale (30% on 0001)
+        /// picked with APLICAR A TODA LA VENTA checked goes to every line with its margin, not
+        /// only to the selected one.
+        /// </summary>
+        [Fact]
+        public void UnaEscalaDePrecioParaTodaLaVentaVaATodosLosRenglones()
+        {
+            string nombre = Entorno.Unico("MAYOREO");
+            int idescala = Entorno.Entero(_e.Local("SELECT MAX(esc_id) + 1 FROM zzescalasdeprecio"));
+            _e.LocalEjecutar("INSERT INTO zzescalasdeprecio (esc_consecutivo, esc_id, esc_nombre, esc_margenideal, esc_autorizacion, esc_status) VALUES (" + idescala + ", " + idescala + ", '" + nombre + "', '30', 0, 1)");
+            _e.LocalEjecutar("INSERT INTO zzescalasdeprecioarticulos (esca_idescala, esca_idarticulo, esca_idsucursal, esca_margenideal, esca_margendetrabajo, esca_oferta, esca_comisionventa, esca_status) VALUES (" + idescala + ", 1, 1, 30, 30, '', 0, 1)");
+            try
+            {
+                string marcado = null;
+                int folio = 0;
+                var mensajes = _e.Abrir(() => new frmEditarCotizaciones(), f =>
+                {
+                    Listo(f);
+                    folio = Convert.ToInt32(Entorno.Control<TextBox>(f, "txtFolio").Text);
+                    Codigo(f, "0001");
+                    Codigo(f, "0001");
+                    DataGridView dgv = Entorno.Control<DataGridView>(f, "dgvDetalle");
+                    dgv.ClearSelection();
+                    dgv.Rows[0].Cells["dgvcPrecio"].Selected = true;
+                    Entorno.Llamar(f, "SeleccionarEscala");
+                    Entorno.Llamar(f, "GuardarCotizacion");
+                },
+                Entorno.Al<frmEscalasDePrecioPV>(d =>
+                {
+                    Entorno.Llamar(d, "pbAplicarTodo_Click", d, EventArgs.Empty);
+                    marcado = Entorno.Control<Label>(d, "lblArticulo").Text;
+                    DataGridView escalas = Entorno.Control<DataGridView>(d, "dgvEscalas");
+                    escalas.ClearSelection();
+                    escalas.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["dgvcEscala"].Value.ToString() == nombre).Selected = true;
+                    Entorno.Llamar(d, "SeleccionarEscala");
+                }));
+
+                Assert.Contains("COTIZACIONES: COTIZACION INGRESADA", mensajes);
+                DataTable det = _e.Nube("SELECT cotd_idescalaprecio, cotd_margen FROM cotizacionesdetalle WHERE cotd_idsucursal = 1 AND cotd_idcotizacion = " + folio + " ORDER BY cotd_posicion");
+                Assert.Equal(new[] { idescala + " 30", idescala + " 30" }, det.Rows.Cast<DataRow>().Select(r => r["cotd_idescalaprecio"] + " " + Convert.ToDecimal(r["cotd_margen"]).ToString("0.##")));
+                Assert.Equal("APLICAR ESCALA A TODA LA VENTA", marcado);
+            }
+            finally
+            {
+                _e.LocalEjecutar("DELETE FROM zzescalasdeprecioarticulos WHERE esca_idescala = " + idescala);
+                _e.LocalEjecutar("DELETE FROM zzescalasdeprecio WHERE esc_id = " + idescala);
+            }
+        }
+
+        /// <summary>
         /// A quotation in the second currency (US$, exchange rate 17): the price typed on the
         /// PRECIO keypad, in pesos (the open price's currency), stays the line's price in pesos,
         /// and its price in dollars is that over the rate.
