@@ -20,11 +20,11 @@ namespace Versatil
         private Image _imgblanco;
 
         private ZalviVan.claseMireDor ClassOr = null;
-        private ZalviVan.claseArticulosCla3 ClassCla3 = null;
+        private ZalviVan.claseArticulosCla3 ClassCla3 = new ZalviVan.claseArticulosCla3();
         private ZalviVan.claseArticulosClasificacionesLocal ClassClaLoc = null;
         private ZalviVan.claseArticulosCla3Local ClassCla3Loc = null;
-        private ZalviVan.claseConexion ClassCon = null;
-        private claseAssortedv ClassAv = null;
+        private ZalviVan.claseConexion ClassCon = new ZalviVan.claseConexion();
+        private claseAssortedv ClassAv = new claseAssortedv();
 
         public int _IdCla2 { get; set; }
         public string _Cla2 { get; set; }
