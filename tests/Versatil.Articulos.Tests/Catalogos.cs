@@ -206,6 +206,28 @@ namespace Versatil.Articulos.Tests
             Assert.Equal("UPR", um["um_impresion"]);
             Assert.Equal(0, Convert.ToInt32(um["um_favorita"]));
         }
+
+        /// <summary>
+        /// A new third-level classification under department 1 (frmEditarArticulosCla3, given the
+        /// department as its caller would): the name typed is saved in the cloud under it.
+        /// </summary>
+        [Fact]
+        public void UnaClasificacion3NuevaQuedaEnLaNubeBajoSuDepartamento()
+        {
+            string nombre = Entorno.Unico("CLA3");
+
+            List<string> mensajes = _e.Abrir(() => new frmEditarArticulosCla3 { _IdCla2 = 1, _Cla2 = "GENERAL" }, f =>
+            {
+                Catalogo.Escribir(f, "txtNombreFiltro", nombre);
+                Entorno.Control<Button>(f, "btnGuardar").PerformClick();
+            });
+
+            Assert.Equal(2, mensajes.Count);
+            Assert.EndsWith(": DESEA CONTINUAR ?", mensajes[0]);
+            Assert.EndsWith(": CLASIFICACION INGRESADA", mensajes[1]);
+            DataRow cla3 = Assert.Single(_e.Nube("SELECT * FROM articulosclasificacion3 WHERE c3_nombre = '" + nombre + "'").Rows.Cast<DataRow>());
+            Assert.Equal(1, Convert.ToInt32(cla3["c3_idcla2"]));
+        }
     }
 
     [Collection("Articulos")]
