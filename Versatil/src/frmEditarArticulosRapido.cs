@@ -80,6 +80,10 @@ namespace Versatil {
             InitializeComponent();
             ClassM1Loc = new claseMonedasLocal();
             ClassM2Loc = new claseMonedasLocal();
+            ClassUmLoc = new claseCatUmLocal();
+            ClassCla1Loc = new claseArticulosCla1Local();
+            ClassCla2Loc = new claseArticulosCla2Local();
+            ClassImpuLoc = new claseImpuestosLocal();
             _imgmarca = Properties.Resources.check32;
             ClassArt = new claseArticulosa();
             ClassArtTou = new claseArticulosTouch();
