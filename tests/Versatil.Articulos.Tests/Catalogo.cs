@@ -211,6 +211,30 @@ namespace Versatil.Articulos.Tests
         }
 
         /// <summary>
+        /// The quick article editor (frmEditarArticulosRapido), given the code that was not found:
+        /// a name, a cost and a price make a new article in family 1/1 with that price.
+        /// </summary>
+        [Fact]
+        public void UnArticuloRapidoNuevoQuedaConSuPrecio()
+        {
+            string codigo = Codigo();
+            string nombre = Entorno.Unico("RAPIDO");
+
+            List<string> mensajes = _e.Abrir(() => new frmEditarArticulosRapido { _CodigoIngresado = codigo }, f =>
+            {
+                Escribir(f, "txtNombre", nombre);
+                Escribir(f, "txtCostoPresentacion", "10");
+                Escribir(f, "txtPrecio", "20");
+                Entorno.Control<Button>(f, "btnGuardar").PerformClick();
+            });
+
+            Assert.Equal(new[] { "ARTICULOS: DESEA CONTINUAR ?", "ARTICULOS: ARTICULO INGRESADO" }, mensajes);
+            DataRow art = Articulo(codigo);
+            Assert.Equal(nombre, art["art_nombre"]);
+            Assert.Equal(20m, Convert.ToDecimal(art["spre_precio"]));
+        }
+
+        /// <summary>
         /// What the editor refuses: an empty name, a price that is not above zero, and a code
         /// that another article has (the question is answered no, so nothing is saved).
         /// </summary>
