@@ -1061,6 +1061,7 @@ namespace Versatil {
                 }
 
                 txtPrecioSinIva.Text = precio_sin_iva_ieps.ToString("###,##0.000000");
+                txtPrecio.Text = Math.Round(precio_sin_iva_ieps + imptotal, 2).ToString("###,##0.00");
             }
         }
 
