@@ -235,6 +235,31 @@ namespace Versatil.Articulos.Tests
         }
 
         /// <summary>
+        /// In the quick article editor the price follows the cost and the margin typed, with the
+        /// tax of department 1 (IVA 16 %): 10 × 1.5 × 1.16, and that price is saved.
+        /// </summary>
+        [Fact]
+        public void ElArticuloRapidoTomaElPrecioDelCostoYElMargen()
+        {
+            string codigo = Codigo();
+            string precio = null;
+
+            List<string> mensajes = _e.Abrir(() => new frmEditarArticulosRapido { _CodigoIngresado = codigo }, f =>
+            {
+                Escribir(f, "txtNombre", "RAPIDO MARGEN");
+                Escribir(f, "txtCostoPresentacion", "10");
+                Escribir(f, "txtMargen", "50");
+                precio = Entorno.Control<TextBox>(f, "txtPrecio").Text;
+                Entorno.Control<Button>(f, "btnGuardar").PerformClick();
+            });
+
+            Assert.Equal("17.40", precio);
+            Assert.Equal(new[] { "ARTICULOS: DESEA CONTINUAR ?", "ARTICULOS: ARTICULO INGRESADO" }, mensajes);
+            Assert.Equal(17.40m, Convert.ToDecimal(Articulo(codigo)["spre_precio"]));
+            Assert.Equal(50m, Convert.ToDecimal(Articulo(codigo)["spre_margen"]));
+        }
+
+        /// <summary>
         /// What the editor refuses: an empty name, a price that is not above zero, and a code
         /// that another article has (the question is answered no, so nothing is saved).
         /// </summary>
