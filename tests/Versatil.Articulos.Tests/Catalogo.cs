@@ -210,6 +210,17 @@ namespace Versatil.Articulos.Tests
             Assert.Equal(33m, Convert.ToDecimal(Articulo(codigo + "B")["spre_precio"]));
         }
 
+        /// <summary>The user picks family 1 and its department 1 in the quick article editor's lists.</summary>
+        static void FamiliaYDepartamentoUno(Form f)
+        {
+            foreach (string lista in new[] { "cbClasificacion1", "cbClasificacion2" })
+            {
+                ComboBox cb = Entorno.Control<ComboBox>(f, lista);
+                cb.Focus();
+                cb.SelectedIndex = cb.Items.Cast<DataRowView>().ToList().FindIndex(r => Convert.ToInt32(r["fil_id"]) == 1);
+            }
+        }
+
         /// <summary>
         /// The quick article editor (frmEditarArticulosRapido), given the code that was not found:
         /// a name, a cost and a price make a new article in family 1/1 with that price.
@@ -222,6 +233,7 @@ namespace Versatil.Articulos.Tests
 
             List<string> mensajes = _e.Abrir(() => new frmEditarArticulosRapido { _CodigoIngresado = codigo }, f =>
             {
+                FamiliaYDepartamentoUno(f);
                 Escribir(f, "txtNombre", nombre);
                 Escribir(f, "txtCostoPresentacion", "10");
                 Escribir(f, "txtPrecio", "20");
@@ -246,6 +258,7 @@ namespace Versatil.Articulos.Tests
 
             List<string> mensajes = _e.Abrir(() => new frmEditarArticulosRapido { _CodigoIngresado = codigo }, f =>
             {
+                FamiliaYDepartamentoUno(f);
                 Escribir(f, "txtNombre", "RAPIDO MARGEN");
                 Escribir(f, "txtCostoPresentacion", "10");
                 Escribir(f, "txtMargen", "50");
