@@ -83,6 +83,7 @@ namespace Versatil
 		public frmEditarPedidos()
 		{
 			InitializeComponent();
+			_img = Properties.Resources.check32;
 		}
 
 		/// <summary>
