@@ -486,6 +486,42 @@ namespace Versatil.Compras.Tests
             Assert.Equal(3m, Convert.ToDecimal(linea["pedd_saldo"]));
         }
 
+        /// <summary>
+        /// A new order starts with MOSTRAR TOTALES AL EXPORTAR marked; one click on the box takes
+        /// the mark off, and the order is saved with its totals not to be shown.
+        /// </summary>
+        [Fact]
+        public void UnPedidoConLosTotalesDesmarcadosSeGuardaSinMostrarlos()
+        {
+            string proveedor = Unico("PROVEEDOR TOTALES");
+            _e.Abrir(() => new frmEditarProveedores(), p =>
+            {
+                Entorno.Control<TextBox>(p, "txtNombre").Text = proveedor;
+                Entorno.Llamar(p, "GuardarProveedor");
+            });
+            string nota = Unico("PEDIDO SIN TOTALES");
+            List<string> mensajes = _e.Abrir(() => new frmEditarPedidos(), f =>
+            {
+                _e.AlAbrir<frmProveedores>(p =>
+                {
+                    Entorno.Control<TextBox>(p, "txtBuscar").Text = proveedor;
+                    Entorno.Llamar(p, "BuscarProveedores");
+                    Entorno.Control<DataGridView>(p, "dgvProveedores").Rows[0].Selected = true;
+                    Entorno.Llamar(p, "SeleccionarProveedor");
+                });
+                Entorno.Llamar(f, "SeleccionarProveedor");
+                Entorno.Llamar(f, "LlenarGridDirecto", new List<int> { 1 });
+                Entorno.Teclear(Entorno.Control<DataGridView>(f, "dgvArticulos"), 0, "dgvcCantidad", "5");
+                Entorno.Llamar(f, "pbMostrarTotales_Click", null, EventArgs.Empty);
+                Entorno.Control<TextBox>(f, "txtObservaciones").Text = nota;
+                Entorno.Llamar(f, "GuardarPedido");
+            });
+
+            Assert.Contains("PEDIDOS: PEDIDO INGRESADO", mensajes);
+            DataRow pedido = Assert.Single(_e.Nube("SELECT ped_mostrartotal FROM pedidos WHERE ped_observaciones = '" + nota + "'").Rows.Cast<DataRow>());
+            Assert.False(Convert.ToBoolean(pedido["ped_mostrartotal"]));
+        }
+
         // ----------------------------------------------------------------- purchases: registering
 
         /// <summary>
