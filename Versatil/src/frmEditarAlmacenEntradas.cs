@@ -493,6 +493,7 @@ namespace Versatil
             _usuario = ClassAlmEnt.NombreEmpleado;
             lblEmpleado.Text = ClassAlmEnt.NombreEmpleado;
             rtxtComentarios.Text = ClassAlmEnt.Comentarios;
+            _idtraspaso = ClassAlmEnt.IdTraspaso;
 
             // A posted entry cannot be posted again (see ValidarInventario).
             _inventariado = ClassAlmEnt.Inventario;
