@@ -309,6 +309,65 @@ namespace Versatil.Compras.Tests
         }
 
         /// <summary>
+        /// An entry taken from a transfer, opened again with MODIFICAR from the list of entries and
+        /// saved, still names the transfer it received.
+        /// </summary>
+        [Fact]
+        public void UnaEntradaModificadaConservaSuTraspaso()
+        {
+            int origen = NuevoAlmacen(Unico("ALMACEN ORIGEN"));
+            int destino = NuevoAlmacen(Unico("ALMACEN DESTINO"));
+            _e.NubeEjecutar("UPDATE almacenesexistencias SET exi_existencia = 10 WHERE exi_idarticulo = 1 AND exi_idalmacen = " + origen);
+            string nota = Unico("TRASPASO MODIFICADO");
+            _e.AlAbrir<frmEditarAlmacenSalidas>(f =>
+            {
+                Entorno.Control<ComboBox>(f, "cbAlmacenOrigen").SelectedValue = origen;
+                Entorno.Llamar(f, "BuscarCodigo", "0001");
+                DataGridView dgv = Entorno.Control<DataGridView>(f, "dgvArticulos");
+                dgv.Rows[0].Cells["dgvcCantidad"].Value = "2";
+                Entorno.Llamar(f, "ModificarLocal", 0, "dgvcCantidad");
+                Entorno.Control<ComboBox>(f, "cbAlmacenDestino").SelectedValue = destino;
+                Entorno.Control<RichTextBox>(f, "rtxtComentarios").Text = nota;
+                Entorno.Llamar(f, "GuardarSalida");
+            });
+            _e.Abrir(() => new frmAlmacenesSalidas(), f => Entorno.Llamar(f, "NuevaSalida"));
+            _e.Abrir(() => new frmAlmacenesSalidas(), f =>
+            {
+                int idsalida = Convert.ToInt32(_e.Nube("SELECT alm_id FROM almacenessalidas WHERE alm_comentarios = '" + nota + "'").Rows[0]["alm_id"]);
+                Entorno.Llamar(f, "CargarMeses", DateTime.Now.Year, DateTime.Now.Month);
+                Entorno.ElegirRenglon(Entorno.Control<DataGridView>(f, "dgvSalidas"), "dgvcFolio", idsalida);
+                _e.AlAbrir<frmExportar>(x => { });
+                Entorno.Llamar(f, "InventariarSalida");
+            });
+            int idtraspaso = Convert.ToInt32(_e.Nube("SELECT alm_id FROM almacenestraspasos WHERE alm_comentarios = '" + nota + "'").Rows[0]["alm_id"]);
+            _e.AlAbrir<frmAlmacenesTraspasos>(t =>
+            {
+                Entorno.Llamar(t, "CargarMeses", DateTime.Now.Month);
+                Entorno.ElegirRenglon(Entorno.Control<DataGridView>(t, "dgvTraspasos"), "dgvcFolio", idtraspaso);
+                Entorno.Llamar(t, "SeleccionarTraspaso");
+            });
+            _e.Abrir(() => new frmEditarAlmacenEntradas(), f =>
+            {
+                Entorno.Llamar(f, "SeleccionarTraspasos");
+                Entorno.Llamar(f, "GuardarEntrada");
+            });
+            int identrada = Convert.ToInt32(_e.Nube("SELECT alm_id FROM almacenesentradas WHERE alm_idalmacendestino = " + destino).Rows[0]["alm_id"]);
+
+            // TRASPASOS ENTRADAS > MODIFICAR on the entry, saved as it opens.
+            List<string> mensajes = _e.Abrir(() => new frmAlmacenesEntradas(), f =>
+            {
+                Entorno.Llamar(f, "CargarMeses", DateTime.Now.Month);
+                Entorno.ElegirRenglon(Entorno.Control<DataGridView>(f, "dgvEntradas"), "dgvcFolio", identrada);
+                _e.AlAbrir<frmEditarAlmacenEntradas>(m => Entorno.Llamar(m, "GuardarEntrada"));
+                Entorno.Llamar(f, "ModificarEntrada");
+            });
+
+            Assert.Contains("ALMACENES ENTRADAS: ENTRADA MODIFICADA", mensajes);
+            DataRow entrada = Assert.Single(_e.Nube("SELECT alm_idtraspaso FROM almacenesentradas WHERE alm_id = " + identrada).Rows.Cast<DataRow>());
+            Assert.Equal(idtraspaso, Convert.ToInt32(entrada["alm_idtraspaso"]));
+        }
+
+        /// <summary>
         /// The transfers picker of ENTRADAS: the date range reloaded while the search box holds a
         /// search and has the focus (as after editing a transfer's comments) keeps the chosen dates.
         /// </summary>
