@@ -114,6 +114,7 @@ namespace Versatil.Cfdi.Tests
             string visor = Path.Combine(Entorno.Carpeta, "VISOR" + idcte);
             Directory.CreateDirectory(visor);
             string abiertos = Path.Combine(visor, "abiertos.txt");
+            File.Delete(abiertos);
             File.WriteAllText(Path.Combine(visor, "xdg-open"), "#!/bin/sh\nprintf '%s\\n' \"$1\" >> '" + abiertos + "'\n");
             Process.Start(new ProcessStartInfo("chmod", "+x \"" + Path.Combine(visor, "xdg-open") + "\"") { UseShellExecute = false }).WaitForExit();
             string path = Environment.GetEnvironmentVariable("PATH");
