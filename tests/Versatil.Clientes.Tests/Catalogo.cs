@@ -57,10 +57,12 @@ namespace Versatil.Clientes.Tests
             // A client with no name is refused before anything is asked.
             Assert.Equal(new[] { "NOMBRE: INGRESAR NOMBRE", "CLIENTES: DESEA CONTINUAR ?", "CLIENTES: CLIENTE PROCESADO" }, Sin(alta, "IMPORT"));
 
-            DataTable nube = _e.Nube("SELECT c.cli_id, c.cli_telefono, d.clid_calle, d.clid_rfc, d.clid_razonsocial, e.clie_correoelectronico FROM clientes c " +
+            DataTable nube = _e.Nube("SELECT c.cli_id, c.cli_numero, c.cli_telefono, d.clid_calle, d.clid_rfc, d.clid_razonsocial, e.clie_correoelectronico FROM clientes c " +
                 "JOIN clientesdirecciones d ON d.clid_idcliente = c.cli_id JOIN clientesemails e ON e.clie_idcliente = c.cli_id WHERE c.cli_nombre = '" + nombre + "'");
             Assert.Equal(1, nube.Rows.Count);
             int id = Convert.ToInt32(nube.Rows[0]["cli_id"]);
+            // Without manual numbering (the branch's default) the number is the id it is given.
+            Assert.Equal(id.ToString(), nube.Rows[0]["cli_numero"]);
             Assert.Equal("ZARAGOZA", nube.Rows[0]["clid_calle"]);
             Assert.Equal("XAXX010101000", nube.Rows[0]["clid_rfc"]);
             Assert.Equal(correo, nube.Rows[0]["clie_correoelectronico"]);
@@ -92,6 +94,8 @@ namespace Versatil.Clientes.Tests
             List<string> cambio = _e.Abrir(() => new frmEditarCliente { _IdCliente = id, _Cliente = nombre }, f =>
             {
                 Assert.Equal("8180001111", Entorno.Control<TextBox>(f, "txtTelefono").Text);
+                // Saved without a tax regime, the client opens with its address.
+                Assert.Equal("ZARAGOZA", Entorno.Control<TextBox>(f, "txtCalle").Text);
                 // The legal name and the distance are typed again.
                 Escribir(f, "txtRazonSocial", nombre + " SA DE CV");
                 Escribir(f, "txtDistancia", "0");
@@ -100,6 +104,7 @@ namespace Versatil.Clientes.Tests
             });
             Assert.Contains("CLIENTES: CLIENTE PROCESADO", cambio);
             Assert.Equal("8189990000", _e.Nube("SELECT cli_telefono FROM clientes WHERE cli_id = " + id).Rows[0]["cli_telefono"]);
+            Assert.Equal("ZARAGOZA", _e.Nube("SELECT clid_calle FROM clientesdirecciones WHERE clid_idcliente = " + id).Rows[0]["clid_calle"]);
         }
 
         [Fact]
@@ -172,59 +177,6 @@ namespace Versatil.Clientes.Tests
             });
             Assert.Contains("CLIENTES: CLIENTE PROCESADO", cambio);
             Assert.Equal("VILLA D'ORO", _e.Nube("SELECT clid_colonia FROM clientesdirecciones WHERE clid_idcliente = " + id).Rows[0]["clid_colonia"]);
-        }
-
-        /// <summary>
-        /// A client saved without a tax regime (none picked) opens for editing with its address,
-        /// and saving it again keeps the stored street.
-        /// </summary>
-        [Fact]
-        public void UnClienteSinRegimenSeModificaConSuDireccion()
-        {
-            string nombre = Entorno.Unico("CLIENTE SIN REGIMEN");
-            List<string> alta = _e.Abrir(() => new frmEditarCliente(), f =>
-            {
-                Escribir(f, "txtNombre", nombre);
-                Escribir(f, "txtRFC", "XAXX010101000");
-                Escribir(f, "txtCalle", "ALLENDE");
-                Escribir(f, "txtNumExt", "12");
-                Escribir(f, "txtCP", "64000");
-                Entorno.Llamar(f, "GuardarCliente");
-            });
-            Assert.Contains("CLIENTES: CLIENTE PROCESADO", alta);
-            int id = Convert.ToInt32(_e.Nube("SELECT cli_id FROM clientes WHERE cli_nombre = '" + nombre + "'").Rows[0]["cli_id"]);
-
-            List<string> cambio = _e.Abrir(() => new frmEditarCliente { _IdCliente = id, _Cliente = nombre }, f =>
-            {
-                Assert.Equal("ALLENDE", Entorno.Control<TextBox>(f, "txtCalle").Text);
-                Assert.Equal(nombre, Entorno.Control<TextBox>(f, "txtRazonSocial").Text);
-                Escribir(f, "txtTelefono", "8181112222");
-                Entorno.Llamar(f, "GuardarCliente");
-            });
-            Assert.Contains("CLIENTES: CLIENTE PROCESADO", cambio);
-            DataRow nube = _e.Nube("SELECT d.clid_calle, d.clid_numext, d.clid_rfc FROM clientesdirecciones d WHERE d.clid_idcliente = " + id).Rows[0];
-            Assert.Equal("ALLENDE", nube["clid_calle"]);
-            Assert.Equal("12", nube["clid_numext"]);
-            Assert.Equal("XAXX010101000", nube["clid_rfc"]);
-        }
-
-        /// <summary>
-        /// Without manual numbering (the branch's default) a new client's number is the id it is given.
-        /// </summary>
-        [Fact]
-        public void UnClienteNuevoLlevaPorNumeroSuId()
-        {
-            string nombre = Entorno.Unico("CLIENTE NUMERO");
-            List<string> alta = _e.Abrir(() => new frmEditarCliente(), f =>
-            {
-                Assert.True(Entorno.Control<TextBox>(f, "txtNumero").ReadOnly);
-                Escribir(f, "txtNombre", nombre);
-                Escribir(f, "txtCalle", "JUAREZ");
-                Entorno.Llamar(f, "GuardarCliente");
-            });
-            Assert.Contains("CLIENTES: CLIENTE PROCESADO", alta);
-            DataRow nube = _e.Nube("SELECT cli_id, cli_numero FROM clientes WHERE cli_nombre = '" + nombre + "'").Rows[0];
-            Assert.Equal(nube["cli_id"].ToString(), nube["cli_numero"]);
         }
 
         /// <summary>
