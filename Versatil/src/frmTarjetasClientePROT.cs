@@ -242,6 +242,10 @@ namespace Versatil
                     });
                 }
             }
+            else
+            {
+                dgvContratos.Rows.Clear();
+            }
         }
 
         private void CargarInformacionContrato()
@@ -289,6 +293,10 @@ namespace Versatil
                 }
                 catch (Exception ex)
                 { }
+            }
+            else
+            {
+                LimpiarInformacion();
             }
         }
 
