@@ -9,6 +9,10 @@ namespace ZalviVan
     public class claseCotizacionesServer
     {
         claseConexion ClassConexion = new claseConexion();
+        /// <summary>
+        /// Id the database gave the last quote inserted through this instance; 0 if none.
+        /// </summary>
+        int _UltimoIdCotizacion = 0;
 
         public claseCotizacionesServer()
         {
@@ -123,7 +127,8 @@ namespace ZalviVan
                 "@cot_comentarios, " +
                 "@cot_firma, " +
                 "@cot_status, " +
-                "@cot_enviadoanube)";
+                "@cot_enviadoanube); " +
+                "SET @cot_id = SCOPE_IDENTITY()";
             Comando.Parameters.AddWithValue("@cot_idcliente", IdCliente);
             Comando.Parameters.AddWithValue("@cot_nombrecliente", NombreCliente);
             Comando.Parameters.AddWithValue("@cot_telefono", Telefono);
@@ -169,11 +174,17 @@ namespace ZalviVan
             Comando.Parameters.AddWithValue("@cot_firma", Firma);
             Comando.Parameters.AddWithValue("@cot_status", Statuss);
             Comando.Parameters.AddWithValue("@cot_enviadoanube", EnviadoNube);
-            return ClassConexion.EjecutarComandoServer(Comando);
+            Comando.Parameters.Add("@cot_id", SqlDbType.Int).Direction = ParameterDirection.Output;
+            _UltimoIdCotizacion = 0;
+            bool Resultado = ClassConexion.EjecutarComandoServer(Comando);
+            if (Resultado) { _UltimoIdCotizacion = Convert.ToInt32(Comando.Parameters["@cot_id"].Value); }
+            return Resultado;
         }
 
         public int UltimaCotizacionIngresada()
         {
+            // After an insert through this instance, the result is the id that insert was given.
+            if (_UltimoIdCotizacion > 0) { return _UltimoIdCotizacion; }
             string sCommand = "SELECT MAX(cot_id) AS cot_id FROM cotizaciones";
             return ClassConexion.LeerIntServer(sCommand);
         }
