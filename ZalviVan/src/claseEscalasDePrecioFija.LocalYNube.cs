@@ -537,17 +537,19 @@ namespace ZalviVan
         public bool InsertEscala(int idescala, long consecutivo, string nombre, int statuss)
         {
 
-            // The column list has no epaf_id, so the idescala argument is not written by this
-            // statement.
+            // An idescala of 0 lets AUTO_INCREMENT give the id.
             MySql.Data.MySqlClient.MySqlCommand Comando = new MySql.Data.MySqlClient.MySqlCommand("INSERT escalasdeprecioarticulosfija " +
-                                                "(epaf_consecutivo, " +
+                                                "(epaf_id, " +
+                                                "epaf_consecutivo, " +
                                                 "epaf_nombre, " +
                                                 "epaf_status) " +
                                                 "VALUES " +
-                                                "(@epaf_consecutivo, " +
+                                                "(@epaf_id, " +
+                                                "@epaf_consecutivo, " +
                                                 "@epaf_nombre, " +
                                                 "@epaf_status)");
 
+            Comando.Parameters.AddWithValue("@epaf_id", idescala);
             Comando.Parameters.AddWithValue("@epaf_consecutivo", consecutivo);
             Comando.Parameters.AddWithValue("@epaf_nombre", nombre);
             Comando.Parameters.AddWithValue("@epaf_status", statuss);
