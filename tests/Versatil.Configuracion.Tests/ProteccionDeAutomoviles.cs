@@ -209,6 +209,11 @@ namespace Versatil.Configuracion.Tests
                 DataGridViewRow cliente = Assert.Single(Entorno.Control<DataGridView>(f, "dgvClientes").Rows.Cast<DataGridViewRow>());
                 Assert.Equal("PUBLICO EN GENERAL", cliente.Cells["dgvcNombreCliente"].Value.ToString());
                 Entorno.Llamar(f, "toolTarjeta_Click", null, EventArgs.Empty);
+                // A name found nowhere, typed next: no client, no contract and no vehicle are left to print.
+                Entorno.Control<TextBox>(f, "txtBuscar").Text = Entorno.Unico("NADIE");
+                Assert.Equal(0, Entorno.Control<DataGridView>(f, "dgvContratos").RowCount);
+                Assert.Equal("", Entorno.Control<TextBox>(f, "txtPlacas").Text);
+                Entorno.Llamar(f, "toolTarjeta_Click", null, EventArgs.Empty);
             });
             Assert.Equal(new[] { "REPORTE: Tarjeta de Registro" }, tarjeta);
             Impresos.Contiene(Assert.Single(_e.Impresos), contrato.ToString(), "PUBLICO EN GENERAL", "LIC-998877");
