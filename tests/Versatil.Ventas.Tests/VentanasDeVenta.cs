@@ -178,6 +178,54 @@ namespace Versatil.Ventas.Tests
             Assert.Equal(new[] { idgranel + " 1 0", idpieza + " 0 1" }, variantes.Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1] + " " + r[2]).ToArray());
         }
 
+        /// <summary>
+        /// The touch Versatil window of a branch whose special warehouse (not invoiced) is not its
+        /// sales warehouse: 0001 rung up carries the branch's special warehouse; with the sale in
+        /// the second currency (as a recalled dollar ticket switches it), 0001 made an open price
+        /// and given 170.00 pesos on the price keypad keeps 170.00 pesos (10 dollars at 17).
+        /// </summary>
+        [Fact]
+        public void VersatilAlmacenEspecialYPrecioAbiertoEnDolares()
+        {
+            int idpieza = new claseArticulosaLocal().LeerIdArticuloPorCodigo("0001");
+            DataTable linea = null;
+            _e.Terminal("ori_ventanaventa", "TOUCH VERSATIL");
+            try
+            {
+                Assert.True(_e.EjecutarLocal("UPDATE zzsucursales SET suc_idalmacennofacturado = 2 WHERE suc_id = 1"));
+                Assert.True(_e.EjecutarLocal(new claseArticulosAtributosLocal().InsertAtributosStr(idpieza, 3, "precioabierto")));
+                _e.Abrir(() => new frmFrame { _Ventana = "frmFrameRadix" }, frame =>
+                {
+                    Entorno.Llamar(frame, "MostrarVentas");
+                    using (Form pv = Application.OpenForms.Cast<Form>().Single(f => f.Name == "frmPVTouchVersatil"))
+                    {
+                        Entorno.Esperar(() => Entorno.Campo<int>(pv, "_idsuco") > 0 && !Entorno.Campo<System.ComponentModel.BackgroundWorker>(pv, "backgroundWorker1").IsBusy, "the sale window's start");
+                        Entorno.Control<TextBox>(pv, "txtCodigo").Text = "0001";
+                        Entorno.Llamar(pv, "AccionCodigo");
+                        Entorno.Llamar(pv, "CambiarMonedasTerminar");
+                        DataGridView detalle = Entorno.Control<DataGridView>(pv, "dgvDetalle");
+                        detalle.CurrentCell = detalle.Rows[0].Cells["dgvcPrecio"];
+                        Entorno.Llamar(pv, "ModificarPrecioMaster");
+                        linea = _e.Local("SELECT ctd_idalmacenespecial, ctd_precioplanom1 FROM ticketsdetalletemporal WHERE ctd_idtemp = " + detalle.Rows[0].Cells["dgvcIdTemp"].Value);
+                    }
+                },
+                Entorno.Al<frmCalculadora>(teclado =>
+                {
+                    Entorno.Control<TextBox>(teclado, "txtDisplay").Text = "170";
+                    Entorno.Control<Button>(teclado, "btnEnter").PerformClick();
+                }));
+            }
+            finally
+            {
+                _e.Terminal("ori_ventanaventa", "TOUCH");
+                _e.EjecutarLocal("UPDATE zzsucursales SET suc_idalmacennofacturado = 1 WHERE suc_id = 1");
+                _e.EjecutarLocal("DELETE FROM zzarticulosatributos WHERE arta_idarticulo = " + idpieza + " AND arta_atributo = 'precioabierto'");
+            }
+
+            Assert.Equal(2, Convert.ToInt32(linea.Rows[0]["ctd_idalmacenespecial"]));
+            Assert.InRange(Convert.ToDecimal(linea.Rows[0]["ctd_precioplanom1"]), 169.99m, 170.01m);
+        }
+
         /// <summary>Takes the last line off, as its delete button (touch dynamic) or the Delete key does.</summary>
         static void Quitar(Form pv)
         {
