@@ -226,6 +226,45 @@ namespace Versatil.Ventas.Tests
             Assert.InRange(Convert.ToDecimal(linea.Rows[0]["ctd_precioplanom1"]), 169.99m, 170.01m);
         }
 
+        /// <summary>
+        /// The touch dynamic window rings up a combo group (0001) whose component (0002) is sold
+        /// by sizes and colours: the size picker opens for the component.
+        /// </summary>
+        [Fact]
+        public void DinamicoPideTallaDelComponenteDelCombo()
+        {
+            int idpieza = new claseArticulosaLocal().LeerIdArticuloPorCodigo("0001");
+            int idgranel = new claseArticulosaLocal().LeerIdArticuloPorCodigo("0002");
+            System.Collections.Generic.List<int> tallas = new System.Collections.Generic.List<int>();
+            _e.Terminal("ori_ventanaventa", "TOUCH DINAMICO");
+            try
+            {
+                Assert.True(_e.EjecutarLocal("UPDATE zzarticulos SET art_combogrupo = 1 WHERE art_id = " + idpieza));
+                Assert.True(_e.EjecutarLocal(new claseArticulosCombosLocal().InsertComboGrupo(idpieza, idgranel, "1")));
+                Assert.True(_e.EjecutarLocal(new claseArticulosAtributosLocal().InsertAtributosStr(idgranel, 4, "tallasycolores")));
+                _e.Abrir(() => new frmFrame { _Ventana = "frmFrameRadix" }, frame =>
+                {
+                    Entorno.Llamar(frame, "MostrarVentas");
+                    using (Form pv = Application.OpenForms.Cast<Form>().Single(f => f.Name == "frmPVTouchDinamico"))
+                    {
+                        Entorno.Esperar(() => Entorno.Campo<int>(pv, "_idsuco") > 0 && !Entorno.Campo<System.ComponentModel.BackgroundWorker>(pv, "backgroundWorker1").IsBusy, "the sale window's start");
+                        Entorno.Control<TextBox>(pv, "txtCodigo").Text = "0001";
+                        Entorno.Llamar(pv, "AccionCodigo");
+                    }
+                },
+                Entorno.Al<frmTallasSeleccionar>(talla => tallas.Add(talla._IdArticulo)));
+            }
+            finally
+            {
+                _e.Terminal("ori_ventanaventa", "TOUCH");
+                _e.EjecutarLocal("UPDATE zzarticulos SET art_combogrupo = 0 WHERE art_id = " + idpieza);
+                _e.EjecutarLocal(new claseArticulosCombosLocal().DeleteComboGrupo(idpieza));
+                _e.EjecutarLocal("DELETE FROM zzarticulosatributos WHERE arta_idarticulo = " + idgranel + " AND arta_atributo = 'tallasycolores'");
+            }
+
+            Assert.Equal(new[] { idgranel }, tallas);
+        }
+
         /// <summary>Takes the last line off, as its delete button (touch dynamic) or the Delete key does.</summary>
         static void Quitar(Form pv)
         {
