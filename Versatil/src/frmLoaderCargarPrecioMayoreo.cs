@@ -33,15 +33,14 @@ namespace Versatil
 
 
         /// <summary>
-        /// Only ClassO is assigned in the code shown. The others must be set before
-        /// GuardarArticulos runs, or it throws and the worker reports failure.
+        /// ClassO is assigned by GuardarArticulos; the others are created with the form.
         /// </summary>
         claseMireDor ClassO = null;
-        claseArticulosa ClassArt = null;
-        claseArticulosaLocal ClassArtLoc = null;
-        claseSucursalesaLocal ClassSucLoc = null;
-        claseImportar ClassI = null;
-        claseConexion ClassC = null;
+        claseArticulosa ClassArt = new claseArticulosa();
+        claseArticulosaLocal ClassArtLoc = new claseArticulosaLocal();
+        claseSucursalesaLocal ClassSucLoc = new claseSucursalesaLocal();
+        claseImportar ClassI = new claseImportar();
+        claseConexion ClassC = new claseConexion();
 
         private System.ComponentModel.IContainer components = null;
         private Label lblMensaje;
