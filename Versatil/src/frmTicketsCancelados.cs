@@ -484,8 +484,8 @@ namespace Versatil
 
             // The focus leaves the text box before it is cleared, so clearing does not start a
             // live search; the month box goes back to index 0, the entry before the months.
-            txtBuscar.Clear();
             dtpFechaFin.Focus();
+            txtBuscar.Clear();
             cbMeses.SelectedIndex = 0;
             DataTable dtTickets = new DataTable();
 
