@@ -345,8 +345,8 @@ namespace Versatil
             ResetBusqueda();
             int ids = Convert.ToInt32(cbSucursales.SelectedValue);
             int idt = Convert.ToInt32(cbTerminales.SelectedValue);
-            txtBuscar.Clear();
             dtpFechaFin.Focus();
+            txtBuscar.Clear();
             // Index 0 is selected here so the month combo no longer matches the range being shown.
             cbMeses.SelectedIndex = 0;
             string cxcs = string.Empty;
