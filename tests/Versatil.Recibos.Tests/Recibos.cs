@@ -159,6 +159,38 @@ namespace Versatil.Recibos.Tests
             Assert.Contains(idcancel + " " + id + " REEMBOLSORECIBO " + total.ToString("###,##0.00"), cancelados);
         }
 
+        /// <summary>
+        /// A cancellation of three days ago is found by the range icon while the search box, with
+        /// an earlier search in it, still has the focus: the chosen dates are the ones searched.
+        /// </summary>
+        [Fact]
+        public void UnRangoDeRecibosCanceladosBuscaLasFechasElegidas()
+        {
+            int id = _e.ReciboLocal(new Random().Next(10000, 99999) / 100m + 1000m);
+            int idcancel = new Random().Next(700000, 800000);
+            DateTime fecha = DateTime.Today.AddDays(-3).AddHours(10);
+            _e.LocalEjecutar("INSERT INTO ticketscancelados (tic_idcancelado, tic_idsucursal, tic_idterminal, tic_idticket, tic_tipoticket, tic_tipocancelacion, tic_numeroarticulos, "
+                + "tic_idcliente, tic_iddireccion, tic_idusuario, tic_idvendedor, tic_fecha, tic_fechaventa, tic_subtotal, tic_descuento, tic_iva, tic_impuestos, tic_total, tic_idmoneda, "
+                + "tic_tipocambio, tic_facturado, tic_idcortex, tic_idcortez, tic_enviado, tic_reembolso) SELECT " + idcancel + ", tic_idsucursal, tic_idterminal, tic_id, tic_tipoticket, "
+                + "'REEMBOLSORECIBO', tic_numeroarticulos, tic_idcliente, tic_iddireccion, tic_idusuario, tic_idvendedor, '" + fecha.ToString("yyyy-MM-dd HH:mm:ss") + "', tic_fecha, tic_subtotal, "
+                + "tic_descuento, tic_iva, tic_impuestos, tic_total, tic_idmoneda, tic_tipocambio, 0, tic_idcortex, tic_idcortez, 0, 1 FROM tickets WHERE tic_idsucursal = 1 AND tic_idterminal = 1 AND tic_id = " + id);
+
+            string[] cancelados = null;
+            _e.Abrir(() => new frmTicketsCancelados { _Ventana = "frmFrame" }, f =>
+            {
+                TextBox buscar = Entorno.Control<TextBox>(f, "txtBuscar");
+                buscar.Focus();
+                buscar.Text = "ZZ";
+                Entorno.Control<DateTimePicker>(f, "dtpFechaInicio").Value = fecha.Date;
+                Entorno.Control<DateTimePicker>(f, "dtpFechaFin").Value = fecha.Date;
+                Assert.Same(buscar, f.ActiveControl);
+                Entorno.Llamar(f, "pbRango_Click", null, EventArgs.Empty);
+                cancelados = Entorno.Control<DataGridView>(f, "dgvTickets").Rows.Cast<DataGridViewRow>()
+                    .Select(r => Convert.ToString(r.Cells["dgvcIdCancel"].Value)).ToArray();
+            });
+            Assert.Contains(idcancel.ToString(), cancelados);
+        }
+
         [Fact]
         public void UnReciboPendienteSeVeEnRecibosPendientes()
         {
