@@ -94,6 +94,40 @@ namespace Versatil.Articulos.Tests
             Assert.Equal(1, Convert.ToInt32(_e.Nube("SELECT COUNT(*) FROM articulosclasificacion2 WHERE fil_nombre = '" + departamento + "'").Rows[0][0]));
         }
 
+        /// <summary>
+        /// The wholesale price loader, given one article's four limits and prices, saves them for
+        /// the branch (limits truncated to 3 decimals, prices to 2) and reports success.
+        /// </summary>
+        [Fact]
+        public void LosPreciosDeMayoreoDeUnArticuloQuedanEnLaNube()
+        {
+            string codigo = "M" + DateTime.Now.ToString("HHmmssfff");
+            Catalogo.NuevoArticulo(_e, f =>
+            {
+                Catalogo.Escribir(f, "txtCodigo", codigo);
+                Catalogo.Escribir(f, "txtNombre", "MAYOREO " + codigo);
+                Catalogo.Escribir(f, "txtNombreCorto", "MAYOREO");
+                Catalogo.Escribir(f, "txtCostoCompra", "10");
+                Catalogo.Escribir(f, "txtPrecio", "20");
+            });
+            int id = Convert.ToInt32(_e.Nube("SELECT art_id FROM articulos WHERE art_codigo = '" + codigo + "'").Rows[0][0]);
+            DataTable articulos = new DataTable();
+            foreach (string c in new[] { "art_codigo", "art_limite1", "art_limite2", "art_limite3", "art_limite4", "art_precio1", "art_precio2", "art_precio3", "art_precio4" })
+            {
+                articulos.Columns.Add(c);
+            }
+            articulos.Rows.Add(codigo, "6.5555", "12", "24", "48", "19.999", "18.5", "17", "16");
+
+            Entorno.Temporal("Seleccionado", false);
+            _e.Abrir(() => new frmLoaderCargarPrecioMayoreo { _DtArticulos = articulos, _Mensaje = "PRECIOS DE MAYOREO" }, (Action<frmLoaderCargarPrecioMayoreo>)null);
+
+            Assert.True((bool)Entorno.Temporal("Seleccionado"));
+            DataRow precios = Assert.Single(_e.Nube("SELECT * FROM articulospreciosmayoreo WHERE apm_idsucursal = 1 AND apm_idarticulo = " + id).Rows.Cast<DataRow>());
+            Assert.Equal(6.555m, Convert.ToDecimal(precios["apm_limite1"]));
+            Assert.Equal(19.99m, Convert.ToDecimal(precios["apm_precio1"]));
+            Assert.Equal(16m, Convert.ToDecimal(precios["apm_precio4"]));
+        }
+
             /// <summary>
         /// Customers from a workbook (CLIENTES > EXCEL, frmExcelClientes): frmLoaderCargarVersatilCtes
         /// reads the sheet (title row, then one customer a row) and writes them to the cloud.
