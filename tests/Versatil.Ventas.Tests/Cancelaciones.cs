@@ -157,5 +157,35 @@ namespace Versatil.Ventas.Tests
             Assert.Equal(1m, Convert.ToDecimal(devuelto.Rows[0]["art_cantidad"]));
             Assert.Equal(0, Convert.ToInt32(devuelto.Rows[0]["art_restar"]));
         }
+
+        /// <summary>
+        /// A return of three days ago is found in DEVOLUCION DE ARTICULOS by the range icon while
+        /// the search box, with an earlier search in it, still has the focus: the chosen dates are
+        /// the ones searched.
+        /// </summary>
+        [Fact]
+        public void UnRangoDeDevolucionesBuscaLasFechasElegidas()
+        {
+            int id = new Random().Next(700000, 800000);
+            DateTime fecha = DateTime.Today.AddDays(-3).AddHours(10);
+            Assert.True(_e.EjecutarLocal("INSERT INTO tickets3dev (tic_id, tic_idsucursal, tic_idterminal, tic_tipodevolucion, tic_numeroarticulos, tic_idcliente, tic_idusuario, tic_idvendedor, "
+                + "tic_fecha, tic_subtotal, tic_descuento, tic_iva, tic_impuestos, tic_total, tic_idmoneda, tic_tipocambio, tic_reembolso) VALUES (" + id + ", 1, 1, 'REEMBOLSOLIBRE', 1, 1, 1, 1, '"
+                + fecha.ToString("yyyy-MM-dd HH:mm:ss") + "', '10.00', '0', '0', '0', '10.00', 1, '1', 1)"));
+
+            string[] folios = null;
+            _e.Abrir(() => new frmTicketsDevoluciones { _Ventana = "frmFrame" }, f =>
+            {
+                TextBox buscar = Entorno.Control<TextBox>(f, "txtBuscar");
+                buscar.Focus();
+                buscar.Text = "ZZ";
+                Entorno.Control<DateTimePicker>(f, "dtpFechaInicio").Value = fecha.Date;
+                Entorno.Control<DateTimePicker>(f, "dtpFechaFin").Value = fecha.Date;
+                Assert.Same(buscar, f.ActiveControl);
+                Entorno.Llamar(f, "pbRango_Click", null, EventArgs.Empty);
+                folios = Entorno.Control<DataGridView>(f, "dgvTickets").Rows.Cast<DataGridViewRow>()
+                    .Select(r => Convert.ToString(r.Cells["dgvcFolioDev"].Value)).ToArray();
+            });
+            Assert.Contains("1A " + id, folios);
+        }
     }
 }
