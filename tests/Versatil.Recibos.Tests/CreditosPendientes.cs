@@ -212,5 +212,33 @@ namespace Versatil.Recibos.Tests
             Assert.Equal(new[] { "ABONO: ABONO NO PERMITIDO" }, Abonar(id, "CIEN"));
             Assert.Equal(100m, _tic.LeerSaldocp(1, 1, id));
         }
+
+        /// <summary>
+        /// 21 credit tickets of one amount fill two pages of 20; once they have left the list (paid
+        /// off at another terminal), the next page shows an empty list instead of stopping.
+        /// </summary>
+        [Fact]
+        public void LaPaginaSiguienteSinRecibosQuedaVacia()
+        {
+            decimal total = new Random().Next(10000, 99999) / 100m + 90000m;
+            int[] ids = Enumerable.Range(0, 21).Select(i => ReciboACredito(total)).ToArray();
+
+            string paginas = null;
+            int filas = -1;
+            var mensajes = _e.Abrir(() => new frmTicketsCreditoPendiente(), f =>
+            {
+                Entorno.Esperar(() => Entorno.Control<ComboBox>(f, "cbTerminales").DataSource != null, "the credits window's start");
+                Entorno.Control<TextBox>(f, "txtBuscar").Text = total.ToString();
+                Entorno.Llamar(f, "BuscarTodasLasCoincidencias");
+                paginas = Entorno.Control<TextBox>(f, "txtPaginacion").Text;
+                _e.NubeEjecutar("DELETE FROM ticketscp WHERE tic_id IN (" + string.Join(", ", ids) + ")");
+                Entorno.Llamar(f, "PbSiguiente_Click", null, EventArgs.Empty);
+                filas = Entorno.Control<DataGridView>(f, "dgvTickets").RowCount;
+            });
+
+            Assert.Empty(mensajes);
+            Assert.Equal("1 | 2 pag", paginas);
+            Assert.Equal(0, filas);
+        }
     }
 }
