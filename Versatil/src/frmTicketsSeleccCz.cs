@@ -317,8 +317,8 @@ namespace Versatil
         private void CargarRango()
         {
             this.Cursor = Cursors.WaitCursor;
-            txtBuscar.Clear();
             dtpFechaFin.Focus();
+            txtBuscar.Clear();
             // Index 0 is set before ResetBusqueda; the month handler ignores it because
             // dtpFechaFin holds the focus.
             cbMeses.SelectedIndex = 0;
