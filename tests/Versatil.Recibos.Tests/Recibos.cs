@@ -191,6 +191,34 @@ namespace Versatil.Recibos.Tests
             Assert.Contains(idcancel.ToString(), cancelados);
         }
 
+        /// <summary>
+        /// A Z cut of three days ago is found by the cut picker's range icon while its search box,
+        /// with an earlier search in it, still has the focus: the chosen dates are the ones searched.
+        /// </summary>
+        [Fact]
+        public void UnRangoDeCortesZBuscaLasFechasElegidas()
+        {
+            int idcortez = new Random().Next(700000, 800000);
+            DateTime fecha = DateTime.Today.AddDays(-3).AddHours(10);
+            _e.LocalEjecutar("INSERT INTO cortesz (corz_id, corz_idsucursal, corz_idterminal, corz_cajeroinicio, corz_cajerofin, corz_horainicio, corz_horafin, corz_cerrado, corz_enviado) "
+                + "VALUES (" + idcortez + ", 1, 1, 'ADMINISTRADOR', 'ADMINISTRADOR', '" + fecha.ToString("yyyy-MM-dd HH:mm:ss") + "', '" + fecha.AddHours(8).ToString("yyyy-MM-dd HH:mm:ss") + "', 1, '1')");
+
+            string[] cortes = null;
+            _e.Abrir(() => new frmTicketsSeleccCz(), f =>
+            {
+                TextBox buscar = Entorno.Control<TextBox>(f, "txtBuscar");
+                buscar.Focus();
+                buscar.Text = "ZZ";
+                Entorno.Control<DateTimePicker>(f, "dtpFechaInicio").Value = fecha.Date;
+                Entorno.Control<DateTimePicker>(f, "dtpFechaFin").Value = fecha.Date;
+                Assert.Same(buscar, f.ActiveControl);
+                Entorno.Llamar(f, "pbRango_Click", null, EventArgs.Empty);
+                cortes = Entorno.Control<DataGridView>(f, "dgvCortesZ").Rows.Cast<DataGridViewRow>()
+                    .Select(r => Convert.ToString(r.Cells["dgvcCorteZ"].Value)).ToArray();
+            });
+            Assert.Contains(idcortez.ToString(), cortes);
+        }
+
         [Fact]
         public void UnReciboPendienteSeVeEnRecibosPendientes()
         {
