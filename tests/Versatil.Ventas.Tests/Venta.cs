@@ -308,6 +308,51 @@ namespace Versatil.Ventas.Tests
             Assert.Equal("1A", cuenta.Rows[0]["xco_terminal"].ToString());
         }
 
+        /// <summary>
+        /// A sale charged on credit with the amount received switched to dollars (the currency
+        /// button of the charge window): what is recorded as received is the total in dollars
+        /// (116.00 at 17 gives 6.82 US$), not the peso total taken as dollars.
+        /// </summary>
+        [Fact]
+        public void VentaACreditoEnDolaresRecibeElTotalEnDolares()
+        {
+            int idcliente = 1 + Convert.ToInt32(_e.Local("SELECT MAX(cli_id) FROM zzclientes").Rows[0][0]);
+            Assert.True(_e.EjecutarLocal("INSERT INTO zzclientes (cli_id, cli_consecutivo, cli_numero, cli_nombre, cli_rfc, cli_razon, cli_regimen, cli_cp, cli_idformapago, cli_idmetodopago, cli_idusocfdi, cli_fechaalta, cli_idempresa, cli_status, cli_credito, cli_limitecreditom1, cli_limitecreditom2, cli_diascredito) VALUES (" +
+                idcliente + ", " + idcliente + ", '" + idcliente + "', 'CLIENTE A CREDITO', 'XAXX010101000', 'CLIENTE A CREDITO', '616', '06000', 1, 1, 9, '2026-01-01 00:00:00', 1, 1, 1, 10000, 10000, 30);" +
+                "INSERT INTO zzclientesdirecciones (clid_id, clid_idcliente, clid_nombredireccion, clid_rfc, clid_razonsocial, clid_cp, clid_favorita, clid_facturar, clid_status) VALUES (" +
+                idcliente + ", " + idcliente + ", 'PRINCIPAL', 'XAXX010101000', 'CLIENTE A CREDITO', '06000', 1, 1, 1);"));
+            int idticket = 0;
+            decimal totalm2 = 0;
+            try
+            {
+                _e.Abrir(AbrirVentana, pv =>
+                {
+                    Listo(pv);
+                    Entorno.Control<TextBox>(pv, "txtNumero").Text = idcliente.ToString();
+                    Entorno.Llamar(pv, "SeleccionarClienteNumero");
+                    Codigo(pv, "0001");
+                    Entorno.Control<TextBox>(pv, "txtCodigo").Clear();
+                    Entorno.Llamar(pv, "AccionCodigo");
+                },
+                Entorno.Al<frmPVCobrar>(cobrar =>
+                {
+                    Entorno.Esperar(() => Entorno.Campo<System.Collections.Generic.List<int>>(cobrar, "_listaformaspinpad") != null, "the charge window's start");
+                    Entorno.Llamar(cobrar, "SeleccionarMoneda");
+                    Assert.True((bool)Entorno.Llamar(cobrar, "ValidarCreditoCliente"));
+                    Entorno.Llamar(cobrar, "CobrarVenta", "CREDITO", true);
+                    idticket = Entorno.Campo<int>(cobrar, "_idrecibo");
+                    totalm2 = cobrar._TotalInternoM2;
+                }));
+            }
+            finally { _e.EjecutarLocal("DELETE FROM zzclientesdirecciones WHERE clid_id = " + idcliente + "; DELETE FROM zzclientes WHERE cli_id = " + idcliente + ";"); }
+
+            DataTable recibido = _e.Local("SELECT ticr_idmoneda, ticr_cantidad FROM ticketsformasdepagorecibida WHERE ticr_idsucursal = 1 AND ticr_idterminal = 1 AND ticr_idticket = " + idticket);
+            Assert.Equal(1, recibido.Rows.Count);
+            Assert.Equal(2, Convert.ToInt32(recibido.Rows[0]["ticr_idmoneda"]));
+            Assert.Equal(Math.Round(116m / 17m, 2), totalm2);
+            Assert.Equal(totalm2, Convert.ToDecimal(recibido.Rows[0]["ticr_cantidad"]));
+        }
+
         /// <summary>Taking a line off with no cell of the detail selected takes nothing off.</summary>
         [Fact]
         public void QuitarSinCeldaSeleccionadaNoQuitaNada()
