@@ -177,6 +177,27 @@ namespace Versatil.Ventas.Tests
         }
 
         /// <summary>
+        /// An open price typed in dollars on a sale switched to dollars: the line's peso price and
+        /// amount are the dollar price at the rate (10 US$ at 17 gives 170.00 for one piece).
+        /// </summary>
+        [Fact]
+        public void PrecioAbiertoEnUnaVentaEnDolaresGuardaElPrecioEnPesos()
+        {
+            DataTable linea = null;
+            _e.Abrir(AbrirVentana, pv =>
+            {
+                Listo(pv);
+                Codigo(pv, "0001");
+                Entorno.Llamar(pv, "CambiarMonedasTerminar");
+                int idtemp = Convert.ToInt32(Entorno.Control<DataGridView>(pv, "dgvDetalle").Rows[0].Cells["dgvcIdTemp"].Value);
+                Assert.True((bool)Entorno.Llamar(pv, "SetPrecio", idtemp, 2, 10m));
+                linea = _e.Local("SELECT ctd_precioplanom2, ctd_precioplanom1, ctd_importeplanom1 FROM ticketsdetalletemporal WHERE ctd_idtemp = " + idtemp);
+            });
+
+            Assert.Equal(new[] { 10m, 170m, 170m }, linea.Rows[0].ItemArray.Select(Convert.ToDecimal).ToArray());
+        }
+
+        /// <summary>
         /// An offer put on an article whose line is already in the sale: recalculating every line
         /// at the sale's exchange rate (as choosing a customer does) stores the offer's price
         /// (116.00 less 10%: 104.40) and, as the discount, the 11.60 taken off.
