@@ -625,12 +625,15 @@ namespace Versatil
                 decimal dimporte = Math.Round(cant * dprecio, 2);
                 decimal dimporteunitario = Math.Round(cant * dpreciounitario, 2);
 
-                decimal dpreciom1 = descuentounitariom1;
-                decimal dpreciounitariom1 = ClassAb.GetUnitario(dprecio, tasa, retiva, 2);
-                decimal dimportem1 = Math.Round(cant * dprecio, 2);
+                // The discount is in the sale currency; on a sale in the second currency the first
+                // currency's discount is converted from it.
+                decimal dpreciom1 = rxm2 ? ClassAb.ConvertirMoneda(ClassM1Loc.Operacion, descuentounitariom1,
+                    _tipocambioventa) : descuentounitariom1;
+                decimal dpreciounitariom1 = ClassAb.GetUnitario(dpreciom1, tasa, retiva, 2);
+                decimal dimportem1 = Math.Round(cant * dpreciom1, 2);
                 decimal dimporteunitariom1 = Math.Round(cant * dpreciounitariom1, 2);
 
-                decimal dpreciom2 = ClassAb.ConvertirMoneda(ClassM2Loc.Operacion, descuentounitariom1,
+                decimal dpreciom2 = rxm2 ? descuentounitariom1 : ClassAb.ConvertirMoneda(ClassM2Loc.Operacion, descuentounitariom1,
                     _tipocambioventa);
                 decimal dpreciounitariom2 = ClassAb.GetUnitario(dpreciom2, tasa, retiva, 2);
                 decimal dimportem2 = Math.Round(cant * dpreciom2, 2);
