@@ -198,6 +198,37 @@ namespace Versatil.Ventas.Tests
         }
 
         /// <summary>
+        /// An open price typed in dollars on a sale switched to dollars, for an article on offer
+        /// (10% off): the discount is stored in each currency (1.00 US$, 17.00 pesos at 17).
+        /// </summary>
+        [Fact]
+        public void PrecioAbiertoConOfertaEnUnaVentaEnDolaresGuardaElDescuentoEnCadaMoneda()
+        {
+            int idpieza = new claseArticulosaLocal().LeerIdArticuloPorCodigo("0001");
+            string oferta = "UPDATE zzsucursalespreciosarticulos SET spre_descuento = {0} WHERE spre_idsucursal = 1 AND spre_idarticulo = " + idpieza;
+            DataTable linea = null;
+            try
+            {
+                Assert.True(_e.EjecutarLocal(string.Format(oferta, 10)));
+                _e.Abrir(AbrirVentana, pv =>
+                {
+                    Listo(pv);
+                    Codigo(pv, "0001");
+                    Entorno.Llamar(pv, "CambiarMonedasTerminar");
+                    int idtemp = Convert.ToInt32(Entorno.Control<DataGridView>(pv, "dgvDetalle").Rows[0].Cells["dgvcIdTemp"].Value);
+                    Assert.True((bool)Entorno.Llamar(pv, "SetPrecio", idtemp, 2, 10m));
+                    linea = _e.Local("SELECT ctd_descuento, ctd_descuentom2, ctd_descuentom1 FROM ticketsdetalletemporal WHERE ctd_idtemp = " + idtemp);
+                });
+            }
+            finally
+            {
+                _e.EjecutarLocal(string.Format(oferta, 0));
+            }
+
+            Assert.Equal(new[] { 1m, 1m, 17m }, linea.Rows[0].ItemArray.Select(Convert.ToDecimal).ToArray());
+        }
+
+        /// <summary>
         /// An offer put on an article whose line is already in the sale: recalculating every line
         /// at the sale's exchange rate (as choosing a customer does) stores the offer's price
         /// (116.00 less 10%: 104.40) and, as the discount, the 11.60 taken off.
