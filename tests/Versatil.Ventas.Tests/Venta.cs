@@ -405,6 +405,59 @@ namespace Versatil.Ventas.Tests
             Assert.Equal(totalm2, Convert.ToDecimal(recibido.Rows[0]["ticr_cantidad"]));
         }
 
+        /// <summary>
+        /// A template (PLANTILLAS) of a customer with credit who owes 250.00, picked in a sale
+        /// begun with the general public: its line is added and the sale shows that customer's
+        /// balance and limit, as picking the customer does.
+        /// </summary>
+        [Fact]
+        public void PlantillaDeUnClienteConCreditoMuestraSuSaldo()
+        {
+            int idpieza = new claseArticulosaLocal().LeerIdArticuloPorCodigo("0001");
+            int idcliente = 1 + Convert.ToInt32(_e.Local("SELECT MAX(cli_id) FROM zzclientes").Rows[0][0]);
+            int idplantilla = 1 + Convert.ToInt32(_e.Local("SELECT COALESCE(MAX(pla_id), 0) FROM zzarticulosfiltros").Rows[0][0]);
+            Assert.True(_e.EjecutarLocal("INSERT INTO zzclientes (cli_id, cli_consecutivo, cli_numero, cli_nombre, cli_rfc, cli_razon, cli_regimen, cli_cp, cli_idformapago, cli_idmetodopago, cli_idusocfdi, cli_fechaalta, cli_idempresa, cli_status, cli_credito, cli_limitecreditom1, cli_limitecreditom2, cli_diascredito) VALUES (" +
+                idcliente + ", " + idcliente + ", '" + idcliente + "', 'CLIENTE DE PLANTILLA', 'XAXX010101000', 'CLIENTE DE PLANTILLA', '616', '06000', 1, 1, 9, '2026-01-01 00:00:00', 1, 1, 1, 10000, 10000, 30);" +
+                "INSERT INTO zzclientesdirecciones (clid_id, clid_idcliente, clid_nombredireccion, clid_rfc, clid_razonsocial, clid_cp, clid_favorita, clid_facturar, clid_status) VALUES (" +
+                idcliente + ", " + idcliente + ", 'PRINCIPAL', 'XAXX010101000', 'CLIENTE DE PLANTILLA', '06000', 1, 1, 1);" +
+                "INSERT INTO zzarticulosfiltros (pla_consecutivo, pla_id, pla_idcliente, pla_nombrecliente, pla_descripcionplantilla, pla_status) VALUES (" +
+                idplantilla + ", " + idplantilla + ", " + idcliente + ", 'CLIENTE DE PLANTILLA', 'PLANTILLA " + idplantilla + "', 1);" +
+                "INSERT INTO zzarticulosfiltrosdetalle (plad_consecutivo, plad_idplantilla, plad_nombrearticulo, plad_cantidad, plad_costom1, plad_margen, plad_idarticulo) VALUES (" +
+                idplantilla + ", " + idplantilla + ", 'PIEZA', '1', '50', '100', " + idpieza + ");"));
+            claseConexion cc = new claseConexion();
+            string nube = new claseAssortedBase().Cnube;
+            Assert.True(cc.EjecutarNonQuery("INSERT INTO porcobrar (xco_id, xco_idcliente, xco_idmoneda, xco_totalcargos, xco_saldo) VALUES (" + idcliente + ", " + idcliente + ", 1, 250, 250);", nube));
+            int lineas = 0;
+            string saldo = null;
+            try
+            {
+                _e.Abrir(AbrirVentana, pv =>
+                {
+                    Listo(pv);
+                    Entorno.Llamar(pv, "SeleccionarPlantillas");
+                    lineas = Entorno.Control<DataGridView>(pv, "dgvDetalle").Rows.Count;
+                    TextBox txtsaldo = Entorno.Control<TextBox>(pv, "txtSaldoCredito");
+                    saldo = txtsaldo.Visible ? txtsaldo.Text : string.Empty;
+                },
+                Entorno.Al<frmArticulosPlantillas>(lista =>
+                {
+                    DataGridView plantillas = Entorno.Control<DataGridView>(lista, "dgvPlantillas");
+                    plantillas.ClearSelection();
+                    plantillas.Rows.Cast<DataGridViewRow>().First(r => Convert.ToInt32(r.Cells["dgvcIdPlantilla"].Value) == idplantilla).Selected = true;
+                    Entorno.Llamar(lista, "SeleccionarPlantilla");
+                }, 1, lista => Entorno.Control<DataGridView>(lista, "dgvPlantillas").Rows.Count > 0));
+            }
+            finally
+            {
+                cc.EjecutarNonQuery("DELETE FROM porcobrar WHERE xco_id = " + idcliente + " AND xco_idcliente = " + idcliente + ";", nube);
+                _e.EjecutarLocal("DELETE FROM zzarticulosfiltrosdetalle WHERE plad_idplantilla = " + idplantilla + "; DELETE FROM zzarticulosfiltros WHERE pla_id = " + idplantilla + ";" +
+                    "DELETE FROM zzclientesdirecciones WHERE clid_id = " + idcliente + "; DELETE FROM zzclientes WHERE cli_id = " + idcliente + ";");
+            }
+
+            Assert.Equal(1, lineas);
+            Assert.Equal("SALDO CREDITO 250.00 $ LIMITE 10,000.00", saldo);
+        }
+
         /// <summary>Taking a line off with no cell of the detail selected takes nothing off.</summary>
         [Fact]
         public void QuitarSinCeldaSeleccionadaNoQuitaNada()
