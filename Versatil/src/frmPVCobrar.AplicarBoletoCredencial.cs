@@ -383,9 +383,9 @@ namespace Versatil
                 return;
             }
 
-            // Pending credit always covers the whole internal total. No partial amount is
-            // possible.
-            decimal wImpTotal = _TotalInternoM1;
+            // Pending credit always covers the whole internal total, in the currency received. No
+            // partial amount is possible.
+            decimal wImpTotal = _idmonedarecibida == ClassM2Loc.IdMoneda ? _TotalInternoM2 : _TotalInternoM1;
 
             this.Cursor = Cursors.WaitCursor;
 
