@@ -406,6 +406,60 @@ namespace Versatil.Ventas.Tests
         }
 
         /// <summary>
+        /// A sale left as pending credit (F10 CREDITO PENDIENTE) with the amount received switched
+        /// to dollars: the credit ticket sent to the cloud records as received the total in dollars
+        /// (6.82 US$ for 116.00 at 17), not the peso total taken as dollars.
+        /// </summary>
+        [Fact]
+        public void CreditoPendienteEnDolaresRecibeElTotalEnDolares()
+        {
+            int idcliente = 1 + Convert.ToInt32(_e.Local("SELECT MAX(cli_id) FROM zzclientes").Rows[0][0]);
+            Assert.True(_e.EjecutarLocal("INSERT INTO zzclientes (cli_id, cli_consecutivo, cli_numero, cli_nombre, cli_rfc, cli_razon, cli_regimen, cli_cp, cli_idformapago, cli_idmetodopago, cli_idusocfdi, cli_fechaalta, cli_idempresa, cli_status, cli_credito, cli_limitecreditom1, cli_limitecreditom2, cli_diascredito) VALUES (" +
+                idcliente + ", " + idcliente + ", '" + idcliente + "', 'CLIENTE A CREDITO', 'XAXX010101000', 'CLIENTE A CREDITO', '616', '06000', 1, 1, 9, '2026-01-01 00:00:00', 1, 1, 1, 10000, 10000, 30);" +
+                "INSERT INTO zzclientesdirecciones (clid_id, clid_idcliente, clid_nombredireccion, clid_rfc, clid_razonsocial, clid_cp, clid_favorita, clid_facturar, clid_status) VALUES (" +
+                idcliente + ", " + idcliente + ", 'PRINCIPAL', 'XAXX010101000', 'CLIENTE A CREDITO', '06000', 1, 1, 1);"));
+            // The credit ticket is printed from the cloud, where it is read with its customer.
+            claseConexion cc = new claseConexion();
+            string nube = new claseAssortedBase().Cnube;
+            Assert.True(cc.EjecutarNonQuery("INSERT INTO clientes (cli_id, cli_numero, cli_nombre, cli_credito) VALUES (" + idcliente + ", '" + idcliente + "', 'CLIENTE A CREDITO', 1);", nube));
+            int idticketcp = new claseTicketsa().SiguienteTicketcp(1, 1);
+            // Other tickets' received amounts may carry the same number: only the rows this sale adds count.
+            string recibidas = "SELECT COUNT(*), COALESCE(SUM(ticr_cantidad), 0) FROM ticketsformasdepagorecibida WHERE ticr_idsucursal = 1 AND ticr_idterminal = 1 AND ticr_idformapago = 9001 AND ticr_idmoneda = 2 AND ticr_idticket = " + idticketcp;
+            DataRow antes = cc.LeerTablaNubeMy(recibidas).Rows[0];
+            decimal totalm2 = 0;
+            System.Collections.Generic.List<string> mensajes;
+            try
+            {
+                mensajes = _e.Abrir(AbrirVentana, pv =>
+                {
+                    Listo(pv);
+                    Entorno.Control<TextBox>(pv, "txtNumero").Text = idcliente.ToString();
+                    Entorno.Llamar(pv, "SeleccionarClienteNumero");
+                    Codigo(pv, "0001");
+                    Entorno.Control<TextBox>(pv, "txtCodigo").Clear();
+                    Entorno.Llamar(pv, "AccionCodigo");
+                },
+                Entorno.Al<frmPVCobrar>(cobrar =>
+                {
+                    Entorno.Esperar(() => Entorno.Campo<System.Collections.Generic.List<int>>(cobrar, "_listaformaspinpad") != null, "the charge window's start");
+                    Entorno.Llamar(cobrar, "SeleccionarMoneda");
+                    totalm2 = Math.Round(cobrar._TotalInternoM2, 2);
+                    Entorno.Llamar(cobrar, "AplicarCreditoPendiente");
+                }));
+            }
+            finally
+            {
+                cc.EjecutarNonQuery("DELETE FROM clientes WHERE cli_id = " + idcliente + ";", nube);
+                _e.EjecutarLocal("DELETE FROM zzclientesdirecciones WHERE clid_id = " + idcliente + "; DELETE FROM zzclientes WHERE cli_id = " + idcliente + ";");
+            }
+
+            DataRow despues = cc.LeerTablaNubeMy(recibidas).Rows[0];
+            Assert.True(Convert.ToInt32(despues[0]) == Convert.ToInt32(antes[0]) + 1, "received rows of credit ticket " + idticketcp + "; messages: " + string.Join(" | ", mensajes) + "; errors: " + string.Join(" || ", Entorno.Errores));
+            Assert.Equal(Math.Round(116m / 17m, 2), totalm2);
+            Assert.Equal(totalm2, Convert.ToDecimal(despues[1]) - Convert.ToDecimal(antes[1]));
+        }
+
+        /// <summary>
         /// A template (PLANTILLAS) of a customer with credit who owes 250.00, picked in a sale
         /// begun with the general public: its line is added and the sale shows that customer's
         /// balance and limit, as picking the customer does.
