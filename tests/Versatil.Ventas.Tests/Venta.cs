@@ -363,14 +363,14 @@ namespace Versatil.Ventas.Tests
         /// <summary>
         /// A sale charged on credit with the amount received switched to dollars (the currency
         /// button of the charge window): what is recorded as received is the total in dollars
-        /// (116.00 at 17 gives 6.82 US$), not the peso total taken as dollars.
+        /// (17 pieces, 1,972.00 at 17: 116.00 US$), not the peso total taken as dollars.
         /// </summary>
         [Fact]
         public void VentaACreditoEnDolaresRecibeElTotalEnDolares()
         {
             int idcliente = 1 + Convert.ToInt32(_e.Local("SELECT MAX(cli_id) FROM zzclientes").Rows[0][0]);
             Assert.True(_e.EjecutarLocal("INSERT INTO zzclientes (cli_id, cli_consecutivo, cli_numero, cli_nombre, cli_rfc, cli_razon, cli_regimen, cli_cp, cli_idformapago, cli_idmetodopago, cli_idusocfdi, cli_fechaalta, cli_idempresa, cli_status, cli_credito, cli_limitecreditom1, cli_limitecreditom2, cli_diascredito) VALUES (" +
-                idcliente + ", " + idcliente + ", '" + idcliente + "', 'CLIENTE A CREDITO', 'XAXX010101000', 'CLIENTE A CREDITO', '616', '06000', 1, 1, 9, '2026-01-01 00:00:00', 1, 1, 1, 10000, 10000, 30);" +
+                idcliente + ", " + idcliente + ", '" + idcliente + "', 'CLIENTE A CREDITO', 'XAXX010101000', 'CLIENTE A CREDITO', '616', '06000', 1, 1, 9, '2026-01-01 00:00:00', 1, 1, 1, 1000000, 1000000, 30);" +
                 "INSERT INTO zzclientesdirecciones (clid_id, clid_idcliente, clid_nombredireccion, clid_rfc, clid_razonsocial, clid_cp, clid_favorita, clid_facturar, clid_status) VALUES (" +
                 idcliente + ", " + idcliente + ", 'PRINCIPAL', 'XAXX010101000', 'CLIENTE A CREDITO', '06000', 1, 1, 1);"));
             int idticket = 0;
@@ -382,7 +382,7 @@ namespace Versatil.Ventas.Tests
                     Listo(pv);
                     Entorno.Control<TextBox>(pv, "txtNumero").Text = idcliente.ToString();
                     Entorno.Llamar(pv, "SeleccionarClienteNumero");
-                    Codigo(pv, "0001");
+                    Codigo(pv, "17*0001");
                     Entorno.Control<TextBox>(pv, "txtCodigo").Clear();
                     Entorno.Llamar(pv, "AccionCodigo");
                 },
@@ -401,21 +401,21 @@ namespace Versatil.Ventas.Tests
             DataTable recibido = _e.Local("SELECT ticr_idmoneda, ticr_cantidad FROM ticketsformasdepagorecibida WHERE ticr_idsucursal = 1 AND ticr_idterminal = 1 AND ticr_idticket = " + idticket);
             Assert.Equal(1, recibido.Rows.Count);
             Assert.Equal(2, Convert.ToInt32(recibido.Rows[0]["ticr_idmoneda"]));
-            Assert.Equal(Math.Round(116m / 17m, 2), totalm2);
+            Assert.Equal(116m, totalm2);
             Assert.Equal(totalm2, Convert.ToDecimal(recibido.Rows[0]["ticr_cantidad"]));
         }
 
         /// <summary>
         /// A sale left as pending credit (F10 CREDITO PENDIENTE) with the amount received switched
         /// to dollars: the credit ticket sent to the cloud records as received the total in dollars
-        /// (6.82 US$ for 116.00 at 17), not the peso total taken as dollars.
+        /// (116.00 US$ for 17 pieces, 1,972.00 at 17), not the peso total taken as dollars.
         /// </summary>
         [Fact]
         public void CreditoPendienteEnDolaresRecibeElTotalEnDolares()
         {
             int idcliente = 1 + Convert.ToInt32(_e.Local("SELECT MAX(cli_id) FROM zzclientes").Rows[0][0]);
             Assert.True(_e.EjecutarLocal("INSERT INTO zzclientes (cli_id, cli_consecutivo, cli_numero, cli_nombre, cli_rfc, cli_razon, cli_regimen, cli_cp, cli_idformapago, cli_idmetodopago, cli_idusocfdi, cli_fechaalta, cli_idempresa, cli_status, cli_credito, cli_limitecreditom1, cli_limitecreditom2, cli_diascredito) VALUES (" +
-                idcliente + ", " + idcliente + ", '" + idcliente + "', 'CLIENTE A CREDITO', 'XAXX010101000', 'CLIENTE A CREDITO', '616', '06000', 1, 1, 9, '2026-01-01 00:00:00', 1, 1, 1, 10000, 10000, 30);" +
+                idcliente + ", " + idcliente + ", '" + idcliente + "', 'CLIENTE A CREDITO', 'XAXX010101000', 'CLIENTE A CREDITO', '616', '06000', 1, 1, 9, '2026-01-01 00:00:00', 1, 1, 1, 1000000, 1000000, 30);" +
                 "INSERT INTO zzclientesdirecciones (clid_id, clid_idcliente, clid_nombredireccion, clid_rfc, clid_razonsocial, clid_cp, clid_favorita, clid_facturar, clid_status) VALUES (" +
                 idcliente + ", " + idcliente + ", 'PRINCIPAL', 'XAXX010101000', 'CLIENTE A CREDITO', '06000', 1, 1, 1);"));
             // The credit ticket is printed from the cloud, where it is read with its customer.
@@ -435,7 +435,7 @@ namespace Versatil.Ventas.Tests
                     Listo(pv);
                     Entorno.Control<TextBox>(pv, "txtNumero").Text = idcliente.ToString();
                     Entorno.Llamar(pv, "SeleccionarClienteNumero");
-                    Codigo(pv, "0001");
+                    Codigo(pv, "17*0001");
                     Entorno.Control<TextBox>(pv, "txtCodigo").Clear();
                     Entorno.Llamar(pv, "AccionCodigo");
                 },
@@ -455,12 +455,12 @@ namespace Versatil.Ventas.Tests
 
             DataRow despues = cc.LeerTablaNubeMy(recibidas).Rows[0];
             Assert.True(Convert.ToInt32(despues[0]) == Convert.ToInt32(antes[0]) + 1, "received rows of credit ticket " + idticketcp + "; messages: " + string.Join(" | ", mensajes) + "; errors: " + string.Join(" || ", Entorno.Errores));
-            Assert.Equal(Math.Round(116m / 17m, 2), totalm2);
+            Assert.Equal(116m, totalm2);
             Assert.Equal(totalm2, Convert.ToDecimal(despues[1]) - Convert.ToDecimal(antes[1]));
         }
 
         /// <summary>
-        /// A template (PLANTILLAS) of a customer with credit who owes 250.00, picked in a sale
+        /// A template (PLANTILLAS) of a customer with credit who owes 250.00 more, picked in a sale
         /// begun with the general public: its line is added and the sale shows that customer's
         /// balance and limit, as picking the customer does.
         /// </summary>
@@ -480,6 +480,8 @@ namespace Versatil.Ventas.Tests
                 idplantilla + ", " + idplantilla + ", 'PIEZA', '1', '50', '100', " + idpieza + ");"));
             claseConexion cc = new claseConexion();
             string nube = new claseAssortedBase().Cnube;
+            // The cloud may keep receivables of an earlier customer with this number.
+            decimal debe = 250m + new clasePorCobrarc().SaldoPorCobrar(idcliente, 1);
             Assert.True(cc.EjecutarNonQuery("INSERT INTO porcobrar (xco_id, xco_idcliente, xco_idmoneda, xco_totalcargos, xco_saldo) VALUES (" + idcliente + ", " + idcliente + ", 1, 250, 250);", nube));
             int lineas = 0;
             string saldo = null;
@@ -509,7 +511,7 @@ namespace Versatil.Ventas.Tests
             }
 
             Assert.Equal(1, lineas);
-            Assert.Equal("SALDO CREDITO 250.00 $ LIMITE 10,000.00", saldo);
+            Assert.Equal("SALDO CREDITO " + debe.ToString("###,##0.00") + " $ LIMITE 10,000.00", saldo);
         }
 
         /// <summary>Taking a line off with no cell of the detail selected takes nothing off.</summary>
