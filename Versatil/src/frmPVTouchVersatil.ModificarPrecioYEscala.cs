@@ -143,12 +143,12 @@ namespace Versatil
                 decimal importeum1 = Math.Round((cantidad * preciototaluanter), 2);
                 decimal importerium1 = Math.Round((cantidad * preciounitarium1), 2);
                 //M2
-                decimal preciom2m1 = ClassAb.ConvertirMoneda(ClassM2Loc.Operacion, descuantoperiva, _tipocambioventa);
+                decimal preciom2m1 = _idmonedaventa == ClassM2Loc.IdMoneda ? descuantoperiva : ClassAb.ConvertirMoneda(ClassM2Loc.Operacion, descuantoperiva, _tipocambioventa);
                 decimal preciounitariom2m1 = ClassAb.GetUnitario(preciom2m1, tasa, factortri, 2);
                 decimal importem2um1 = Math.Round((cantidad * preciom2m1), 2);
                 decimal importerim2um1 = Math.Round((cantidad * preciounitariom2m1), 2);
                 //M1
-                decimal preciototalim1 = descuantoperiva;
+                decimal preciototalim1 = _idmonedaventa == ClassM2Loc.IdMoneda ? ClassAb.ConvertirMoneda(ClassM1Loc.Operacion, descuantoperiva, _tipocambioventa) : descuantoperiva;
                 decimal preciounitariom1 = ClassAb.GetUnitario(preciototalim1, tasa, factortri, 2);
                 decimal importem1um1 = Math.Round((cantidad * preciototalim1), 2);
                 decimal importeum1m1 = Math.Round((cantidad * preciounitariom1), 2);
