@@ -315,15 +315,14 @@ namespace Versatil
                 decimal importedescuentom1 = Math.Round((cantidad * descuentom1), 2);
                 decimal unitarioimportedescuentom1 = Math.Round((cantidad * unitariodescuentom1), 2);
 
-                decimal descuentobasem1 = descuento;
-                // The base unit discount is computed from descuentom1, which equals
-                // descuentobasem1, so both unit values match.
-                decimal unitariodescuentobasem1 = ClassAb.GetUnitario(descuentom1, atrasladosip, atrasladotasa, 2);
-                decimal importedescuentobasem1 = Math.Round((cantidad * descuentom1), 2);
+                // On a dollar sale the discount is in dollars, so the first currency's is converted.
+                decimal descuentobasem1 = moneda_venta_dolar ? ClassAb.ConvertirMoneda(ClassM1Loc.Operacion, descuento, _tipocambioventa) : descuento;
+                decimal unitariodescuentobasem1 = ClassAb.GetUnitario(descuentobasem1, atrasladosip, atrasladotasa, 2);
+                decimal importedescuentobasem1 = Math.Round((cantidad * descuentobasem1), 2);
                 decimal unitarioimportedescuentobasem1 = Math.Round((cantidad * unitariodescuentobasem1), 2);
 
                 // dolar sin descuento
-                decimal descuentom2 = ClassAb.ConvertirMoneda(ClassM2Loc.Operacion, descuento, _tipocambioventa);
+                decimal descuentom2 = moneda_venta_dolar ? descuento : ClassAb.ConvertirMoneda(ClassM2Loc.Operacion, descuento, _tipocambioventa);
                 decimal unitariodescuentom2 = ClassAb.GetUnitario(descuentom2, atrasladosip, atrasladotasa, 2);
                 decimal importedescuentom2 = Math.Round((cantidad * descuentom2), 2);
                 decimal unitarioimportedescuentom2 = Math.Round((cantidad * unitariodescuentom2), 2);
