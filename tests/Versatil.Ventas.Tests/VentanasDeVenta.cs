@@ -227,6 +227,54 @@ namespace Versatil.Ventas.Tests
         }
 
         /// <summary>
+        /// An open price typed (170.00 pesos) on a sale switched to dollars, for an article on offer
+        /// (10% off), in the touch Versatil and touch dynamic windows: the discount is stored in
+        /// each currency (1.00 US$, 17.00 pesos at 17).
+        /// </summary>
+        [Theory]
+        [InlineData("TOUCH VERSATIL", "frmPVTouchVersatil")]
+        [InlineData("TOUCH DINAMICO", "frmPVTouchDinamico")]
+        public void PrecioAbiertoConOfertaEnDolaresGuardaElDescuentoEnCadaMoneda(string ventana, string nombre)
+        {
+            int idpieza = new claseArticulosaLocal().LeerIdArticuloPorCodigo("0001");
+            string oferta = "UPDATE zzsucursalespreciosarticulos SET spre_descuento = {0} WHERE spre_idsucursal = 1 AND spre_idarticulo = " + idpieza;
+            DataTable linea = null;
+            _e.Terminal("ori_ventanaventa", ventana);
+            try
+            {
+                Assert.True(_e.EjecutarLocal(string.Format(oferta, 10)));
+                Assert.True(_e.EjecutarLocal(new claseArticulosAtributosLocal().InsertAtributosStr(idpieza, 3, "precioabierto")));
+                _e.Abrir(() => new frmFrame { _Ventana = "frmFrameRadix" }, frame =>
+                {
+                    Entorno.Llamar(frame, "MostrarVentas");
+                    using (Form pv = Application.OpenForms.Cast<Form>().Single(f => f.Name == nombre))
+                    {
+                        Entorno.Esperar(() => Entorno.Campo<int>(pv, "_idsuco") > 0 && !Entorno.Campo<System.ComponentModel.BackgroundWorker>(pv, "backgroundWorker1").IsBusy, "the sale window's start");
+                        Entorno.Control<TextBox>(pv, "txtCodigo").Text = "0001";
+                        Entorno.Llamar(pv, "AccionCodigo");
+                        Entorno.Llamar(pv, "CambiarMonedasTerminar");
+                        int idtemp = Convert.ToInt32(_e.Local("SELECT MAX(ctd_idtemp) FROM ticketsdetalletemporal").Rows[0][0]);
+                        Entorno.Llamar(pv, "ModificarPrecioBase", idtemp, false);
+                        linea = _e.Local("SELECT ctd_descuento, ctd_descuentom2, ctd_descuentom1 FROM ticketsdetalletemporal WHERE ctd_idtemp = " + idtemp);
+                    }
+                },
+                Entorno.Al<frmCalculadora>(teclado =>
+                {
+                    Entorno.Control<TextBox>(teclado, "txtDisplay").Text = "170";
+                    Entorno.Control<Button>(teclado, "btnEnter").PerformClick();
+                }));
+            }
+            finally
+            {
+                _e.Terminal("ori_ventanaventa", "TOUCH");
+                _e.EjecutarLocal(string.Format(oferta, 0));
+                _e.EjecutarLocal("DELETE FROM zzarticulosatributos WHERE arta_idarticulo = " + idpieza + " AND arta_atributo = 'precioabierto'");
+            }
+
+            Assert.Equal(new[] { 1m, 1m, 17m }, linea.Rows[0].ItemArray.Select(Convert.ToDecimal).ToArray());
+        }
+
+        /// <summary>
         /// The touch dynamic window rings up a combo group (0001) whose component (0002) is sold
         /// by sizes and colours: the size picker opens for the component.
         /// </summary>
