@@ -19,6 +19,10 @@ namespace Versatil
                 return;
             }
 
+            // The voucher's value is in the first currency, so it is received in that currency
+            // whatever currency was chosen for the amount received.
+            _idmonedarecibida = ClassM1Loc.IdMoneda;
+
             // The voucher covers at most the sale total: its configured value is capped at
             // _TotalInternoM1. Example: a 150 voucher on a 120 sale applies 120, while on a 200
             // sale it applies 150.
@@ -211,7 +215,9 @@ namespace Versatil
         {
             // Same cap as the voucher path, but with the credential value. A partial amount is
             // recorded as form of payment 9005 and the screen stays open. Unlike the voucher path,
-            // nothing is validated first.
+            // nothing is validated first. The credential's value is in the first currency, so it
+            // is received in that currency.
+            _idmonedarecibida = ClassM1Loc.IdMoneda;
             decimal wImpTotal = ClassAmbVenLoc.ValorCteCred >= _TotalInternoM1 ? _TotalInternoM1 : ClassAmbVenLoc.ValorCteCred;
 
             bool wBol = wImpTotal >= _TotalInternoM1;
