@@ -460,6 +460,38 @@ namespace Versatil.Ventas.Tests
         }
 
         /// <summary>
+        /// A voucher (F9 BOLETO) worth 100.00 pesos taken on a sale of 1,972.00 with the amount
+        /// received switched to dollars: 1,872.00 pesos are left to pay, not 100.00 US$ taken off.
+        /// </summary>
+        [Fact]
+        public void BoletoConElRecibidoEnDolaresPagaSuValorEnPesos()
+        {
+            object valor = _e.Local("SELECT amb_valorcteboleto FROM zzambienteventas WHERE amb_idsucursal = 1").Rows[0][0];
+            decimal restante = 0;
+            try
+            {
+                Assert.True(_e.EjecutarLocal("UPDATE zzambienteventas SET amb_valorcteboleto = 100 WHERE amb_idsucursal = 1"));
+                _e.Abrir(AbrirVentana, pv =>
+                {
+                    Listo(pv);
+                    Codigo(pv, "17*0001");
+                    Entorno.Control<TextBox>(pv, "txtCodigo").Clear();
+                    Entorno.Llamar(pv, "AccionCodigo");
+                },
+                Entorno.Al<frmPVCobrar>(cobrar =>
+                {
+                    Entorno.Esperar(() => Entorno.Campo<System.Collections.Generic.List<int>>(cobrar, "_listaformaspinpad") != null, "the charge window's start");
+                    Entorno.Llamar(cobrar, "SeleccionarMoneda");
+                    Entorno.Llamar(cobrar, "AplicarBoletoM1");
+                    restante = cobrar._TotalInternoM1;
+                }));
+            }
+            finally { _e.EjecutarLocal("UPDATE zzambienteventas SET amb_valorcteboleto = " + Convert.ToDecimal(valor).ToString(System.Globalization.CultureInfo.InvariantCulture) + " WHERE amb_idsucursal = 1"); }
+
+            Assert.Equal(1872m, restante);
+        }
+
+        /// <summary>
         /// A template (PLANTILLAS) of a customer with credit who owes 250.00 more, picked in a sale
         /// begun with the general public: its line is added and the sale shows that customer's
         /// balance and limit, as picking the customer does.
