@@ -731,6 +731,8 @@ namespace Versatil
             {
                 return;
             }
+            // The balance is in the first currency, so it is received in that currency.
+            _idmonedarecibida = ClassM1Loc.IdMoneda;
             decimal saldoaplicar = ClassCte.SaldoaFavor >= _TotalInternoM1 ? _TotalInternoM1 : ClassCte.SaldoaFavor;
             bool cubretodo = saldoaplicar >= _TotalInternoM1;
             if (cubretodo)
