@@ -492,6 +492,54 @@ namespace Versatil.Ventas.Tests
         }
 
         /// <summary>
+        /// A customer's balance in favour (F6 SALDO A FAVOR) of 100.00 pesos taken on a sale of
+        /// 1,972.00 with the amount received switched to dollars: 1,872.00 pesos are left to pay,
+        /// not 100.00 US$ taken off.
+        /// </summary>
+        [Fact]
+        public void SaldoAFavorConElRecibidoEnDolaresPagaSuValorEnPesos()
+        {
+            int idcliente = 1 + Convert.ToInt32(_e.Local("SELECT MAX(cli_id) FROM zzclientes").Rows[0][0]);
+            Assert.True(_e.EjecutarLocal("INSERT INTO zzclientes (cli_id, cli_consecutivo, cli_numero, cli_nombre, cli_rfc, cli_razon, cli_regimen, cli_cp, cli_idformapago, cli_idmetodopago, cli_idusocfdi, cli_fechaalta, cli_idempresa, cli_status) VALUES (" +
+                idcliente + ", " + idcliente + ", '" + idcliente + "', 'CLIENTE CON SALDO', 'XAXX010101000', 'CLIENTE CON SALDO', '616', '06000', 1, 1, 9, '2026-01-01 00:00:00', 1, 1);" +
+                "INSERT INTO zzclientesdirecciones (clid_id, clid_idcliente, clid_nombredireccion, clid_rfc, clid_razonsocial, clid_cp, clid_favorita, clid_facturar, clid_status) VALUES (" +
+                idcliente + ", " + idcliente + ", 'PRINCIPAL', 'XAXX010101000', 'CLIENTE CON SALDO', '06000', 1, 1, 1);"));
+            // The balance is read from the cloud.
+            claseConexion cc = new claseConexion();
+            string nube = new claseAssortedBase().Cnube;
+            int iddireccion = 1 + Convert.ToInt32(cc.LeerTablaNubeMy("SELECT COALESCE(MAX(clid_id), 0) FROM clientesdirecciones").Rows[0][0]);
+            Assert.True(cc.EjecutarNonQuery("INSERT INTO clientes (cli_id, cli_numero, cli_nombre, cli_status, cli_saldoafavor) VALUES (" + idcliente + ", '" + idcliente + "', 'CLIENTE CON SALDO', 1, 100);" +
+                "INSERT INTO clientesdirecciones (clid_id, clid_idcliente, clid_favorita, clid_status) VALUES (" + iddireccion + ", " + idcliente + ", 1, 1);", nube));
+            decimal restante = 0;
+            try
+            {
+                _e.Abrir(AbrirVentana, pv =>
+                {
+                    Listo(pv);
+                    Entorno.Control<TextBox>(pv, "txtNumero").Text = idcliente.ToString();
+                    Entorno.Llamar(pv, "SeleccionarClienteNumero");
+                    Codigo(pv, "17*0001");
+                    Entorno.Control<TextBox>(pv, "txtCodigo").Clear();
+                    Entorno.Llamar(pv, "AccionCodigo");
+                },
+                Entorno.Al<frmPVCobrar>(cobrar =>
+                {
+                    Entorno.Esperar(() => Entorno.Campo<System.Collections.Generic.List<int>>(cobrar, "_listaformaspinpad") != null, "the charge window's start");
+                    Entorno.Llamar(cobrar, "SeleccionarMoneda");
+                    Entorno.Llamar(cobrar, "AplicarSaldoaFavorM1");
+                    restante = cobrar._TotalInternoM1;
+                }));
+            }
+            finally
+            {
+                cc.EjecutarNonQuery("DELETE FROM clientesdirecciones WHERE clid_id = " + iddireccion + "; DELETE FROM clientes WHERE cli_id = " + idcliente + ";", nube);
+                _e.EjecutarLocal("DELETE FROM zzclientesdirecciones WHERE clid_id = " + idcliente + "; DELETE FROM zzclientes WHERE cli_id = " + idcliente + ";");
+            }
+
+            Assert.Equal(1872m, restante);
+        }
+
+        /// <summary>
         /// A template (PLANTILLAS) of a customer with credit who owes 250.00 more, picked in a sale
         /// begun with the general public: its line is added and the sale shows that customer's
         /// balance and limit, as picking the customer does.
