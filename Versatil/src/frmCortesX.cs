@@ -442,8 +442,8 @@ namespace Versatil
         {
             Cursor = Cursors.WaitCursor;
 
-            txtBuscar.Clear();
             dtpFechaFin.Focus();
+            txtBuscar.Clear();
             // Setting index 0 shows that the grid holds a range rather than a month, and the
             // ActiveControl guard keeps it from reloading.
             cbMeses.SelectedIndex = 0;
