@@ -376,8 +376,8 @@ namespace Versatil {
         }
         private void CargarRango() {
             Cursor = Cursors.WaitCursor;
-            txtBuscar.Clear();
             dtpFechaFin.Focus();
+            txtBuscar.Clear();
             cbMeses.SelectedIndex = 0;
 
             ResetBusqueda();
