@@ -1162,10 +1162,10 @@ namespace Versatil
         {
             Cursor = Cursors.WaitCursor;
 
-            txtBuscar.Clear();
             // Focus is moved to the end-date picker before cbMeses is changed, so the month
             // handler's ActiveControl check stays false.
             dtpFechaFin.Focus();
+            txtBuscar.Clear();
             // Index 0 of the month list is selected so the month combo no longer shows a month
             // once a date range is in effect. The ActiveControl check in
             // cbMeses_SelectedIndexChanged keeps this from firing a month query.
