@@ -1082,8 +1082,8 @@ namespace Versatil
          // CursorNowWaiting Gente
          Cursor = Cursors.WaitCursor;
 
-         txtBuscar.Clear();
          dtpFechaFin.Focus();
+         txtBuscar.Clear();
          cbMeses.SelectedIndex = 0;
          LimpiarGrids();
          int sucursal = Convert.ToInt32(cbSucursales.SelectedValue);
