@@ -1250,8 +1250,8 @@ namespace Versatil
         private void CargarRango()
         {
             Cursor = Cursors.WaitCursor;
-            txtBuscar.Clear();
             dtpFechaFin.Focus();
+            txtBuscar.Clear();
             // Index 0 is set on the month combo so that a range search does not appear to be
             // filtered by month. Focus was moved to dtpFechaFin first, so
             // cbMeses_SelectedIndexChanged does not fire a month reload.
