@@ -1162,8 +1162,8 @@ namespace Versatil
         private void CargarRango()
         {
             this.Cursor = Cursors.WaitCursor;
-            txtBuscar.Clear();
             dtpFechaFin.Focus();
+            txtBuscar.Clear();
             // Index 0 in the month list is treated as "no month" while a date range is active.
             // Because this assignment happens while focus is on dtpFechaFin,
             // cbMeses_SelectedIndexChanged ignores it.
