@@ -457,8 +457,8 @@ namespace Versatil
             Cursor = Cursors.WaitCursor;
             // Clearing the search box here does not trigger a search, because focus is moved to
             // the end-date picker and the text handler only searches while the box has focus.
-            txtBuscar.Clear();
             dtpFechaFin.Focus();
+            txtBuscar.Clear();
             cbMeses.SelectedIndex = 0;
             // Only the date part of each picker is passed, so the range is compared by whole days.
             DataTable dt = ClassAlmEnt.LeerEntradas(dtpFechaInicio.Value.Date, dtpFechaFin.Value.Date);
