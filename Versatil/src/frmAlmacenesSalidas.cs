@@ -472,8 +472,8 @@ namespace Versatil
         private void CargarRango()
         {
             Cursor = Cursors.WaitCursor;
-            txtBuscar.Clear();
             dtpFechaFin.Focus();
+            txtBuscar.Clear();
             // Index 0 shows that the list comes from a date range and not a month. Both dates are
             // taken without time.
             cbMeses.SelectedIndex = 0;
