@@ -421,8 +421,8 @@ namespace Versatil
         void CargarRango()
         {
             this.Cursor = Cursors.WaitCursor;
-            txtBuscar.Clear();
             dtpFechaFin.Focus();            
+            txtBuscar.Clear();
             // Index 0 marks "no month" while a range is shown. Focus was moved to dtpFechaFin
             // first, so this change does not trigger the cbMeses reload.
             cbMeses.SelectedIndex = 0;
