@@ -239,10 +239,10 @@ namespace Versatil {
 
 		private void CargarRango() {
 			Cursor = Cursors.WaitCursor;
-			txtBuscar.Clear();
 			// Focus moves to the end date before the month is reset, so the month handler's focus
 			// check skips its reload.
 			dtpFechaFin.Focus();
+			txtBuscar.Clear();
 			cbMeses.SelectedIndex = 0;
 			dgvConsultas.Rows.Clear();
 			// Only the date part is passed. The time of day on the pickers is ignored.
