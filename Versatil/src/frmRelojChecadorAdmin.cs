@@ -273,10 +273,10 @@ namespace Versatil {
 
         private void CargarRango() {
             this.Cursor = Cursors.WaitCursor;
-            txtBuscar.Clear();
             // Focus moves off cbMeses before its index is changed below. The month handler then
             // ignores the change, and the range query is the only one run.
             dtpFechaFin.Focus();
+            txtBuscar.Clear();
             // Index 0 is what a date-range view selects. Other code uses the index as the month
             // number, so entry n of ListaMeses must stand for month n.
             cbMeses.SelectedIndex = 0;
