@@ -317,5 +317,27 @@ namespace Versatil.Cfdi.Tests
             Assert.Equal("C2", ((XmlElement)xml.GetElementsByTagName("cartaporte31:IdentificacionVehicular")[0]).GetAttribute("ConfigVehicular"));
             Assert.Equal("LIC0001", ((XmlElement)xml.GetElementsByTagName("cartaporte31:TiposFigura")[0]).GetAttribute("NumLicencia"));
         }
+
+        /// <summary>
+        /// FACTURACION > FACTURAS: the range icon, clicked while the search box holds a search and
+        /// still has the focus, searches the chosen dates and keeps them.
+        /// </summary>
+        [Fact]
+        public void UnRangoDeFacturasDesdeLaBusquedaConservaSusFechas()
+        {
+            DateTime inicio = DateTime.Today.AddDays(-3);
+            DateTime cargado = DateTime.MinValue;
+            _e.Abrir(() => new frmCfdisFacturas(), f =>
+            {
+                TextBox buscar = Entorno.Control<TextBox>(f, "txtBuscar");
+                buscar.Focus();
+                buscar.Text = "ZZ";
+                Entorno.Control<DateTimePicker>(f, "dtpFechaInicio").Value = inicio;
+                Assert.Same(buscar, f.ActiveControl);
+                Entorno.Llamar(f, "pbRango_Click", null, EventArgs.Empty);
+                cargado = Entorno.Control<DateTimePicker>(f, "dtpFechaInicio").Value.Date;
+            });
+            Assert.Equal(inicio, cargado);
+        }
     }
 }
