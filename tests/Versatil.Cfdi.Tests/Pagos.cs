@@ -129,5 +129,27 @@ namespace Versatil.Cfdi.Tests
             Assert.Equal(232m, Convert.ToDecimal(_e.Nube("SELECT cfd_saldo FROM cfdisfacturas WHERE cfd_idlocal = " + idlocal
                 + " AND cfd_idsucursal = 1 AND cfd_idterminal = 1").Rows[0]["cfd_saldo"]));
         }
+
+        /// <summary>
+        /// FACTURACION > COMPLEMENTOS DE PAGO: the range icon, clicked while the search box holds a search and
+        /// still has the focus, searches the chosen dates and keeps them.
+        /// </summary>
+        [Fact]
+        public void UnRangoDePagosDesdeLaBusquedaConservaSusFechas()
+        {
+            DateTime inicio = DateTime.Today.AddDays(-3);
+            DateTime cargado = DateTime.MinValue;
+            _e.Abrir(() => new frmCfdisFacturasPago(), f =>
+            {
+                TextBox buscar = Entorno.Control<TextBox>(f, "txtBuscar");
+                buscar.Focus();
+                buscar.Text = "ZZ";
+                Entorno.Control<DateTimePicker>(f, "dtpFechaInicio").Value = inicio;
+                Assert.Same(buscar, f.ActiveControl);
+                Entorno.Llamar(f, "pbRango_Click", null, EventArgs.Empty);
+                cargado = Entorno.Control<DateTimePicker>(f, "dtpFechaInicio").Value.Date;
+            });
+            Assert.Equal(inicio, cargado);
+        }
     }
 }
