@@ -68,5 +68,27 @@ namespace Versatil.Cfdi.Tests
                 Assert.Equal(2, Convert.ToInt32(_e.Local("SELECT tic_facturado FROM tickets WHERE tic_id = " + t).Rows[0]["tic_facturado"]));
             }
         }
+
+        /// <summary>
+        /// FACTURACION > FACTURAS GLOBALES: the range icon, clicked while the search box holds a search and
+        /// still has the focus, searches the chosen dates and keeps them.
+        /// </summary>
+        [Fact]
+        public void UnRangoDeGlobalesDesdeLaBusquedaConservaSusFechas()
+        {
+            DateTime inicio = DateTime.Today.AddDays(-3);
+            DateTime cargado = DateTime.MinValue;
+            _e.Abrir(() => new frmCfdisFacturasGlobal(), f =>
+            {
+                TextBox buscar = Entorno.Control<TextBox>(f, "txtBuscar");
+                buscar.Focus();
+                buscar.Text = "ZZ";
+                Entorno.Control<DateTimePicker>(f, "dtpFechaInicio").Value = inicio;
+                Assert.Same(buscar, f.ActiveControl);
+                Entorno.Llamar(f, "pbRango_Click", null, EventArgs.Empty);
+                cargado = Entorno.Control<DateTimePicker>(f, "dtpFechaInicio").Value.Date;
+            });
+            Assert.Equal(inicio, cargado);
+        }
     }
 }
