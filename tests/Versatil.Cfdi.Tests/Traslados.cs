@@ -138,5 +138,27 @@ namespace Versatil.Cfdi.Tests
             Assert.NotEqual(t["cfd_folio"].ToString(), sola["cfd_folio"].ToString());
             Assert.StartsWith("%PDF", File.ReadAllText(Path.Combine(Entorno.Carpeta, "FACTURAST", "ft_" + sola["cfd_serie"] + sola["cfd_folio"] + "s1t1.pdf")).Substring(0, 4));
         }
+
+        /// <summary>
+        /// FACTURACION > FACTURAS DE TRASLADO: the range icon, clicked while the search box holds a search and
+        /// still has the focus, searches the chosen dates and keeps them.
+        /// </summary>
+        [Fact]
+        public void UnRangoDeTrasladosDesdeLaBusquedaConservaSusFechas()
+        {
+            DateTime inicio = DateTime.Today.AddDays(-3);
+            DateTime cargado = DateTime.MinValue;
+            _e.Abrir(() => new frmCfdisFacturasTraslado(), f =>
+            {
+                TextBox buscar = Entorno.Control<TextBox>(f, "txtBuscar");
+                buscar.Focus();
+                buscar.Text = "ZZ";
+                Entorno.Control<DateTimePicker>(f, "dtpFechaInicio").Value = inicio;
+                Assert.Same(buscar, f.ActiveControl);
+                Entorno.Llamar(f, "pbRango_Click", null, EventArgs.Empty);
+                cargado = Entorno.Control<DateTimePicker>(f, "dtpFechaInicio").Value.Date;
+            });
+            Assert.Equal(inicio, cargado);
+        }
     }
 }
