@@ -391,6 +391,72 @@ namespace Versatil.Compras.Tests
         }
 
         /// <summary>
+        /// ENTRADAS: the range icon, clicked while the search box holds a search and still has the
+        /// focus, searches the chosen dates and keeps them.
+        /// </summary>
+        [Fact]
+        public void UnRangoDeEntradasDesdeLaBusquedaConservaSusFechas()
+        {
+            DateTime inicio = DateTime.Today.AddDays(-3);
+            DateTime cargado = DateTime.MinValue;
+            _e.Abrir(() => new frmAlmacenesEntradas(), f =>
+            {
+                TextBox buscar = Entorno.Control<TextBox>(f, "txtBuscar");
+                buscar.Focus();
+                buscar.Text = "ZZ";
+                Entorno.Control<DateTimePicker>(f, "dtpFechaInicio").Value = inicio;
+                Assert.Same(buscar, f.ActiveControl);
+                Entorno.Llamar(f, "pbRango_Click", null, EventArgs.Empty);
+                cargado = Entorno.Control<DateTimePicker>(f, "dtpFechaInicio").Value.Date;
+            });
+            Assert.Equal(inicio, cargado);
+        }
+
+        /// <summary>
+        /// SALIDAS: the range icon, clicked while the search box holds a search and still has the
+        /// focus, searches the chosen dates and keeps them.
+        /// </summary>
+        [Fact]
+        public void UnRangoDeSalidasDesdeLaBusquedaConservaSusFechas()
+        {
+            DateTime inicio = DateTime.Today.AddDays(-3);
+            DateTime cargado = DateTime.MinValue;
+            _e.Abrir(() => new frmAlmacenesSalidas(), f =>
+            {
+                TextBox buscar = Entorno.Control<TextBox>(f, "txtBuscar");
+                buscar.Focus();
+                buscar.Text = "ZZ";
+                Entorno.Control<DateTimePicker>(f, "dtpFechaInicio").Value = inicio;
+                Assert.Same(buscar, f.ActiveControl);
+                Entorno.Llamar(f, "pbRango_Click", null, EventArgs.Empty);
+                cargado = Entorno.Control<DateTimePicker>(f, "dtpFechaInicio").Value.Date;
+            });
+            Assert.Equal(inicio, cargado);
+        }
+
+        /// <summary>
+        /// SALIDA RAPIDA: the range icon, clicked while the search box holds a search and still has the
+        /// focus, searches the chosen dates and keeps them.
+        /// </summary>
+        [Fact]
+        public void UnRangoDeSalidasRapidasDesdeLaBusquedaConservaSusFechas()
+        {
+            DateTime inicio = DateTime.Today.AddDays(-3);
+            DateTime cargado = DateTime.MinValue;
+            _e.Abrir(() => new frmAlmacenesSalidasRapida(), f =>
+            {
+                TextBox buscar = Entorno.Control<TextBox>(f, "txtBuscar");
+                buscar.Focus();
+                buscar.Text = "ZZ";
+                Entorno.Control<DateTimePicker>(f, "dtpFechaInicio").Value = inicio;
+                Assert.Same(buscar, f.ActiveControl);
+                Entorno.Llamar(f, "pbRango_Click", null, EventArgs.Empty);
+                cargado = Entorno.Control<DateTimePicker>(f, "dtpFechaInicio").Value.Date;
+            });
+            Assert.Equal(inicio, cargado);
+        }
+
+        /// <summary>
         /// SALIDA RAPIDA > NUEVA: article 1 taken from the catalogue leaves the branch's sales
         /// warehouse, and its line is stored with that warehouse's name as origin and destination.
         /// </summary>
