@@ -96,5 +96,27 @@ namespace Versatil.Reportes.Tests
             Assert.Equal(new[] { hoy }, semanas["actual"]);
             Assert.Equal(new[] { antes }, semanas["anterior"]);
         }
+
+        /// <summary>
+        /// CHECADOR ADMIN: the range icon, clicked while the search box holds a search and still has the
+        /// focus, searches the chosen dates and keeps them.
+        /// </summary>
+        [Fact]
+        public void UnRangoDeChecadasDesdeLaBusquedaConservaSusFechas()
+        {
+            DateTime inicio = DateTime.Today.AddDays(-3);
+            DateTime cargado = DateTime.MinValue;
+            _e.Abrir(() => new frmRelojChecadorAdmin(), f =>
+            {
+                TextBox buscar = Entorno.Control<TextBox>(f, "txtBuscar");
+                buscar.Focus();
+                buscar.Text = "ZZ";
+                Entorno.Control<DateTimePicker>(f, "dtpFechaInicio").Value = inicio;
+                Assert.Same(buscar, f.ActiveControl);
+                Entorno.Llamar(f, "pbRango_Click", null, EventArgs.Empty);
+                cargado = Entorno.Control<DateTimePicker>(f, "dtpFechaInicio").Value.Date;
+            });
+            Assert.Equal(inicio, cargado);
+        }
     }
 }
