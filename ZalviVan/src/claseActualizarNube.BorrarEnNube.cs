@@ -225,11 +225,8 @@ namespace ZalviVan
             sb.AppendFormat("DELETE FROM ticketspedimentoscp WHERE ped_idterminal = {0};", idterminal).AppendLine();
             sb.AppendFormat("DELETE FROM ticketsdetcomisionescp WHERE detc_idterminal = {0};", idterminal).AppendLine();
 
-            // These two tables are emptied in full even when a single terminal is requested, so
-            // resetting one terminal also removes every terminal's pending credit payments and
-            // their history.
-            sb.AppendLine("DELETE FROM abonoscreditospendientes;");
-            sb.AppendLine("DELETE FROM abonoscreditospendienteshist;");
+            sb.AppendFormat("DELETE FROM abonoscreditospendientes WHERE acp_idterminal = {0};", idterminal).AppendLine();
+            sb.AppendFormat("DELETE FROM abonoscreditospendienteshist WHERE acph_idterminal = {0};", idterminal).AppendLine();
 
             sb.AppendFormat("DELETE FROM ticketscancelados WHERE tic_idterminal = {0};", idterminal).AppendLine();
             sb.AppendFormat("DELETE FROM ticketscanceladosdetalle WHERE det_idterminal = {0};", idterminal).AppendLine();
