@@ -406,9 +406,8 @@ namespace ZalviVan
             // attributes. MySQL will not drop a primary key while an AUTO_INCREMENT column depends
             // on it, so this line has to come before the DROP PRIMARY KEY.
             sSql += "ALTER TABLE almacenesajustes MODIFY IF EXISTS almaju_id INT; " + Environment.NewLine;
-            // This fails if the table has no primary key, and the unconditional statement then
-            // makes the procedure fail when it runs a second time.
-            sSql += "ALTER TABLE almacenesajustes DROP PRIMARY KEY; " + Environment.NewLine;
+            // IF EXISTS lets a rerun pass once the primary key is gone.
+            sSql += "ALTER TABLE almacenesajustes DROP INDEX IF EXISTS `PRIMARY`; " + Environment.NewLine;
 
             sSql += ClassC.FinMy("6-09112024");
 

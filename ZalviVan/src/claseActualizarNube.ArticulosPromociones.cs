@@ -538,9 +538,8 @@ namespace ZalviVan
             // before the primary key is dropped, because an auto-increment column has to stay part
             // of a key.
             SQL += "ALTER TABLE articulospromociones MODIFY IF EXISTS artp_id INT; " + Environment.NewLine;
-            // This line is not guarded, so it needs a primary key to be present when the procedure
-            // runs.
-            SQL += "ALTER TABLE articulospromociones DROP PRIMARY KEY; " + Environment.NewLine;
+            // IF EXISTS lets a rerun pass once the primary key is gone.
+            SQL += "ALTER TABLE articulospromociones DROP INDEX IF EXISTS `PRIMARY`; " + Environment.NewLine;
             SQL += ClassC.FinMy("6-04122024");
             bool Correcto = ClassC.GuardarSpNubeMy(SQL);
             if (Correcto)

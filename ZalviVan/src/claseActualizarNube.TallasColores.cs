@@ -99,9 +99,8 @@ namespace ZalviVan {
             // Changing art_id to a plain INT takes off AUTO_INCREMENT; MySQL refuses to drop the
             // key of an auto-increment column, so this has to come first.
             pSql.AppendLine("ALTER TABLE articulos MODIFY IF EXISTS art_id INT; ");
-            // This has no existence check, so on a table that no longer has a primary key this
-            // statement fails.
-            pSql.AppendLine("ALTER TABLE articulos DROP PRIMARY KEY; ");
+            // IF EXISTS lets a rerun pass once the primary key is gone.
+            pSql.AppendLine("ALTER TABLE articulos DROP INDEX IF EXISTS `PRIMARY`; ");
 
             pSql.Append(ClassC.FinMy("7-12072025"));
             bool bPaso = ClassC.GuardarSpNubeMy(pSql.ToString());

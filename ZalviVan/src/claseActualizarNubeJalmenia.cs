@@ -487,9 +487,8 @@ namespace ZalviVan
             // refuses to drop a primary key that is that column's only index. Redefining the
             // column as plain INT removes that attribute first.
             sql += "ALTER TABLE sucursales MODIFY IF EXISTS suc_id INT; " + Environment.NewLine;
-            // Precondition: sucursales still has a primary key when upmy runs. MySQL raises an
-            // error for DROP PRIMARY KEY on a table without one.
-            sql += "ALTER TABLE sucursales DROP PRIMARY KEY; " + Environment.NewLine;
+            // IF EXISTS lets a rerun pass once the primary key is gone.
+            sql += "ALTER TABLE sucursales DROP INDEX IF EXISTS `PRIMARY`; " + Environment.NewLine;
             sql += ClassC.FinMy("6-07122024");
             bool Valido = ClassC.GuardarSpJalmeniaNubeMy(sql);
             if (Valido)
