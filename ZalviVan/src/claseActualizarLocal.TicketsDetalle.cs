@@ -462,10 +462,10 @@ namespace ZalviVan
                 consulta += "BEGIN ";
                 consulta += "    EXEC sp_rename 'dbo.ticketsdetalle.det_compradoconfactura', 'det_compraespecial', 'COLUMN'; ";
                 consulta += "END " + Environment.NewLine;
-                // This UPDATE has no WHERE and no guard. Each time the step runs, every ticket
-                // line gets det_descuento and det_descuentoimporte set to '0', and any discount
-                // held there is replaced. The values are written as quoted text.
-                consulta += "UPDATE ticketsdetalle SET det_descuento = '0', det_descuentoimporte = '0'; " + Environment.NewLine;
+                // Only ticket lines without a discount or discount amount get '0', written as
+                // quoted text; stored discounts are kept.
+                consulta += "UPDATE ticketsdetalle SET det_descuento = '0' WHERE det_descuento IS NULL OR det_descuento = ''; " + Environment.NewLine;
+                consulta += "UPDATE ticketsdetalle SET det_descuentoimporte = '0' WHERE det_descuentoimporte IS NULL OR det_descuentoimporte = ''; " + Environment.NewLine;
                 consulta += ClassC.FinSql("5-04122023v12");
                 answ = ClassC.GuardarSpLocal(consulta);
                 if (answ == true)

@@ -478,10 +478,10 @@ namespace ZalviVan
                 sql += "    EXEC sp_rename 'dbo.ticketsdetalle.det_compradoconfactura', 'det_compraespecial', 'COLUMN'; ";
                 sql += "END " + Environment.NewLine;
 
-                // This UPDATE has no guard and no WHERE clause. Every run sets det_descuento and
-                // det_descuentoimporte to '0' on every row of ticketsdetalle, including rows
-                // written after an earlier run.
-                sql += "UPDATE ticketsdetalle SET det_descuento = '0', det_descuentoimporte = '0'; " + Environment.NewLine;
+                // Only ticket lines without a discount or discount amount get '0'; stored
+                // discounts are kept.
+                sql += "UPDATE ticketsdetalle SET det_descuento = '0' WHERE det_descuento IS NULL OR det_descuento = ''; " + Environment.NewLine;
+                sql += "UPDATE ticketsdetalle SET det_descuentoimporte = '0' WHERE det_descuentoimporte IS NULL OR det_descuentoimporte = ''; " + Environment.NewLine;
 
                 sql += ClassC.FinSql("5-04122023v11");
 

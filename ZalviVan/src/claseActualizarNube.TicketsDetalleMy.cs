@@ -228,9 +228,10 @@ namespace ZalviVan
 
 
 
-            // This overwrites the discount and discount amount on every existing ticket line with
-            // '0', including past tickets, each time the step runs.
-            Sql += "UPDATE ticketsdetalle SET det_descuento = '0', det_descuentoimporte = '0'; "  + Environment.NewLine;
+            // Only ticket lines without a discount or discount amount get '0'; stored discounts
+            // are kept.
+            Sql += "UPDATE ticketsdetalle SET det_descuento = '0' WHERE det_descuento IS NULL OR det_descuento = ''; "  + Environment.NewLine;
+            Sql += "UPDATE ticketsdetalle SET det_descuentoimporte = '0' WHERE det_descuentoimporte IS NULL OR det_descuentoimporte = ''; "  + Environment.NewLine;
 
 
 
