@@ -799,11 +799,11 @@ namespace ZalviVan
                 _Cadena += "    EXEC sp_rename 'dbo.ticketsdetallecp.det_compradoconfactura', 'det_compraespecial', 'COLUMN'; ";
                 _Cadena += "END " + System.Environment.NewLine;
 
-                // This UPDATE has no WHERE clause and no guard. Each time upsql runs for this
-                // step, every row of ticketsdetallecp gets '0' in both discount columns, not only
-                // on the first run. No step here adds these two columns, so they must already
-                // exist on the table.
-                _Cadena += "UPDATE ticketsdetallecp SET det_descuento = '0', det_descuentoimporte = '0'; " + System.Environment.NewLine;
+                // Only rows of ticketsdetallecp without a discount or discount amount get '0';
+                // stored discounts are kept. No step here adds these two columns, so they must
+                // already exist on the table.
+                _Cadena += "UPDATE ticketsdetallecp SET det_descuento = '0' WHERE det_descuento IS NULL OR det_descuento = ''; " + System.Environment.NewLine;
+                _Cadena += "UPDATE ticketsdetallecp SET det_descuentoimporte = '0' WHERE det_descuentoimporte IS NULL OR det_descuentoimporte = ''; " + System.Environment.NewLine;
 
                 _Cadena += ClassC.FinSql("5-04122023v51");
 

@@ -1630,9 +1630,10 @@ namespace ZalviVan
             Sql += "ALTER TABLE ticketsdetallecp CHANGE COLUMN IF EXISTS det_compradoconfactura det_compraespecial TINYINT; " + Environment.NewLine;
 
 
-            // Every row of ticketsdetallecp has its discount fields set to '0', including rows
-            // written after a previous run.
-            Sql += "UPDATE ticketsdetallecp SET det_descuento = '0', det_descuentoimporte = '0'; "  + Environment.NewLine;
+            // Only rows of ticketsdetallecp without a discount or discount amount get '0'; stored
+            // discounts are kept.
+            Sql += "UPDATE ticketsdetallecp SET det_descuento = '0' WHERE det_descuento IS NULL OR det_descuento = ''; "  + Environment.NewLine;
+            Sql += "UPDATE ticketsdetallecp SET det_descuentoimporte = '0' WHERE det_descuentoimporte IS NULL OR det_descuentoimporte = ''; "  + Environment.NewLine;
 
 
 
