@@ -183,9 +183,10 @@ namespace ZalviVan
                 vSql += "    ALTER TABLE ticketscanceladosdetalle ADD det_retivam2 NVARCHAR(14) NULL DEFAULT '0' WITH VALUES; ";
                 vSql += "    ALTER TABLE ticketscanceladosdetalle ADD det_retiepm2 NVARCHAR(14) NULL DEFAULT '0' WITH VALUES; ";
                 vSql = vSql + "END " + Environment.NewLine;
-                // This update has no guard. It resets det_descuento and det_descuentoimporte on
-                // every row each time the step runs.
-                vSql = vSql + "UPDATE ticketscanceladosdetalle SET det_descuento = '0', det_descuentoimporte = '0'; " + Environment.NewLine;
+                // Only rows without a discount or discount amount get '0'; stored discounts are
+                // kept.
+                vSql = vSql + "UPDATE ticketscanceladosdetalle SET det_descuento = '0' WHERE det_descuento IS NULL OR det_descuento = ''; " + Environment.NewLine;
+                vSql = vSql + "UPDATE ticketscanceladosdetalle SET det_descuentoimporte = '0' WHERE det_descuentoimporte IS NULL OR det_descuentoimporte = ''; " + Environment.NewLine;
                 vSql += "IF NOT EXISTS ";
                 vSql += "( ";
                 vSql += "    SELECT * FROM INFORMATION_SCHEMA.COLUMNS ";

@@ -788,7 +788,7 @@ namespace ZalviVan
         public bool GuardarSql5_04122023v52() 
         {
             // This step reshapes ticketscanceladosdetalle. It drops two columns, renames
-            // det_costofinal to det_costo, then resets the discount values on every row.
+            // det_costofinal to det_costo, then gives the empty discount values a 0.
             string cadena = string.Empty;
             bool hecho = ClassC.BorrarSpLocal("DROP PROCEDURE IF EXISTS upsql;");
             if (hecho)
@@ -808,9 +808,10 @@ namespace ZalviVan
                 cadena = cadena + "BEGIN ";
                 cadena = cadena + "    EXEC sp_rename 'dbo.ticketscanceladosdetalle.det_costofinal', 'det_costo', 'COLUMN'; ";
                 cadena = cadena + "END " + Environment.NewLine;
-                // This update has no WHERE clause and no guard. Every run sets both columns to '0'
-                // on all rows, including rows written since the previous run.
-                cadena = cadena + "UPDATE ticketscanceladosdetalle SET det_descuento = '0', det_descuentoimporte = '0'; " + Environment.NewLine;
+                // Only rows without a discount or discount amount get '0'; stored discounts are
+                // kept.
+                cadena = cadena + "UPDATE ticketscanceladosdetalle SET det_descuento = '0' WHERE det_descuento IS NULL OR det_descuento = ''; " + Environment.NewLine;
+                cadena = cadena + "UPDATE ticketscanceladosdetalle SET det_descuentoimporte = '0' WHERE det_descuentoimporte IS NULL OR det_descuentoimporte = ''; " + Environment.NewLine;
                 cadena = cadena + ClassC.FinSql("5-04122023v52");
                 hecho = ClassC.GuardarSpLocal(cadena);
                 if (hecho)

@@ -130,7 +130,7 @@ namespace ZalviVan
         }
         /// <summary>
         /// This step reshapes cancelled ticket detail rows: it drops one column, renames another
-        /// and zeroes the discount fields.
+        /// and gives the empty discount fields a 0.
         /// </summary>
         public bool GuardarSql5_04122023v54()
         {
@@ -150,10 +150,10 @@ namespace ZalviVan
                 CadenaSql += "BEGIN ";
                 CadenaSql += "    EXEC sp_rename 'dbo.ticketscanceladosdetalle.det_costofinal', 'det_costo', 'COLUMN'; ";
                 CadenaSql += "END " + System.Environment.NewLine;
-                // This UPDATE sits outside any IF, so it clears det_descuento and
-                // det_descuentoimporte on every cancelled-ticket row each time the step runs, not
-                // just the first time.
-                CadenaSql += "UPDATE ticketscanceladosdetalle SET det_descuento = '0', det_descuentoimporte = '0'; " + System.Environment.NewLine;
+                // Only cancelled-ticket rows without a discount or discount amount get '0';
+                // stored discounts are kept.
+                CadenaSql += "UPDATE ticketscanceladosdetalle SET det_descuento = '0' WHERE det_descuento IS NULL OR det_descuento = ''; " + System.Environment.NewLine;
+                CadenaSql += "UPDATE ticketscanceladosdetalle SET det_descuentoimporte = '0' WHERE det_descuentoimporte IS NULL OR det_descuentoimporte = ''; " + System.Environment.NewLine;
 
 
                 //Actualizar la preferencia ver cambio

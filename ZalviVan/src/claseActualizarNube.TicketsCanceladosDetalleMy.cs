@@ -158,9 +158,10 @@ namespace ZalviVan
             // The rename also redefines det_costo as VARCHAR(14). Once renamed, a rerun skips this
             // line.
             sql += "ALTER TABLE ticketscanceladosdetalle CHANGE COLUMN IF EXISTS det_costofinal det_costo VARCHAR(14); " + System.Environment.NewLine;
-            // This reset has no WHERE and covers every cancelled-ticket detail row, including the
-            // ones it already zeroed on a previous run.
-            sql += "UPDATE ticketscanceladosdetalle SET det_descuento = '0', det_descuentoimporte = '0'; " + System.Environment.NewLine;
+            // Only cancelled-ticket detail rows without a discount or discount amount get '0';
+            // stored discounts are kept.
+            sql += "UPDATE ticketscanceladosdetalle SET det_descuento = '0' WHERE det_descuento IS NULL OR det_descuento = ''; " + System.Environment.NewLine;
+            sql += "UPDATE ticketscanceladosdetalle SET det_descuentoimporte = '0' WHERE det_descuentoimporte IS NULL OR det_descuentoimporte = ''; " + System.Environment.NewLine;
 
             sql += ClassC.FinMy("5-04122023v54");
 
