@@ -108,5 +108,41 @@ namespace Databases.Tests
             }
             Assert.True(cc.MismaVersion(claseTemporal.VersionVersatil));
         }
+
+        /// <summary>
+        /// One upgrade step of the cloud, as frmLoader's loop asks claseActualizarNube for it; the
+        /// cloud's version goes back to the program's afterwards.
+        /// </summary>
+        static bool PasoDeNube(string version)
+        {
+            claseConexion cc = new claseConexion();
+            try
+            {
+                return new claseActualizarNube().ActualizarNube(version);
+            }
+            finally
+            {
+                Assert.True(cc.EjecutarNonQuery("UPDATE versatile SET ver_db = '8-02092026' WHERE ver_id = 1;", "cnubemy"));
+            }
+        }
+
+        [Fact]
+        public void ElPasoDelDetalleDeTicketsConservaLosDescuentosGuardados()
+        {
+            Arrancar();
+            claseConexion cc = new claseConexion();
+            Assert.True(cc.EjecutarNonQuery("INSERT INTO ticketsdetalle (det_idticket, det_idsucursal, det_idterminal, det_descuento, det_descuentoimporte) VALUES (9001, 1, 7, '10', '25.50'), (9002, 1, 7, NULL, NULL);", "cnubemy"));
+            try
+            {
+                Assert.True(PasoDeNube("5-04122023v11"));
+                Assert.Equal("10|25.50", cc.LeerDataString("SELECT CONCAT(det_descuento, '|', det_descuentoimporte) FROM ticketsdetalle WHERE det_idticket = 9001;", "cnubemy"));
+                Assert.Equal("0|0", cc.LeerDataString("SELECT CONCAT(det_descuento, '|', det_descuentoimporte) FROM ticketsdetalle WHERE det_idticket = 9002;", "cnubemy"));
+            }
+            finally
+            {
+                Assert.True(cc.EjecutarNonQuery("DELETE FROM ticketsdetalle WHERE det_idticket IN (9001, 9002);", "cnubemy"));
+            }
+        }
+
     }
 }
