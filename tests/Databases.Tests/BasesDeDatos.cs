@@ -144,5 +144,19 @@ namespace Databases.Tests
             }
         }
 
+        /// <summary>
+        /// The seeded cloud is past step 6-04122024: articulospromociones has no primary key any
+        /// more, as after a first run of the step.
+        /// </summary>
+        [Fact]
+        public void ElPasoDePromocionesSeRepiteSinLlavePrimaria()
+        {
+            Arrancar();
+            claseConexion cc = new claseConexion();
+            Assert.Equal(0, cc.LeerDataInt("SELECT COUNT(*) FROM information_schema.TABLE_CONSTRAINTS WHERE TABLE_SCHEMA = DATABASE() AND TABLE_NAME = 'articulospromociones' AND CONSTRAINT_TYPE = 'PRIMARY KEY';", "cnubemy"));
+
+            Assert.True(PasoDeNube("6-04122024"));
+        }
+
     }
 }
