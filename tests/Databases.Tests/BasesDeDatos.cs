@@ -158,5 +158,25 @@ namespace Databases.Tests
             Assert.True(PasoDeNube("6-04122024"));
         }
 
+        [Fact]
+        public void BorrarLasVentasDeUnaTerminalDejaLosAbonosDeLasOtras()
+        {
+            Arrancar();
+            claseConexion cc = new claseConexion();
+            Assert.True(cc.EjecutarNonQuery("INSERT INTO abonoscreditospendientes (acp_id, acp_idsucursal, acp_idterminal, acp_abono) VALUES (9001, 1, 7, 100), (9002, 1, 8, 200);", "cnubemy"));
+            Assert.True(cc.EjecutarNonQuery("INSERT INTO abonoscreditospendienteshist (acph_idabono, acph_idsucursal, acph_idterminal, acph_abono) VALUES (9001, 1, 7, 100), (9002, 1, 8, 200);", "cnubemy"));
+            try
+            {
+                Assert.True(new claseActualizarNube().BorrarVentas(7));
+
+                Assert.Equal("9002", cc.LeerDataString("SELECT GROUP_CONCAT(acp_id) FROM abonoscreditospendientes WHERE acp_id IN (9001, 9002);", "cnubemy"));
+                Assert.Equal("9002", cc.LeerDataString("SELECT GROUP_CONCAT(acph_idabono) FROM abonoscreditospendienteshist WHERE acph_idabono IN (9001, 9002);", "cnubemy"));
+            }
+            finally
+            {
+                Assert.True(cc.EjecutarNonQuery("DELETE FROM abonoscreditospendientes WHERE acp_id IN (9001, 9002);", "cnubemy"));
+                Assert.True(cc.EjecutarNonQuery("DELETE FROM abonoscreditospendienteshist WHERE acph_idabono IN (9001, 9002);", "cnubemy"));
+            }
+        }
     }
 }
