@@ -132,9 +132,9 @@ namespace ZalviVan
             // AFTER places the new column next to cot_subtotal. cot_subtotal must already exist,
             // or the ALTER fails.
             SQL += "ALTER TABLE cotizaciones ADD COLUMN IF NOT EXISTS cot_descuento VARCHAR(14) AFTER cot_subtotal; " + Environment.NewLine;
-            // The column is added with no default, so this UPDATE fills it. It rewrites every row
-            // on each run, which means a rerun resets any values saved since then.
-            SQL += "UPDATE cotizaciones SET cot_descuento = '0'; " + Environment.NewLine;
+            // The column is added with no default, so this UPDATE fills the rows that have none.
+            // Step 6-06062024v1 may have added it already; the values saved since then are kept.
+            SQL += "UPDATE cotizaciones SET cot_descuento = '0' WHERE cot_descuento IS NULL; " + Environment.NewLine;
             SQL += ClassC.FinMy("6-15112024v1");
             // Correcto is true only when both saving and calling the procedure succeed.
             bool Correcto = ClassC.GuardarSpNubeMy(SQL);
@@ -151,7 +151,7 @@ namespace ZalviVan
             // This chain is ordered. cot_retiva is placed after cot_retisr and cot_retiep after
             // cot_retiva, so these steps must run in this order.
             SQL += "ALTER TABLE cotizaciones ADD COLUMN IF NOT EXISTS cot_retisr VARCHAR(14) AFTER cot_impuestos; " + Environment.NewLine;
-            SQL += "UPDATE cotizaciones SET cot_retisr = '0'; " + Environment.NewLine;
+            SQL += "UPDATE cotizaciones SET cot_retisr = '0' WHERE cot_retisr IS NULL; " + Environment.NewLine;
             SQL += ClassC.FinMy("6-15112024v2");
             bool Correcto = ClassC.GuardarSpNubeMy(SQL);
             if (Correcto)
@@ -166,7 +166,7 @@ namespace ZalviVan
             string SQL = ClassC.InicioMy("upmy");
             // This needs cot_retisr, which GuardarMy6_15112024v2 adds.
             SQL += "ALTER TABLE cotizaciones ADD COLUMN IF NOT EXISTS cot_retiva VARCHAR(14) AFTER cot_retisr; " + Environment.NewLine;
-            SQL += "UPDATE cotizaciones SET cot_retiva = '0'; " + Environment.NewLine;
+            SQL += "UPDATE cotizaciones SET cot_retiva = '0' WHERE cot_retiva IS NULL; " + Environment.NewLine;
             SQL += ClassC.FinMy("6-15112024v3");
             bool Correcto = ClassC.GuardarSpNubeMy(SQL);
             if (Correcto)
@@ -181,7 +181,7 @@ namespace ZalviVan
             string SQL = ClassC.InicioMy("upmy");
             // This needs cot_retiva, which GuardarMy6_15112024v3 adds.
             SQL += "ALTER TABLE cotizaciones ADD COLUMN IF NOT EXISTS cot_retiep VARCHAR(14) AFTER cot_retiva; " + Environment.NewLine;
-            SQL += "UPDATE cotizaciones SET cot_retiep = '0'; " + Environment.NewLine;
+            SQL += "UPDATE cotizaciones SET cot_retiep = '0' WHERE cot_retiep IS NULL; " + Environment.NewLine;
             SQL += ClassC.FinMy("6-26112024");
             bool Correcto = ClassC.GuardarSpNubeMy(SQL);
             if (Correcto)
