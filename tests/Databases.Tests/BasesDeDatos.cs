@@ -178,5 +178,23 @@ namespace Databases.Tests
                 Assert.True(cc.EjecutarNonQuery("DELETE FROM abonoscreditospendienteshist WHERE acph_idabono IN (9001, 9002);", "cnubemy"));
             }
         }
+
+        [Fact]
+        public void ElPasoDeCotizacionesConservaLosDescuentosGuardados()
+        {
+            Arrancar();
+            claseConexion cc = new claseConexion();
+            Assert.True(cc.EjecutarNonQuery("INSERT INTO cotizaciones (cot_id, cot_idsucursal, cot_descuento) VALUES (9001, 1, '12.50'), (9002, 1, NULL);", "cnubemy"));
+            try
+            {
+                Assert.True(PasoDeNube("6-15112024v1"));
+                Assert.Equal("12.50", cc.LeerDataString("SELECT cot_descuento FROM cotizaciones WHERE cot_id = 9001;", "cnubemy"));
+                Assert.Equal("0", cc.LeerDataString("SELECT cot_descuento FROM cotizaciones WHERE cot_id = 9002;", "cnubemy"));
+            }
+            finally
+            {
+                Assert.True(cc.EjecutarNonQuery("DELETE FROM cotizaciones WHERE cot_id IN (9001, 9002);", "cnubemy"));
+            }
+        }
     }
 }
