@@ -305,11 +305,11 @@ namespace ZalviVan {
 
             if (claseTemporal.NubeAmazon) {
                 Regreso = ClassEntradasMy.InsertDetalleEntrada(IdEntrada, CantidadEnviada, CantidadRecibida, CantidadEnviada2,
-                    CantidadRecibida2, Descripcion, idumc, contenido, idumv, cantidadfinal, Costo, CostoImporte,
+                    CantidadRecibida2, Descripcion, idumc, contenido, idumv, idumv2, cantidadfinal, Costo, CostoImporte,
                     Precio, Importe, Idarticulo);
             } else {
                 Regreso = ClassEntradas.InsertDetalleEntrada(IdEntrada, CantidadEnviada, CantidadRecibida, CantidadEnviada2,
-                    CantidadRecibida2, Descripcion, idumc, contenido, idumv, cantidadfinal, Costo, CostoImporte,
+                    CantidadRecibida2, Descripcion, idumc, contenido, idumv, idumv2, cantidadfinal, Costo, CostoImporte,
                     Precio, Importe, Idarticulo);
             }
 

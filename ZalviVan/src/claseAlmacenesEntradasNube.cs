@@ -236,7 +236,7 @@ namespace ZalviVan
         /// </summary>
         public Boolean InsertDetalleEntrada(Int32 IdEntrada, String CantidadEnviada, String CantidadRecibida,
             String CantidadEnviada2, String CantidadRecibida2, String Descripcion, Int32 idumc, decimal contenido,
-            Int32 idumv, decimal cantidadfinal, decimal Costo, decimal CostoImporte, decimal Precio, decimal Importe,
+            Int32 idumv, Int32 idumv2, decimal cantidadfinal, decimal Costo, decimal CostoImporte, decimal Precio, decimal Importe,
             Int32 Idarticulo)
         {
             SqlCommand Comando = new SqlCommand(
@@ -250,6 +250,7 @@ namespace ZalviVan
                 "det_idumc, " +
                 "det_contenido, " +
                 "det_idumv, " +
+                "det_idumv2, " +
                 "det_cantidadfinal, " +
                 "det_costo, " +
                 "det_costoimporte, " +
@@ -266,6 +267,7 @@ namespace ZalviVan
                 "@det_idumc, " +
                 "@det_contenido, " +
                 "@det_idumv, " +
+                "@det_idumv2, " +
                 "@det_cantidadfinal, " +
                 "@det_costo, " +
                 "@det_costoimporte, " +
@@ -283,6 +285,7 @@ namespace ZalviVan
             Comando.Parameters.AddWithValue("@det_idumc", idumc);
             Comando.Parameters.AddWithValue("@det_contenido", contenido);
             Comando.Parameters.AddWithValue("@det_idumv", idumv);
+            Comando.Parameters.AddWithValue("@det_idumv2", idumv2);
             Comando.Parameters.AddWithValue("@det_cantidadfinal", cantidadfinal);
             Comando.Parameters.AddWithValue("@det_costo", Costo);
             Comando.Parameters.AddWithValue("@det_costoimporte", CostoImporte);

@@ -267,7 +267,7 @@ namespace ZalviVan
         /// alm_id, not a unique line id; an entry has many rows with the same det_id. The
         /// quantities arrive as strings and are passed through as given.
         /// </summary>
-        public bool InsertDetalleEntrada(int IdEntrada, string CantidadEnviada, string CantidadRecibida, string CantidadEnviada2, string CantidadRecibida2, string Descripcion, int idumc, decimal contenido, int idumv, decimal cantidadfinal, decimal Costo, decimal CostoImporte, decimal Precio, decimal Importe, int Idarticulo)
+        public bool InsertDetalleEntrada(int IdEntrada, string CantidadEnviada, string CantidadRecibida, string CantidadEnviada2, string CantidadRecibida2, string Descripcion, int idumc, decimal contenido, int idumv, int idumv2, decimal cantidadfinal, decimal Costo, decimal CostoImporte, decimal Precio, decimal Importe, int Idarticulo)
         {
             string Consulta = "";
             Consulta = Consulta + "INSERT almacenesentradasdetalle ";
@@ -280,6 +280,7 @@ namespace ZalviVan
             Consulta = Consulta + "det_idumc, ";
             Consulta = Consulta + "det_contenido, ";
             Consulta = Consulta + "det_idumv, ";
+            Consulta = Consulta + "det_idumv2, ";
             Consulta = Consulta + "det_cantidadfinal, ";
             Consulta = Consulta + "det_costo, ";
             Consulta = Consulta + "det_costoimporte, ";
@@ -297,6 +298,7 @@ namespace ZalviVan
             Consulta = Consulta + "@det_idumc, ";
             Consulta = Consulta + "@det_contenido, ";
             Consulta = Consulta + "@det_idumv, ";
+            Consulta = Consulta + "@det_idumv2, ";
             Consulta = Consulta + "@det_cantidadfinal, ";
             Consulta = Consulta + "@det_costo, ";
             Consulta = Consulta + "@det_costoimporte, ";
@@ -315,6 +317,7 @@ namespace ZalviVan
             comando.Parameters.AddWithValue("@det_idumc", idumc);
             comando.Parameters.AddWithValue("@det_contenido", contenido);
             comando.Parameters.AddWithValue("@det_idumv", idumv);
+            comando.Parameters.AddWithValue("@det_idumv2", idumv2);
             comando.Parameters.AddWithValue("@det_cantidadfinal", cantidadfinal);
             comando.Parameters.AddWithValue("@det_costo", Costo);
             comando.Parameters.AddWithValue("@det_costoimporte", CostoImporte);
