@@ -91,7 +91,8 @@ namespace ZalviVan
 
         /// <summary>
         /// Rewrites the header fields except alm_inventario and alm_fechainventario, which only
-        /// UpdateInventario changes. Item lines are not touched.
+        /// UpdateInventario changes, and the totals, which keep the values stored on insert. Item
+        /// lines are not touched.
         /// </summary>
         public bool UpdateSalida(int idsalida, Int32 idsucursal, Int32 idterminal, DateTime fecha, Int32 idempleado,
             string empleado, string comentarios)
@@ -100,10 +101,6 @@ namespace ZalviVan
                 "alm_idsucursal = @alm_idsucursal, " +
                 "alm_idterminal = @alm_idterminal, " +
                 "alm_fecha = @alm_fecha, " +
-                "alm_totalprecio = @alm_totalprecio, " +
-                "alm_totalcosto = @alm_totalcosto, " +
-                "alm_totaliva = @alm_totaliva, " +
-                "alm_totalimpuesto = @alm_totalimpuesto, " +
                 "alm_idempleado = @alm_idempleado, " +
                 "alm_nombreempleado = @alm_nombreempleado, " +
                 "alm_comentarios = @alm_comentarios " +
@@ -112,10 +109,6 @@ namespace ZalviVan
             sqlComandoA.Parameters.AddWithValue("@alm_idsucursal", idsucursal);
             sqlComandoA.Parameters.AddWithValue("@alm_idterminal", idterminal);
             sqlComandoA.Parameters.AddWithValue("@alm_fecha", fecha);
-            sqlComandoA.Parameters.AddWithValue("@alm_totalprecio", "0");
-            sqlComandoA.Parameters.AddWithValue("@alm_totalcosto", "0");
-            sqlComandoA.Parameters.AddWithValue("@alm_totaliva", "0");
-            sqlComandoA.Parameters.AddWithValue("@alm_totalimpuesto", "0");
             sqlComandoA.Parameters.AddWithValue("@alm_idempleado", idempleado);
             sqlComandoA.Parameters.AddWithValue("@alm_nombreempleado", empleado);
             sqlComandoA.Parameters.AddWithValue("@alm_comentarios", comentarios);
