@@ -13,6 +13,10 @@ namespace ZalviVan
         /// Every back-end call in this class goes through this connection helper's Nube methods.
         /// </summary>
         claseConexion ClassConexion = new claseConexion();
+        /// <summary>
+        /// Id the database gave the last transfer inserted through this instance; 0 if none.
+        /// </summary>
+        int _UltimoIdTraspaso = 0;
 
         public claseAlmacenesTraspasosNube() { }
 
@@ -57,7 +61,10 @@ namespace ZalviVan
                     "@alm_nombrealmacendestino, " +
                     "@alm_idempleado, "+
                     "@alm_nombreempleado, "+
-                    "@alm_comentarios)");
+                    "@alm_comentarios); " +
+                    // SCOPE_IDENTITY() is the id this batch inserted, whatever other stations
+                    // insert at the same time.
+                    "SET @alm_id = SCOPE_IDENTITY()");
 
             sqlCmd.Parameters.AddWithValue("@alm_fecha", Fecha);
             // The totals always start as the string "0"; nothing in this class sets them later.
@@ -74,14 +81,20 @@ namespace ZalviVan
             sqlCmd.Parameters.AddWithValue("@alm_idempleado", IdEmpleado);
             sqlCmd.Parameters.AddWithValue("@alm_nombreempleado", NombreEmpleado);
             sqlCmd.Parameters.AddWithValue("@alm_comentarios", Comentarios);
+            sqlCmd.Parameters.Add("@alm_id", SqlDbType.Int).Direction = ParameterDirection.Output;
+            _UltimoIdTraspaso = 0;
             //Resultado
-            return ClassConexion.EjecutarComandoNube(sqlCmd);
+            bool Resultado = ClassConexion.EjecutarComandoNube(sqlCmd);
+            if (Resultado) { _UltimoIdTraspaso = Convert.ToInt32(sqlCmd.Parameters["@alm_id"].Value); }
+            return Resultado;
         }
         /// <summary>
         /// Obtener Ultima Traspaso
         /// </summary>
         public int UltimoTraspasoIngresada()
         {
+            // After an insert through this instance, the result is the id that insert was given.
+            if (_UltimoIdTraspaso > 0) { return _UltimoIdTraspaso; }
             //Variables
             String strQuery = "SELECT MAX(alm_id) AS alm_id FROM almacenestraspasos";
             //Resultado
