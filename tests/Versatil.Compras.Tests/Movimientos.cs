@@ -368,6 +368,25 @@ namespace Versatil.Compras.Tests
         }
 
         /// <summary>
+        /// A line added to a warehouse entry with a second sale unit other than its sale unit is
+        /// stored with that second unit.
+        /// </summary>
+        [Fact]
+        public void UnRenglonDeEntradaGuardaSuSegundaUnidad()
+        {
+            string nota = Unico("ENTRADA SEGUNDA UNIDAD");
+            claseAlmacenesEntradas entradas = new claseAlmacenesEntradas();
+            Assert.True(entradas.InsertEntrada(0, DateTime.Now, 1, 1, "SUCURSAL MATRIZ", "SUCURSAL MATRIZ", 1, 1, "ALMACEN", "ALMACEN", 1, "ADMINISTRADOR", 0, new DateTime(1900, 1, 1), nota));
+            int identrada = Convert.ToInt32(_e.Nube("SELECT alm_id FROM almacenesentradas WHERE alm_comentarios = '" + nota + "'").Rows[0]["alm_id"]);
+
+            Assert.True(entradas.InsertDetalleEntrada(identrada, "2", "2", "0", "0", "ARTICULO DE PRUEBA", 1, 1m, 1, 2, 2m, 10m, 20m, 15m, 30m, 1));
+
+            DataRow linea = Assert.Single(entradas.LeerEntradaDetalle(identrada).Rows.Cast<DataRow>());
+            Assert.Equal(1, Convert.ToInt32(linea["det_idumv"]));
+            Assert.Equal(2, Convert.ToInt32(linea["det_idumv2"]));
+        }
+
+        /// <summary>
         /// The transfers picker of ENTRADAS: the date range reloaded while the search box holds a
         /// search and has the focus (as after editing a transfer's comments) keeps the chosen dates.
         /// </summary>
