@@ -510,6 +510,25 @@ namespace Versatil.Compras.Tests
             Assert.Equal(new[] { almacen, almacen }, new[] { linea["det_nombrealmacenorigen"].ToString(), linea["det_nombrealmacendestino"].ToString() });
         }
 
+        /// <summary>
+        /// A quick exit saved with its totals and changed afterwards (another comment) keeps the
+        /// price, cost, VAT and tax totals it was saved with.
+        /// </summary>
+        [Fact]
+        public void UnaSalidaRapidaModificadaConservaSusTotales()
+        {
+            string nota = Unico("SALIDA RAPIDA TOTALES");
+            claseAlmacenesSalidasRapida salidas = new claseAlmacenesSalidasRapida();
+            int idsalida = salidas.SiguienteSalida();
+            Assert.True(salidas.InsertSalida(idsalida, 1, 1, DateTime.Now, "150.00", "100.00", "24.00", "6.00", 1, "ADMINISTRADOR", 0, new DateTime(1900, 1, 1), nota));
+
+            Assert.True(salidas.UpdateSalida(idsalida, 1, 1, DateTime.Now, 1, "ADMINISTRADOR", nota + " MODIFICADA"));
+
+            DataRow salida = Assert.Single(salidas.LeerSalida(idsalida).Rows.Cast<DataRow>());
+            Assert.Equal(nota + " MODIFICADA", salida["alm_comentarios"]);
+            Assert.Equal(new[] { "150.00", "100.00", "24.00", "6.00" }, new[] { "alm_totalprecio", "alm_totalcosto", "alm_totaliva", "alm_totalimpuesto" }.Select(c => salida[c].ToString()).ToArray());
+        }
+
         // ----------------------------------------------------------------- purchase orders
 
         /// <summary>
