@@ -325,12 +325,11 @@ namespace ZalviVan
                     {
                         string forma = row["dis_forma"].ToString();
                         decimal cantidad = Convert.ToDecimal(row["dis_cantidad"]);
-                        // The rate is reassigned on every row, peso rows included. The dollar
-                        // total below is therefore converted with the rate of the last row in
-                        // dtdocumentos.
-                        tipo_cambio = Convert.ToDecimal(row["dis_tipocambio"]);
                         if (Convert.ToInt32(row["dis_moneda"]) == 2)
                         {
+                            // The rate is taken from the dollar rows only, so the dollar total
+                            // below is converted with the rate of the last dollar row.
+                            tipo_cambio = Convert.ToDecimal(row["dis_tipocambio"]);
                             docptdl += cantidad;
 
                             textAux = textAux + (forma + cantidad.ToString("###,##0.00").PadLeft(14)).PadLeft(padleftt) + rowSeparator;
