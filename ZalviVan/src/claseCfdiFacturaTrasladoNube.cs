@@ -283,9 +283,9 @@ namespace ZalviVan
                     "SELECT * " +
                     "FROM cfdistraslados " +
                     "WHERE cfd_subido = 0 ";
-            // Ordering by cfd_idlocal gives a fixed order, so consecutive OFFSET pages do not
-            // repeat or skip rows while the set is unchanged.
-            cadenaSQL += " ORDER BY cfd_idlocal ASC ";
+            // Ordering by cfd_idlocal, then branch and terminal, gives a fixed order, so
+            // consecutive OFFSET pages do not repeat or skip rows while the set is unchanged.
+            cadenaSQL += " ORDER BY cfd_idlocal ASC, cfd_idsucursal ASC, cfd_idterminal ASC ";
             if (limite)
             {
                 // OFFSET/FETCH follows the ORDER BY above. Without limite, every pending row is
