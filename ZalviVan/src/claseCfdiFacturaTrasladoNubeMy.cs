@@ -174,7 +174,7 @@ namespace ZalviVan
             String Cadena = "SELECT * ";
             Cadena += "FROM cfdistraslados ";
             Cadena += "WHERE cfd_subido = 0 ";
-            Cadena += " ORDER BY cfd_idlocal ASC ";
+            Cadena += " ORDER BY cfd_idlocal ASC, cfd_idsucursal ASC, cfd_idterminal ASC ";
             if (limite)
             {
                 Cadena += " LIMIT " + inicio.ToString() + "," + tamanio.ToString();
