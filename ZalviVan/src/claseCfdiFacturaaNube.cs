@@ -255,7 +255,7 @@ namespace ZalviVan
 			string sqlquery = "SELECT * ";
 			sqlquery += "FROM cfdisfacturas ";
 			sqlquery += "WHERE cfd_subido = 0 ";
-			sqlquery += " ORDER BY cfd_idlocal ASC ";
+			sqlquery += " ORDER BY cfd_idlocal ASC, cfd_idsucursal ASC, cfd_idterminal ASC ";
 			if (limite) {
 				sqlquery += " OFFSET " + inicio + " ROWS ";
 				sqlquery += " FETCH NEXT " + tamanio + " ROWS ONLY ";
