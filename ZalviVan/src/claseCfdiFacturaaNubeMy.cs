@@ -262,15 +262,15 @@ namespace ZalviVan
         }
 
         /// <summary>
-        /// Sorting by cfd_idlocal keeps paging stable between calls while rows are being marked as
-        /// uploaded. Note that cfd_idlocal by itself is not the full key.
+        /// Sorting by cfd_idlocal, then branch and terminal (the full key), keeps paging stable
+        /// between calls while rows are being marked as uploaded.
         /// </summary>
         public DataTable LeerCfdisNoEnviados(bool limite, int inicio, int tamanio)
         {
             string Comando = "SELECT * ";
             Comando += "FROM cfdisfacturas ";
             Comando += "WHERE cfd_subido = 0 ";
-            Comando += " ORDER BY cfd_idlocal ASC ";
+            Comando += " ORDER BY cfd_idlocal ASC, cfd_idsucursal ASC, cfd_idterminal ASC ";
             if (limite)
             {
                 Comando += " LIMIT " + inicio.ToString() + "," + tamanio.ToString(); 
