@@ -196,15 +196,16 @@ namespace ZalviVan
         }
 
         /// <summary>
-        /// Ordering by cfd_idlocal keeps the pages stable while unsent rows are walked. Rows that
-        /// get marked as sent between calls shift the offsets of the pages after them.
+        /// Ordering by cfd_idlocal, then branch and terminal, keeps the pages stable while unsent
+        /// rows are walked. Rows that get marked as sent between calls shift the offsets of the
+        /// pages after them.
         /// </summary>
         public DataTable LeerCfdisNoEnviados(bool limite, int inicio, int tamanio)
         {
             string comm = "SELECT * ";
             comm += "FROM cfdisglobal ";
             comm += "WHERE cfd_subido = 0 ";
-            comm += " ORDER BY cfd_idlocal ASC ";
+            comm += " ORDER BY cfd_idlocal ASC, cfd_idsucursal ASC, cfd_idterminal ASC ";
             if (limite)
             {
                 comm += " OFFSET " + inicio + " ROWS ";
