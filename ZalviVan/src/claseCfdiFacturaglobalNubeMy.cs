@@ -331,10 +331,10 @@ namespace ZalviVan
             string sqlscript;
             sqlscript = "SELECT * ";
             sqlscript += "FROM cfdisglobal ";
-            // Only rows still waiting to be uploaded are returned. The ascending cfd_idlocal order
-            // keeps the pages stable while LIMIT moves through them.
+            // Only rows still waiting to be uploaded are returned. The ascending cfd_idlocal,
+            // branch and terminal order keeps the pages stable while LIMIT moves through them.
             sqlscript += "WHERE cfd_subido = 0 ";
-            sqlscript += " ORDER BY cfd_idlocal ASC ";
+            sqlscript += " ORDER BY cfd_idlocal ASC, cfd_idsucursal ASC, cfd_idterminal ASC ";
             // The MySQL form LIMIT offset,count is used. For example, inicio 20 and tamanio 10
             // return rows 21 to 30. When limite is false, every pending row is returned.
             if (limite)
