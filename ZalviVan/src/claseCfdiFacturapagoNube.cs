@@ -166,7 +166,7 @@ namespace ZalviVan
             string Query = "SELECT * ";
             Query += "FROM cfdispagos ";
             Query += "WHERE cfd_subido = 0 ";
-            Query += " ORDER BY cfd_idlocal ASC ";
+            Query += " ORDER BY cfd_idlocal ASC, cfd_idsucursal ASC, cfd_idterminal ASC ";
 
             if (limite)
             {
