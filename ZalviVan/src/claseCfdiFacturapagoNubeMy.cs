@@ -215,9 +215,9 @@ namespace ZalviVan
             string Str = "SELECT * ";
             Str += "FROM cfdispagos ";
             Str += "WHERE cfd_subido = 0 ";
-            // Ordering by cfd_idlocal gives paging a fixed order, so pages do not overlap while
-            // the set is unchanged.
-            Str += " ORDER BY cfd_idlocal ASC ";
+            // Ordering by cfd_idlocal, then branch and terminal, gives paging a fixed order, so
+            // pages do not overlap while the set is unchanged.
+            Str += " ORDER BY cfd_idlocal ASC, cfd_idsucursal ASC, cfd_idterminal ASC ";
             if (limite)
             {
                 Str += " LIMIT " + inicio.ToString() + "," + tamanio.ToString();
