@@ -240,9 +240,9 @@ namespace ZalviVan
             string vSql = "SELECT * ";
             vSql += "FROM cfdisnotasdecredito ";
             vSql = vSql + "WHERE cfd_subido = 0 ";
-            // This gives OFFSET/FETCH the ORDER BY it requires. Rows that share a cfd_idlocal have
-            // no fixed order among themselves.
-            vSql = vSql + " ORDER BY cfd_idlocal ASC ";
+            // This gives OFFSET/FETCH the ORDER BY it requires. Rows that share a cfd_idlocal are
+            // ordered by branch and terminal.
+            vSql = vSql + " ORDER BY cfd_idlocal ASC, cfd_idsucursal ASC, cfd_idterminal ASC ";
             if (limite)
             {
                 vSql = vSql + " OFFSET " + inicio + " ROWS ";
