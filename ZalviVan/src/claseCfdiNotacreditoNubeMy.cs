@@ -241,7 +241,7 @@ namespace ZalviVan
             string Comando = "SELECT * ";
             Comando += "FROM cfdisnotasdecredito ";
             Comando += "WHERE cfd_subido = 0 ";
-            Comando += " ORDER BY cfd_idlocal ASC ";
+            Comando += " ORDER BY cfd_idlocal ASC, cfd_idsucursal ASC, cfd_idterminal ASC ";
             if (limite) {
                 Comando += " LIMIT " + inicio + "," + tamanio;
             }
