@@ -39,6 +39,7 @@ namespace ZalviVan
         private String _Area = String.Empty;
         private Int32 _IdRecurso;
         private String _Recurso = String.Empty;
+        private Int64 _UltimoIdCita; //Id que la base dio a la ultima cita ingresada con este objeto
 
         #endregion Atributos //Aqui se definen las variables que se van a usar en la clase
 
@@ -134,7 +135,7 @@ namespace ZalviVan
                             decimal Saldo, Int32 IdCliente, String Cliente, Int32 IdEmpleado, String Empleado, Int32 IdUsuario, String Usuario, Int32 IdArea, String Area, Int32 IdRecurso, String Recurso)
         {
             // cit_id is left out of the column list, so its value comes from the database.
-            // UltimaCitaIngresada reads the highest one back.
+            // The command keeps the id this insert was given, and UltimaCitaIngresada returns it.
             MySqlCommand cmdInsert = new MySqlCommand(
               "INSERT citas "
             + "(cit_idsucursal, "
@@ -212,7 +213,10 @@ namespace ZalviVan
             cmdInsert.Parameters.AddWithValue("@cit_nombrerecurso", Recurso);
 
             // Returns whatever EjecutarComandoNube reports for this command.
-            return ClassConexion.EjecutarComandoNubeMy(cmdInsert); //Guarda los datos en la base
+            _UltimoIdCita = 0;
+            Boolean vRet = ClassConexion.EjecutarComandoNubeMy(cmdInsert); //Guarda los datos en la base
+            if (vRet) { _UltimoIdCita = cmdInsert.LastInsertedId; }
+            return vRet;
         }
 
         /// <summary>
@@ -433,6 +437,9 @@ namespace ZalviVan
         /// </summary>
         public Int64 UltimaCitaIngresada()
         {
+            // After an insert through this object, the id that insert was given, whatever other
+            // terminals insert meanwhile. Without one, the highest cit_id of the whole table.
+            if (_UltimoIdCita > 0) { return _UltimoIdCita; }
             // Stays 0 when the query fails or returns no usable value.
             Int64 vCit_id = 0;
             String qSelect = "SELECT ";
