@@ -59,5 +59,24 @@ namespace Versatil.Clientes.Tests
             Assert.Equal("POR DEFECTO", citas.Rows[0]["cit_nombrearea"]);
             Assert.Equal(dia.AddHours(10), Convert.ToDateTime(citas.Rows[0]["cit_fecha"]));
         }
+
+        /// <summary>
+        /// An appointment booked here, then one booked by another branch's terminal: the last
+        /// appointment entered here is still this terminal's own.
+        /// </summary>
+        [Fact]
+        public void LaUltimaCitaIngresadaEsLaDeEstaTerminalAunqueOtraAgendeDespues()
+        {
+            string cliente = Entorno.Unico("CITA");
+            DateTime dia = DateTime.Today.AddDays(500 + new Random().Next(3000));
+            claseCitas citas = new claseCitas();
+            Assert.True(citas.InsertCita(1, 1, 0, 0, dia.AddHours(10), DateTime.Now, 4, "10:00", string.Empty, 0, 45, "CORTE Y PEINADO", 0, 1, cliente,
+                1, "ADMINISTRADOR", 1, "ADMINISTRADOR", 1, "POR DEFECTO", 0, string.Empty));
+            _e.NubeEjecutar("INSERT INTO citas (cit_idsucursal, cit_idterminal, cit_fecha, cit_hora, cit_tiempo, cit_nombrecliente) VALUES (2, 1, '"
+                + dia.ToString("yyyy-MM-dd") + " 11:00:00', '11:00', 30, 'OTRA " + cliente + "')");
+
+            long propia = Convert.ToInt64(_e.Nube("SELECT cit_id FROM citas WHERE cit_nombrecliente = '" + cliente + "'").Rows[0]["cit_id"]);
+            Assert.Equal(propia, citas.UltimaCitaIngresada());
+        }
     }
 }
