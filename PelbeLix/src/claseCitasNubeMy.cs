@@ -35,6 +35,8 @@ namespace PelbeLix
         private string _Area = string.Empty;
         private int _IdRecurso = 0;
         private string _Recurso = string.Empty;
+        // Id the database gave the last appointment inserted through this instance; 0 if none.
+        private long _UltimoIdCita = 0;
 
         claseConexion ClassConexion = new claseConexion();
         claseAssorted ClassAssorted = new claseAssorted();
@@ -93,7 +95,8 @@ namespace PelbeLix
         }
 
         /// <summary>
-        /// This writes a new row and lets the database assign cit_id; the new id is not returned.
+        /// This writes a new row and lets the database assign cit_id; the command keeps the new id
+        /// for UltimaCitaIngresada.
         /// The parameter names must match the placeholders in the VALUES list exactly, in name
         /// though not in order.
         /// </summary>
@@ -181,7 +184,10 @@ namespace PelbeLix
 
             // The bool result comes from EjecutarComandoNubeMy and reports whether that call
             // succeeded. It does not say whether a row was actually written.
-            return ClassConexion.EjecutarComandoNubeMy(Com);
+            _UltimoIdCita = 0;
+            bool Resultado = ClassConexion.EjecutarComandoNubeMy(Com);
+            if (Resultado) { _UltimoIdCita = Com.LastInsertedId; }
+            return Resultado;
         }
 
         /// <summary>
@@ -357,11 +363,13 @@ namespace PelbeLix
         }
 
         /// <summary>
-        /// This returns the highest cit_id across all branches, not the row this session just
-        /// inserted. Two terminals inserting at the same time can each read the other's id.
+        /// After an insert through this instance, this returns the id that insert was given,
+        /// whatever other terminals insert meanwhile. Without one, it is the highest cit_id across
+        /// all branches.
         /// </summary>
         public long UltimaCitaIngresada()
         {
+            if (_UltimoIdCita > 0) { return _UltimoIdCita; }
             long Resultado = 0;
             string Comando = "SELECT ";
             Comando += "MAX(cit_id) AS cit_id ";
