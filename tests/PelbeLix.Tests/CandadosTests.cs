@@ -1,3 +1,4 @@
+using System;
 using Xunit;
 
 namespace PelbeLix.Tests
@@ -77,6 +78,23 @@ VALUES ({0}, 1, 1, {0}, 1, N'ADMINISTRADOR', '2026-12-02 09:00:00', N'FONDO', 1,
             }
 
             Assert.Equal("0", marca);
+        }
+
+        [Fact]
+        public void La_ultima_cita_ingresada_es_la_propia_aunque_otra_sucursal_agende_despues()
+        {
+            var f = E.Arrancar();
+            try
+            {
+                object citas = Activator.CreateInstance(typeof(frmFrame).Assembly.GetType("PelbeLix.claseCitasNubeMy"), true);
+                Assert.True((bool)citas.GetType().GetMethod("InsertCita").Invoke(citas, new object[] { 1, 1, 0, 0, new DateTime(2031, 3, 4, 10, 0, 0), DateTime.Now, 4, "10:00",
+                    string.Empty, 0, 45, "CORTE Y PEINADO", 0m, 1, "CLIENTE CITA 906", 1, "ADMINISTRADOR", 1, "ADMINISTRADOR", 1, "POR DEFECTO", 0, string.Empty }));
+                E.Nube("pelbelix", "INSERT INTO citas (cit_idsucursal, cit_idterminal, cit_fecha, cit_hora, cit_tiempo, cit_nombrecliente) VALUES (2, 1, '2031-03-04 11:00:00', '11:00', 30, 'CLIENTE CITA 907')");
+
+                Assert.Equal(E.LeerNube("pelbelix", "SELECT cit_id FROM citas WHERE cit_nombrecliente = 'CLIENTE CITA 906'"),
+                    Convert.ToString(citas.GetType().GetMethod("UltimaCitaIngresada").Invoke(citas, null)));
+            }
+            finally { Entorno.Cerrar(f); }
         }
     }
 }
